@@ -1,0 +1,408 @@
+namespace _PublicChannelBrowser_.PresetLauncher
+{
+    public sealed partial class LauncherList_P : VL.Core.PatchedObject<LauncherList_P>, System.IDisposable
+    {
+        sealed partial class lv
+        {
+            /// <summary>
+            /// This only restores the stored state under the current app host; it does no drawing
+            /// and returns nothing.
+            /// </summary>
+            internal void cvo(object stateInput_330, System.Collections.Generic.IReadOnlyList<object> inputs_331)
+            {
+                // MakeCurrentIfNone sets up an app host frame only when none is current. An
+                // enclosing frame is left in place, and the using block ends the frame this call
+                // opened.
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    VL.AppServices.CompilationHelper.Restore<__GfGud7Ka8G3MQCUhw5APPv>(stateInput_330, nc_19);
+                }
+            }
+            internal void cvp(System.Collections.Generic.IReadOnlyList<object> initialInputs_333, out object stateOutput_334, out VL.Lib.Collections.Spread<object> initialOutputs_335)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    __GfGud7Ka8G3MQCUhw5APPv __state__ = new __GfGud7Ka8G3MQCUhw5APPv();
+                    VL.Core.IVLNode ooo_236_mSA; ooo_236_mSA = __state__.__p_C74QOvHfHIhOESesGWjZvI;
+
+                    // Every node below is created once and stored in state under its own
+                    // sub-context id. Updates and restores find the nodes through these fields, so
+                    // an id must not be reused for two nodes.
+                    ooo_236_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C70PLlExCLjPHLeuKTyOpK"), "TableSetupColumn", "ImGui.Commands");
+                    __state__.__p_C74QOvHfHIhOESesGWjZvI = ooo_236_mSA;
+                    VL.Core.IVLNode oo1_236_aLA; oo1_236_aLA = __state__.__p_L5sJDIGYCmuLpWK6XdDTe4;
+
+                    oo1_236_aLA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "L5dUVDTUQdsJvNM6RxXTt9"), "TableSetupColumn", "ImGui.Commands");
+                    __state__.__p_L5sJDIGYCmuLpWK6XdDTe4 = oo1_236_aLA;
+                    VL.Core.IVLNode ooo_256_mSA; ooo_256_mSA = __state__.__p_VsGf8gTh8bsLUG0q0xCuCx;
+
+                    ooo_256_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VsRa2zKg7aqCHB1x2aHwBt"), "TableNextColumn", "ImGui.Commands");
+                    __state__.__p_VsGf8gTh8bsLUG0q0xCuCx = ooo_256_mSA;
+                    VL.Core.IVLNode ooo_273_mSA; ooo_273_mSA = __state__.__p_D2jegrfj3gzNJbqRt4pOM2;
+
+                    ooo_273_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "D2lyylpe3saDBsmEp6fAY9"), "TableSetColumnEnabled", "ImGui.Commands");
+                    __state__.__p_D2jegrfj3gzNJbqRt4pOM2 = ooo_273_mSA;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FilterUI_P ooo_297_mSA; ooo_297_mSA = __state__.__p_CM4PxDWBQePQN010RvMuIA;
+
+                    ooo_297_mSA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FilterUI_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CM2OpUUQJmXIA222LhBaJO"));
+                    __state__.__p_CM4PxDWBQePQN010RvMuIA = ooo_297_mSA;
+                    VL.Core.IVLNode ooo_347_mSA; ooo_347_mSA = __state__.__p_QiOW7Lnns5sL4LVzYDYgNq;
+
+                    ooo_347_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QiJF0Ztis2dL9EXgFYFaNw"), "SetFrameStyle", "ImGui.Styling");
+                    __state__.__p_QiOW7Lnns5sL4LVzYDYgNq = ooo_347_mSA;
+                    VL.Core.IVLNode ooo_353_mSA; ooo_353_mSA = __state__.__p_Ol6HiOWee6OMCqSyRTfmyp;
+
+                    ooo_353_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ol8ZbMBmi6REDjBqTAizfl"), "SameLine", "ImGui.Commands");
+                    __state__.__p_Ol6HiOWee6OMCqSyRTfmyp = ooo_353_mSA;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FlatListButton_P ooo_362_mSA; ooo_362_mSA = __state__.__p_C1yJVDHdFy2L6BnYWb7tn4;
+
+                    ooo_362_mSA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FlatListButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C1oGNMXrPq4J3PhRZb8xs8"));
+                    __state__.__p_C1yJVDHdFy2L6BnYWb7tn4 = ooo_362_mSA;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P ooo_397_mSA; ooo_397_mSA = __state__.__p_IzUWfNnVC3LLo2mXhJUP9X;
+
+                    // Three UnderlinedIconButton_P instances are created. Each is followed by a
+                    // SameLine, an IsItemHovered and a ShowTooltip_P, giving each button its own
+                    // hover state and tooltip.
+                    ooo_397_mSA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IzCBjSiIE9XSf9pNhNUI6D"));
+                    __state__.__p_IzUWfNnVC3LLo2mXhJUP9X = ooo_397_mSA;
+                    VL.Core.IVLNode ooo_425_qeA; ooo_425_qeA = __state__.__p_JcpcPxDtZOVMGWuou9B1Or;
+
+                    ooo_425_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JctgVsOoPCFVKZigc6J1Tl"), "SameLine", "ImGui.Commands");
+                    __state__.__p_JcpcPxDtZOVMGWuou9B1Or = ooo_425_qeA;
+                    VL.Core.IVLNode ooo_431_qeA; ooo_431_qeA = __state__.__p_FSbsNcSodqDQVPqgZ2MEAe;
+
+                    ooo_431_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FShsNiLcbmVGHOgvN1MIAg"), "GetFontSize", "ImGui.Queries");
+                    __state__.__p_FSbsNcSodqDQVPqgZ2MEAe = ooo_431_qeA;
+                    VL.Core.IVLNode ooo_437_qeA; ooo_437_qeA = __state__.__p_MP9c9DQysBRMo9fCG60Crd;
+
+                    ooo_437_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MP1r6SJshYUIf6mZB92Lvg"), "IsItemHovered", "ImGui.Queries");
+                    __state__.__p_MP9c9DQysBRMo9fCG60Crd = ooo_437_qeA;
+                    _PublicChannelBrowser_.__auto.ShowTooltip_P ooo_455_qeA; ooo_455_qeA = __state__.__p_CWYIf9QHSIjP2g0U02wYUY;
+
+                    ooo_455_qeA = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CWKIw6NQZLkR3u3V72hZWK"));
+                    __state__.__p_CWYIf9QHSIjP2g0U02wYUY = ooo_455_qeA;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P ooo_473_qeA; ooo_473_qeA = __state__.__p_EfM7kdQFYuJPVGglRHvy8Y;
+
+                    ooo_473_qeA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EfC3lwKGZvDJIFweSVmz2P"));
+                    __state__.__p_EfM7kdQFYuJPVGglRHvy8Y = ooo_473_qeA;
+                    VL.Core.IVLNode ooo_479_qeA; ooo_479_qeA = __state__.__p_ISKbibi2UchOGWUx1OS9mq;
+
+                    ooo_479_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ISRbwor2RabRLUKn0GF0gt"), "SameLine", "ImGui.Commands");
+                    __state__.__p_ISKbibi2UchOGWUx1OS9mq = ooo_479_qeA;
+                    VL.Core.IVLNode ooo_496_qeA; ooo_496_qeA = __state__.__p_QQ7kyJBFAlGNsa00nmpfNP;
+
+                    ooo_496_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QQ4rdYACNkTAse47ckafTX"), "IsItemHovered", "ImGui.Queries");
+                    __state__.__p_QQ7kyJBFAlGNsa00nmpfNP = ooo_496_qeA;
+                    _PublicChannelBrowser_.__auto.ShowTooltip_P ooo_514_qeA; ooo_514_qeA = __state__.__p_JFa3LmLOp1MOKeVu500j9f;
+
+                    ooo_514_qeA = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JFd0FnCAq8IWWxKe519e3g"));
+                    __state__.__p_JFa3LmLOp1MOKeVu500j9f = ooo_514_qeA;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P ooo_532_qeA; ooo_532_qeA = __state__.__p_OLq3LI2OirhLgMWt8EBkah;
+
+                    ooo_532_qeA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "OLb5OC6KpfqKoMXe6SPzll"));
+                    __state__.__p_OLq3LI2OirhLgMWt8EBkah = ooo_532_qeA;
+                    VL.Core.IVLNode ooo_538_qeA; ooo_538_qeA = __state__.__p_Jib3yXnm0Q9Lriu6587wXZ;
+
+                    ooo_538_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Jij9vOxm0C1Ltqd8154pNW"), "SameLine", "ImGui.Commands");
+                    __state__.__p_Jib3yXnm0Q9Lriu6587wXZ = ooo_538_qeA;
+                    VL.Core.IVLNode ooo_555_qeA; ooo_555_qeA = __state__.__p_GpbhwV2RfVFOauvUXDBYfR;
+
+                    ooo_555_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GpgikL9UnVDNripBUWIWeV"), "IsItemHovered", "ImGui.Queries");
+                    __state__.__p_GpbhwV2RfVFOauvUXDBYfR = ooo_555_qeA;
+                    _PublicChannelBrowser_.__auto.ShowTooltip_P ooo_573_qeA; ooo_573_qeA = __state__.__p_B8L3hTh23r8MsnhVc1Zgdn;
+
+                    ooo_573_qeA = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "B8M3cAl06l3DwzzKo8Esuw"));
+                    __state__.__p_B8L3hTh23r8MsnhVc1Zgdn = ooo_573_qeA;
+                    VL.Core.IVLNode ooo_581_qeA; ooo_581_qeA = __state__.__p_CIUuwTLrCRkNZoaoMDWCdQ;
+
+                    ooo_581_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CIUuwTLrCRkNZoaoMDWCdQ"), "TableNextColumn", "ImGui.Commands");
+                    __state__.__p_CIUuwTLrCRkNZoaoMDWCdQ = ooo_581_qeA;
+                    stateOutput_334 = __state__;
+                    // Before the first update the output is a default string channel, never null.
+                    initialOutputs_335 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<string>());
+                }
+            }
+            /// <summary>
+            /// This filters the preset dictionary by input 0, the search text. It then outputs a
+            /// tree or a flat list of PresetItem_C, depending on input 2.
+            /// </summary>
+            internal void cvq(object stateInput_388, System.Collections.Generic.IReadOnlyList<object> inputs_389, System.Collections.Generic.IReadOnlyList<object> incomingLinks_390, out object stateOutput_391, out VL.Lib.Collections.Spread<object> outputs_392)
+            {
+                VL.Lib.Collections.Spread<string> tipo_184_qeA = default(VL.Lib.Collections.Spread<string>);
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    string temp_0_0948 = (string)inputs_389[0];
+                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> temp_1_0948 = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)inputs_389[1];
+                    bool temp_2_0948 = (bool)inputs_389[2];
+                    _AppControl_.Application.Presets_C temp_3_0948 = (_AppControl_.Application.Presets_C)incomingLinks_390[0];
+                    _AppControl_.Application.Presets_C temp_4_0948 = (_AppControl_.Application.Presets_C)incomingLinks_390[1];
+                    __MNJcHGdS32fOW9X4aTIe9P __state__ = VL.AppServices.CompilationHelper.Restore<__MNJcHGdS32fOW9X4aTIe9P>(stateInput_388, nc_19);
+                    bool tipo_24_0948; _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(temp_0_0948, out tipo_24_0948);
+                    bool tipo_25_0948; _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(tipo_24_0948, out tipo_25_0948);
+                    global::System.Collections.Generic.IEnumerable<string> tipo_28_seq = temp_1_0948.Keys;
+                    global::System.Collections.Generic.IEnumerable<string> tipo_29_IfElse_GG;
+                    __O2esTa6Uq6RPBb0rFvTdky tipo_29_IfElse_f0 = VL.AppServices.CompilationHelper.Restore<__O2esTa6Uq6RPBb0rFvTdky>(__state__.__if_TODcfTaHpoxOvLdtPpb4fe, nc_19);
+                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> tipo_30_lmt5i4, tipo_31_lmt5i4, tipo_32_IfElse_GG;
+                    // A null or empty search text skips filtering. All dictionary keys then go on
+                    // unchanged, in the dictionary's own order.
+                    if (tipo_25_0948)
+                    {
+                        if (tipo_29_IfElse_f0 is null)
+                        {
+                            tipo_29_IfElse_f0 = new __O2esTa6Uq6RPBb0rFvTdky()
+                            {
+                                __cp_MBRvn53cn5tLKbpXr1NoRa = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>()
+                            };
+                        }
+                        // The builder starts from the spread cached by the last filtered run.
+                        // Keeping that cached spread in state lets an unchanged result be detected
+                        // and reused.
+                        VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> tipo_33_lmt5i4 = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(tipo_29_IfElse_f0.__cp_MBRvn53cn5tLKbpXr1NoRa, 16); try
+                        {
+                            int i2_12_0948 = 0; foreach (global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> i2_10_neql in temp_1_0948)
+                            {
+                                global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> tipo_36_typetag = i2_10_neql;
+                                // A preset passes when its key contains the search text, under the
+                                // comparison held in a static field; the description is tested
+                                // next with its own comparison field. So a search can match a name
+                                // and a description by different rules.
+                                string i2_3_0948 = tipo_36_typetag.Key; System.StringComparison tipo_37_0948 = LauncherList_P.__v_QHub0dETSvcPz45rujDp1A; bool tipo_38_0948; _CoreLibBasics_.Primitive.String._Operations_.Contains(i2_3_0948, temp_0_0948, tipo_37_0948, out tipo_38_0948);
+                                global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> tipo_40_typetag = i2_10_neql;
+                                string tipo_41_pin; tipo_40_typetag.Value.Description_(out tipo_41_pin); System.StringComparison tipo_43_0948 = LauncherList_P.__v_QsbkvcoWRlBO3Ossay5GrN; bool tipo_44_0948; _CoreLibBasics_.Primitive.String._Operations_.Contains(tipo_41_pin, temp_0_0948, tipo_43_0948, out tipo_44_0948);
+                                // Either match is enough. For example, with search "red", key
+                                // "Bloom" and description "deep red glow", the key fails, the
+                                // description matches, and "Bloom" is kept.
+                                bool tipo_45_0948; _CoreLibBasics_.Primitive.Boolean._Operations_.OR(tipo_38_0948, tipo_44_0948, out tipo_45_0948);
+                                if (tipo_45_0948)
+                                {
+                                    tipo_33_lmt5i4.Add(i2_3_0948);
+                                }
+                                // This counter is only incremented and never read.
+                                i2_12_0948++;
+                            }
+                        }
+                        finally
+                        {
+                            // Commit sits in finally so the builder is always closed, even if a
+                            // Contains or Description_ call throws partway through. In that case
+                            // the partial result is still stored before the exception leaves.
+                            tipo_184_qeA = tipo_33_lmt5i4.Commit();
+                        }
+                        tipo_29_IfElse_GG = tipo_184_qeA;
+                        // In an immutable context the if-state is copied rather than mutated, and
+                        // only when the filter result differs from the cached one. An equal result
+                        // keeps the same state object, so callers can detect "no change" by
+                        // reference.
+                        if (cvg.__GetContext__().IsImmutable)
+                        {
+                            __O2esTa6Uq6RPBb0rFvTdky tipo_47_lmt5i4; if (object.Equals(tipo_184_qeA, tipo_29_IfElse_f0.__cp_MBRvn53cn5tLKbpXr1NoRa)) { tipo_47_lmt5i4 = tipo_29_IfElse_f0; } else { tipo_47_lmt5i4 = new __O2esTa6Uq6RPBb0rFvTdky(tipo_29_IfElse_f0); tipo_47_lmt5i4.__cp_MBRvn53cn5tLKbpXr1NoRa = tipo_184_qeA; }tipo_29_IfElse_f0 = tipo_47_lmt5i4;
+                        }
+                        else
+                        {
+                            tipo_29_IfElse_f0.__cp_MBRvn53cn5tLKbpXr1NoRa = tipo_184_qeA;
+                        }
+                    }
+                    else
+                    {
+                        // Here the keys are passed lazily as the dictionary's key view. No spread
+                        // is built and the cached filter spread keeps its last value.
+                        tipo_29_IfElse_GG = tipo_28_seq;
+                    }
+                    // The tree and the flat list are both built from the same filtered keys on
+                    // every call, whichever one is shown. Each uses its own Presets_C link: link 0
+                    // for the tree, link 1 for the list.
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetChooser._Operations_.GetPresetTree(tipo_29_IfElse_GG, temp_3_0948, out tipo_30_lmt5i4);
+                    _PublicChannelBrowser_.PresetLauncher.LauncherList._Operations_.GetPresetList(tipo_29_IfElse_GG, temp_4_0948, out tipo_31_lmt5i4);
+                    // Input 2 picks the result: true gives the tree from GetPresetTree, false
+                    // gives the flat list from GetPresetList.
+                    _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>>(temp_2_0948, tipo_30_lmt5i4, tipo_31_lmt5i4, out tipo_32_IfElse_GG);
+                    // The outer state follows the same copy-on-change rule, now keyed on whether
+                    // the if-state object was replaced.
+                    if (cvg.__GetContext__().IsImmutable)
+                    {
+                        __MNJcHGdS32fOW9X4aTIe9P tipo_16_qeA; if (object.Equals(tipo_29_IfElse_f0, __state__.__if_TODcfTaHpoxOvLdtPpb4fe)) { tipo_16_qeA = __state__; } else { tipo_16_qeA = new __MNJcHGdS32fOW9X4aTIe9P(__state__); tipo_16_qeA.__if_TODcfTaHpoxOvLdtPpb4fe = tipo_29_IfElse_f0; }__state__ = tipo_16_qeA;
+                    }
+                    else
+                    {
+                        __state__.__if_TODcfTaHpoxOvLdtPpb4fe = tipo_29_IfElse_f0;
+                    }
+                    stateOutput_391 = __state__;
+                    outputs_392 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(tipo_32_IfElse_GG);
+                }
+            }
+            /// <summary>
+            /// This reads the three inputs and restores the state, producing no output. The inputs
+            /// are cast only, so a wrong type still throws here.
+            /// </summary>
+            internal void cvr(object stateInput_426, System.Collections.Generic.IReadOnlyList<object> inputs_427)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    string temp_0_1056 = (string)inputs_427[0];
+                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> temp_1_1056 = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)inputs_427[1];
+                    bool temp_2_1056 = (bool)inputs_427[2];
+                    VL.AppServices.CompilationHelper.Restore<__MNJcHGdS32fOW9X4aTIe9P>(stateInput_426, nc_19);
+                }
+            }
+            /// <summary>
+            /// The initial output is an empty PresetItem_C spread, so readers see no items before
+            /// the first update. The inputs are cast but unused.
+            /// </summary>
+            internal void cvs(System.Collections.Generic.IReadOnlyList<object> initialInputs_432, out object stateOutput_433, out VL.Lib.Collections.Spread<object> initialOutputs_434)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    string temp_0_1056 = (string)initialInputs_432[0];
+                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> temp_1_1056 = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)initialInputs_432[1];
+                    bool temp_2_1056 = (bool)initialInputs_432[2];
+                    __MNJcHGdS32fOW9X4aTIe9P __state__ = new __MNJcHGdS32fOW9X4aTIe9P();
+                    stateOutput_433 = __state__;
+                    initialOutputs_434 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>());
+                }
+            }
+            /// <summary>
+            /// This runs the per-item region that turns the preset items into PresetView_C values,
+            /// passing the icons and the shared channels into each iteration.
+            /// </summary>
+            internal void cvt(object stateInput_445, System.Collections.Generic.IReadOnlyList<object> inputs_446, System.Collections.Generic.IReadOnlyList<object> incomingLinks_447, out object stateOutput_448, out VL.Lib.Collections.Spread<object> outputs_449)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_0_0840 = (VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)inputs_446[0];
+                    // The incoming links are cast by fixed index, so the caller must supply them
+                    // in this order.
+                    VL.Lib.Reactive.IChannel<float> temp_1_0840 = (VL.Lib.Reactive.IChannel<float>)incomingLinks_447[0];
+                    VL.Lib.Reactive.IChannel<PresetToTrigger_R> temp_2_0840 = (VL.Lib.Reactive.IChannel<PresetToTrigger_R>)incomingLinks_447[1];
+                    LauncherGrid_C temp_3_0840 = (LauncherGrid_C)incomingLinks_447[2];
+                    _AppControl_.Application.Presets_C temp_4_0840 = (_AppControl_.Application.Presets_C)incomingLinks_447[3];
+                    VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>> temp_5_0840 = (VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>)incomingLinks_447[4];
+                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_6_0840 = (_PublicChannelBrowser_.__auto.IconsLoader_C)incomingLinks_447[5];
+                    VL.Lib.Reactive.IChannel<string> temp_7_0840 = (VL.Lib.Reactive.IChannel<string>)incomingLinks_447[6];
+                    __AK2xThB11YVQDeWoxT0c7E __state__ = VL.AppServices.CompilationHelper.Restore<__AK2xThB11YVQDeWoxT0c7E>(stateInput_445, nc_19);
+                    global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_15_pin = temp_0_0840;
+                    _CoreLibBasics_.Control.Send_Local_P temp_16_qeA = __state__.__p_CNT1ro4ugnFN0Uzx9JobjP;
+                    // The region object is kept in state and reused across frames. A fresh one is
+                    // made only on the first call, while the state field is still null.
+                    VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion__ = __state__.__customRegion_CNT1ro4ugnFN0Uzx9JobjP ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                    // The patch symbol must stay fixed for the region to match its existing
+                    // per-iteration patches.
+                    __customRegion__.newPatchSymbol = 39819887;
+                    __customRegion__.BeginChanges();
+                    __customRegion__.AddInput("Icons", typeof(_PublicChannelBrowser_.__auto.IconsLoader_C), 0, false);
+                    // Incoming link slots are declared by index. Slot 4 is the preset item spread,
+                    // while the input "Icons" is a separate input at index 0.
+                    __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<float>), 0); __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<PresetToTrigger_R>), 1); __customRegion__.AddIncomingLink(typeof(LauncherGrid_C), 2); __customRegion__.AddIncomingLink(typeof(_AppControl_.Application.Presets_C), 3); __customRegion__.AddIncomingLink(typeof(VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>), 4); __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>), 5); __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 6);
+                    __customRegion__.AddOutput("", typeof(VL.Lib.Collections.Spread<PresetView_C>), 0, false);
+                    __customRegion__.SetInputValues(new object[] { temp_6_0840 });
+                    // The order of these values must match the slot indices declared above, and
+                    // the casts in cvu. The items (temp_15_pin) sit at position 4 between the
+                    // Presets_C link and the string-spread channel. Reordering either list without
+                    // the other makes cvu's casts fail or mix up channels.
+                    __customRegion__.SetIncomingLinkValues(new object[] { temp_1_0840, temp_2_0840, temp_3_0840, temp_4_0840, temp_15_pin, temp_5_0840, temp_7_0840 });
+                    __customRegion__.EndChanges();
+                    // The updater and creator delegates are cached in cvh and cvj, so the region
+                    // sees the same instances every frame. The disposer delegate is created anew
+                    // on each call.
+                    __customRegion__.PatchUpdator = cvh ?? (cvh = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(cvu));
+                    __customRegion__.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(cvv);
+                    __customRegion__.PatchCreator = cvj ?? (cvj = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(cvw));
+                    // Send_Local_P drives the region. Its output value 0 is read only after this
+                    // update, so the read must stay below it.
+                    temp_16_qeA = temp_16_qeA.Update(__customRegion__);
+                    VL.Lib.Collections.Spread<PresetView_C> temp_17_qeA = (VL.Lib.Collections.Spread<PresetView_C>)__customRegion__.OutputValues[0];
+                    if (cvg.__GetContext__().IsImmutable)
+                    {
+                        // The state is replaced only when either the region or the Send_Local_P
+                        // instance changed. Otherwise the same state object is returned.
+                        __AK2xThB11YVQDeWoxT0c7E tipo_16_qeA; if (object.Equals(__customRegion__, __state__.__customRegion_CNT1ro4ugnFN0Uzx9JobjP) && object.Equals(temp_16_qeA, __state__.__p_CNT1ro4ugnFN0Uzx9JobjP)) { tipo_16_qeA = __state__; } else { tipo_16_qeA = new __AK2xThB11YVQDeWoxT0c7E(__state__); tipo_16_qeA.__customRegion_CNT1ro4ugnFN0Uzx9JobjP = __customRegion__; tipo_16_qeA.__p_CNT1ro4ugnFN0Uzx9JobjP = temp_16_qeA; }__state__ = tipo_16_qeA;
+                    }
+                    else
+                    {
+                        __state__.__customRegion_CNT1ro4ugnFN0Uzx9JobjP = __customRegion__;
+                        __state__.__p_CNT1ro4ugnFN0Uzx9JobjP = temp_16_qeA;
+                    }
+                    stateOutput_448 = __state__;
+                    outputs_449 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(temp_17_qeA);
+                }
+            }
+            /// <summary>
+            /// This is the region body for one update: it feeds all links into the ToPresetView_P
+            /// node and outputs its view spread.
+            /// </summary>
+            internal void cvu(object stateInput_463, System.Collections.Generic.IReadOnlyList<object> inputs_464, System.Collections.Generic.IReadOnlyList<object> incomingLinks_465, out object stateOutput_466, out VL.Lib.Collections.Spread<object> outputs_467)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_0_0316 = (_PublicChannelBrowser_.__auto.IconsLoader_C)inputs_464[0];
+                    VL.Lib.Reactive.IChannel<float> temp_1_0316 = (VL.Lib.Reactive.IChannel<float>)incomingLinks_465[0];
+                    VL.Lib.Reactive.IChannel<PresetToTrigger_R> temp_2_0316 = (VL.Lib.Reactive.IChannel<PresetToTrigger_R>)incomingLinks_465[1];
+                    LauncherGrid_C temp_3_0316 = (LauncherGrid_C)incomingLinks_465[2];
+                    _AppControl_.Application.Presets_C temp_4_0316 = (_AppControl_.Application.Presets_C)incomingLinks_465[3];
+                    global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_5_0316 = (global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)incomingLinks_465[4];
+                    VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>> temp_6_0316 = (VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>)incomingLinks_465[5];
+                    VL.Lib.Reactive.IChannel<string> temp_7_0316 = (VL.Lib.Reactive.IChannel<string>)incomingLinks_465[6];
+                    __Gdjuy5Sl5hPMNKPX9Or5mR __state__ = VL.AppServices.CompilationHelper.Restore<__Gdjuy5Sl5hPMNKPX9Or5mR>(stateInput_463, nc_19);
+                    ToPresetView_P tipo_0_qeA = __state__.__p_GtAT85AuKA0MKZtDO2TniV; VL.Lib.Collections.Spread<PresetView_C> tipo_1_lmt5i4;
+                    // The argument order here differs from the incoming link order. Items come
+                    // first, then the float channel, the trigger channel, the string channel, the
+                    // string-spread channel, the grid and the presets. Each value is matched by
+                    // its type and slot in the inputs above, not by position in this call.
+                    tipo_0_qeA = tipo_0_qeA.Update(temp_5_0316, temp_1_0316, temp_2_0316, temp_7_0316, temp_6_0316, temp_3_0316, temp_4_0316, out tipo_1_lmt5i4);
+                    if (cvg.__GetContext__().IsImmutable)
+                    {
+                        // This applies the same copy-on-change rule to the region's ToPresetView_P
+                        // state.
+                        __Gdjuy5Sl5hPMNKPX9Or5mR tipo_6_qeA; if (object.Equals(tipo_0_qeA, __state__.__p_GtAT85AuKA0MKZtDO2TniV)) { tipo_6_qeA = __state__; } else { tipo_6_qeA = new __Gdjuy5Sl5hPMNKPX9Or5mR(__state__); tipo_6_qeA.__p_GtAT85AuKA0MKZtDO2TniV = tipo_0_qeA; }__state__ = tipo_6_qeA;
+                    }
+                    else
+                    {
+                        __state__.__p_GtAT85AuKA0MKZtDO2TniV = tipo_0_qeA;
+                    }
+                    stateOutput_466 = __state__;
+                    outputs_467 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(tipo_1_lmt5i4);
+                }
+            }
+            /// <summary>
+            /// The region disposer only restores the iteration state under a current app host.
+            /// </summary>
+            internal void cvv(object stateInput_479, System.Collections.Generic.IReadOnlyList<object> inputs_480)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_0_1031 = (_PublicChannelBrowser_.__auto.IconsLoader_C)inputs_480[0];
+                    VL.AppServices.CompilationHelper.Restore<__Gdjuy5Sl5hPMNKPX9Or5mR>(stateInput_479, nc_19);
+                }
+            }
+            /// <summary>
+            /// This creates the state for a new region iteration with its own ToPresetView_P. Its
+            /// first output is an empty view spread.
+            /// </summary>
+            internal void cvw(System.Collections.Generic.IReadOnlyList<object> initialInputs_483, out object stateOutput_484, out VL.Lib.Collections.Spread<object> initialOutputs_485)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_0_1031 = (_PublicChannelBrowser_.__auto.IconsLoader_C)initialInputs_483[0];
+                    __Gdjuy5Sl5hPMNKPX9Or5mR __state__ = new __Gdjuy5Sl5hPMNKPX9Or5mR();
+                    // The sub-context ids passed here identify this node's state. They must stay
+                    // stable so that restored state still attaches to the right node.
+                    ToPresetView_P tipo_0_qeA = __state__.__p_GtAT85AuKA0MKZtDO2TniV; tipo_0_qeA = ToPresetView_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GtKK97ZvOI8OGFoUB1NcwU"));
+                    __state__.__p_GtAT85AuKA0MKZtDO2TniV = tipo_0_qeA;
+                    stateOutput_484 = __state__;
+                    initialOutputs_485 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetView_C>());
+                }
+            }
+            /// <summary>
+            /// This restores the region-owning state on teardown; the item input is only cast.
+            /// </summary>
+            internal void cvx(object stateInput_491, System.Collections.Generic.IReadOnlyList<object> inputs_492)
+            {
+                using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
+                {
+                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_0_1098 = (VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)inputs_492[0];
+                    VL.AppServices.CompilationHelper.Restore<__AK2xThB11YVQDeWoxT0c7E>(stateInput_491, nc_19);
+                }
+            }
+        }
+    }
+
+}

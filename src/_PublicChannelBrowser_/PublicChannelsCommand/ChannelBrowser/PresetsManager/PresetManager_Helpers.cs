@@ -1,0 +1,1 @@
+namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager;

@@ -1,0 +1,647 @@
+namespace _SettingsMPages_.Settings
+{
+    using System;
+    using Stride.Core.Mathematics;
+    using System.Collections.Immutable;
+    using System.Drawing;
+    using VL.Lang;
+    using VL.Core;
+    using VL.Lib.Animations;
+    using VL.Lib.Basics.Imaging;
+    using VL.Lib.Basics.Resources;
+    using VL.Lib.Basics.Video;
+    using VL.Lib.Collections;
+    using VL.Lib.Collections.TreeOfT;
+    using VL.Lib.Control;
+    using VL.Lib.IO;
+    using VL.Lib.IO.Notifications;
+    using VL.Skia;
+    
+    #pragma warning disable 219, 162
+    
+    [System.Serializable]
+    [VL.Core.CompilerServices.NameAttribute("Search")]
+    [VL.AppServices.CompilerServices.ElementAttribute(IdString = "[VL.Core]VL.Core.PatchedObject", PersistentId = "AyLfIpmjmtoP2B4ts01TN5", Name = "Search", TracingId = 241074, DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+    public sealed class Search_C : VL.Core.PatchedObject, _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I, global::System.IDisposable
+    {
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241426u, PersistentId = "JrVX9k6rl2XMfvszpkBP9m", Name = "__slot_JrVX9k6rl2XMfvszpkBP9m", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public bool __slot_JrVX9k6rl2XMfvszpkBP9m;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241428u, PersistentId = "DiJz4tdwwuwNs8PGiyY7y0", Name = "__slot_DiJz4tdwwuwNs8PGiyY7y0", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public bool __slot_DiJz4tdwwuwNs8PGiyY7y0;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241431u, PersistentId = "OOy2KrPq50HPlAvrUOaZI0", Name = "__slot_OOy2KrPq50HPlAvrUOaZI0", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public string __slot_OOy2KrPq50HPlAvrUOaZI0;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241369u, PersistentId = "HrUQmgRM8p3MJdNwFfObjr", Name = "__slot_HrUQmgRM8p3MJdNwFfObjr", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public static Stride.Core.Mathematics.Vector2 __slot_HrUQmgRM8p3MJdNwFfObjr = global::VL.AppServices.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector2>("0.06, 0.06", false, "An2FkBdhLQOPPIgUVGzg8y", "HrUQmgRM8p3MJdNwFfObjr");
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241432u, PersistentId = "NS5Pu6ku4PxP7Tbjas0799", Name = "__slot_NS5Pu6ku4PxP7Tbjas0799", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public Stride.Core.Mathematics.RectangleF __slot_NS5Pu6ku4PxP7Tbjas0799;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241482u, PersistentId = "TgDhRuXGBUyLj2KJK8EIge", Name = "__slot_TgDhRuXGBUyLj2KJK8EIge", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public VL.Lib.Mathematics.Circle __slot_TgDhRuXGBUyLj2KJK8EIge;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241510u, PersistentId = "KqUNu3LXdkDPEpb0tUEZtd", Name = "__slot_KqUNu3LXdkDPEpb0tUEZtd", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public VL.Lib.IO.IKeyboard __slot_KqUNu3LXdkDPEpb0tUEZtd;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241553u, PersistentId = "PmkX7oMk4KiNF8etHhaqER", Name = "__slot_PmkX7oMk4KiNF8etHhaqER", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public static Stride.Core.Mathematics.Vector2 __slot_PmkX7oMk4KiNF8etHhaqER = global::VL.AppServices.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector2>("0.18, 0.22", false, "An2FkBdhLQOPPIgUVGzg8y", "PmkX7oMk4KiNF8etHhaqER");
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241257u, PersistentId = "Fu3IOcMrETzPPAfqgagS1N", Name = "__slot_Fu3IOcMrETzPPAfqgagS1N", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public static string __slot_Fu3IOcMrETzPPAfqgagS1N = "Escape";
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241597u, PersistentId = "VbblJcSMENPPQdzHsxjcll", Name = "__slot_VbblJcSMENPPQdzHsxjcll", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public string __slot_VbblJcSMENPPQdzHsxjcll;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241399u, PersistentId = "AJmSrZPvKYzPmAXmJLYJoM", Name = "Size", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public Stride.Core.Mathematics.Vector2 Size;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241424u, PersistentId = "LKnEAuOwguLMpUgJOibGEp", Name = "Enabled", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public bool Enabled;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241505u, PersistentId = "QyakeAF14NfLhbTTORFkt3", Name = "Mouse Device", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public VL.Lib.IO.IMouse Mouse_Device;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241422u, PersistentId = "LUUVHw2fsD9LESQ3nCwAcC", Name = "Bounds", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public Stride.Core.Mathematics.RectangleF Bounds;
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<VL.Lib.IO.IKeyboard> __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241557u, IsManaged = true, IsAutoGenerated = true, PersistentId = "AmRQ8JA1p6mX1RXQ4bWkFb", Name = "MouseState", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public global::_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t __p_AmJA0TW3w6wP2BXF4oGyLs;
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true, IsManaged = true)]
+        public object __if_C6fWinpTbucOwGT0rk2BFk;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241094u, IsManaged = true, IsAutoGenerated = true, PersistentId = "R19b4SD9qLYI2NTmkLscG1", Name = "TypeWriter", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public global::_VL_Typewriter_.Text.TypeWriter_NUPCosTPNomM4zQ9iUdmPs __p_R18b5QR5nTKN1HAweKimY5;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241333u, IsManaged = true, IsAutoGenerated = true, PersistentId = "BCPZUuw4c0mKk2JIuYlji8", Name = "SearchView", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public global::_SettingsMPages_.Settings.SearchView_QygrraIZNaVPyb7topQGgn __p_BCUKCvj2e8uNt8JYoJgce3;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241489u, IsManaged = true, IsAutoGenerated = true, PersistentId = "NIMUvgIz3IkYOIa456SUm5", Name = "Changed", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2> __p_NIZBotMt4ZkMQVm429KUi1;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241513u, IsManaged = true, IsAutoGenerated = true, PersistentId = "BzYhFC0DEUAPNxDKJRisbX", Name = "Changed", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        public global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.RectangleF> __p_BzLkRB4XXELNQyEOYTpxjS;
+        [VL.Core.CompilerServices.CreateNewAttribute()]
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "SOgO6t1fQ5EOn8ErxM4b0d", Name = "Create", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public static Search_C Create([VL.Core.CompilerServices.PinAttribute(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden, DefaultValue = null)] VL.Core.NodeContext Node_Context)
+        {
+            // The context is marked mutable because the instance keeps changing state in place
+            // across calls.
+            Node_Context = Node_Context.WithIsImmutable(false);
+            var @this = new Search_C(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return @this.__Create__(Node_Context);
+        }
+        
+        [VL.Core.CompilerServices.CreateDefaultAttribute()]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
+        [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public static Search_C CreateDefault()
+        {
+            var @this = new Search_C(VL.Core.NodeContext.Default.WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity());
+            return @this.__CreateDefault__();
+        }
+        
+        public Search_C() {}
+        
+        public Search_C(VL.Core.NodeContext context, uint identity) : base(context, identity) {}
+        
+        /// <summary>
+        /// The copy constructor copies fields by assignment, so reference-typed children and the
+        /// stored branch state are shared with the original, not duplicated.
+        /// </summary>
+        public Search_C(Search_C other) : base(other)
+        {
+            __slot_JrVX9k6rl2XMfvszpkBP9m = other.__slot_JrVX9k6rl2XMfvszpkBP9m;
+            __slot_DiJz4tdwwuwNs8PGiyY7y0 = other.__slot_DiJz4tdwwuwNs8PGiyY7y0;
+            __slot_OOy2KrPq50HPlAvrUOaZI0 = other.__slot_OOy2KrPq50HPlAvrUOaZI0;
+            __slot_NS5Pu6ku4PxP7Tbjas0799 = other.__slot_NS5Pu6ku4PxP7Tbjas0799;
+            __slot_TgDhRuXGBUyLj2KJK8EIge = other.__slot_TgDhRuXGBUyLj2KJK8EIge;
+            __slot_KqUNu3LXdkDPEpb0tUEZtd = other.__slot_KqUNu3LXdkDPEpb0tUEZtd;
+            __slot_VbblJcSMENPPQdzHsxjcll = other.__slot_VbblJcSMENPPQdzHsxjcll;
+            Size = other.Size;
+            Enabled = other.Enabled;
+            Mouse_Device = other.Mouse_Device;
+            Bounds = other.Bounds;
+            __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB = other.__pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB;
+            __p_AmJA0TW3w6wP2BXF4oGyLs = other.__p_AmJA0TW3w6wP2BXF4oGyLs;
+            __if_C6fWinpTbucOwGT0rk2BFk = other.__if_C6fWinpTbucOwGT0rk2BFk;
+            __p_R18b5QR5nTKN1HAweKimY5 = other.__p_R18b5QR5nTKN1HAweKimY5;
+            __p_BCUKCvj2e8uNt8JYoJgce3 = other.__p_BCUKCvj2e8uNt8JYoJgce3;
+            __p_NIZBotMt4ZkMQVm429KUi1 = other.__p_NIZBotMt4ZkMQVm429KUi1;
+            __p_BzLkRB4XXELNQyEOYTpxjS = other.__p_BzLkRB4XXELNQyEOYTpxjS;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "BLwZjN1o5wXPYkYYhJ6ajt", Name = "Update", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C Update([VL.Core.CompilerServices.PinAttribute(Name = "Size", DefaultValue = null)] Stride.Core.Mathematics.Vector2 Size_In, string Search_String_In, [VL.Core.CompilerServices.PinAttribute(Name = "Text", DefaultValue = null)] string Text_In, [VL.Core.CompilerServices.PinAttribute(Name = "Mouse Device", DefaultValue = null)] VL.Lib.IO.IMouse Mouse_Device_In, VL.Lib.IO.IKeyboard Keyboard_Device_In, bool Reset_In, bool Cursor_Enable_In, [VL.Core.CompilerServices.PinAttribute(Name = "Text", DefaultValue = null)] out string Text_Out)
+        {
+            this.__GetContext__();
+            // The cursor enable input is stored as Enabled. GetLayer uses it to choose between the
+            // real keyboard and the default one.
+            this.Enabled = Cursor_Enable_In;
+            this.__slot_KqUNu3LXdkDPEpb0tUEZtd = Keyboard_Device_In;
+            Mouse_Device = Mouse_Device_In;
+            // Reset is only latched here. It acts when GetLayer next runs, and it stays set until
+            // the next Update overwrites it.
+            this.__slot_JrVX9k6rl2XMfvszpkBP9m = Reset_In;
+            bool _op_NEIn_out;
+            // The flag is true for any non-empty search string. It gates the mouse and Escape
+            // clearing in GetLayer. A null string is compared by the library operation; nothing
+            // here checks for it.
+            _CoreLibBasics_.Primitive.String._Operations_.NE(Search_String_In, "", out _op_NEIn_out);
+            this.__slot_DiJz4tdwwuwNs8PGiyY7y0 = _op_NEIn_out;
+            // This reads the text stored by the previous GetLayer, not text typed during this
+            // call.
+            string _op_NEOut_out = this.__slot_OOy2KrPq50HPlAvrUOaZI0;
+            this.Size = Size_In;
+            this.__slot_VbblJcSMENPPQdzHsxjcll = Text_In;
+            Text_Out = _op_NEOut_out;
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "KGFD7ZmsiTNN5eTphB7Vgd", Name = "Measure", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [VL.Core.CompilerServices.NameAttribute("Measure")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C Measure_([VL.Core.CompilerServices.PinAttribute(Name = "Min Size", DefaultValue = null)] Stride.Core.Mathematics.Vector2 Min_Size_In, [VL.Core.CompilerServices.PinAttribute(Name = "Max Size", DefaultValue = null)] Stride.Core.Mathematics.Vector2 Max_Size_In, [VL.Core.CompilerServices.PinAttribute(Name = "Size", DefaultValue = null)] out Stride.Core.Mathematics.Vector2 Size_Out)
+        {
+            this.__GetContext__();
+            Stride.Core.Mathematics.Vector2 _op_Clamp_out;
+            // The requested size is clamped into the range from min to max. The result is only
+            // returned, and the stored Size is left as it was.
+            _CoreLibBasics_._2D.Vector2._Operations_.Clamp(this.Size, Min_Size_In, Max_Size_In, out _op_Clamp_out);
+            Size_Out = _op_Clamp_out;
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "GoQlU0Xc987MGiY9ELesml", Name = "Layout", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [VL.Core.CompilerServices.NameAttribute("Layout")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C Layout_([VL.Core.CompilerServices.PinAttribute(Name = "Bounds", DefaultValue = null)] Stride.Core.Mathematics.RectangleF Bounds_In)
+        {
+            this.__GetContext__();
+            // Both offsets are static constants shared by every instance. They are in the same
+            // units as the bounds.
+            Stride.Core.Mathematics.Vector2 _diff__GoQlU0Xc987MGiY9ELesml_slot_PmkX7oMk4KiNF8etHhaqER_slot_PmkX7oMk4KiNF8etHhaqER = __slot_PmkX7oMk4KiNF8etHhaqER;
+            Stride.Core.Mathematics.Vector2 _diff__GoQlU0Xc987MGiY9ELesml_slot_HrUQmgRM8p3MJdNwFfObjr_slot_HrUQmgRM8p3MJdNwFfObjr = __slot_HrUQmgRM8p3MJdNwFfObjr;
+            Stride.Core.Mathematics.Vector2 _op_TopLeftOut_out;
+            _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(Bounds_In, out _op_TopLeftOut_out);
+            Stride.Core.Mathematics.Vector2 _op_PlusOut_out;
+            // The button position is the bounds' top-left plus the fixed offset. For example, with
+            // the top-left at (1, 2) the button is placed at (1.18, 2.22).
+            _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(_op_TopLeftOut_out, _diff__GoQlU0Xc987MGiY9ELesml_slot_PmkX7oMk4KiNF8etHhaqER_slot_PmkX7oMk4KiNF8etHhaqER, out _op_PlusOut_out);
+            VL.Lib.Mathematics.RectangleAnchor _op_CreateDefault_out = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+            Stride.Core.Mathematics.RectangleF _op_Rectangle_JoinOut_out;
+            // The button rectangle joins that position with the fixed 0.06 by 0.06 size and the
+            // default anchor. It is kept so GetLayer can pass it to the view.
+            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(_op_PlusOut_out, _diff__GoQlU0Xc987MGiY9ELesml_slot_HrUQmgRM8p3MJdNwFfObjr_slot_HrUQmgRM8p3MJdNwFfObjr, _op_CreateDefault_out, out _op_Rectangle_JoinOut_out);
+            __slot_NS5Pu6ku4PxP7Tbjas0799 = _op_Rectangle_JoinOut_out;
+            Stride.Core.Mathematics.Vector2 _op_CenterOut_out;
+            _CoreLibBasics_._2D.Rectangle._Operations_.Center(_op_Rectangle_JoinOut_out, out _op_CenterOut_out);
+            float _op_WidthOut_out;
+            _CoreLibBasics_._2D.Rectangle._Operations_.Width(_op_Rectangle_JoinOut_out, out _op_WidthOut_out);
+            VL.Lib.Mathematics.Circle _op_Circle_JoinOut_out;
+            // The hit circle is built from the button's centre and its width. This ties the
+            // clickable area to the drawn button, so the size constant drives both.
+            _CoreLibBasics_._2D.Circle._Operations_.Circle_Join(_op_CenterOut_out, _op_WidthOut_out, out _op_Circle_JoinOut_out);
+            __slot_TgDhRuXGBUyLj2KJK8EIge = _op_Circle_JoinOut_out;
+            // The bounds are stored last. NeedsLayout compares them against their previous value.
+            this.Bounds = Bounds_In;
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "LEOsDr09TuePa9uZMduNcK", Name = "GetLayer", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [VL.Core.CompilerServices.NameAttribute("GetLayer")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C GetLayer_([VL.Core.CompilerServices.PinAttribute(Name = "Layer", DefaultValue = null)] out VL.Skia.ILayer Layer_Out)
+        {
+            VL.Core.NodeContext nodeContext = this.__GetContext__();
+            // The clear logic below runs only while Update last saw a non-empty search string.
+            // With an empty string, only the external reset can clear the typed text, and the
+            // mouse and Escape checks are skipped altogether.
+            bool controller = this.__slot_DiJz4tdwwuwNs8PGiyY7y0;
+            bool _diff__GetLayer_out_slot_LKnEAuOwguLMpUgJOibGEp_Enabled = Enabled;
+            Stride.Core.Mathematics.RectangleF _diff__GetLayer_out_slot_LUUVHw2fsD9LESQ3nCwAcC_Bounds = Bounds;
+            Stride.Core.Mathematics.RectangleF _diff__GetLayer_out_slot_NS5Pu6ku4PxP7Tbjas0799 = __slot_NS5Pu6ku4PxP7Tbjas0799;
+            string _diff__GetLayer_out_slot_VbblJcSMENPPQdzHsxjcll = __slot_VbblJcSMENPPQdzHsxjcll;
+            bool _diff__GetLayer_out_slot_JrVX9k6rl2XMfvszpkBP9m = __slot_JrVX9k6rl2XMfvszpkBP9m;
+            VL.Lib.IO.IMouse _diff__GetLayer_out_slot_QyakeAF14NfLhbTTORFkt3_Mouse_Device = Mouse_Device;
+            VL.Lib.Mathematics.Circle _diff__GetLayer_out_slot_TgDhRuXGBUyLj2KJK8EIge = __slot_TgDhRuXGBUyLj2KJK8EIge;
+            VL.Lib.IO.IKeyboard _diff__GetLayer_out_slot_KqUNu3LXdkDPEpb0tUEZtd = __slot_KqUNu3LXdkDPEpb0tUEZtd;
+            // Enabled becomes a switch index, false to 0 and true to 1. Index 0 picks the default
+            // keyboard added first below, so a disabled field is fed no real key input. Index 1
+            // picks the device handed to Update. Swapping the two Add calls would invert the
+            // behaviour.
+            int _op_Out_out = global::System.Convert.ToInt32(_diff__GetLayer_out_slot_LKnEAuOwguLMpUgJOibGEp_Enabled);
+            VL.Lib.IO.IKeyboard _op_InKeyboardDevice_out = _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
+            // The builder is seeded with last frame's spread. When both entries are unchanged it
+            // may hand back that same spread instead of allocating a new one. The capacity of 2
+            // matches the two Add calls below.
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.IO.IKeyboard> _repeatIn_In_KYMLycSqgm8PjyAT9kPOuB = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.IO.IKeyboard>(__pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB, 2);
+            _repeatIn_In_KYMLycSqgm8PjyAT9kPOuB.Add(_op_InKeyboardDevice_out);
+            _repeatIn_In_KYMLycSqgm8PjyAT9kPOuB.Add(_diff__GetLayer_out_slot_KqUNu3LXdkDPEpb0tUEZtd);
+            VL.Lib.Collections.Spread<VL.Lib.IO.IKeyboard> _repeatIn_Out_In_KYMLycSqgm8PjyAT9kPOuB = _repeatIn_In_KYMLycSqgm8PjyAT9kPOuB.Commit();
+            // The committed spread is stored so the next frame's builder can compare against it.
+            __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB = _repeatIn_Out_In_KYMLycSqgm8PjyAT9kPOuB;
+            VL.Lib.IO.IKeyboard _op_SelectOut_out;
+            // Switch picks the entry at the index from the spread. Only 0 and 1 can arrive here
+            // because the index comes from a bool.
+            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.IKeyboard, __AdaptiveImplementations__An2FkBdhLQOPPIgUVGzg8y>(_op_Out_out, _repeatIn_Out_In_KYMLycSqgm8PjyAT9kPOuB, out _op_SelectOut_out);
+            var _if_nodeContext = nodeContext;
+            _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t _p_AmJA0TW3w6wP2BXF4oGyLs_out;
+            Stride.Core.Mathematics.Vector2 _diff__GetLayer_out_slot_AB3g2Yu6kwQOEVFXcBJNPH_PositionUnnormalized_slot_Fu3IOcMrETzPPAfqgagS1N;
+            Stride.Core.Mathematics.Vector2 _diff__GetLayer_out_slot_N5emiMkkgceO3zB2KRbXTl_PositionNormalizedCentered;
+            Stride.Core.Mathematics.Vector2 _diff__GetLayer_out_slot_JjG1BKuPp1aNlZok482kAm_PositionNormalized;
+            bool _diff__GetLayer_out_slot_RTGT2zKDhjtLMO037gQKvH_LeftButtonPressed;
+            bool _diff__GetLayer_out_slot_HdLDssCgJveMzSxa1FlHMK_RightButtonPressed;
+            bool _diff__GetLayer_out_slot_dKuK6j2O1vpPbgNCF9rmyT_LeftButtonReleased;
+            Stride.Core.Mathematics.Vector2 _diff__GetLayer_out_slot_F5sPuGv8KfyM3CMlJCFegM_Position_slot_MpCEzVTqarmM7GMEeqR3DgE;
+            int _diff__GetLayer_out_slot_JzwK9X4SVhIOCRjUSSJEVE_ScrollWheelDelta_slot_W4GS0BvGN41MxgUcl1d9dp;
+            Stride.Core.Mathematics.Vector2 _diff__GetLayer_out_slot_Qbbflw1TCVnMWe39JM1NGm_ScrollWheelValue_slot_amM0JuWoJr1P69BhzYrXKU;
+            object _diff__GetLayer_out_slot_Rae8WR2oTYAPG0Q6ANuA1q_RightButtonPressed_slot_NOGOEi345OwMTJ364a500p;
+            // The mouse state is updated every frame, even when the clear logic is skipped. This
+            // keeps its press and release tracking continuous, so a press that starts while the
+            // field is inactive is still judged against the true previous state.
+            _p_AmJA0TW3w6wP2BXF4oGyLs_out = this.__p_AmJA0TW3w6wP2BXF4oGyLs.Update(_diff__GetLayer_out_slot_QyakeAF14NfLhbTTORFkt3_Mouse_Device, out _diff__GetLayer_out_slot_AB3g2Yu6kwQOEVFXcBJNPH_PositionUnnormalized_slot_Fu3IOcMrETzPPAfqgagS1N, out _diff__GetLayer_out_slot_N5emiMkkgceO3zB2KRbXTl_PositionNormalizedCentered, out _diff__GetLayer_out_slot_JjG1BKuPp1aNlZok482kAm_PositionNormalized, out _diff__GetLayer_out_slot_RTGT2zKDhjtLMO037gQKvH_LeftButtonPressed, out _diff__GetLayer_out_slot_HdLDssCgJveMzSxa1FlHMK_RightButtonPressed, out _diff__GetLayer_out_slot_dKuK6j2O1vpPbgNCF9rmyT_LeftButtonReleased, out _diff__GetLayer_out_slot_F5sPuGv8KfyM3CMlJCFegM_Position_slot_MpCEzVTqarmM7GMEeqR3DgE, out _diff__GetLayer_out_slot_JzwK9X4SVhIOCRjUSSJEVE_ScrollWheelDelta_slot_W4GS0BvGN41MxgUcl1d9dp, out _diff__GetLayer_out_slot_Qbbflw1TCVnMWe39JM1NGm_ScrollWheelValue_slot_amM0JuWoJr1P69BhzYrXKU, out _diff__GetLayer_out_slot_Rae8WR2oTYAPG0Q6ANuA1q_RightButtonPressed_slot_NOGOEi345OwMTJ364a500p);
+            __p_AmJA0TW3w6wP2BXF4oGyLs = _p_AmJA0TW3w6wP2BXF4oGyLs_out;
+            // The state for the clear branch is kept as an untyped object and restored here. It is
+            // null until the branch has run once, and it stays null in the else branch below.
+            __FWEd4T1LMEMOjSZBbHMjjI _if_plot = global::VL.AppServices.CompilationHelper.Restore<__FWEd4T1LMEMOjSZBbHMjjI>(__if_C6fWinpTbucOwGT0rk2BFk, _if_nodeContext);
+            bool _if_Contains_out;
+            bool op_Find_OR_BoolOut_out;
+            if (controller)
+            {
+                // The key matcher, keyboard state and both edge detectors are created lazily, on
+                // the first frame the branch runs. They then live across frames, so edge detection
+                // compares against the last frame in which the branch ran. When the branch is
+                // skipped they are neither updated nor disposed; they are only disposed with the
+                // widget.
+                if (_if_plot == null)
+                {
+                    _if_plot = new __FWEd4T1LMEMOjSZBbHMjjI();
+                    _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv _p_D5LJzlWurEMOQ1LoSYQJZM_out = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv.Create(nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "D5CKmnYiaNHNW1ZsNITLEO", 241223));
+                    _if_plot.__p_D5LJzlWurEMOQ1LoSYQJZM = _p_D5LJzlWurEMOQ1LoSYQJZM_out;
+                    _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ _p_DTz7Uqo16iJM2Qb5a4rjz0_out = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ.Create(nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "DTq1Mnz06sXU7Rq5f0gul5", 241239));
+                    _if_plot.__p_DTz7Uqo16iJM2Qb5a4rjz0 = _p_DTz7Uqo16iJM2Qb5a4rjz0_out;
+                    _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr _p_MIIiR1qsWMmMd0GJqZEo3p_out = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "MITlI2nhSWwQb6BBqBSe6q", 241264));
+                    _if_plot.__p_MIIiR1qsWMmMd0GJqZEo3p = _p_MIIiR1qsWMmMd0GJqZEo3p_out;
+                    _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr _p_UHbuAX2yhLmMRUjiJx4sgJ_out = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "UHxoIK5goMbZXUihUo5zjP", 241300));
+                    _if_plot.__p_UHbuAX2yhLmMRUjiJx4sgJ = _p_UHbuAX2yhLmMRUjiJx4sgJ_out;
+                }
+                // The key name matched against the held keys; the static value is "Escape".
+                string _diff__GetLayer_out_slot_Fu3IOcMrETzPPAfqgagS1N = __slot_Fu3IOcMrETzPPAfqgagS1N;
+                bool _op_Contains_out;
+                // The hit test uses the unnormalized mouse position against the circle built in
+                // Layout. Before Layout has run, the circle is still the default one from
+                // creation.
+                _CoreLibBasics_._2D.Collision._Operations_.CircleContainsPoint(_diff__GetLayer_out_slot_TgDhRuXGBUyLj2KJK8EIge, _diff__GetLayer_out_slot_AB3g2Yu6kwQOEVFXcBJNPH_PositionUnnormalized_slot_Fu3IOcMrETzPPAfqgagS1N, out _op_Contains_out);
+                // This edge detector turns the held left button into a one-frame pulse. Clicking
+                // therefore clears the text once per press, not on every frame the button stays
+                // down.
+                _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr _p_UHbuAX2yhLmMRUjiJx4sgJ_Update_out = _if_plot.__p_UHbuAX2yhLmMRUjiJx4sgJ.Update(_diff__GetLayer_out_slot_RTGT2zKDhjtLMO037gQKvH_LeftButtonPressed, out bool op_MouseHover_AND_BoolOut_out, out bool _op_EventToBool_out);
+                // A click clears only if it happens while the pointer is inside the button circle.
+                _CoreLibBasics_.Primitive.Boolean._Operations_.AND(_op_Contains_out, op_MouseHover_AND_BoolOut_out, out bool _op_Band_out);
+                _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ _p_DTz7Uqo16iJM2Qb5a4rjz0_Update_out = _if_plot.__p_DTz7Uqo16iJM2Qb5a4rjz0.Update(_diff__GetLayer_out_slot_KqUNu3LXdkDPEpb0tUEZtd, out System.Collections.Immutable.ImmutableHashSet<VL.Lib.IO.Keys> _op_GetKeysDownOut_out);
+                // KeyMatch compares the set of keys currently held against the Escape key name.
+                _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv _p_D5LJzlWurEMOQ1LoSYQJZM_Update_out = _if_plot.__p_D5LJzlWurEMOQ1LoSYQJZM.Update(_op_GetKeysDownOut_out, _diff__GetLayer_out_slot_Fu3IOcMrETzPPAfqgagS1N, out bool _op_VerifyInputOut_out);
+                // The second edge detector makes holding Escape fire once instead of clearing on
+                // every frame.
+                _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr _p_MIIiR1qsWMmMd0GJqZEo3p_Update_out = _if_plot.__p_MIIiR1qsWMmMd0GJqZEo3p.Update(_op_VerifyInputOut_out, out bool op_KeyIsPressed_AND_BoolOut_out, out bool _op_EventToBool_out_1);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(_op_Band_out, op_KeyIsPressed_AND_BoolOut_out, out bool _op_Bor_out);
+                // Clearing fires on a click inside the button, an Escape edge or the reset flag
+                // from Update. Any one of them is enough.
+                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(_op_Bor_out, _diff__GetLayer_out_slot_JrVX9k6rl2XMfvszpkBP9m, out op_Find_OR_BoolOut_out);
+                _if_Contains_out = _op_Contains_out;
+                _if_plot.__p_UHbuAX2yhLmMRUjiJx4sgJ = _p_UHbuAX2yhLmMRUjiJx4sgJ_Update_out;
+                _if_plot.__p_DTz7Uqo16iJM2Qb5a4rjz0 = _p_DTz7Uqo16iJM2Qb5a4rjz0_Update_out;
+                _if_plot.__p_D5LJzlWurEMOQ1LoSYQJZM = _p_D5LJzlWurEMOQ1LoSYQJZM_Update_out;
+                _if_plot.__p_MIIiR1qsWMmMd0GJqZEo3p = _p_MIIiR1qsWMmMd0GJqZEo3p_Update_out;
+                // Written back only inside this branch, so the lazily created state survives to
+                // the next frame.
+                __if_C6fWinpTbucOwGT0rk2BFk = _if_plot;
+            }
+            else
+            {
+                // With no search string, the hover flag drops to false and the reset flag alone
+                // drives clearing.
+                _if_Contains_out = false;
+                op_Find_OR_BoolOut_out = _diff__GetLayer_out_slot_JrVX9k6rl2XMfvszpkBP9m;
+            }
+            System.Func<char, char> _op_Delegate__1_out = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.CreateDefault<char, char, __AdaptiveImplementations__An2FkBdhLQOPPIgUVGzg8y>();
+            // The chosen keyboard feeds the typewriter. The last bool input is the clear signal
+            // worked out above. Its text output is kept below and read by the next Update.
+            _VL_Typewriter_.Text.TypeWriter_NUPCosTPNomM4zQ9iUdmPs _p_R18b5QR5nTKN1HAweKimY5_Update_out = this.__p_R18b5QR5nTKN1HAweKimY5.Update(_op_SelectOut_out, "", false, -1, _op_Delegate__1_out, false, op_Find_OR_BoolOut_out, out _VL_Typewriter_.Text.TextBuilder_C _p_R18b5QR5nTKN1HAweKimY5_text, out string _p_R18b5QR5nTKN1HAweKimY5_textOut, out int _p_R18b5QR5nTKN1HAweKimY5_cursorPositionOut, out int _p_R18b5QR5nTKN1HAweKimY5_cursorLineOut, out int _p_R18b5QR5nTKN1HAweKimY5_cursorColumnOut, out int _p_R18b5QR5nTKN1HAweKimY5_textLength, out string _p_R18b5QR5nTKN1HAweKimY5_collectedTextOut, out _VL_Typewriter_.Text.TextBuilder.Selection_R<int> _p_R18b5QR5nTKN1HAweKimY5_selectionRangeOut, out VL.Lib.Collections.SpreadBuilder<VL.Lib.Collections.SpreadBuilder<string>> _p_R18b5QR5nTKN1HAweKimY5_selectionColorOut);
+            __p_R18b5QR5nTKN1HAweKimY5 = _p_R18b5QR5nTKN1HAweKimY5_Update_out;
+            // Hover becomes an int, 0 or 1, for the view. The view receives the typed text, the
+            // enabled flag, the label text, the button rectangle and this hover index.
+            int _op_Out_out_1 = global::System.Convert.ToInt32(_if_Contains_out);
+            _SettingsMPages_.Settings.SearchView_QygrraIZNaVPyb7topQGgn _p_BCUKCvj2e8uNt8JYoJgce3_Update_out = this.__p_BCUKCvj2e8uNt8JYoJgce3.Update(_diff__GetLayer_out_slot_LUUVHw2fsD9LESQ3nCwAcC_Bounds, _p_R18b5QR5nTKN1HAweKimY5_text, _diff__GetLayer_out_slot_LKnEAuOwguLMpUgJOibGEp_Enabled, _diff__GetLayer_out_slot_VbblJcSMENPPQdzHsxjcll, _diff__GetLayer_out_slot_NS5Pu6ku4PxP7Tbjas0799, _op_Out_out_1, out VL.Skia.ILayer _p_BCUKCvj2e8uNt8JYoJgce3_Layer_Out);
+            __p_BCUKCvj2e8uNt8JYoJgce3 = _p_BCUKCvj2e8uNt8JYoJgce3_Update_out;
+            // Update copies this value out as its Text output. The text Update returns is
+            // therefore the one from the most recent GetLayer, one frame behind whatever GetLayer
+            // produces after it.
+            __slot_OOy2KrPq50HPlAvrUOaZI0 = _p_R18b5QR5nTKN1HAweKimY5_textOut;
+            Layer_Out = _p_BCUKCvj2e8uNt8JYoJgce3_Layer_Out;
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "NbPBBeQYUbsOZYONCOGUWK", Name = "SetEnable", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [VL.Core.CompilerServices.NameAttribute("SetEnable")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C SetEnable_(bool Enable_In)
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "JXzqqKgyTaCMcJr2BpvjIC", Name = "GetEnable", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [VL.Core.CompilerServices.NameAttribute("GetEnable")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C GetEnable_([VL.Core.CompilerServices.PinAttribute(Name = "Enabled", DefaultValue = null)] out bool Enabled_Out)
+        {
+            this.__GetContext__();
+            bool _diff__GetEnable_out_slot_LKnEAuOwguLMpUgJOibGEp_Enabled = Enabled;
+            Enabled_Out = _diff__GetEnable_out_slot_LKnEAuOwguLMpUgJOibGEp_Enabled;
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "FkirS7u7vDoPT6HQWxUpc7", Name = "NeedsLayout", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [VL.Core.CompilerServices.NameAttribute("NeedsLayout")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C NeedsLayout_([VL.Core.CompilerServices.PinAttribute(Name = "Needs Layout", DefaultValue = null)] out bool Needs_Layout_Out)
+        {
+            this.__GetContext__();
+            Stride.Core.Mathematics.Vector2 _diff__NeedsLayout_out_slot_AJmSrZPvKYzPmAXmJLYJoM_Size = Size;
+            Stride.Core.Mathematics.RectangleF _diff__NeedsLayout_out_slot_LUUVHw2fsD9LESQ3nCwAcC_Bounds = Bounds;
+            _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2> _p_NIZBotMt4ZkMQVm429KUi1_Update_out = this.__p_NIZBotMt4ZkMQVm429KUi1.Update(_diff__NeedsLayout_out_slot_AJmSrZPvKYzPmAXmJLYJoM_Size, out bool _p_NIZBotMt4ZkMQVm429KUi1_changed, out bool _p_NIZBotMt4ZkMQVm429KUi1_updated);
+            __p_NIZBotMt4ZkMQVm429KUi1 = _p_NIZBotMt4ZkMQVm429KUi1_Update_out;
+            _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.RectangleF> _p_BzLkRB4XXELNQyEOYTpxjS_Update_out = this.__p_BzLkRB4XXELNQyEOYTpxjS.Update(_diff__NeedsLayout_out_slot_LUUVHw2fsD9LESQ3nCwAcC_Bounds, out bool _p_BzLkRB4XXELNQyEOYTpxjS_changed, out bool _p_BzLkRB4XXELNQyEOYTpxjS_updated);
+            __p_BzLkRB4XXELNQyEOYTpxjS = _p_BzLkRB4XXELNQyEOYTpxjS_Update_out;
+            bool _op_BorOut_out;
+            // A layout is requested when either the size or the bounds changed since the last
+            // call. Each Changed node tracks its own previous value. Calling this more than once
+            // in a frame can therefore report false on the later calls.
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(_p_NIZBotMt4ZkMQVm429KUi1_changed, _p_BzLkRB4XXELNQyEOYTpxjS_changed, out _op_BorOut_out);
+            Needs_Layout_Out = _op_BorOut_out;
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "HEOQNmQNwFzN7E3wTlXdKI", Name = "HitTest", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C HitTest()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "PDwZF89qEzbM1YfcR322yv", Name = "SetHovered", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C SetHovered()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "E5wn9Q7mdrqLTGNM4I76bH", Name = "Click", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C Click()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "SWgyzMQjxSENdnWzgn2gO3", Name = "IsActive", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C IsActive()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "CMuIUpLrOL0NooBbVTAoij", Name = "IsHovered", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C IsHovered()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "LHPwDS3AI6lL4gpiSUHhVu", Name = "GetBounds", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C GetBounds()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "LBlNSe4oAX6Pa2Ke6YYTxj", Name = "SetActive", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C SetActive()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "NQalVHyEUhfQU1o8D8jgdI", Name = "GetID", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C GetID()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "PzmsBAW4GiMNs1OMEHWyM4", Name = "ClickOutside", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C ClickOutside()
+        {
+            this.__GetContext__();
+            return this;
+        }
+        
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C __Create__([VL.Core.CompilerServices.PinAttribute(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden, DefaultValue = null)] VL.Core.NodeContext Node_Context)
+        {
+            // This guards against deep recursion before child nodes are created.
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            var nodeContext = Node_Context;
+            this.__slot_JrVX9k6rl2XMfvszpkBP9m = false;
+            this.__slot_DiJz4tdwwuwNs8PGiyY7y0 = false;
+            this.__slot_OOy2KrPq50HPlAvrUOaZI0 = "";
+            this.__slot_NS5Pu6ku4PxP7Tbjas0799 = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            this.__slot_TgDhRuXGBUyLj2KJK8EIge = _CoreLibBasics_._2D.Circle._Operations_.CreateDefault();
+            this.__slot_KqUNu3LXdkDPEpb0tUEZtd = _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
+            this.__slot_VbblJcSMENPPQdzHsxjcll = "";
+            this.Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            this.Enabled = false;
+            this.Mouse_Device = _CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault();
+            this.Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB = null;
+            // Each child node gets its own sub-context keyed by its persistent id. This keeps the
+            // children distinct within the node context.
+            _VL_Typewriter_.Text.TypeWriter_NUPCosTPNomM4zQ9iUdmPs _p_R18b5QR5nTKN1HAweKimY5_out = _VL_Typewriter_.Text.TypeWriter_NUPCosTPNomM4zQ9iUdmPs.Create(nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "R19b4SD9qLYI2NTmkLscG1", 241094));
+            __p_R18b5QR5nTKN1HAweKimY5 = _p_R18b5QR5nTKN1HAweKimY5_out;
+            _SettingsMPages_.Settings.SearchView_QygrraIZNaVPyb7topQGgn _p_BCUKCvj2e8uNt8JYoJgce3_out = _SettingsMPages_.Settings.SearchView_QygrraIZNaVPyb7topQGgn.Create(nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "BCPZUuw4c0mKk2JIuYlji8", 241333));
+            __p_BCUKCvj2e8uNt8JYoJgce3 = _p_BCUKCvj2e8uNt8JYoJgce3_out;
+            VL.Core.NodeContext _p_NIZBotMt4ZkMQVm429KUi1_innerNodeContext = nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "NIMUvgIz3IkYOIa456SUm5", 241489);
+            bool _c_NIZBotMt4ZkMQVm429KUi1 = true;
+            // The true passed here goes to Changed at creation. The same flag is used for the
+            // bounds tracker below.
+            _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2> _p_NIZBotMt4ZkMQVm429KUi1_out = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__An2FkBdhLQOPPIgUVGzg8y>(_p_NIZBotMt4ZkMQVm429KUi1_innerNodeContext, _c_NIZBotMt4ZkMQVm429KUi1);
+            __p_NIZBotMt4ZkMQVm429KUi1 = _p_NIZBotMt4ZkMQVm429KUi1_out;
+            VL.Core.NodeContext _p_BzLkRB4XXELNQyEOYTpxjS_innerNodeContext = nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "BzYhFC0DEUAPNxDKJRisbX", 241513);
+            bool _c_BzLkRB4XXELNQyEOYTpxjS = true;
+            _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.RectangleF> _p_BzLkRB4XXELNQyEOYTpxjS_out = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.RectangleF>.Create<__AdaptiveImplementations__An2FkBdhLQOPPIgUVGzg8y>(_p_BzLkRB4XXELNQyEOYTpxjS_innerNodeContext, _c_BzLkRB4XXELNQyEOYTpxjS);
+            __p_BzLkRB4XXELNQyEOYTpxjS = _p_BzLkRB4XXELNQyEOYTpxjS_out;
+            _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t _p_AmJA0TW3w6wP2BXF4oGyLs_out = _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t.Create(nodeContext.CreateSubContext("An2FkBdhLQOPPIgUVGzg8y", "AmRQ8JA1p6mX1RXQ4bWkFb", 241557));
+            __p_AmJA0TW3w6wP2BXF4oGyLs = _p_AmJA0TW3w6wP2BXF4oGyLs_out;
+            return this;
+        }
+        
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
+        [return: VL.Core.CompilerServices.PinAttribute(Name = "Output", Visibility = VL.Model.PinVisibility.Visible, HasStorage = true)]
+        public Search_C __CreateDefault__()
+        {
+            var nodeContext = VL.Core.NodeContext.Default;
+            this.__slot_JrVX9k6rl2XMfvszpkBP9m = false;
+            this.__slot_DiJz4tdwwuwNs8PGiyY7y0 = false;
+            this.__slot_OOy2KrPq50HPlAvrUOaZI0 = "";
+            this.__slot_NS5Pu6ku4PxP7Tbjas0799 = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            this.__slot_TgDhRuXGBUyLj2KJK8EIge = _CoreLibBasics_._2D.Circle._Operations_.CreateDefault();
+            this.__slot_KqUNu3LXdkDPEpb0tUEZtd = _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
+            this.__slot_VbblJcSMENPPQdzHsxjcll = "";
+            this.Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            this.Enabled = false;
+            this.Mouse_Device = _CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault();
+            this.Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB = null;
+            __p_AmJA0TW3w6wP2BXF4oGyLs = _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t.CreateDefault();
+            __p_R18b5QR5nTKN1HAweKimY5 = _VL_Typewriter_.Text.TypeWriter_NUPCosTPNomM4zQ9iUdmPs.CreateDefault();
+            __p_BCUKCvj2e8uNt8JYoJgce3 = _SettingsMPages_.Settings.SearchView_QygrraIZNaVPyb7topQGgn.CreateDefault();
+            __p_NIZBotMt4ZkMQVm429KUi1 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__An2FkBdhLQOPPIgUVGzg8y>();
+            __p_BzLkRB4XXELNQyEOYTpxjS = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.RectangleF>.CreateDefault<__AdaptiveImplementations__An2FkBdhLQOPPIgUVGzg8y>();
+            return this;
+        }
+        
+        /// <summary>
+        /// The children are disposed in a finally block, and each one goes through the shielded
+        /// helper. The branch state is included because it owns the lazily created key and edge
+        /// nodes.
+        /// </summary>
+        public void Dispose()
+        {
+            this.__GetContext__();
+            try
+            {
+            }
+            finally
+            {
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AmJA0TW3w6wP2BXF4oGyLs);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_C6fWinpTbucOwGT0rk2BFk);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_R18b5QR5nTKN1HAweKimY5);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BCUKCvj2e8uNt8JYoJgce3);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NIZBotMt4ZkMQVm429KUi1);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BzLkRB4XXELNQyEOYTpxjS);
+            }
+        }
+        
+        protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__(global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_JrVX9k6rl2XMfvszpkBP9m", ref __slot_JrVX9k6rl2XMfvszpkBP9m), global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_DiJz4tdwwuwNs8PGiyY7y0", ref __slot_DiJz4tdwwuwNs8PGiyY7y0), global::VL.AppServices.CompilationHelper.GetValueOrExisting<string>(values, "__slot_OOy2KrPq50HPlAvrUOaZI0", ref __slot_OOy2KrPq50HPlAvrUOaZI0), global::VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.RectangleF>(values, "__slot_NS5Pu6ku4PxP7Tbjas0799", ref __slot_NS5Pu6ku4PxP7Tbjas0799), global::VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Mathematics.Circle>(values, "__slot_TgDhRuXGBUyLj2KJK8EIge", ref __slot_TgDhRuXGBUyLj2KJK8EIge), global::VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.IO.IKeyboard>(values, "__slot_KqUNu3LXdkDPEpb0tUEZtd", ref __slot_KqUNu3LXdkDPEpb0tUEZtd), global::VL.AppServices.CompilationHelper.GetValueOrExisting<string>(values, "__slot_VbblJcSMENPPQdzHsxjcll", ref __slot_VbblJcSMENPPQdzHsxjcll), global::VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Vector2>(values, "Size", ref Size), global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "Enabled", ref Enabled), global::VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.IO.IMouse>(values, "Mouse_Device", ref Mouse_Device), global::VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.RectangleF>(values, "Bounds", ref Bounds), global::VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Lib.IO.IKeyboard>>(values, "__pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB", ref __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB), global::VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t>(values, "__p_AmRQ8JA1p6mX1RXQ4bWkFb", ref __p_AmJA0TW3w6wP2BXF4oGyLs), global::VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_C6fWinpTbucOwGT0rk2BFk", ref __if_C6fWinpTbucOwGT0rk2BFk), global::VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Typewriter_.Text.TypeWriter_NUPCosTPNomM4zQ9iUdmPs>(values, "__p_R19b4SD9qLYI2NTmkLscG1", ref __p_R18b5QR5nTKN1HAweKimY5), global::VL.AppServices.CompilationHelper.GetValueOrExisting<_SettingsMPages_.Settings.SearchView_QygrraIZNaVPyb7topQGgn>(values, "__p_BCPZUuw4c0mKk2JIuYlji8", ref __p_BCUKCvj2e8uNt8JYoJgce3), global::VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2>>(values, "__p_NIMUvgIz3IkYOIa456SUm5", ref __p_NIZBotMt4ZkMQVm429KUi1), global::VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.RectangleF>>(values, "__p_BzYhFC0DEUAPNxDKJRisbX", ref __p_BzLkRB4XXELNQyEOYTpxjS));
+        }
+        
+        /// <summary>
+        /// This assigns every field in place and returns the same instance, not a copy.
+        /// </summary>
+        internal Search_C __WITH__(bool __slot_JrVX9k6rl2XMfvszpkBP9m, bool __slot_DiJz4tdwwuwNs8PGiyY7y0, string __slot_OOy2KrPq50HPlAvrUOaZI0, Stride.Core.Mathematics.RectangleF __slot_NS5Pu6ku4PxP7Tbjas0799, VL.Lib.Mathematics.Circle __slot_TgDhRuXGBUyLj2KJK8EIge, VL.Lib.IO.IKeyboard __slot_KqUNu3LXdkDPEpb0tUEZtd, string __slot_VbblJcSMENPPQdzHsxjcll, Stride.Core.Mathematics.Vector2 Size, bool Enabled, VL.Lib.IO.IMouse Mouse_Device, Stride.Core.Mathematics.RectangleF Bounds, VL.Lib.Collections.Spread<VL.Lib.IO.IKeyboard> __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB, _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t __p_AmJA0TW3w6wP2BXF4oGyLs, object __if_C6fWinpTbucOwGT0rk2BFk, _VL_Typewriter_.Text.TypeWriter_NUPCosTPNomM4zQ9iUdmPs __p_R18b5QR5nTKN1HAweKimY5, _SettingsMPages_.Settings.SearchView_QygrraIZNaVPyb7topQGgn __p_BCUKCvj2e8uNt8JYoJgce3, _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2> __p_NIZBotMt4ZkMQVm429KUi1, _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.RectangleF> __p_BzLkRB4XXELNQyEOYTpxjS)
+        {
+            var @this = this;
+            this.__slot_JrVX9k6rl2XMfvszpkBP9m = __slot_JrVX9k6rl2XMfvszpkBP9m;
+            this.__slot_DiJz4tdwwuwNs8PGiyY7y0 = __slot_DiJz4tdwwuwNs8PGiyY7y0;
+            this.__slot_OOy2KrPq50HPlAvrUOaZI0 = __slot_OOy2KrPq50HPlAvrUOaZI0;
+            this.__slot_NS5Pu6ku4PxP7Tbjas0799 = __slot_NS5Pu6ku4PxP7Tbjas0799;
+            this.__slot_TgDhRuXGBUyLj2KJK8EIge = __slot_TgDhRuXGBUyLj2KJK8EIge;
+            this.__slot_KqUNu3LXdkDPEpb0tUEZtd = __slot_KqUNu3LXdkDPEpb0tUEZtd;
+            this.__slot_VbblJcSMENPPQdzHsxjcll = __slot_VbblJcSMENPPQdzHsxjcll;
+            this.Size = Size;
+            this.Enabled = Enabled;
+            this.Mouse_Device = Mouse_Device;
+            this.Bounds = Bounds;
+            this.__pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB = __pin_group_Input_In_KYMLycSqgm8PjyAT9kPOuB;
+            this.__p_AmJA0TW3w6wP2BXF4oGyLs = __p_AmJA0TW3w6wP2BXF4oGyLs;
+            this.__if_C6fWinpTbucOwGT0rk2BFk = __if_C6fWinpTbucOwGT0rk2BFk;
+            this.__p_R18b5QR5nTKN1HAweKimY5 = __p_R18b5QR5nTKN1HAweKimY5;
+            this.__p_BCUKCvj2e8uNt8JYoJgce3 = __p_BCUKCvj2e8uNt8JYoJgce3;
+            this.__p_NIZBotMt4ZkMQVm429KUi1 = __p_NIZBotMt4ZkMQVm429KUi1;
+            this.__p_BzLkRB4XXELNQyEOYTpxjS = __p_BzLkRB4XXELNQyEOYTpxjS;
+            return @this;
+        }
+        
+        [System.Serializable]
+        private sealed class __FWEd4T1LMEMOjSZBbHMjjI : System.IDisposable
+        {
+            [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241223u, IsManaged = true, IsAutoGenerated = true, PersistentId = "D5CKmnYiaNHNW1ZsNITLEO", Name = "KeyMatch", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+            public global::_VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv __p_D5LJzlWurEMOQ1LoSYQJZM;
+            [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241239u, IsManaged = true, IsAutoGenerated = true, PersistentId = "DTq1Mnz06sXU7Rq5f0gul5", Name = "KeyboardState", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+            public global::_VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ __p_DTz7Uqo16iJM2Qb5a4rjz0;
+            [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241264u, IsManaged = true, IsAutoGenerated = true, PersistentId = "MITlI2nhSWwQb6BBqBSe6q", Name = "TogEdge", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+            public global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_MIIiR1qsWMmMd0GJqZEo3p;
+            [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 241300u, IsManaged = true, IsAutoGenerated = true, PersistentId = "UHxoIK5goMbZXUihUo5zjP", Name = "TogEdge", DocumentId = "An2FkBdhLQOPPIgUVGzg8y")]
+            public global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr __p_UHbuAX2yhLmMRUjiJx4sgJ;
+            
+            public __FWEd4T1LMEMOjSZBbHMjjI()
+            {
+            }
+            
+            public __FWEd4T1LMEMOjSZBbHMjjI(__FWEd4T1LMEMOjSZBbHMjjI other)
+            {
+                __p_D5LJzlWurEMOQ1LoSYQJZM = other.__p_D5LJzlWurEMOQ1LoSYQJZM;
+                __p_DTz7Uqo16iJM2Qb5a4rjz0 = other.__p_DTz7Uqo16iJM2Qb5a4rjz0;
+                __p_MIIiR1qsWMmMd0GJqZEo3p = other.__p_MIIiR1qsWMmMd0GJqZEo3p;
+                __p_UHbuAX2yhLmMRUjiJx4sgJ = other.__p_UHbuAX2yhLmMRUjiJx4sgJ;
+            }
+            
+            /// <summary>
+            /// Disposes all four nodes in turn.
+            /// </summary>
+            void System.IDisposable.Dispose()
+            {
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D5LJzlWurEMOQ1LoSYQJZM);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DTz7Uqo16iJM2Qb5a4rjz0);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MIIiR1qsWMmMd0GJqZEo3p);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UHbuAX2yhLmMRUjiJx4sgJ);
+            }
+        }
+        
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I.Layout(Stride.Core.Mathematics.RectangleF Bounds_In)
+        {
+            // The interface entry points make this instance's service registry current if none is
+            // active, then forward to the matching method.
+            using(var _ = this.__GetServiceRegistry__().MakeCurrentIfNone()) return this.Layout_(Bounds_In);
+        }
+        
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I.Measure(Stride.Core.Mathematics.Vector2 Min_Size_In, Stride.Core.Mathematics.Vector2 Max_Size_In, out Stride.Core.Mathematics.Vector2 Size_Out)
+        {
+            using(var _ = this.__GetServiceRegistry__().MakeCurrentIfNone()) return this.Measure_(Min_Size_In, Max_Size_In, out Size_Out);
+        }
+        
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I.Tick()
+        {
+            using(var _ = this.__GetServiceRegistry__().MakeCurrentIfNone()) return this;
+        }
+        
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I.GetLayer(out VL.Skia.ILayer Layer_Out)
+        {
+            using(var _ = this.__GetServiceRegistry__().MakeCurrentIfNone()) return this.GetLayer_(out Layer_Out);
+        }
+        
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I.SetEnable(bool Enable_In)
+        {
+            using(var _ = this.__GetServiceRegistry__().MakeCurrentIfNone()) return this.SetEnable_(Enable_In);
+        }
+        
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I.GetEnable(out bool Enabled_Out)
+        {
+            using(var _ = this.__GetServiceRegistry__().MakeCurrentIfNone()) return this.GetEnable_(out Enabled_Out);
+        }
+        
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I.NeedsLayout(out bool Needs_Layout_Out)
+        {
+            using(var _ = this.__GetServiceRegistry__().MakeCurrentIfNone()) return this.NeedsLayout_(out Needs_Layout_Out);
+        }
+        
+        /// <summary>
+        /// The explicit IDisposable path makes the service registry current before calling the
+        /// public Dispose.
+        /// </summary>
+        void global::System.IDisposable.Dispose()
+        {
+            using(var _s = this.__GetServiceRegistry__().MakeCurrentIfNone()) this.Dispose();
+        }
+    }
+}

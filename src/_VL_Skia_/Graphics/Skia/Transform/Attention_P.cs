@@ -1,0 +1,505 @@
+using System;
+using System.Buffers.Binary;
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.IO;
+using System.Linq;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Core.Import;
+using VL.Lib.Collections;
+using VL.Skia;
+
+#pragma warning disable VL9999 // Remove explicit ToString calls, string concatenation and other string manipulation, as this can lead to both unexpected results as well as performance issues.
+namespace _VL_Skia_.Graphics.Skia.Transform
+{
+}
+namespace _CoreLibBasics_
+{
+}
+namespace _VL_Collections_.Collections.Spread
+{
+}
+namespace _CoreLibBasics_._2D
+{
+}
+namespace _VL_Skia_.Graphics.Skia
+{
+}
+namespace _VL_Skia_.Graphics.Skia.Text
+{
+}
+namespace _VL_Skia_.Graphics.Skia.SKPath_Ops_
+{
+}
+namespace _CoreLibBasics_.Primitive.Float32_Ops_
+{
+}
+namespace _CoreLibBasics_._2D.Vector2
+{
+}
+namespace _CoreLibBasics_._2D.Rectangle
+{
+}
+namespace _VL_Skia_.Graphics.Skia.Layers.Text
+{
+}
+namespace _VL_Skia_.Graphics.Skia.Layers
+{
+}
+namespace _VL_Skia_.Graphics.Skia.Paths
+{
+}
+namespace _VL_Skia_.Graphics.Skia.Text.Paint
+{
+}
+namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TopBar
+{
+    #region VL.NodeDescriptors
+    /// <summary>
+    /// Node that builds a speech bubble holding wrapped text, with a triangular pointer on its top
+    /// edge. The bubble is cached on (Width, Text) and moved to Position by a transform.
+    /// </summary>
+    [System.Serializable]
+    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "N01YFvwR2FdShwTF5NIreC", Name = "Attention")]
+    [VL.Core.CompilerServices.NameAttribute("Attention")]
+    [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell) 8)]
+    public sealed class Attention_P : VL.Core.PatchedObject<Attention_P>, System.IDisposable
+    {
+
+        #region Constructor
+        public Attention_P() {}
+
+        public Attention_P(VL.Core.NodeContext context, uint identity)
+            : base(context, identity) {}
+
+        /// <summary>
+        /// Copy constructor used for immutable updates. It shares the cache and transform
+        /// references rather than cloning them.
+        /// </summary>
+        public Attention_P(Attention_P other)
+            : base(other)
+        {
+            __cache_AO4sLm4nYKwLb4V0vNpDuD = other.__cache_AO4sLm4nYKwLb4V0vNpDuD;
+            __p_L5AFRMirCuWPLQpvYBxuH3 = other.__p_L5AFRMirCuWPLQpvYBxuH3;
+        }
+        #endregion Constructor
+
+        #region FromJson
+        /// <summary>
+        /// Restores fields from a dictionary of values. Any field missing from the dictionary keeps
+        /// its current value.
+        /// </summary>
+        protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float, string), System.ValueTuple<VL.Skia.ILayer>>>(values, nameof(__cache_AO4sLm4nYKwLb4V0vNpDuD), ref __cache_AO4sLm4nYKwLb4V0vNpDuD), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Transform.Transform_P>(values, nameof(__p_L5AFRMirCuWPLQpvYBxuH3), ref __p_L5AFRMirCuWPLQpvYBxuH3));
+        }
+        #endregion FromJson
+
+        #region With
+        /// <summary>
+        /// Returns this instance when mutable. When immutable, it returns a copy only if a field
+        /// actually changes.
+        /// </summary>
+        internal Attention_P __WITH__(VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float, string), System.ValueTuple<VL.Skia.ILayer>> __cache_AO4sLm4nYKwLb4V0vNpDuD, _VL_Skia_.Graphics.Skia.Transform.Transform_P __p_L5AFRMirCuWPLQpvYBxuH3)
+        {
+            var @__result__ = this;
+            if (__GetContext__().IsImmutable)
+            {
+                if (!(object.Equals(__cache_AO4sLm4nYKwLb4V0vNpDuD, this.__cache_AO4sLm4nYKwLb4V0vNpDuD) && object.Equals(__p_L5AFRMirCuWPLQpvYBxuH3, this.__p_L5AFRMirCuWPLQpvYBxuH3)))
+                {
+                    @__result__ = new Attention_P(this);
+                    @__result__.__cache_AO4sLm4nYKwLb4V0vNpDuD = __cache_AO4sLm4nYKwLb4V0vNpDuD;
+                    @__result__.__p_L5AFRMirCuWPLQpvYBxuH3 = __p_L5AFRMirCuWPLQpvYBxuH3;
+                }
+            }
+            else
+            {
+                this.__cache_AO4sLm4nYKwLb4V0vNpDuD = __cache_AO4sLm4nYKwLb4V0vNpDuD;
+                this.__p_L5AFRMirCuWPLQpvYBxuH3 = __p_L5AFRMirCuWPLQpvYBxuH3;
+            }
+            return @__result__;
+        }
+        #endregion With
+
+        #region Fields For State
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "AO4sLm4nYKwLb4V0vNpDuD", Name = "Cache", IsManaged = true, IsAutoGenerated = true)]
+        public VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float, string), System.ValueTuple<VL.Skia.ILayer>> __cache_AO4sLm4nYKwLb4V0vNpDuD = default;
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "L5CNMBduOqMVPRcmZOkcV5", Name = "Transform", IsManaged = true, IsAutoGenerated = true)]
+        public _VL_Skia_.Graphics.Skia.Transform.Transform_P __p_L5AFRMirCuWPLQpvYBxuH3;
+        #endregion Fields For State
+
+        #region Read Property
+        protected override object __ReadProperty__(string key)
+        {
+            switch(key)
+            {
+                case nameof(__cache_AO4sLm4nYKwLb4V0vNpDuD):
+                    return __cache_AO4sLm4nYKwLb4V0vNpDuD;
+                case nameof(__p_L5AFRMirCuWPLQpvYBxuH3):
+                    return __p_L5AFRMirCuWPLQpvYBxuH3;
+                default:
+                    return null;
+            }
+        }
+        #endregion Read Property
+
+        #region Instance Constructor
+        [ThreadStatic]
+        private static Attention_P __instanceBeingConstructed__;
+
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell) 8)]
+        [VL.Core.CompilerServices.CreateDefaultAttribute()]
+        [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
+        public static Attention_P CreateDefault()
+        {
+            // Thread-static guard: a CreateDefault reached again while one is already being built
+            // on the same thread is reported as recursion instead of looping forever.
+            var @__instance__ = __instanceBeingConstructed__;
+            if (@__instance__ is not null)
+                return VL.AppServices.CompilationHelper.ReportRecursive(@__instance__);
+            try
+            {
+                return (__instanceBeingConstructed__ = new Attention_P(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("Peg8lhjGcPWMrVJ0HzxhOA", "N01YFvwR2FdShwTF5NIreC"), VL.Core.PatchedObject.NewIdentity()))
+                    .__CreateDefault__();
+            }
+            finally
+            {
+                // Cleared in finally, so a throwing construction does not block later calls on
+                // this thread.
+                __instanceBeingConstructed__ = null;
+            }
+        }
+
+        /// <summary>
+        /// Only use when you know what you are doing. Library users should use <see cref="CreateDefault()"/>.
+        /// Implicitly available as $FromBase node.
+        /// </summary>
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell) 8)]
+        [VL.Core.CompilerServices.CreateNewAttribute()]
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "LBSRTtd7aBGLSLEMPqGlQ1", Name = "Create")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
+        public static Attention_P Create([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)]VL.Core.NodeContext Node_Context)
+        {
+            Node_Context = Node_Context.WithDefinitionId("Peg8lhjGcPWMrVJ0HzxhOA", "N01YFvwR2FdShwTF5NIreC");
+            var @__instance__ = new Attention_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return @__instance__.__Create__(Node_Context);
+        }
+
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell) 8)]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
+        public Attention_P __Create__([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)]VL.Core.NodeContext Node_Context)
+        {
+            RuntimeHelpers.EnsureSufficientExecutionStack();
+            var @__nodeContext__ = Node_Context;
+            var @__p_L5AFRMirCuWPLQpvYBxuH3__ = this.__p_L5AFRMirCuWPLQpvYBxuH3;
+            @__p_L5AFRMirCuWPLQpvYBxuH3__ = _VL_Skia_.Graphics.Skia.Transform.Transform_P.Create(@__nodeContext__.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "L5CNMBduOqMVPRcmZOkcV5"));
+            var @__result__ = this;
+            @__result__.__p_L5AFRMirCuWPLQpvYBxuH3 = @__p_L5AFRMirCuWPLQpvYBxuH3__;
+            // The cache starts empty and is built on the first Update.
+            @__result__.__cache_AO4sLm4nYKwLb4V0vNpDuD = null;
+            return (@__result__);
+        }
+
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell) 8)]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
+        public Attention_P __CreateDefault__()
+        {
+            var @__result__ = this;
+            @__result__.__cache_AO4sLm4nYKwLb4V0vNpDuD = null;
+            @__result__.__p_L5AFRMirCuWPLQpvYBxuH3 = _VL_Skia_.Graphics.Skia.Transform.Transform_P.CreateDefault();
+            return (@__result__);
+        }
+        #endregion Instance Constructor
+
+        #region State Update
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "OYIvRKLcz6nLvZuetetITc", Name = "Input", IsAutoGenerated = true)]
+        public static global::Stride.Core.Mathematics.Matrix __v_OYIvRKLcz6nLvZuetetITc = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "NUJApxnpu67LzEqJpcuqHG", Name = "__slot_NUJApxnpu67LzEqJpcuqHG", IsAutoGenerated = true)]
+        public static global::System.Single __slot_NUJApxnpu67LzEqJpcuqHG = 0.09f;
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "J3z17Fzel9VMKIEmHZE1hE", Name = "__slot_J3z17Fzel9VMKIEmHZE1hE", IsAutoGenerated = true)]
+        public static global::System.Single __slot_J3z17Fzel9VMKIEmHZE1hE = 0.05f;
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "IHMZDuMCUgALjTdf2S2U5v", Name = "__slot_IHMZDuMCUgALjTdf2S2U5v", IsAutoGenerated = true)]
+        public static global::System.Single __slot_IHMZDuMCUgALjTdf2S2U5v = 0.21f;
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "AIxQjyooLJqNytN79ytGcp", Name = "__slot_AIxQjyooLJqNytN79ytGcp", IsAutoGenerated = true)]
+        public static global::System.Single __slot_AIxQjyooLJqNytN79ytGcp = 2f;
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "OdmULN0wE3HLdLMuBAX4Ao", Name = "__slot_OdmULN0wE3HLdLMuBAX4Ao", IsAutoGenerated = true)]
+        public static global::System.Single __slot_OdmULN0wE3HLdLMuBAX4Ao = -0.11f;
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "HaqsaMEJgkXMBVxZD40Ovp", Name = "Paint", IsAutoGenerated = true)]
+        public static global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_HaqsaMEJgkXMBVxZD40Ovp = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+
+        /// <summary>
+        /// State kept inside the cache for one build: the wrapping, text, path and group nodes,
+        /// plus the last committed vertex and layer spreads that are reused by the builders.
+        /// </summary>
+        [System.Serializable]
+        private sealed class __D96Z4EjnZ9iPEpFOnD8NIt : System.IDisposable
+        {
+            public __D96Z4EjnZ9iPEpFOnD8NIt()
+            {
+            }
+
+            public __D96Z4EjnZ9iPEpFOnD8NIt(Attention_P.__D96Z4EjnZ9iPEpFOnD8NIt other)
+            {
+                this.__p_QcYeCa2jvlPNcWL5zx73Pc = other.__p_QcYeCa2jvlPNcWL5zx73Pc;
+                this.__p_I7TGURkmZIDQJlnynrBdGf = other.__p_I7TGURkmZIDQJlnynrBdGf;
+                this.__p_SZq2k94tfeSPr1hCXx3RZW = other.__p_SZq2k94tfeSPr1hCXx3RZW;
+                this.__p_IfKRyXdkFWLOgRlXE4cJE8 = other.__p_IfKRyXdkFWLOgRlXE4cJE8;
+                this.__pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy = other.__pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy;
+                this.__pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8 = other.__pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8;
+            }
+
+            [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "QcSuVm3jtaCQvBY7ij21Gh", Name = "Text", IsManaged = true, IsAutoGenerated = true)]
+            public _VL_Skia_.Graphics.Skia.Layers.Text.Text_P __p_QcYeCa2jvlPNcWL5zx73Pc;
+            [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "I7UGHThiHYWUSifdvuEhYw", Name = "BreakAtWidth", IsManaged = true, IsAutoGenerated = true)]
+            public _VL_Skia_.Graphics.Skia.Text.BreakAtWidth_P __p_I7TGURkmZIDQJlnynrBdGf;
+            [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "SZq2n86fggUAl8yJLm7XZB", Name = "DrawPath", IsManaged = true, IsAutoGenerated = true)]
+            public _VL_Skia_.Graphics.Skia.Layers.DrawPath_P __p_SZq2k94tfeSPr1hCXx3RZW;
+            [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "IfHClNtcPUWEtRdGB0eTR6", Name = "Group", IsManaged = true, IsAutoGenerated = true)]
+            public _VL_Skia_.Graphics.Skia.Group_P __p_IfKRyXdkFWLOgRlXE4cJE8;
+            [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+            public VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> __pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy;
+            [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+            public VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8;
+
+            /// <summary>
+            /// Disposes the sub-nodes; each dispose is shielded so that one failing does not stop
+            /// the others.
+            /// </summary>
+            void System.IDisposable.Dispose()
+            {
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IfKRyXdkFWLOgRlXE4cJE8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SZq2k94tfeSPr1hCXx3RZW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QcYeCa2jvlPNcWL5zx73Pc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_I7TGURkmZIDQJlnynrBdGf);
+            }
+        }
+
+
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "TY3W3sYeMJcQTq1KmCHvF2", Name = "Position", IsAutoGenerated = true)]
+        public static global::Stride.Core.Mathematics.Vector2 __v_TY3W3sYeMJcQTq1KmCHvF2 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "PDad0UI3LRwPuBA8z0q8rh", Name = "Anchor", IsAutoGenerated = true)]
+        public static global::VL.Lib.Mathematics.RectangleAnchor __v_PDad0UI3LRwPuBA8z0q8rh = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "JiE47aaRzP7L6FF0R5DFEF", Name = "Position", IsAutoGenerated = true)]
+        public static global::Stride.Core.Mathematics.Vector2 __v_JiE47aaRzP7L6FF0R5DFEF = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "QcUzZ6ThIi8LOOrb52MIAF", Name = "Anchor", IsAutoGenerated = true)]
+        public static global::VL.Lib.Mathematics.RectangleAnchor __v_QcUzZ6ThIi8LOOrb52MIAF = VL.AppServices.CompilationHelper.Deserialize<global::VL.Lib.Mathematics.RectangleAnchor>("TopLeft", false, "Peg8lhjGcPWMrVJ0HzxhOA", "QcUzZ6ThIi8LOOrb52MIAF");
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "AxGGcPAbXjnL2OcPsocSTH", Name = "Direction", IsAutoGenerated = true)]
+        public static global::SkiaSharp.SKPathDirection __v_AxGGcPAbXjnL2OcPsocSTH = VL.AppServices.CompilationHelper.Deserialize<global::SkiaSharp.SKPathDirection>("Clockwise", false, "Peg8lhjGcPWMrVJ0HzxhOA", "AxGGcPAbXjnL2OcPsocSTH");
+
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell) 8)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "SH5fdNnZy0aMak9XkIqPHM", Name = "Update")]
+        [return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
+        public Attention_P Update([VL.Core.Import.PinAttribute(Name = "Position")]global::Stride.Core.Mathematics.Vector2 Position_In, [VL.Core.Import.PinAttribute(Name = "Width")]global::System.Single Width_In, [VL.Core.Import.PinAttribute(Name = "Text")]global::System.String Text_In, [VL.Core.Import.PinAttribute(Name = "Text Paint")]_VL_Skia_.Graphics.Skia.SkiaPaint_R Text_Paint_In, [VL.Core.Import.PinAttribute(Name = "Bubble Paint")]_VL_Skia_.Graphics.Skia.SkiaPaint_R Bubble_Paint_In, [VL.Core.Import.PinAttribute(Name = "Output")]out VL.Skia.ILayer Output_Out)
+        {
+
+            var @__context__ = __GetContext__();
+            var @__v_Position__ = Position_In;
+            _CoreLibBasics_._2D.Transform._Operations_.Translate(__v_OYIvRKLcz6nLvZuetetITc, @__v_Position__, out var @__v_Matrix__);
+            var @__v_Width__ = Width_In;
+            var @__v_String__ = Text_In;
+            var @__v_TextPaint__ = Text_Paint_In;
+            var @__v_BubblePaint__ = Bubble_Paint_In;
+            var @__v_PaintSettings__ = Text_Paint_In;
+            var @__cacheIndex__ = 0;
+            var @__resetCache__ = false;
+            // The cache is created lazily on the first Update and starts out holding a default
+            // (empty) layer, so Output has a value before anything is built.
+            var @__cacheNode__ = __cache_AO4sLm4nYKwLb4V0vNpDuD;
+            if (@__cacheNode__ is null)
+                @__cacheNode__ = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float, string), System.ValueTuple<VL.Skia.ILayer>>(System.ValueTuple.Create<VL.Skia.ILayer>(_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault()));
+            // Only Width and Text form the cache key. Changing Text Paint or Bubble Paint alone
+            // does not rebuild the bubble; the layers built earlier keep being returned until
+            // Width or Text changes.
+            var @__input__ = (@__v_Width__, @__v_String__);
+            var @__outputs__ = @__cacheNode__.Outputs;
+            // The bubble is rebuilt only when the (Width, Text) pair differs from the last one
+            // seen. Otherwise the stored layer is reused.
+            if (@__cacheIndex__ != 0 || @__cacheNode__.InputsChanged(@__input__))
+            {
+                if (@__resetCache__)
+                    @__cacheNode__.DisposeOutputs();
+                // The per-build sub-nodes live in the cache's state, so they keep their own state
+                // from one rebuild to the next. They are created only when no state has been
+                // stored yet.
+                var @__state__ = VL.AppServices.CompilationHelper.Restore<__D96Z4EjnZ9iPEpFOnD8NIt>(@__cacheNode__.State, @__context__);
+                if (@__state__ is null)
+                {
+                    @__state__ = new __D96Z4EjnZ9iPEpFOnD8NIt() { __pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy = null, __pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8 = null };
+                    @__state__.__p_QcYeCa2jvlPNcWL5zx73Pc = _VL_Skia_.Graphics.Skia.Layers.Text.Text_P.Create(@__context__.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "QcSuVm3jtaCQvBY7ij21Gh"));
+                    @__state__.__p_I7TGURkmZIDQJlnynrBdGf = _VL_Skia_.Graphics.Skia.Text.BreakAtWidth_P.Create(@__context__.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "I7UGHThiHYWUSifdvuEhYw"));
+                    @__state__.__p_SZq2k94tfeSPr1hCXx3RZW = _VL_Skia_.Graphics.Skia.Layers.DrawPath_P.Create(@__context__.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SZq2n86fggUAl8yJLm7XZB"));
+                    @__state__.__p_IfKRyXdkFWLOgRlXE4cJE8 = _VL_Skia_.Graphics.Skia.Group_P.Create(@__context__.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "IfHClNtcPUWEtRdGB0eTR6"));
+                }
+                var PaddingX_ = __slot_NUJApxnpu67LzEqJpcuqHG;
+                var PaddingY_ = __slot_J3z17Fzel9VMKIEmHZE1hE;
+                var BubbleWidth_ = __slot_IHMZDuMCUgALjTdf2S2U5v;
+                var BubbleScale_ = __slot_AIxQjyooLJqNytN79ytGcp;
+                var NoseScale_ = __slot_OdmULN0wE3HLdLMuBAX4Ao;
+                var reader_ = @__state__.__p_I7TGURkmZIDQJlnynrBdGf;
+                // Wrapping is measured with the static default paint, not with Text Paint. The
+                // line height below comes from Text Paint, so both paints decide the bubble's
+                // final size.
+                reader_ = reader_.Update(@__v_String__, @__v_Width__, false, true, __v_HaqsaMEJgkXMBVxZD40Ovp, out var @__v_brokenText__, out var @__v_lines__, out var @__v_text__);
+                _VL_Collections_.Collections.Spread._Operations_.Count<string>(@__v_lines__, out var @__v_lineCount__);
+                float @__v_lineCountFloat__ = @__v_lineCount__;
+                _VL_Skia_.Graphics.Skia.Text.Paint._Operations_.LineHeight(@__v_TextPaint__, out var @__v_lineHeight__);
+                // The inner box height is line count times line height. For example, 3 wrapped
+                // lines at a line height of 0.1 give a height of 0.3, so the box is Width by 0.3.
+                // Empty text that yields no lines gives a height of 0.
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(@__v_lineCountFloat__, @__v_lineHeight__, out var @__v_height__);
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(@__v_Width__, @__v_height__, out var @__v_size__);
+                // The inner box is placed at the static default position and anchor, not at
+                // Position_In. Position is applied only once, by the transform after the cache, so
+                // moving the bubble never triggers a rebuild.
+                _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(__v_TY3W3sYeMJcQTq1KmCHvF2, @__v_size__, __v_PDad0UI3LRwPuBA8z0q8rh, out var @__v_inner__);
+                var reader___v47_12 = @__state__.__p_QcYeCa2jvlPNcWL5zx73Pc;
+                // The text is laid out in a box of the same size, anchored TopLeft, so the text
+                // and the inner rectangle share their top-left corner.
+                reader___v47_12 = reader___v47_12.Update(__v_JiE47aaRzP7L6FF0R5DFEF, @__v_size__, __v_QcUzZ6ThIi8LOOrb52MIAF, @__v_brokenText__, @__v_PaintSettings__, true, out var @__v_layer__, out var @__v_Rects__);
+                // The outer bubble rectangle is the text box grown by PaddingX (0.09) horizontally
+                // and PaddingY (0.05) vertically around its center. The pointer below is measured
+                // from this outer rectangle, not from the text.
+                _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Centered(@__v_inner__, PaddingX_, PaddingY_, out var @__v_outer__);
+                var @__v_emptyPath__ = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
+                // The path is built clockwise. The pointer triangle is added to the same path, so
+                // both shapes are filled together with Bubble Paint as a single path.
+                _VL_Skia_.Graphics.Skia.Paths._Operations_.AddRect(@__v_emptyPath__, @__v_outer__, __v_AxGGcPAbXjnL2OcPsocSTH, out var @__v_rectPath__);
+                _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(@__v_outer__, out var @__v_topLeft__);
+                // The pointer tip sits halfway along the pointer base. BubbleWidth 0.21 divided by
+                // BubbleScale 2 gives 0.105.
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(BubbleWidth_, BubbleScale_, out var @__v_noseX__);
+                // The tip offset is (0.105, -0.11). The negative y places the tip outside the
+                // outer rectangle's top edge, which makes the pointer stick out of the bubble.
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(@__v_noseX__, NoseScale_, out var @__v_noseOffset__);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(@__v_topLeft__, @__v_noseOffset__, out var @__v_noseTip__);
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(BubbleWidth_, 0f, out var @__v_baseOffset__);
+                // The pointer base runs from the top-left corner to the point 0.21 to its right,
+                // both on the top edge. With the tip, this gives the triangle (0,0),
+                // (0.105,-0.11), (0.21,0), relative to topLeft.
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(@__v_topLeft__, @__v_baseOffset__, out var @__v_baseRight__);
+                // The builder is seeded with the vertices committed last time and sized for
+                // exactly three points: corner, tip and base end.
+                var tempBuilder8796354 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Core.Mathematics.Vector2>(@__state__.__pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy, 3);
+                tempBuilder8796354.Add(@__v_topLeft__);
+                tempBuilder8796354.Add(@__v_noseTip__);
+                tempBuilder8796354.Add(@__v_baseRight__);
+                var @__v_Vertices__ = tempBuilder8796354.Commit();
+                _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Core.Mathematics.Vector2>(@__v_Vertices__, out var @__v_points__);
+                // The polygon is closed (true), so the pointer forms a full triangle rather than
+                // an open stroke.
+                _VL_Skia_.Graphics.Skia.Paths._Operations_.AddPoly(@__v_rectPath__, @__v_points__, true, out var @__v_bubblePath__);
+                var reader___v57_9 = @__state__.__p_SZq2k94tfeSPr1hCXx3RZW;
+                reader___v57_9 = reader___v57_9.Update(@__v_bubblePath__, @__v_BubblePaint__, true, out var @__v_bubbleLayer__);
+                var @__v50__ = @__state__.__p_IfKRyXdkFWLOgRlXE4cJE8;
+                // Order matters here. The bubble layer goes first and the text layer second, so
+                // the text is drawn on top of the filled bubble. Swapping them would hide the
+                // text.
+                var tempBuilder8796378 = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(@__state__.__pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8, 2);
+                tempBuilder8796378.Add(@__v_bubbleLayer__);
+                tempBuilder8796378.Add(@__v_layer__);
+                var @__v_LayerInput__ = tempBuilder8796378.Commit();
+                @__v50__ = @__v50__.Update(@__v_LayerInput__, false, true, out var @__v_groupLayer__);
+                // In an immutable context the state is copied and the new sub-node values are put
+                // into the copy, so earlier snapshots stay unchanged. A copy is made only when
+                // something actually differs. In a mutable context the state is updated in place.
+                if (__GetContext__().IsImmutable)
+                {
+                    if (!(object.Equals(reader_, @__state__.__p_I7TGURkmZIDQJlnynrBdGf) && object.Equals(reader___v47_12, @__state__.__p_QcYeCa2jvlPNcWL5zx73Pc) && object.Equals(@__v_Vertices__, @__state__.__pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy) && object.Equals(reader___v57_9, @__state__.__p_SZq2k94tfeSPr1hCXx3RZW) && object.Equals(@__v_LayerInput__, @__state__.__pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8) && object.Equals(@__v50__, @__state__.__p_IfKRyXdkFWLOgRlXE4cJE8)))
+                    {
+                        var @__current__ = new __D96Z4EjnZ9iPEpFOnD8NIt(@__state__);
+                        @__current__.__p_I7TGURkmZIDQJlnynrBdGf = reader_;
+                        @__current__.__p_QcYeCa2jvlPNcWL5zx73Pc = reader___v47_12;
+                        @__current__.__pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy = @__v_Vertices__;
+                        @__current__.__p_SZq2k94tfeSPr1hCXx3RZW = reader___v57_9;
+                        @__current__.__pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8 = @__v_LayerInput__;
+                        @__current__.__p_IfKRyXdkFWLOgRlXE4cJE8 = @__v50__;
+                        @__state__ = @__current__;
+                    }
+                }
+                else
+                {
+                    @__state__.__p_I7TGURkmZIDQJlnynrBdGf = reader_;
+                    @__state__.__p_QcYeCa2jvlPNcWL5zx73Pc = reader___v47_12;
+                    @__state__.__pin_group_Input_In_M2mqBCi4ITyOWf2KQQSHUy = @__v_Vertices__;
+                    @__state__.__p_SZq2k94tfeSPr1hCXx3RZW = reader___v57_9;
+                    @__state__.__pin_group_Input_In_IfKRyXdkFWLOgRlXE4cJE8 = @__v_LayerInput__;
+                    @__state__.__p_IfKRyXdkFWLOgRlXE4cJE8 = @__v50__;
+                }
+                @__outputs__ = System.ValueTuple.Create<VL.Skia.ILayer>(@__v_groupLayer__);
+                // The new state and outputs are stored together with the key. On the next call
+                // with the same Width and Text, they are handed back without running the build
+                // steps.
+                @__cacheNode__ = @__cacheNode__.Update(@__input__, @__context__.IsImmutable, @__resetCache__, @__state__, @__outputs__);
+            }
+            else
+            {
+                // On a cache hit the key is still passed in, so the cache keeps tracking the
+                // current input, but no state or outputs are replaced.
+                @__cacheNode__.Update(@__input__, @__context__.IsImmutable, @__resetCache__);
+            }
+            var @__v_Layer__ = @__outputs__.Item1;
+            var transform_ = __p_L5AFRMirCuWPLQpvYBxuH3;
+            // Translating by Position happens after the cache on every call. This is what lets the
+            // position change each frame at no rebuild cost.
+            transform_ = transform_.Update(@__v_Layer__, @__v_Matrix__, out var @__v57__);
+            var @__v58__ = @__v57__;
+            Output_Out = @__v58__;
+            var @__result__ = this;
+            // The same copy-on-change rule applies to the node itself: an immutable context
+            // returns a new instance only if the cache or the transform changed.
+            if (__GetContext__().IsImmutable)
+            {
+                if (!(object.Equals(@__cacheNode__, __cache_AO4sLm4nYKwLb4V0vNpDuD) && object.Equals(transform_, __p_L5AFRMirCuWPLQpvYBxuH3)))
+                {
+                    @__result__ = new Attention_P(this);
+                    @__result__.__cache_AO4sLm4nYKwLb4V0vNpDuD = @__cacheNode__;
+                    @__result__.__p_L5AFRMirCuWPLQpvYBxuH3 = transform_;
+                }
+            }
+            else
+            {
+                __cache_AO4sLm4nYKwLb4V0vNpDuD = @__cacheNode__;
+                __p_L5AFRMirCuWPLQpvYBxuH3 = transform_;
+            }
+            return (@__result__);
+        }
+
+
+        /// <summary>
+        /// Called when the parent patch gets unloaded.
+        /// </summary>
+        public void Dispose()
+        {
+            try
+            {
+            }
+            finally
+            {
+                // The transform and the cache (together with the layers and state it owns) are
+                // disposed in finally, so both run even if the empty try block is later filled and
+                // throws.
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_L5AFRMirCuWPLQpvYBxuH3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_AO4sLm4nYKwLb4V0vNpDuD);
+            }
+        }
+
+        void System.IDisposable.Dispose()
+        {
+            // Makes an app host current if none is, so that disposal works when it is called from
+            // outside a running app.
+            using (__GetAppHost__().MakeCurrentIfNone())
+            {
+                Dispose();
+            }
+        }
+        #endregion State Update
+    }
+    #endregion VL.NodeDescriptors
+}
