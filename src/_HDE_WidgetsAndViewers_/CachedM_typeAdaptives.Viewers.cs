@@ -111,6 +111,11 @@ namespace _HDE_WidgetsAndViewers_
             HDE._Operations_.ToString_Invariant(Input_In, Format_In, out Result_Out);
         }
 
+        void HDE.IAdaptiveToString_Invariant<float>.ToString_Invariant(float Input_In, string Format_In, out string Result_Out)
+        {
+            ToString_Invariant(Input_In, Format_In, out Result_Out);
+        }
+
         public static void CreateDefault(out float Output_Out)
         {
             _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<float>(out Output_Out);
@@ -139,6 +144,11 @@ namespace _HDE_WidgetsAndViewers_
         public static void ToString_Invariant(double Input_In, string Format_In, out string Result_Out)
         {
             HDE._Operations_.ToString_Invariant(Input_In, Format_In, out Result_Out);
+        }
+
+        void HDE.IAdaptiveToString_Invariant<double>.ToString_Invariant(double Input_In, string Format_In, out string Result_Out)
+        {
+            ToString_Invariant(Input_In, Format_In, out Result_Out);
         }
 
         public static void CreateDefault(out double Output_Out)

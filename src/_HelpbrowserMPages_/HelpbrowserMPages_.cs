@@ -18,8 +18,6 @@ using _CoreLibBasics_.Math.Generic;
 using _VL_CoreLib_.Reactive;
 using _CoreLibBasics_._2D;
 using _CoreLibBasics_.Color;
-using _VL_Skia_.System.Drawing;
-using _VL_Reactive_.VL.Core;
 using _HelpbrowserMPages_.HelpBrowser.Pages.Connect;
 using _HelpbrowserMPages_.HelpBrowser.Pages;
 

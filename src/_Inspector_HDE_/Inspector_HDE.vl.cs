@@ -304,10 +304,10 @@ namespace _Inspector_HDE_
         /// Like the tooltip interface, the overlay content interface falls back to the generic
         /// default.
         /// </summary>
-        public static void CreateDefault(out global::_Inspector_HDE_.Inspector.IOverlayContent_I Output_Out)
+        public static void CreateDefault(out global::_Inspector_HDE_.Inspector.IOverlayContent Output_Out)
         {
-            global::_Inspector_HDE_.Inspector.IOverlayContent_I result = default(global::_Inspector_HDE_.Inspector.IOverlayContent_I);
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::_Inspector_HDE_.Inspector.IOverlayContent_I>(out result);
+            global::_Inspector_HDE_.Inspector.IOverlayContent result = default(global::_Inspector_HDE_.Inspector.IOverlayContent);
+            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::_Inspector_HDE_.Inspector.IOverlayContent>(out result);
             Output_Out = result;
         }
 

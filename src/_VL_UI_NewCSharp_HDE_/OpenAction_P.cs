@@ -355,7 +355,7 @@ namespace _VL_UI_NewCSharp_HDE_
             /// </summary>
             protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
             {
-                return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(nameof(__if_RWLAKsQ3DpGNDqhBAYHrTX), values, this.__if_RWLAKsQ3DpGNDqhBAYHrTX), VL.AppServices.CompilationHelper.GetValueOrExisting(nameof(__if_U5NRx1OkZpYOpdKWlbFPMp), values, this.__if_U5NRx1OkZpYOpdKWlbFPMp));
+                return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__if_RWLAKsQ3DpGNDqhBAYHrTX), this.__if_RWLAKsQ3DpGNDqhBAYHrTX), VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__if_U5NRx1OkZpYOpdKWlbFPMp), this.__if_U5NRx1OkZpYOpdKWlbFPMp));
             }
             internal OpenAction_P __WITH__(object __if_RWLAKsQ3DpGNDqhBAYHrTX, object __if_U5NRx1OkZpYOpdKWlbFPMp)
             {

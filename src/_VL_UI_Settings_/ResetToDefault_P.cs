@@ -71,6 +71,31 @@ namespace _VL_UI_Settings_
                 }
             }
 
+            /// <summary>
+            /// While the setting differs from its default, draws a small button on the same line;
+            /// clicking it writes the default back into the channel. Hovering it shows
+            /// "Reset to Default".
+            /// </summary>
+            [Element(DocumentId = "Dq1mnwSRcGNMR6cVP3iQ2z", PersistentId = "RsUpdDq1mnwSRcGNMR6cVP3i", Name = "Update")]
+            [ShowCategory(true)]
+            [Smell(SymbolSmell.Internal)]
+            [return: Pin(Name = "State Output", IsState = true)]
+            public ResetToDefault_P Update<TChannel, T, TAdaptive>([Pin(Name = "Context")] global::VL.ImGui.Context Context_In, [Pin(Name = "Value")] TChannel Value_In, [Pin(Name = "Default")] T Default_In, [Pin(Name = "Context")] out global::VL.ImGui.Context Context_Out)
+                where TChannel : IChannel<T>
+            {
+                Context_Out = Context_In;
+                if (Value_In == null || EqualityComparer<T>.Default.Equals(Value_In.Value, Default_In))
+                    return this;
+                global::ImGuiNET.ImGui.SameLine();
+                global::ImGuiNET.ImGui.PushID(RuntimeHelpers.GetHashCode(Value_In));
+                if (global::ImGuiNET.ImGui.SmallButton("x"))
+                    Value_In.Value = Default_In;
+                if (global::ImGuiNET.ImGui.IsItemHovered())
+                    global::ImGuiNET.ImGui.SetTooltip(__slot_UA7CTvw2BANMYJGw8jdc6G);
+                global::ImGuiNET.ImGui.PopID();
+                return this;
+            }
+
             [Smell(SymbolSmell.Internal)]
             [return: Pin(IsState = true)]
             public ResetToDefault_P __Create__([Pin(Name = "Node Context", Visibility = PinVisibility.Hidden)] NodeContext Node_Context)

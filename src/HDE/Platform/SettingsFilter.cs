@@ -5,6 +5,7 @@ using System.Linq;
 using VL.Core;
 using VL.Core.Import;
 using VL.Lib.Collections;
+using ISettingEditor = _VL_UI_Settings_.Settings.ISettingEditor_I;
 
 namespace HDE.Platform
 {

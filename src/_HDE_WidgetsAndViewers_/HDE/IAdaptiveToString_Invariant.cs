@@ -8,8 +8,9 @@ namespace _HDE_WidgetsAndViewers_.HDE
     #region ToString (Invariant)
 
     /// <summary>
-    /// Adaptive contract: each input type T supplies its own static ToString_Invariant, giving
-    /// culture-independent text for the given Format.
+    /// Adaptive contract: each input type T supplies its own ToString_Invariant, giving
+    /// culture-independent text for the given Format. (An instance member: the net48 runtime has
+    /// no static abstract interface members; the implementations struct forwards to its static one.)
     /// </summary>
     [AdaptiveInterface]
     public interface IAdaptiveToString_Invariant<T>
@@ -17,7 +18,7 @@ namespace _HDE_WidgetsAndViewers_.HDE
         [Element(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "Qc8dGN9wGfCOg6uHoRcyka", Name = "ToString (Invariant)")]
         [Name("ToString (Invariant)")]
         [Category("HDE")]
-        static abstract void ToString_Invariant([Pin(Name = "Input")] T Input_In, [Pin(Name = "Format")] string Format_In, [Pin(Name = "Result")] out string Result_Out);
+        void ToString_Invariant([Pin(Name = "Input")] T Input_In, [Pin(Name = "Format")] string Format_In, [Pin(Name = "Result")] out string Result_Out);
     }
     #endregion
     #endregion

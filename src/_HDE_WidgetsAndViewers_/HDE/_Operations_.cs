@@ -579,9 +579,9 @@ namespace _HDE_WidgetsAndViewers_.HDE
                     return _HDE_WidgetsAndViewers_.HDE.Viewers.BoolViewer_C.Create(context_4.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "EgnFpiahJ4TActAyP8wmGc"));
                 }
             });
-            // The channel viewer and everything chained after it are registered on the factory
-            // returned by CreateDefault_H, not on Factory_In.
-            VL.Core.IVLFactory iVLFactory_61 = SC.System.Reflection.IVLFactory._Operations_.CreateDefault_H();
+            // A further chain starts from the original Factory_In for the channel viewer and
+            // everything chained after it.
+            VL.Core.IVLFactory iVLFactory_61 = Factory_In;
             VL.Core.IVLFactory iVLFactory_62 = VL.UI.ViewerFactoryHelpers.RegisterViewer<global::VL.Lib.Reactive.IChannel>(iVLFactory_61, () =>
             {
                 using (VL.Core.AppHost.Frame frame_44 = appHost_1.MakeCurrentIfNone())

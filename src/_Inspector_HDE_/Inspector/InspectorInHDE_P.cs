@@ -15,7 +15,7 @@ namespace _Inspector_HDE_.Inspector
     [Serializable]
     [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "NY3T1RDMVEGZpjcXxv0GmO", Name = "InspectorInHDE")]
     [VL.Core.CompilerServices.Name("InspectorInHDE")]
-    [Import.Smell(SymbolSmell.Hidden)]
+    [VL.Core.Import.Smell(SymbolSmell.Hidden)]
     public sealed class InspectorInHDE_P : VL.Core.PatchedObject<_Inspector_HDE_.Inspector.InspectorInHDE_P>, IDisposable
     {
         #region Exported Pins
@@ -28,8 +28,8 @@ namespace _Inspector_HDE_.Inspector
         [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "KYoZk2AXxzfPUqJDw2I18f", Name = "Create")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
-        public static _Inspector_HDE_.Inspector.InspectorInHDE_P Create([Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context, [Import.Pin(Name = "Window Context")] VL.HDE.WindowContext Window_Context_In)
+        [return: VL.Core.Import.Pin(IsState = true)]
+        public static _Inspector_HDE_.Inspector.InspectorInHDE_P Create([VL.Core.Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context, [VL.Core.Import.Pin(Name = "Window Context")] VL.HDE.WindowContext Window_Context_In)
         {
 
             {
@@ -42,7 +42,7 @@ namespace _Inspector_HDE_.Inspector
         [VL.AppServices.CompilerServices.Element(Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
+        [return: VL.Core.Import.Pin(IsState = true)]
         public static _Inspector_HDE_.Inspector.InspectorInHDE_P CreateDefault()
         {
             if (__instanceBeingConstructed__ is not null)
@@ -64,8 +64,8 @@ namespace _Inspector_HDE_.Inspector
         [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "PEXhRpuPvOYOnggoH3CRix", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
-        public _Inspector_HDE_.Inspector.InspectorInHDE_P Update([Import.Pin(Name = "Form")] out VL.HDE.SkiaWindow Form_Out, [Import.Pin(Name = "Currently Inspecting")] out VL.Lib.Collections.Spread<object> Currently_Inspecting_Out, [Import.Pin(Name = "Pinned")] out bool Pinned_Out)
+        [return: VL.Core.Import.Pin(IsState = true)]
+        public _Inspector_HDE_.Inspector.InspectorInHDE_P Update([VL.Core.Import.Pin(Name = "Form")] out VL.HDE.SkiaWindow Form_Out, [VL.Core.Import.Pin(Name = "Currently Inspecting")] out VL.Lib.Collections.Spread<object> Currently_Inspecting_Out, [VL.Core.Import.Pin(Name = "Pinned")] out bool Pinned_Out)
         {
             Form_Out = default(VL.HDE.SkiaWindow); Currently_Inspecting_Out = default(VL.Lib.Collections.Spread<object>); Pinned_Out = default(bool); 
             // Form is the window created in __Create__; the inspector receives it before the
@@ -119,8 +119,8 @@ namespace _Inspector_HDE_.Inspector
             return __result__;
         }
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
-        public _Inspector_HDE_.Inspector.InspectorInHDE_P __Create__([Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context, [Import.Pin(Name = "Window Context")] VL.HDE.WindowContext Window_Context_In)
+        [return: VL.Core.Import.Pin(IsState = true)]
+        public _Inspector_HDE_.Inspector.InspectorInHDE_P __Create__([VL.Core.Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context, [VL.Core.Import.Pin(Name = "Window Context")] VL.HDE.WindowContext Window_Context_In)
         {
             // Guards against stack overflow from deeply nested node creation.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -148,7 +148,7 @@ namespace _Inspector_HDE_.Inspector
             this.Form = window;return __result__;
         }
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
+        [return: VL.Core.Import.Pin(IsState = true)]
         public _Inspector_HDE_.Inspector.InspectorInHDE_P __CreateDefault__()
         {
             var __result__ = this;

@@ -11,8 +11,8 @@ namespace _Inspector_HDE_.Inspector
         public PadAndPropertyData_C Tags_([global::VL.Core.Import.Pin(Name = "Context")] global::VL.ImGui.Context Context_In, [global::VL.Core.Import.Pin(Name = "Context")] out global::VL.ImGui.Context Context_Out)
         {
             var ctxInternal = new CapturedContext_();
-            ctxInternal.Owner = this;
-            ctxInternal.NodeContext = base.__GetContext__();
+            ctxInternal.owner = this;
+            ctxInternal.nodeContext = base.__GetContext__();
 
             var widthFactor = __slot_Vhsz97K4AtpQQ6JxYqR0vV;
             var tagsChannel = Tags;
@@ -65,7 +65,7 @@ namespace _Inspector_HDE_.Inspector
 
             var loopContext = startContext;
             var lifetimeManager = !__loop_RDeYJqChiTPLIJW1PBJPqh.IsDefault ? __loop_RDeYJqChiTPLIJW1PBJPqh : new global::VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new global::System.Collections.Generic.List<object>());
-            var iterator = lifetimeManager.GetIterator(ctxInternal.NodeContext);
+            var iterator = lifetimeManager.GetIterator(ctxInternal.nodeContext);
             try
             {
                 var tagSpan = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(tagsSpread);
@@ -77,24 +77,24 @@ namespace _Inspector_HDE_.Inspector
                     // fresh nodes while existing ones keep theirs.
                     if (!iterator.MoveNext<__TGYlEo1CPy0OXBOfIYLXGJ>(out var __monadicState))
                     {
-                        __monadicState = new __TGYlEo1CPy0OXBOfIYLXGJ() { __monadicValue_BdObKvVF1yUOng4JfM3ZBN = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BdHsJfRK4oJBqt3ClZ2UKN")), __monadicValue_SZvFmQ4374GNUELBf0yY1m = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SZbFzU6241OOAGNPt1xR9c")) };
+                        __monadicState = new __TGYlEo1CPy0OXBOfIYLXGJ() { __monadicValue_BdObKvVF1yUOng4JfM3ZBN = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BdHsJfRK4oJBqt3ClZ2UKN")), __monadicValue_SZvFmQ4374GNUELBf0yY1m = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SZbFzU6241OOAGNPt1xR9c")) };
                         iterator.Add(__monadicState);
 
-                        __monadicState.__p_DUjVdEWBTmwQaazePJDcZg = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DUjVdEWBTmwQaazePJDcZg"), "SameLine", "ImGui.Commands");
+                        __monadicState.__p_DUjVdEWBTmwQaazePJDcZg = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DUjVdEWBTmwQaazePJDcZg"), "SameLine", "ImGui.Commands");
 
-                        __monadicState.__p_GNiKCMr04y5NKlPJ301wjh = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GNrTXKd15l6JKkOS633luw"), "GetCursorPos", "ImGui.Queries");
+                        __monadicState.__p_GNiKCMr04y5NKlPJ301wjh = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GNrTXKd15l6JKkOS633luw"), "GetCursorPos", "ImGui.Queries");
 
-                        __monadicState.__p_RDLo6iaIlEhN3o21XwM8Q3 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "RDYw5kyClZwB9x51QdV2B2"), "SameLine", "ImGui.Commands");
+                        __monadicState.__p_RDLo6iaIlEhN3o21XwM8Q3 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "RDYw5kyClZwB9x51QdV2B2"), "SameLine", "ImGui.Commands");
 
-                        __monadicState.__p_CghnzdhICYAPnvWqC9o3b8 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CghhwawCVBNCixIqK5f9b4"), "Button", "ImGui.Widgets");
+                        __monadicState.__p_CghnzdhICYAPnvWqC9o3b8 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CghhwawCVBNCixIqK5f9b4"), "Button", "ImGui.Widgets");
 
-                        __monadicState.__p_JNdzIVSaULXPB6WVk0zaXx = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JNdaZESeNHIZL7EZe7yuXk"), "CalcTextSize", "ImGui.Queries");
+                        __monadicState.__p_JNdzIVSaULXPB6WVk0zaXx = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JNdaZESeNHIZL7EZe7yuXk"), "CalcTextSize", "ImGui.Queries");
 
-                        __monadicState.__p_H09u6MrqbzhOKuj7WMC9g5 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "H01n4PtpjlnWXqx8MBR1p8"), "GetCursorPos", "ImGui.Queries");
+                        __monadicState.__p_H09u6MrqbzhOKuj7WMC9g5 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "H01n4PtpjlnWXqx8MBR1p8"), "GetCursorPos", "ImGui.Queries");
 
-                        __monadicState.__p_Saf4HMmRpzwN2QdINlHOh7 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Sac2XOlVfagC1RpOKbEHh7"), "Button", "ImGui.Widgets");
+                        __monadicState.__p_Saf4HMmRpzwN2QdINlHOh7 = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Sac2XOlVfagC1RpOKbEHh7"), "Button", "ImGui.Widgets");
 
-                        __monadicState.__p_FDt0xAnzcHNNvADh1nCvws = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FDb9iNhcoNQXsHAf5pJnpm"), "SameLine", "ImGui.Commands");
+                        __monadicState.__p_FDt0xAnzcHNNvADh1nCvws = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FDb9iNhcoNQXsHAf5pJnpm"), "SameLine", "ImGui.Commands");
                     }
 
                     var removeLabel = __slot_Cobo5HoS9hJNowMPUstjul;
@@ -122,7 +122,7 @@ namespace _Inspector_HDE_.Inspector
 
                     // The NewLine node state is restored even when no wrap happens, so the node
                     // created on an earlier wrapping frame is kept and not recreated.
-                    var newLineState = VL.AppServices.CompilationHelper.Restore<__CAqwo4iOSJfOM5mkv6MRE2>(__monadicState.__if_VKH2ZUtRGEsMMMiAM3PXPh, ctxInternal.NodeContext);
+                    var newLineState = VL.AppServices.CompilationHelper.Restore<__CAqwo4iOSJfOM5mkv6MRE2>(__monadicState.__if_VKH2ZUtRGEsMMMiAM3PXPh, ctxInternal.nodeContext);
                     global::VL.ImGui.Context lineContext;
                     // If
                     if (wrapLine)
@@ -131,7 +131,7 @@ namespace _Inspector_HDE_.Inspector
                         {
                             newLineState = new __CAqwo4iOSJfOM5mkv6MRE2();
 
-                            newLineState.__p_PXrGjCAdlEdNVi54H9Dilm = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PXmQwNTziVkNZf97U7Upae"), "NewLine", "ImGui.Commands");
+                            newLineState.__p_PXrGjCAdlEdNVi54H9Dilm = VL.AppServices.CompilationHelper.CreateNodeById(ctxInternal.nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PXmQwNTziVkNZf97U7Upae"), "NewLine", "ImGui.Commands");
                         }
                         var newLineNode = newLineState.__p_PXrGjCAdlEdNVi54H9Dilm; global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(newLineNode.Inputs[0], ref afterTextSize); newLineNode.Update(); global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(newLineNode.Outputs[0], out var afterNewLine);
                         lineContext = afterNewLine;
@@ -254,12 +254,12 @@ namespace _Inspector_HDE_.Inspector
             // The entered text is capped at 100 characters.
             var maxLength = 100;
             global::VL.ImGui.IStyle? inputStyle = null;
-            var charFilter = new global::VL.ImGui.Widgets.CharFilterHandler(ctxInternal.FilterChar);
-            var textCallback1 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.TextCallback1);
-            var textCallback2 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.TextCallback2);
-            var textCallback3 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.TextCallback3);
-            var textCallback4 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.TextCallback4);
-            var createHandler = new global::VL.ImGui.Widgets.CreateHandler(ctxInternal.CreateInputState);
+            var charFilter = new global::VL.ImGui.Widgets.CharFilterHandler(ctxInternal.FilterCharacter);
+            var textCallback1 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.AppendSeparator);
+            var textCallback2 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.OnCompletion);
+            var textCallback3 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.OnResize);
+            var textCallback4 = new global::VL.ImGui.Widgets.TextCallbackHandler(ctxInternal.OnHistory);
+            var createHandler = new global::VL.ImGui.Widgets.CreateHandler(ctxInternal.CreateState);
             var inputNode = __p_O0CbhcQdUPFNjP06mDv0zS; var inputInputs = inputNode.Inputs; global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(inputInputs[0], ref afterFocus); global::VL.AppServices.CompilationHelper.WritePin<global::VL.Lib.Reactive.IChannel<string>>(inputInputs[1], ref textChannel); global::VL.AppServices.CompilationHelper.WritePin<string>(inputInputs[2], ref inputLabel); global::VL.AppServices.CompilationHelper.WritePin<int>(inputInputs[3], ref maxLength); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.ImGuiInputTextFlags>(inputInputs[4], ref inputFlags); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Widgets.CreateHandler>(inputInputs[5], ref createHandler); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Widgets.CharFilterHandler>(inputInputs[6], ref charFilter); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[7], ref textCallback1); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[8], ref textCallback2); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[9], ref textCallback3); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[10], ref textCallback4); global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.IStyle?>(inputInputs[11], ref inputStyle); inputNode.Update(); var inputOutputs = inputNode.Outputs; global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(inputOutputs[0], out var afterInput); global::VL.AppServices.CompilationHelper.ReadPin<bool>(inputOutputs[1], out _); global::VL.AppServices.CompilationHelper.ReadPin<string>(inputOutputs[2], out _); __p_O0CbhcQdUPFNjP06mDv0zS = inputNode;
             textChannelState = textChannelState.Value(out _);
             __p_H23HAjsMIbkPmCWAAkkNXs = textChannelState;
@@ -282,9 +282,9 @@ namespace _Inspector_HDE_.Inspector
                 region.SetInputValues(new object[] { textChannel, tagsChannel });
                 region.SetIncomingLinkValues(global::System.Array.Empty<object>());
                 region.EndChanges();
-                region.PatchUpdator = ctxInternal.UpdateTagLoopPatch;
-                region.PatchDisposer = ctxInternal.DisposeTagLoopPatch;
-                region.PatchCreator = ctxInternal.CreateTagLoopPatch;
+                region.PatchUpdator = ctxInternal.UpdateTagFilter;
+                region.PatchDisposer = ctxInternal.DisposeTagFilter;
+                region.PatchCreator = ctxInternal.CreateTagFilter;
             }
             tagLoopState = tagLoopState.Update(tagLoopRegion, false, false);
             __p_DxsivjjBEPQNco421Rd0ei = tagLoopState;
@@ -315,9 +315,9 @@ namespace _Inspector_HDE_.Inspector
                 // indexes and types declared through AddIncomingLink.
                 region.SetIncomingLinkValues(new object[] { textChannel, focusChannel, tagsLink, filteredTags });
                 region.EndChanges();
-                region.PatchUpdator = ctxInternal.UpdateDisabledPatch;
-                region.PatchDisposer = ctxInternal.DisposeDisabledPatch;
-                region.PatchCreator = ctxInternal.CreateDisabledPatch;
+                region.PatchUpdator = ctxInternal.UpdateAddButton;
+                region.PatchDisposer = ctxInternal.DisposeAddButton;
+                region.PatchCreator = ctxInternal.CreateAddButton;
             }
             // The disabled region draws on the same line as the input. Its output context becomes
             // the node's output.

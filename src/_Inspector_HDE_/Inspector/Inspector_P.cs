@@ -19,6 +19,8 @@ namespace _Inspector_HDE_.Inspector
 	using VL.Model;
 	using static VL.AppServices.CompilationHelper;
 	using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+	using SmellAttribute = global::SmellAttribute;
+	using NameAttribute = global::NameAttribute;
 
 	/// <summary>
 	/// This is the Inspector panel process. It renders the selection through an ImGui Skia layer

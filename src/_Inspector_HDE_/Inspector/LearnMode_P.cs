@@ -15,7 +15,7 @@ namespace _Inspector_HDE_.Inspector
     [Serializable]
     [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "Nsrmx9fXyEzCIZ8QtiH1z2", Name = "LearnMode")]
     [VL.Core.CompilerServices.Name("LearnMode")]
-    [Import.Smell(SymbolSmell.Hidden)]
+    [VL.Core.Import.Smell(SymbolSmell.Hidden)]
     public sealed class LearnMode_P : VL.Core.PatchedObject<_Inspector_HDE_.Inspector.LearnMode_P>, IDisposable
     {
         #region Exported Pins
@@ -29,8 +29,8 @@ namespace _Inspector_HDE_.Inspector
         [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "VpIpTqlKobeMFcoDsgPLhG", Name = "Create")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
-        public static _Inspector_HDE_.Inspector.LearnMode_P Create([Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context)
+        [return: VL.Core.Import.Pin(IsState = true)]
+        public static _Inspector_HDE_.Inspector.LearnMode_P Create([VL.Core.Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context)
         {
 
             {
@@ -47,7 +47,7 @@ namespace _Inspector_HDE_.Inspector
         [VL.AppServices.CompilerServices.Element(Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
+        [return: VL.Core.Import.Pin(IsState = true)]
         public static _Inspector_HDE_.Inspector.LearnMode_P CreateDefault()
         {
             // Re-entry during default construction would recurse without end, so it is reported
@@ -73,8 +73,8 @@ namespace _Inspector_HDE_.Inspector
         [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "Fpka9BSKLqHL7NM2Viw01U", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(Name = "State Output", IsState = true)]
-        public _Inspector_HDE_.Inspector.LearnMode_P Update([Import.Pin(Name = "Input")] VL.Lang.PublicAPI.ILiveNodeApplication Input_In, [Import.Pin(Name = "Output")] out VL.Lib.Reactive.IChannel<bool> Output_Out)
+        [return: VL.Core.Import.Pin(Name = "State Output", IsState = true)]
+        public _Inspector_HDE_.Inspector.LearnMode_P Update([VL.Core.Import.Pin(Name = "Input")] VL.Lang.PublicAPI.ILiveNodeApplication Input_In, [VL.Core.Import.Pin(Name = "Output")] out VL.Lib.Reactive.IChannel<bool> Output_Out)
         {
             // Out parameters must be assigned on every path; this default is overwritten once the
             // held value is read.
@@ -124,8 +124,8 @@ namespace _Inspector_HDE_.Inspector
             return __result__;
         }
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
-        public _Inspector_HDE_.Inspector.LearnMode_P __Create__([Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context)
+        [return: VL.Core.Import.Pin(IsState = true)]
+        public _Inspector_HDE_.Inspector.LearnMode_P __Create__([VL.Core.Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context)
         {
             // Throws instead of overflowing the stack when node creation nests too deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -142,7 +142,7 @@ namespace _Inspector_HDE_.Inspector
             return __result__;
         }
         [VL.Core.Import.Smell(SymbolSmell.Hidden)]
-        [return: Import.Pin(IsState = true)]
+        [return: VL.Core.Import.Pin(IsState = true)]
         public _Inspector_HDE_.Inspector.LearnMode_P __CreateDefault__()
         {
             var __result__ = this;

@@ -78,7 +78,7 @@ namespace _Inspector_HDE_.Inspector
                     // Slot 0 matches the single incoming link that Draw registers with
                     // AddIncomingLink and fills with the current Content. The cast fails if that
                     // link ever carries another type.
-                    var Content = (IOverlayContent_I)incomingLinks_45[0];
+                    var Content = (IOverlayContent)incomingLinks_45[0];
                     
                     // Per-instance state holds the two query nodes, so they keep their identity
                     // across frames instead of being recreated.
@@ -186,7 +186,7 @@ namespace _Inspector_HDE_.Inspector
         }
         
         [Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "Ih4AlwLM0H4MXGzmjAd1JQ", Name = "Content")]
-        public IOverlayContent_I Content;
+        public IOverlayContent Content;
         
         [Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "KjPT0SKPqZjMacNqbodiBo", Name = "Hovered")]
         public bool Hovered;
@@ -431,7 +431,7 @@ namespace _Inspector_HDE_.Inspector
             // must match slot 0 that UpdatePatch reads.
             __PaTf9VfjUEPN7COe0vc16i_customRegion__.BeginChanges();
             
-            __PaTf9VfjUEPN7COe0vc16i_customRegion__.AddIncomingLink(typeof(IOverlayContent_I), 0);
+            __PaTf9VfjUEPN7COe0vc16i_customRegion__.AddIncomingLink(typeof(IOverlayContent), 0);
             
             __PaTf9VfjUEPN7COe0vc16i_customRegion__.AddOutput("", typeof(bool), 0, false);
             __PaTf9VfjUEPN7COe0vc16i_customRegion__.SetInputValues(Array.Empty<object>());
@@ -469,7 +469,7 @@ namespace _Inspector_HDE_.Inspector
         [Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "GjzxoyYWiHFLH9GHEjXlYL", Name = "SetContent")]
         [ShowCategory(true)]
         [return: Pin(IsState = true)]
-        public Overlay_C SetContent([Pin(Name = "Content")] IOverlayContent_I Content_In)
+        public Overlay_C SetContent([Pin(Name = "Content")] IOverlayContent Content_In)
         {
             Content = Content_In;
             
@@ -533,7 +533,7 @@ namespace _Inspector_HDE_.Inspector
                 __monadicValue_UoI1yVyuSciQK3eIsDlMmM = CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<bool>, bool>(__result_28__);
             }
             {
-                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent_I>(out var __result_25__);
+                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent>(out var __result_25__);
                 Content = __result_25__;
             }
             
@@ -600,7 +600,7 @@ namespace _Inspector_HDE_.Inspector
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                CompilationHelper.GetValueOrExisting<IOverlayContent_I>(values, nameof(Content), ref Content),
+                CompilationHelper.GetValueOrExisting<IOverlayContent>(values, nameof(Content), ref Content),
                 CompilationHelper.GetValueOrExisting<bool>(values, nameof(Hovered), ref Hovered),
                 CompilationHelper.GetValueOrExisting<VL.Lib.Reactive.IChannel<bool>>(values, nameof(__monadicValue_ApdcY83fWpCMcK2QP6TG4d), ref __monadicValue_ApdcY83fWpCMcK2QP6TG4d),
                 CompilationHelper.GetValueOrExisting<VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.RectangleF>>(values, nameof(__monadicValue_SNkNpQapfwZLYQN9cB5kPt), ref __monadicValue_SNkNpQapfwZLYQN9cB5kPt),
@@ -611,7 +611,7 @@ namespace _Inspector_HDE_.Inspector
             );
         }
         
-        internal Overlay_C __WITH__(IOverlayContent_I Content, bool Hovered, VL.Lib.Reactive.IChannel<bool> __monadicValue_ApdcY83fWpCMcK2QP6TG4d, VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.RectangleF> __monadicValue_SNkNpQapfwZLYQN9cB5kPt, IVLNode __p_ET801zDRLS8PZpOkl8coWI, _VL_ImGui_.ImGui.Widgets.Window_P __p_PaTf9VfjUEPN7COe0vc16i, VL.Lib.Reactive.IChannel<bool> __monadicValue_UoI1yVyuSciQK3eIsDlMmM, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_PaTf9VfjUEPN7COe0vc16i)
+        internal Overlay_C __WITH__(IOverlayContent Content, bool Hovered, VL.Lib.Reactive.IChannel<bool> __monadicValue_ApdcY83fWpCMcK2QP6TG4d, VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.RectangleF> __monadicValue_SNkNpQapfwZLYQN9cB5kPt, IVLNode __p_ET801zDRLS8PZpOkl8coWI, _VL_ImGui_.ImGui.Widgets.Window_P __p_PaTf9VfjUEPN7COe0vc16i, VL.Lib.Reactive.IChannel<bool> __monadicValue_UoI1yVyuSciQK3eIsDlMmM, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_PaTf9VfjUEPN7COe0vc16i)
         {
             var __result__ = this;
             {

@@ -4,18 +4,8 @@ using System.Linq;
 
 using _CoreLibBasics_;
 using _Inspector_HDE_;
-using _ImGui_;
-using _ImGui_.Skia_;
-using _Inspector_HDE_.Xml_;
-using _System_Windows_Forms_;
-using _System_;
-using _CoreLib_;
-using _System_Security_Cryptography_;
 using _VL_Reactive_;
 using _CoreLibBasics_.Primitive;
-using _HDE_;
-using _System_Collections_Generic_;
-using _System_Text_;
 
 using _VL_Collections_.Collections;
 
@@ -432,12 +422,12 @@ namespace _Inspector_HDE_.Inspector
             }
         }
 
-        private sealed partial class InputTextCallbacks
+        private sealed partial class CapturedContext_
         {
             public PadAndPropertyData_C owner;
             public VL.Core.NodeContext nodeContext;
 
-            public InputTextCallbacks()
+            public CapturedContext_()
             {
             }
 

@@ -19,7 +19,7 @@ namespace _Inspector_HDE_.Inspector
 {
     public sealed partial class PadAndPropertyData_C : global::VL.Core.PatchedObject<PadAndPropertyData_C>, IDisposable
     {
-        private sealed partial class TagEditorClosure
+        private sealed partial class CapturedContext_
         {
             /// <summary>
             /// Runs on every frame. It turns the typed text plus the existing tags into the tags
@@ -28,11 +28,11 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void UpdateTagFilter(object stateInput_275, IReadOnlyList<object> inputs_276, IReadOnlyList<object> incomingLinks_277, out object stateOutput_278, out Spread<object> outputs_279)
             {
-                using (var frame_280 = bhl.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame_280 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var text_281 = (string)(inputs_276[0]);
                     var existingTags_282 = (Spread<string>)(inputs_276[1]);
-                    var state_283 = CompilationHelper.Restore<__F8yyCSrusVHNAgslGmpe3J>(stateInput_275, nc_76);
+                    var state_283 = CompilationHelper.Restore<__F8yyCSrusVHNAgslGmpe3J>(stateInput_275, nodeContext);
                     var separator_284 = __slot_SGnglZ1ehFSOG8LK5bWv1f;
                     var options_285 = __slot_BVJjJKV8pwYQQryGcUZ8MF;
                     // Lowercasing happens before splitting, so tags are always stored in lower
@@ -55,17 +55,17 @@ namespace _Inspector_HDE_.Inspector
 
             internal void DisposeTagFilter(object stateInput_290, IReadOnlyList<object> inputs_291)
             {
-                using (var frame_292 = bhl.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame_292 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var text_293 = (string)(inputs_291[0]);
                     var existingTags_294 = (Spread<string>)(inputs_291[1]);
-                    var state_295 = CompilationHelper.Restore<__F8yyCSrusVHNAgslGmpe3J>(stateInput_290, nc_76);
+                    var state_295 = CompilationHelper.Restore<__F8yyCSrusVHNAgslGmpe3J>(stateInput_290, nodeContext);
                 }
             }
 
             internal void CreateTagFilter(IReadOnlyList<object> initialInputs_295, out object stateOutput_296, out Spread<object> initialOutputs_297)
             {
-                using (var frame_298 = bhl.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame_298 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var text_299 = (string)(initialInputs_295[0]);
                     var existingTags_300 = (Spread<string>)(initialInputs_295[1]);
@@ -84,7 +84,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void UpdateAddButton(object stateInput_316, IReadOnlyList<object> inputs_317, IReadOnlyList<object> incomingLinks_318, out object stateOutput_319, out Spread<object> outputs_320)
             {
-                using (var frame_321 = bhl.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame_321 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // Incoming links are read by position: text, bang, tags, new tags. Changing
                     // the order of the region's links without changing these indices breaks the
@@ -93,7 +93,7 @@ namespace _Inspector_HDE_.Inspector
                     var bang_323 = (IChannel<global::System.Reactive.Unit>)(incomingLinks_318[1]);
                     var tags_324 = (IChannel<Spread<string>>)(incomingLinks_318[2]);
                     var newTags_325 = (IChannel<Spread<string>>)(incomingLinks_318[3]);
-                    var state_326 = CompilationHelper.Restore<__F0GqpbL2xPEPKX4Zt9tFfG>(stateInput_316, nc_76);
+                    var state_326 = CompilationHelper.Restore<__F0GqpbL2xPEPKX4Zt9tFfG>(stateInput_316, nodeContext);
                     var label_327 = __slot_DTyi01UfCrsO2rwtBHTK0n;
                     var button_328 = state_326.__p_IbPq8FQsMVFL1r2pkT0ERA;
                     var ctx_329 = (VL.ImGui.Context)(null);
@@ -143,24 +143,24 @@ namespace _Inspector_HDE_.Inspector
 
             internal void DisposeAddButton(object stateInput_355, IReadOnlyList<object> inputs_356)
             {
-                using (var frame_357 = bhl.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame_357 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state_358 = CompilationHelper.Restore<__F0GqpbL2xPEPKX4Zt9tFfG>(stateInput_355, nc_76);
+                    var state_358 = CompilationHelper.Restore<__F0GqpbL2xPEPKX4Zt9tFfG>(stateInput_355, nodeContext);
                 }
             }
 
             internal void CreateAddButton(IReadOnlyList<object> initialInputs_358, out object stateOutput_359, out Spread<object> initialOutputs_360)
             {
-                using (var frame_361 = bhl.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame_361 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The monadic value and the button node each get their own sub-context id, so
                     // every instance of this region owns separate nodes.
                     var state_362 = new __F0GqpbL2xPEPKX4Zt9tFfG()
                     {
-                        __monadicValue_CntRRtPA9ytOlm5QYFhgvn = CompilationHelper.CreateMonadicValue<IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(nc_76.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CnwZXtVK6uwKsm2ADCaxsl"))
+                        __monadicValue_CntRRtPA9ytOlm5QYFhgvn = CompilationHelper.CreateMonadicValue<IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CnwZXtVK6uwKsm2ADCaxsl"))
                     };
                     var button_363 = state_362.__p_IbPq8FQsMVFL1r2pkT0ERA;
-                    button_363 = CompilationHelper.CreateNodeById(nc_76.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IbVl6YTmHKOD2j0ywV0CEA"), "Button", "ImGui.Widgets");
+                    button_363 = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IbVl6YTmHKOD2j0ywV0CEA"), "Button", "ImGui.Widgets");
                     state_362.__p_IbPq8FQsMVFL1r2pkT0ERA = button_363;
                     stateOutput_359 = (object)(state_362);
                     initialOutputs_360 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));

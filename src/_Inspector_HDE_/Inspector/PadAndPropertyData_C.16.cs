@@ -7,7 +7,6 @@ using System.Reactive.Linq;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
-using _VL_Core_;
 using VL.AppServices.CompilerServices.CustomRegion;
 using VL.Lang.PublicAPI;
 using VL.Lib.Basics;
@@ -27,24 +26,23 @@ using VL.Lib.Animation;
 using VL.Lib.Basics.Asynchronous;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections.Sequenced;
-using VL.Utils;
 
 namespace _Inspector_HDE_.Inspector
 {
     public sealed partial class PadAndPropertyData_C : PatchedObject<PadAndPropertyData_C>, IDisposable
     {
-        private sealed partial class ha
+        private sealed partial class InitializeClosure
         {
             /// <summary>
             /// Builds the editing state for one live property: tags, custom metadata and type
             /// annotation each get a channel, a ForEach channel loop and a custom region whose
             /// patches write the channel value back to the property.
             /// </summary>
-            internal void bit(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
+            internal void CreateBindings(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
             {
                 // Every entry point runs inside the app host's scope, made current only if no host
                 // is current yet, so calls already inside a host keep that host.
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var state = new PadAndPropertyData_C.__DDXVcmvZPVPMIfhGLcBpkK();
                     var property = __pad_PNCbjmJUqySMjvzs9yRz0J_91;
@@ -74,13 +72,13 @@ namespace _Inspector_HDE_.Inspector
                     // The updator and creator delegates are cached in fields and built only once,
                     // so every later build hands the region the same instances; the disposer is
                     // made new on every call.
-                    if (bic == null)
-                        bic = new RegionPatchUpdator(biu);
-                    tagsRegion.PatchUpdator = bic;
+                    if (updator2 == null)
+                        updator2 = new RegionPatchUpdator(biu);
+                    tagsRegion.PatchUpdator = updator2;
                     tagsRegion.PatchDisposer = new RegionPatchDisposer(biv);
-                    if (bie == null)
-                        bie = new RegionPatchCreator(biw);
-                    tagsRegion.PatchCreator = bie;
+                    if (creator2 == null)
+                        creator2 = new RegionPatchCreator(biw);
+                    tagsRegion.PatchCreator = creator2;
                     // The loop returned by Update replaces the one stored a few lines above, so
                     // the state always holds the updated loop.
                     state.__p_OXXj2GrlgIPNfJwqwPG5z1 = tagsLoop.Update(tagsRegion, false, false);
@@ -101,13 +99,13 @@ namespace _Inspector_HDE_.Inspector
                     metaDataRegion.SetInputValues(new object[] { metaDataChannel });
                     metaDataRegion.SetIncomingLinkValues(new object[] { property });
                     metaDataRegion.EndChanges();
-                    if (bif == null)
-                        bif = new RegionPatchUpdator(bix);
-                    metaDataRegion.PatchUpdator = bif;
+                    if (updator3 == null)
+                        updator3 = new RegionPatchUpdator(bix);
+                    metaDataRegion.PatchUpdator = updator3;
                     metaDataRegion.PatchDisposer = new RegionPatchDisposer(biy);
-                    if (bih == null)
-                        bih = new RegionPatchCreator(biz);
-                    metaDataRegion.PatchCreator = bih;
+                    if (creator3 == null)
+                        creator3 = new RegionPatchCreator(biz);
+                    metaDataRegion.PatchCreator = creator3;
                     // This Update passes false as the second argument, like the tags loop; only
                     // the type annotation loop below passes true.
                     state.__p_IRPFreOTwgAPxkAwkaqebd = metaDataLoop.Update(metaDataRegion, false, false);
@@ -128,13 +126,13 @@ namespace _Inspector_HDE_.Inspector
                     typeAnnotationRegion.SetInputValues(new object[] { typeAnnotationChannel });
                     typeAnnotationRegion.SetIncomingLinkValues(new object[] { property });
                     typeAnnotationRegion.EndChanges();
-                    if (bii == null)
-                        bii = new RegionPatchUpdator(bja);
-                    typeAnnotationRegion.PatchUpdator = bii;
+                    if (updator4 == null)
+                        updator4 = new RegionPatchUpdator(bja);
+                    typeAnnotationRegion.PatchUpdator = updator4;
                     typeAnnotationRegion.PatchDisposer = new RegionPatchDisposer(bjb);
-                    if (bik == null)
-                        bik = new RegionPatchCreator(bjc);
-                    typeAnnotationRegion.PatchCreator = bik;
+                    if (creator4 == null)
+                        creator4 = new RegionPatchCreator(bjc);
+                    typeAnnotationRegion.PatchCreator = creator4;
                     // Unlike the two loops above, this Update passes true as its second argument.
                     state.__p_DbzoeKc3vygPpCxqQrUil6 = typeAnnotationLoop.Update(typeAnnotationRegion, true, false);
 
@@ -151,7 +149,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void biu(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var tags = (Spread<string>)inputs[0];
                     var property = (ILiveProperty)incomingLinks[0];
@@ -168,7 +166,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void biv(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (Spread<string>)inputs[0];
                     VL.AppServices.CompilationHelper.Restore<PadAndPropertyData_C.__N8WaBERv6lLMfFBfV7dE74>(stateInput, nc_61);
@@ -181,7 +179,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void biw(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (Spread<string>)initialInputs[0];
                     stateOutput = new PadAndPropertyData_C.__N8WaBERv6lLMfFBfV7dE74();
@@ -195,7 +193,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void bix(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var metaData = (ImmutableDictionary<string, string>)inputs[0];
                     var property = (ILiveProperty)incomingLinks[0];
@@ -212,7 +210,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void biy(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (ImmutableDictionary<string, string>)inputs[0];
                     VL.AppServices.CompilationHelper.Restore<PadAndPropertyData_C.__RIL2SHVxC1IPJc5gS890pr>(stateInput, nc_61);
@@ -225,7 +223,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void biz(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (ImmutableDictionary<string, string>)initialInputs[0];
                     stateOutput = new PadAndPropertyData_C.__RIL2SHVxC1IPJc5gS890pr();
@@ -239,7 +237,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void bja(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var typeAnnotation = (string)inputs[0];
                     var property = (ILiveProperty)incomingLinks[0];
@@ -256,7 +254,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void bjb(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)inputs[0];
                     VL.AppServices.CompilationHelper.Restore<PadAndPropertyData_C.__JV7s5kDuulXQZGihaKh0tD>(stateInput, nc_61);
@@ -269,7 +267,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             internal void bjc(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
             {
-                using (bhy.__GetAppHost__().MakeCurrentIfNone())
+                using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)initialInputs[0];
                     stateOutput = new PadAndPropertyData_C.__JV7s5kDuulXQZGihaKh0tD();

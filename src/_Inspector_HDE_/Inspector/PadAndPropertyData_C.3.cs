@@ -10,9 +10,9 @@ namespace _Inspector_HDE_.Inspector {
             // takes the context and hands back the one it produced, so the rows must stay in this
             // sequence or the cells shift columns. Returns this instance so the patch keeps its
             // state.
-            PadAndPropertyData_C.gy __gthis__ = new PadAndPropertyData_C.gy{bgv=this}; 
-            __gthis__.nc_36 = this.__GetContext__();
-            global::VL.Core.NodeContext nc_36 = __gthis__.nc_36;
+            PadAndPropertyData_C.PropertyChannelRegions __gthis__ = new PadAndPropertyData_C.PropertyChannelRegions{owner=this}; 
+            __gthis__.nodeContext = this.__GetContext__();
+            global::VL.Core.NodeContext nc_36 = __gthis__.nodeContext;
             global::VL.Lang.PublicAPI.ILiveProperty defaultProperty = Property;
             global::VL.Lang.PublicAPI.ILiveProperty minMaxProperty = Property;
             global::VL.Lang.PublicAPI.ILiveProperty taggedValuesProperty = Property;
@@ -95,7 +95,7 @@ namespace _Inspector_HDE_.Inspector {
                 _VL_Reactive_.Reactive.Channel.ForEach_Channel_P defaultForEach = defaultState.__p_GZWQqzc9RpkNSOUQxsMqUm;
                 // The region object is kept in state and reconfigured each frame. Its input is the
                 // channel, and its incoming links are the property, the null node context and the
-                // type, in that index order. The delegates bgw, bgx and bgy must match that order.
+                // type, in that index order. The delegates UpdateDefault, DisposeDefault and CreateDefault must match that order.
                 global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion defaultRegion = defaultState.__customRegion_GZWQqzc9RpkNSOUQxsMqUm ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
                 defaultRegion.newPatchSymbol = 26273520;
                 defaultRegion.BeginChanges();
@@ -106,9 +106,9 @@ namespace _Inspector_HDE_.Inspector {
                 defaultRegion.SetInputValues(new object[] {defaultChannel});
                 defaultRegion.SetIncomingLinkValues(new object[] {defaultProperty, defaultNodeContext, propertyType});
                 defaultRegion.EndChanges();
-                defaultRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.bgw);
-                defaultRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.bgx);
-                defaultRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.bgy);
+                defaultRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.UpdateDefault);
+                defaultRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.DisposeDefault);
+                defaultRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.CreateDefault);
                 // The default row's ForEach runs before the editor draws. A change made in the
                 // editor this frame therefore reaches the region on the channel's next push, not
                 // in this pass.
@@ -318,9 +318,9 @@ namespace _Inspector_HDE_.Inspector {
                 minRegion.SetInputValues(new object[] {minChannel});
                 minRegion.SetIncomingLinkValues(new object[] {minMaxProperty, propertyType});
                 minRegion.EndChanges();
-                minRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.bgz);
-                minRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.bha);
-                minRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.bhb);
+                minRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.UpdateMin);
+                minRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.DisposeMin);
+                minRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.CreateMin);
                 minForEach = minForEach.Update((global::VL.Core.PublicAPI.ICustomRegion)minRegion, false, false);
                 
                 global::VL.Core.IOptional currentMax;
@@ -337,9 +337,9 @@ namespace _Inspector_HDE_.Inspector {
                 maxRegion.SetInputValues(new object[] {maxChannel});
                 maxRegion.SetIncomingLinkValues(new object[] {minMaxProperty, propertyType});
                 maxRegion.EndChanges();
-                maxRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.bhc);
-                maxRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.bhd);
-                maxRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.bhe);
+                maxRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.UpdateMax);
+                maxRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.DisposeMax);
+                maxRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.CreateMax);
                 maxForEach = maxForEach.Update((global::VL.Core.PublicAPI.ICustomRegion)maxRegion, false, false);
                 
                 minMaxState.__p_DeCUlxsfX1xQc0ty4CCUpU = minTextNode;
@@ -493,9 +493,9 @@ namespace _Inspector_HDE_.Inspector {
                 disabledRegion.SetInputValues(global::System.Array.Empty<object>());
                 disabledRegion.SetIncomingLinkValues(new object[] {pathProperty});
                 disabledRegion.EndChanges();
-                disabledRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.bhf);
-                disabledRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.bhg);
-                disabledRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.bhh);
+                disabledRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.UpdateFileFilter);
+                disabledRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.DisposeFileFilter);
+                disabledRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.CreateFileFilter);
                 // The disabled flag is the directory value read before the checkbox ran, so a
                 // click takes effect on the next frame. The Disabled node's output replaces the
                 // shared context for every row that follows.
@@ -576,9 +576,9 @@ namespace _Inspector_HDE_.Inspector {
             orderRegion.SetInputValues(new object[] {orderChannel});
             orderRegion.SetIncomingLinkValues(new object[] {orderProperty});
             orderRegion.EndChanges();
-            orderRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.bhi);
-            orderRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.bhj);
-            orderRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.bhk);
+            orderRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__gthis__.UpdateOrder);
+            orderRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__gthis__.DisposeOrder);
+            orderRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__gthis__.CreateOrder);
             orderForEach = orderForEach.Update((global::VL.Core.PublicAPI.ICustomRegion)orderRegion, false, false);
             __p_JyU2QkIWTn2Mr2IthS3raS = orderForEach;
             

@@ -17,7 +17,6 @@ using VL.ImGui;
 using VL.Lang;
 using VL.Lib.Basics.Runtime;
 using VL.Lib.Collections;
-using VL.Lib.Io.Serialization;
 using VL.Lib.IO;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;

@@ -20,12 +20,12 @@ namespace _Inspector_HDE_.Inspector
 			// Each channel variable refers to the same MetaData channel. Read, edit, remove and
 			// add each take it separately because they run at different points in the frame.
 			var @metaDataForRead = this.MetaData;
-			var @addButtonLabel = this.__slot_MDifJ2RU9gcNRR5YVfEpzT;
-			var @styleSpacing = this.__slot_RRtgl2jYSZJNCpoYdKgllq;
+			var @addButtonLabel = __slot_MDifJ2RU9gcNRR5YVfEpzT;
+			var @styleSpacing = __slot_RRtgl2jYSZJNCpoYdKgllq;
 			var @metaDataForAdd = this.MetaData;
 			var @metaDataForEdit = this.MetaData;
 			var @metaDataForRemove = this.MetaData;
-			var @widthFactor = this.__slot_Mnz1E7ju6rVQATOkvYryqT;
+			var @widthFactor = __slot_Mnz1E7ju6rVQATOkvYryqT;
 			var @context = Context_In;
 			var @regionNode = __p_CCNca9mNIR5NNRFG0aWEyz;
 			// The region node reports the space available to this editor, and column widths are

@@ -5,7 +5,6 @@ using VL.ImGui.Styling;
 using VL.HDE.FS;
 using VL.HDE.FS.Actions;
 using VL.ImGui.Widgets;
-using VL.ImGui.Widgets.Adorn;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,8 +13,6 @@ using VL.Lib.Collections;
 using VL.Lib.Reactive.Channels;
 using VL.Lib.Primitive;
 using System.Collections.Immutable;
-using VL.ImGui.Fields;
-using VL.ImGui.Widgets.Interactive;
 using System.Windows.Forms;
 using VL.ImGui;
 #pragma warning disable CS0108, CS1573, CS1591
@@ -32,12 +29,14 @@ namespace _Inspector_HDE_.Inspector
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public PadAndPropertyData_C Update([VL.Core.Import.PinAttribute(Name="Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name="Collapsed")] VL.Lib.Reactive.IChannel<bool> Collapsed_In, [VL.Core.Import.PinAttribute(Name="Context")] out VL.ImGui.Context Context_Out, [VL.Core.Import.PinAttribute(Name="Associated Property")] out VL.Lang.PublicAPI.ILiveProperty Associated_Property_Out)
         {
-            this.nc_61 = base.__GetContext__();
+            var closure = new InitializeClosure();
+            closure.owner = this;
+            closure.nc_61 = base.__GetContext__();
             // MetaData, Tags and Type are captured before any drawing, so the region below
             // receives the channels as they were at the start of this update.
-            this.__auto_4 = this.MetaData;
-            this.__auto_5 = this.Tags;
-            this.__auto_6 = this.Type;
+            closure.__auto_4 = this.MetaData;
+            closure.__auto_5 = this.Tags;
+            closure.__auto_6 = this.Type;
             var local___local_Path = __slot_J0GUCmX0c61LCNb3kdAEvJ;
             var local___local_Size = __slot_TKgQ7RO8SFkM6ZOTp6R0AC;
             var local___local_CatalogueData_CatalogueData_In_DataHub = this.DataHub;
@@ -108,9 +107,9 @@ namespace _Inspector_HDE_.Inspector
                 // channel, index 1 is the data hub.
                 __localDownstreamingNode__.SetIncomingLinkValues(new object[]{Collapsed_In, local___local_CatalogueData_CatalogueData_In_DataHub});
                 __localDownstreamingNode__.EndChanges();
-                __localDownstreamingNode__.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(this.__UPDATE_BODY_CtrGroupOgqeIy0drPFZa3V);
-                __localDownstreamingNode__.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(this.__DISPOSE_PATCH_CtrGroupOgqeIy0drPFZa3V);
-                __localDownstreamingNode__.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(this.__CREATE_PATCH_CtrGroupOgqeIy0drPFZa3V);
+                __localDownstreamingNode__.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdateItemWidth);
+                __localDownstreamingNode__.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposeItemWidth);
+                __localDownstreamingNode__.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreateItemWidth);
                 // The context returned by the group region is passed on to the next table column,
                 // so later widgets are drawn after the group.
                 __p_Ct9zQgDeEObLNu5mForsf8 = __localUpstreamingNode__ = __localUpstreamingNode__.Update(local___local_FS_FSmarkup_visual_Out_c, local___local_FS_FSmarkup_visual_Out_Styling, __localDownstreamingNode__, out __tempValue326);
@@ -136,7 +135,7 @@ namespace _Inspector_HDE_.Inspector
                 // region is updated.
                 Property = local___local_CatalogueData_CatalogueData_In_DataHub__c;
                 __slot_PNCbjmJUqySMjvzs9yRz0J = Property;
-                this.__pad_PNCbjmJUqySMjvzs9yRz0J_91 = Property;
+                closure.__pad_PNCbjmJUqySMjvzs9yRz0J_91 = Property;
                 bool local_IsAssigned;
                 // HasValue gates the metadata region below: when the hub has no associated
                 // property it is false and the region is not kept running.
@@ -157,11 +156,11 @@ namespace _Inspector_HDE_.Inspector
                 __localDownstreamingNode__.SetInputValues(System.Array.Empty<object>());
                 // The same property value fills incoming links 2, 3 and 4, paired with the
                 // MetaData, Tags and Type channels captured at the start of Update.
-                __localDownstreamingNode__.SetIncomingLinkValues(new object[]{this.__auto_4, this.__auto_5, this.__pad_PNCbjmJUqySMjvzs9yRz0J_91, this.__pad_PNCbjmJUqySMjvzs9yRz0J_91, this.__pad_PNCbjmJUqySMjvzs9yRz0J_91, this.__auto_6});
+                __localDownstreamingNode__.SetIncomingLinkValues(new object[]{closure.__auto_4, closure.__auto_5, closure.__pad_PNCbjmJUqySMjvzs9yRz0J_91, closure.__pad_PNCbjmJUqySMjvzs9yRz0J_91, closure.__pad_PNCbjmJUqySMjvzs9yRz0J_91, closure.__auto_6});
                 __localDownstreamingNode__.EndChanges();
-                __localDownstreamingNode__.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(this.__UPDATE_BODY_rQy0W2Yo6NYOTEpjjFQzM8);
-                __localDownstreamingNode__.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(this.__DISPOSE_PATCH_rQy0W2Yo6NYOTEpjjFQzM8);
-                __localDownstreamingNode__.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(this.__CREATE_PATCH_rQy0W2Yo6NYOTEpjjFQzM8);
+                __localDownstreamingNode__.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdateBindings);
+                __localDownstreamingNode__.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposeBindings);
+                __localDownstreamingNode__.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreateBindings);
                 // The region is updated with local_HasValue as its condition, so the editors for
                 // metadata, tags and type exist only while a property is assigned and are disposed
                 // once it becomes null.

@@ -53,7 +53,7 @@ namespace _Inspector_HDE_.Inspector
             // exists.
             VL.Lib.Collections.Spread<string> defaultValue3 = __v_BQuQGdIFPgbP6huFmr8Sbd;
             // .C3
-            backingValue1 = _VL_Reactive_.Reactive.Channel_P<VL.Lib.Collections.Spread<System.String>>.Create<global::_Inspector_HDE_.Inspector.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext2, defaultValue3);
+            backingValue1 = _VL_Reactive_.Reactive.Channel_P<VL.Lib.Collections.Spread<System.String>>.Create<global::_Inspector_HDE_.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext2, defaultValue3);
             // The field is written back after every step because each Channel_P operation returns
             // the state to keep. Reading the field between steps must always see the latest
             // instance, not the one captured at the start.
@@ -74,7 +74,7 @@ namespace _Inspector_HDE_.Inspector
             // one. It is read once, when the channel is built.
             System.Collections.Immutable.ImmutableDictionary<string, string> defaultValue7 = __v_PQNiyQi7YQ5OYeqc81UI9Q;
             // .C3
-            backingValue5 = _VL_Reactive_.Reactive.Channel_P<System.Collections.Immutable.ImmutableDictionary<System.String,System.String>>.Create<global::_Inspector_HDE_.Inspector.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext6, defaultValue7);
+            backingValue5 = _VL_Reactive_.Reactive.Channel_P<System.Collections.Immutable.ImmutableDictionary<System.String,System.String>>.Create<global::_Inspector_HDE_.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext6, defaultValue7);
             __p_VCgqP0YWgbnLtJBM4qGwRB = backingValue5;
             // .Channel
             backingValue5 = backingValue5.Channel_(out global::VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<string, string>> times8);
@@ -92,7 +92,7 @@ namespace _Inspector_HDE_.Inspector
             // second string channel at 143.
             System.String defaultValue11 = "";
             // .C3
-            backingValue9 = _VL_Reactive_.Reactive.Channel_P<System.String>.Create<global::_Inspector_HDE_.Inspector.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext10, defaultValue11);
+            backingValue9 = _VL_Reactive_.Reactive.Channel_P<System.String>.Create<global::_Inspector_HDE_.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext10, defaultValue11);
             __p_AtBzTWeypkeLshzVmZDDD9 = backingValue9;
             // .Channel
             backingValue9 = backingValue9.Channel_(out global::VL.Lib.Reactive.IChannel<System.String> times12);
@@ -169,14 +169,14 @@ namespace _Inspector_HDE_.Inspector
             _VL_Reactive_.Reactive.Channel_P<System.Reactive.Unit> backingNode27 = __p_G3oyfIg6Q6GM6j346yKj7X;
             // This Unit channel carries only "something happened" signals. Its default Unit is the
             // same as any pushed value, so only the act of pushing carries meaning.
-            backingNode27 = _VL_Reactive_.Reactive.Channel_P<System.Reactive.Unit>.Create<global::_Inspector_HDE_.Inspector.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "G3skzZv9P2IP1d024qEk5W"), default(System.Reactive.Unit));
+            backingNode27 = _VL_Reactive_.Reactive.Channel_P<System.Reactive.Unit>.Create<global::_Inspector_HDE_.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "G3skzZv9P2IP1d024qEk5W"), default(System.Reactive.Unit));
             __p_G3oyfIg6Q6GM6j346yKj7X = backingNode27;
             // .C3
             _VL_Reactive_.Reactive.Channel_P<System.String> backingNode28 = __p_H23HAjsMIbkPmCWAAkkNXs;
             VL.Core.NodeContext sourceContext29 = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "H29LMslYTreCxKHETovNUe");
             System.String defaultValue30 = "";
             // .C3
-            backingNode28 = _VL_Reactive_.Reactive.Channel_P<System.String>.Create<global::_Inspector_HDE_.Inspector.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext29, defaultValue30);
+            backingNode28 = _VL_Reactive_.Reactive.Channel_P<System.String>.Create<global::_Inspector_HDE_.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(sourceContext29, defaultValue30);
             __p_H23HAjsMIbkPmCWAAkkNXs = backingNode28;
             // Text
             IVLNode backingNode31 = __p_MdcYN8QMo68P6Irf6602Po;
@@ -205,7 +205,7 @@ namespace _Inspector_HDE_.Inspector
             _VL_Reactive_.Reactive.Channel_P<VL.Core.Optional<System.Int32>> backingNode36 = __p_EAS2jlQGJyWQM3CYUrFnD8;
             // The default Optional<int> holds no value. Readers have to handle that "nothing
             // selected" case until an index is written.
-            backingNode36 = _VL_Reactive_.Reactive.Channel_P<VL.Core.Optional<System.Int32>>.Create<global::_Inspector_HDE_.Inspector.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "EAT6stXLBjTRR2WBGzWtE3"), default(VL.Core.Optional<System.Int32>));
+            backingNode36 = _VL_Reactive_.Reactive.Channel_P<VL.Core.Optional<System.Int32>>.Create<global::_Inspector_HDE_.__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "EAT6stXLBjTRR2WBGzWtE3"), default(VL.Core.Optional<System.Int32>));
             __p_EAS2jlQGJyWQM3CYUrFnD8 = backingNode36;
             // TableNextColumn
             IVLNode backingNode37 = __p_U9rpRu59UNkMwRjtLcDWmw;

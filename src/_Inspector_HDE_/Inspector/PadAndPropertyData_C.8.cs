@@ -2,7 +2,6 @@
 namespace _Inspector_HDE_.Inspector
 {
     using VL.AppServices.CompilerServices.Intrinsics;
-    using VL.Core.AppHost;
     using VL.Core.Import;
     using VL.Core;
     using VL.Core.CompilerServices;
@@ -14,10 +13,9 @@ namespace _Inspector_HDE_.Inspector
     using global::System.Reflection;
     using global::VL.AppServices;
     using global::VL.AppServices.CompilerServices;
+    using SmellAttribute = global::SmellAttribute;
+    using PinAttribute = global::PinAttribute;
     
-    [global::System.Serializable]
-    [Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "EWSACo7m6JqLCgpXG2uJpZ", Name = "PadAndPropertyData")]
-    [NameAttribute("PadAndPropertyData")]
     public sealed partial class PadAndPropertyData_C : PatchedObject<global::_Inspector_HDE_.Inspector.PadAndPropertyData_C>, global::System.IDisposable
     {
         /// <summary>

@@ -1,9 +1,6 @@
 using System;
 namespace _Inspector_HDE_.Inspector
 {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "EWSACo7m6JqLCgpXG2uJpZ", Name = "PadAndPropertyData")]
-    [VL.Core.CompilerServices.NameAttribute("PadAndPropertyData")]
     public sealed partial class PadAndPropertyData_C : VL.Core.PatchedObject<PadAndPropertyData_C>, System.IDisposable
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace _Inspector_HDE_.Inspector
     using VL.Lib.Collections;
     using VL.Lib.Reactive;
     using CompilationHelper = VL.AppServices.CompilationHelper;
+    using PinAttribute = global::PinAttribute;
     
     #pragma warning disable 219, 162
     

@@ -65,6 +65,8 @@ namespace _Inspector_HDE_.Inspector
     using global::_CoreLibBasics_.Primitive.Boolean;
     using global::VL.Lang.Control;
     using global::_CoreLibBasics_._2D.Vector2;
+    using PinAttribute = global::PinAttribute;
+    using NameAttribute = global::NameAttribute;
     
     [System.Runtime.CompilerServices.CompilerGenerated] // Hide from code analysis
     [AppServices.CompilerServices.ElementAttribute(PersistentId = "U61h4CuZDTrTUXhWJOfuSE", Name = "RGBAEditor", DocumentId = "ACWJI0mklvQQNpr2cFPDew")]

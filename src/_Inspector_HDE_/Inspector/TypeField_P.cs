@@ -340,7 +340,7 @@ namespace _Inspector_HDE_.Inspector
             frameDelay = frameDelay.GetValue(out bool clickedLastFrame);
             if (clickedLastFrame)
             {
-                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent_I>(out IOverlayContent_I noContent);
+                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent>(out IOverlayContent noContent);
                 Overlay_In.SetContent(noContent);
                 // Clears the insert after the pick has been applied to Type on the previous frame,
                 // so the next keystroke does not re-insert it.
@@ -411,7 +411,7 @@ namespace _Inspector_HDE_.Inspector
                 _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(insertChannel, "", "", true, out _);
                 // The search is reset to the full committed type, not to the word at the cursor.
                 _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(String_To_Search, completedType, "", true, out _);
-                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent_I>(out IOverlayContent_I noContentAfterEnter);
+                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent>(out IOverlayContent noContentAfterEnter);
                 Overlay_In.SetContent(noContentAfterEnter);
             }
 
@@ -450,7 +450,7 @@ namespace _Inspector_HDE_.Inspector
             _CoreLibBasics_.Primitive.Boolean._Operations_.ANDNOT(isDeactivated, overlayHovered, out bool closeOverlay);
             if (closeOverlay)
             {
-                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent_I>(out IOverlayContent_I noContentOnLeave);
+                _CoreLibBasics_.Primitive.Object._Operations_.NULL<IOverlayContent>(out IOverlayContent noContentOnLeave);
                 hoverOverlay.SetContent(noContentOnLeave);
             }
             if (isDeactivated)

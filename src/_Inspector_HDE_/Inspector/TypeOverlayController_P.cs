@@ -222,7 +222,7 @@ namespace _Inspector_HDE_.Inspector
                 __c_Switch_p0 = __c_NULL_p0;
             }
             
-            global::_Inspector_HDE_.Inspector.IOverlayContent_I __c_SetContent_p0 = __c_Switch_p0;
+            global::_Inspector_HDE_.Inspector.IOverlayContent __c_SetContent_p0 = __c_Switch_p0;
             // Overlay content is replaced only on the same frames the list is rebuilt; on other
             // frames the overlay keeps whatever content it was last given, including a null set
             // when the list came back empty.

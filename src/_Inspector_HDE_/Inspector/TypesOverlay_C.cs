@@ -16,7 +16,7 @@ namespace _Inspector_HDE_.Inspector
     [Serializable]
     [ElementAttribute(DocumentId = @"ACWJI0mklvQQNpr2cFPDew", PersistentId = @"CAA6I5wVjIaSOZEXql2zu0", Name = @"TypesOverlay")]
     [Name("TypesOverlay")]
-    public sealed class TypesOverlay_C : PatchedObject<TypesOverlay_C>, IOverlayContent_I, IVLObject, IDisposable
+    public sealed class TypesOverlay_C : PatchedObject<TypesOverlay_C>, IOverlayContent, IVLObject, IDisposable
     {
         #pragma warning disable 1591
         [ThreadStatic] private static TypesOverlay_C __instanceBeingConstructed__;
@@ -264,7 +264,7 @@ namespace _Inspector_HDE_.Inspector
         }
         #pragma warning restore 1591
         
-        IOverlayContent_I IOverlayContent_I.Draw(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out)
+        IOverlayContent IOverlayContent.Draw(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out)
         {
             // The explicit interface entry points make the owning app host current when none is,
             // so the node code can run when called from outside the host's own update.
@@ -272,7 +272,7 @@ namespace _Inspector_HDE_.Inspector
             {return Draw_(Context_In, out Context_Out);}
         }
         
-        IOverlayContent_I IOverlayContent_I.Bounds(out Stride.Core.Mathematics.RectangleF Bounds_Out)
+        IOverlayContent IOverlayContent.Bounds(out Stride.Core.Mathematics.RectangleF Bounds_Out)
         {
             using (var __appHostFrame__ = __GetAppHost__().MakeCurrentIfNone())
             {return Bounds_(out Bounds_Out);}
@@ -282,7 +282,7 @@ namespace _Inspector_HDE_.Inspector
         /// Closing keeps no state and returns the same instance; the nodes are freed only by
         /// Dispose.
         /// </summary>
-        IOverlayContent_I IOverlayContent_I.Closing()
+        IOverlayContent IOverlayContent.Closing()
         {
             using (var __appHostFrame__ = __GetAppHost__().MakeCurrentIfNone())
             {return this;}

@@ -12,9 +12,7 @@ using _VL_Reactive_;
 using _VL_Xml_;
 using _VL_FuzzySearch_;
 using _VL_Skia_;
-using _CoreLib_;
 using _CoreLibBasics_;
-using _VL_Net_Http_;
 using _VL_Collections_;
 using System.IO;
 using _MiteBex_.HelpBrowser.Paints;
@@ -46,9 +44,7 @@ using VL.Lang.Symbols;
 using VL.Model.Attributes;
 using System.Runtime.CompilerServices;
 using VL.Lib.Collections;
-using VL.Utils;
 using VL.Core.Utils;
-using _Core_;
 
 #pragma warning disable 1591
 #pragma warning disable 162

@@ -6,7 +6,6 @@ using VL.Core;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.Graphs;
 using VL.Lib.IO;
 using VL.Lib.Reactive;
 using VL.Model;

@@ -1,5 +1,4 @@
 #pragma warning disable 0105
-using DynamicData;
 using Stride.Core.Mathematics;
 using System;
 using System.Collections.Generic;

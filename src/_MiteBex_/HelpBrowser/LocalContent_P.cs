@@ -8,6 +8,7 @@ namespace _MiteBex_.HelpBrowser{
     using VL.Lib.Collections;
     using VL.Lib.Reactive;
     using System.Runtime.CompilerServices;
+    using PinAttribute = global::PinAttribute;
 
 
 

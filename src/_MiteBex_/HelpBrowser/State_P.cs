@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Windows.Forms;
 
-using static VL.Core.Import;
+using VL.Core.Import;
 
 
 #pragma warning disable 105, 108

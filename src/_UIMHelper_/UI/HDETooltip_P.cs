@@ -10,6 +10,7 @@ namespace _UIMHelper_.UI
     using VL.Core;
     using VL.Core.Import;
     using VL.Core.CompilerServices;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
     using VL.Core.Diagnostics;
     using VL.Primitive;
     using VL.Model;
@@ -99,7 +100,7 @@ namespace _UIMHelper_.UI
             // The flop goes high only after the object has stayed assigned for Delay seconds, and
             // drops as soon as it is unassigned. Its rising edge is what starts the tooltip
             // process below.
-            _timerFlop = _timerFlop.Update(Input_In_17, false, Input_In_19, out var Output_Out_9, out var Output_Out_10);
+            _timerFlop = _timerFlop.Update(Input_In_17, false, Input_In_19, out var Output_Out_9, out bool Output_Out_10);
 
             var _changed = __p_H8qO75YGVUpMBmHyIiYUcD;
             // A change of object, including one assigned object being replaced by another, is

@@ -6,6 +6,7 @@ using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.AppServices.CompilerServices;
 using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using CustomRegion = VL.AppServices.CompilerServices.CustomRegion;
 
 #pragma warning disable 219, 162
 

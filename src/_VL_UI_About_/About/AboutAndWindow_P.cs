@@ -136,7 +136,7 @@ namespace _VL_UI_About_.About
             // The channel node starts with the value false. Its Channel output becomes the public
             // Focused field, so Focused and the channel node's state refer to the same channel
             // from creation on.
-            __state__Channel_1 = global::_VL_Reactive_.Reactive.Channel_P<System.Boolean>.Create<global::_VL_UI_About_.About.__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(__nodeContext__.CreateSubContext(@"HNA9NfCcWPuLKBVWshvNf3", @"GSAtYFb2y8eOxGeWpwgWEc"),false).Channel_(out var __arg__Channel);__state__Channel_1 = __state__Channel_1.Value(out var Focused_Input);
+            __state__Channel_1 = global::_VL_Reactive_.Reactive.Channel_P<System.Boolean>.Create<global::_VL_UI_About_.__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(__nodeContext__.CreateSubContext(@"HNA9NfCcWPuLKBVWshvNf3", @"GSAtYFb2y8eOxGeWpwgWEc"),false).Channel_(out var __arg__Channel);__state__Channel_1 = __state__Channel_1.Value(out var Focused_Input);
             var __retval__ = this;
             __p_AkuRYeKXbmAOtZX3AbZUHc = __state__AboutWindow;
             __p_Ua4bfudGAuDLQmNC6ZrHfx = __state__AboutApp;
@@ -157,7 +157,7 @@ namespace _VL_UI_About_.About
             Focused = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Boolean>();
             __p_Ua4bfudGAuDLQmNC6ZrHfx = global::_VL_UI_About_.About.AboutApp_P.CreateDefault();
             __p_AkuRYeKXbmAOtZX3AbZUHc = global::_VL_UI_About_.About.AboutWindow_P.CreateDefault();
-            __p_GSAtYFb2y8eOxGeWpwgWEc = global::_VL_Reactive_.Reactive.Channel_P<System.Boolean>.CreateDefault<global::_VL_UI_About_.About.__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>();
+            __p_GSAtYFb2y8eOxGeWpwgWEc = global::_VL_Reactive_.Reactive.Channel_P<System.Boolean>.CreateDefault<global::_VL_UI_About_.__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>();
             return __retval__;
         }
         

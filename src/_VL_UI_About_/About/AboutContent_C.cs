@@ -11,7 +11,6 @@ namespace _VL_UI_About_.About
     using PinAttribute = global::VL.Core.Import.PinAttribute;
     using SmellAttribute = global::VL.Core.Import.SmellAttribute;
     using SymbolSmell = global::VL.Core.SymbolSmell;
-    using VLObject = global::VL.Core.VLObject;
     using PatchedObject = global::VL.Core.PatchedObject;
 
     /// <summary>

@@ -6,6 +6,9 @@ namespace _VL_UI_About_.About {
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using PinAttribute = VL.Core.Import.PinAttribute;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
+    using NameAttribute = VL.Core.CompilerServices.NameAttribute;
     using VL.Core.Logging;
     using VL.Core.ViewModel;
     using VL.Core.Utils;

@@ -6,7 +6,7 @@ using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
-using static VL.AppServices.CompilerServices.Intrinsics;
+using VL.AppServices.CompilerServices.Intrinsics;
 namespace _VL_UI_About_.About
 {
     #pragma warning disable 618, 219, 612

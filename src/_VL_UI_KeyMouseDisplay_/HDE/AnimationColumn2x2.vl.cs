@@ -1,5 +1,8 @@
 namespace _VL_UI_KeyMouseDisplay_.HDE {
     using VL.Core.Import;
+    using PinAttribute = VL.Core.Import.PinAttribute;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
+    using NameAttribute = VL.Core.CompilerServices.NameAttribute;
     using VL.Core;
     using System;
     using VL.Core.CompilerServices;

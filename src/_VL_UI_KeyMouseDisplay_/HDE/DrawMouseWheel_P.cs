@@ -135,9 +135,9 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
             global::VL.Lib.Mathematics.RectangleAnchor anchor_In = __v_EpOjIY0aXINMWrf2kOeE9t;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R paint_In = __v_McPidjCmWM2NcsraBA6pHg;
             bool enabled_In = true;
-            global::VL.Skia.ILayer layer_Out;
-            global::Stride.Core.Mathematics.RectangleF boundsUsed_Out;
-            ndPX3EsFZUBIGMot1q6Omgog = ndPX3EsFZUBIGMot1q6Omgog.Update(image_Out_2, pos_Out, size_In, sizeMode_In, anchor_In, paint_In, enabled_In, out layer_Out, out boundsUsed_Out);
+            global::VL.Skia.ILayer layer_Out = default;
+            global::Stride.Core.Mathematics.RectangleF boundsUsed_Out = default;
+            ndPX3EsFZUBIGMot1q6Omgog = ndPX3EsFZUBIGMot1q6Omgog.Update(image_Out_2, pos_Out, size_In, sizeMode_In, anchor_In, paint_In, enabled_In, ref layer_Out, ref boundsUsed_Out);
             float opWidthOUTWidth;
             // The width comes from the bounds DrawImage actually used, not from Size. With
             // AutoWidth, this is the figure that follows the image's own proportions.

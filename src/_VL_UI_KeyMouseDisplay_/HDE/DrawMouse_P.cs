@@ -107,7 +107,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
         [ShowCategory(true)]
         [Smell(SymbolSmell.Internal)]
         [return: Pin(Name = "State Output", IsState = true)]
-        public DrawMouse_P Update([Pin(Name = "Button")]MouseButtons Button_In, [Pin(Name = "X Offset")]float X_Offset_In, [Pin(Name = "Output")] out VL.Skia.ILayer Output_Out, [Pin(Name = "Width")] out float Width_Out)
+        public DrawMouse_P Update([Pin(Name = "Button")]System.Windows.Forms.MouseButtons Button_In, [Pin(Name = "X Offset")]float X_Offset_In, [Pin(Name = "Output")] out VL.Skia.ILayer Output_Out, [Pin(Name = "Width")] out float Width_Out)
         {
             // Node Inputs
             var buttonNames = __slot_V6t9zm7u2TYP97WHsPI5hd;

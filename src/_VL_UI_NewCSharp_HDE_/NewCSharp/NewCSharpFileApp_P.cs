@@ -565,13 +565,13 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             return __WITH__(
                 CompilationHelper.GetValueOrExisting(values, nameof(this.__slot_QipMfZMpLxhOz5Bw43CH5d), ref this.__slot_QipMfZMpLxhOz5Bw43CH5d),
                 CompilationHelper.GetValueOrExisting<VL.HDE.WindowContext>(values, nameof(this.Window_Context), ref this.Window_Context),
-                CompilationHelper.GetValueOrExisting<CustomRegion>(values, nameof(__customRegion_LJuc3WieUkTP1K9qYISUiq), ref this.__customRegion_LJuc3WieUkTP1K9qYISUiq),
-                CompilationHelper.GetValueOrExisting<ThemeReader_C>(values, nameof(this.__p_Jlk5jxjN8zZMI0T7JtihHf), ref this.__p_Jlk5jxjN8zZMI0T7JtihHf),
-                CompilationHelper.GetValueOrExisting<DefaultStyle_P>(values, nameof(this.__p_K9x7v0ck8UiOG0J69vSDmU), ref this.__p_K9x7v0ck8UiOG0J69vSDmU),
-                CompilationHelper.GetValueOrExisting<ImGui_P>(values, nameof(this.__p_RI8fLnxDOLGQcc6JBW7oPp), ref this.__p_RI8fLnxDOLGQcc6JBW7oPp),
-                CompilationHelper.GetValueOrExisting<CustomRegion>(values, nameof(__customRegion_RI8fLnxDOLGQcc6JBW7oPp), ref this.__customRegion_RI8fLnxDOLGQcc6JBW7oPp),
+                CompilationHelper.GetValueOrExisting<CustomRegion>(values, "__customRegion_LJzj5EnfGoWW1X5aCQDLit", ref this.__customRegion_LJuc3WieUkTP1K9qYISUiq),
+                CompilationHelper.GetValueOrExisting<ThemeReader_C>(values, "__p_Jlj5pfaL8gWVW5V4OrugPo", ref this.__p_Jlk5jxjN8zZMI0T7JtihHf),
+                CompilationHelper.GetValueOrExisting<DefaultStyle_P>(values, "__p_K9u1i3nu7ZjEE7T74oWRmN", ref this.__p_K9x7v0ck8UiOG0J69vSDmU),
+                CompilationHelper.GetValueOrExisting<ImGui_P>(values, "__p_RI9kIhhZYKXCfs8ZEX2iLp", ref this.__p_RI8fLnxDOLGQcc6JBW7oPp),
+                CompilationHelper.GetValueOrExisting<CustomRegion>(values, "__customRegion_RI9kIhhZYKXCfs8ZEX2iLp", ref this.__customRegion_RI8fLnxDOLGQcc6JBW7oPp),
                 CompilationHelper.GetValueOrExisting<VL.HDE.SkiaWindow>(values, nameof(this.__p_FDQidS0e8IRNZSzaYKhjtc), ref this.__p_FDQidS0e8IRNZSzaYKhjtc),
-                CompilationHelper.GetValueOrExisting<ForEach_Channel_P>(values, nameof(this.__p_LJuc3WieUkTP1K9qYISUiq), ref this.__p_LJuc3WieUkTP1K9qYISUiq)
+                CompilationHelper.GetValueOrExisting<ForEach_Channel_P>(values, "__p_LJzj5EnfGoWW1X5aCQDLit", ref this.__p_LJuc3WieUkTP1K9qYISUiq)
             );
         }
 

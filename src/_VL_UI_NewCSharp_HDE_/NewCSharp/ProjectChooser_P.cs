@@ -7,6 +7,8 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
     using VL.Model;
     using ImGuiNET;
     using VL.Lib.Reactive;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
     #nullable disable
     #pragma warning disable 105, 108, 162, 219, 414, 649, 660, 661
     

@@ -20,20 +20,20 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
     using VL.Lib.Collections;
     using VL.Lib.IO;
     //language imports:
-    using static _CoreLibBasics_.Control;
+    using _CoreLibBasics_.Control;
     using static _CoreLibBasics_.IO.Compression;
-    using static _CoreLibBasics_.Primitive;
+    using _CoreLibBasics_.Primitive;
     using static _CoreLibBasics_.Reflection;
     using static _CoreLibBasics_.CustomNode;
-    using static _CoreLibBasics_;
+    using _CoreLibBasics_;
     using static _VL_Model_Nodes_;
-    using static _VL_Collections_.Collections;
-    using static _VL_Collections_.Collections.Builder;
-    using static _VL_Collections_.Collections.Builder.Async;
-    using static _VL_Collections_.Collections.Dictionary;
-    using static _VL_Collections_.Collections.List;
-    using static _VL_Collections_.Collections.Spread;
-    using static _VL_Collections_.Collections.Sync;
+    using _VL_Collections_.Collections;
+    using _VL_Collections_.Collections.Builder;
+    using _VL_Collections_.Collections.Builder.Async;
+    using _VL_Collections_.Collections.Dictionary;
+    using _VL_Collections_.Collections.List;
+    using _VL_Collections_.Collections.Spread;
+    using _VL_Collections_.Collections.Sync;
 
     #region PUBLIC
 

@@ -16,7 +16,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
     [Serializable]
     [Element(TracingId = 180536u, DocumentId = "G4akPZyzSgQNAAVmjleqnB", PersistentId = "R5HgTba3aS7L16n2o3iWPS", Name = "LinkOpener")]
     [Name("LinkOpener")]
-    public sealed class LinkOpener_R5HgTba3aS7L16n2o3iWPS : PatchedObject, IDisposable
+    public sealed class LinkOpener_P : PatchedObject, IDisposable
     {
         /// <summary>
         /// Runs the command processor instead of the link directly, so "start" can hand the link to
@@ -43,18 +43,18 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         [CreateNew]
         [Element(DocumentId = "G4akPZyzSgQNAAVmjleqnB", PersistentId = "Orp1out3WljMaKPIzZL8ok", Name = "Create")]
         [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-        public static LinkOpener_R5HgTba3aS7L16n2o3iWPS Create([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] NodeContext Node_Context)
+        public static LinkOpener_P Create([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] NodeContext Node_Context)
         {
-            var node = new LinkOpener_R5HgTba3aS7L16n2o3iWPS(Node_Context, NewIdentity());
+            var node = new LinkOpener_P(Node_Context, NewIdentity());
             return node.__Create__(Node_Context);
         }
 
         [CreateDefault]
         [Element(Name = "CreateDefault")]
         [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-        public static LinkOpener_R5HgTba3aS7L16n2o3iWPS CreateDefault()
+        public static LinkOpener_P CreateDefault()
         {
-            var node = new LinkOpener_R5HgTba3aS7L16n2o3iWPS(NodeContext.Default, NewIdentity());
+            var node = new LinkOpener_P(NodeContext.Default, NewIdentity());
             return node.__CreateDefault__();
         }
 
@@ -64,12 +64,12 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         /// </summary>
         [Element(DocumentId = "G4akPZyzSgQNAAVmjleqnB", PersistentId = "JSn86fiRVLWMxcaniqxScs", Name = "Update")]
         [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-        public LinkOpener_R5HgTba3aS7L16n2o3iWPS Update(string Link_In, [SerializedDefaultValue("False", false)] bool Open_In)
+        public LinkOpener_P Update(string Link_In, [SerializedDefaultValue("False", false)] bool Open_In)
         {
             NodeContext context;
             context = __GetContext__();
-            var __slot_P7vaTZsoI6AOoPP6ov6ZFY = LinkOpener_R5HgTba3aS7L16n2o3iWPS.__slot_P7vaTZsoI6AOoPP6ov6ZFY;
-            var __slot_Vn67GVs8nByPAhutsBWxSS = LinkOpener_R5HgTba3aS7L16n2o3iWPS.__slot_Vn67GVs8nByPAhutsBWxSS;
+            var __slot_P7vaTZsoI6AOoPP6ov6ZFY = LinkOpener_P.__slot_P7vaTZsoI6AOoPP6ov6ZFY;
+            var __slot_Vn67GVs8nByPAhutsBWxSS = LinkOpener_P.__slot_Vn67GVs8nByPAhutsBWxSS;
             // Double quotes are stripped from the link so it cannot close the surrounding quotes
             // and add extra cmd arguments. A null link becomes "" before Replace is called.
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(__slot_P7vaTZsoI6AOoPP6ov6ZFY, "\"\" \"" + (Link_In ?? "").Replace("\"", "") + "\"", out string __c_Xrz4A9qxcZ4NDLilaHSrrg);
@@ -81,14 +81,14 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             // Empty working directory for the Executor.
             var __c_kpxEXZ0WufkMegW1HaTRBW = "";
             _CoreLibBasics_.System.Executor_C __p_BCNJilMeJgwPVaGyyleLIW = this.__p_BCNJilMeJgwPVaGyyleLIW.Update(__slot_Vn67GVs8nByPAhutsBWxSS, __c_Xrz4A9qxcZ4NDLilaHSrrg, __c_kpxEXZ0WufkMegW1HaTRBW, __c_zoXJ2nyAW4ELzhJ9oTSrBf, out System.IObservable<string> __c_KOlC73XqcBdMcXp2IYOuK4, out System.IObservable<string> __c_npozubkQeitPTcgZf9LDgq, out System.IObservable<int> __c_GIjC4X9utjxM1tVZVI43EW, out int __c_2KAgwF05nNYO3IecXNMBYj, out bool __c_O1p6hgN9KRbMutblSnVHtF, out int __c_UG7wAGShIqSMvoxM3rDrfB);
-            LinkOpener_R5HgTba3aS7L16n2o3iWPS _current = this;
+            LinkOpener_P _current = this;
             // Same copy-on-change rule as CamelToSpaces: in an immutable context this instance is
             // replaced by a copy only when the Executor's state changed.
             if (context.IsImmutable)
             {
                 if (!System.Collections.Generic.EqualityComparer<_CoreLibBasics_.System.Executor_C>.Default.Equals(__p_BCNJilMeJgwPVaGyyleLIW, this.__p_BCNJilMeJgwPVaGyyleLIW))
                 {
-                _current = new LinkOpener_R5HgTba3aS7L16n2o3iWPS(this);
+                _current = new LinkOpener_P(this);
                     _current.__p_BCNJilMeJgwPVaGyyleLIW = __p_BCNJilMeJgwPVaGyyleLIW;
                 }
             }
@@ -100,21 +100,21 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         }
 
         [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-        public LinkOpener_R5HgTba3aS7L16n2o3iWPS __Create__([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] NodeContext Node_Context)
+        public LinkOpener_P __Create__([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] NodeContext Node_Context)
         {
             // Throws before deep recursive node creation can overflow the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var __p_BCNJilMeJgwPVaGyyleLIW = _CoreLibBasics_.System.Executor_C.Create(Node_Context.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "BCNJilMeJgwPVaGyyleLIW", 180542u));
-            LinkOpener_R5HgTba3aS7L16n2o3iWPS _current = this;
+            LinkOpener_P _current = this;
 			_current.__p_BCNJilMeJgwPVaGyyleLIW = __p_BCNJilMeJgwPVaGyyleLIW;
             return _current;
         }
 
         [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-        public LinkOpener_R5HgTba3aS7L16n2o3iWPS __CreateDefault__()
+        public LinkOpener_P __CreateDefault__()
         {
             var Node_Context = NodeContext.Default;
-            LinkOpener_R5HgTba3aS7L16n2o3iWPS _current = this;
+            LinkOpener_P _current = this;
 			_current.__p_BCNJilMeJgwPVaGyyleLIW = _CoreLibBasics_.System.Executor_C.CreateDefault();
             return _current;
         }
@@ -145,18 +145,18 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             }
         }
 
-        public LinkOpener_R5HgTba3aS7L16n2o3iWPS()
+        public LinkOpener_P()
         {
         }
 
-        public LinkOpener_R5HgTba3aS7L16n2o3iWPS(NodeContext context, uint identity) : base(context, identity)
+        public LinkOpener_P(NodeContext context, uint identity) : base(context, identity)
         {
         }
 
         /// <summary>
         /// Copy constructor shares the Executor reference with the original.
         /// </summary>
-        public LinkOpener_R5HgTba3aS7L16n2o3iWPS(LinkOpener_R5HgTba3aS7L16n2o3iWPS other) : base((PatchedObject)other)
+        public LinkOpener_P(LinkOpener_P other) : base((PatchedObject)other)
         {
             __p_BCNJilMeJgwPVaGyyleLIW = other.__p_BCNJilMeJgwPVaGyyleLIW;
         }
@@ -169,16 +169,16 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         /// <summary>
         /// Copy-on-change setter used by the __With__ override.
         /// </summary>
-        internal LinkOpener_R5HgTba3aS7L16n2o3iWPS __WITH__(_CoreLibBasics_.System.Executor_C __p_BCNJilMeJgwPVaGyyleLIW)
+        internal LinkOpener_P __WITH__(_CoreLibBasics_.System.Executor_C __p_BCNJilMeJgwPVaGyyleLIW)
         {
-            LinkOpener_R5HgTba3aS7L16n2o3iWPS _current = this;
+            LinkOpener_P _current = this;
             NodeContext context;
             context = __GetContext__();
             if (context.IsImmutable)
             {
                 if (!System.Collections.Generic.EqualityComparer<_CoreLibBasics_.System.Executor_C>.Default.Equals(__p_BCNJilMeJgwPVaGyyleLIW, this.__p_BCNJilMeJgwPVaGyyleLIW))
                 {
-                _current = new LinkOpener_R5HgTba3aS7L16n2o3iWPS(this);
+                _current = new LinkOpener_P(this);
                     _current.__p_BCNJilMeJgwPVaGyyleLIW = __p_BCNJilMeJgwPVaGyyleLIW;
                 }
             }

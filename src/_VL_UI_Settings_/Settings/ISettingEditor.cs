@@ -11,13 +11,13 @@ namespace _VL_UI_Settings_.Settings
     /// <summary>
     /// Editor for one user setting, drawn with ImGui.
     /// </summary>
-    public interface ISettingEditor : IVLObject
+    public interface ISettingEditor_I : IVLObject
     {   
         /// <summary>
         /// Draws the editor with the given colors and passes the context on to the next editor.
         /// </summary>
         [Update]
-        ISettingEditor Draw(
+        ISettingEditor_I Draw(
             [Input(Name = "Context")] Context Context_In,
             [Input(Name = "Colors")] Colors_R Colors_In,
             [Output(Name = "Context")] out Context Context_Out
@@ -27,7 +27,7 @@ namespace _VL_UI_Settings_.Settings
         /// Description and Tags.
         /// </summary>
         [Update]
-        ISettingEditor GetInfo(
+        ISettingEditor_I GetInfo(
             [Output(Name  = "Name")] out string Name_Out,
             [Output(Name  = "Category")] out string Category_Out,
             [Output(Name  = "Label")] out string Label_Out,

@@ -14,8 +14,6 @@ using VL.ImGui;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using VL.Model;
-using _CoreLibBasics_ = global::_CoreLibBasics_;
-using _VL_ImGui_ = global::_VL_ImGui_;
 
 #pragma warning disable 1591 // Disable missing documentation warning for auto-generated code
 

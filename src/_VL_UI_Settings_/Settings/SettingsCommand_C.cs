@@ -24,7 +24,6 @@ using VL.Model;
 using _CoreLibBasics_.Control;
 using VL.HDE.PatchEditor;
 using VL.Lang.PatchFiles;
-using _VL_UI_Settings_.Settings.VL;
 using _VL_UI_Settings_.Settings;
 using VL.HDE;
 using _VL_UI_Settings_.Settings.Shortcuts;

@@ -6,6 +6,8 @@ namespace _VL_UI_Settings_.Settings
     using VL.Core;
     using VL.Core.Import;
     using VL.Core.CompilerServices;
+    using PinAttribute = VL.Core.Import.PinAttribute;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
     using VL.Core.Reflection;
     
     using System;

@@ -90,10 +90,10 @@ namespace _VL_UI_Settings_.Settings {
 
             var _context_34 = Context_In;
             var _subContext_35 = nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KWci88gzBBZO9Ha7IlCXNg" /*__=Get [Colors]*/);
-            var _absolutePath_36 = "Colors";
+            var _absolutePath_36 = "";
             var _idefault_37 = true;
             _VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme_38;
-            // Receives the colour theme published under the path "Colors", with the default flag
+            // Receives the colour theme the settings app publishes (unnamed), with the default flag
             // set to true. It is read fresh every frame, so a theme change shows on the next
             // frame.
             _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(_subContext_35, _absolutePath_36, _idefault_37, out colorTheme_38);

@@ -9,12 +9,9 @@ using VL.Model;
 using VL.Lib.Animation;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
-using _VL_Animation_ = global::VL.Animation;
-using _CoreLibBasics_ = global::VL.CoreLib.Basics;
-using _VL_Skia_ = global::VL.Skia;
 #pragma warning disable 1591
 
-namespace HelpbrowserMWidgets.HelpBrowser.Scroll
+namespace _HelpbrowserMWidgets_.HelpBrowser.Scroll
 {
     ///<summary>
     ///Vector Node to scroll with the mouse wheel

@@ -208,6 +208,23 @@ public sealed partial class HoldLatestValues_P<T> : PatchedObject<HoldLatestValu
 		return result2;
 	}
 
+	[Smell(SymbolSmell.Internal)]
+	[return: Pin(IsState = true)]
+	public HoldLatestValues_P<T> __CreateDefault__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
+	{
+		// Same as __Create__ with the pin defaults: the default of T as Initial Result and a
+		// Capacity of 2.
+		var adaptive = default(AdM);
+		adaptive.CreateDefault(out T initialResult);
+		ForEach<object, T, bool> result;
+		_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, T, bool>(NodeContext.Default, out result);
+		Value = initialResult;
+		__slot_D6mTHyibb8ELBUBKKN5b72 = 2;
+		__slot_Aju318C6LrnPsK38UL1QdG = new BlockingCollection<T>();
+		__p_LfYmVRCXqQxMxWL60OHtki = result;
+		return this;
+	}
+
 	internal HoldLatestValues_P<T> __WITH__(BlockingCollection<T> __slot_Aju318C6LrnPsK38UL1QdG, int __slot_D6mTHyibb8ELBUBKKN5b72, T Value, ForEach<object, T, bool> __p_LfYmVRCXqQxMxWL60OHtki)
 	{
 		HoldLatestValues_P<T> holdLatestValues_P = this;

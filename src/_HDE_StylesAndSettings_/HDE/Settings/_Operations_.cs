@@ -28,6 +28,7 @@ using VL.Lib.Reactive.Linq;
 using VL.UI.Core;
 using VL.UI.Skia;
 using FieldAttribute = VL.Core.Import.FieldAttribute;
+using PinAttribute = VL.Core.Import.PinAttribute;
 #pragma warning disable 618
 #pragma warning disable 612
 #pragma warning disable 436
@@ -320,6 +321,24 @@ public static class _Operations_
 
         Value_Out = Value_Out_Out;
         Show_Help_On_Startup_Out = Show_Help_On_Startup_In;
+    }
+
+    /// <summary>
+    /// The earlier form of LearnIsDefaultTab, still called by the older help-browser bottom bar:
+    /// the same LearnIsDefaultTab field, its changes given as a subject instead of the channel.
+    /// </summary>
+    [ElementAttribute(DocumentId = "QJQ0tnl56B9MNMEaY2eCRr", PersistentId = "Sh0wHe1pOnStartUpQJQ0tn", Name = "ShowHelpOnStartup")]
+    [ShowCategoryAttribute(true)]
+    public static void ShowHelpOnStartup([PinAttribute(Name = "Show On Startup")] out bool Show_On_Startup_Out, [PinAttribute(Name = "Show On Startup Changed")] out BehaviorSubject<bool> Show_On_Startup_Changed_Out)
+    {
+
+        var settings = _HDE_StylesAndSettings_.HDE.Settings.Settings._Operations_.CreateDefault();
+        var Show_Help_On_Startup_In = settings.LearnIsDefaultTab;
+
+        _VL_Reactive_.Reactive.Channel._Operations_.Value(Show_Help_On_Startup_In, out var Show_Help_On_Startup_In_Out, out var value);
+
+        Show_On_Startup_Out = value;
+        Show_On_Startup_Changed_Out = Show_Help_On_Startup_In;
     }
 
 

@@ -18,7 +18,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
     [Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "GxT8r82BIgEKGJnQkXSMp2", Name = "BarWidget")]
     [VL.Core.CompilerServices.NameAttribute("BarWidget")]
-    public sealed class BarWidget_R : VL.Core.PatchedObject<BarWidget_R>, VL.UI.IWidget
+    public sealed class BarWidget_R : VL.Core.PatchedObject<BarWidget_R>, VL.UI.IWidget, System.IDisposable
     {
 
         [System.ThreadStaticAttribute]

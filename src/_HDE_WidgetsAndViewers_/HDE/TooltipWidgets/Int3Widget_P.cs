@@ -121,13 +121,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			TextWidget_SingleLine_R innerX1_Local = __p_Q1wutDavsSzLXslMJqnhgj;
 			bool Typeset_local = false;
 			 SkiaSharp.SKTextAlign HorizontalAlignment_local = __v_IuMBLiqy9JVOzVSa3XVQrT;
-			innerX1_Local = innerX1_Local.Update(Text_In: xString_Format_Local, Typeset_In: Typeset_local, Paint_In: Paint_Local, HorizontalAlignment_In: HorizontalAlignment_local)
+			innerX1_Local = innerX1_Local.Update(xString_Format_Local, Typeset_local, Paint_Local, HorizontalAlignment_local)
 				;
 			 _VL_Skia_.Graphics.Skia.SkiaPaint_R Paint_Local_01 = Paint_In;
 			TextWidget_SingleLine_R innerY1_Local = __p_KENZa15aTsxP6to5Zjxwf4;
 			bool Typeset_local_01 = false;
 			 SkiaSharp.SKTextAlign HorizontalAlignment_local_01 = __v_MAjjkEl1q94Of2ApWyTNhl;
-			innerY1_Local = innerY1_Local.Update(Text_In: yString_Format_Local, Typeset_In: Typeset_local_01, Paint_In: Paint_Local_01, HorizontalAlignment_In: HorizontalAlignment_local_01)
+			innerY1_Local = innerY1_Local.Update(yString_Format_Local, Typeset_local_01, Paint_Local_01, HorizontalAlignment_local_01)
 				;
 			 _VL_Skia_.Graphics.Skia.SkiaPaint_R Paint_Local_02 = Paint_In;
 			 string zString_Local_01;
@@ -146,7 +146,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			TextWidget_SingleLine_R innerZ1_Local = __p_UzzaVbFBoOiMdsl9pbaFT1;
 			bool Typeset_local_02 = false;
 			 SkiaSharp.SKTextAlign HorizontalAlignment_local_02 = __v_TYPjlQtKKP5NxOON11r31h;
-			innerZ1_Local = innerZ1_Local.Update(Text_In: zString_Format_Local_01, Typeset_In: Typeset_local_02, Paint_In: Paint_Local_02, HorizontalAlignment_In: HorizontalAlignment_local_02)
+			innerZ1_Local = innerZ1_Local.Update(zString_Format_Local_01, Typeset_local_02, Paint_Local_02, HorizontalAlignment_local_02)
 				;
 			 bool bool_Local = Horizontal_In;
 			 VL.UI.IWidget innerX_Local_01 = innerX1_Local;
@@ -155,19 +155,19 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			// Each label is wrapped in a cell with a fixed maximum width of 0.8 metres. This keeps
 			// cell size from following the text length, so the columns do not shift when values
 			// change.
-			innerX2_Local = innerX2_Local.Update(Widget_In: innerX_Local_01, MaxWidthMeters_In: 0.8f)
+			innerX2_Local = innerX2_Local.Update(innerX_Local_01, 0.8f)
 				;
 			innerX_Local = innerX2_Local;
 			 VL.UI.IWidget innerY_Local_01 = innerY1_Local;
 			FixedWidthWidget_R innerY2_Local = __p_CVxT80YFa8AMiD4cQSeN7I;
 		
-			innerY2_Local = innerY2_Local.Update(Widget_In: innerY_Local_01, MaxWidthMeters_In: 0.8f)
+			innerY2_Local = innerY2_Local.Update(innerY_Local_01, 0.8f)
 				;
 			innerY_Local = innerY2_Local;
 			 VL.UI.IWidget innerZ_Local_01 = innerZ1_Local;
 			FixedWidthWidget_R innerZ2_Local = __p_MJtU7nong8XNqlPJMptQWX;
 		
-			innerZ2_Local = innerZ2_Local.Update(Widget_In: innerZ_Local_01, MaxWidthMeters_In: 0.8f)
+			innerZ2_Local = innerZ2_Local.Update(innerZ_Local_01, 0.8f)
 				;
 			innerZ_Local = innerZ2_Local;
 			// The builder is sized for exactly three entries and filled in x, y, z order. The
@@ -189,13 +189,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			 System.Collections.Generic.IEnumerable<VL.UI.IWidget> Input_In_Local = input_Local;
 			Column_R vertical1_Local = __p_L5kdxyTvMQFLH431Ec0BYf;
 			bool Inverse_local = false;
-			vertical1_Local = vertical1_Local.Update(Input_In: Input_In_Local, Inverse_In: Inverse_local)
+			vertical1_Local = vertical1_Local.Update(Input_In_Local, Inverse_local)
 				;
 			vertical_Local = vertical1_Local;
 			 System.Collections.Generic.IEnumerable<VL.UI.IWidget> Input_In_Local_01 = input_Local;
 			Row_R horizontal1_Local = __p_M0swRaQFL66Pp5iCZIbfIk;
 		
-			horizontal1_Local = horizontal1_Local.Update(Input_In: Input_In_Local_01)
+			horizontal1_Local = horizontal1_Local.Update(Input_In_Local_01)
 				;
 			horizontal_Local = horizontal1_Local;
 			// Horizontal = true selects the Column (stacked cells) and false selects the Row. Both

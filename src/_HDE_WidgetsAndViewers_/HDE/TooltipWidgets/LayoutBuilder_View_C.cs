@@ -107,7 +107,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			// to decide on a replacement.
 			var toWidgetView = __p_QT7b1WQbNUTOF84D3v7ZJi.Update(innerModel, out var innerView);
 			__p_QT7b1WQbNUTOF84D3v7ZJi = toWidgetView;
-			Delegate__3_MG_1._Operations_.Invoke<IWidgetView, Vector2, Vector2, VL.UI.IWidget>(producer, innerView, Min_Size_In, Max_Size_In, out var producedModel);
+			_CoreLibBasics_.Primitive.Delegates.Delegate__3_MG_1._Operations_.Invoke<IWidgetView, Vector2, Vector2, VL.UI.IWidget>(producer, innerView, Min_Size_In, Max_Size_In, out var producedModel);
 			// Only when the producer returns a model that differs from the inner model is the
 			// replacement shown; returning the same model keeps the inner view and skips the
 			// region's converter entirely.
@@ -202,7 +202,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			// changed-model region creates for the produced view.
 			__p_QT7b1WQbNUTOF84D3v7ZJi = ToWidgetView_P.Create(__node__.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QT2v8QPeVMFKZ28W2b9HGj"));
 			__slot_PSZfP3tWspjM0q0m9do3kf = IWidget_View._Operations_.CreateDefault();
-			Producer = Delegate__3_MG_1._Operations_.CreateDefault<IWidgetView, Vector2, Vector2, VL.UI.IWidget, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>();
+			Producer = _CoreLibBasics_.Primitive.Delegates.Delegate__3_MG_1._Operations_.CreateDefault<IWidgetView, Vector2, Vector2, VL.UI.IWidget, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>();
 			return this;
 		}
 
@@ -211,7 +211,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 		public LayoutBuilder_View_C __CreateDefault__()
 		{
 			__slot_PSZfP3tWspjM0q0m9do3kf = IWidget_View._Operations_.CreateDefault();
-			Producer = Delegate__3_MG_1._Operations_.CreateDefault<IWidgetView, Vector2, Vector2, VL.UI.IWidget, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>();
+			Producer = _CoreLibBasics_.Primitive.Delegates.Delegate__3_MG_1._Operations_.CreateDefault<IWidgetView, Vector2, Vector2, VL.UI.IWidget, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>();
 			Model = IWidget._Operations_.CreateDefault();
 			__p_QT7b1WQbNUTOF84D3v7ZJi = ToWidgetView_P.CreateDefault();
 			return this;

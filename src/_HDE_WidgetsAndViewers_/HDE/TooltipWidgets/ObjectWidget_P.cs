@@ -17,6 +17,8 @@ using VL.Core.Reflection;
 using VL.Core.Diagnostics;
 using VL.Lang.PublicAPI;
 using VL.Model;
+using Core = VL.Core;
+using AppServices = VL.AppServices;
 
 namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 {

@@ -1,3 +1,4 @@
+using System;
 namespace _HDE_WidgetsAndViewers_.HDE.Viewers;
 
 [Serializable]

@@ -97,23 +97,23 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         public SKImageFilterViewer_C Update_([VL.Core.Import.PinAttribute(Name = "Value")] SkiaSharp.SKImageFilter Value_In,[VL.Core.Import.PinAttribute(Name = "Context")] VL.UI.ViewerContext Context_In, [VL.Core.Import.PinAttribute(Name = "Widget")] out VL.UI.IWidget Widget_Out)
         {
             var __Value = Value_In;
-            var @__p_E2AuCIimmZ4LQc3V0LyGJo = __p_E2AuCIimmZ4LQc3V0LyGJo;
+            var @__p_E2AuCIimmZ4LQc3V0LyGJo = this.__p_E2AuCIimmZ4LQc3V0LyGJo;
             var __my__PaintImageFilter_out0 = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
             
             // The filter is applied first, because the paint it produces is the input the image
             // viewer needs in the next step.
-            __p_E2AuCIimmZ4LQc3V0LyGJo = @__p_E2AuCIimmZ4LQc3V0LyGJo.Update(
+            this.__p_E2AuCIimmZ4LQc3V0LyGJo = @__p_E2AuCIimmZ4LQc3V0LyGJo.Update(
                 __v_SEagVu9lEhLQQAA18PPZEn
                 , __Value
                 , out __my__PaintImageFilter_out0
                 );
             
             var __Context = Context_In;
-            var @__p_KrLBqhxawrBLvEGoODpX3l = __p_KrLBqhxawrBLvEGoODpX3l;
+            var @__p_KrLBqhxawrBLvEGoODpX3l = this.__p_KrLBqhxawrBLvEGoODpX3l;
             var __my__Widget_out0 = default(VL.UI.IWidget);
             
             // The widget comes entirely from the inner viewer; this class adds nothing around it.
-            __p_KrLBqhxawrBLvEGoODpX3l = @__p_KrLBqhxawrBLvEGoODpX3l.Update_(
+            this.__p_KrLBqhxawrBLvEGoODpX3l = @__p_KrLBqhxawrBLvEGoODpX3l.Update_(
                 __my__PaintImageFilter_out0
                 , __Context
                 , out __my__Widget_out0

@@ -95,23 +95,23 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         public SKMaskFilterViewer_C Update_([VL.Core.Import.PinAttribute(Name = "Value")] SkiaSharp.SKMaskFilter Value_In,[VL.Core.Import.PinAttribute(Name = "Context")] VL.UI.ViewerContext Context_In, [VL.Core.Import.PinAttribute(Name = "Widget")] out VL.UI.IWidget Widget_Out)
         {
             var __Value = Value_In;
-            var @__p_MwguUwc0CNBLeqxWZdanAF = __p_MwguUwc0CNBLeqxWZdanAF;
+            var @__p_MwguUwc0CNBLeqxWZdanAF = this.__p_MwguUwc0CNBLeqxWZdanAF;
             var __my__PaintMaskFilter_out0 = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
             
             // The mask filter is applied before the viewer update, because the paint it produces
             // feeds the viewer.
-            __p_MwguUwc0CNBLeqxWZdanAF = @__p_MwguUwc0CNBLeqxWZdanAF.Update(
+            this.__p_MwguUwc0CNBLeqxWZdanAF = @__p_MwguUwc0CNBLeqxWZdanAF.Update(
                 __v_UDrxIQ4R5YYPTuSwVUFZBG
                 , __Value
                 , out __my__PaintMaskFilter_out0
                 );
             
             var __Context = Context_In;
-            var @__p_UDWRH36WvNYOMqGN5LkPqq = __p_UDWRH36WvNYOMqGN5LkPqq;
+            var @__p_UDWRH36WvNYOMqGN5LkPqq = this.__p_UDWRH36WvNYOMqGN5LkPqq;
             var __my__Widget_out0 = default(VL.UI.IWidget);
             
             // Unlike the image-filter viewer, this one passes the paint to SkiaPaintViewer_C.
-            __p_UDWRH36WvNYOMqGN5LkPqq = @__p_UDWRH36WvNYOMqGN5LkPqq.Update_(
+            this.__p_UDWRH36WvNYOMqGN5LkPqq = @__p_UDWRH36WvNYOMqGN5LkPqq.Update_(
                 __my__PaintMaskFilter_out0
                 , __Context
                 , out __my__Widget_out0

@@ -162,18 +162,19 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Scroll
             global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(ratio, slot_MinValue, out max);
             var mouse_Device_In = Mouse_Device_In;
             var p_GH521KDAN9XNeLQRFp0EVj = __p_GH521KDAN9XNeLQRFp0EVj;
-            global::Stride.Core.Mathematics.Vector2 position;
-            global::Stride.Core.Mathematics.Vector2 delta;
-            global::Stride.Core.Mathematics.Vector2 position2;
-            global::System.Boolean mouseDown;
-            global::System.Boolean mouseUp;
-            global::System.Boolean mouseMiddleState;
-            global::Stride.Core.Mathematics.Vector2 mousePosition;
-            System.Int32 wheel;
-            global::Stride.Core.Mathematics.Vector2 doubleClick;
+            global::Stride.Core.Mathematics.Vector2 position = default;
+            global::Stride.Core.Mathematics.Vector2 delta = default;
+            global::Stride.Core.Mathematics.Vector2 position2 = default;
+            global::System.Boolean mouseDown = default;
+            global::System.Boolean mouseUp = default;
+            global::System.Boolean mouseMiddleState = default;
+            global::Stride.Core.Mathematics.Vector2 mousePosition = default;
+            System.Int32 wheel = default;
+            global::Stride.Core.Mathematics.Vector2 doubleClick = default;
+            object mouseButton = default;
             // Only position, mouse-down and wheel are used below; the other mouse outputs are
             // ignored.
-            p_GH521KDAN9XNeLQRFp0EVj = p_GH521KDAN9XNeLQRFp0EVj.Update(mouse_Device_In, out position, out delta, out position2, out mouseDown, out mouseUp, out mouseMiddleState, out mousePosition, out wheel, out doubleClick, out var mouseButton);
+            p_GH521KDAN9XNeLQRFp0EVj = p_GH521KDAN9XNeLQRFp0EVj.Update(mouse_Device_In, ref position, ref delta, ref position2, ref mouseDown, ref mouseUp, ref mouseMiddleState, ref mousePosition, ref wheel, ref doubleClick, ref mouseButton);
             float y;
             global::_CoreLibBasics_._2D.Vector2._Operations_.Y(position, out y);
             var rectangleF = Bounds_In;

@@ -80,7 +80,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             
             // The default fill is passed before the hover fill, so swapping these two arguments
             // would swap the normal and hover background colours.
-            InteractivePanelWidget_C updatedPanel = this.__p_OV7M0sRghmHPtaZ9miqdG9.Update(widget, Margin_In, Padding_In, defaultFillPaint, hoverFillPaint, firstFlag, firstExtraPaint, secondExtraPaint, secondFlag, ID_In, Enabled_In);
+            InteractivePanelWidget_C updatedPanel = this.__p_OV7M0sRghmHPtaZ9miqdG9.Update(widget, Margin_In, Padding_In, defaultFillPaint, default(VL.Core.Optional<Stride.Core.Mathematics.Color4>), hoverFillPaint, firstFlag, firstExtraPaint, secondExtraPaint, secondFlag, ID_In, Enabled_In);
             global::Stride.Core.Mathematics.RectangleF bounds;
             global::System.Reactive.Subjects.Subject<global::System.Boolean> clicked;
             // Split hands out the panel's bounds and its click subject; the bounds go unused here

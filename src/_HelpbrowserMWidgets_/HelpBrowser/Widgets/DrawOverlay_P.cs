@@ -12,6 +12,7 @@ using VL.Lib.Collections;
 using VL.Model;
 using VL.Skia;
 using _VL_Skia_.Graphics.Skia;
+using Intrinsics = VL.AppServices.CompilerServices.Intrinsics;
 
 namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 {

@@ -115,7 +115,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("Layout")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Layout_([Pin(Name = "Bounds")]global::Stride.Core.Mathematics.RectangleF Bounds_In)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Layout_([Pin(Name = "Bounds")]global::Stride.Core.Mathematics.RectangleF Bounds_In)
         {
             // Layout places each child at its stored offset from the given bounds' top-left
             // corner, using the size recorded by the last Measure.
@@ -155,7 +155,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("Measure")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Measure_([Pin(Name = "Min Size")]global::Stride.Core.Mathematics.Vector2 Min_Size_In, [Pin(Name = "Max Size")]global::Stride.Core.Mathematics.Vector2 Max_Size_In, [Pin(Name = "Size")]out global::Stride.Core.Mathematics.Vector2 Size_Out)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Measure_([Pin(Name = "Min Size")]global::Stride.Core.Mathematics.Vector2 Min_Size_In, [Pin(Name = "Max Size")]global::Stride.Core.Mathematics.Vector2 Max_Size_In, [Pin(Name = "Size")]out global::Stride.Core.Mathematics.Vector2 Size_Out)
         {
             // The builders are resized to the widget count first, so every index the loop writes
             // already exists.
@@ -272,7 +272,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("Overflow")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Overflow_([Pin(Name = "Overflow")]out bool Overflow_Out)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Overflow_([Pin(Name = "Overflow")]out bool Overflow_Out)
         {
             bool _;
             _ = this.Overflow;
@@ -284,7 +284,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.ShowCategoryAttribute(true)]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Update([Pin(Name = "Widgets")]IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Widgets_In)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Update([Pin(Name = "Widgets")]IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Widgets_In)
         {
             IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> enumerable = Widgets_In;
             _VL_Collections_.Collections.Spread.FromSequence_Sustain_P<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> p = __p_NJHYCoNsy8GPJmdu0ea4KY;
@@ -307,7 +307,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("Scroll")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Scroll_([Pin(Name = "Position")]global::Stride.Core.Mathematics.Vector2 Position_In)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C Scroll_([Pin(Name = "Position")]global::Stride.Core.Mathematics.Vector2 Position_In)
         {
             VL.Lib.Collections.Spread<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> widgets = this.Widgets;
             // The scroll position is stored here and also passed unchanged to every child.
@@ -333,7 +333,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("SetScrollActive")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C SetScrollActive_([Pin(Name = "Input")]bool Input_In)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C SetScrollActive_([Pin(Name = "Input")]bool Input_In)
         {
             this.Scroll_Active = Input_In;
             return this;
@@ -343,7 +343,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.ShowCategoryAttribute(true)]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(Name = "State Output", IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C GetScrollActive([Pin(Name = "Output")]out bool Output_Out)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C GetScrollActive([Pin(Name = "Output")]out bool Output_Out)
         {
             bool _;
             _ = this.Scroll_Active;
@@ -356,7 +356,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("GetBounds")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C GetBounds_([Pin(Name = "Bounds")]out global::Stride.Core.Mathematics.RectangleF Bounds_Out)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C GetBounds_([Pin(Name = "Bounds")]out global::Stride.Core.Mathematics.RectangleF Bounds_Out)
         {
             RectangleF _;
             _ = this.Bounds;
@@ -369,7 +369,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("SetClipBounds")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C SetClipBounds_([Pin(Name = "ClipBounds")]global::Stride.Core.Mathematics.RectangleF ClipBounds_In)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C SetClipBounds_([Pin(Name = "ClipBounds")]global::Stride.Core.Mathematics.RectangleF ClipBounds_In)
         {
             VL.Lib.Collections.Spread<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> widgets = this.Widgets;
             global::Stride.Core.Mathematics.RectangleF clipBounds = ClipBounds_In;
@@ -395,7 +395,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("GetLayer")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C GetLayer_([Pin(Name = "Layer")]out global::VL.Skia.ILayer Layer_Out)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C GetLayer_([Pin(Name = "Layer")]out global::VL.Skia.ILayer Layer_Out)
         {
             VL.Lib.Collections.Spread<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> spread = this.Widgets;
             // The builder reuses the spread cached from the previous frame. If the child layers
@@ -435,7 +435,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [U.Name("NeedsLayout")]
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C NeedsLayout_([Pin(Name = "Needs Layout")]out bool Needs_Layout_Out)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C NeedsLayout_([Pin(Name = "Needs Layout")]out bool Needs_Layout_Out)
         {
             VL.Lib.Collections.Spread<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> widgets = this.Widgets;
             bool value;
@@ -465,7 +465,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
     
         [Smell((VL.Core.SymbolSmell)16)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C __Create__([Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)]NodeContext Node_Context)
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C __Create__([Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)]NodeContext Node_Context)
         {
         // Creating nested nodes can recurse deeply, so the stack is checked before any child node
         // is created.
@@ -509,7 +509,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
     
         [Smell((VL.Core.SymbolSmell)24)]
         [return: Pin(IsState = true)]
-        public @global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C __CreateDefault__()
+        public global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FlowWidget_C __CreateDefault__()
         {
         this.Widgets = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>();
         this.Sizes = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();

@@ -240,7 +240,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             // once as given and once with alpha forced to 1, so one of these two strokes is always
             // fully opaque. The string ID_In goes to the panel, which pairs it with the click
             // signal.
-            var @PanelUpdated = __p_Qal5HgyHqe1PRE1W9b8xdR.Update(@Row, @PanelOffset, @PanelPadding, Shadow_Paint_In, Shadow_Paint_In, true, @HoverPaint, Stroke_Hover_In, true, ID_In, true);
+            var @PanelUpdated = __p_Qal5HgyHqe1PRE1W9b8xdR.Update(@Row, @PanelOffset, @PanelPadding, Shadow_Paint_In, default(VL.Core.Optional<Stride.Core.Mathematics.Color4>), Shadow_Paint_In, true, @HoverPaint, Stroke_Hover_In, true, ID_In, true);
             // Split yields the panel view, its bounds and a click subject. The bounds are not used
             // here. The subject is handed out as Observable_Out, so subscribers receive the
             // panel's own subject rather than a wrapper.

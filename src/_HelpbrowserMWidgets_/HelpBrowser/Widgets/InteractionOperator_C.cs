@@ -324,22 +324,20 @@ public sealed class InteractionOperator_C: VL.Core.PatchedObject<InteractionOper
             var c0zou37OYKGMzJuUB0WZye_MouseState_Subject_Click = Subject_Click;
             var c0zou37OYKGMzJuUB0WZye_MouseState_Subject_Hover = Subject_Hover;
             var c0zou37OYKGMzJuUB0WZye_MouseState_Mouse_Device_In = Mouse_Device_In;
-            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_Pos;
-            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_;
-            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_JgFbE5EB;
-            bool c0zou37OYKGMzJuUB0WZye_MouseState_Left_Button_;
-            bool c0zou37OYKGMzJuUB0WZye_MouseState_Left_Button__Clicked_;
-            bool c0zou37OYKGMzJuUB0WZye_MouseState_Middle_Button_;
-            bool c0zou37OYKGMzJuUB0WZye_MouseState_Right_Button_;
-            bool c0zou37OYKGMzJuUB0WZye_MouseState_MouseModifier_;
-            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtP_;
-            int c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtR_;
-            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtC_;
-            object c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtV_;
+            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_Pos = default;
+            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_ = default;
+            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_JgFbE5EB = default;
+            bool c0zou37OYKGMzJuUB0WZye_MouseState_Left_Button__Clicked_ = default;
+            bool c0zou37OYKGMzJuUB0WZye_MouseState_Middle_Button_ = default;
+            bool c0zou37OYKGMzJuUB0WZye_MouseState_Right_Button_ = default;
+            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtP_ = default;
+            int c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtR_ = default;
+            Vector2 c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtC_ = default;
+            object c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtV_ = default;
             var c0zou37OYKGMzJuUB0WZye_MouseState_mouseState = __p_HsjGo6HsiYjPGgeiU6pVLg;
             // MouseState is stateful; its updated instance is written back so the next frame
             // compares against this one.
-            c0zou37OYKGMzJuUB0WZye_MouseState_mouseState = c0zou37OYKGMzJuUB0WZye_MouseState_mouseState.Update(c0zou37OYKGMzJuUB0WZye_MouseState_Mouse_Device_In, out c0zou37OYKGMzJuUB0WZye_MouseState_Pos, out c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_, out c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_JgFbE5EB, out c0zou37OYKGMzJuUB0WZye_MouseState_Left_Button_, out c0zou37OYKGMzJuUB0WZye_MouseState_Left_Button__Clicked_, out c0zou37OYKGMzJuUB0WZye_MouseState_Middle_Button_, out c0zou37OYKGMzJuUB0WZye_MouseState_Right_Button_, out c0zou37OYKGMzJuUB0WZye_MouseState_MouseModifier_, out c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtP_, out c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtR_, out c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtC_, out c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtV_);
+            c0zou37OYKGMzJuUB0WZye_MouseState_mouseState = c0zou37OYKGMzJuUB0WZye_MouseState_mouseState.Update(c0zou37OYKGMzJuUB0WZye_MouseState_Mouse_Device_In, ref c0zou37OYKGMzJuUB0WZye_MouseState_Pos, ref c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_, ref c0zou37OYKGMzJuUB0WZye_MouseState_Pos_Local_JgFbE5EB, ref c0zou37OYKGMzJuUB0WZye_MouseState_Left_Button__Clicked_, ref c0zou37OYKGMzJuUB0WZye_MouseState_Middle_Button_, ref c0zou37OYKGMzJuUB0WZye_MouseState_Right_Button_, ref c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtP_, ref c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtR_, ref c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtC_, ref c0zou37OYKGMzJuUB0WZye_MouseState_WheelPtV_);
             __p_HsjGo6HsiYjPGgeiU6pVLg = c0zou37OYKGMzJuUB0WZye_MouseState_mouseState;
             // Stored for the next DoInteraction, which subtracts the scroll amount from it.
             __slot_UO1WOU6Vt4PPabNkAgNvDI = c0zou37OYKGMzJuUB0WZye_MouseState_Pos;

@@ -5,6 +5,7 @@ using Stride.Core.Mathematics;
 using VL.AppServices;
 using VL.Core;
 using VL.Lib.Collections;
+using Import = VL.Core.Import;
 #pragma warning disable CS0169, CS1591
 namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 {

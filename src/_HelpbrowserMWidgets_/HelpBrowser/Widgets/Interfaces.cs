@@ -10,6 +10,16 @@ using System.Reactive.Subjects;
 
 namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 {
+    #region IAction
+    /// <summary>
+    /// Marks the records (ActionFocus, ActionSubmit, ActionValue) that tell a widget what to do.
+    /// </summary>
+    [Element(DocumentId = "EvM127Yoa5zOhbAdENdUDb", PersistentId = "PedkBI4YOEKE9BIzPU0wj1", Name = "IAction"), Name("IAction"), Smell(SymbolSmell.Internal)]
+    public interface IAction_I : VLObject
+    {
+    }
+    #endregion
+
     #region IClickable
     /// <summary>
     /// Contract for widgets that take pointer input; each member returns the widget as state, and

@@ -117,6 +117,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                 , __local_zRE5OLzdvbHP2Ng2RjAt3q
                 , __local_ozpY18NYWP7QWrOyL1e3UL
                 , Background_Paint_In
+                , default(VL.Core.Optional<Stride.Core.Mathematics.Color4>)
                 , Background_Paint_Hover_In
                 , __local_axBGlvYhHEvFdWGL9KvAJF
                 , __local_lX6g2kpGa7YO3jQmOiPeKV

@@ -434,12 +434,12 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             fontMetrics_P = fontMetrics_P.Update(
                                     paint_4,
                                     1,
-                                    out metric_0,
-                                    out metric_1,
-                                    out metric_2,
-                                    out metric_3,
-                                    out metric_4,
-                                    out metrics_Out_2);
+                                    ref metric_0,
+                                    ref metric_1,
+                                    ref metric_2,
+                                    ref metric_3,
+                                    ref metric_4,
+                                    ref metrics_Out_2);
 
             this.__p_FZVs9F74rhHQJ1mAeD5RGE = fontMetrics_P;
 

@@ -151,10 +151,10 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                         
                         {
                             var @__in__ = icons;
-                            // The provider yields three paths, and only Stop is drawn here.
-                            // Loading and Check are discarded.
-                            @__in__.Split(out var Loading, out var Check, out var Stop);
-                            path = Stop;
+                            // The provider yields three paths, and only Tool is drawn here.
+                            // Text and Video are discarded.
+                            @__in__.Split(out var Text, out var Video, out var Tool);
+                            path = Tool;
                         }
                         
                         

@@ -161,7 +161,7 @@ var __p_Q849BCc70EYO7OJZVZtL69 = __state__.__p_Q849BCc70EYO7OJZVZtL69;
 
 __p_Q849BCc70EYO7OJZVZtL69 = __p_Q849BCc70EYO7OJZVZtL69.Update(out Icons_C Icons_Out);
 
-Icons_Out.Split(out SkiaSharp.SKPath Video_Out, out SkiaSharp.SKPath Away_Out, out SkiaSharp.SKPath Circle_Out);
+Icons_Out.Split(out SkiaSharp.SKPath Text_Out, out SkiaSharp.SKPath Video_Out, out SkiaSharp.SKPath Tool_Out);
 
 var __p_FqJZuvlGcfQQT6DNazifN5 = __state__.__p_FqJZuvlGcfQQT6DNazifN5;
 
@@ -176,7 +176,7 @@ var __p_MtAOX9M1Kk3LRgYQLPgSW3 = __state__.__p_MtAOX9M1Kk3LRgYQLPgSW3;
 var Fill_In = true;
 // Only the second of the three split paths is drawn, and it is always filled. The other two paths
 // are unpacked by the split but never used here.
-__p_MtAOX9M1Kk3LRgYQLPgSW3 = __p_MtAOX9M1Kk3LRgYQLPgSW3.Update(Away_Out, SkiaPaint_Out, Fill_In, out _VL_Skia_.Graphics.Skia.Layers.PathLayer_C PathLayer_C_Out);
+__p_MtAOX9M1Kk3LRgYQLPgSW3 = __p_MtAOX9M1Kk3LRgYQLPgSW3.Update(Video_Out, SkiaPaint_Out, Fill_In, out _VL_Skia_.Graphics.Skia.Layers.PathLayer_C PathLayer_C_Out);
 
 
 // The nodes are written back into the cached state after their updates. This way the instances

@@ -15,12 +15,12 @@ namespace _Inspector_HDE_.Inspector.Help
     [Serializable]
     [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "CGWFEWXsxNiXnpnQsDAlO6", Name = "HowToLink")]
     [NameAttribute("HowToLink")]
-    [Import.Smell(SymbolSmell.Internal)]
+    [VL.Core.Import.Smell(SymbolSmell.Internal)]
     public sealed class HowToLink_P : PatchedObject<HowToLink_P>, IDisposable
     {
         [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "McTfwW5YC0VMqfx5H9heaF", Name = "Update")]
         [ShowCategory(true)]
-        [Import.Smell(SymbolSmell.Internal)]
+        [VL.Core.Import.Smell(SymbolSmell.Internal)]
         [return: Pin(IsState = true)]
         public HowToLink_P Update(
             [Pin(Name = "Context")] VL.ImGui.Context @Context_In,
@@ -183,7 +183,7 @@ namespace _Inspector_HDE_.Inspector.Help
         [CreateNew]
         [VL.AppServices.CompilerServices.Element(DocumentId = "ACWJI0mklvQQNpr2cFPDew", PersistentId = "EIbN9PoLXMBP5LScmdx1k3", Name = "Create")]
         [ShowCategory(true)]
-        [Import.Smell(SymbolSmell.Internal)]
+        [VL.Core.Import.Smell(SymbolSmell.Internal)]
         [return: Pin(IsState = true)]
         public static HowToLink_P Create([Pin(Name = "Node Context", Visibility = PinVisibility.Hidden)] NodeContext Node_Context)
         {
@@ -196,7 +196,7 @@ namespace _Inspector_HDE_.Inspector.Help
         [CreateDefault]
         [VL.AppServices.CompilerServices.Element(Name = "CreateDefault")]
         [ShowCategory(true)]
-        [Import.Smell(SymbolSmell.Internal)]
+        [VL.Core.Import.Smell(SymbolSmell.Internal)]
         [return: Pin(IsState = true)]
         public static HowToLink_P CreateDefault()
         {
@@ -235,7 +235,7 @@ namespace _Inspector_HDE_.Inspector.Help
             this.__p_FUy4BhDviUJO6d8GYfIwGk = other.__p_FUy4BhDviUJO6d8GYfIwGk;
         }
 
-        [Import.Smell(SymbolSmell.Internal)]
+        [VL.Core.Import.Smell(SymbolSmell.Internal)]
         [return: Pin(IsState = true)]
         public HowToLink_P __Create__([Pin(Name = "Node Context", Visibility = PinVisibility.Hidden)] NodeContext Node_Context)
         {
@@ -270,7 +270,7 @@ namespace _Inspector_HDE_.Inspector.Help
             return this;
         }
 
-        [Import.Smell(SymbolSmell.Internal)]
+        [VL.Core.Import.Smell(SymbolSmell.Internal)]
         [return: Pin(IsState = true)]
         public HowToLink_P __CreateDefault__()
         {

@@ -9,9 +9,9 @@ using VL.Model;
 using VL.UI;
 using SkiaSharp;
 
-using _JALVELIN_WidgetsAndViewers_.JALVELIN.TooltipWidgets;
+using _HDE_WidgetsAndViewers_.HDE.TooltipWidgets;
 
-namespace _JALVELIN_WidgetsAndViewers_.JALVELIN.Viewers
+namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 {
     [Serializable]
     [VL.AppServices.CompilerServices.Element(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "CFQ9TKHUm01AAbd0gVmsTo", Name = "OptionalViewer")]

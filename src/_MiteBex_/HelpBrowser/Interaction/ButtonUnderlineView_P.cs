@@ -26,7 +26,6 @@ namespace _MiteBex_.HelpBrowser.Interaction
     using VL.Core.CompilerServices.ConstructorInstanceTypes;
     using VL.Lang;
     using VL.Lib.Animation;
-    using VL.Lib.Graphs;
     using VL.Model;
     
     

@@ -3,7 +3,6 @@ using _CoreLibBasics_.Primitive.Boolean;
 using _CoreLibBasics_.Primitive.String;
 using _VL_Collections_.Collections.Spread;
 using _VL_Skia_.Graphics.Skia.IO.Mouse;
-using _Primitives_.Numeric;
 using _CoreLibBasics_;
 using _CoreLibBasics_._2D.Collision;
 using VL.Core.Utils;

@@ -13,13 +13,6 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
-using VL.Lib.Device;
-using VL.Lib.Devices;
-using VL.Lib.Devices.Audio;
-using VL.Lib.Devices.Keyboard;
-using VL.Lib.Devices.Mouse;
-using VL.Lib.Devices.Sound;
-using VL.Lib.Image;
 using VL.Lib.IO;
 using VL.Lib.IO.Midi;
 using VL.Lib.IO.Notifications;
@@ -28,9 +21,7 @@ using VL.Lib.IO.Redis;
 using VL.Lib.IO.Serial;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
-using VL.Lib.Runtime;
 using VL.Lib.Text;
-using VL.Lib.UI;
 namespace _MiteBex_.HelpBrowser.PackParsing
 {
     [System.Serializable]

@@ -11,7 +11,6 @@ using _CoreLibBasics_.Control;
 using _VL_Skia_.Graphics.Skia.Paint;
 using _VL_Skia_.Graphics.Skia.Text;
 using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
-using PinAttribute = VL.Core.CompilerServices.PinAttribute;
 using PinVisibility = VL.Model.PinVisibility;
 using PinGroupKind = VL.Model.PinGroupKind;
 namespace _MiteBex_.HelpBrowser.Paints

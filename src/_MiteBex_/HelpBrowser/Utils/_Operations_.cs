@@ -21,9 +21,7 @@ using _CoreLibBasics_.IO;
 using _CoreLibBasics_.Math;
 using _CoreLibBasics_.Math.Ranges;
 using _CoreLibBasics_.Primitive;
-using _MiteBex_.HelpBrowser.Measurement;
 using _VL_Collections_.Collections;
-using _VL_Exec_.Execution;
 using _VL_Xml_.System.XML;
 namespace _MiteBex_.HelpBrowser.Utils
 {

@@ -417,7 +417,7 @@ namespace _VL_HDE_.HDE.TooltipDebugger
 			// a change, and so asks for a Recreate, depends on comparing the first debug value
 			// against this seed.
 			bool debugChangedInitial = true;
-			debugChanged = _CoreLibBasics_.Control.Changed_P<bool>.Create<_VL_HDE_.HDE.TooltipDebugger.__AdaptiveImplementations__E09rriOsHG5LFQGoJXUicu>(debugChangedContext, debugChangedInitial);
+			debugChanged = _CoreLibBasics_.Control.Changed_P<bool>.Create<_VL_HDE_.__AdaptiveImplementations__E09rriOsHG5LFQGoJXUicu>(debugChangedContext, debugChangedInitial);
 			_CoreLibBasics_.Control.Toggle_P debugToggle = this.__p_HwQbPYQu8z0PrvdLkYlLk5;
 			debugToggle = _CoreLibBasics_.Control.Toggle_P.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "HwSgMIQb6d4CaooWdJnRo0"));
 			VL.Lib.Reactive.HoldLatest<bool> debugHold = this.__p_OcjCKuqSUyJME1vHzYLDQh;
@@ -473,7 +473,7 @@ namespace _VL_HDE_.HDE.TooltipDebugger
 			this.__p_TxWP3PQeyplOL6UUGgQFL1 = _CoreLibBasics_.Control.Toggle_P.CreateDefault();
 			this.__p_OcjCKuqSUyJME1vHzYLDQh = null;
 			this.__p_HwQbPYQu8z0PrvdLkYlLk5 = _CoreLibBasics_.Control.Toggle_P.CreateDefault();
-			this.__p_UeqXGyFIpLmNICwUG0kdd6 = _CoreLibBasics_.Control.Changed_P<bool>.CreateDefault<_VL_HDE_.HDE.TooltipDebugger.__AdaptiveImplementations__E09rriOsHG5LFQGoJXUicu>();
+			this.__p_UeqXGyFIpLmNICwUG0kdd6 = _CoreLibBasics_.Control.Changed_P<bool>.CreateDefault<_VL_HDE_.__AdaptiveImplementations__E09rriOsHG5LFQGoJXUicu>();
 			this.__p_FOUiQPhsxPQPDGZlOTSno5 = _CoreLibBasics_.Control.OnOpen_P.CreateDefault();
 			return result;
 		}

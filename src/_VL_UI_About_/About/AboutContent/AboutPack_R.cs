@@ -5,6 +5,9 @@ namespace _VL_UI_About_.About.AboutContent {
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using PinAttribute = VL.Core.Import.PinAttribute;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
+    using NameAttribute = VL.Core.CompilerServices.NameAttribute;
     using VL.Core.Logging;
     using VL.Core.ViewModel;
     using VL.Core.Utils;

@@ -90,8 +90,8 @@ namespace _VL_UI_About_.About.AboutPage
         {
             // Both spacings are static and shared by every instance. The top spacer is 0 by 0.09,
             // and the bottom one is 0 by 0, so it adds no height as configured.
-            var @__topSpacing = this.__slot_AApAWoX4FY3Mb5zfwzc0D2;
-            var @__bottomSpacing = this.__slot_FDk1iiJjifFNJGQZEQxYX9;
+            var @__topSpacing = Section_About_P.__slot_AApAWoX4FY3Mb5zfwzc0D2;
+            var @__bottomSpacing = Section_About_P.__slot_FDk1iiJjifFNJGQZEQxYX9;
             global::VL.ImGui.Context @___o_in2_In = Context_In;
             var @Dummy = this.__p_JK8nMpiSdxGObbGFXCJ80L;
             {

@@ -260,7 +260,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
             VL.AppServices.CompilationHelper.ReadPin(__v_oQkekB7Q2HgPS75IjM7vwj.Outputs[0], out __v_kKBVBBEbFpTMJtbKumkQcj);
             var __v_gZHCYXYJaE0Ne1Ag3SlPsS = __v_kKBVBBEbFpTMJtbKumkQcj;
             var __v_njasg4XRGdwOUbi7yYNs0v = Channel_In;
-            _VL_Reactive_.Reactive.Channel._Operations_.Value<string>(in __v_njasg4XRGdwOUbi7yYNs0v, out VL.Lib.Reactive.IChannel<string> __v_5vlImZOFygMJHhBYuF134T, out string __v_q8WzMdFKWVZNZ3XLB5LpVr);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<string>(__v_njasg4XRGdwOUbi7yYNs0v, out VL.Lib.Reactive.IChannel<string> __v_5vlImZOFygMJHhBYuF134T, out string __v_q8WzMdFKWVZNZ3XLB5LpVr);
             bool __v_gosJXcoV8XTNfyW2vvdhPl;
             // The entry counts as selected only when the channel holds this entry's key and that
             // value is not null or empty. Without the empty check, an entry whose key is empty

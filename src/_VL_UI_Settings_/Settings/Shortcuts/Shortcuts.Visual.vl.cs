@@ -7,7 +7,10 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
     using _CoreLibBasics_.Primitive.String;
     using _VL_Collections_.Collections.Sequence;
     using VL.Core.CompilerServices;
-    using VL.Core.Utils.CollectionBuilders;
+    using static VL.Core.Utils.CollectionBuilders;
+    using PinAttribute = VL.Core.Import.PinAttribute;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
+    using NameAttribute = VL.Core.Import.NameAttribute;
     using _VL_Collections_.Collections.Spread;
     using _CoreLibBasics_.Primitive.Boolean;
     using VL.AppServices.CompilerServices;

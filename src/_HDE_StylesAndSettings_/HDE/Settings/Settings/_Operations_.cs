@@ -3,7 +3,7 @@ namespace _HDE_StylesAndSettings_.HDE.Settings.Settings;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using VL.AppServices.CompilerServices;
-using VL.Commands;
+using VL.Core.Commands;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
@@ -23,6 +23,8 @@ using VL.UI.PatchEditor.Commands;
 using VL.UI.Skia;
 using VL.UI.Skia.PatchEditor;
 using FieldAttribute = VL.Core.Import.FieldAttribute;
+using PinAttribute = VL.Core.Import.PinAttribute;
+using SmellAttribute = VL.Core.Import.SmellAttribute;
 #pragma warning disable 618
 #pragma warning disable 612
 #pragma warning disable 436

@@ -23,7 +23,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget
             var a2 = VL.Core.NodeContext.CurrentRoot.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "IcwIvX4kyTdSZ0JYdyAmtf"); 
             var nodeContext = a2;
             // The default widget is a DummyWidget_R, used where no real widget has been given.
-            var __result__ = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget.DummyWidget_R.Create(nodeContext);
+            var __result__ = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.DummyWidget_R.Create(nodeContext);
             return __result__;
         }
         #line default

@@ -24,7 +24,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget_View
             var nodeContext = a2;
             // The default view is a DummyWidget_View_C; WidgetView_P.__CreateDefault__ uses it as
             // its initial view.
-            var __result__ = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget_View.DummyWidget_View_C.Create(
+            var __result__ = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.DummyWidget_View_C.Create(
              nodeContext);
             return __result__;
         }

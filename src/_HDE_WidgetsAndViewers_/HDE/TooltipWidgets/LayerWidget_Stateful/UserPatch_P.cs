@@ -133,6 +133,33 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.LayerWidget_Stateful
 		}
         
         
+        [VL.Core.Import.SmellAttribute( VL.Core.SymbolSmell.Internal ) ]
+        [return: VL.Core.Import.PinAttribute(IsState=true)]
+        public  UserPatch_P<TState, TIn, TOut>  __Create__<AdM>([VL.Core.Import.PinAttribute(Name=@"Node Context", Visibility= VL.Model.PinVisibility.OnlyInspector)] VL.Core.NodeContext  Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TState>
+		{
+			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+			var context = Node_Context;
+			// AdM is a struct, so default(AdM) is enough to call CreateDefault. This fills State
+			// before the first Update, which then replaces it through Create_In.
+			var adaptive = default(AdM);
+			adaptive.CreateDefault(out var state);
+			var onOpen = _CoreLibBasics_.Control.OnOpen_P.Create(context.CreateSubContext(@"OAYn3xCHRk9QTt5LPcWHpI", @"D8akf2Z6YD2Ldo0rfPsaXZ"));
+			State = state;
+			__p_D8bcz9M6ZX7Lkl0koCjgVA = onOpen;
+			return this;
+		}
+        
+        [VL.Core.Import.SmellAttribute( VL.Core.SymbolSmell.Internal ) ]
+        [return: VL.Core.Import.PinAttribute(IsState=true)]
+        public  UserPatch_P<TState, TIn, TOut>  __CreateDefault__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TState>
+		{
+			var adaptive = default(AdM);
+			adaptive.CreateDefault(out var state);
+			State = state;
+			__p_D8bcz9M6ZX7Lkl0koCjgVA = _CoreLibBasics_.Control.OnOpen_P.CreateDefault();
+			return this;
+		}
+        
         public  UserPatch_P(){}
 
         

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Lang.PublicAPI;
 using VL.Core.CompilerServices;
-using VL.Core.Utils.CollectionBuilders;
 #pragma warning disable 1573 // Parameter has no matching param tag in the XML comment (but other parameters do)
 namespace _HelpbrowserMPages_.HelpBrowser.Pages.Connect
 {
@@ -125,7 +124,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Connect
             // The builder starts from an empty spread with a capacity hint of 16. Committing in
             // finally closes the builder even if reading a room throws, though the exception still
             // propagates.
-            var builder = SpreadBuilder.GetBuilder<ConnectLink_R>(emptyRooms, 16);
+            var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<ConnectLink_R>(emptyRooms, 16);
             VL.Lib.Collections.Spread<ConnectLink_R> rooms;
             try
             {
@@ -207,7 +206,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Connect
             global::_VL_Xml_.System.XML._Operations_.XElementsByName(Input_In, connectionName, connectionRecursive, out connectionElements);
             // Same pattern as the room list: capacity hint 16, with the commit in finally so the
             // builder is closed even when the loop exits early.
-            var builder = SpreadBuilder.GetBuilder<ConnectLink_R>(emptyLinks, 16);
+            var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<ConnectLink_R>(emptyLinks, 16);
             VL.Lib.Collections.Spread<ConnectLink_R> links;
             try
             {

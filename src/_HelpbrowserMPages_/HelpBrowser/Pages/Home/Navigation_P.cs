@@ -11,7 +11,6 @@ using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Collections.Reactive;
-using VL.Lib.Managed;
 using VL.Lib.Mathematics;
 using VL.Skia;
 using VL.Skia.Egl;

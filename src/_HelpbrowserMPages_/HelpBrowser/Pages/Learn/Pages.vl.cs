@@ -4,7 +4,6 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
     using global::System.Windows;
     using global::System.Collections.Generic;
     using global::System.Collections.Immutable;
-    using global::Gma.System.MouseKeyHook;
     using global::ImGuiNET;
     using global::Mastonet;
     using global::Stride.Core.Mathematics;

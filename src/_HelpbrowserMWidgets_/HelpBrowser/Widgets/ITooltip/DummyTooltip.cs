@@ -11,7 +11,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip
     [Serializable]
     [Element(DocumentId = "EvM127Yoa5zOhbAdENdUDb", PersistentId = "AU2JfOYOwMWJXOjui9xBwv", Name = "DummyTooltip")]
     [NameAttribute("DummyTooltip")]
-    [SmellAttribute((VL.Core.SymbolSmell)16)]public sealed class DummyTooltip_C : PatchedObject<DummyTooltip_C>, global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip.ITooltip_I
+    [SmellAttribute((VL.Core.SymbolSmell)16)]public sealed class DummyTooltip_C : PatchedObject<DummyTooltip_C>, global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I, IDisposable
     {
         [ThreadStatic]
         private static DummyTooltip_C __instanceBeingConstructed__;
@@ -105,7 +105,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip
         /// The explicit interface members make the app host current only if none is, then forward
         /// to the public nodes.
         /// </summary>
-        ITooltip_I global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip.ITooltip_I.Split(out global::Stride.Core.Mathematics.RectangleF Bounds_Out, out global::System.String Text_Out) {
+        ITooltip_I global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I.Split(out global::Stride.Core.Mathematics.RectangleF Bounds_Out, out global::System.String Text_Out) {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
               return Split_(out Bounds_Out, out Text_Out);
         }
@@ -114,7 +114,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip
         /// The offset is ignored. A tooltip with no area has nothing to move, so the same instance
         /// comes back through Update.
         /// </summary>
-        ITooltip_I global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip.ITooltip_I.Translate(Stride.Core.Mathematics.Vector2 Value_In) {
+        ITooltip_I global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I.Translate(Stride.Core.Mathematics.Vector2 Value_In) {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
               return Update();
         }

@@ -11,7 +11,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator
     [Serializable]
     [Element(DocumentId = "EvM127Yoa5zOhbAdENdUDb", PersistentId = "GDJMgjKkpvkPafmOvFVGLc", Name = "DummyWidgetViewOperator")]
     [NameAttribute("DummyWidgetViewOperator")]
-    [SmellAttribute((VL.Core.SymbolSmell)16)]public sealed class DummyWidgetViewOperator_C : PatchedObject<DummyWidgetViewOperator_C>, global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator.IWidgetViewOperator_I
+    [SmellAttribute((VL.Core.SymbolSmell)16)]public sealed class DummyWidgetViewOperator_C : PatchedObject<DummyWidgetViewOperator_C>, global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I, IDisposable
     {
         [ThreadStatic]
         private static DummyWidgetViewOperator_C __instanceBeingConstructed__;
@@ -62,7 +62,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator
         [NameAttribute("DoInteraction")]
         [SmellAttribute((VL.Core.SymbolSmell)16)]
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
-        public DummyWidgetViewOperator_C DoInteraction_ ([global::VL.Core.Import.PinAttribute(Name = "Input")] global::System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView.IWidgetView_I> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Bounds")] global::Stride.Core.Mathematics.RectangleF Bounds_In, [global::VL.Core.Import.PinAttribute(Name = "Scroll Amount")] global::Stride.Core.Mathematics.Vector2 Scroll_Amount_In, [global::VL.Core.Import.PinAttribute(Name = "Result")] out global::System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView.IWidgetView_I> Result_Out) 
+        public DummyWidgetViewOperator_C DoInteraction_ ([global::VL.Core.Import.PinAttribute(Name = "Input")] global::System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Bounds")] global::Stride.Core.Mathematics.RectangleF Bounds_In, [global::VL.Core.Import.PinAttribute(Name = "Scroll Amount")] global::Stride.Core.Mathematics.Vector2 Scroll_Amount_In, [global::VL.Core.Import.PinAttribute(Name = "Result")] out global::System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Result_Out) 
         {
             // This is a pass-through. Bounds and scroll amount are ignored, and the same sequence
             // reference is returned without enumeration or copying. A null input comes back as
@@ -96,7 +96,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator
         /// <summary>
         /// This makes the app host current only if none is, then forwards to the public node.
         /// </summary>
-        IWidgetViewOperator_I global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator.IWidgetViewOperator_I.DoInteraction(System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView.IWidgetView_I> Input_In, Stride.Core.Mathematics.RectangleF Bounds_In, Stride.Core.Mathematics.Vector2 Scroll_Amount_In, out System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView.IWidgetView_I> Result_Out) {
+        IWidgetViewOperator_I global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I.DoInteraction(System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Input_In, Stride.Core.Mathematics.RectangleF Bounds_In, Stride.Core.Mathematics.Vector2 Scroll_Amount_In, out System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Result_Out) {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
               return DoInteraction_(Input_In, Bounds_In, Scroll_Amount_In, out Result_Out);
         }

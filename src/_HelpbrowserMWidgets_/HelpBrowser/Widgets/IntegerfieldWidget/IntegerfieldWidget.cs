@@ -247,6 +247,36 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget
     
         #pragma warning disable 0109
         /// <summary>
+        /// Steps Input by Step: up (plus) while the first flag is set, down (minus) while the
+        /// second is set; both at once cancel out.
+        /// </summary>
+        [Element(DocumentId = "EvM127Yoa5zOhbAdENdUDb", PersistentId = "QFFJ73SCBwwN1hLGfX2nsK", Name = "AdjustValue")]
+        [ShowCategory(false)]
+        [VL.Core.Import.Smell(SymbolSmell.Internal)]
+        public static void AdjustValue<T, AdM>(
+                [Pin(Name="Input")]
+                T Input_In
+            , [Pin(Name="Step")]
+            T Step_In
+            , [Pin(Name="Up")]
+            bool Up_In
+            , [Pin(Name="Down")]
+            bool Down_In
+            , [Pin(Name="Output")]
+            out T Output_Out
+        )
+            where AdM : struct, _CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>, _CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>
+        {
+            var Value = Input_In;
+            if (Up_In)
+                default(AdM).OperatorPlus(Value, Step_In, out Value);
+            if (Down_In)
+                default(AdM).OperatorMinus(Value, Step_In, out Value);
+            Output_Out = Value;
+        }
+    
+        #pragma warning disable 0109
+        /// <summary>
         /// Splits a number-box rectangle into two stacked buttons on its right edge. Example: Input
         /// 100x20, Button Width 12 gives two 12x10 buttons; the top one is anchored at the input's
         /// top-right corner and the bottom one at its bottom-right corner.

@@ -4,9 +4,6 @@ using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
-using _CoreLibBasics_ = global::VL.CoreLib;
-using _VL_Collections_ = global::VL.Lib.Collections;
-using _VL_Skia_ = global::VL.Lib.Skia;
 
 namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.LearnItemTooltipView
 {

@@ -20,7 +20,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldWidget
     /// public node browser.
     /// </summary>
     [Smell(SymbolSmell.Internal)]
-    public interface IMyTextfield : IVLObject
+    public interface IMyTextfield_I : IVLObject
     {
         /// <summary>
         /// Called once per frame; every input is re-read each call, and the returned instance is
@@ -29,7 +29,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldWidget
         /// </summary>
         [Update]
         [Smell(SymbolSmell.Internal)]
-        public IMyTextfield Update(
+        public IMyTextfield_I Update(
             [Input( Name = "Bounds")] RectangleF Bounds_In,
             [Input( Name = "Text")] String Text_In,
             
@@ -39,9 +39,9 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldWidget
             [Input( Name = "Keyboard")] IKeyboard Keyboard_In,
             [Input( Name = "Char Filter")] Func<char, char> Char_Filter_In,
             [Input( Name = "Enable Char Filter")] bool Enable_Char_Filter_In,
-            [Input( Name = "Max Length", DefaultValue = -1 )] Int32 Max_Length_In,
+            [Input( Name = "Max Length", DefaultValue = "-1" )] Int32 Max_Length_In,
             [Input( Name = "Reset")] bool Reset_In,
-            [Input( Name = "Reference")] Reference_C<IMyTextfield> Reference_In,
+            [Input( Name = "Reference")] Reference_C<IMyTextfield_I> Reference_In,
             [Input( Name = "Right Align")] Boolean Right_Align_In,
             [Input( Name = "IsPassword")] Boolean IsPassword_In,
             [Input( Name = "Multiline")] Boolean Multiline_In,

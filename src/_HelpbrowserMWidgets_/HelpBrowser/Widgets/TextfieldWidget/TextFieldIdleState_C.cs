@@ -250,9 +250,9 @@ public sealed class TextFieldIdleState_C : PatchedObject<TextFieldIdleState_C>,
         ReplaceLetters_P ReplaceLetters103 = __p_DUhYIFmTIg8O2bAYdTruiy;
 
         var Pipe74 = ReplaceLetters103.Update(
-            In: _Out_Of_SwitchRecord28shL__2471_,
-            IsPassword: IsPassword_In,
-            Result: out string Pipe_Result74
+            Input_In: _Out_Of_SwitchRecord28shL__2471_,
+            Replace_In: IsPassword_In,
+            Output_Out: out string Pipe_Result74
         );
 
         __p_DUhYIFmTIg8O2bAYdTruiy = Pipe74;

@@ -1,5 +1,4 @@
 using System.Reactive.Linq;
-using System.Reactive.Concurrent;
 using System.Reactive.Disposables;
 using VL.Lib.Reactive;
 using VL.Core;
@@ -11,9 +10,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Model;
 using VL.Skia;
-using _VL_Skia_ = VL.Skia;
-using _CoreLibBasics_ = CoreLibBasics;
-using _VL_Collections_ = VL.Collections;
 using Stride.Core.Mathematics;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;

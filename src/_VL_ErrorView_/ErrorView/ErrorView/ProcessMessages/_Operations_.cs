@@ -4,20 +4,20 @@ namespace _VL_ErrorView_.ErrorView.ErrorView.ProcessMessages
     {
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="NvrJR8vzkhkO4R5kvwG38N", PersistentId="U9hSKmK1EWwMbjcNEZM5n2", Name="FilterAndOrder")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
-        public static void FilterAndOrder([VL.Core.Import.PinAttribute(Name="Input")] VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R> Input_In, [VL.Core.Import.PinAttribute(Name="Sort")] _VL_ErrorView_.ErrorView.ErrorView.TableView.ErrorFilter_R Sort_In, [VL.Core.Import.PinAttribute(Name="Output")] out VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R> Output_Out)
+        public static void FilterAndOrder([VL.Core.Import.PinAttribute(Name="Input")] VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R> Input_In, [VL.Core.Import.PinAttribute(Name="Sort")] _VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R Sort_In, [VL.Core.Import.PinAttribute(Name="Output")] out VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R> Output_Out)
         {
             VL.Core.AppHost __fallback___8 = VL.Core.AppHost.Current;
             int Column_Index_4;
             ImGuiNET.ImGuiSortDirection __3;
             string Filter_String_6;
             VL.Lib.Collections.Spread<VL.Lang.MessageSeverity> Severities_7;
-            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R> __2 = Input_In;
+            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R> __2 = Input_In;
             // The sort settings are split once per call, so both lambdas below capture the same
             // column, filter text and severity set for every message.
             Sort_In.Split(out Column_Index_4, out __3, out Filter_String_6, out Severities_7);
             // Filtering may run outside the frame of this call, so each invocation makes the
             // captured host current when none is.
-            System.Func<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R,int,bool> __4 =                             ((_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R Input_1_In_10, int Input_2_In_11) =>
+            System.Func<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R,int,bool> __4 =                             ((_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R Input_1_In_10, int Input_2_In_11) =>
                             {
                                 using (VL.Core.AppHost.Frame __computeOutputs__ = __fallback___8.MakeCurrentIfNone())
                                 {
@@ -26,8 +26,8 @@ namespace _VL_ErrorView_.ErrorView.ErrorView.ProcessMessages
                                     return Output_3_Out_5;
                                 }
                             });
-            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R> __1;
-            _VL_Collections_.Collections.Spread._Operations_.Where<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R>(__2, __4, out __1);
+            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R> __1;
+            _VL_Collections_.Collections.Spread._Operations_.Where<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R>(__2, __4, out __1);
             // Boxing the direction lets the generic object equality compare it with the slot value
             // "Descending"; the result is the flag handed to OrderBy.
             object __5 = __3;
@@ -36,7 +36,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView.ProcessMessages
             _CoreLibBasics_.Primitive.Object._Operations_.OperatorEquals(__5, __6, out __7);
             // Each message supplies its own sort key for the chosen column as an object; how that
             // key is built is decided by Key, not here.
-            System.Func<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R,object> __9 =                             ((_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R Input_In_21) =>
+            System.Func<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R,object> __9 =                             ((_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R Input_In_21) =>
                             {
                                 using (VL.Core.AppHost.Frame __computeOutputs__ = __fallback___8.MakeCurrentIfNone())
                                 {
@@ -45,17 +45,17 @@ namespace _VL_ErrorView_.ErrorView.ErrorView.ProcessMessages
                                     return Output_Out_31;
                                 }
                             });
-            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R> Output_Out_2;
+            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R> Output_Out_2;
             // Ordering runs after filtering, so only the messages that survive the filter are
             // sorted.
-            _VL_Collections_.Collections.Spread._Operations_.OrderBy<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R,object>(__1, __7, __9, out Output_Out_2);
-            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R> __10 = Output_Out_2;
+            _VL_Collections_.Collections.Spread._Operations_.OrderBy<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R,object>(__1, __7, __9, out Output_Out_2);
+            VL.Lib.Collections.Spread<_VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R> __10 = Output_Out_2;
             Output_Out = __10;
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="NvrJR8vzkhkO4R5kvwG38N", PersistentId="FktfpowOBtTM8Wki9grcvd", Name="Filter")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
-        public static void Filter([VL.Core.Import.PinAttribute(Name="Input")] _VL_ErrorView_.ErrorView.ErrorView.MessageView.MyMessageModel_R Input_In, [VL.Core.Import.PinAttribute(Name="Severities")] VL.Lib.Collections.Spread<VL.Lang.MessageSeverity> Severities_In, [VL.Core.Import.PinAttribute(Name="String")] string String_In, [VL.Core.Import.PinAttribute(Name="Output")] out bool Output_Out)
+        public static void Filter([VL.Core.Import.PinAttribute(Name="Input")] _VL_ErrorView_.ErrorView.ErrorView.MyMessageModel_R Input_In, [VL.Core.Import.PinAttribute(Name="Severities")] VL.Lib.Collections.Spread<VL.Lang.MessageSeverity> Severities_In, [VL.Core.Import.PinAttribute(Name="String")] string String_In, [VL.Core.Import.PinAttribute(Name="Output")] out bool Output_Out)
         {
             System.DateTime __1;
             string __2;

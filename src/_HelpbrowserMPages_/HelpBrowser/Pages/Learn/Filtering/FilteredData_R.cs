@@ -17,7 +17,6 @@ using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.Collections.Dictionary;
 using VL.Lib.Control;
-using VL.Lib.Devices;
 using VL.Lib.Text;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;

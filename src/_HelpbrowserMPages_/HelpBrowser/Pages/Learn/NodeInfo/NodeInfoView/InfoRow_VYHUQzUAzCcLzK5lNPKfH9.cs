@@ -8,15 +8,10 @@ using VL.Lib.Basics.Cameras;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
-using VL.Lib.Choreography;
-using VL.Lib.Database;
 using VL.Lib.IO;
 using VL.Lib.IO.Frame;
 using VL.Lib.IO.Socket;
-using VL.Lib.Iterator;
 using VL.Lib.Mathematics;
-using VL.Lib.Models;
-using VL.Lib.Systems;
 namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo.NodeInfoView
 {
     using _HelpbrowserMWidgets_;

@@ -1,0 +1,287 @@
+// The start: does the host editor's part and no more. It makes the runtime's app host, runs the
+// assembly initializer of src (which registers viewers and services), creates the root node (or,
+// until every command compiles, the commands that do), updates them once a frame on the WinForms
+// loop, hands key presses to the commands (VL.HDE.Command.HandleKey) and runs the commands named
+// on its command line (VL.HDE.Command.Run), as the editor's menu would.
+//
+// Command line:
+//   Start.exe [name ...] [--key Ctrl+Shift+F2] [--packages <folder>] [--settings <file.json>]
+//             [--frames N] [--screenshot <file.png>] [--list]
+//   name          runs the command with that label (e.g. "About", "Debug", "Show && Tell")
+//   --key         hands a key press to the commands, as if pressed in the editor
+//   --packages    folder of installed packages (the PackagesFolder setting)
+//   --settings    JSON file with setting values (FontSize, Theme, ...)
+//   --frames N    closes after N frames (for scripted runs under Xvfb)
+//   --screenshot  before closing, draws the layer of every open Skia window into a PNG
+//                 (file.png, file-1.png, ...)
+//   --list        prints the commands (label and shortcut) after the first frame
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using SkiaSharp;
+using VL.Core;
+using VL.HDE;
+using VL.Lang.PublicAPI;
+using VL.UI.Core;
+
+namespace Start
+{
+    static class Program
+    {
+        /// <summary>A node the start updates once a frame.</summary>
+        sealed class Root
+        {
+            public string Name;
+            public Action Update;
+            public Action Dispose;
+        }
+
+        static Root Make<T>(string name, T node, Func<T, T> update) where T : class
+            => new Root { Name = name, Update = () => node = update(node), Dispose = () => (node as IDisposable)?.Dispose() };
+
+        /// <summary>
+        /// What the start creates, under the app host's root context. The root creates all nine
+        /// commands; until it compiles, list here the commands that do.
+        /// </summary>
+        static IEnumerable<Root> CreateRoots(NodeContext context)
+        {
+            // The root (creates the nine commands):
+            // yield return Make("Root", _VL_HDE_.HDE.VL_HDEApplication_P.Create(context), n => n.Update());
+
+            // Until then, the commands that compile (each under its own sub-context, as the root does):
+            // yield return Make("About", _VL_UI_About_.About.AboutCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "VjCi5194CSzOkrpVujdapC")), n => n.Update());
+            // yield return Make("Error view", _VL_ErrorView_.ErrorView.ErrorViewCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "HoORxuDinLLV8Vr0NE66mO")), n => n.Update());
+            // yield return Make("Settings", _VL_UI_Settings_.Settings.SettingsCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "HMaPUsELuiCA8RAmLmeRLD")), n => n.Update());
+            // yield return Make("Key & Mouse", _VL_UI_KeyMouseDisplay_.HDE.KeyMouseDisplayCommand_P.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "B3Bxh711h9LUqxMIPmYZNX")), n => n.Update());
+            // yield return Make("Show & Tell", _VL_HDE_.HDE.ShowAndTellCommand_P.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "SLihnRuxbxpZQj8MSm4xkE")), n => n.Update());
+            // yield return Make("New C# File", _VL_UI_NewCSharp_HDE_.NewCSharp.NewCSharpFileCommand_P.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "QYFOZk3e6LKYYGTYjM7Qs3")), n => n.Update());
+            // yield return Make("Inspector", _Inspector_HDE_.Inspector.InspectorCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "QPfC9sQTPrmTVz3FQDWTLN")), n => n.Update());
+            // yield return Make("Public Channels", _PublicChannelBrowser_.__auto.PublicChannelsCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "LEyrPDnWkwTK6jLrZjDBzE")), n => n.Update());
+            // yield return Make("Help Browser", _VL_UI_HelpBrowser_.HelpBrowser.HelpBrowserCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "E63adJBY3QvTTG5M5n0jYz")), n => n.Update());
+            yield break;
+        }
+
+        /// <summary>Runs src's assembly initializer (registers its viewers and services on the app host).</summary>
+        static void InitializeAssembly(AppHost appHost)
+        {
+            // _VL_HDE_.E09rriOsHG5LFQGoJXUicuInitializer.Default.Init(appHost);
+        }
+
+        sealed class Options
+        {
+            public readonly List<string> Commands = new List<string>();
+            public readonly List<Keys> Keys = new List<Keys>();
+            public string PackagesFolder;
+            public string SettingsFile;
+            public int Frames = -1;
+            public string Screenshot;
+            public bool List;
+        }
+
+        static Options Parse(string[] args)
+        {
+            var o = new Options();
+            for (var i = 0; i < args.Length; i++)
+            {
+                var a = args[i];
+                string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException("missing value after " + a);
+                switch (a)
+                {
+                    case "--key": o.Keys.Add(ParseKeys(Next())); break;
+                    case "--packages": o.PackagesFolder = Next(); break;
+                    case "--settings": o.SettingsFile = Next(); break;
+                    case "--frames": o.Frames = int.Parse(Next()); break;
+                    case "--screenshot": o.Screenshot = Next(); break;
+                    case "--list": o.List = true; break;
+                    default: o.Commands.Add(a); break;
+                }
+            }
+            return o;
+        }
+
+        /// <summary>"Ctrl+Shift+F2" to Keys.Control | Keys.Shift | Keys.F2.</summary>
+        public static Keys ParseKeys(string text)
+        {
+            var keys = Keys.None;
+            foreach (var part in text.Split(new[] { '+', ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()))
+            {
+                switch (part.ToLowerInvariant())
+                {
+                    case "ctrl": case "control": keys |= Keys.Control; break;
+                    case "shift": keys |= Keys.Shift; break;
+                    case "alt": keys |= Keys.Alt; break;
+                    default:
+                        var name = part.Length == 1 && char.IsDigit(part[0]) ? "D" + part : part;
+                        keys |= (Keys)Enum.Parse(typeof(Keys), name, true);
+                        break;
+                }
+            }
+            return keys;
+        }
+
+        /// <summary>The host's own small window: lists the commands and takes key presses.</summary>
+        sealed class HostForm : Form
+        {
+            readonly ListBox list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+
+            public HostForm()
+            {
+                Text = "Program";
+                KeyPreview = true;
+                ClientSize = new System.Drawing.Size(320, 240);
+                StartPosition = FormStartPosition.Manual;
+                Location = new System.Drawing.Point(0, 0);
+                Controls.Add(list);
+                list.DoubleClick += (s, e) => { if (list.SelectedItem is string label) Command.Run(label.Split('\t')[0]); };
+            }
+
+            public void ShowCommands()
+            {
+                var lines = Command.All.Select(c => c.Label + "\t" + KeysText(c.Shortcut)).ToArray();
+                if (!lines.SequenceEqual(list.Items.Cast<string>()))
+                {
+                    list.Items.Clear();
+                    list.Items.AddRange(lines);
+                }
+            }
+
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+            {
+                if (Command.HandleKey(keyData))
+                    return true;
+                return base.ProcessCmdKey(ref msg, keyData);
+            }
+        }
+
+        static string KeysText(VL.Lib.IO.Keys keys) => ((Keys)(int)keys).ToString();
+
+        [STAThread]
+        static int Main(string[] args)
+        {
+            Options options;
+            try { options = Parse(args); }
+            catch (Exception e) { Console.Error.WriteLine(e.Message); return 2; }
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            var exeFolder = AppDomain.CurrentDomain.BaseDirectory;
+            var appHost = new AppHost("Program", exeFolder);
+            AppHost.Global = appHost;
+
+            SettingsManager.Load(options.SettingsFile ?? Path.Combine(Session.Model.UserAppDataFolder, "settings.json"));
+            if (options.PackagesFolder != null)
+                SettingsManager.Settings.PackagesFolder.Value = Path.GetFullPath(options.PackagesFolder);
+
+            var roots = new List<Root>();
+            var host = new HostForm();
+            var frame = 0;
+            var exitCode = 0;
+
+            string lastError = null;
+            void Fail(Exception e)
+            {
+                // As in the editor: the error becomes a runtime message and the program goes on.
+                exitCode = 1;
+                var what = e.GetType().Name + ": " + e.Message;
+                if (what == lastError)
+                    return;
+                lastError = what;
+                Console.Error.WriteLine(e);
+                Session.Model.AddRuntimeMessage(new VL.Lang.Message(default(UniqueId), VL.Lang.MessageSeverity.Error, what, e.StackTrace ?? ""));
+            }
+
+            host.Load += (s, e) =>
+            {
+                // Work posted to the app host runs on the WinForms loop.
+                appHost.SynchronizationContext = System.Threading.SynchronizationContext.Current;
+                using (appHost.MakeCurrent())
+                {
+                    try
+                    {
+                        InitializeAssembly(appHost);
+                        roots.AddRange(CreateRoots(appHost.RootContext));
+                        appHost.App = roots;
+                    }
+                    catch (Exception ex) { Fail(ex); host.Close(); }
+                }
+            };
+
+            var timer = new Timer { Interval = 16 };
+            timer.Tick += (s, e) =>
+            {
+                using (appHost.MakeCurrent())
+                {
+                    foreach (var root in roots)
+                    {
+                        try { root.Update(); }
+                        catch (Exception ex) { Fail(ex); }
+                    }
+
+                    frame++;
+                    if (frame == 1)
+                    {
+                        host.ShowCommands();
+                        if (options.List)
+                            foreach (var c in Command.All)
+                                Console.WriteLine($"{c.Label}\t{KeysText(c.Shortcut)}");
+                        foreach (var keys in options.Keys)
+                            if (!Command.HandleKey(keys))
+                                Console.Error.WriteLine($"no command has the shortcut {keys}");
+                        foreach (var name in options.Commands)
+                            if (!Command.Run(name))
+                                Console.Error.WriteLine($"no command named '{name}' (commands: {string.Join(", ", Command.Names)})");
+                    }
+
+                    if (options.Frames >= 0 && frame >= options.Frames)
+                    {
+                        timer.Stop();
+                        if (options.Screenshot != null)
+                            Screenshot(options.Screenshot);
+                        host.Close();
+                    }
+                }
+            };
+
+            host.FormClosed += (s, e) =>
+            {
+                timer.Stop();
+                using (appHost.MakeCurrent())
+                {
+                    foreach (var form in Application.OpenForms.OfType<Form>().Where(f => f != host).ToList())
+                        form.Close();
+                    for (var i = roots.Count - 1; i >= 0; i--)
+                    {
+                        try { roots[i].Dispose(); }
+                        catch (Exception ex) { Fail(ex); }
+                    }
+                }
+            };
+
+            timer.Start();
+            Application.Run(host);
+            appHost.Dispose();
+            return exitCode;
+        }
+
+        /// <summary>Draws the layer of every open Skia window into PNG files.</summary>
+        static void Screenshot(string path)
+        {
+            var windows = Application.OpenForms.OfType<SkiaWindow>().ToList();
+            if (windows.Count == 0)
+                Console.Error.WriteLine("no window to take a screenshot of");
+            for (var i = 0; i < windows.Count; i++)
+            {
+                var file = i == 0 ? path : Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)), Path.GetFileNameWithoutExtension(path) + "-" + i + Path.GetExtension(path));
+                using (var bitmap = windows[i].RenderToBitmap())
+                using (var image = SKImage.FromBitmap(bitmap))
+                using (var data = image.Encode(SKEncodedImageFormat.Png, 100))
+                using (var stream = File.Create(file))
+                    data.SaveTo(stream);
+                Console.WriteLine($"{windows[i].Text}: {file}");
+            }
+        }
+    }
+}
