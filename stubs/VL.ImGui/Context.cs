@@ -42,6 +42,9 @@ namespace VL.ImGui
         /// <summary>Where primitives (Rect, Line, Circle, Text) go; set by SetDrawList.</summary>
         public DrawList DrawList { get; set; } = DrawList.Window;
 
+        /// <summary>The renderer that draws this context (knows the textures of images shown in ImGui).</summary>
+        public VL.ImGui.Skia.SkiaRenderer Renderer { get; set; }
+
         /// <summary>Set when the font atlas changed and the renderer must upload it again.</summary>
         public bool FontAtlasChanged { get; set; } = true;
 

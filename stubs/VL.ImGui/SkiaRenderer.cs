@@ -157,7 +157,13 @@ namespace VL.ImGui.Skia
             {
                 case MouseNotification mouse:
                     {
-                        var p = caller != null ? ((NotificationWithPosition)caller.Transform(mouse)).PositionInWorldSpace : mouse.PositionInWorldSpace;
+                        // Window pixels to the viewport's device-independent pixels (ImGui's space).
+                        var p = new System.Numerics.Vector2(mouse.Position.X, mouse.Position.Y);
+                        if (caller != null)
+                        {
+                            var scaling = caller.Scaling <= 0 ? 1f : caller.Scaling;
+                            p = new System.Numerics.Vector2((p.X - caller.ViewportBounds.Left) / scaling, (p.Y - caller.ViewportBounds.Top) / scaling);
+                        }
                         if (mouse.Kind != MouseNotificationKind.DeviceLost)
                             io.AddMousePosEvent(p.X, p.Y);
                         if (mouse is MouseDownNotification down)
@@ -257,7 +263,7 @@ namespace VL.ImGui.Skia
 
         public ImGuiLayer()
         {
-            Context = new Context();
+            Context = new Context { Renderer = renderer };
         }
 
         public Context Context { get; }
@@ -283,13 +289,10 @@ namespace VL.ImGui.Skia
         {
             if (disposed) return;
             var canvas = caller.Canvas;
-            // The display is the viewport, seen in the layer's own space.
-            var size = new SKSize(caller.ViewportBounds.Width, caller.ViewportBounds.Height);
-            if (caller.Transformation.TryInvert(out var inverse))
-            {
-                var r = inverse.MapRect(caller.ViewportBounds);
-                size = new SKSize(r.Width, r.Height);
-            }
+            // ImGui works in device-independent pixels of the viewport, whatever space the caller is in.
+            var vp = caller.ViewportBounds;
+            var scaling = caller.Scaling <= 0 ? 1f : caller.Scaling;
+            var size = new SKSize(vp.Width / scaling, vp.Height / scaling);
             DisplaySize = size;
             using (Context.MakeCurrent())
             {
@@ -338,7 +341,12 @@ namespace VL.ImGui.Skia
                     ImGuiApi.Render();
                 }
                 if (canvas != null)
-                    renderer.Draw(canvas, ImGuiApi.GetDrawData());
+                {
+                    canvas.Save();
+                    canvas.SetMatrix(SKMatrix.CreateScaleTranslation(scaling, scaling, vp.Left, vp.Top));
+                    try { renderer.Draw(canvas, ImGuiApi.GetDrawData()); }
+                    finally { canvas.Restore(); }
+                }
             }
         }
 

@@ -25,7 +25,8 @@ namespace VL.Lang.PublicAPI
 
     public partial interface INodeInfo : IElementInfo
     {
-        string Name { get; }
+        /// <summary>The node's name with its version (callers show it through ToString).</summary>
+        VL.Model.NameAndVersion Name { get; }
         string Category { get; }
         IEnumerable<string> Smells { get; }
         /// <summary>Where the node's definition comes from (a document or an assembly).</summary>
@@ -82,7 +83,7 @@ namespace VL.Lang.PublicAPI
         new INodeInfo Info { get; }
         Spread<ILiveDataHub> Pins { get; }
         bool IsApplication { get; }
-        IChannel<bool> LearnMode { get; }
+        IObservable<IChannel<bool>> LearnMode { get; }
         IObservable<IEnumerable<TimingData>> TimingStream { get; }
     }
 
@@ -95,7 +96,7 @@ namespace VL.Lang.PublicAPI
         bool IsConnected { get; }
         bool IsCurrentlyUnused { get; }
         bool IsModified { get; }
-        bool IsVisible { get; }
+        IChannel<bool> IsVisible { get; }
         bool IsPartOfPinGroup { get; }
         bool CanBeRemovedFromPinGroup { get; }
         /// <summary>A channel of the hub's value: writing it sets the value in the running program.</summary>

@@ -20,6 +20,7 @@ namespace VL.Lang.PublicAPI
         public uint? ElementID { get; set; }
         public string Name { get; set; } = "";
         public string ElementName => Name;
+        VL.Model.NameAndVersion INodeInfo.Name => VL.Model.NameAndVersion.Parse(Name);
         public string Category { get; set; } = "";
         public string Summary { get; set; } = "";
         public string Remarks { get; set; } = "";
@@ -113,7 +114,7 @@ namespace VL.Lang.PublicAPI
         public bool IsConnected { get; set; }
         public bool IsCurrentlyUnused { get; set; }
         public bool IsModified => !Equals(value.Value, ElementInfo.DefaultValue);
-        public bool IsVisible { get; set; } = true;
+        public IChannel<bool> IsVisible { get; } = new Channel<bool>(true);
         public bool IsPartOfPinGroup { get; set; }
         public bool CanBeRemovedFromPinGroup { get; set; }
         public int InteractionCount { get; private set; }
@@ -175,7 +176,9 @@ namespace VL.Lang.PublicAPI
         public List<LiveDataHub> PinList { get; } = new List<LiveDataHub>();
         public Spread<ILiveDataHub> Pins => PinList.Cast<ILiveDataHub>().ToSpread();
         public bool IsApplication { get; }
-        public IChannel<bool> LearnMode { get; } = new Channel<bool>(false);
+        /// <summary>The learn-mode channel of the application, pushed once to each subscriber.</summary>
+        public IChannel<bool> LearnModeChannel { get; } = new Channel<bool>(false);
+        public IObservable<IChannel<bool>> LearnMode => Observable.Return(LearnModeChannel);
         public IObservable<IEnumerable<TimingData>> TimingStream => timings;
         /// <summary>The node's values: the values of its output pins (or all pins if it has no outputs).</summary>
         public override IObservable<object> DataStream =>

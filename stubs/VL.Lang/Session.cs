@@ -46,8 +46,9 @@ namespace VL.Lang.PublicAPI
         public string Tags { get; set; } = "";
         public string ProjectUrl { get; set; } = "";
         public string SourceUrl { get; set; } = "";
-        public string HelpFolderLocation => string.IsNullOrEmpty(Folder) ? "" : Path.Combine(Folder, "help");
-        public bool HasHelp => HelpFolderLocation.Length > 0 && Directory.Exists(HelpFolderLocation);
+        /// <summary>The package's help folder (a path, as the help browser's regions take it).</summary>
+        public VL.Lib.IO.Path HelpFolderLocation => new VL.Lib.IO.Path(string.IsNullOrEmpty(Folder) ? "" : Path.Combine(Folder, "help"));
+        public bool HasHelp => !HelpFolderLocation.IsEmpty && Directory.Exists(HelpFolderLocation.Value);
 
         /// <summary>Reads a package folder: its .nuspec if there is one, else the folder name
         /// ("Id.1.2.3" or "Id" with a version subfolder).</summary>

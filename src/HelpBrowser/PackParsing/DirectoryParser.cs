@@ -1,4 +1,4 @@
-namespace HelpBrowser.PackParsing;
+namespace _MiteBex_.HelpBrowser.PackParsing;
 
 using System;
 using System.Collections.Generic;
@@ -14,30 +14,30 @@ using SubDir = _CoreLibBasics_.IO.Path.SubDir_VAtOesayA2hLxn7SBzS6gf;
 
 [Serializable]
 [Name("DirectoryParser")]
-public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
+public sealed partial class DirectoryParser_OYruLqxJ26bMT7ceowGSRi : PatchedObject, System.IDisposable
 {
     public SubDir __p_JWZI71LYrCPPYcwCP6A03m;
-    public FolderReader __p_CGqOBQ7toI0QZNb2UEBFyI;
+    public FolderReader_EoBppvyP6gWMzjsxxwcEtr __p_CGqOBQ7toI0QZNb2UEBFyI;
     public ImmutableLifetimeManager __loop_KRUQXIrvePwOXZJHMufaFx;
     
     [CreateNew]
     [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-    public static DirectoryParser Create([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] NodeContext Node_Context)
+    public static DirectoryParser_OYruLqxJ26bMT7ceowGSRi Create([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] NodeContext Node_Context)
     {
-        var instance = new DirectoryParser(Node_Context, NewIdentity());
+        var instance = new DirectoryParser_OYruLqxJ26bMT7ceowGSRi(Node_Context, NewIdentity());
         return instance.__Create__(Node_Context);
     }
     
     [CreateDefault]
     [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-    public static DirectoryParser CreateDefault()
+    public static DirectoryParser_OYruLqxJ26bMT7ceowGSRi CreateDefault()
     {
-        var instance = new DirectoryParser(NodeContext.Default, NewIdentity());
+        var instance = new DirectoryParser_OYruLqxJ26bMT7ceowGSRi(NodeContext.Default, NewIdentity());
         return instance.__CreateDefault__();
     }
     
     [return: Pin("State Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-    public DirectoryParser Update([SerializedDefaultValue("", false)] VL.Lib.IO.Path Directory_In, string Pack_In, SpreadBuilder<MyLink_C> XML_Items_In, [Pin("Output", PinVisibility.Visible, false, PinGroupKind.None, 0)] out SpreadBuilder<MyLink_C> Output_Out)
+    public DirectoryParser_OYruLqxJ26bMT7ceowGSRi Update([SerializedDefaultValue("", false)] VL.Lib.IO.Path Directory_In, string Pack_In, SpreadBuilder<MyLink_C> XML_Items_In, [Pin("Output", PinVisibility.Visible, false, PinGroupKind.None, 0)] out SpreadBuilder<MyLink_C> Output_Out)
     {
         var nodeContext  = this.__GetContext__();
         var foldersOnly = __slot_DPyMvjGqGLcQLvd9Nx0zO7;
@@ -61,7 +61,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
         var Parsed_XML_Directory_Items = Directory_Items.AsEnumerable();
         var Directory_XML_Items_Builder = XML_Items_In;
         if (Directory_Parsed) {
-            HelpBrowser.PackParsing.DirectoryParser.AddDistinct(XML_Items_In, Parsed_XML_Directory_Items, out Directory_XML_Items_Builder);
+            DirectoryParser._Operations_.AddDistinct(XML_Items_In, Parsed_XML_Directory_Items, out Directory_XML_Items_Builder);
         }
         var outerLoop = __loop_KRUQXIrvePwOXZJHMufaFx ?? new ImmutableLifetimeManager(default(Spread<object>));
         var outerIterator = outerLoop.GetIterator(nodeContext);
@@ -76,7 +76,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
                 }
                 var assetsFolderName = __slot_UgXe2gFLFsNPIxsjcCVIXi;
                 var Root_Folder_Name = __slot_Rmv7cBf3x5fOLycaVKCukB;
-                HelpBrowser.PackParsing.DirectoryParser.GetFolderName(folder, out var folderName);
+                DirectoryParser._Operations_.GetFolderName(folder, out var folderName);
                 SpreadBuilder<MyLink_C> folderOutput;
                 var folderState = CompilationHelper.Restore<FolderState>(iterationState.IfState, nodeContext);
                 if (folderName != Root_Folder_Name && folderName != assetsFolderName)
@@ -85,7 +85,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
                     {
                         folderState = new FolderState();
                         folderState.SubDirNode = SubDir.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "CaJ4nvyLONREen7f4EtJeC", 257146u));
-                        folderState.FolderReaderNode = HelpBrowser.PackParsing.FolderReader.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "HXOupYKIeGTKX7LC9Vrd2S", 257160u));
+                        folderState.FolderReaderNode = FolderReader_EoBppvyP6gWMzjsxxwcEtr.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "HXOupYKIeGTKX7LC9Vrd2S", 257160u));
                     }
                     var filter_a = "*.*";
                     var getFilesInSubdirs_a = false;
@@ -97,7 +97,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
                     var folderItemsBuilder = Directory_XML_Items_Builder;
                     if (Folder_Parsed)
                     {
-                        HelpBrowser.PackParsing.DirectoryParser.AddDistinct(Directory_XML_Items_Builder, Folder_Items, out folderItemsBuilder);
+                        DirectoryParser._Operations_.AddDistinct(Directory_XML_Items_Builder, Folder_Items, out folderItemsBuilder);
                     }
                     var subFolderLoop = folderState.SubFolderLoop ?? new ImmutableLifetimeManager(default(Spread<object>));
                     var subFolderIterator = subFolderLoop.GetIterator(nodeContext);
@@ -109,7 +109,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
                             if (!subFolderIterator.MoveNext<SubFolderState>(out var subFolderState))
                             {
                                 subFolderIterator.Add(subFolderState = new SubFolderState());
-                                subFolderState.FolderReaderNode = HelpBrowser.PackParsing.FolderReader.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "R2R8Jc9DJxrVEMjzoNM9cO", 257122u));
+                                subFolderState.FolderReaderNode = FolderReader_EoBppvyP6gWMzjsxxwcEtr.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "R2R8Jc9DJxrVEMjzoNM9cO", 257122u));
                             }
                             var doParseSubFolder = false;
                             var subFolderReader = subFolderState.FolderReaderNode.Update(subFolder, Pack_In, folderName, doParseSubFolder, out var Directory_Items_a, out var Directory_Parsed_a);
@@ -117,11 +117,11 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
                             var subFolderItemsBuilder = folderItemsBuilder;
                             if (Directory_Parsed_a)
                             {
-                                HelpBrowser.PackParsing.DirectoryParser.AddDistinct(folderItemsBuilder, Parsed_XML_Directory_Items_a, out subFolderItemsBuilder);
+                                DirectoryParser._Operations_.AddDistinct(folderItemsBuilder, Parsed_XML_Directory_Items_a, out subFolderItemsBuilder);
                             }
                             if (__GetContext__().IsImmutable)
                             {
-                                if (!EqualityComparer<FolderReader>.Default.Equals(subFolderReader, subFolderState.FolderReaderNode))
+                                if (!EqualityComparer<FolderReader_EoBppvyP6gWMzjsxxwcEtr>.Default.Equals(subFolderReader, subFolderState.FolderReaderNode))
                                 {
                                     subFolderState = new SubFolderState(subFolderState) { FolderReaderNode = subFolderReader };
                                 }
@@ -142,7 +142,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
                     if (__GetContext__().IsImmutable)
                     {
                         if (!EqualityComparer<SubDir>.Default.Equals(subDirNode, folderState.SubDirNode)
-                            || !EqualityComparer<FolderReader>.Default.Equals(folderReaderNode, folderState.FolderReaderNode)
+                            || !EqualityComparer<FolderReader_EoBppvyP6gWMzjsxxwcEtr>.Default.Equals(folderReaderNode, folderState.FolderReaderNode)
                             || !EqualityComparer<ImmutableLifetimeManager>.Default.Equals(subFolderLoop, folderState.SubFolderLoop))
                         {
                             folderState = new FolderState(folderState) { SubDirNode = subDirNode, FolderReaderNode = folderReaderNode, SubFolderLoop = subFolderLoop };
@@ -183,10 +183,10 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
         if (__GetContext__().IsImmutable)
         {
             if (!EqualityComparer<SubDir>.Default.Equals(_dirs, __p_JWZI71LYrCPPYcwCP6A03m)
-                || !EqualityComparer<FolderReader>.Default.Equals(folderReader, __p_CGqOBQ7toI0QZNb2UEBFyI)
+                || !EqualityComparer<FolderReader_EoBppvyP6gWMzjsxxwcEtr>.Default.Equals(folderReader, __p_CGqOBQ7toI0QZNb2UEBFyI)
                 || !EqualityComparer<ImmutableLifetimeManager>.Default.Equals(outerLoop, __loop_KRUQXIrvePwOXZJHMufaFx))
             {
-                _ = new DirectoryParser(this)
+                _ = new DirectoryParser_OYruLqxJ26bMT7ceowGSRi(this)
                 {
                     __p_JWZI71LYrCPPYcwCP6A03m = _dirs, __p_CGqOBQ7toI0QZNb2UEBFyI = folderReader, __loop_KRUQXIrvePwOXZJHMufaFx = outerLoop
                 };
@@ -202,12 +202,12 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
     }
     
 	[return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-	public DirectoryParser __Create__([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] VL.Core.NodeContext Node_Context)
+	public DirectoryParser_OYruLqxJ26bMT7ceowGSRi __Create__([Pin("Node Context", PinVisibility.Hidden, false, PinGroupKind.None, 0)] VL.Core.NodeContext Node_Context)
 	{
 	    System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 	    var nodeContext = Node_Context;
 	    var subDir = SubDir.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "JWYJ46BKrDRKVslIG2T50r", 257206u));
-	    var folderReader = HelpBrowser.PackParsing.FolderReader.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "CGaVLZ2hwZ1CYVd7DOLTwM", 257240u));
+	    var folderReader = FolderReader_EoBppvyP6gWMzjsxxwcEtr.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "CGaVLZ2hwZ1CYVd7DOLTwM", 257240u));
 	    var _ = this;
 	    this.__p_JWZI71LYrCPPYcwCP6A03m = subDir;
 	    this.__p_CGqOBQ7toI0QZNb2UEBFyI = folderReader;
@@ -216,12 +216,12 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
 	}
 	
 	[return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-	public DirectoryParser __CreateDefault__()
+	public DirectoryParser_OYruLqxJ26bMT7ceowGSRi __CreateDefault__()
 	{
 	    var nodeContext = NodeContext.Default;
 	    var _ = this;
 	    __p_JWZI71LYrCPPYcwCP6A03m = SubDir.CreateDefault();
-	    __p_CGqOBQ7toI0QZNb2UEBFyI = HelpBrowser.PackParsing.FolderReader.CreateDefault();
+	    __p_CGqOBQ7toI0QZNb2UEBFyI = FolderReader_EoBppvyP6gWMzjsxxwcEtr.CreateDefault();
 	    __loop_KRUQXIrvePwOXZJHMufaFx = null;
 	    return _;
 	}
@@ -245,15 +245,15 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
 	    }
 	}
 
-        public DirectoryParser()
+        public DirectoryParser_OYruLqxJ26bMT7ceowGSRi()
         {
 	    }
 	
-		public DirectoryParser(NodeContext context, uint identity) : base(context, identity)
+		public DirectoryParser_OYruLqxJ26bMT7ceowGSRi(NodeContext context, uint identity) : base(context, identity)
 		{
 	    }
 
-		public DirectoryParser(DirectoryParser other) : base(other)
+		public DirectoryParser_OYruLqxJ26bMT7ceowGSRi(DirectoryParser_OYruLqxJ26bMT7ceowGSRi other) : base(other)
 		{
 	    	__p_JWZI71LYrCPPYcwCP6A03m = other.__p_JWZI71LYrCPPYcwCP6A03m;
 	    	__p_CGqOBQ7toI0QZNb2UEBFyI = other.__p_CGqOBQ7toI0QZNb2UEBFyI;
@@ -268,16 +268,16 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
 	            __loop_KRUQXIrvePwOXZJHMufaFx: CompilationHelper.GetValueOrExisting(values, "__loop_KRUQXIrvePwOXZJHMufaFx", ref __loop_KRUQXIrvePwOXZJHMufaFx));
 	    }
 	
-	    internal DirectoryParser __WITH__(SubDir __p_JWZI71LYrCPPYcwCP6A03m, FolderReader __p_CGqOBQ7toI0QZNb2UEBFyI, ImmutableLifetimeManager __loop_KRUQXIrvePwOXZJHMufaFx)
+	    internal DirectoryParser_OYruLqxJ26bMT7ceowGSRi __WITH__(SubDir __p_JWZI71LYrCPPYcwCP6A03m, FolderReader_EoBppvyP6gWMzjsxxwcEtr __p_CGqOBQ7toI0QZNb2UEBFyI, ImmutableLifetimeManager __loop_KRUQXIrvePwOXZJHMufaFx)
 	    {
 	        var _ = this;
 	        if (__GetContext__().IsImmutable)
 	        {
 	            if (!EqualityComparer<SubDir>.Default.Equals(__p_JWZI71LYrCPPYcwCP6A03m, this.__p_JWZI71LYrCPPYcwCP6A03m)
-	                || !EqualityComparer<FolderReader>.Default.Equals(__p_CGqOBQ7toI0QZNb2UEBFyI, this.__p_CGqOBQ7toI0QZNb2UEBFyI)
+	                || !EqualityComparer<FolderReader_EoBppvyP6gWMzjsxxwcEtr>.Default.Equals(__p_CGqOBQ7toI0QZNb2UEBFyI, this.__p_CGqOBQ7toI0QZNb2UEBFyI)
 	                || !EqualityComparer<ImmutableLifetimeManager>.Default.Equals(__loop_KRUQXIrvePwOXZJHMufaFx, this.__loop_KRUQXIrvePwOXZJHMufaFx))
 	            {
-	                _ = new DirectoryParser(this)
+	                _ = new DirectoryParser_OYruLqxJ26bMT7ceowGSRi(this)
 	                {
 	                    __p_JWZI71LYrCPPYcwCP6A03m = __p_JWZI71LYrCPPYcwCP6A03m, __p_CGqOBQ7toI0QZNb2UEBFyI = __p_CGqOBQ7toI0QZNb2UEBFyI, __loop_KRUQXIrvePwOXZJHMufaFx = __loop_KRUQXIrvePwOXZJHMufaFx
 	                };
@@ -320,7 +320,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
     private sealed class FolderState : System.IDisposable
     {
         public SubDir SubDirNode;
-        public FolderReader FolderReaderNode;
+        public FolderReader_EoBppvyP6gWMzjsxxwcEtr FolderReaderNode;
         public ImmutableLifetimeManager SubFolderLoop;
 
         public FolderState()
@@ -345,7 +345,7 @@ public sealed partial class DirectoryParser : PatchedObject, System.IDisposable
     [Serializable]
     private sealed class SubFolderState : System.IDisposable
     {
-        public FolderReader FolderReaderNode;
+        public FolderReader_EoBppvyP6gWMzjsxxwcEtr FolderReaderNode;
 
         public SubFolderState()
         {

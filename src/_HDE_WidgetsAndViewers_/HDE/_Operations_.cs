@@ -321,6 +321,22 @@ namespace _HDE_WidgetsAndViewers_.HDE
             string s = d.ToString(d_1, d_2);
             Result_Out = s;
         }
+
+        /// <summary>
+        /// Returns One instead of a value that equals Zero, and any other value unchanged, so that
+        /// a step computed from it never collapses to zero.
+        /// </summary>
+        [VL.AppServices.CompilerServices.Element(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", Name = "AvoidZero")]
+        [VL.Core.CompilerServices.ShowCategory(false)]
+        public static void AvoidZero<T, AdM>([VL.Core.Import.Pin(Name = "Input")] T Input_In, [VL.Core.Import.Pin(Name = "Output")] out T Output_Out)
+            where AdM : struct, _CoreLibBasics_.Math.IAdaptiveZero<T>, _CoreLibBasics_.Math.IAdaptiveOne<T>, _CoreLibBasics_.Math.IAdaptiveOperatorEquals<T>
+        {
+            var adaptive = default(AdM);
+            adaptive.Zero(out T zero);
+            adaptive.OperatorEquals(Input_In, zero, out bool isZero);
+            adaptive.One(out T one);
+            Output_Out = isZero ? one : Input_In;
+        }
         #endregion
 
         /// <summary>

@@ -137,7 +137,7 @@ namespace _Inspector_HDE_.Inspector
       var __p__IjIrMhOCrJ7MNiSieewa09 = (TimerFlop_P)(__p_IjIrMhOCrJ7MNiSieewa09);
       // The second argument is fixed to false, so the timer is driven only by the hover signal and
       // the delay.
-      __p__IjIrMhOCrJ7MNiSieewa09 = __p__IjIrMhOCrJ7MNiSieewa09.Update((bool)(__v__5XSLSShCgE8NeCm52bJRuV),(bool)(false),(float)(__v__KxgBEbQuVOoOAWwZQ3cKcy),out var __v__ZYcGn9Xgj7GOGGyB3CmwVQ,out var __v__k1EQUF8xUN4OBvyp0iiBEM);
+      __p__IjIrMhOCrJ7MNiSieewa09 = __p__IjIrMhOCrJ7MNiSieewa09.Update((bool)(__v__5XSLSShCgE8NeCm52bJRuV),(bool)(false),(float)(__v__KxgBEbQuVOoOAWwZQ3cKcy),out bool __v__ZYcGn9Xgj7GOGGyB3CmwVQ,out bool __v__k1EQUF8xUN4OBvyp0iiBEM);
       bool __v__QAVBZimKI5MISYtNyzIp81;
       // A missing parent form blocks showing, since ShowTooltip needs a form.
       _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(Parent_Form_In),out __v__QAVBZimKI5MISYtNyzIp81,out _);

@@ -1,9 +1,6 @@
 namespace _Inspector_HDE_.Inspector
 {
     #nullable enable
-    [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = ((global::System.String)("ACWJI0mklvQQNpr2cFPDew")), PersistentId = ((global::System.String)("EWSACo7m6JqLCgpXG2uJpZ")), Name = ((global::System.String)("PadAndPropertyData")))]
-    [global::VL.Core.CompilerServices.NameAttribute(((global::System.String)("PadAndPropertyData")))]
-    [global::System.Serializable]
     public sealed partial class PadAndPropertyData_C : global::VL.Core.PatchedObject<PadAndPropertyData_C>, global::System.IDisposable
     {
         /// <summary>

@@ -1,7 +1,6 @@
 using VL.Lang.PublicAPI;
 using VL.Core;
 using Stride.Core.Mathematics;
-using VL.ImGui.Styling;
 using VL.HDE.FS;
 using VL.HDE.FS.Actions;
 using VL.ImGui.Widgets;

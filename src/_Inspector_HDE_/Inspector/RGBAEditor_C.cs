@@ -12,7 +12,6 @@ namespace _Inspector_HDE_.Inspector
     using global::VL.Lib.Collections;
     using global::VL.Lib.Reactive;
     using global::VL.Lang;
-    using global::VL.Lib.Scheduling;
     using global::VL.Model.Lib.Reactive;
     using global::VL.Core.Import;
     using global::VL.Core;
@@ -61,7 +60,6 @@ namespace _Inspector_HDE_.Inspector
     #line default
     using global::_VL_ImGui_.ImGui.Widgets;
     using global::VL.Lib.Primitive;
-    using global::VL.Core.System;
     using global::_CoreLibBasics_.Primitive.Boolean;
     using global::VL.Lang.Control;
     using global::_CoreLibBasics_._2D.Vector2;

@@ -132,7 +132,7 @@ namespace _Inspector_HDE_.Inspector
       // the casts throws InvalidCastException.
       codePatch_3.AddInput(@"Selection", typeof(bool), 0, true);
       codePatch_3.AddInput(@"Spread(Object)", typeof(global::VL.Lib.Collections.Spread<object>), 1, true);
-      codePatch_3.AddOutput(@"Selection", typeof(global::VL.Lib.Collections.Spread<object>), 0, shouldPin: true);
+      codePatch_3.AddOutput(@"Selection", typeof(global::VL.Lib.Collections.Spread<object>), 0, true);
       
       // The channels are passed in the same order as the AddInput calls. The pin channel comes
       // first and the editor's current selection second.

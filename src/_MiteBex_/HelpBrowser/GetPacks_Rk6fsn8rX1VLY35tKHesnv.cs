@@ -149,7 +149,7 @@ namespace _MiteBex_.HelpBrowser
                                 // Types are left empty and the count is 0 here. The help tags and
                                 // archetype stacks come from the help reader, while the package
                                 // tags come from the package description.
-                                var __p_T92H4Lawp3ZNSJymxcZ6CO = Pack_R.Create(__nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "T91R5Ancb7ILWLstaxL0GH", 249669u), _id_in, _desc_in, _authors_Out, _version_in, _tags_in, _projectUrl_Out, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Type_R>(), 0, _hasHelp_in, _tags_Out, _archetypeStacks_Out);
+                                var __p_T92H4Lawp3ZNSJymxcZ6CO = Pack_R.Create(__nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "T91R5Ancb7ILWLstaxL0GH", 249669u), _id_in, _desc_in, _authors_Out, _version_in, _tags_in, _projectUrl_Out, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Generic.KeyValuePair<string, string>>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Type_R>(), 0, _hasHelp_in, _tags_Out, _archetypeStacks_Out);
                                 _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<Pack_R>(PackArray_p_In, __p_T92H4Lawp3ZNSJymxcZ6CO, out var __p_RLlLsrjVZz0LwasVqHwh35);
                                 // Every package's help links go into one flat list, in sorted
                                 // package order.
@@ -188,7 +188,7 @@ namespace _MiteBex_.HelpBrowser
                                 var _version_in = currentPackage.Version;
                                 var _tags_in = currentPackage.Tags;
                                 _CoreLibBasics_.Primitive.Object._Operations_.ToString(currentPackage.ProjectUrl, out var _projectUrl_Out);
-                                var __p_T92H4Lawp3ZNSJymxcZ6CO = Pack_R.Create(__nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "T91R5Ancb7ILWLstaxL0GH", 249669u), _id_in, _desc_in, _authors_Out, _version_in, _tags_in, _projectUrl_Out, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Type_R>(), 0, _hasHelp_in, _tags_Out, _archetypeStacks_Out);
+                                var __p_T92H4Lawp3ZNSJymxcZ6CO = Pack_R.Create(__nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "T91R5Ancb7ILWLstaxL0GH", 249669u), _id_in, _desc_in, _authors_Out, _version_in, _tags_in, _projectUrl_Out, _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Generic.KeyValuePair<string, string>>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Type_R>(), 0, _hasHelp_in, _tags_Out, _archetypeStacks_Out);
                                 _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<Pack_R>(PackArray_p_In, __p_T92H4Lawp3ZNSJymxcZ6CO, out var __p_RLlLsrjVZz0LwasVqHwh35);
                                 _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.AddRange<MyLink_C>(MyLinkArray_p_Out, _if_Out, out var __p_CM1eANvIyEwNRipMKmbhya);
                                 if (@__GetContext__().IsImmutable) 

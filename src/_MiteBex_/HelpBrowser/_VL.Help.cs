@@ -11,6 +11,9 @@ namespace _MiteBex_.HelpBrowser
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
     using global::VL.Core.Import;
+    using NameAttribute = global::NameAttribute;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
     using global::VL.Lib.Collections;
     /// <summary>
     /// Immutable help page record with a title and its topics; every setter returns a new instance

@@ -134,7 +134,9 @@ namespace _VL_UI_HelpBrowser_.HelpBrowser
             }
             __p_ContentLoading = __p_ContentLoading!.Update(bounds, Content_In, out var loadingLayer);
 
-            __p_Group = __p_Group!.Update(new VL.Skia.ILayer?[] { __p_ClientBounds, consoleLayer, pageLayer, naviLayer, loadingLayer }!, false, true, out var output);
+            // Drawn in order, the loading overlay over the page and the navigation; the console comes
+            // last so that it is the first to see each notification (it never handles one).
+            __p_Group = __p_Group!.Update(new VL.Skia.ILayer?[] { __p_ClientBounds, pageLayer, naviLayer, loadingLayer, consoleLayer }!, false, true, out var output);
             Output_Out = output;
             return this;
         }

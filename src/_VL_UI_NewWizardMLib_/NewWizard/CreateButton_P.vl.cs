@@ -24,7 +24,6 @@ using VL.AppServices.CompilerServices;
 using VL.AppServices.CompilerServices.CustomRegion;
 using VL.Model;
 using VL.ImGui.Widgets;
-using VL.ImGui.Styling;
 using VL.Core.Commands;
 
 namespace _VL_UI_NewWizardMLib_.NewWizard

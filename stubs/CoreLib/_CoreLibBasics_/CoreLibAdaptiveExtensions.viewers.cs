@@ -1,6 +1,6 @@
-// Stand-in for the core library's adaptive text conversions (added for the viewers part): patches call ToString and
-// ToString_Format on a value of an adaptive-implementations struct seen only through its IAdaptiveToString /
-// IAdaptiveToString_Format interface (a type parameter). Each dispatches to the struct's own method of that name
+// Stand-in for the core library's adaptive text conversions and constants (added for the viewers part): patches call
+// ToString, ToString_Format, Zero, One and OperatorEquals on a value of an adaptive-implementations struct seen only through its IAdaptiveToString /
+// IAdaptiveToString_Format / IAdaptiveZero / IAdaptiveOne / IAdaptiveOperatorEquals interface (a type parameter). Each dispatches to the struct's own method of that name
 // (static or instance) and falls back to the plain conversion.
 
 public static partial class CoreLibAdaptiveExtensions
@@ -15,6 +15,50 @@ public static partial class CoreLibAdaptiveExtensions
     {
         if (!TryToStringVia(adaptive, "ToString_Format", input, format, out result))
             result = input is global::System.IFormattable formattable ? formattable.ToString(format, null) : input?.ToString() ?? "";
+    }
+
+    public static void Zero<T>(this _CoreLibBasics_.Math.IAdaptiveZero<T> adaptive, out T output)
+    {
+        if (!TryConstantVia(adaptive, "Zero", out output))
+            output = default(T);
+    }
+
+    public static void One<T>(this _CoreLibBasics_.Math.IAdaptiveOne<T> adaptive, out T output)
+    {
+        if (!TryConstantVia(adaptive, "One", out output))
+            output = _CoreLibBasics_.Math.Num.To<T>(1);
+    }
+
+    public static void OperatorEquals<T>(this _CoreLibBasics_.Math.IAdaptiveOperatorEquals<T> adaptive, T input, T input2, out bool result)
+    {
+        result = global::System.Collections.Generic.EqualityComparer<T>.Default.Equals(input, input2);
+        if (adaptive == null) return;
+        foreach (var m in adaptive.GetType().GetMethods())
+        {
+            var ps = m.GetParameters();
+            if (m.Name != "OperatorEquals" || ps.Length != 3 || ps[0].ParameterType != typeof(T) || ps[1].ParameterType != typeof(T) || !ps[2].IsOut) continue;
+            var args = new object[] { input, input2, null };
+            m.Invoke(m.IsStatic ? null : adaptive, args);
+            result = (bool)args[2];
+            return;
+        }
+    }
+
+    /// <summary>Calls name(out T output) of the struct, if it has one.</summary>
+    static bool TryConstantVia<T>(object adaptive, string name, out T output)
+    {
+        output = default(T);
+        if (adaptive == null) return false;
+        foreach (var m in adaptive.GetType().GetMethods())
+        {
+            var ps = m.GetParameters();
+            if (m.Name != name || ps.Length != 1 || !ps[0].IsOut || ps[0].ParameterType.GetElementType() != typeof(T)) continue;
+            var args = new object[1];
+            m.Invoke(m.IsStatic ? null : adaptive, args);
+            output = (T)args[0];
+            return true;
+        }
+        return false;
     }
 
     /// <summary>Calls name(T input, [string format,] out string result) of the struct, if it has one.</summary>

@@ -20,8 +20,8 @@ namespace _VL_LogView_.System.Logging.LogUI.Widgets
             where TChannel : IChannel<Spread<T>>
         {
             contextOut = context;
-            var frame = VL.ImGui.Context.Resolve(context);
-            if (frame == null || severities == null)
+            // draws only while an ImGui frame is being built (as the ImGui widgets do)
+            if (VL.ImGui.Context.Current == null || severities == null)
                 return this;
             var shown = filter != null && filter.Value != null ? filter.Value.ToList() : severities.ToList();
             var list = severities.ToList();

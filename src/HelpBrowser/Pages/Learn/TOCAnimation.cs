@@ -4,11 +4,12 @@ using VL.Core.Import;
 using VL.Lib.Animation;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
+using VL.Model;
 
-namespace HelpBrowser.Pages.Learn
+namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
 {
     [ProcessNode]
-    public sealed class TOCAnimation : IDisposable
+    public sealed class TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS : IDisposable
     {
         /// <summary>
         /// These statics are shared by every instance, so changing one changes all TOC panels.
@@ -23,7 +24,7 @@ namespace HelpBrowser.Pages.Learn
         private _CoreLibBasics_.Animation.Filter<float> filter;
         private _CoreLibBasics_.Control.OnOpen onOpen;
 
-        public TOCAnimation([Pin(Visibility = PinVisibility.Hidden)] NodeContext nodeContext)
+        public TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS([Pin(Visibility = PinVisibility.Hidden)] NodeContext nodeContext)
         {
             IFrameClock clock = _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault();
             inputs = null;
@@ -34,19 +35,24 @@ namespace HelpBrowser.Pages.Learn
         /// <summary>
         /// Used only by CreateDefault, which builds an instance without a node context.
         /// </summary>
-        private TOCAnimation()
+        private TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS()
         {
             inputs = null;
             filter = _CoreLibBasics_.Animation.Filter<float>.CreateDefault();
             onOpen = _CoreLibBasics_.Control.OnOpen.CreateDefault();
         }
 
-        public static TOCAnimation CreateDefault()
+        public static TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS Create(NodeContext nodeContext)
         {
-            return new TOCAnimation();
+            return new TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS(nodeContext);
         }
 
-        public TOCAnimation Update(int Active, out float Width)
+        public static TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS CreateDefault()
+        {
+            return new TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS();
+        }
+
+        public TOCAnimation_Rp40p8xCGWjQdl2NpBxmrS Update(int Active, out float Width)
         {
             // The builder reuses the previous spread when its contents match, so inputs stays the
             // same instance across frames while the two widths are unchanged.

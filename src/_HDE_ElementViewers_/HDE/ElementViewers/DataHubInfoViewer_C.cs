@@ -9,6 +9,8 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
     using VL.Core.CompilerServices;
     using VL.Core.Diagnostics;
     using VL.Core.Import;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
     using VL.Core.Utils;
     using VL.Lang.PublicAPI;
     using VL.Lib.Basics.Resources;

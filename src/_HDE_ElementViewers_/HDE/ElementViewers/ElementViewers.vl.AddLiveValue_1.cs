@@ -22,6 +22,9 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
   using VL.Core;
   using VL.Core.CompilerServices;
   using VL.Core.Import;
+  using NameAttribute = global::NameAttribute;
+  using PinAttribute = global::PinAttribute;
+  using SmellAttribute = global::SmellAttribute;
   using VL.Core.Utils;
   using VL.Lang.PublicAPI;
   using VL.Lib.Collections;

@@ -10,6 +10,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using NameAttribute = global::NameAttribute;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
     using VL.UI;
 
     [Serializable]

@@ -5,10 +5,7 @@ using System.Runtime.CompilerServices;
 
 using _HDE_StylesAndSettings_.HDE.Styles;
 using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
-using PinAttribute = VL.Core.Import.PinAttribute;
-using SmellAttribute = VL.Core.Import.SmellAttribute;
 using ShowCategoryAttribute = VL.Core.CompilerServices.ShowCategoryAttribute;
-using NameAttribute = VL.Core.CompilerServices.NameAttribute;
 
 namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 {

@@ -4,6 +4,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
     using VL.UI;
     using VL.Skia;
     using Stride.Core.Mathematics;

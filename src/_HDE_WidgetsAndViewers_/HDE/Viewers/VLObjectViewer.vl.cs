@@ -20,9 +20,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
     using _CoreLibBasics_.Primitive;
     using _HDE_WidgetsAndViewers_.HDE.TooltipWidgets;
     using _HDE_WidgetsAndViewers_.HDE.Viewers.VLObjectViewer;
-    using _System_Object_.System;
     using _System_Reflection_.System.Reflection;
-    using _System_Text_.System.Text;
     using _VL_Collections_.Collections;
     
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "QiD3LuN1OokXULAE2QusW3", Name = "VLObjectViewer")]
@@ -67,8 +65,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object?> values)
         {
             System.Collections.Immutable.ImmutableHashSet<global::System.String> __slot_DsDPG4UatlsOB9VQCZT7Ie = VL.AppServices.CompilationHelper.GetValueOrExisting<global::System.Collections.Immutable.ImmutableHashSet<global::System.String>>(values, nameof(__slot_DsDPG4UatlsOB9VQCZT7Ie), this.__slot_DsDPG4UatlsOB9VQCZT7Ie);
-            var __p_JAYjXhTekBUOP982LPf90q = VL.AppServices.CompilationHelper.GetValueOrExisting<TooMuch_P>(values, nameof(__p_JAYjXhTekBUOP982LPf90q), this.__p_JAYjXhTekBUOP982LPf90q);
-            var __if_L69ItNU6Ix6LCzUYP2hGuj = VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, nameof(__if_L69ItNU6Ix6LCzUYP2hGuj), this.__if_L69ItNU6Ix6LCzUYP2hGuj);
+            TooMuch_P __p_JAYjXhTekBUOP982LPf90q = VL.AppServices.CompilationHelper.GetValueOrExisting<TooMuch_P>(values, nameof(__p_JAYjXhTekBUOP982LPf90q), this.__p_JAYjXhTekBUOP982LPf90q);
+            object __if_L69ItNU6Ix6LCzUYP2hGuj = VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, nameof(__if_L69ItNU6Ix6LCzUYP2hGuj), this.__if_L69ItNU6Ix6LCzUYP2hGuj);
             return this.__WITH__(__slot_DsDPG4UatlsOB9VQCZT7Ie, __p_JAYjXhTekBUOP982LPf90q, __if_L69ItNU6Ix6LCzUYP2hGuj);
         }
         

@@ -77,10 +77,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             global::_HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_P __p_PP1otlW1UCoLH8VjKU13zP = this.__p_PP1otlW1UCoLH8VjKU13zP;
             // The paint must update first. Its Frame_Out output is the context the matrix widget
             // is drawn with below.
-            __p_PP1otlW1UCoLH8VjKU13zP = __p_PP1otlW1UCoLH8VjKU13zP.Update(Skin_Out : out var Skin_Out, Height_Out : out var Height_Out, Left_Out : out var Left_Out, Top_Out : out var Top_Out, Right_Out : out var Right_Out, Bottom_Out : out var Bottom_Out, Frame_Out : out var Frame_Out, ValueText_Out : out var ValueText_Out, ValueHex_Out : out var ValueHex_Out, Text_Out : out var Text_Out);
+            __p_PP1otlW1UCoLH8VjKU13zP = __p_PP1otlW1UCoLH8VjKU13zP.Update(out var Skin_Out, out var Height_Out, out var Left_Out, out var Top_Out, out var Right_Out, out var Bottom_Out, out var Frame_Out, out var ValueText_Out, out var ValueHex_Out, out var Text_Out);
             this.__p_PP1otlW1UCoLH8VjKU13zP = __p_PP1otlW1UCoLH8VjKU13zP;
             global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.MatrixWidget_P __p_CgvoVCcUeC0PSrqrJvQTkn = this.__p_CgvoVCcUeC0PSrqrJvQTkn;
-            __p_CgvoVCcUeC0PSrqrJvQTkn = __p_CgvoVCcUeC0PSrqrJvQTkn.Update(@value : @value, context : Frame_Out, widget : out global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Row_R @_Widget_Out);
+            __p_CgvoVCcUeC0PSrqrJvQTkn = __p_CgvoVCcUeC0PSrqrJvQTkn.Update(@value, Frame_Out, out global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Row_R @_Widget_Out);
             this.__p_CgvoVCcUeC0PSrqrJvQTkn = __p_CgvoVCcUeC0PSrqrJvQTkn;
             // The row produced by the matrix widget is the widget shown in the tooltip.
             VL.UI.IWidget __RETURN_VALUE__ = (global::VL.UI.IWidget)@_Widget_Out;
@@ -587,7 +587,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // Read on each call, so a change to the static slot takes effect at the next update.
             global::Stride.Core.Mathematics.Vector2 Size_In = global::_HDE_WidgetsAndViewers_.HDE.Viewers.EmptyViewer_C.__slot_BqLcqZLk1KQNR775PdD0Rt;
             global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R __p_N28uRy5Tm8rOdmwU3yrCNO = this.__p_N28uRy5Tm8rOdmwU3yrCNO;
-            __p_N28uRy5Tm8rOdmwU3yrCNO = __p_N28uRy5Tm8rOdmwU3yrCNO.Update(Size : Size_In);
+            __p_N28uRy5Tm8rOdmwU3yrCNO = __p_N28uRy5Tm8rOdmwU3yrCNO.Update(Size_In);
             this.__p_N28uRy5Tm8rOdmwU3yrCNO = __p_N28uRy5Tm8rOdmwU3yrCNO;
             // The empty widget state itself is the widget returned, so the caller gets the
             // instance that is kept in the field.

@@ -514,6 +514,64 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 			return this;
 		}
 
+		[VL.Core.Import.Smell((VL.Core.SymbolSmell)16)]
+		[return: VL.Core.Import.Pin(IsState = true)]
+		public ArrowButton_C<T> __Create__<AdM>([VL.Core.Import.Pin(Name = "Node Context", Visibility = (VL.Model.PinVisibility)2)] VL.Core.NodeContext Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T> {
+			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+			var k = Node_Context;
+			__p_J8a8kEbSMvYNGaFob0Jxdi = _VL_Skia_.Graphics.Skia.Text.MeasureText_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "J8a8kEbSMvYNGaFob0Jxdi"));
+			__p_JqZ30wzthvfPvOzbxZWnpQ = _VL_Skia_.Graphics.Skia.IO.Mouse_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "JqZ30wzthvfPvOzbxZWnpQ"));
+			__p_MztjTsCENBVNexlw8gGY8h = _CoreLibBasics_.Control.TogEdge_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "MztjTsCENBVNexlw8gGY8h"));
+			// The notification starts from the default of T; Update sends the id on each click.
+			global::_VL_Reactive_.Reactive.ToObservable._Operations_.Create_H<T>(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "RbgNx83tVbeLSUW4n8Ammo"), out __p_RbgNx83tVbeLSUW4n8Ammo);
+			__p_LqAQAVUAgluMa7pFJG2pm1 = _VL_Skia_.Graphics.Skia.Paint.Fill_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "LqAQAVUAgluMa7pFJG2pm1"));
+			__p_ARNC7vGpHZlQP4bnlAWfet = _VL_Skia_.Graphics.Skia.Layers.Circle_Circle_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "ARNC7vGpHZlQP4bnlAWfet"));
+			__p_IfZYhF4mTIiOYNRQ7tJdQY = _VL_Skia_.Graphics.Skia.Paint.Stroke_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "IfZYhF4mTIiOYNRQ7tJdQY"));
+			__p_S87ulsm8M9RPHDfpGm6Yvz = _VL_Skia_.Graphics.Skia.Layers.DrawPath_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "S87ulsm8M9RPHDfpGm6Yvz"));
+			__p_KZ5owUh4ipGL0T1rWPzXXB = _CoreLibBasics_.Control.Toggle_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "KZ5owUh4ipGL0T1rWPzXXB"));
+			__p_KHC6AmKEk1pLOQHf8LW5gg = _VL_Skia_.Graphics.Skia.Transform.Transform_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "KHC6AmKEk1pLOQHf8LW5gg"));
+			__p_IC2u1R0qfkIPxegM0gzQNo = _VL_Skia_.Graphics.Skia.Layers.Text.Text_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "IC2u1R0qfkIPxegM0gzQNo"));
+			__p_MAc79etuYSpQVHRTui5cr4 = Underline_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "MAc79etuYSpQVHRTui5cr4"));
+			__p_NygqgFnfGNsQKfdi4Jvate = _VL_Skia_.Graphics.Skia.Group_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "NygqgFnfGNsQKfdi4Jvate"));
+			__p_IrHYQ7x7R2TMrJOv4fxSD5 = InputChanged_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "IrHYQ7x7R2TMrJOv4fxSD5"));
+			return this.__CreateDefaultFields__<AdM>();
+		}
+
+		[VL.Core.Import.Smell((VL.Core.SymbolSmell)24)]
+		[return: VL.Core.Import.Pin(IsState = true)]
+		public ArrowButton_C<T> __CreateDefault__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T> {
+			__p_J8a8kEbSMvYNGaFob0Jxdi = _VL_Skia_.Graphics.Skia.Text.MeasureText_P.CreateDefault();
+			__p_JqZ30wzthvfPvOzbxZWnpQ = _VL_Skia_.Graphics.Skia.IO.Mouse_P.CreateDefault();
+			__p_MztjTsCENBVNexlw8gGY8h = _CoreLibBasics_.Control.TogEdge_P.CreateDefault();
+			__p_RbgNx83tVbeLSUW4n8Ammo = new VL.Lib.Reactive.ToObservable<T>();
+			__p_LqAQAVUAgluMa7pFJG2pm1 = _VL_Skia_.Graphics.Skia.Paint.Fill_P.CreateDefault();
+			__p_ARNC7vGpHZlQP4bnlAWfet = _VL_Skia_.Graphics.Skia.Layers.Circle_Circle_P.CreateDefault();
+			__p_IfZYhF4mTIiOYNRQ7tJdQY = _VL_Skia_.Graphics.Skia.Paint.Stroke_P.CreateDefault();
+			__p_S87ulsm8M9RPHDfpGm6Yvz = _VL_Skia_.Graphics.Skia.Layers.DrawPath_P.CreateDefault();
+			__p_KZ5owUh4ipGL0T1rWPzXXB = _CoreLibBasics_.Control.Toggle_P.CreateDefault();
+			__p_KHC6AmKEk1pLOQHf8LW5gg = _VL_Skia_.Graphics.Skia.Transform.Transform_P.CreateDefault();
+			__p_IC2u1R0qfkIPxegM0gzQNo = _VL_Skia_.Graphics.Skia.Layers.Text.Text_P.CreateDefault();
+			__p_MAc79etuYSpQVHRTui5cr4 = Underline_P.CreateDefault();
+			__p_NygqgFnfGNsQKfdi4Jvate = _VL_Skia_.Graphics.Skia.Group_P.CreateDefault();
+			__p_IrHYQ7x7R2TMrJOv4fxSD5 = InputChanged_P.CreateDefault();
+			return this.__CreateDefaultFields__<AdM>();
+		}
+
+		/// <summary>
+		/// The own fields start from their defaults: the id from the adaptive default of T, the
+		/// paints from the default paint, an empty arrow path and no layer yet.
+		/// </summary>
+		ArrowButton_C<T> __CreateDefaultFields__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T> {
+			default(AdM).CreateDefault(out T id);
+			Id = id;
+			Paint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+			Text_Paint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+			Arrow = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
+			Text = "";
+			Notification = System.Reactive.Linq.Observable.Empty<T>();
+			return this;
+		}
+
 		public void Dispose() {
 			// Each helper node is disposed separately, so a failure in one does not stop the
 			// others.

@@ -11,9 +11,6 @@ using VL.Core.Import;
 using VL.Model;
 using VL.Lib.Collections;
 using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
-using NameAttribute = VL.Core.CompilerServices.NameAttribute;
-using PinAttribute = VL.Core.Import.PinAttribute;
-using SmellAttribute = VL.Core.Import.SmellAttribute;
 using CompilationHelper = VL.AppServices.CompilationHelper;
 using SK = SkiaSharp;
 namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
@@ -657,6 +654,51 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         /// Managed child nodes and lazily created state objects are disposed one by one.
         /// ShieldedDispose keeps a failure in one from stopping the rest.
         /// </summary>
+        [Smell(SymbolSmell.Internal)]
+        [return: Pin(IsState = true)]
+        public HelpLinkWidget_C<T> __Create__<AdM>([Pin(Visibility = PinVisibility.OnlyInspector, Name = "Node Context")]NodeContext Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            var k = Node_Context;
+            __p_C91eTzikVKlOYbfm0KaSJB = _VL_Skia_.Graphics.Skia.IO.Mouse_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "C91eTzikVKlOYbfm0KaSJB"));
+            __p_FdLmgCFvPBuO0pPYp6kaL0 = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "FdLmgCFvPBuO0pPYp6kaL0"));
+            __p_Av4G814tPfUNnpiArLLSra = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "Av4G814tPfUNnpiArLLSra"));
+            __p_T5sPDmuSRuMOeyuy8N6J5j = _VL_Skia_.Graphics.Skia.Group_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "T5sPDmuSRuMOeyuy8N6J5j"));
+            __p_SEtemzSQw0wPTUlI9id29L = _VL_Skia_.Graphics.Skia.Layers.Text.Text_Bounds_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "SEtemzSQw0wPTUlI9id29L"));
+            __p_M3iWi0MpiunNs5m2p9pPbE = _VL_Skia_.Graphics.Skia.Group_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "M3iWi0MpiunNs5m2p9pPbE"));
+            // The notification starts from the default of T; a click sends the widget's value.
+            global::_VL_Reactive_.Reactive.ToObservable._Operations_.Create_H<T>(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "Txyg8SoO4nhOUtDnt9Rv10"), out __p_Txyg8SoO4nhOUtDnt9Rv10);
+            __p_Bw4NMGHH6ODLR7Xvltnm4S = InputChanged_P.Create(k.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "Bw4NMGHH6ODLR7Xvltnm4S"));
+            return __CreateDefaultFields__<AdM>();
+        }
+        [Smell(SymbolSmell.Internal)]
+        [return: Pin(IsState = true)]
+        public HelpLinkWidget_C<T> __CreateDefault__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
+        {
+            __p_C91eTzikVKlOYbfm0KaSJB = _VL_Skia_.Graphics.Skia.IO.Mouse_P.CreateDefault();
+            __p_FdLmgCFvPBuO0pPYp6kaL0 = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
+            __p_Av4G814tPfUNnpiArLLSra = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
+            __p_T5sPDmuSRuMOeyuy8N6J5j = _VL_Skia_.Graphics.Skia.Group_P.CreateDefault();
+            __p_SEtemzSQw0wPTUlI9id29L = _VL_Skia_.Graphics.Skia.Layers.Text.Text_Bounds_P.CreateDefault();
+            __p_M3iWi0MpiunNs5m2p9pPbE = _VL_Skia_.Graphics.Skia.Group_P.CreateDefault();
+            __p_Txyg8SoO4nhOUtDnt9Rv10 = new VL.Lib.Reactive.ToObservable<T>();
+            __p_Bw4NMGHH6ODLR7Xvltnm4S = InputChanged_P.CreateDefault();
+            return __CreateDefaultFields__<AdM>();
+        }
+        /// <summary>
+        /// The own fields start empty: no text or type, enabled, and the value from the adaptive
+        /// default of T.
+        /// </summary>
+        HelpLinkWidget_C<T> __CreateDefaultFields__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
+        {
+            default(AdM).CreateDefault(out T value);
+            __slot_QZqOxWykVzhL8aZdyLqpID = value;
+            __slot_A3TSebqICHOLaiEJhKPhZ7 = System.Reactive.Linq.Observable.Empty<T>();
+            Text = "";
+            Type = "";
+            Enabled = true;
+            return this;
+        }
         public void Dispose()
         {
             try

@@ -68,9 +68,8 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
         public KeyWidget_C Measure_([global::VL.Core.Import.PinAttribute(Name = "Min Size")] Stride.Core.Mathematics.Vector2 Min_Size_In, [global::VL.Core.Import.PinAttribute(Name = "Max Size")] Stride.Core.Mathematics.Vector2 Max_Size_In, [global::VL.Core.Import.PinAttribute(Name = "Size")] out Stride.Core.Mathematics.Vector2 Size_Out)
         {
-            var minSize = Stride.Core.Mathematics.Vector2.Max(Min_Size_In, this.Size);
-            ((IWidgetView_I)__p_RCmnMjHVk2SDRNk8EaTvv8).Measure(minSize, Max_Size_In, out var panelSize);
-            Size_Out = Stride.Core.Mathematics.Vector2.Max(panelSize, minSize);
+            ((IWidgetView_I)__p_RCmnMjHVk2SDRNk8EaTvv8).Measure(Min_Size_In, Max_Size_In, out var panelSize);
+            Size_Out = Stride.Core.Mathematics.Vector2.Max(panelSize, Stride.Core.Mathematics.Vector2.Max(Min_Size_In, this.Size));
             return this;
         }
         public void Dispose()

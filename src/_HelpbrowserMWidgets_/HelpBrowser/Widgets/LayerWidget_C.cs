@@ -214,7 +214,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets {
         // overflowing the stack.
         System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
         var @__shared_Node_Context__ = @__Node_Context__;
-        var @__p_A7ZEgvAL8SyP7FoctpgW47 = __p_A7ZEgvAL8SyP7FoctpgW47;
+        var @__p_A7ZEgvAL8SyP7FoctpgW47 = this.__p_A7ZEgvAL8SyP7FoctpgW47;
         var @____subContext__A7ZEgvAL8SyP7FoctpgW47 = @__shared_Node_Context__
             .CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "A7EIqfBO0KmH4PkodlbK03");
         var @____p_A7ZEgvAL8SyP7FoctpgW47_adaptiveInit = true;

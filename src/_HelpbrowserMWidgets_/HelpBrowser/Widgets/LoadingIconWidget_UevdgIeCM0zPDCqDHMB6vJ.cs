@@ -10,9 +10,7 @@ using VL.Lib.Reactive;
 using VL.Model;
 using CCD = VL.Core.CompilerServices.CreateDefaultAttribute;
 using CN = VL.Core.CompilerServices.CreateNewAttribute;
-using Name = VL.Core.CompilerServices.NameAttribute;
 using O = VL.Core.CompilerServices.PinAttribute;
-using Smell = VL.Core.CompilerServices.SmellAttribute;
 using VLElement = VL.AppServices.CompilerServices.ElementAttribute;
 using Vector2 = Stride.Core.Mathematics.Vector2;
 

@@ -7,6 +7,8 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
     using VL.AppServices.CompilerServices;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using PinAttribute = VL.Core.Import.PinAttribute;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
     using VL.Model;
     
     [Serializable]

@@ -15,8 +15,6 @@ using VL.Skia;
 using Element = VL.AppServices.CompilerServices.ElementAttribute;
 using VLName = VL.Core.CompilerServices.NameAttribute;
 using ShowCategory = VL.Core.CompilerServices.ShowCategoryAttribute;
-using Pin = VL.Core.Import.PinAttribute;
-using Smell = VL.Core.Import.SmellAttribute;
 
 using SkiaPaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R;
 using Ellipsis_Right_Pixel = _VL_Skia_.Graphics.Skia.Text.Ellipsis_Right_Pixel_P;

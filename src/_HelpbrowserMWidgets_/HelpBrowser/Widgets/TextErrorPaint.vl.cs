@@ -85,7 +85,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             __RaSFQSp1Zf8Od8gaKSPV4w _SlotContainer;
             // The slot container is null on the first enabled frame and after a disabled-only
             // history; it is created lazily below, so a never-enabled instance holds no sub-steps.
-            _SlotContainer = global::VL.AppServices.CompilationHelper.Restore(__if_VgzBziFXfdvPOnZxYFKpdY, _context);
+            _SlotContainer = global::VL.AppServices.CompilationHelper.Restore<__RaSFQSp1Zf8Od8gaKSPV4w>(__if_VgzBziFXfdvPOnZxYFKpdY, _context);
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R result;
             if (enabled)
             {

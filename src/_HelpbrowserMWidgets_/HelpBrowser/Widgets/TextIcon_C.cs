@@ -176,12 +176,12 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                 Icons_C pin_qk0gZyHfUDjMHrVS6xP2d3_Output;
                 pin_ArD2bWq4SRJMpMP15TghZS_State = pin_ArD2bWq4SRJMpMP15TghZS_State.Update(out pin_qk0gZyHfUDjMHrVS6xP2d3_Output);
                 
-                SkiaSharp.SKPath pin_Path;
-                SkiaSharp.SKPath pin_PathxClipping;
-                SkiaSharp.SKPath pin_Bounds;
-                // Only the plain path is drawn; the clipping path and the bounds are split out but
-                // left unused.
-                pin_qk0gZyHfUDjMHrVS6xP2d3_Output.Split(out pin_Path, out pin_PathxClipping, out pin_Bounds);
+                SkiaSharp.SKPath pin_Text;
+                SkiaSharp.SKPath pin_Video;
+                SkiaSharp.SKPath pin_Tool;
+                // Only the text path is drawn; the video and tool paths are split out but left
+                // unused.
+                pin_qk0gZyHfUDjMHrVS6xP2d3_Output.Split(out pin_Text, out pin_Video, out pin_Tool);
                 
                 var pin_UBCzSL9GF9vOXuOqGYBbsh_Input = __v_UBCzSL9GF9vOXuOqGYBbsh;
                 var pin_JaPJrIBZJr2OdgfDMIhtVz_Input = __v_JaPJrIBZJr2OdgfDMIhtVz;
@@ -200,7 +200,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                 
                 _VL_Skia_.Graphics.Skia.Layers.DrawPath_P pin_KlpMdNfZLFXQWi9k0neBOD_State = state650417760.__p_KlpMdNfZLFXQWi9k0neBOD;
                 _VL_Skia_.Graphics.Skia.Layers.PathLayer_C pin_BJHhr8P3XUkMvh6aYmX5yC_Output;
-                pin_KlpMdNfZLFXQWi9k0neBOD_State = pin_KlpMdNfZLFXQWi9k0neBOD_State.Update(pin_Path, pin_Z7YMdCB0WjcOXpBpQU8a7F_Output, pin_Vwo6D8S3UW8OeBILplBAMP_Reset, out pin_BJHhr8P3XUkMvh6aYmX5yC_Output);
+                pin_KlpMdNfZLFXQWi9k0neBOD_State = pin_KlpMdNfZLFXQWi9k0neBOD_State.Update(pin_Text, pin_Z7YMdCB0WjcOXpBpQU8a7F_Output, pin_Vwo6D8S3UW8OeBILplBAMP_Reset, out pin_BJHhr8P3XUkMvh6aYmX5yC_Output);
                 
                 // The updated sub-node states are written back before the cache stores the state
                 // object; otherwise the next rebuild would restore stale nodes.

@@ -227,7 +227,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 			var paints = paintBuilder.Commit();
 			__pin_group_Input_In_EwWXq4uiOFPPiVQykIMBBg = paints;
 			// Index 0 picks the false paint and index 1 picks the true paint.
-			_CoreLibBasics_.Control._Operations_.Switch<SkiaPaint_R, ToggleSwitchWidget_C.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(paintIndex, paints, out SkiaPaint_R paint);
+			_CoreLibBasics_.Control._Operations_.Switch<SkiaPaint_R, global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(paintIndex, paints, out SkiaPaint_R paint);
 			var rectangle = __p_Pvo7Y1uquI3QRzA1eoLluR;
 			// Only the switch square is drawn; the title and the hovered paint play no part in the
 			// layer.
@@ -404,7 +404,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 			this.Click_Subject = clickSubject;
 			var changedContext = nodeContext.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "SMTodg2Dr0ROp3WyjbIGtj");
 			// The change detector is created with an initial value of true.
-			this.__p_SMMzie4Tw7QMh1PazhDVru = Changed_P<bool>.Create<ToggleSwitchWidget_C.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(changedContext, true);
+			this.__p_SMMzie4Tw7QMh1PazhDVru = Changed_P<bool>.Create<global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(changedContext, true);
 			this.__p_Pvo7Y1uquI3QRzA1eoLluR = Rectangle_Bounds_C.Create(nodeContext.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "Pvy7H0iscR2PTeP4lpXsuL"));
 			this.__p_V3Se0ScxckoMK1JZqYPJy4 = Group_P.Create(nodeContext.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "V3Jv4IaujokCM1LNeHKZj9"));
 			this.__slot_DEtatMzaJxnLeiVKbSSjCy = 0f;
@@ -447,7 +447,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 			this.Click_Subject = default;
 			this.__p_Pvo7Y1uquI3QRzA1eoLluR = Rectangle_Bounds_C.CreateDefault();
 			this.__p_V3Se0ScxckoMK1JZqYPJy4 = Group_P.CreateDefault();
-			this.__p_SMMzie4Tw7QMh1PazhDVru = Changed_P<Boolean>.CreateDefault<ToggleSwitchWidget_C.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>();
+			this.__p_SMMzie4Tw7QMh1PazhDVru = Changed_P<Boolean>.CreateDefault<global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>();
 			return this;
 		}
 

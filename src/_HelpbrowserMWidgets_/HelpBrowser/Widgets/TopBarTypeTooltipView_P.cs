@@ -159,7 +159,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             var asyncNotifications = Async_Notifications_In;
             var ofTypeNode = this.__p_QeKht5WrJeyMv3dbLAlYgm;
             // Notifications that are not tooltips are dropped here, before sampling.
-            ofTypeNode = ofTypeNode.Update<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TopBarTypeTooltipView_P.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(asyncNotifications, out var tooltips, out _);
+            ofTypeNode = ofTypeNode.Update<global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(asyncNotifications, out var tooltips, out _);
             var samplerNode = this.__p_IBbpj5hLWZENlg1TpeLYoo;
             global::_VL_Reactive_.Reactive.Sampler._Operations_.Sample_H<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I>(samplerNode, tooltips, out samplerNode, out var sampledTooltips, out var hasSampledTooltips);
             var bounds = Bounds_In;
@@ -179,7 +179,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                 if (tooltipState is null)
                 {
                     tooltipState = new global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TopBarTypeTooltipView_P.__TooltipState();
-                    tooltipState.__p_M7GNGpolEUkLLrdBDZ5cUg = global::_CoreLibBasics_.Control.Changed_P<string>.Create<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TopBarTypeTooltipView_P.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(context.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "M7XEKlmjBGtNEywJYR4aJw"), true);
+                    tooltipState.__p_M7GNGpolEUkLLrdBDZ5cUg = global::_CoreLibBasics_.Control.Changed_P<string>.Create<global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(context.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "M7XEKlmjBGtNEywJYR4aJw"), true);
                     tooltipState.__p_M4mBgZWSIcrNoncLVkHEz6 = global::_CoreLibBasics_.Control.MonoFlop_P.Create(context.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "M4yEqWVDQzyLnnlSIuZEq6"), global::_CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
                 }
                 global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I defaultTooltip = _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip._Operations_.CreateDefault();
@@ -383,7 +383,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             // The channel comes from the global UI settings, so a user change to the tooltip delay
             // takes effect on the next Update without recreating the widget.
             var tooltipDelaySetting = global::VL.UI.Core.SettingsManager.Settings.TooltipStdDelayInMilliSeconds;
-            var ofTypeNode = global::_VL_Reactive_.Reactive.OfType_P<global::System.IObservable<object>, _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I>.Create<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TopBarTypeTooltipView_P.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(nodeContext.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "QeQth4QsOmyRr3apHGrLaw"));
+            var ofTypeNode = global::_VL_Reactive_.Reactive.OfType_P<global::System.IObservable<object>, _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I>.Create<global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(nodeContext.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "QeQth4QsOmyRr3apHGrLaw"));
             var samplerNode = global::_VL_Reactive_.Reactive.Sampler._Operations_.CreateDefault_H<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I>();
             var self = this;
             this.Tooltip_Std_Delay_In_Milli_Seconds = tooltipDelaySetting;
@@ -399,7 +399,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             var self = this;
             // Default instances get a fresh default channel instead of the settings channel.
             this.Tooltip_Std_Delay_In_Milli_Seconds = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<int>();
-            this.__p_QeKht5WrJeyMv3dbLAlYgm = global::_VL_Reactive_.Reactive.OfType_P<global::System.IObservable<object>, _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I>.CreateDefault<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TopBarTypeTooltipView_P.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>();
+            this.__p_QeKht5WrJeyMv3dbLAlYgm = global::_VL_Reactive_.Reactive.OfType_P<global::System.IObservable<object>, _HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I>.CreateDefault<global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>();
             this.__p_IBbpj5hLWZENlg1TpeLYoo = global::_VL_Reactive_.Reactive.Sampler._Operations_.CreateDefault_H<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ITooltip_I>();
             return self;
         }

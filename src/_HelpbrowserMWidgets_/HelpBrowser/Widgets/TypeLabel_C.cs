@@ -24,7 +24,6 @@ using VL.Lib.Mathematics;
 using VL.Lib.Text;
 using VL.Skia;
 using VL.Lib.Animation.Easing;
-using _CoreLib_.Animation.Easing;
 using _CoreLibBasics_.Animation.Easing;
 using _CoreLibBasics_.Primitive.String;
 
@@ -40,7 +39,6 @@ using VL.AppServices.CompilerServices.Dataflow;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.AppServices.VirtualFileSystem;
 using VL.Core;
-using VL.Core.AppHost;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;

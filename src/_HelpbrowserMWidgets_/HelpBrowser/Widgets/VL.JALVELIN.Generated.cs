@@ -39,10 +39,10 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                __PIN_OR_EXISTING__(values, "Widget", in Widget),
-                __PIN_OR_EXISTING__(values, "Height", in Height),
-                __PIN_OR_EXISTING__(values, "__p_CEnzWE5D7PDQMiooLLxFu8", in __p_CEcdAV5X1DDMPvqsIVqZi4),
-                __PIN_OR_EXISTING__(values, "__pin_group_Input_In_CEnzWE5D7PDQMiooLLxFu8", in __pin_group_Input_In_CEcdAV5X1DDMPvqsIVqZi4)
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Widget", ref Widget),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Height", ref Height),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_CEnzWE5D7PDQMiooLLxFu8", ref __p_CEcdAV5X1DDMPvqsIVqZi4),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_CEnzWE5D7PDQMiooLLxFu8", ref __pin_group_Input_In_CEcdAV5X1DDMPvqsIVqZi4)
             );
         }
         

@@ -444,7 +444,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         {
             var @this = this;
             @this.Default_Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            @this.__p_MOBg8ifTCEyQIH5xZS0dNs = _CoreLibBasics_.Control.Changed_P<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>();
+            @this.__p_MOBg8ifTCEyQIH5xZS0dNs = _CoreLibBasics_.Control.Changed_P<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>();
             return @this;
         }
         public void Dispose()

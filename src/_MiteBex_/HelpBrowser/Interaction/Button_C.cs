@@ -10,7 +10,7 @@ namespace _MiteBex_.HelpBrowser.Interaction
 	[global::System.Serializable]
 	[global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "NKT2aKS5GGhPSMobW0ncsC", PersistentId = "CM6tphRPSdJClLFP2l49AS", Name = "Button")]
 	[global::VL.Core.CompilerServices.NameAttribute("Button")]
-	public sealed class Button_C : global::VL.Core.PatchedObject<Button_C>, global::_MiteBex_.HelpBrowser.Interaction.iButton_I
+	public sealed class Button_C : global::VL.Core.PatchedObject<Button_C>, global::_MiteBex_.HelpBrowser.Interaction.iButton_I, global::System.IDisposable
 	{
 
 
@@ -219,13 +219,13 @@ namespace _MiteBex_.HelpBrowser.Interaction
 			var __p_OgMtSx3ZxYwO7hfgb5x3dO = this.__p_OgMtSx3ZxYwO7hfgb5x3dO;
 			var __v_I05I4ZiWQj6OfpOdbqAorw = Text_In;
 			var __v_BSRNZGbIQKyNsuZ9dlb7pW = Text_Paint_In;
-			global::Stride.Core.Mathematics.Vector2 __v_TextMeasurement_Bounds;
-			global::Stride.Core.Mathematics.Vector2 __v_TextMeasurement_TextSize;
-			float __v_TextMeasurement_Width;
-			float __v_TextMeasurement_Height;
+			global::Stride.Core.Mathematics.Vector2 __v_TextMeasurement_Bounds = default;
+			global::Stride.Core.Mathematics.Vector2 __v_TextMeasurement_TextSize = default;
+			float __v_TextMeasurement_Width = default;
+			float __v_TextMeasurement_Height = default;
 			// Measure the caption before any sizing. Bounds is the only measured output used
 			// further down; TextSize, Width and Height are read here but not used.
-			__p_OgMtSx3ZxYwO7hfgb5x3dO = __p_OgMtSx3ZxYwO7hfgb5x3dO.Update(__v_BSRNZGbIQKyNsuZ9dlb7pW, __v_I05I4ZiWQj6OfpOdbqAorw, out __v_TextMeasurement_Bounds, out __v_TextMeasurement_TextSize, out __v_TextMeasurement_Width, out __v_TextMeasurement_Height);
+			__p_OgMtSx3ZxYwO7hfgb5x3dO = __p_OgMtSx3ZxYwO7hfgb5x3dO.Update(__v_BSRNZGbIQKyNsuZ9dlb7pW, __v_I05I4ZiWQj6OfpOdbqAorw, ref __v_TextMeasurement_Bounds, ref __v_TextMeasurement_TextSize, ref __v_TextMeasurement_Width, ref __v_TextMeasurement_Height);
 			// The measurement node is stored back because Update returns the node instance it
 			// keeps for the next call. Skipping this write would keep the old instance in the
 			// field.

@@ -8,8 +8,6 @@ using System.Runtime.CompilerServices; // ConditionalWeakTable
 using System.Diagnostics; // Trace
 using System.Threading; // Interlocked
 
-using _CoreLibBasics_ = VL.Core.Lib;
-using _VL_Collections_ = VL.Lib;
 
 namespace _MiteBex_.HelpBrowser.Interaction
 {

@@ -178,7 +178,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing
 		/// The kind must be followed by one whitespace character, and everything after it is taken
 		/// as the title. Without one of these kind words the pattern does not match.
 		/// </summary>
-		public static string __slot_N1BO1fIxjm3O7eovN4kLeN = "^(.+\\\\)*(HowTo|Explanation|Tutorial|Reference|Example)\\s(.*)$";
+		public static string __slot_N1BO1fIxjm3O7eovN4kLeN = "^(.+[\\\\/])*(HowTo|Explanation|Tutorial|Reference|Example)\\s(.*)$";
 		/// <summary>
 		/// Index of the title group in the groups spread from the first match. Moving it shifts the
 		/// output onto a different capture group.

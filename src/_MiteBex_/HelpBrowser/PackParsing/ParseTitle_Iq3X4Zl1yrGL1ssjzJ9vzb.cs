@@ -84,7 +84,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing
             // the captures ["HowTo", "make a patch"], so Slice2 is "make a patch" before
             // capitalisation.
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(FirstOrDefault_Out, "", __slot_D93XJQDlJNvMTYqh9hGr42, out var Slice2);
-            global::_Operations_.FirstCap(Slice2, out var Output_Out);
+            global::_MiteBex_.HelpBrowser.PackParsing._Operations_.FirstCap(Slice2, out var Output_Out);
             Type_Out = Slice;
             Title_Out = Output_Out;
             var __node_0 = this;

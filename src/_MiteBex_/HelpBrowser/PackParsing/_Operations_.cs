@@ -39,6 +39,22 @@ namespace _MiteBex_.HelpBrowser.PackParsing
             return title;
         }
 
+        /// <summary>
+        /// Puts the groups whose key is listed in Order first, in the order of that list; the
+        /// other groups follow in their original order. An empty or missing order keeps the input
+        /// order.
+        /// </summary>
+        static void OrderKeys(IEnumerable<IGrouping<string, MyLink_C>> Input_In, IEnumerable<string> Order_In, out IEnumerable<IGrouping<string, MyLink_C>> Output_Out)
+        {
+            var order = (Order_In ?? Enumerable.Empty<string>()).ToList();
+            Output_Out = Input_In
+                .Select((group, index) => (group, index, rank: order.IndexOf(group.Key)))
+                .OrderBy(g => g.rank < 0 ? int.MaxValue : g.rank)
+                .ThenBy(g => g.index)
+                .Select(g => g.group)
+                .ToList();
+        }
+
         #region "VL.Document() VL ViewOn:Both VL.Document.Settings: VL.Document.Cluster;"
         /// <summary>
         /// Moves only the first topic titled APIToken to the end, and the other topics keep their
@@ -247,7 +263,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing
         /// </summary>
         public static void FirstCap([VL.Core.Import.Pin(Name = "Input")] string Input_In, [VL.Core.Import.Pin(Name = "Output")] out string Output_Out)
         {
-            var return_vl = Input_In.Length > 1 ? Input_In[..1].ToUpper() + Input_In[1..] : "";
+            var return_vl = Input_In.Length > 1 ? Input_In.Substring(0, 1).ToUpper() + Input_In.Substring(1) : "";
             Output_Out = return_vl;
         }
         #endregion "VL.Document() VL ViewOn:Both VL.Document.Settings: VL.Document.Cluster;"

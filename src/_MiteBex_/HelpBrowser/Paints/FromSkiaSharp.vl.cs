@@ -5,7 +5,6 @@ using VL.AppServices.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using Çmd_Subscribe = VL.Core.Commands.Subscribe;
 using _System_Object_ = System.Object;
 using _System_Array_ = System.Array;
 using _System_Byte_ = System.Byte;
@@ -54,7 +53,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 #pragma warning disable CS0105
-using PinAttribute = VL.Core.Import.PinAttribute;
 #pragma warning restore CS0105
 
 namespace _MiteBex_.HelpBrowser.Paints
@@ -749,9 +747,9 @@ namespace _MiteBex_.HelpBrowser.Paints
             Type_Text_Out = __outNode__.Item5;
             Tooltip_Text_Paint_Out = __outNode__.Item6;
             Tooltip_Background_Paint_Out = __outNode__.Item7;
-            Show_Packs_Button_Text_Paint_Out = __outNode__.Item8.Item1;
-            Count_Text_Out = __outNode__.Item8.Item2;
-            Count_Background_Out = __outNode__.Item8.Item3;
+            Show_Packs_Button_Text_Paint_Out = __outNode__.Item8;
+            Count_Text_Out = __outNode__.Item9;
+            Count_Background_Out = __outNode__.Item10;
             var __result__ = this;
             // This applies the same copy-on-change rule to the node itself. A new instance is
             // returned only when OnOpen or the cache object differs from the stored one.

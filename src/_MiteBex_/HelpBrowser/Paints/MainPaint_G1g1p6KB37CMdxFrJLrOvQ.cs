@@ -182,7 +182,7 @@ namespace _MiteBex_.HelpBrowser.Paints
             {
                 // Default paints and colours are what the outputs hold until the first recompute
                 // has filled them.
-                cache = new CacheManager<ValueTuple, ValueTuple<SkiaPaint_R, Color4, SkiaPaint_R, Color4, Color4, Color4, Color4, ValueTuple<Color4, SkiaPaint_R, SkiaPaint_R>>>((SkiaPaint_R.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), SkiaPaint_R.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), (_CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), SkiaPaint_R.CreateDefault(), SkiaPaint_R.CreateDefault())));
+                cache = new CacheManager<ValueTuple, ValueTuple<SkiaPaint_R, Color4, SkiaPaint_R, Color4, Color4, Color4, Color4, ValueTuple<Color4, SkiaPaint_R, SkiaPaint_R>>>((SkiaPaint_R.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), SkiaPaint_R.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), SkiaPaint_R.CreateDefault(), SkiaPaint_R.CreateDefault()));
             }
 
             var inputs = ValueTuple.Create();
@@ -290,7 +290,7 @@ namespace _MiteBex_.HelpBrowser.Paints
                 // The output tuple has more than seven entries, so the last three (button hover
                 // colour, button text paint, scroll paint) are nested in Rest; the read-out below
                 // must use the same order.
-                outputs = (backgroundPaint, backgroundColor, textPaint, defaultColor, hoverColor, activeColor, buttonColor, (buttonHoverColor, buttonTextPaint, scrollPaint));
+                outputs = (backgroundPaint, backgroundColor, textPaint, defaultColor, hoverColor, activeColor, buttonColor, buttonHoverColor, buttonTextPaint, scrollPaint);
                 cache = cache.Update(inputs, nodeContext.IsImmutable, __stateless, cachedState, outputs);
             }
             else

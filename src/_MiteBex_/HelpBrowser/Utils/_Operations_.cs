@@ -40,7 +40,7 @@ namespace _MiteBex_.HelpBrowser.Utils
             // any earlier selection.
             foreach (var l in Links)
             {
-                var rect = l.Bound;
+                var rect = l.Rect;
                 _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(rect, p, out var hit); // selected, if hit
                 var selected = l.SetSelected(hit);
                 // o carries the selected link forward through the loop. It starts as a default
@@ -202,8 +202,8 @@ namespace _MiteBex_.HelpBrowser.Utils
             var hit_ = Close_Out = false;
             foreach (var l in input)
             {
-                var rect = l.Bound;
-                var rect_ = l.CloseBound;
+                var rect = l.Rect;
+                var rect_ = l.Close_Button;
                 _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(rect, p, out var hitO); // selected, if hit
                 _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(rect_, p_, out var hitC);
                 var hited = hitO || hitC;

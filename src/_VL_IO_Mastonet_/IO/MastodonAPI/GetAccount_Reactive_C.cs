@@ -64,7 +64,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 		{
 			// Recursion break due to constructor cycle
 			if (__instanceBeingConstructed__ != null)
-				return AppServices.CompilationHelper.ReportRecursive<GetAccount_Reactive_C>(__instanceBeingConstructed__);
+				return VL.AppServices.CompilationHelper.ReportRecursive<GetAccount_Reactive_C>(__instanceBeingConstructed__);
 			
 			// The finally clears the marker even when construction throws; otherwise every later
 			// CreateDefault on this thread would report recursion.
@@ -227,7 +227,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 			{
 				// Runs inside finally so the cache is disposed even if the empty try block is
 				// later filled and throws.
-				AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_Hej6urYLk7gNWxiXypSU2B);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_Hej6urYLk7gNWxiXypSU2B);
 			}
 		}
 		
@@ -258,10 +258,10 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 		}
 		protected override VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
 		{
-			return __WITH__(AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Mastonet.MastodonClient>, System.ValueTuple<System.IObservable<Mastonet.Entities.Account>, System.IObservable<_VL_UI_NewWizardMLib_.Response_R>>>>(values, "__cache_Hej6urYLk7gNWxiXypSU2B", ref __cache_Hej6urYLk7gNWxiXypSU2B));
+			return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Mastonet.MastodonClient>, System.ValueTuple<System.IObservable<Mastonet.Entities.Account>, System.IObservable<_VL_IO_Mastonet_.IO.MastodonAPI.Response_R>>>>(values, "__cache_Hej6urYLk7gNWxiXypSU2B", ref __cache_Hej6urYLk7gNWxiXypSU2B));
 		}
 		
-		internal GetAccount_Reactive_C __WITH__(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Mastonet.MastodonClient>, System.ValueTuple<System.IObservable<Mastonet.Entities.Account>, System.IObservable<_VL_UI_NewWizardMLib_.Response_R>>> __cache_Hej6urYLk7gNWxiXypSU2B)
+		internal GetAccount_Reactive_C __WITH__(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Mastonet.MastodonClient>, System.ValueTuple<System.IObservable<Mastonet.Entities.Account>, System.IObservable<_VL_IO_Mastonet_.IO.MastodonAPI.Response_R>>> __cache_Hej6urYLk7gNWxiXypSU2B)
 		{
 			var instance = this;
 			instance.__cache_Hej6urYLk7gNWxiXypSU2B = __cache_Hej6urYLk7gNWxiXypSU2B;

@@ -189,7 +189,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 					var tup_3 = false;
 					// Runs once for each server response and pushes it into the node's Subject;
 					// this is the only place values reach the Output observable.
-					Func<global::System.Object, Response_R, Tuple<global::System.Object, System.Reactive.Subjects.Subject<Response_R>>> _y_inner_body = delegate(global::System.Object s_43, global::Response_R Input_1_In_44)
+					Func<global::System.Object, Response_R, Tuple<global::System.Object, System.Reactive.Subjects.Subject<Response_R>>> _y_inner_body = delegate(global::System.Object s_43, global::_VL_IO_Mastonet_.IO.MastodonAPI.Response_R Input_1_In_44)
 					{
 						using (var VL_Frame_45 = __GetAppHost__().MakeCurrentIfNone())
 						{

@@ -3,7 +3,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Import;
 using System;
 using System.Collections.Generic;
-using Object = VL.Core.Object;
 using VL;
 using System.Runtime.CompilerServices;
 using VL.AppServices;

@@ -8,6 +8,9 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
     using VL.AppServices.CompilerServices;
     using VL.Model;
     using VL.Core.Import;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
+    using NameAttribute = global::NameAttribute;
 
     [Serializable]   
     [Element(DocumentId = "FenUNWNALkWLE7pykVUvSJ", PersistentId = "PIjNdnWPAVVOrqPmbzzUS3", Name = "UploadImage")]

@@ -55,7 +55,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 		{
 			// Recursion break due to constructor cycle
 			if (__instanceBeingConstructed__ != null)
-				return AppServices.CompilationHelper.ReportRecursive<VL_IO_MastonetApplication_P>(__instanceBeingConstructed__);
+				return VL.AppServices.CompilationHelper.ReportRecursive<VL_IO_MastonetApplication_P>(__instanceBeingConstructed__);
 			
 			try
 			{
@@ -146,7 +146,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 		/// </summary>
 		[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "FenUNWNALkWLE7pykVUvSJ", PersistentId = "HDoTWN0if6wPvuFPVwBsjz", Name = "ToUriResponse")]
 		[VL.Core.CompilerServices.ShowCategory(false)]
-		public static void ToUriResponse([VL.Core.Import.Pin(Name = "Input")] System.Threading.Tasks.Task<Mastonet.Entities.Status> Input_In, [VL.Core.Import.Pin(Name = "Result")] out IObservable<_VL_UI_NewWizardMLib_.Response_R> Result_Out)
+		public static void ToUriResponse([VL.Core.Import.Pin(Name = "Input")] System.Threading.Tasks.Task<Mastonet.Entities.Status> Input_In, [VL.Core.Import.Pin(Name = "Result")] out IObservable<_VL_IO_Mastonet_.IO.MastodonAPI.Response_R> Result_Out)
 		{
 			// The root context is captured now, on the calling thread, because the continuation
 			// later runs without one.

@@ -10,6 +10,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell
 {
     using System;
     using VL.Core.Import;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
+    using NameAttribute = global::NameAttribute;
     using VL.Core.CompilerServices;
     using COR = VL.Core.CompilerServices;
     

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using Microsoft.Extensions.Logging;
-using Pin = VL.Core.Import.PinAttribute;
 using _CoreLibBasics_;
 namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.BarWidget_View
 {

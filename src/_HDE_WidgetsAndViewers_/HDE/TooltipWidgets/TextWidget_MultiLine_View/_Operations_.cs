@@ -5,7 +5,6 @@ using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.Linq;
 using Microsoft.Extensions.Logging;
-using Pin = VL.Core.Import.PinAttribute;
 using _CoreLibBasics_;
 namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_View
 {

@@ -109,7 +109,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget
             // Must run before the timer, because the timer takes this frame's OnFlank.
             __p_GRRLXIVVkwsOoQPkfPTthj = __p_GRRLXIVVkwsOoQPkfPTthj.Update(Set_In, out var OffFlank, out var OnFlank);
             var __p_T7QjVoDiEJjMCMtT0lKGvd = this.__p_T7QjVoDiEJjMCMtT0lKGvd;
-            __p_T7QjVoDiEJjMCMtT0lKGvd = __p_T7QjVoDiEJjMCMtT0lKGvd.Update(Set_In, OnFlank, Time_In, out var TimerRunning, out var DelayedSet);
+            __p_T7QjVoDiEJjMCMtT0lKGvd = __p_T7QjVoDiEJjMCMtT0lKGvd.Update(Set_In, OnFlank, Time_In, out bool TimerRunning, out bool DelayedSet);
             // Example: with Set on, TimerRunning gives true. On the frame Set falls, OffFlank
             // alone gives true even if the timer is not running.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(OffFlank, TimerRunning, out var Output);

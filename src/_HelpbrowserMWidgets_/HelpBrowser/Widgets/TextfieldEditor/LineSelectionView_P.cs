@@ -12,6 +12,9 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldEditor
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using NameAttribute = VL.Core.Import.NameAttribute;
+    using PinAttribute = VL.Core.Import.PinAttribute;
+    using SmellAttribute = VL.Core.Import.SmellAttribute;
     using VL.Lib.Collections;
     using VL.Model;
     using global::Stride.Core.Mathematics;

@@ -5,7 +5,7 @@ using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.AppServices.CompilerServices;
 using Path = VL.Lib.IO.Path;
-using SpreadBuilder = VL.Lib.Collections.SpreadBuilder<MyLink_C>;
+using SpreadBuilder = VL.Lib.Collections.SpreadBuilder<_MiteBex_.HelpBrowser.MyLink_C>;
 
 namespace _MiteBex_.HelpBrowser.PackParsing.DirectoryParser
 {

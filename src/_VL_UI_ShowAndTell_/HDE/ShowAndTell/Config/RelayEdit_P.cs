@@ -16,6 +16,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using PinAttribute = global::PinAttribute;
+    using SmellAttribute = global::SmellAttribute;
+    using NameAttribute = global::NameAttribute;
     using VL.Lib.Collections;
     using VL.Lib.Reactive;
     using VL.Model;

@@ -106,7 +106,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config {
         	// ForEach above.
         	var Image_32 = __p_O6tyxk6BmWCLCzh9kI8D7E.Update(or_1, "", true, out var Button_Widget, out var Clicked_19);
         	var Clicked_20 = Clicked_19;
-        	VL.Core.Utils.CollectionBuilders.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> InputBuilder_32 = null;
+        	VL.Core.Utils.CollectionBuilders.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> InputBuilder_32 = default;
         	var ForEach_1 = __p_KSOGIHpik6OMo44oJkiUny;
         	// Clicked is fed into a reactive ForEach. Each click runs the body once and asks the
         	// view handler to edit this connection by name. The state factory and the body both

@@ -7,7 +7,6 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Lib.Basics.Resources;
-using ObservableExtensions = System.Reactive.Linq.ObservableExtensions;
 using Microsoft.Win32;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;

@@ -3,7 +3,6 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config;
 using Stride.Core.Mathematics;
 using System;
 using System.Collections.Generic;
-using TypeInfo = VL.Core.TypeInfo;
 
 using _CoreLibBasics_;
 using System.Reactive;

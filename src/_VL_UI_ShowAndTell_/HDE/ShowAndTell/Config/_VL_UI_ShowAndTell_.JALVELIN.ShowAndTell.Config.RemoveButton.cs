@@ -242,9 +242,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
         {
             // Any key missing from the dictionary keeps the current child, so a partial dictionary
             // changes only the fields it names.
-            var __p_UCxrxNMzFYcPbr43CtIKd6 = VL.AppServices.CompilationHelper.GetValueOrExisting<Styles_R>(values, nameof(__p_UCxrxNMzFYcPbr43CtIKd6), ref this.__p_UCxrxNMzFYcPbr43CtIKd6);
+            var __p_UCxrxNMzFYcPbr43CtIKd6 = VL.AppServices.CompilationHelper.GetValueOrExisting<Styles_R>(values, "__p_UCxrxNMzFYcPbr43CtIKd6", ref this.__p_UCxrxNMzFYcPbr43CtIKd6);
             
-            var __p_TWDrSw7crHWPqKCStWjxeS = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.SVGButtonWidget_P>(values, nameof(__p_TWDrSw7crHWPqKCStWjxeS), ref this.__p_TWDrSw7crHWPqKCStWjxeS);
+            var __p_TWDrSw7crHWPqKCStWjxeS = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.SVGButtonWidget_P>(values, "__p_TWDrSw7crHWPqKCStWjxeS", ref this.__p_TWDrSw7crHWPqKCStWjxeS);
             
             return __WITH__(__p_UCxrxNMzFYcPbr43CtIKd6, __p_TWDrSw7crHWPqKCStWjxeS);
         }

@@ -117,7 +117,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             // Switch_Boolean selects between the two paths: when Enabled is false the button shows
             // the crop icon, when true it shows the check mark. Swapping the two path arguments
             // inverts the toggle's look.
-            _Operations_.Switch_Boolean<string>(Enabled_In, cropIconPath, checkIconPath, out var iconPath);
+            _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(Enabled_In, cropIconPath, checkIconPath, out var iconPath);
             var fill = __p_GuIMnz0SUHxOI0YA8t2Gwr;
             // The icon colour goes into a fill paint; the resulting paint is what colours the SVG
             // path in the button.

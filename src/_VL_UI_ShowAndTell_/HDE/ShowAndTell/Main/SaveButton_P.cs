@@ -171,7 +171,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             // InsufficientExecutionStackException instead of overflowing the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var context_0 = Node_Context;
-            global::SkiaSharp.SKPath input_RPGdEqvMOiKOv30Xk6NFLP = __slot_RPGdEqvMOiKOv30Xk6NFLP;
+            string input_RPGdEqvMOiKOv30Xk6NFLP = __slot_RPGdEqvMOiKOv30Xk6NFLP;
             global::SkiaSharp.SKPath FromSVGPathDataOut_0;
             // The SVG string is parsed once at creation and kept in Path; Update never re-parses
             // it, so editing the slot affects only instances created later.

@@ -12,14 +12,14 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services
     /// <summary>
     /// Posts to the social network account described by the current connection.
     /// </summary>
-    public interface INetworkService : IVLObject
+    public interface INetworkService_I : IVLObject
     {
         /// <summary>
         /// Uploads an image together with its text. The result arrives later through the returned
         /// observable rather than being returned right away.
         /// </summary>
         [Update]
-        INetworkService Upload(
+        INetworkService_I Upload(
             [Input(Name = "Image")] IImage Image_In,
             [Input(Name = "Text")] string Text_In,
             [Output(Name = "Output")] out IObservable<Response_R> Output_Out
@@ -30,7 +30,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services
         /// as it subscribes.
         /// </summary>
         [Update]
-        INetworkService CheckCredentials(
+        INetworkService_I CheckCredentials(
             [Output(Name = "Output")] out BehaviorSubject<Response_R> Output_Out,
             [Output(Name = "Account")] out BehaviorSubject<Mastonet.Entities.Account> Account_Out
         );

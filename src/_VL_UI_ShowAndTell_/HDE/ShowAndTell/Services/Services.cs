@@ -49,7 +49,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services
 		public static Response_R CreateDefault()
 		{
 			// The default instance is computed once and shared by all later calls.
-			return __DEFAULT__ ??= Response_R.__COMPUTE__();
+			return __DEFAULT__ ??= __COMPUTE__();
 
 			Response_R __COMPUTE__()
 			{

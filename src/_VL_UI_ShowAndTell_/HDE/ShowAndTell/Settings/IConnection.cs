@@ -13,96 +13,96 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings
     /// <summary>
     /// Stored connection details for the network, plus the UI state of the form that edits them.
     /// </summary>
-    public interface IConnection : IVLObject
+    public interface IConnection_I : IVLObject
     {   
         /// <summary>
         /// Each getter has a setter of matching name and type; the value read back is the one last
         /// written.
         /// </summary>
         [Update]
-        IConnection Name(
+        IConnection_I Name(
             [Output(Name = "Name")] out string Name_Out
 
         );
         [Update]
-        IConnection Fields(
+        IConnection_I Fields(
             [Output(Name = "Fields")] out Spread<Field_R> Fields_Out
         );
         [Update]
-        IConnection SetFields(
+        IConnection_I SetFields(
             [Input(Name = "Fields")] Spread<Field_R> Fields_In  
         );
         [Update]
-        IConnection SetWarning(
+        IConnection_I SetWarning(
             [Input(Name = "Warning")] string Warning_In  
         );
         [Update]
-        IConnection SetName(
+        IConnection_I SetName(
             [Input(Name = "Name")] string Name_In
         );   
         [Update]
-        IConnection Warning(
+        IConnection_I Warning(
             [Output(Name = "Warning")] out string Warning_Out
         );
         /// <summary>
         /// Index into the spread given to SetFields; the interface sets no bounds on it.
         /// </summary>
         [Update]
-        IConnection SetActiveField(
+        IConnection_I SetActiveField(
             [Input(Name = "Active Field Index")] int Active_Field_Index_In
         );
 
         [Update]
-        IConnection ActiveField(
+        IConnection_I ActiveField(
             [Output(Name = "Active Field Index")] out Int32 Active_Field_Index_Out
         );
         /// <summary>
         /// IsValid and IsChecking are set from the outside, usually around a CheckCredentials call.
         /// </summary>
         [Update]
-        IConnection SetIsValid(
+        IConnection_I SetIsValid(
             [Input(Name = "IsValid")] bool IsValid_In
         );
         [Update]
-        IConnection SetIsChecking(
+        IConnection_I SetIsChecking(
             [Input(Name = "IsChecking")] bool IsChecking_In
         );
         [Update]
-        IConnection IsChecking(
+        IConnection_I IsChecking(
             [Output(Name = "IsChecking")] out bool IsChecking_Out
         );
         [Update]
-        IConnection IsValid(
+        IConnection_I IsValid(
             [Output(Name = "IsValid")] out bool IsValid_Out
         );     
         [Update]
-        IConnection SetFeed(
+        IConnection_I SetFeed(
             [Input(Name = "Feed")] string Feed_In
         );
         [Update]
-        IConnection Feed(
+        IConnection_I Feed(
             [Output(Name = "Feed")] out string Feed_Out
         );  
         /// <summary>
         /// Whether the password field is shown as plain text.
         /// </summary>
         [Update]
-        IConnection SetShowPassword(
+        IConnection_I SetShowPassword(
             [Input(Name = "ShowPassword")] bool ShowPassword_In
         );  
         [Update]
-        IConnection ShowPassword(
+        IConnection_I ShowPassword(
             [Output(Name = "ShowPassword")] out bool ShowPassword_Out
         );  
          /// <summary>
          /// Set when the user has changed a field, so the connection can be recognised as edited.
          /// </summary>
          [Update]
-        IConnection SetIsEdited(
+        IConnection_I SetIsEdited(
             [Input(Name = "IsEdited")] bool IsEdited_In
         );
         [Update]
-        IConnection IsEdited(
+        IConnection_I IsEdited(
             [Output(Name = "IsEdited")] out bool IsEdited_Out
         );
     }

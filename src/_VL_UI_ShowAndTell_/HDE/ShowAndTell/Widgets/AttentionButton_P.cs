@@ -17,6 +17,8 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
+using PinAttribute = global::PinAttribute;
+using NameAttribute = global::NameAttribute;
 using VL.Model;
 using VL.AppServices;
 

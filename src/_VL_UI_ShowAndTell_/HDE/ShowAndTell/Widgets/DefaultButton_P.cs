@@ -16,7 +16,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.Core.Utils;
-using VL.Core.AppHost;
 using VL.Lib.Collections;
 using VL.Lib.Text;
 using VL.Skia;

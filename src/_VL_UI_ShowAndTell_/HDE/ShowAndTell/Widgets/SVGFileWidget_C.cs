@@ -227,7 +227,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             // Draws the picture fitted into the rectangle by size mode and anchor. Only the layer
             // is kept. The bounds it writes back are discarded, so the fitted area is not reported
             // to callers.
-            __p_NgTCKSK44d6NPsIJlA5Xcr = __p_NgTCKSK44d6NPsIJlA5Xcr.Update(rectangle, anchor, svgPicture, sizeMode, true, setColorFilter_Output, ref layer, ref bounds);
+            __p_NgTCKSK44d6NPsIJlA5Xcr = __p_NgTCKSK44d6NPsIJlA5Xcr.Update(rectangle, anchor, svgPicture, sizeMode, true, setColorFilter_Output, out layer, out bounds);
             // GetLayer returns this slot. It holds the default layer until Layout has run at least
             // once.
             __slot_ImWHvdVvrlvQXpVgaceMyS = layer;

@@ -25,7 +25,6 @@ using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Mathematics;
 using VL.Lib.Text;
-using VL.Lib.Runtime;
 using VL.Core.Import;
 using VL.Skia;
 using VL.CoreLib;

@@ -10,6 +10,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
 	
 	using VL.Core;
 	using VL.Core.Import;
+	using PinAttribute = global::PinAttribute;
 	using VL.Core.CompilerServices;
 	using VL.Model;
 

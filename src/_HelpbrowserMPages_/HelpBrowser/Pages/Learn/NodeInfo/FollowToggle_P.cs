@@ -157,7 +157,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
             var _c_19 = _c_17;
             
             // LinkedPin, Explicit
-            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ToggleWidget_C> _o_53 = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_S1NREhHuanON4sX3wb7It9, 1).Add(_c_19).Commit();
+            var _o_53_builder = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_S1NREhHuanON4sX3wb7It9, 1);
+            _o_53_builder.Add(_c_19);
+            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ToggleWidget_C> _o_53 = _o_53_builder.Commit();
             
             VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ToggleWidget_C> _o_54;
             // FromValue wraps the already built spread into another spread, which is then seen as

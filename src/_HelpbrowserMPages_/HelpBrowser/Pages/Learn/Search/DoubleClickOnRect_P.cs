@@ -125,7 +125,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.Search
                         _CoreLibBasics_.Primitive.Object._Operations_.CastAs<MouseButtonNotification>(Notifications_In_8_CompilationHelper_, null, out var cast_6, out var _);
                         // Buttons is compared with ==, so it must equal Left exactly; a double
                         // click with Left plus another button held yields false.
-                        var and_7 = cast_6.Buttons == __slot_A62H8aCmjrlOhaMO8m0eVf;
+                        var and_7 = (MouseButtons)cast_6.Buttons == __slot_A62H8aCmjrlOhaMO8m0eVf;
                         _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(Rectangle_2, tmp_15_CompilationHelper_, out var or_5);
                         // The result is true only for a left double click whose world-space
                         // position lies inside Rectangle_2; the position is read before the branch

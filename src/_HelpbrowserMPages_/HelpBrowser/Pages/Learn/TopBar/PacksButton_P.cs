@@ -7,6 +7,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TopBar
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using NameAttribute = global::NameAttribute;
+    using SmellAttribute = global::SmellAttribute;
+    using PinAttribute = global::PinAttribute;
     using VL.Lib.Collections;
     using VL.Lib.Reactive;
     using VL.Model;
@@ -128,7 +131,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TopBar
             int activeIndex = System.Convert.ToInt32(active);
 
             // spread builder node (Spread Builder)
-            SpreadBuilder<string> labelBuilder = GetBuilder<string>(this.__pin_group_Input_In_T37KMzlxuAuOQvoyNeV3vo, 2);
+            var labelBuilder = GetBuilder<string>(this.__pin_group_Input_In_T37KMzlxuAuOQvoyNeV3vo, 2);
             labelBuilder.Add(showPacksLabel);
             labelBuilder.Add(hidePacksLabel);
             Spread<string> labels = labelBuilder.Commit();

@@ -18,7 +18,6 @@ using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Control;
 using _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings;
 using _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main;
-using _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config.UIMainWindow;
 
 
 

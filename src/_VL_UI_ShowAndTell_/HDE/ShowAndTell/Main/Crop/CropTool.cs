@@ -83,7 +83,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
             global::System.Boolean hasImage;
             // An image counts as loaded only when it differs from the default SKImage; comparing
             // against a fresh default makes "no image" and the default value mean the same thing.
-            global::_CoreLibBasics_.Math.Generic._Operations_.NE<global::SkiaSharp.SKImage, global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop.__AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(image, defaultImage, out hasImage);
+            global::_CoreLibBasics_.Math.Generic._Operations_.NE<global::SkiaSharp.SKImage, global::_VL_UI_ShowAndTell_.__AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(image, defaultImage, out hasImage);
             
             global::System.Boolean isActive;
             global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(hasImage, isCropEnabled, out isActive);
@@ -349,7 +349,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
             
             #nullable restore
             #line 255 "lib/nodes/VL.UI.ShowAndTell/HDE/ShowAndTell/Main/Crop/CropTool.vl"
-            __p_AspNMBYpJOpQODnenfnr17 = global::_CoreLibBasics_.Control.Changed_P<global::SkiaSharp.SKImage>.Create<global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop.__AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(subContext, changedOnCreate);
+            __p_AspNMBYpJOpQODnenfnr17 = global::_CoreLibBasics_.Control.Changed_P<global::SkiaSharp.SKImage>.Create<global::_VL_UI_ShowAndTell_.__AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(subContext, changedOnCreate);
             #line default
             #line hidden
             #nullable disable
@@ -367,7 +367,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
             
             #nullable restore
             #line 593 "lib/nodes/VL.UI.ShowAndTell/HDE/ShowAndTell/Main/Crop/CropTool.vl"
-            _this.__p_AspNMBYpJOpQODnenfnr17 = global::_CoreLibBasics_.Control.Changed_P<global::SkiaSharp.SKImage>.CreateDefault<global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop.__AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>();
+            _this.__p_AspNMBYpJOpQODnenfnr17 = global::_CoreLibBasics_.Control.Changed_P<global::SkiaSharp.SKImage>.CreateDefault<global::_VL_UI_ShowAndTell_.__AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>();
             #line default
             #line hidden
             #nullable disable

@@ -12,7 +12,6 @@ using _VL_Skia_.Graphics.Skia.Paint;
 using _VL_Skia_.Graphics.Skia.Layers;
 using VL.Core.Diagnostics;
 using _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop.Rect;
-using _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop.Utils;
 using _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop.RectEditor;
 using _VL_Collections_.Collections;
 using VL.AppServices;

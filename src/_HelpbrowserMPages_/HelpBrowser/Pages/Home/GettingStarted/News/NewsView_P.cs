@@ -224,7 +224,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.News
                 global::VL.AppServices.CompilerServices.Intrinsics.LifetimeManager __loop__dd6a48cf48b2422d974c4d0d55e8fa85 = default(global::VL.AppServices.CompilerServices.Intrinsics.LifetimeManager);
                 global::VL.AppServices.CompilerServices.Intrinsics.LifetimeManager.Iterator __loop__dd6a48cf48b2422d974c4d0d55e8fa85_Iterator = default(global::VL.AppServices.CompilerServices.Intrinsics.LifetimeManager.Iterator);
                 global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidgetForOperator_C> __builder__29646264bba146e1b5a6198810871013 = default(global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidgetForOperator_C>);
-                global::System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> __local__11dfa5c0fcc546cd9d053bb66a610faf_Results_Out;
+                global::VL.Lib.Collections.Spread<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> __local__11dfa5c0fcc546cd9d053bb66a610faf_Results_Out;
                 global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C __local__6d3c2ca53e454b7995eca8c55a5c19a7_Output_Out;
                 if (node_29646264bba146e1b5a6198810871013_4 == null)
                 {
@@ -535,7 +535,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.News
             __builder__132d9eb12fb74f65ba7ab1c446cb5c6e.Add(@__p_VUTZDbKZKF2NNHXCHtkaGe);
             __builder__132d9eb12fb74f65ba7ab1c446cb5c6e.Add(@__if_else_7f26bf6109994f6580423fce46d10a6a);
             global::VL.Lib.Collections.Spread<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> __pin_group_Input_In_PGG7Tdw3bIJQOIp6Rf8hJE = __builder__132d9eb12fb74f65ba7ab1c446cb5c6e.Commit();
-            global::System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> __local__4ef64979091141ee9913aa6bf8e16de3_Results_Out;
+            global::VL.Lib.Collections.Spread<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> __local__4ef64979091141ee9913aa6bf8e16de3_Results_Out;
             _VL_Collections_.Collections.Spread._Operations_.Cons(__pin_group_Input_In_PGG7Tdw3bIJQOIp6Rf8hJE, out __local__4ef64979091141ee9913aa6bf8e16de3_Results_Out);
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C @__p_KelQL1z5NfDNzwLkcQF4Cb = this.__p_KelQL1z5NfDNzwLkcQF4Cb;
             global::System.Boolean __local__872345d2731542dab97d06f68bb2de5b_Output_Out = false;

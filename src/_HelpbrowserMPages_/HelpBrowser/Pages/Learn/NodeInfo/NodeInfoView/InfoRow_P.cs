@@ -126,7 +126,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo.NodeInfoView
             System.Collections.Generic.IEnumerable<IWidgetView_I> rowChildren = consedChildren;
             var row = __p_Vp12f9aPvVuN8jkZ5LieYu;
             // A fresh default operator is created on every call and passed to the row.
-            IWidgetViewOperator_I rowOperator = IWidgetViewOperator._Operations_.CreateDefault();
+            IWidgetViewOperator_I rowOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
             row = row.Update(rowChildren, rowOperator);
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C rowOutput = row;
             IWidgetView_I flexibleNameInput = nameWidget;
