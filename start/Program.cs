@@ -38,35 +38,63 @@ namespace Start
             public Action Dispose;
         }
 
-        static Root Make<T>(string name, T node, Func<T, T> update) where T : class
-            => new Root { Name = name, Update = () => node = update(node), Dispose = () => (node as IDisposable)?.Dispose() };
+        /// <summary>The nine commands the root creates, with the sub-context id the root gives each.</summary>
+        static readonly (string Type, string Id)[] Commands =
+        {
+            ("_VL_UI_HelpBrowser_.HelpBrowser.HelpBrowserCommand_C", "E63adJBY3QvTTG5M5n0jYz"),
+            ("_VL_UI_Settings_.Settings.SettingsCommand_C", "HMaPUsELuiCA8RAmLmeRLD"),
+            ("_VL_UI_KeyMouseDisplay_.HDE.KeyMouseDisplayCommand_P", "B3Bxh711h9LUqxMIPmYZNX"),
+            ("_VL_HDE_.HDE.ShowAndTellCommand_P", "SLihnRuxbxpZQj8MSm4xkE"),
+            ("_VL_UI_NewCSharp_HDE_.NewCSharp.NewCSharpFileCommand_P", "QYFOZk3e6LKYYGTYjM7Qs3"),
+            ("_Inspector_HDE_.Inspector.InspectorCommand_C", "QPfC9sQTPrmTVz3FQDWTLN"),
+            ("_VL_ErrorView_.ErrorView.ErrorViewCommand_C", "HoORxuDinLLV8Vr0NE66mO"),
+            ("_PublicChannelBrowser_.__auto.PublicChannelsCommand_C", "LEyrPDnWkwTK6jLrZjDBzE"),
+            ("_VL_UI_About_.About.AboutCommand_C", "VjCi5194CSzOkrpVujdapC"),
+        };
+
+        static readonly System.Reflection.Assembly ProgramAssembly = System.Reflection.Assembly.Load("VL.HDE");
 
         /// <summary>
-        /// What the start creates, under the app host's root context. The root creates all nine
-        /// commands; until it compiles, list here the commands that do.
+        /// What the start creates, under the app host's root context: the root, which creates the nine
+        /// commands; while it is not in the build, each command that is, under the sub-context the root gives it.
         /// </summary>
         static IEnumerable<Root> CreateRoots(NodeContext context)
         {
-            // The root (creates the nine commands):
-            // yield return Make("Root", _VL_HDE_.HDE.VL_HDEApplication_P.Create(context), n => n.Update());
-
-            // Until then, the commands that compile (each under its own sub-context, as the root does):
-            // yield return Make("About", _VL_UI_About_.About.AboutCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "VjCi5194CSzOkrpVujdapC")), n => n.Update());
-            // yield return Make("Error view", _VL_ErrorView_.ErrorView.ErrorViewCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "HoORxuDinLLV8Vr0NE66mO")), n => n.Update());
-            // yield return Make("Settings", _VL_UI_Settings_.Settings.SettingsCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "HMaPUsELuiCA8RAmLmeRLD")), n => n.Update());
-            // yield return Make("Key & Mouse", _VL_UI_KeyMouseDisplay_.HDE.KeyMouseDisplayCommand_P.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "B3Bxh711h9LUqxMIPmYZNX")), n => n.Update());
-            // yield return Make("Show & Tell", _VL_HDE_.HDE.ShowAndTellCommand_P.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "SLihnRuxbxpZQj8MSm4xkE")), n => n.Update());
-            // yield return Make("New C# File", _VL_UI_NewCSharp_HDE_.NewCSharp.NewCSharpFileCommand_P.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "QYFOZk3e6LKYYGTYjM7Qs3")), n => n.Update());
-            // yield return Make("Inspector", _Inspector_HDE_.Inspector.InspectorCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "QPfC9sQTPrmTVz3FQDWTLN")), n => n.Update());
-            // yield return Make("Public Channels", _PublicChannelBrowser_.__auto.PublicChannelsCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "LEyrPDnWkwTK6jLrZjDBzE")), n => n.Update());
-            // yield return Make("Help Browser", _VL_UI_HelpBrowser_.HelpBrowser.HelpBrowserCommand_C.Create(context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "E63adJBY3QvTTG5M5n0jYz")), n => n.Update());
-            yield break;
+            var root = ProgramAssembly.GetType("_VL_HDE_.HDE.VL_HDEApplication_P");
+            if (root != null)
+            {
+                yield return MakeNode("Root", root, context);
+                yield break;
+            }
+            foreach (var (type, id) in Commands)
+            {
+                var command = ProgramAssembly.GetType(type);
+                if (command != null)
+                    yield return MakeNode(type, command, context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", id));
+                else
+                    Console.Error.WriteLine($"not in the build yet: {type}");
+            }
         }
 
-        /// <summary>Runs src's assembly initializer (registers its viewers and services on the app host).</summary>
+        /// <summary>Creates a node with its static Create(NodeContext) and updates it with its Update().</summary>
+        static Root MakeNode(string name, Type type, NodeContext context)
+        {
+            object node = type.GetMethod("Create", new[] { typeof(NodeContext) }).Invoke(null, new object[] { context });
+            var update = type.GetMethod("Update", Type.EmptyTypes);
+            return new Root { Name = name, Update = () => node = update.Invoke(node, null), Dispose = () => (node as IDisposable)?.Dispose() };
+        }
+
+        /// <summary>Runs src's assembly initializer (registers its viewers and services on the app host), as the host does on load.</summary>
         static void InitializeAssembly(AppHost appHost)
         {
-            // _VL_HDE_.E09rriOsHG5LFQGoJXUicuInitializer.Default.Init(appHost);
+            var initializer = ProgramAssembly.GetType("_VL_HDE_.E09rriOsHG5LFQGoJXUicuInitializer");
+            if (initializer == null)
+            {
+                Console.Error.WriteLine("not in the build yet: the assembly initializer");
+                return;
+            }
+            var instance = initializer.GetProperty("Default", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy).GetValue(null);
+            initializer.GetMethod("Init", new[] { typeof(AppHost) }).Invoke(instance, new object[] { appHost });
         }
 
         sealed class Options
@@ -214,6 +242,7 @@ namespace Start
             {
                 using (appHost.MakeCurrent())
                 {
+                    VL.Lib.Animation.FrameClock.Of(appHost).Advance();
                     foreach (var root in roots)
                     {
                         try { root.Update(); }

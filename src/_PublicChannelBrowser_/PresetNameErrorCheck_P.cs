@@ -4,12 +4,10 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Control;
-using VL.Lib.Devices;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.IO.Video;
 using VL.Lib.Mathematics;
-using VL.Lib.Rendering;
 using VL.UI.Core.Styling;
 namespace _PublicChannelBrowser_
 {
@@ -73,14 +71,14 @@ namespace _PublicChannelBrowser_
             [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
             [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)8)]
             [return: VL.Core.Import.PinAttribute(IsState = true)]
-            public global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P Update([VL.Core.Import.PinAttribute(Name = "Name")] global::VL.Lib.Reactive.IChannel<global::System.String> Name_In, [VL.Core.Import.PinAttribute(Name = "Presets")] global::System.Collections.Generic.IEnumerable<global::System.String> Presets_In, [VL.Core.Import.PinAttribute(Name = "Columns")] global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R>> Columns_In, [VL.Core.Import.PinAttribute(Name = "Value")] out global::System.String Value_Out)
+            public global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P Update([VL.Core.Import.PinAttribute(Name = "Name")] global::VL.Lib.Reactive.IChannel<global::System.String> Name_In, [VL.Core.Import.PinAttribute(Name = "Presets")] global::System.Collections.Generic.IEnumerable<global::System.String> Presets_In, [VL.Core.Import.PinAttribute(Name = "Columns")] global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> Columns_In, [VL.Core.Import.PinAttribute(Name = "Value")] out global::System.String Value_Out)
             {
                 var nc_53 = this.__GetContext__();
                 
                 _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P czq;
                 global::VL.Lib.Reactive.IChannel<global::System.String> @as = Name_In;
                 global::System.Collections.Generic.IEnumerable<global::System.String> by = Presets_In;
-                global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R>> @do = Columns_In;
+                global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> @do = Columns_In;
                 global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P @if = __p_VoRFu6UVM9ALxu1tns1hAo;
                 bool @in = true;
                 bool @is = false;
@@ -97,7 +95,7 @@ namespace _PublicChannelBrowser_
                 // column channel. The updator reads them by these indices, so reordering them here
                 // breaks the casts.
                 on.AddIncomingLink(typeof(global::System.Collections.Generic.IEnumerable<global::System.String>), 0);
-                on.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R>>), 1);
+                on.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>>), 1);
                 on.AddOutput("", typeof(global::System.String), 0, true);
                 on.SetInputValues(new global::System.Object[]{@as});
                 on.SetIncomingLinkValues(new global::System.Object[]{by, @do});
@@ -110,16 +108,16 @@ namespace _PublicChannelBrowser_
                         using var frame14__0 = this.__GetAppHost__().MakeCurrentIfNone();
                         global::System.String __sync_H2sHDm8YHUST57840qBJL1_pinValue_0 = (global::System.String)inputs_9[0];
                         global::System.Collections.Generic.IEnumerable<global::System.String> __sync_LUSxJp3NFOINSCfA0yn1FI_pinValue_0 = (global::System.Collections.Generic.IEnumerable<global::System.String>)incomingLinks_10[0];
-                        global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R>> __sync_RodMmu3maXVK8SPgT4uAgW_pinValue_0 = (global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R>>)incomingLinks_10[1];
+                        global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> __sync_RodMmu3maXVK8SPgT4uAgW_pinValue_0 = (global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>>)incomingLinks_10[1];
                         // The state is restored from the boxed state input. It holds the cached
                         // column-name spread and the state of the underscore branch.
                         var stateOutput15__1 = global::VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw>(stateInput_8, nc_53);
-                        global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R>> __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_0;
-                        global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R> __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_1;
+                        global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_0;
+                        global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R> __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_1;
                         // The column channel's current value is read on each run of the region.
                         // The builder loop below needs a spread, and Count on an empty spread
                         // gives zero iterations, leaving the column-name list empty.
-                        global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PresetColumn_R>>(__sync_RodMmu3maXVK8SPgT4uAgW_pinValue_0, out __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_0, out __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_1);
+                        global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>>(__sync_RodMmu3maXVK8SPgT4uAgW_pinValue_0, out __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_0, out __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_1);
                         // The builder starts from the spread cached in the region state, with a
                         // capacity hint of 16. Commit in the finally block always runs, even if
                         // Split throws part way, so the builder is never left open.

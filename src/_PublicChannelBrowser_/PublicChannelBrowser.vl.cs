@@ -14,13 +14,13 @@ namespace _PublicChannelBrowser_
             {
                 [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "FN1OgMan67mNx3KUpssn55", Name = "FindItem")]
                 [global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
-                public static void FindItem([global::VL.Core.Import.PinAttribute(Name = "Input")] global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C Input_In, [global::VL.Core.Import.PinAttribute(Name = "Search String")] string Search_String_In, [global::VL.Core.Import.PinAttribute(Name = "Collected")] global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C > Collected_In) 
+                public static void FindItem([global::VL.Core.Import.PinAttribute(Name = "Input")] global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C Input_In, [global::VL.Core.Import.PinAttribute(Name = "Search String")] string Search_String_In, [global::VL.Core.Import.PinAttribute(Name = "Collected")] global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C > Collected_In) 
                 {
-                    global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C input = Input_In;
-                    global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C > collected = Collected_In;
+                    global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C input = Input_In;
+                    global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C > collected = Collected_In;
                     string firstText;
                     string secondText;
-                    global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C > children;
+                    global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C > children;
                     global::VL.Lib.Reactive.IChannel<object> channel;
                     string itemText;
                     global::VL.Lib.Reactive.IChannel<string> stringChannel;
@@ -56,7 +56,7 @@ namespace _PublicChannelBrowser_
                     bool isMatch;
                     // Either the entry text or any single tag is enough for a match.
                     global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(textMatches, anyTagMatches, out isMatch);
-                    global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C > collectedItems = collected;
+                    global::System.Collections.Generic.List< global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C > collectedItems = collected;
                     // An entry that matches by text and also by several tags is still added only
                     // once per visit, since the tag loop stops at the first hit.
                     if (isMatch)
@@ -65,7 +65,7 @@ namespace _PublicChannelBrowser_
                     }
                     
                     bool hasChildren;
-                    _VL_Collections_.Collections.Sequence._Operations_.Any<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C>(children, out hasChildren);
+                    _VL_Collections_.Collections.Sequence._Operations_.Any<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C>(children, out hasChildren);
                     string childSearchString = Search_String_In;
                     // Entries without children end the recursion here; depth is bounded only by
                     // the tree's depth.

@@ -119,7 +119,7 @@ namespace _PublicChannelBrowser_
         IAdaptiveCreateDefault<global::VL.Lib.Reactive.AccessorNodes.AccessorNode>,
         IAdaptiveCreateDefault<_PublicChannelBrowser_.__auto.TempUIState_R>,
         IAdaptiveCreateDefault<global::VL.Core.Reactive.IChannelHub>,
-        IAdaptiveCreateDefault<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I>,
+        IAdaptiveCreateDefault<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>,
         IAdaptiveCreateDefault<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R>,
         IAdaptiveOperatorEquals<VL.HDE.TimedValue<object>>,
         IAdaptiveOperatorEquals<VL.HDE.TimedValue<VL.Lib.Collections.Spread<float>>>,
@@ -883,10 +883,10 @@ namespace _PublicChannelBrowser_
         }
     
     
-        public static void CreateDefault(out _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I Output_Out)
+        public static void CreateDefault(out _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState Output_Out)
         {
-            _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I CreateDefault_55;
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I>(out CreateDefault_55);
+            _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState CreateDefault_55;
+            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>(out CreateDefault_55);
             Output_Out = CreateDefault_55; return;
         }
     

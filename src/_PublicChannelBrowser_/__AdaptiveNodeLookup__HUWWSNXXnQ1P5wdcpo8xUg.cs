@@ -176,10 +176,10 @@ namespace _PublicChannelBrowser_
         /// This is an interface type, so it has no static CreateDefault of its own. The generic
         /// core helper is the only shown source of its default.
         /// </summary>
-        public static void CreateDefault(out global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler_I Output_Out)
+        public static void CreateDefault(out global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler Output_Out)
         {
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler_I __Output_Out__ = default(global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler_I);
-            global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler_I>(out __Output_Out__);
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler __Output_Out__ = default(global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler);
+            global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.ISyncViewHandler>(out __Output_Out__);
             Output_Out = __Output_Out__;
         }
         public static void CreateDefault(out global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup.Prune_C Output_Out)
@@ -410,10 +410,10 @@ namespace _PublicChannelBrowser_
         /// only from the generic core helper, while the concrete states below each have their own
         /// CreateDefault.
         /// </summary>
-        public static void CreateDefault(out global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I Output_Out)
+        public static void CreateDefault(out global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState Output_Out)
         {
-            global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I __Output_Out__ = default(global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I);
-            global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I>(out __Output_Out__);
+            global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState __Output_Out__ = default(global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState);
+            global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>(out __Output_Out__);
             Output_Out = __Output_Out__;
         }
         /// <summary>

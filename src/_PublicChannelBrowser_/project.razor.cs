@@ -19,7 +19,6 @@ namespace _PublicChannelBrowser_
         using global::Stride.Core.Mathematics;
         using global::Stride.Core.Mathematics;
         using global::ImGuiNET;
-        using global::VL.ImGui.Image;
         using global::VL.ImGui;
         using global::VL.ImGui;
         using global::VL.Lib.Basics.Resources;
@@ -51,19 +50,16 @@ namespace _PublicChannelBrowser_
         using global::VL.Lib.Collections;
         using global::VL.Core.Reactive;
         using global::VL.Lib.Collections;
-        using global::VL.Session;
         using global::VL.Lib.IO;
         using global::VL.Model;
         using global::VL.Lib.Reactive;
         using global::VL.Lib.Collections;
         using global::VL.Core.Reactive;
         using global::VL.Lib.Basics.Resources;
-        using global::VL.Async;
         using global::System.Collections.Generic;
         using global::VL.Lib.Reactive;
         using global::VL.Lib.Basics.Resources;
         using global::Stride.Core.Mathematics;
-        using global::VL.Core.Toolkit.AppHost;
         using global::ImGuiNET;
         using global::System.Reactive;
         using global::System;

@@ -25,9 +25,7 @@ using _VL_Collections_.Collections;
 using VL.Lib.Reactive;
 using _VL_Reactive_.Reactive.Channel;
 using VL.Lib.Primitive;
-using Color = VL.Core.Color;
 using VL.Lib.Collections;
-using VL.ImGui.Commands;
 
 namespace _PublicChannelBrowser_.PresetLauncher
 {

@@ -23,76 +23,8 @@ using VL.Lib.Text;
 
 namespace _PublicChannelBrowser_.PresetLauncher
 {
-    [VL.Core.CompilerServices.NameAttribute("LauncherList")]
-    [Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(Name="LauncherList", DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="FK7gMWW2pC6N8HrUEC1wuF")]
-    [SmellAttribute(VL.Core.SymbolSmell.Internal)]
     public sealed partial class LauncherList_P : VL.Core.PatchedObject<global::_PublicChannelBrowser_.PresetLauncher.LauncherList_P>, IDisposable
     {
-        /// <summary>
-        /// All state fields are marked NonSerialized. They hold live nodes, channels and Skia
-        /// pictures that are rebuilt by the create methods instead of being persisted.
-        /// </summary>
-        [System.NonSerializedAttribute]
-        public global::_VL_Reactive_.Reactive.Channel_P<bool> __p_Sw0iggIPFdfMqQaIwGEOFq;
-        [System.NonSerializedAttribute]
-        public global::SkiaSharp.SKPicture __slot_MbmVdFbyMUBNblSdLW2NzG;
-        [System.NonSerializedAttribute]
-        public global::VL.Core.IVLNode __p_MjUPgVu0yirOSPSEfg33Pf;
-        [System.NonSerializedAttribute]
-        public global::VL.Core.IVLNode __p_KKqi7jd8JogNaTzVwVSYzz;
-        [System.NonSerializedAttribute]
-        public global::SkiaSharp.SKPicture __slot_UJ4ZUY8S7sHO1guLZsdVK7;
-        [System.NonSerializedAttribute]
-        public global::VL.Core.IVLNode __p_I8Dz1DWzWTuLryvmOl86H9;
-        [System.NonSerializedAttribute]
-        public global::SkiaSharp.SKPicture __slot_H70QRcaSwPdPGQue8OONtb;
-        [System.NonSerializedAttribute]
-        public global::SkiaSharp.SKPicture __slot_JkmEkxeFnAZOcAy81WqJBN;
-        /// <summary>
-        /// Public switch for the flat layout. It is created with the value false in __Create__.
-        /// </summary>
-        [System.NonSerializedAttribute]
-        public global::VL.Lib.Reactive.IChannel<bool> IsFlat;
-        /// <summary>
-        /// Public switch for whether rows may be removed. It is replaced with a fresh default
-        /// channel on every create.
-        /// </summary>
-        [System.NonSerializedAttribute]
-        public global::VL.Lib.Reactive.IChannel<bool> Allow_Remove;
-        [System.NonSerializedAttribute]
-        public global::_VL_ImGui_.ImGui.Widgets.Table_P __p_Sv98S6pJUaqLnpyLVde5D8;
-        /// <summary>
-        /// Each CustomRegion field belongs to the node with the same id suffix. It is null until
-        /// that region has run.
-        /// </summary>
-        [System.NonSerializedAttribute]
-        public global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_Sv98S6pJUaqLnpyLVde5D8;
-        [System.NonSerializedAttribute]
-        public global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __p_Qr6AiviCnMaLSRdRM6HDmR;
-        [System.NonSerializedAttribute]
-        public global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_Qr6AiviCnMaLSRdRM6HDmR;
-        [System.NonSerializedAttribute]
-        public global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __p_FdZiOdD0HXmLuRawfRVjJa;
-        [System.NonSerializedAttribute]
-        public global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_FdZiOdD0HXmLuRawfRVjJa;
-        [System.NonSerializedAttribute]
-        public global::_PublicChannelBrowser_.PresetLauncher.LauncherTableStyle_P __p_GXW6VCfPRnXLcev2NGNa9T;
-        [System.NonSerializedAttribute]
-        public global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P __p_RQVhwFcp6MjPg9eBiqCCqK;
-        [System.NonSerializedAttribute]
-        public global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_RQVhwFcp6MjPg9eBiqCCqK;
-        [System.NonSerializedAttribute]
-        public global::_VL_Reactive_.Reactive.Channel_P<bool> __p_CXtM0vx3RbFOm9A8S35kbp;
-        [System.NonSerializedAttribute]
-        public global::_PublicChannelBrowser_.__auto.Icons_P __p_PG50c7DVTgMQcBkpCH9lac;
-        [System.NonSerializedAttribute]
-        public global::_PublicChannelBrowser_.__auto.Icons_P __p_LWezLIxxUE0N08MSPY5Wvj;
-        [System.NonSerializedAttribute]
-        public global::_PublicChannelBrowser_.__auto.Icons_P __p_NIl3AXCLiBXMZNQ2EhRE9l;
-        [System.NonSerializedAttribute]
-        public global::_PublicChannelBrowser_.__auto.Icons_P __p_FMXQawWKBfrOd76opOpOEm;
-        
         /// <summary>
         /// Builds the full node graph for one list: the flat switch, four icons, a second boolean
         /// channel, the table, three style setters, two ForEach regions, a child window and the

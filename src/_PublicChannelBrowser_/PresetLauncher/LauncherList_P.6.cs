@@ -18,7 +18,6 @@ namespace _PublicChannelBrowser_.PresetLauncher
     using global::VL.Lib.Basics.Resources;
     using global::VL.Lib.Collections;
     using global::VL.Lib.Control;
-    using global::VL.Lib.Digest;
     using global::VL.Lib.IO;
     using global::VL.Lib.IO.Notifications;
     using global::VL.Lib.Mathematics;

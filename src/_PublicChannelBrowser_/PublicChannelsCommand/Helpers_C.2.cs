@@ -13,12 +13,10 @@ using VL.Core.CompilerServices.Reflection;
 using VL.Core.Import;
 using VL.Core.Operations;
 using VL.Model;
-using VL.PublicChannels;
 
 
 using Node = VL.Model.Node;
 using Pin = VL.Model.Pin;
-using Module = VL.Model.Module;
 
 #pragma warning restore 105
 

@@ -2,11 +2,8 @@ using _AppControl_.Application.ChannelHub;
 using _AppControl_.Application.Presets;
 using _CoreLibBasics_;
 using _CoreLibBasics_._2D;
-using _HDE_WidgetsAndViewers_.HDE.Map.WidgetViews._2D;
 using _HDE_WidgetsAndViewers_.HDE.Viewers;
 using _PublicChannelBrowser_.PublicChannelsCommand;
-using _PublicChannelBrowser_.SubChannelModule.ChannelHub.Modules.SubChannels;
-using _PublicChannelBrowser_.Views.Sub;
 using _SubChannelModule_.Application.ChannelHub.Modules.SubChannels;
 using _System_Reflection_.System.Reflection;
 using _VL_Collections_.Collections;
@@ -56,14 +53,14 @@ namespace _PublicChannelBrowser_.__auto
             _System_Reflection_.System.Reflection.IVLFactory._Operations_.RegisterService<SubChannelsModule_C, IModuleView>(Ref_7, Input_In_3 => { using (fallback_1.MakeCurrentIfNone())
             {
                 var Input_3 = Input_In_3;
-                return _PublicChannelBrowser_.Views.Sub.SubChannelModuleView_C.Create(nc_6.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LbORPFIJ8hlSaHJc2PLuCX"), Input_3 );
+                return _PublicChannelBrowser_.__auto.SubChannelModuleView_C.Create(nc_6.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LbORPFIJ8hlSaHJc2PLuCX"), Input_3 );
             } }, out var _);
             var Ref_2 = Factory_In;
             // TimeAndValue_R viewers are made by a parameterless factory, unlike the module view,
             // which receives the module it shows.
             _HDE_WidgetsAndViewers_.HDE.Viewers._Operations_.RegisterViewer<TimeAndValue_R>(Ref_2, () => { using (fallback_1.MakeCurrentIfNone())
             {
-                return @_PublicChannelBrowser_.Views.Sub.TimeAndValueViewer_C.Create(nc_6.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TIRVbWMbHGPArLwKublM01") );
+                return @_PublicChannelBrowser_.__auto.TimeAndValueViewer_C.Create(nc_6.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TIRVbWMbHGPArLwKublM01") );
             } }, out var _2);
         }
         

@@ -26,7 +26,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 	using global::VL.Lib.Mathematics;
 	using global::System.Windows.Forms;
 	using global::VL.Lib.Basics.Imaging;
-	using global::VL.Lib.Science.Spatial;
 	using global::VL.Model;
 	using global::VL.CoreLib;
 	using global::VL.CoreLib.Reactive;
@@ -37,9 +36,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 	using VL.Lib.Basics.Interaction;
 	using global::VL.ImGui;
 	using global::VL.ImGui.Widgets;
-	using VL.ImGui.Lib;
 	using ImGuiNET;
-	using __Time__ = global::VL.Core.Time;
 	using ElementAttribute = global::VL.AppServices.CompilerServices.ElementAttribute;
 	using CompilationHelper = global::VL.AppServices.CompilationHelper;
 	#pragma warning restore 1591, 162, 219, 414, 649, 693, 1692

@@ -8,7 +8,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
     using _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager;
     using _VL_Collections_.Collections.Spread;
     using _VL_Reactive_.Reactive.Channel;
-    using _VL_VVVV_Windows_.WindowsApp;
     using System;
     using System.Collections.Generic;
     using System.Reactive;

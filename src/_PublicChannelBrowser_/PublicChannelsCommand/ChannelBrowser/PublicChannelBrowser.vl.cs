@@ -42,7 +42,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         [Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "F5V1744K2hHPozV1SnNljt", Name = "View Manager")]
         public global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewManager_C View_Manager;
         [Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "JjF9ZBNkM9JM3xyjAj6o3p", Name = "Tree")]
-        public IEnumerable<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C> Tree;
+        public IEnumerable<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C> Tree;
         [Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "NglXtYZAXnoOdlwgwUzv5h", Name = "Icon Idle")]
         public Stride.Core.Mathematics.Color4 Icon_Idle;
 
@@ -217,7 +217,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             [VL.Core.Import.Pin(Name = "ExpandCollapse")]
             global::VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableHashSet<System.String>> ExpandCollapse_In,
             [VL.Core.Import.Pin(Name = "Tree")]
-            IEnumerable<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C> Tree_In,
+            IEnumerable<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C> Tree_In,
             [VL.Core.Import.Pin(Name = "Input")]
             global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewPanelHelper_C Input_In,
             [VL.Core.Import.Pin(Name = "Context")]
@@ -1105,7 +1105,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             SkiaSharp.SKPicture __slot_RMMW7AyKaeJPBhF89C9U3J,
             SkiaSharp.SKPicture __slot_O4TQ8wa4pwoLfDZ5Yjv4qx,
             global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewManager_C View_Manager,
-            IEnumerable<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublicChannelItem_C> Tree,
+            IEnumerable<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelItem_C> Tree,
             Stride.Core.Mathematics.Color4 Icon_Idle,
             VL.Core.IVLNode __p_LCZRSO6VjWtPdMTjuunZUC,
             VL.Core.IVLNode __p_E4UPdMNju8MMSVZvMyHREA,

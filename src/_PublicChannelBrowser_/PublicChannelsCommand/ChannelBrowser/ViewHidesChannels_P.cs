@@ -5,7 +5,6 @@ using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.ImGui;
 using System.Collections.Immutable;
-using unit = VL.Core.Unit;
 using VL.Core;
 using VL.Skia;
 using VL.Model;

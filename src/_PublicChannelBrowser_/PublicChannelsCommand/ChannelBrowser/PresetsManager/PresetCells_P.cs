@@ -134,11 +134,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 VL.AppServices.CompilationHelper.ReadPin(GetFontSize_QjVnsUOe43nOJhqMkoL6vV_Outputs[1], out GetFontSize__Font_Size_);
                 WcQnTJ5dSwNLSVl5UA9aLB_Context_Out = GetFontSize__Context_Out;
             }
-            global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetColumn_R>> XSfeBvJ99gfPiCpa9iocj9_Value;
-            global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetColumn_R>> XSfeBvJ99gfPiCpa9iocj9_Value_Channel;
-            global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetColumn_R> XSfeBvJ99gfPiCpa9iocj9_Value_Value;
+            global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> XSfeBvJ99gfPiCpa9iocj9_Value;
+            global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> XSfeBvJ99gfPiCpa9iocj9_Value_Channel;
+            global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R> XSfeBvJ99gfPiCpa9iocj9_Value_Value;
             global::VL.Lib.Collections.Spread<float> Ixb34QjsWUnMsCjgFPe3mU_Values_;
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.ViewManager_C Ixb34QjsWUnMsCjgFPe3mU_Channel_;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewManager_C Ixb34QjsWUnMsCjgFPe3mU_Channel_;
             global::VL.Lib.Reactive.IChannel<global::System.Collections.Generic.IEnumerable<string>> Ixb34QjsWUnMsCjgFPe3mU_Key_;
             global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetHelper_C Ixb34QjsWUnMsCjgFPe3mU_Helper;
             global::VL.Lib.Reactive.IChannel<global::System.Collections.Generic.IEnumerable<string>> Ixb34QjsWUnMsCjgFPe3mU_InactivePublicKeys_;

@@ -10,7 +10,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lang;
 using VL.Lang.PublicAPI;
-using _VL_Core_;
 using VL_Core_ = VL.Core;
 
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager

@@ -14,8 +14,8 @@ using VL.Core.Import;
 using VL.Core.PublicAPI;
 using VL.Lib.Reactive;
 using VL.Model;
-using static _CoreLibBasics_.Control;
-using static _VL_Reactive_.Reactive.Channel;
+using _CoreLibBasics_.Control;
+using _VL_Reactive_.Reactive.Channel;
 
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager
 {

@@ -3,7 +3,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 	[System.SerializableAttribute()]
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="Az0JgCGyUjBUOlLiquA19h", Name="DragUnknown")]
 	[VL.Core.CompilerServices.NameAttribute("DragUnknown")]
-	public sealed class DragUnknown_C : VL.Core.PatchedObject<DragUnknown_C>, IState_I, VL.Core.IVLObject, System.IDisposable
+	public sealed class DragUnknown_C : VL.Core.PatchedObject<DragUnknown_C>, IState, VL.Core.IVLObject, System.IDisposable
 	{
 		/// <summary>
 		/// The instance is tracked per thread so that concurrent construction on different threads
@@ -77,7 +77,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 		[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[VL.Core.CompilerServices.NameAttribute("Do")]
 		[return: VL.Core.Import.PinAttribute(IsState=true)]
-		public DragUnknown_C Do_([VL.Core.Import.PinAttribute(Name="Channel")] VL.Lib.Reactive.IChannel<IState_I> Channel_In, [VL.Core.Import.PinAttribute(Name="Notifications")] VL.Lib.IO.Notifications.INotification Notifications_In, [VL.Core.Import.PinAttribute(Name="Stack")] System.Collections.Generic.List<VL.Lib.IO.Notifications.INotification> Stack_In, [VL.Core.Import.PinAttribute(Name="Threshold")] [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.01", false)] float Threshold_In, [VL.Core.Import.PinAttribute(Name="Scroll")] VL.Lib.Reactive.IChannel<ScrollData_R> Scroll_In, [VL.Core.Import.PinAttribute(Name="Filter Mouse")] [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Filter_Mouse_In) 
+		public DragUnknown_C Do_([VL.Core.Import.PinAttribute(Name="Channel")] VL.Lib.Reactive.IChannel<IState> Channel_In, [VL.Core.Import.PinAttribute(Name="Notifications")] VL.Lib.IO.Notifications.INotification Notifications_In, [VL.Core.Import.PinAttribute(Name="Stack")] System.Collections.Generic.List<VL.Lib.IO.Notifications.INotification> Stack_In, [VL.Core.Import.PinAttribute(Name="Threshold")] [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.01", false)] float Threshold_In, [VL.Core.Import.PinAttribute(Name="Scroll")] VL.Lib.Reactive.IChannel<ScrollData_R> Scroll_In, [VL.Core.Import.PinAttribute(Name="Filter Mouse")] [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Filter_Mouse_In) 
 		{
 			var nc_14 = __GetContext__();
 			var stateInput_1 = Channel_In;
@@ -151,8 +151,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 			{
 				// A release hands the channel back to Idle. The code does not return here, so the
 				// movement checks below still run in the same call and may set the channel again.
-				IState_I __state__ = Idle_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ThEgRChnHK6KRjUPJoCzwk"));
-				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState_I>, IState_I>(stateInput_1, __state__, "", true, out var _);
+				IState __state__ = Idle_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ThEgRChnHK6KRjUPJoCzwk"));
+				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateInput_1, __state__, "", true, out var _);
 			}
 			// Stack_In is the same list the region appended to above, so the current notification
 			// is already in it. If it was empty before this call, the first positioned entry is
@@ -184,8 +184,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 			{
 				// Horizontal movement past the threshold leaves this state for Idle rather than a
 				// horizontal drag state.
-				IState_I __state__ = Idle_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EOmfA9IefOxOzukB43fkH4"));
-				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState_I>, IState_I>(stateInput_1, __state__, "", true, out var _);
+				IState __state__ = Idle_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EOmfA9IefOxOzukB43fkH4"));
+				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateInput_1, __state__, "", true, out var _);
 			}
 			var absY = System.Math.Abs(deltaY);
 			var gt_1 = absY > __slot_Ia6VhtOLugpL39CzSW7rrv;
@@ -195,8 +195,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 			// this call.
 			if (gt_1)
 			{
-				IState_I __state__ = DragY_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EyIb2Mp5cuWQb3DgrRkKzv"));
-				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState_I>, IState_I>(stateInput_2, __state__, "", true, out var _);
+				IState __state__ = DragY_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EyIb2Mp5cuWQb3DgrRkKzv"));
+				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateInput_2, __state__, "", true, out var _);
 			}
 			// The instance is always returned unchanged. State transitions happen only through the
 			// channel, never through the return value.
@@ -249,7 +249,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 		/// This is the interface entry used by the state machine. It makes the app host current
 		/// only if none is set, then forwards every pin unchanged.
 		/// </summary>
-		IState_I IState_I.Do(VL.Lib.Reactive.IChannel<IState_I> Channel_In, VL.Lib.IO.Notifications.INotification Notifications_In, System.Collections.Generic.List<VL.Lib.IO.Notifications.INotification> Stack_In, float Threshold_In, VL.Lib.Reactive.IChannel<ScrollData_R> Scroll_In, bool Filter_Mouse_In)
+		IState IState.Do(VL.Lib.Reactive.IChannel<IState> Channel_In, VL.Lib.IO.Notifications.INotification Notifications_In, System.Collections.Generic.List<VL.Lib.IO.Notifications.INotification> Stack_In, float Threshold_In, VL.Lib.Reactive.IChannel<ScrollData_R> Scroll_In, bool Filter_Mouse_In)
 		{
 			using (__GetAppHost__().MakeCurrentIfNone())
 			return Do_(Channel_In, Notifications_In, Stack_In, Threshold_In, Scroll_In, Filter_Mouse_In);

@@ -16,7 +16,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
     /// </summary>
     [global::System.Serializable]
     [global::VL.Core.CompilerServices.Name("Idle"), global::VL.AppServices.CompilerServices.Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "LktEhmxWqLQIQNpX9GfC3X", Name = "Idle")]
-    public sealed class Idle_C: global::VL.Core.PatchedObject<Idle_C>, global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Idle_C: global::VL.Core.PatchedObject<Idle_C>, global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState, global::VL.Core.IVLObject, global::System.IDisposable
     {
         [global::System.ThreadStatic]
         private static Idle_C __instanceBeingConstructed__ = null;
@@ -58,10 +58,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
         [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("Do")]
         [return: global::VL.Core.Import.Pin(IsState = true)]
-        public Idle_C Do_([global::VL.Core.Import.Pin(Name = "Channel")] global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I> Channel_In, [global::VL.Core.Import.Pin(Name = "Notifications")] global::VL.Lib.IO.Notifications.INotification Notifications_In, [global::VL.Core.Import.Pin(Name = "Stack")] global::System.Collections.Generic.List<global::VL.Lib.IO.Notifications.INotification> Stack_In, [global::VL.Core.Import.Pin(Name = "Threshold")] float Threshold_In, [global::VL.Core.Import.Pin(Name = "Scroll")] global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> Scroll_In, [global::VL.Core.Import.Pin(Name = "Filter Mouse"), global::VL.AppServices.CompilerServices.SerializedDefaultValue("True")] bool Filter_Mouse_In)
+        public Idle_C Do_([global::VL.Core.Import.Pin(Name = "Channel")] global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> Channel_In, [global::VL.Core.Import.Pin(Name = "Notifications")] global::VL.Lib.IO.Notifications.INotification Notifications_In, [global::VL.Core.Import.Pin(Name = "Stack")] global::System.Collections.Generic.List<global::VL.Lib.IO.Notifications.INotification> Stack_In, [global::VL.Core.Import.Pin(Name = "Threshold")] float Threshold_In, [global::VL.Core.Import.Pin(Name = "Scroll")] global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> Scroll_In, [global::VL.Core.Import.Pin(Name = "Filter Mouse"), global::VL.AppServices.CompilerServices.SerializedDefaultValue("True")] bool Filter_Mouse_In)
         {
             global::VL.Core.NodeContext nodeContext = __GetContext__();
-            global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I> state = Channel_In;
+            global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> state = Channel_In;
             global::VL.Lib.IO.Notifications.INotification notification = Notifications_In;
             global::VL.Lib.IO.Notifications.INotification inotification = null;
             global::VL.Lib.IO.Notifications.INotification AsMouseDown = default(global::VL.Lib.IO.Notifications.INotification);
@@ -108,24 +108,24 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
             {
                 // A new DragUnknown state is created on every press, under the same sub-context
                 // id.
-                IState_I NextState = DragUnknown_C.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UMIXvsYOWcpLCh2FCCIqgG"));
+                IState NextState = DragUnknown_C.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UMIXvsYOWcpLCh2FCCIqgG"));
                 string Id = "";
                 bool safe = true;
-                global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I> channelOut = default(global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I>);
+                global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> channelOut = default(global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>);
                 // Publishing the next state through the channel is the transition; Idle itself
                 // stays unchanged and is still returned.
-                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I>, global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I>(state, NextState, Id, safe, out channelOut);
+                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>, global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>(state, NextState, Id, safe, out channelOut);
                 // The stack is reset to hold only the pressing notification, so the next state
                 // starts from the press event alone. The caller's list is changed in place.
                 Stack_In.Clear();
                 Stack_In.Add(Value);
             }
-            // Threshold and Scroll are unused while idle; they exist only to match the IState_I
+            // Threshold and Scroll are unused while idle; they exist only to match the IState
             // signature.
             return this;
         }
 
-        IState_I global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I.Do(IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState_I> Channel_In, INotification Notifications_In, List<INotification> Stack_In, float Threshold_In, IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> Scroll_In, bool Filter_Mouse_In)
+        IState global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState.Do(IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> Channel_In, INotification Notifications_In, List<INotification> Stack_In, float Threshold_In, IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> Scroll_In, bool Filter_Mouse_In)
         {
             // Interface calls may come from outside the runtime, so an app host is made current
             // for the duration if none is.

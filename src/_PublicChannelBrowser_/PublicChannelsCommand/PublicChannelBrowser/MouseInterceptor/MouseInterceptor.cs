@@ -15,7 +15,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
     [Serializable]
     [Element(Name = "DragY", DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "FxBdmCw9FM3HD8klIE5uaX")]
     [Name("DragY")]
-    public sealed class DragY_C : PatchedObject<DragY_C>, IState_I, IVLObject, IDisposable
+    public sealed class DragY_C : PatchedObject<DragY_C>, IState, IVLObject, IDisposable
     {
         [ThreadStatic]
         static DragY_C __instanceBeingConstructed__;
@@ -61,7 +61,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
         [ShowCategory(true)]
         [Name("Do")]
         [return: Pin(IsState = true)]
-        public DragY_C Do_([Pin(Name = "Channel")]IChannel<IState_I> Channel_In, [Pin(Name = "Notifications")]INotification Notifications_In, [Pin(Name = "Stack")]List<INotification> Stack_In, [Pin(Name = "Threshold")]float Threshold_In, [Pin(Name = "Scroll")]IChannel<ScrollData_R> Scroll_In, [SerializedDefaultValue("True", false)][Pin(Name = "Filter Mouse")]bool Filter_Mouse_In)
+        public DragY_C Do_([Pin(Name = "Channel")]IChannel<IState> Channel_In, [Pin(Name = "Notifications")]INotification Notifications_In, [Pin(Name = "Stack")]List<INotification> Stack_In, [Pin(Name = "Threshold")]float Threshold_In, [Pin(Name = "Scroll")]IChannel<ScrollData_R> Scroll_In, [SerializedDefaultValue("True", false)][Pin(Name = "Filter Mouse")]bool Filter_Mouse_In)
         {
             var context = base.__GetContext__();
             var cast_result_pin = (NotificationWithPosition)null;
@@ -93,7 +93,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
             // goes on to process the same notification's position and clear the stack below.
             if (or2)
             {
-                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<IState_I>,IState_I>(Channel_In, Idle_C.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "OxMvApUnJ7iC690d7M92cZ")), "", true, out var SetValue_out);
+                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<IState>,IState>(Channel_In, Idle_C.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "OxMvApUnJ7iC690d7M92cZ")), "", true, out var SetValue_out);
             }
             var ScrollChanel = Scroll_In;
             // Per-instance state is kept in the untyped managed field and restored each call; it
@@ -180,9 +180,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
         
         /// <summary>
         /// Explicit interface entry makes this object's app host current when none is, so Do_ runs
-        /// with a valid context when called through IState_I.
+        /// with a valid context when called through IState.
         /// </summary>
-        IState_I IState_I.Do(IChannel<IState_I> Channel_In, INotification Notifications_In, List<INotification> Stack_In, float Threshold_In, IChannel<ScrollData_R> Scroll_In, bool Filter_Mouse_In)
+        IState IState.Do(IChannel<IState> Channel_In, INotification Notifications_In, List<INotification> Stack_In, float Threshold_In, IChannel<ScrollData_R> Scroll_In, bool Filter_Mouse_In)
         {using (var __enter__ = this.__GetAppHost__().MakeCurrentIfNone()) return Do_(Channel_In, Notifications_In, Stack_In, Threshold_In, Scroll_In, Filter_Mouse_In);}
         void IDisposable.Dispose()
         {using (var __enter__ = this.__GetAppHost__().MakeCurrentIfNone()) Dispose();}

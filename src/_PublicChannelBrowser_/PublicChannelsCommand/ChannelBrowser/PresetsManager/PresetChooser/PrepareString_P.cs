@@ -4,7 +4,6 @@ using VL.Core.Import;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Lib.Basics.Resources;
-using CategoryAttribute = VL.Core.CategoryAttribute;
 using VL.Lib.Collections;
 
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetChooser

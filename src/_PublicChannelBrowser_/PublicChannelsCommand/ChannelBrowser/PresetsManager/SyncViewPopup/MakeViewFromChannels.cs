@@ -29,7 +29,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
     [Serializable]
     [Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "TRDWKwPZilkQOcdtdNnQ90", Name = "MakeViewFromChannels")]
     [Name("MakeViewFromChannels")]
-    public sealed class MakeViewFromChannels_C : PatchedObject<MakeViewFromChannels_C>, ISyncViewHandler_I, IVLObject, IDisposable
+    public sealed class MakeViewFromChannels_C : PatchedObject<MakeViewFromChannels_C>, ISyncViewHandler, IVLObject, IDisposable
     {
         [ThreadStatic]
         private static MakeViewFromChannels_C __instanceBeingConstructed__;
@@ -248,7 +248,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         {
         }
 
-        ISyncViewHandler_I ISyncViewHandler_I.GetText(
+        ISyncViewHandler ISyncViewHandler.GetText(
             out Spread<string> Text_Out
         )
         {
@@ -260,7 +260,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             );
         }
 
-        ISyncViewHandler_I ISyncViewHandler_I.Action(
+        ISyncViewHandler ISyncViewHandler.Action(
         )
         {
             using var frame = __GetAppHost__().MakeCurrentIfNone();
@@ -332,7 +332,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
     [Serializable]
     [Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "NsS2x70fMhkEHSLIm73FfM", Name = "RemoveValuesNotInView")]
     [Name("RemoveValuesNotInView")]
-    public sealed class RemoveValuesNotInView_C : PatchedObject<RemoveValuesNotInView_C>, ISyncViewHandler_I, IVLObject, IDisposable
+    public sealed class RemoveValuesNotInView_C : PatchedObject<RemoveValuesNotInView_C>, ISyncViewHandler, IVLObject, IDisposable
     {
         [ThreadStatic]
         private static RemoveValuesNotInView_C __instanceBeingConstructed__;
@@ -488,7 +488,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         {
         }
 
-        ISyncViewHandler_I ISyncViewHandler_I.GetText(
+        ISyncViewHandler ISyncViewHandler.GetText(
             out Spread<string> Text_Out
         )
         {
@@ -498,7 +498,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             );
         }
 
-        ISyncViewHandler_I ISyncViewHandler_I.Action(
+        ISyncViewHandler ISyncViewHandler.Action(
         )
         {
             using var frame = __GetAppHost__().MakeCurrentIfNone();

@@ -22,7 +22,6 @@ using VL.Lib.Basics;
 using _CoreLibBasics_ = global::VL.Lib.Basics;
 using _System_ = global::System;
 using _VL_Collections_ = global::VL.Core.Collections;
-using _VL_Reactive_ = global::VL.ReactiveLibrary;
 #pragma warning disable 109
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup
 {
@@ -33,7 +32,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
     [_System_.SerializableAttribute()]
     [NameAttribute("Prune")]
     [ElementAttribute(DocumentId = @"HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = @"Ud7K5OjPuu0MgJlSdA7lic", Name = @"Prune")]
-    public sealed class Prune_C : PatchedObject<Prune_C>, ISyncViewHandler_I, IVLObject, _System_.IDisposable
+    public sealed class Prune_C : PatchedObject<Prune_C>, ISyncViewHandler, IVLObject, _System_.IDisposable
     {
         /// <summary>
         /// Same per-thread recursion guard as ResetView. It is set only while CreateDefault runs.
@@ -161,14 +160,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         /// <summary>
         /// Makes the app host current only when none is active, then forwards.
         /// </summary>
-        ISyncViewHandler_I ISyncViewHandler_I.GetText(out Spread<string> Text_Out)
+        ISyncViewHandler ISyncViewHandler.GetText(out Spread<string> Text_Out)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return GetText_(out Text_Out);
             }
         }
-        ISyncViewHandler_I ISyncViewHandler_I.Action()
+        ISyncViewHandler ISyncViewHandler.Action()
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {

@@ -22,7 +22,6 @@ using VL.Lib.Basics;
 using _CoreLibBasics_ = global::VL.Lib.Basics;
 using _System_ = global::System;
 using _VL_Collections_ = global::VL.Core.Collections;
-using _VL_Reactive_ = global::VL.ReactiveLibrary;
 #pragma warning disable 109
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup
 {
@@ -34,7 +33,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
     [_System_.SerializableAttribute()]
     [NameAttribute("ResetView")]
     [ElementAttribute(DocumentId = @"HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = @"HjpM0Dtb90qK9jBsSDF1S2", Name = @"ResetView")]
-    public sealed class ResetView_C : PatchedObject<ResetView_C>, ISyncViewHandler_I, IVLObject, _System_.IDisposable
+    public sealed class ResetView_C : PatchedObject<ResetView_C>, ISyncViewHandler, IVLObject, _System_.IDisposable
     {
         /// <summary>
         /// Set only while CreateDefault is building an instance on this thread. A nested
@@ -178,14 +177,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         /// The interface entry points set the app host as current only when none is active, then
         /// forward to the public method.
         /// </summary>
-        ISyncViewHandler_I ISyncViewHandler_I.GetText(out Spread<string> Text_Out)
+        ISyncViewHandler ISyncViewHandler.GetText(out Spread<string> Text_Out)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return GetText_(out Text_Out);
             }
         }
-        ISyncViewHandler_I ISyncViewHandler_I.Action()
+        ISyncViewHandler ISyncViewHandler.Action()
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
