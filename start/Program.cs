@@ -69,10 +69,16 @@ namespace Start
             foreach (var (type, id) in Commands)
             {
                 var command = ProgramAssembly.GetType(type);
-                if (command != null)
-                    yield return MakeNode(type, command, context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", id));
-                else
+                if (command == null)
+                {
                     Console.Error.WriteLine($"not in the build yet: {type}");
+                    continue;
+                }
+                Root node = null;
+                try { node = MakeNode(type, command, context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", id)); }
+                catch (System.Reflection.TargetInvocationException e) { Console.Error.WriteLine($"{type} failed to start: {e.InnerException}"); }
+                if (node != null)
+                    yield return node;
             }
         }
 

@@ -15,7 +15,7 @@ namespace _PublicChannelBrowser_
     {
         public sealed partial class Helpers_C
         {
-            private sealed partial class Helpers_CJ
+            private sealed partial class hu
             {
 				public void UpdateEditPopup(object stateInput_766, IReadOnlyList<object> inputs_767, IReadOnlyList<object> incomingLinks_768, out object stateOutput_769, out Spread<object> outputs_770)
 				{

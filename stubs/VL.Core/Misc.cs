@@ -237,8 +237,8 @@ namespace VL.Core.Viewer
 
         public static Styles Instance { get; } = new Styles();
 
-        /// <summary>The styles file next to the running program.</summary>
-        public static string DefaultStylesPath => System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Styles", "Default.xml");
+        /// <summary>The folder of the stylesheets (*.css) that come with the program (Styles next to it).</summary>
+        public string DefaultStylesPath => DefaultStylesFolder;
 
         /// <summary>The style of a selector; a selector "A.B" falls back to "A", then to the neutral style.</summary>
         public Style Catalog(string selector)

@@ -60,7 +60,8 @@ namespace VL.ImGui.Nodes
             StyleNode("SetAlphaStyle", ImGuiStyleVar.Alpha, ImGuiStyleVar.DisabledAlpha);
             StyleNode("SetScrollStyle", ImGuiCol.ScrollbarBg, ImGuiCol.ScrollbarGrab, ImGuiCol.ScrollbarGrabHovered, ImGuiCol.ScrollbarGrabActive, ImGuiStyleVar.ScrollbarSize, ImGuiStyleVar.ScrollbarRounding);
             StyleNode("SetBorderStyle", ImGuiCol.Border, ImGuiCol.BorderShadow);
-            StyleNode("SetSeparatorStyle", ImGuiCol.Separator, ImGuiCol.SeparatorHovered, ImGuiCol.SeparatorActive);
+            // The last three inputs (separator-text border size, align, padding) have no style variable in ImGui 1.89.1: taken, not applied.
+            StyleNode("SetSeparatorStyle", ImGuiCol.Separator, ImGuiCol.SeparatorHovered, ImGuiCol.SeparatorActive, new StyleSlot(), new StyleSlot(), new StyleSlot());
             StyleNode("SetCheckboxStyle", ImGuiCol.CheckMark);
             StyleNode("SetSelectableStyle", ImGuiStyleVar.SelectableTextAlign);
 

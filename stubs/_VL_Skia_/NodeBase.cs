@@ -115,6 +115,7 @@ namespace _VL_Skia_.Graphics.Skia
                 case SizeMode.FitOut: { var s = Math.Max(sx, sy); size = new Vector2(contentSize.X * s, contentSize.Y * s); break; }
                 case SizeMode.AutoWidth: size = new Vector2(contentSize.X * sy, bounds.Height); break;
                 case SizeMode.AutoHeight: size = new Vector2(bounds.Width, contentSize.Y * sx); break;
+                case SizeMode.OriginalSize: size = contentSize; break;
                 default: size = new Vector2(bounds.Width, bounds.Height); break;
             }
             var f = RectangleNodes.AnchorFactor(anchor);

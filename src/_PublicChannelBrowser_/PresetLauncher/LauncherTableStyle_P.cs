@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace _PublicChannelBrowser_.PresetLauncher
 {
+    using PinAttribute = global::PinAttribute; using SmellAttribute = global::SmellAttribute; using NameAttribute = global::NameAttribute;
 	using System;
 	using System.Collections.Generic;
 	using System.Collections.Immutable;

@@ -390,48 +390,48 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
     }
     #endregion
     
-    private sealed partial class ChannelsRegionClosure
+    private sealed partial class hu
     {
       /// <summary>
       /// Used only to reach the app host when the region body runs, so it must be set before the
       /// first call.
       /// </summary>
-      public Helpers_C owner;
+      public Helpers_C bpa;
       public VL.Core.NodeContext nc_123;
-      public System.Func<System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>, System.String> sortKeySelector;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator1;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer1;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator1;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator2;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer2;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator2;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator3;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer3;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator4;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer4;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator4;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator5;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer5;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator5;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator6;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer6;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator6;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator7;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer7;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator7;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator8;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer8;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator9;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer9;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator9;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator10;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer10;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator10;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator regionUpdator11;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer regionDisposer11;
-      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator regionCreator11;
+      public System.Func<System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>, System.String> bpb;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpc;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpd;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bpe;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpf;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpg;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bph;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpi;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpj;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpk;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpl;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bpm;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpn;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpo;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bpp;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpq;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpr;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bps;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpt;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpu;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bpv;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpw;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpx;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bpy;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bpz;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bqa;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bqb;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bqc;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bqd;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bqe;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer bqf;
+      public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bqg;
       
-      public ChannelsRegionClosure(){}
+      public hu(){}
       
       /// <summary>
       /// Region body that writes the hub's channel list to a text file. It expects a Unit trigger
@@ -441,9 +441,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       internal void WriteChannelList(object stateInput_64, System.Collections.Generic.IReadOnlyList<object> inputs_65, System.Collections.Generic.IReadOnlyList<object> incomingLinks_66, out object stateOutput_67, out VL.Lib.Collections.Spread<object> outputs_68)
       {
         VL.Lib.Collections.Spread<System.String> lines = default;
-        // Makes the owner's app host current only when no host is current yet, so the nodes below
+        // Makes the bpa's app host current only when no host is current yet, so the nodes below
         // resolve against it; the frame is released when the block ends, even on an exception.
-        using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
+        using (var frame = bpa.__GetAppHost__().MakeCurrentIfNone())
         {
           // The trigger value is cast and discarded. Only the call itself matters, and the cast
           // fails if the first input is not a Unit.

@@ -1,5 +1,6 @@
 namespace _PublicChannelBrowser_.__auto
 {
+    using PinAttribute = global::PinAttribute; using SmellAttribute = global::SmellAttribute; using NameAttribute = global::NameAttribute;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

@@ -1,4 +1,5 @@
 namespace _PublicChannelBrowser_.__auto;
+using PinAttribute = global::PinAttribute; using SmellAttribute = global::SmellAttribute; using NameAttribute = global::NameAttribute;
 
 using System;
 using System.Linq;

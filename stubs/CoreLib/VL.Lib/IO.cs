@@ -11,7 +11,8 @@ namespace VL.Lib.IO
     {
         public static readonly Path Default = new Path("");
 
-        public Path(string path) { Value = path ?? ""; }
+        /// <summary>On a machine whose separator is '/', the backslashes of paths written on Windows are taken as separators.</summary>
+        public Path(string path) { Value = SysPath.DirectorySeparatorChar == '/' ? (path ?? "").Replace('\\', '/') : path ?? ""; }
 
         /// <summary>The path as written.</summary>
         public string Value { get; }

@@ -13,7 +13,7 @@ namespace VL.Lib.Mathematics
     }
 
     /// <summary>How a size is fitted to an aspect ratio.</summary>
-    public enum SizeMode { FitIn, FitOut, AutoWidth, AutoHeight, Stretch }
+    public enum SizeMode { FitIn, FitOut, AutoWidth, AutoHeight, Stretch, OriginalSize }
 
     public enum TweenerMode { In, Out, InOut, OutIn }
 

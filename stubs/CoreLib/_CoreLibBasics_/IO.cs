@@ -70,9 +70,10 @@ namespace _CoreLibBasics_.IO.Path
         public static void Filename_Split(LibPath input, out string directory, out string filename, out string extension)
         {
             var v = V(input);
+            if (v.Length == 0) { directory = ""; filename = ""; extension = ""; return; }
             directory = SysPath.GetDirectoryName(v) ?? "";
             filename = SysPath.GetFileNameWithoutExtension(v) ?? "";
-            extension = SysPath.GetExtension(v) ?? "";
+            extension = (SysPath.GetExtension(v) ?? "").TrimStart('.');
         }
 
         /// <summary>Creates the folder when create is set; tells whether it was newly made.</summary>

@@ -91,7 +91,14 @@ namespace _CoreLibBasics_.Primitive.String
 
         /// <summary>Splits at whole occurrences of the separator string.</summary>
         public static void Split_String(string input, string separator, SysStringSplitOptions options, out Spread_String result)
-            => result = CoreLibHelpers.ToSpreadOf(string.IsNullOrEmpty(separator) ? new[] { S(input) } : S(input).Split(new[] { separator }, options));
+        {
+            // TrimEntries (2) is newer than net48's string.Split: the pieces are trimmed here (before empty ones are removed).
+            var trim = ((int)options & 2) != 0;
+            var pieces = string.IsNullOrEmpty(separator) ? new[] { S(input) } : S(input).Split(new[] { separator }, SysStringSplitOptions.None);
+            if (trim) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(pieces, p => p.Trim()));
+            if (((int)options & 1) != 0) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Where(pieces, p => p.Length > 0));
+            result = CoreLibHelpers.ToSpreadOf(pieces);
+        }
 
         /// <summary>Cuts the input into pieces of count characters (the last may be shorter).</summary>
         public static void Split_Count(string input, int count, out Spread_String result)

@@ -162,8 +162,8 @@ namespace _CoreLibBasics_.Primitive.Integer32
         public static void Zero(out int output) => output = 0;
         public static void One(out int output) => output = 1;
         public static void ToString_Format(int input, string format, out string result) => result = input.ToString(format ?? "", Invariant.CurrentCulture);
-        /// <summary>Hexadecimal text, with a 0x prefix when prefix is set.</summary>
-        public static void ToString_Hex(int input, bool prefix, out string result) => result = (prefix ? "0x" : "") + input.ToString("X");
+        /// <summary>Hexadecimal digits (upper case); with leading zeros all eight digits of the 32 bits, e.g. 18 gives "00000012".</summary>
+        public static void ToString_Hex(int input, bool leadingZeros, out string result) => result = input.ToString(leadingZeros ? "X8" : "X");
         public static void TryParse(string input, out bool success, out int value) => success = int.TryParse(input, global::System.Globalization.NumberStyles.Integer, Invariant.CurrentCulture, out value);
     }
 }

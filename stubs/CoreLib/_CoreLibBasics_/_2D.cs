@@ -74,8 +74,8 @@ namespace _CoreLibBasics_._2D.RectangleAnchor
     public partial class _Operations_
     {
         protected _Operations_() { }
-        /// <summary>The library's default anchor: the center.</summary>
-        public static Anchor CreateDefault() => Anchor.Center;
+        /// <summary>The library's default anchor: the top left corner (the first anchor; callers build rectangles from a top-left position with it).</summary>
+        public static Anchor CreateDefault() => Anchor.TopLeft;
     }
 }
 

@@ -125,7 +125,7 @@ namespace _VL_Animation_.Animation
             return this;
         }
 
-        public void Jump() => jump = true;
+        public Damper_Fast_P<T> Jump() { jump = true; return this; }
     }
 
     /// <summary>Hands on values after a delay in seconds; count is how many are waiting.</summary>

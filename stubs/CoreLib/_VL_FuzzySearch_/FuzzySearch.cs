@@ -34,7 +34,7 @@ namespace _VL_FuzzySearch_.Text.FuzzySearch.Search
 
         public void Split(out string searchPhrase, out int scores, out global::VL.Lib.Collections.Spread<Similarity_R> bestMatchingWordPairs, out float maxScore)
         {
-            searchPhrase = Text; scores = Matches; bestMatchingWordPairs = Pairs; maxScore = Score;
+            searchPhrase = Text; scores = Index; bestMatchingWordPairs = Pairs; maxScore = Score;
         }
 
         public override string ToString() => $"{Text} ({Score:0.00})";

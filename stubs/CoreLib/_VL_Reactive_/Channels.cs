@@ -67,10 +67,57 @@ namespace _VL_Reactive_.Reactive.Channel
         public static ForEach_Channel_P Create(NodeContext nodeContext) => new ForEach_Channel_P();
         public static ForEach_Channel_P CreateDefault() => new ForEach_Channel_P();
 
+        object[] lastInputs;
+        object[] outputChannels;
+        // The input channels are also watched, so a value pushed between two updates (or while the node is not
+        // updated, e.g. a ForEach updated only when its owner is created) runs the patch too.
+        object[] watchedChannels;
+        readonly List<IDisposable> watching = new List<IDisposable>();
+        bool running;
+
+        /// <summary>Runs the region's patch with the values of its input channels when one of them changed (and once at
+        /// the start); the patch's outputs are handed on as channels that keep their identity across frames.</summary>
         public ForEach_Channel_P Update(object region, bool isPatched = true, bool isRegionWithMultipleDrains = false)
         {
-            Regions.Run(region);
+            if (!(region is VL.AppServices.CompilerServices.CustomRegion.CustomRegion r))
+            {
+                Regions.Run(region);
+                return this;
+            }
+            if (outputChannels == null || outputChannels.Length != r.Outputs.Count)
+                outputChannels = r.Outputs.Select(o => (object)global::VL.Lib.Reactive.Channel.CreateChannelOfType(o.Type ?? typeof(object))).ToArray();
+            var channels = r.InputValues.ToArray();
+            if (watchedChannels == null || watchedChannels.Length != channels.Length || channels.Where((c, i) => !ReferenceEquals(c, watchedChannels[i])).Any())
+            {
+                foreach (var w in watching) w.Dispose();
+                watching.Clear();
+                watchedChannels = channels;
+                foreach (var c in channels.OfType<IChannel>())
+                    watching.Add(c.Subscribe(_ => RunIfChanged(r)));
+            }
+            RunIfChanged(r);
             return this;
+        }
+
+        void RunIfChanged(VL.AppServices.CompilerServices.CustomRegion.CustomRegion r)
+        {
+            if (running) return;
+            running = true;
+            try
+            {
+                var inputs = r.InputValues.Select(v => v != null && v.GetType().GetInterfaces().Any(i => i.Name.StartsWith("IChannel")) ? Ch.Get(v) : v).ToArray();
+                var changed = lastInputs == null || lastInputs.Length != inputs.Length || inputs.Where((v, i) => !Equals(v, lastInputs[i])).Any();
+                if (changed)
+                {
+                    lastInputs = inputs;
+                    var outs = r.Update(inputs);
+                    for (int i = 0; i < outputChannels.Length && i < outs.Count; i++)
+                        if (!Equals(Ch.Get(outputChannels[i]), outs[i]))
+                            Ch.SetObject(outputChannels[i], outs[i], null);
+                }
+                r.SetOutputValues(outputChannels);
+            }
+            finally { running = false; }
         }
     }
 

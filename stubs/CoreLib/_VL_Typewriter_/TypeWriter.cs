@@ -57,7 +57,7 @@ namespace _VL_Typewriter_.Text
         /// <param name="characterFilter">A predicate on typed characters (or null).</param>
         public TypeWriter_P Update(object keyboard, string inputText, bool allowNewLines, int maxLength, object characterFilter, bool option, bool reset,
             out TextBuilder_C textBuilder, out string text, out int length, out int caretIndex, out int caretRow, out int caretColumn,
-            out string selectedText, out TextBuilder.Selection_R<int> selection, out Spread<string> lines)
+            out string selectedText, out TextBuilder.Selection_R<int> selection, out SpreadBuilder<SpreadBuilder<string>> lines)
         {
             Connect(keyboard);
             if (reset || inputText != lastInput)
@@ -79,10 +79,23 @@ namespace _VL_Typewriter_.Text
             caretIndex = builder.Caret;
             caretRow = builder.CaretRow;
             caretColumn = builder.CaretColumn;
-            lines = builder.Lines;
+            lines = LinesOf(builder.Lines);
             selectedText = "";
             selection = new TextBuilder.Selection_R<int> { Start = builder.Caret, End = builder.Caret, StartColumn = caretColumn, EndColumn = caretColumn };
             return this;
+        }
+
+        /// <summary>The lines, each as the builder of its characters (joined they give the line's text).</summary>
+        static SpreadBuilder<SpreadBuilder<string>> LinesOf(IEnumerable<string> lines)
+        {
+            var result = new SpreadBuilder<SpreadBuilder<string>>();
+            foreach (var line in lines)
+            {
+                var characters = new SpreadBuilder<string>();
+                foreach (var c in line ?? "") characters.Add(c.ToString());
+                result.Add(characters);
+            }
+            return result;
         }
 
         void Connect(object keyboard)
@@ -135,7 +148,7 @@ namespace _VL_Typewriter_.Text
 
         public TypeWriter_NUPCosTPNomM4zQ9iUdmPs Update(object keyboard, string inputText, bool allowNewLines, int maxLength, object characterFilter, bool option, bool reset,
             out TextBuilder_C textBuilder, out string text, out int length, out int caretIndex, out int caretRow, out int caretColumn,
-            out string selectedText, out TextBuilder.Selection_R<int> selection, out Spread<string> lines)
+            out string selectedText, out TextBuilder.Selection_R<int> selection, out SpreadBuilder<SpreadBuilder<string>> lines)
         {
             node.Update(keyboard, inputText, allowNewLines, maxLength, characterFilter, option, reset, out textBuilder, out text, out length, out caretIndex,
                 out caretRow, out caretColumn, out selectedText, out selection, out lines);

@@ -210,8 +210,16 @@ namespace _VL_Xml_.System.XML
         public static XMLReader_Reactive_P Create(NodeContext nodeContext) => new XMLReader_Reactive_P();
         public static XMLReader_Reactive_P CreateDefault() => new XMLReader_Reactive_P();
 
+        volatile global::System.Xml.Linq.XElement readElement;
+
         public XMLReader_Reactive_P Update(object filePath, bool read, out IObservable<global::System.Xml.Linq.XElement> element, out bool isReadable, out bool isPending)
         {
+            var e0 = readElement;
+            if (e0 != null)
+            {
+                readElement = null;
+                output.OnNext(e0);
+            }
             if (read && !pending)
             {
                 pending = true;
@@ -219,8 +227,8 @@ namespace _VL_Xml_.System.XML
                 {
                     var e = Xml.Read(filePath, out var error);
                     readable = error == null;
+                    readElement = e;
                     pending = false;
-                    if (e != null) output.OnNext(e);
                 });
             }
             element = output;

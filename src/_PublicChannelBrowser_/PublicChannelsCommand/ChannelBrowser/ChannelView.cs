@@ -1,6 +1,7 @@
 #pragma warning disable 109
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 {
+    using PinAttribute = global::PinAttribute; using SmellAttribute = global::SmellAttribute; using NameAttribute = global::NameAttribute;
     #region Usings
     using System;
     using System.Collections.Generic;

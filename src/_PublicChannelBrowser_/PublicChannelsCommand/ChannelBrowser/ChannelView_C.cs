@@ -7,7 +7,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using Element = VL.AppServices.CompilerServices.ElementAttribute;
-using Pin = VL.Core.Import.PinAttribute;
 
 
 #nullable enable

@@ -1,5 +1,6 @@
 namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 {
+    using PinAttribute = global::PinAttribute; using SmellAttribute = global::SmellAttribute; using NameAttribute = global::NameAttribute;
     using global::VL.AppServices.CompilerServices;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;

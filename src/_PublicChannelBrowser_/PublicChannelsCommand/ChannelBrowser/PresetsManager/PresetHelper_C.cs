@@ -1,6 +1,7 @@
 #pragma warning disable 109
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager
 {
+    using PinAttribute = global::PinAttribute; using SmellAttribute = global::SmellAttribute; using NameAttribute = global::NameAttribute;
 	#region usings
 	using System;
 	using _CoreLibBasics_.Primitive;

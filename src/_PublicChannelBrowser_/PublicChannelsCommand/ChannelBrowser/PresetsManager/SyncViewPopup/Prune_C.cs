@@ -19,9 +19,7 @@ using VL.Model;
 using VL.Lang;
 using VL.Lib.Animations;
 using VL.Lib.Basics;
-using _CoreLibBasics_ = global::VL.Lib.Basics;
 using _System_ = global::System;
-using _VL_Collections_ = global::VL.Core.Collections;
 #pragma warning disable 109
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup
 {

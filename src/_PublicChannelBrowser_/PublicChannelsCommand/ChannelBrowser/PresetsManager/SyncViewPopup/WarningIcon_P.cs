@@ -13,7 +13,6 @@ using VL.ImGui.Widgets;
 using Stride.Core.Mathematics;
 using Context = VL.ImGui.Context;
 using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
-using NameAttribute = VL.Core.CompilerServices.NameAttribute;
 #pragma warning disable 1573, 1572, 1591
 
 #region mdil
