@@ -68,7 +68,6 @@ namespace _PublicChannelBrowser_
         using global::VL.Core.Commands;
         using global::VL.Core.Toolkit;
         using global::VL.Core;
-        using global::VL.Core.AppHost;
         using global::System.IO;
         using global::VL.Lib.Collections;
         using global::VL.Lib.Reactive;
@@ -176,9 +175,6 @@ namespace _PublicChannelBrowser_
         using global::VL.ImGui.Graphics;
         using global::VL.Core.Reactive;
 
-        [global::System.Serializable]
-        [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Helpers")]
-        [global::VL.Core.CompilerServices.NameAttribute("Helpers")]
         public sealed partial class Helpers_C : global::VL.Core.PatchedObject<global::_PublicChannelBrowser_.PublicChannelsCommand.Helpers_C>, global::System.IDisposable
         {
             /// <summary>

@@ -62,7 +62,12 @@ namespace VL.HDE
             if (title != null && Text != title)
                 Text = title;
             if (!IsDisposed && Visible)
+            {
+                // Drawn now, once a frame, as the editor's renderer does: layers that learn the
+                // client area while drawn (ClientBounds) have it for the next frame's layout.
                 Invalidate();
+                base.Update();
+            }
         }
 
         static System.Drawing.Size DefaultSize(DockState dockState)

@@ -94,7 +94,7 @@ namespace VL.ImGui
             if (config == null) return null;
             if (fonts.TryGetValue(config.Name ?? "", out var f)) return f;
             foreach (var entry in fonts.Values)
-                if (Math.Abs(entry.FontSize - config.Size) < 0.01f) return entry;
+                if (Math.Abs(entry.FontSize - config.PixelSize) < 0.01f) return entry;
             return null;
         }
 

@@ -91,6 +91,12 @@ namespace VL.ImGui.Nodes
             return v is SVector2 s ? s : defaultValue;
         }
 
+        /// <summary>A length input (layer units) in ImGui's pixels; the default is in layer units too.</summary>
+        public float Len(int i, float defaultValue = 0f) => ImGuiConversions.ToImGui(Float(i, defaultValue));
+
+        /// <summary>A position or size input (layer units) in ImGui's pixels.</summary>
+        public System.Numerics.Vector2 Px(int i, SVector2 defaultValue = default) => ImGuiConversions.ToImGui(Vec(i, defaultValue));
+
         /// <summary>An optional value (Optional&lt;T&gt; with a value, or a plain T).</summary>
         public bool TryGet<T>(int i, out T value)
         {

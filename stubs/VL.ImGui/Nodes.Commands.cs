@@ -14,19 +14,23 @@ namespace VL.ImGui.Nodes
         const string C = "ImGui.Commands";
         const string Q = "ImGui.Queries";
 
-        static SVector2 S(System.Numerics.Vector2 v) => ImGuiConversions.ToStride(v);
+        /// <summary>A position or size of ImGui's (pixels) in layer units.</summary>
+        static SVector2 S(System.Numerics.Vector2 v) => ImGuiConversions.FromImGui(v);
+
+        /// <summary>A length of ImGui's (pixels) in layer units.</summary>
+        static float L(float pixels) => ImGuiConversions.FromImGui(pixels);
 
         static partial void RegisterCommands()
         {
-            Def(C, "SameLine", 3, 1, n => n.Draw(null, c => ImGuiApi.SameLine(n.Float(1), n.Float(2, -1f))));
+            Def(C, "SameLine", 3, 1, n => n.Draw(null, c => ImGuiApi.SameLine(n.Len(1), n.Len(2, -1f))));
             Def(C, "NewLine", 2, 1, n => n.Draw(null, c => ImGuiApi.NewLine()));
             Def(C, "AlignTextToFramePadding", 2, 1, n => n.Draw(null, c => ImGuiApi.AlignTextToFramePadding()));
-            Def(C, "SetNextItemWidth", 2, 1, n => n.Draw(null, c => ImGuiApi.SetNextItemWidth(n.Float(1))));
-            Def(C, "SetCursorPosition", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorPos(n.Vec(1).ToNumerics())));
-            Def(C, "SetCursorScreenPosition", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorScreenPos(n.Vec(1).ToNumerics())));
-            Def(C, "SetCursorPosX", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorPosX(n.Float(1))));
-            Def(C, "SetCursorPosY", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorPosY(n.Float(1))));
-            Def(C, "SetNextWindowSize", 3, 1, n => n.Draw(null, c => { if (n.Bool(2, true)) ImGuiApi.SetNextWindowSize(n.Vec(1).ToNumerics()); }));
+            Def(C, "SetNextItemWidth", 2, 1, n => n.Draw(null, c => ImGuiApi.SetNextItemWidth(n.Len(1))));
+            Def(C, "SetCursorPosition", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorPos(n.Px(1))));
+            Def(C, "SetCursorScreenPosition", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorScreenPos(n.Px(1))));
+            Def(C, "SetCursorPosX", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorPosX(n.Len(1))));
+            Def(C, "SetCursorPosY", 2, 1, n => n.Draw(null, c => ImGuiApi.SetCursorPosY(n.Len(1))));
+            Def(C, "SetNextWindowSize", 3, 1, n => n.Draw(null, c => { if (n.Bool(2, true)) ImGuiApi.SetNextWindowSize(n.Px(1)); }));
             Def(C, "CloseCurrentPopup", 2, 1, n => n.Draw(null, c => { if (n.Bool(1, true)) ImGuiApi.CloseCurrentPopup(); }));
             Def(C, "SetKeyboardFocusHere", 3, 1, n => n.Draw(null, c =>
             {
@@ -34,15 +38,26 @@ namespace VL.ImGui.Nodes
                 if (apply) ImGuiApi.SetKeyboardFocusHere(n.Inputs.Skip(1).Select(p => p.Value).OfType<int>().FirstOrDefault());
             }));
             Def(C, "SetClipboardText", 3, 1, n => n.Draw(null, c => { if (n.Bool(2, true)) ImGuiApi.SetClipboardText(n.Str(1)); }));
-            Def(C, "GetClipboardText", 2, 2, n => { var text = ""; n.Draw(null, c => text = ImGuiApi.GetClipboardText() ?? ""); n.Out(1, text); });
-            Def(C, "SetScrollY", 3, 1, n => n.Draw(null, c => { if (n.Bool(2, true)) ImGuiApi.SetScrollY(n.Float(1)); }));
+            // Context, channel, (unused), enabled; outputs context, changed, text (also written to the channel).
+            Def(C, "GetClipboardText", 4, 3, n =>
+            {
+                var text = "";
+                var enabled = n.Inputs.Skip(1).Select(p => p.Value).OfType<bool>().DefaultIfEmpty(true).First();
+                if (enabled) n.Draw(null, c => text = ImGuiApi.GetClipboardText() ?? "");
+                ImGuiNode.TryGetChannelValue<string>(n.Raw(1), out var before);
+                var changed = enabled && text != (before ?? "");
+                if (changed) ImGuiNode.SetChannelValue(n.Raw(1), text);
+                n.Out(1, changed);
+                n.Out(2, text);
+            });
+            Def(C, "SetScrollY", 3, 1, n => n.Draw(null, c => { if (n.Bool(2, true)) ImGuiApi.SetScrollY(n.Len(1)); }));
             Def(C, "SetScrollHereY", 3, 1, n => n.Draw(null, c => { if (n.Bool(2, true)) ImGuiApi.SetScrollHereY(n.Float(1, 0.5f)); }));
             Def(C, "DragDrop", 4, 2, n => n.Draw(null, c => { }));
 
             Def(C, "TableNextColumn", 1, 2, n => { var visible = false; n.Draw(null, c => visible = ImGuiApi.TableNextColumn()); n.Out(1, visible); });
-            Def(C, "TableNextRow", 3, 1, n => n.Draw(null, c => ImGuiApi.TableNextRow(n.Flags<ImGuiTableRowFlags>(2), n.Float(1))));
+            Def(C, "TableNextRow", 3, 1, n => n.Draw(null, c => ImGuiApi.TableNextRow(n.Flags<ImGuiTableRowFlags>(2), n.Len(1))));
             Def(C, "TableSetColumnIndex", 2, 2, n => { var ok = false; n.Draw(null, c => ok = ImGuiApi.TableSetColumnIndex(n.Int(1))); n.Out(1, ok); });
-            Def(C, "TableSetupColumn", 4, 1, n => n.Draw(null, c => ImGuiApi.TableSetupColumn(n.Str(1), n.Flags<ImGuiTableColumnFlags>(3), n.Float(2))));
+            Def(C, "TableSetupColumn", 4, 1, n => n.Draw(null, c => ImGuiApi.TableSetupColumn(n.Str(1), n.Flags<ImGuiTableColumnFlags>(3), ColumnWidth(n))));
             Def(C, "TableSetupScrollFreeze", 3, 1, n => n.Draw(null, c => ImGuiApi.TableSetupScrollFreeze(n.Int(1), n.Int(2))));
             Def(C, "TableSetColumnEnabled", 3, 1, n => n.Draw(null, c => ImGuiApi.TableSetColumnEnabled(n.Int(1), n.Bool(2, true))));
             Def(C, "TableHeadersRow", 1, 1, n => n.Draw(null, c => ImGuiApi.TableHeadersRow()));
@@ -66,14 +81,14 @@ namespace VL.ImGui.Nodes
             Vector(Q, "GetWindowContentRegionMax", () => S(ImGuiApi.GetWindowContentRegionMax()));
             Vector(Q, "GetMousePos", () => S(ImGuiApi.GetMousePos()));
             Vector(Q, "GetMousePosOnOpeningCurrentPopup", () => S(ImGuiApi.GetMousePosOnOpeningCurrentPopup()));
-            Vector(Q, "GetScroll", () => new SVector2(ImGuiApi.GetScrollX(), ImGuiApi.GetScrollY()));
+            Vector(Q, "GetScroll", () => S(new System.Numerics.Vector2(ImGuiApi.GetScrollX(), ImGuiApi.GetScrollY())));
             Vector(Q, "CalcTextSize", n => S(ImGuiApi.CalcTextSize(n.Str(1))));
-            Vector(Q, "GetMouseDragDelta", n => S(ImGuiApi.GetMouseDragDelta(n.Flags<ImGuiMouseButton>(1), n.Float(2, -1f))));
+            Vector(Q, "GetMouseDragDelta", n => S(ImGuiApi.GetMouseDragDelta(n.Flags<ImGuiMouseButton>(1), n.Len(2, -1f))));
 
-            Value(Q, "GetFontSize", n => ImGuiApi.GetFontSize(), 0f);
-            Value(Q, "GetFrameHeight", n => ImGuiApi.GetFrameHeight(), 0f);
-            Value(Q, "GetFrameHeightWithSpacing", n => ImGuiApi.GetFrameHeightWithSpacing(), 0f);
-            Value(Q, "GetTextLineHeightWithSpacing", n => ImGuiApi.GetTextLineHeightWithSpacing(), 0f);
+            Value(Q, "GetFontSize", n => L(ImGuiApi.GetFontSize()), 0f);
+            Value(Q, "GetFrameHeight", n => L(ImGuiApi.GetFrameHeight()), 0f);
+            Value(Q, "GetFrameHeightWithSpacing", n => L(ImGuiApi.GetFrameHeightWithSpacing()), 0f);
+            Value(Q, "GetTextLineHeightWithSpacing", n => L(ImGuiApi.GetTextLineHeightWithSpacing()), 0f);
             Value(Q, "GetStyle", n => StyleSnapshot.FromCurrent(), (StyleSnapshot)null);
             Value(Q, "TableGetColumnCount", n => ImGuiApi.TableGetColumnCount(), 0);
             Value(Q, "TableGetSortSpecs", n => SortSpecs(), VL.Lib.Collections.Spread<TableColumnSortSpecs>.Empty);
@@ -91,16 +106,20 @@ namespace VL.ImGui.Nodes
             Value(Q, "IsMouseDoubleClicked", n => ImGuiApi.IsMouseDoubleClicked(n.Flags<ImGuiMouseButton>(1)), false);
             Value(Q, "IsMouseDown", n => ImGuiApi.IsMouseDown(n.Flags<ImGuiMouseButton>(1)), false);
             Value(Q, "IsMouseReleased", n => ImGuiApi.IsMouseReleased(n.Flags<ImGuiMouseButton>(1)), false);
-            Value(Q, "IsMouseDragging", n => ImGuiApi.IsMouseDragging(n.Flags<ImGuiMouseButton>(1), n.Float(2, -1f)), false);
+            Value(Q, "IsMouseDragging", n => ImGuiApi.IsMouseDragging(n.Flags<ImGuiMouseButton>(1), n.Len(2, -1f)), false);
             Value(Q, "IsMouseHoveringRect", n =>
             {
                 var r = n.In<Stride.Core.Mathematics.RectangleF>(1);
-                return ImGuiApi.IsMouseHoveringRect(new System.Numerics.Vector2(r.Left, r.Top), new System.Numerics.Vector2(r.Right, r.Bottom), n.Bool(2, true));
+                return ImGuiApi.IsMouseHoveringRect(ImGuiConversions.ToImGui(r.TopLeft), ImGuiConversions.ToImGui(r.BottomRight), n.Bool(2, true));
             }, false);
             Value(Q, "IsKeyPressed", n => ImGuiApi.IsKeyPressed(Key(n.Raw(1)), n.Inputs.Skip(2).Select(p => p.Value).OfType<bool>().DefaultIfEmpty(true).First()), false);
             Value(Q, "IsKeyReleased", n => ImGuiApi.IsKeyReleased(Key(n.Raw(1))), false);
             Value(Q, "IsKeyDown", n => ImGuiApi.IsKeyDown(Key(n.Raw(1))), false);
         }
+
+        /// <summary>A column's width (layer units) for fixed columns; a stretch column's weight as is.</summary>
+        static float ColumnWidth(ImGuiNode n)
+            => (n.Flags<ImGuiTableColumnFlags>(3) & ImGuiTableColumnFlags.WidthStretch) != 0 ? n.Float(2) : n.Len(2);
 
         static void Vector(string category, string name, Func<SVector2> read) => Vector(category, name, n => read());
 

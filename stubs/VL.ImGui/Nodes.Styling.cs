@@ -37,12 +37,28 @@ namespace VL.ImGui.Nodes
                     if (slot.Col.HasValue && n.TryGet<Color4>(i + 1, out var color))
                         style.Color(slot.Col.Value, color);
                     else if (slot.Var.HasValue && n.TryGet<SVector2>(i + 1, out var vector))
-                        style.Var(slot.Var.Value, vector);
+                        style.Var(slot.Var.Value, IsLength(slot.Var.Value) ? vector * ImGuiConversions.PixelsPerUnit : vector);
                     else if (slot.Var.HasValue && n.TryGet<float>(i + 1, out var value))
-                        style.Var(slot.Var.Value, value);
+                        style.Var(slot.Var.Value, IsLength(slot.Var.Value) ? ImGuiConversions.ToImGui(value) : value);
                 }
                 n.Out(0, style.IsEmpty ? n.Style(0) : style);
             });
+        }
+
+        /// <summary>Whether a style variable is a length (layer units, scaled to pixels) rather than an alpha or an alignment.</summary>
+        static bool IsLength(ImGuiStyleVar var)
+        {
+            switch (var)
+            {
+                case ImGuiStyleVar.Alpha:
+                case ImGuiStyleVar.DisabledAlpha:
+                case ImGuiStyleVar.WindowTitleAlign:
+                case ImGuiStyleVar.ButtonTextAlign:
+                case ImGuiStyleVar.SelectableTextAlign:
+                    return false;
+                default:
+                    return true;
+            }
         }
 
         static partial void RegisterStyling()
@@ -97,7 +113,8 @@ namespace VL.ImGui.Nodes
             }
         }
 
-        static NVector2 N(SVector2 v, NVector2 offset) => new NVector2(v.X + offset.X, v.Y + offset.Y);
+        /// <summary>A point in layer units as ImGui's pixels, moved by the draw list's offset.</summary>
+        static NVector2 N(SVector2 v, NVector2 offset) => ImGuiConversions.ToImGui(v) + offset;
 
         static partial void RegisterPrimitives()
         {
@@ -106,8 +123,8 @@ namespace VL.ImGui.Nodes
             {
                 var list = Target(c, out var o);
                 var color = n.In(4, Color4.White).ToImGuiU32();
-                if (n.Bool(5, true)) list.AddRectFilled(N(n.Vec(1), o), N(n.Vec(2), o), color, n.Float(3), n.Flags<ImDrawFlags>(7));
-                else list.AddRect(N(n.Vec(1), o), N(n.Vec(2), o), color, n.Float(3), n.Flags<ImDrawFlags>(7), n.Float(6, 1f));
+                if (n.Bool(5, true)) list.AddRectFilled(N(n.Vec(1), o), N(n.Vec(2), o), color, n.Len(3), n.Flags<ImDrawFlags>(7));
+                else list.AddRect(N(n.Vec(1), o), N(n.Vec(2), o), color, n.Len(3), n.Flags<ImDrawFlags>(7), n.Len(6, 0.01f));
             }));
             // 0 Context, 1 Points, 2 Color, 3 Closed, 4 Thickness, 5 Style
             Def(P, "Line", 6, 1, n => n.Draw(n.Style(5), c =>
@@ -116,17 +133,17 @@ namespace VL.ImGui.Nodes
                 var points = (n.Raw(1) as IEnumerable<SVector2>)?.ToArray() ?? new SVector2[0];
                 var color = n.In(2, Color4.White).ToImGuiU32();
                 for (int i = 0; i + 1 < points.Length; i++)
-                    list.AddLine(N(points[i], o), N(points[i + 1], o), color, n.Float(4, 1f));
+                    list.AddLine(N(points[i], o), N(points[i + 1], o), color, n.Len(4, 0.01f));
                 if (n.Bool(3) && points.Length > 2)
-                    list.AddLine(N(points[points.Length - 1], o), N(points[0], o), color, n.Float(4, 1f));
+                    list.AddLine(N(points[points.Length - 1], o), N(points[0], o), color, n.Len(4, 0.01f));
             }));
             // 0 Context, 1 Center, 2 Radius, 3 Color, 4 Filled, 5 Thickness, 6 Style
             Def(P, "Circle", 7, 1, n => n.Draw(n.Style(6), c =>
             {
                 var list = Target(c, out var o);
                 var color = n.In(3, Color4.White).ToImGuiU32();
-                if (n.Bool(4, true)) list.AddCircleFilled(N(n.Vec(1), o), n.Float(2, 1f), color);
-                else list.AddCircle(N(n.Vec(1), o), n.Float(2, 1f), color, 0, n.Float(5, 1f));
+                if (n.Bool(4, true)) list.AddCircleFilled(N(n.Vec(1), o), n.Len(2, 0.01f), color);
+                else list.AddCircle(N(n.Vec(1), o), n.Len(2, 0.01f), color, 0, n.Len(5, 0.01f));
             }));
             // 0 Context, 1..3 corners, 4 Color, 5 Filled, 6 Thickness, 7 Style
             Def(P, "Triangle", 8, 1, n => n.Draw(n.Find<IStyle>(), c =>
@@ -134,7 +151,7 @@ namespace VL.ImGui.Nodes
                 var list = Target(c, out var o);
                 var color = n.In(4, Color4.White).ToImGuiU32();
                 if (n.Bool(5, true)) list.AddTriangleFilled(N(n.Vec(1), o), N(n.Vec(2), o), N(n.Vec(3), o), color);
-                else list.AddTriangle(N(n.Vec(1), o), N(n.Vec(2), o), N(n.Vec(3), o), color, n.Float(6, 1f));
+                else list.AddTriangle(N(n.Vec(1), o), N(n.Vec(2), o), N(n.Vec(3), o), color, n.Len(6, 0.01f));
             }));
             // 0 Context, then (in any order) the position, the text and the colour; the style last.
             Def(P, "Text", 6, 1, n => n.Draw(n.Find<IStyle>(), c =>

@@ -19,13 +19,13 @@ namespace VL.ImGui.Nodes
             Def(W, "Text", 4, 1, n => n.Draw(n.Style(3), c => ImGuiApi.TextUnformatted(n.Str(1))));
             Def(W, "Text (Wrapped)", 3, 1, n => n.Draw(n.Style(2), c => ImGuiApi.TextWrapped(Escape(n.Str(1)))));
             Def(W, "Text (Label Value)", 4, 1, n => n.Draw(n.Style(3), c => ImGuiApi.LabelText(n.Str(1), Escape(n.Str(2)))));
-            Def(W, "Dummy", 2, 1, n => n.Draw(null, c => ImGuiApi.Dummy(n.Vec(1).ToNumerics())));
+            Def(W, "Dummy", 2, 1, n => n.Draw(null, c => ImGuiApi.Dummy(n.Px(1))));
             Def(W, "Separator", 2, 1, n => n.Draw(n.Style(1), c => ImGuiApi.Separator()));
 
             Def(W, "Button", 5, 2, n =>
             {
                 var pressed = false;
-                n.Draw(n.Style(4), c => pressed = ImGuiApi.Button(Label(n.Str(2), n), n.Vec(3).ToNumerics()));
+                n.Draw(n.Style(4), c => pressed = ImGuiApi.Button(Label(n.Str(2), n), n.Px(3)));
                 if (pressed) ImGuiNode.SetChannelValue(n.Raw(1), System.Reactive.Unit.Default);
                 n.Out(1, pressed);
             });
@@ -41,7 +41,7 @@ namespace VL.ImGui.Nodes
                 var pressed = false;
                 n.Draw(n.Style(5), c =>
                 {
-                    var size = n.Vec(3).ToNumerics();
+                    var size = n.Px(3);
                     if (size.X <= 0) size.X = 1; if (size.Y <= 0) size.Y = 1;
                     pressed = ImGuiApi.InvisibleButton(Label(n.Str(2), n), size, n.Flags<ImGuiButtonFlags>(4));
                 });
@@ -63,7 +63,7 @@ namespace VL.ImGui.Nodes
             {
                 ImGuiNode.TryGetChannelValue<bool>(n.Raw(1), out var selected);
                 var clicked = false;
-                n.Draw(n.Style(5), c => clicked = ImGuiApi.Selectable(Label(n.Str(2), n), ref selected, FixSelectable(n.Flags<ImGuiSelectableFlags>(4)), n.Vec(3).ToNumerics()));
+                n.Draw(n.Style(5), c => clicked = ImGuiApi.Selectable(Label(n.Str(2), n), ref selected, FixSelectable(n.Flags<ImGuiSelectableFlags>(4)), n.Px(3)));
                 if (clicked) ImGuiNode.SetChannelValue(n.Raw(1), selected);
                 n.Out(1, clicked);
                 n.Out(2, selected);
@@ -118,15 +118,30 @@ namespace VL.ImGui.Nodes
             Def(W, "Input (String Multiline)", 7, 3, n => InputString(n, n.Str(2), null, 4096, FirstFlags(n), n.Find<IStyle>(), VecAfter(n, 2), multiline: true));
             Def(W, "Input (String Callback)", 12, 3, n => InputStringCallback(n));
 
-            Def(W, "Input (Int)", 7, 3, n => Scalar<int>(n, (string label, ref int v) => ImGuiApi.InputInt(label, ref v)));
-            Def(W, "Input (Float)", 7, 3, n => Scalar<float>(n, (string label, ref float v) => ImGuiApi.InputFloat(label, ref v)));
-            Def(W, "Drag (Float)", 9, 3, n =>
+            // Context, channel, label, min, max (optionals), step, step fast, flags, style.
+            Def(W, "Input (Int)", 9, 3, n => Scalar<int>(n, (string label, ref int v) =>
+            {
+                var changed = ImGuiApi.InputInt(label, ref v, n.Int(5, 1), n.Int(6, 100), n.Flags<ImGuiInputTextFlags>(7).ToNative());
+                if (n.TryGet<int>(3, out var min) && v < min) v = min;
+                if (n.TryGet<int>(4, out var max) && v > max) v = max;
+                return changed;
+            }));
+            Def(W, "Input (Float)", 9, 3, n => Scalar<float>(n, (string label, ref float v) =>
+            {
+                var changed = ImGuiApi.InputFloat(label, ref v, n.Float(5), n.Float(6), "%.3f", n.Flags<ImGuiInputTextFlags>(7).ToNative());
+                if (n.TryGet<float>(3, out var min) && v < min) v = min;
+                if (n.TryGet<float>(4, out var max) && v > max) v = max;
+                return changed;
+            }));
+            // Context, channel, label, speed, min, max, format, flags, notify while typing, style.
+            Def(W, "Drag (Float)", 10, 3, n =>
             {
                 var speed = n.Inputs.Skip(3).Select(p => p.Value).OfType<float>().DefaultIfEmpty(0.01f).First();
                 Scalar<float>(n, (string label, ref float v) => ImGuiApi.DragFloat(label, ref v, speed));
             });
 
-            Def(W, "Combo (String)", 7, 3, n =>
+            // Outputs: context, value changed, value, and one more flag (read by the wizard's combos, left false).
+            Def(W, "Combo (String)", 7, 4, n =>
             {
                 ImGuiNode.TryGetChannelValue<string>(n.Raw(1), out var value);
                 var items = ImGuiNode.Strings(n.Find<System.Collections.IEnumerable>(1)).ToArray();
@@ -155,7 +170,7 @@ namespace VL.ImGui.Nodes
                 var changed = false;
                 n.Draw(n.Find<IStyle>(), c =>
                 {
-                    if (ImGuiApi.BeginListBox(Label(n.Str(2), n), VecAfter(n, 2).ToNumerics()))
+                    if (ImGuiApi.BeginListBox(Label(n.Str(2), n), ImGuiConversions.ToImGui(VecAfter(n, 2))))
                     {
                         foreach (var item in items)
                             if (ImGuiApi.Selectable(item, item == value)) { value = item; changed = true; }
@@ -220,7 +235,7 @@ namespace VL.ImGui.Nodes
                 var before = value;
                 var native = flags.ToNative();
                 if (multiline)
-                    result = ImGuiApi.InputTextMultiline(Label(label, n), ref value, max, size.ToNumerics(), native);
+                    result = ImGuiApi.InputTextMultiline(Label(label, n), ref value, max, ImGuiConversions.ToImGui(size), native);
                 else if (hint != null)
                     result = ImGuiApi.InputTextWithHint(Label(label, n), hint, ref value, max, native);
                 else

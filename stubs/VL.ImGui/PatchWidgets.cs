@@ -25,7 +25,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             var visible = false;
             Context_Out = Draw(a.Context, a.Style, c =>
             {
-                visible = ChildFlagsMapping.BeginChild(Id(a.Label), a.Get<SVector2>().ToNumerics(), a.Flags<ImGuiChildFlags>(), a.Flags<ImGuiWindowFlags>(), out var colors, out var vars);
+                visible = ChildFlagsMapping.BeginChild(Id(a.Label), ImGuiConversions.ToImGui(a.Get<SVector2>()), a.Flags<ImGuiChildFlags>(), a.Flags<ImGuiWindowFlags>(), out var colors, out var vars);
                 try { if (visible) RegionRunner.Run(a.Region); }
                 finally { ChildFlagsMapping.EndChild(colors, vars); }
             });
@@ -64,8 +64,8 @@ namespace _VL_ImGui_.ImGui.Widgets
                 var bounds = a.Has<IChannel<Stride.Core.Mathematics.RectangleF>>() ? a.Get<IChannel<Stride.Core.Mathematics.RectangleF>>().Value : a.Get<Stride.Core.Mathematics.RectangleF>();
                 if (bounds.Width > 0 && bounds.Height > 0)
                 {
-                    ImGuiApi.SetNextWindowPos(new NVector2(bounds.X, bounds.Y), ImGuiCond.Once);
-                    ImGuiApi.SetNextWindowSize(new NVector2(bounds.Width, bounds.Height), ImGuiCond.Once);
+                    ImGuiApi.SetNextWindowPos(ImGuiConversions.ToImGui(bounds.TopLeft), ImGuiCond.Once);
+                    ImGuiApi.SetNextWindowSize(ImGuiConversions.ToImGui(new SVector2(bounds.Width, bounds.Height)), ImGuiCond.Once);
                 }
                 var open = true;
                 var visible = ImGuiApi.Begin(Id(a.Label), ref open, a.Flags<ImGuiWindowFlags>());
@@ -100,7 +100,7 @@ namespace _VL_ImGui_.ImGui.Widgets
                 if (wanted && !wasOpen && !ImGuiApi.IsPopupOpen(id))
                 {
                     var pos = a.Get<SVector2>();
-                    if (pos != default(SVector2)) ImGuiApi.SetNextWindowPos(pos.ToNumerics());
+                    if (pos != default(SVector2)) ImGuiApi.SetNextWindowPos(ImGuiConversions.ToImGui(pos));
                     ImGuiApi.OpenPopup(id);
                 }
                 isOpen = ImGuiApi.BeginPopup(id, a.Flags<ImGuiWindowFlags>());
@@ -222,7 +222,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             Context_Out = Draw(a.Context, a.Style, c =>
             {
                 var columns = Math.Max(1, a.Get<int>());
-                if (ImGuiApi.BeginTable(Id(a.Label), columns, a.Flags<ImGuiTableFlags>(), a.Get<SVector2>().ToNumerics(), a.Get<float>()))
+                if (ImGuiApi.BeginTable(Id(a.Label), columns, a.Flags<ImGuiTableFlags>(), ImGuiConversions.ToImGui(a.Get<SVector2>()), ImGuiConversions.ToImGui(a.Get<float>())))
                 {
                     try { RegionRunner.Run(a.Region); }
                     finally { ImGuiApi.EndTable(); }
@@ -439,7 +439,7 @@ namespace _VL_ImGui_.ImGui.Commands
             var a = new NodeArgs(input0, input1, input2);
             Context_Out = Draw(a.Context, null, c =>
             {
-                ImGuiApi.PushItemWidth(a.Get<float>());
+                ImGuiApi.PushItemWidth(ImGuiConversions.ToImGui(a.Get<float>()));
                 try { RegionRunner.Run(a.Region); }
                 finally { ImGuiApi.PopItemWidth(); }
             });
@@ -471,7 +471,7 @@ namespace _VL_ImGui_.ImGui.Commands
             var a = new NodeArgs(input0, input1, input2);
             Context_Out = Draw(a.Context, null, c =>
             {
-                var width = a.Get<float>();
+                var width = ImGuiConversions.ToImGui(a.Get<float>());
                 ImGuiApi.Indent(width);
                 try { RegionRunner.Run(a.Region); }
                 finally { ImGuiApi.Unindent(width); }

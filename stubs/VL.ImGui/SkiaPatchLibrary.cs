@@ -65,7 +65,7 @@ namespace _VL_ImGui_Skia_.ImGui.Widgets
             var context = Context.Resolve(Context_In);
             Context_Out = context;
             if (context == null || Context.Current == null) return this;
-            var size = Size_In;
+            var size = Size_In * ImGuiConversions.PixelsPerUnit; // layer units to ImGui's pixels
             if (size.X <= 0 || size.Y <= 0)
             {
                 var avail = ImGuiApi.GetContentRegionAvail();

@@ -43,6 +43,7 @@ namespace VL.ImGui
         public DrawList? DrawList { get; set; }
 
         public PushedStyle Color(ImGuiCol col, Stride.Core.Mathematics.Color4 color) { colors.Add((col, color.ToNumerics())); return this; }
+        /// <summary>Pushes a style variable with the value as ImGui takes it (pixels for lengths).</summary>
         public PushedStyle Var(ImGuiStyleVar var, float value) { floats.Add((var, value)); return this; }
         public PushedStyle Var(ImGuiStyleVar var, Stride.Core.Mathematics.Vector2 value) { vectors.Add((var, value.ToNumerics())); return this; }
 
@@ -80,7 +81,7 @@ namespace VL.ImGui
         }
     }
 
-    /// <summary>A font to load into ImGui: family, style, size (pixels), name and glyph range.
+    /// <summary>A font to load into ImGui: family, style, size (layer units; PixelSize is ImGui's), name and glyph range.
     /// The font file comes from the system through SkiaSharp; the ImGui default font is the fallback.</summary>
     public partial class FontConfig : IEquatable<FontConfig>
     {
@@ -88,7 +89,7 @@ namespace VL.ImGui
         {
             Family = family ?? "";
             Style = style ?? "Regular";
-            Size = size > 0 ? size : 13f;
+            Size = size > 0 ? size : 0.13f;
             Name = string.IsNullOrEmpty(name) ? $"{Family} {Style} {Size}" : name;
             GlyphRange = glyphRange;
         }
@@ -99,7 +100,7 @@ namespace VL.ImGui
         public string Name { get; }
         public GlyphRange GlyphRange { get; }
 
-        public static FontConfig Default { get; } = new FontConfig("", "Regular", 16f, "Default");
+        public static FontConfig Default { get; } = new FontConfig("", "Regular", 0.16f, "Default");
 
         /// <summary>Adds this font to an ImGui font atlas; null if it could not be loaded.</summary>
         public unsafe ImFontPtr? AddTo(ImFontAtlasPtr atlas)
@@ -110,7 +111,7 @@ namespace VL.ImGui
             {
                 // ImGui's own font, scaled to the size.
                 var cfg = ImGuiNative.ImFontConfig_ImFontConfig();
-                cfg->SizePixels = Size;
+                cfg->SizePixels = PixelSize;
                 cfg->OversampleH = 1;
                 var f = atlas.AddFontDefault(new ImFontConfigPtr(cfg));
                 ImGuiNative.ImFontConfig_destroy(cfg);
@@ -119,7 +120,7 @@ namespace VL.ImGui
             // ImGui takes ownership of the memory it is given.
             var mem = System.Runtime.InteropServices.Marshal.AllocHGlobal(data.Length);
             System.Runtime.InteropServices.Marshal.Copy(data, 0, mem, data.Length);
-            return atlas.AddFontFromMemoryTTF(mem, data.Length, Size, null, ranges);
+            return atlas.AddFontFromMemoryTTF(mem, data.Length, PixelSize, null, ranges);
         }
 
         IntPtr GlyphRanges(ImFontAtlasPtr atlas)

@@ -44,7 +44,7 @@ namespace VL.ImGui.Widgets
         public override string ToString() => $"Column {ColumnIndex} {SortDirection}";
     }
 
-    /// <summary>The current ImGui style values, read by GetStyle.</summary>
+    /// <summary>The current ImGui style values, read by GetStyle (lengths in layer units).</summary>
     public partial class StyleSnapshot
     {
         public Stride.Core.Mathematics.Vector2 WindowPadding { get; set; }
@@ -65,16 +65,16 @@ namespace VL.ImGui.Widgets
             var s = ImGuiApi.GetStyle();
             return new StyleSnapshot
             {
-                WindowPadding = ImGuiConversions.ToStride(s.WindowPadding),
-                FramePadding = ImGuiConversions.ToStride(s.FramePadding),
-                ItemSpacing = ImGuiConversions.ToStride(s.ItemSpacing),
-                ItemInnerSpacing = ImGuiConversions.ToStride(s.ItemInnerSpacing),
-                CellPadding = ImGuiConversions.ToStride(s.CellPadding),
-                IndentSpacing = s.IndentSpacing,
-                ScrollbarSize = s.ScrollbarSize,
-                FrameRounding = s.FrameRounding,
-                WindowRounding = s.WindowRounding,
-                FrameBorderSize = s.FrameBorderSize,
+                WindowPadding = ImGuiConversions.FromImGui(s.WindowPadding),
+                FramePadding = ImGuiConversions.FromImGui(s.FramePadding),
+                ItemSpacing = ImGuiConversions.FromImGui(s.ItemSpacing),
+                ItemInnerSpacing = ImGuiConversions.FromImGui(s.ItemInnerSpacing),
+                CellPadding = ImGuiConversions.FromImGui(s.CellPadding),
+                IndentSpacing = ImGuiConversions.FromImGui(s.IndentSpacing),
+                ScrollbarSize = ImGuiConversions.FromImGui(s.ScrollbarSize),
+                FrameRounding = ImGuiConversions.FromImGui(s.FrameRounding),
+                WindowRounding = ImGuiConversions.FromImGui(s.WindowRounding),
+                FrameBorderSize = ImGuiConversions.FromImGui(s.FrameBorderSize),
                 Alpha = s.Alpha,
             };
         }
@@ -114,5 +114,21 @@ namespace VL.ImGui
         public static System.Numerics.Vector4 ToNumerics(this Stride.Core.Mathematics.Color4 c) => new System.Numerics.Vector4(c.R, c.G, c.B, c.A);
         public static Stride.Core.Mathematics.Color4 ToColor4(System.Numerics.Vector4 v) => new Stride.Core.Mathematics.Color4(v.X, v.Y, v.Z, v.W);
         public static uint ToImGuiU32(this Stride.Core.Mathematics.Color4 c) => ImGuiNET.ImGui.ColorConvertFloat4ToU32(c.ToNumerics());
+
+        // Lengths: the patches measure in layer units (1 unit = 100 device-independent pixels: a font of 0.16
+        // is 16 px, a spacer of (0, 0.06) is 6 px high); ImGui measures in the device-independent pixels of
+        // the viewport (the ImGui layer scales them to device pixels when it draws).
+
+        /// <summary>Device-independent pixels per layer unit.</summary>
+        public const float PixelsPerUnit = 100f;
+
+        /// <summary>A length in layer units as ImGui's pixels.</summary>
+        public static float ToImGui(float units) => units * PixelsPerUnit;
+        /// <summary>A position or size in layer units as ImGui's pixels.</summary>
+        public static System.Numerics.Vector2 ToImGui(Stride.Core.Mathematics.Vector2 units) => new System.Numerics.Vector2(units.X * PixelsPerUnit, units.Y * PixelsPerUnit);
+        /// <summary>A length of ImGui's (pixels) in layer units.</summary>
+        public static float FromImGui(float pixels) => pixels / PixelsPerUnit;
+        /// <summary>A position or size of ImGui's (pixels) in layer units.</summary>
+        public static Stride.Core.Mathematics.Vector2 FromImGui(System.Numerics.Vector2 pixels) => new Stride.Core.Mathematics.Vector2(pixels.X / PixelsPerUnit, pixels.Y / PixelsPerUnit);
     }
 }

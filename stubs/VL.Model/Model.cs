@@ -96,8 +96,8 @@ namespace VL.Model
             }
         }
 
-        /// <summary>The element with the given id among this element's descendents, or null.</summary>
-        public Element GetDescendent(ElementId id) => id == Id ? this : Descendents.FirstOrDefault(e => e.Id == id);
+        /// <summary>The element with the given id among this element's descendents, or null (also for id 0, which names no element).</summary>
+        public Element GetDescendent(ElementId id) => id.Value == 0 ? null : id == Id ? this : Descendents.FirstOrDefault(e => e.Id == id);
 
         public override string ToString() => $"{GetType().Name} {Name} ({Id})";
     }

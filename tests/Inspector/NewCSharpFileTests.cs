@@ -43,6 +43,7 @@ namespace Tests.Inspector
         {
             var temp = Path.Combine(Path.GetTempPath(), "newcsharp-" + Guid.NewGuid().ToString("N"));
             var host = new AppHost("NewCSharpFileTests", FolderWithTemplates());
+            var solutionBefore = Solution.Current;
             try
             {
                 using (host.MakeCurrent())
@@ -80,6 +81,8 @@ namespace Tests.Inspector
             finally
             {
                 host.Dispose();
+                VLSession.Instance.CurrentSolution = solutionBefore;
+                Session.Model.ActiveCanvasId.Value = 0u;
                 if (Directory.Exists(temp))
                     Directory.Delete(temp, true);
             }

@@ -15,24 +15,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
 	/// <summary>
     /// This node placeholder represents all nodes with the name LauncherGrid_C
     /// </summary>
-    [System.SerializableAttribute()]
-    [ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "Nhs5E1CUbe2Op9i6oFDwsG", Name = "LauncherGrid")]
-    [Name("LauncherGrid")]
-    [SmellAttribute(SymbolSmell.Hidden)]
     public sealed partial class LauncherGrid_C :  PatchedObject<LauncherGrid_C>, IDisposable
     {
-        void IDisposable.Dispose()
-        {
-            // Runs Dispose under the app host, making it current if none is, so cleanup has a host
-            // context even when called from outside one.
-            using (__GetAppHost__().MakeCurrentIfNone())
-            {
-                Dispose();
-            }
-        }
-        public void Dispose()
-        {
-        }
         private sealed partial class lt
         {
             /// <summary>

@@ -9,7 +9,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
     
     public sealed partial class LauncherGrid_C : PatchedObject<LauncherGrid_C>, System.IDisposable
     {
-        sealed partial class GridSettingsPanel
+        sealed partial class lt
         {
             /// <summary>
             /// Draws the grid settings panel once per frame and applies its actions: both counts

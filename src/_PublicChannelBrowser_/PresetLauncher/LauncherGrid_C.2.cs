@@ -68,7 +68,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             // X, count Y, buttons, button size, count.
             configPopupRegion.SetIncomingLinkValues(new object[] { countXChannel, countYChannel, Buttons, Button_Size, Count });
             configPopupRegion.EndChanges();
-            configPopupRegion.PatchUpdator = closure.ctq;
+            configPopupRegion.PatchUpdator = closure.Update;
             configPopupRegion.PatchDisposer = closure.ctr;
             configPopupRegion.PatchCreator = closure.cts;
             __p_Gqu8spwinLyOzNcAr63LDv = __p_Gqu8spwinLyOzNcAr63LDv.Update(
@@ -195,8 +195,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
         [return: VL.Core.Import.Pin(IsState = true)]
         public LauncherGrid_C Draw([VL.Core.Import.Pin(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.Pin(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
-            var closure = new LauncherGrid_C.lq();
-            closure.cru = this;
+            var closure = new LauncherGrid_C.DrawButtonsRegion();
+            closure.patch = this;
             closure.nc_27 = base.__GetContext__();
             
             // The header is drawn before the grid so it sits above the buttons within the same
@@ -226,9 +226,9 @@ namespace _PublicChannelBrowser_.PresetLauncher
             groupRegion.SetInputValues(Array.Empty<object>());
             groupRegion.SetIncomingLinkValues(new object[] { header });
             groupRegion.EndChanges();
-            groupRegion.PatchUpdator = closure.crv;
-            groupRegion.PatchDisposer = closure.crw;
-            groupRegion.PatchCreator = closure.crx;
+            groupRegion.PatchUpdator = closure.Update;
+            groupRegion.PatchDisposer = closure.Restore;
+            groupRegion.PatchCreator = closure.Create;
             // The spacing style applies only within this group, so widgets drawn after it keep the
             // spacing they had before.
             __p_O9IQlzItxKiNCxAt81gDUU = __p_O9IQlzItxKiNCxAt81gDUU.Update(headerContext, spacingStyle, groupRegion, out VL.ImGui.Context groupContext);

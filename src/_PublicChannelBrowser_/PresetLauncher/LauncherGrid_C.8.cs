@@ -12,6 +12,10 @@ namespace _PublicChannelBrowser_.PresetLauncher
     {
         private sealed partial class GridRegions
         {
+            public LauncherGrid_C cry;
+            public VL.Core.NodeContext nc_35;
+            public IChannel<Spread<Spread<PresetButton_C>>> __auto_5;
+
             internal void UpdateClearMissingPresets(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
                 // The app host is made current only when none is active, so node creation and

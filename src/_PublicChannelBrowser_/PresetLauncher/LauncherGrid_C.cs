@@ -21,6 +21,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
         public _PublicChannelBrowser_.PresetLauncher.LauncherGrid_C MakeButtons([global::VL.Core.Import.PinAttribute(Name = "Count")] global::Stride.Core.Mathematics.Int2 Count_In, [global::VL.Core.Import.PinAttribute(Name = "Preset To Trigger")] global::VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PresetLauncher.PresetToTrigger_R> Preset_To_Trigger_In)
         {
             var nc_19 = this.__GetContext__();
+            var buttonLookup = new ButtonLookupRegion() { owner = this, nodeContext = nc_19 };
             global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator patchUpdator = null;
             global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer patchDisposer = null;
             global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator patchCreator = null;
@@ -117,9 +118,9 @@ namespace _PublicChannelBrowser_.PresetLauncher
                                 // spread read from Buttons.
                                 _customRegion_177653905.SetIncomingLinkValues(new object[] { index_4w_28, index_I0_43, sH__40 });
                                 _customRegion_177653905.EndChanges();
-                                _customRegion_177653905.PatchUpdator = patchUpdator ?? (patchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(this.UpdateTryPatch));
-                                _customRegion_177653905.PatchDisposer = patchDisposer ?? (patchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(this.DisposeTryPatch));
-                                _customRegion_177653905.PatchCreator = patchCreator ?? (patchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(this.CreateTryPatch));
+                                _customRegion_177653905.PatchUpdator = patchUpdator ?? (patchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(buttonLookup.UpdateGetButton));
+                                _customRegion_177653905.PatchDisposer = patchDisposer ?? (patchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(buttonLookup.DisposeGetButton));
+                                _customRegion_177653905.PatchCreator = patchCreator ?? (patchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(buttonLookup.CreateGetButton));
                                 _CoreLibBasics_.Control.Try_P customRegion_0_9 = customRegion_0_1;
                                 // The Try region runs the per-cell patch with the column index,
                                 // row index and the current button spread as incoming links. Its

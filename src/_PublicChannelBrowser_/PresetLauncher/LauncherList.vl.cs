@@ -41,10 +41,10 @@ namespace _PublicChannelBrowser_.PresetLauncher
             var nodeContext = Node_Context;
             // The four icon names are read from this instance's own slots before any node exists.
             // Whatever those slots hold when __Create__ runs decides which icons are loaded.
-            var firstIconName = this.__slot_VfBZdMDKU5ONlRIgyfRQ4f;
-            var secondIconName = this.__slot_DdW8RMDk6CUQS8wHtJvKOp;
-            var thirdIconName = this.__slot_RgIMEAlKQ5yLVR5YdqvP0c;
-            var fourthIconName = this.__slot_UrjLKnxkpz9M936gXbfyLe;
+            var firstIconName = LauncherList_P.__slot_VfBZdMDKU5ONlRIgyfRQ4f;
+            var secondIconName = LauncherList_P.__slot_DdW8RMDk6CUQS8wHtJvKOp;
+            var thirdIconName = LauncherList_P.__slot_RgIMEAlKQ5yLVR5YdqvP0c;
+            var fourthIconName = LauncherList_P.__slot_UrjLKnxkpz9M936gXbfyLe;
             var isFlatNode = this.__p_CXtM0vx3RbFOm9A8S35kbp;
             // Each child gets its own sub-context keyed by this document's id and the child's
             // persistent id. That keeps each child's identity stable, and separate from its

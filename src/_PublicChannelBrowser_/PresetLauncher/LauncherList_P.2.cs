@@ -179,7 +179,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
 			itemsRegion.AddInput("", typeof(bool), 2, true);
 			itemsRegion.AddIncomingLink(typeof(Presets_C), 0);
 			itemsRegion.AddIncomingLink(typeof(Presets_C), 1);
-			itemsRegion.AddOutput("", typeof(Spread<PresetsManager.PresetItem_C>), 0, true);
+			itemsRegion.AddOutput("", typeof(Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>), 0, true);
 			// The input values are given in the order the inputs were declared: selection channel,
 			// model stream, then the flat flag.
 			itemsRegion.SetInputValues(new object[] { selectionChannel, modelStream, isFlat });
@@ -192,14 +192,14 @@ namespace _PublicChannelBrowser_.PresetLauncher
 			itemsLoop = itemsLoop.Update(itemsRegion, true, false);
 			// The items region produces a channel of preset items, and the views loop below builds
 			// one PresetView_C for each of those items.
-			var itemsChannel = (IChannel<Spread<PresetsManager.PresetItem_C>>)((IReadOnlyList<object>)itemsRegion.OutputValues)[0];
+			var itemsChannel = (IChannel<Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>>)((IReadOnlyList<object>)itemsRegion.OutputValues)[0];
 
 			// Preset views
 			var viewsLoop = __p_FdZiOdD0HXmLuRawfRVjJa;
 			var viewsRegion = __customRegion_FdZiOdD0HXmLuRawfRVjJa ?? new Regions.CustomRegion();
 			viewsRegion.newPatchSymbol = 66968522;
 			viewsRegion.BeginChanges();
-			viewsRegion.AddInput("", typeof(Spread<PresetsManager.PresetItem_C>), 0, true);
+			viewsRegion.AddInput("", typeof(Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>), 0, true);
 			viewsRegion.AddIncomingLink(typeof(IChannel<float>), 0);
 			viewsRegion.AddIncomingLink(typeof(IChannel<PresetToTrigger_R>), 1);
 			viewsRegion.AddIncomingLink(typeof(LauncherGrid_C), 2);

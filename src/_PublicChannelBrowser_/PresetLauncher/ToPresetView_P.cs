@@ -101,7 +101,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     var __c__ = CompilationHelper.Restore<__KmKCV06Ng1AO13C7EL4Blo>(state, nc_17);
                     var _1 = item_In;
                     var c = __c__.__p_F2QBR1RkgHHNgeJyJC49Nh;
-                    (c = c.SetItem(_1));
+                    c = c.SetItem(_1);
                     var out_ = c;
                     // In an immutable context the stored state is never mutated. A copy is made
                     // only when SetItem returned a different view, so an unchanged view keeps the
@@ -138,7 +138,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     var __c__ = new __KmKCV06Ng1AO13C7EL4Blo();
                     var _1 = initial_Item_In;
                     var c = __c__.__p_F2QBR1RkgHHNgeJyJC49Nh;
-                    (c = PresetView_C.Create(nc_17.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "F2YUB6OczKMEtbGuRF57Ya"), _1, Transition_Duration_3, Preset_To_Trigger_1, Preset_To_Preview_6, Grid_2, Presets_4, Presets_To_Delete_5));
+                    c = PresetView_C.Create(nc_17.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "F2YUB6OczKMEtbGuRF57Ya"), _1, Transition_Duration_3, Preset_To_Trigger_1, Preset_To_Preview_6, Grid_2, Presets_4, Presets_To_Delete_5);
                     __c__.__p_F2QBR1RkgHHNgeJyJC49Nh = (c);
                     return __c__;
                 }

@@ -354,7 +354,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     ur.EndChanges();
                     // The updater and creator delegates are created once and cached in fields,
                     // while a new disposer delegate is built on every call.
-                    ur.PatchUpdator = bpn ?? (bpn = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(bqt));
+                    ur.PatchUpdator = bpn ?? (bpn = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__Create1__));
                     ur.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(brf);
                     ur.PatchCreator = bpp ?? (bpp = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(brg));
                     // The managed process is driven by the module check at line 271, and the

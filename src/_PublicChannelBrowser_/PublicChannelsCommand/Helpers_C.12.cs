@@ -3,9 +3,6 @@ using System.Collections.Generic;
 
 namespace _PublicChannelBrowser_.PublicChannelsCommand
 {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Helpers")]
-    [VL.Core.CompilerServices.NameAttribute("Helpers")]
     public sealed partial class Helpers_C : VL.Core.PatchedObject<Helpers_C>, System.IDisposable
     {
         #region Closures
@@ -324,7 +321,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __customRegion_469__.EndChanges();
                     // The updater delegate is cached in bpw, so every call hands the region the
                     // same instance. The disposer and creator are allocated fresh on each call.
-                    __customRegion_469__.PatchUpdator = this.bpw ?? (this.bpw = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(bru));
+                    __customRegion_469__.PatchUpdator = this.bpw ?? (this.bpw = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateEditPopup));
                     __customRegion_469__.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(bsb);
                     // The creator is bound to this call's closure, so patches created now capture
                     // the current values of links 2 and 3, not those of an earlier call.

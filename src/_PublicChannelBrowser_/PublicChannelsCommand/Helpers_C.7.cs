@@ -14,11 +14,8 @@ using VL.Core;
 namespace _PublicChannelBrowser_.PublicChannelsCommand
 
 {
-    [System.Serializable]
 
-    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Helpers")]
 
-    [VL.Core.CompilerServices.NameAttribute("Helpers")]
 
     public sealed partial class Helpers_C : VL.Core.PatchedObject<Helpers_C>, System.IDisposable
 

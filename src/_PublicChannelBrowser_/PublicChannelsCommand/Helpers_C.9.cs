@@ -4,9 +4,6 @@ using VL.Lib.IO;
 using VL.Lib.Reactive;
 namespace _PublicChannelBrowser_.PublicChannelsCommand
 {
-  [System.Serializable]
-  [VL.AppServices.CompilerServices.Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Helpers")]
-  [VL.Core.CompilerServices.Name("Helpers")]
   public sealed partial class Helpers_C: VL.Core.PatchedObject<Helpers_C>, System.IDisposable
   {
     #region NodeFactory

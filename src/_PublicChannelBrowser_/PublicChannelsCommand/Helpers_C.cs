@@ -12,9 +12,6 @@ using VL.Lib.Reactive;
 
 namespace _PublicChannelBrowser_.PublicChannelsCommand;
 
-[Serializable]
-[Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Helpers")]
-[Name("Helpers")]
 public sealed partial class Helpers_C : PatchedObject<Helpers_C>, IDisposable
 {
     /// <summary>

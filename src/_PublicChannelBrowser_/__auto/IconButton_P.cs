@@ -310,7 +310,7 @@ namespace _PublicChannelBrowser_.__auto
             var colors = colorBuilder.Commit();
             // Switch indexes the two-element spread, [normal-or-hover, active], with 0 or 1 from
             // Is Active.
-            global::_CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Color4, global::_PublicChannelBrowser_.__auto.__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(colorIndex, colors, out global::Stride.Core.Mathematics.Color4 tint);
+            global::_CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Color4, global::_PublicChannelBrowser_.__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(colorIndex, colors, out global::Stride.Core.Mathematics.Color4 tint);
             
             global::_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Lighting_P lighting = __p_BCvqbh5vHewQGq9cWyuiiB;
             global::Stride.Core.Mathematics.Color4 multiply = __v_RA9qPGvvfuyQdKZgGYgyuD;

@@ -245,11 +245,12 @@ namespace _AppControl_.Application.Presets
             => new PresetModel_R(values?.ToImmutableSortedDictionary(p => p.Key, p => p.Value), "");
 
         /// <summary>The values, the channel paths and the values again as a sequence.</summary>
-        public void Split(out ImmutableSortedDictionary<string, object> values, out IEnumerable<string> channels, out IEnumerable<object> objects)
+        public PresetModel_R Split(out ImmutableSortedDictionary<string, object> values, out IEnumerable<string> channels, out IEnumerable<object> objects)
         {
             values = Values;
             channels = Values.Keys;
             objects = Values.Values;
+            return this;
         }
 
         public PresetModel_R Description_(out string description)
@@ -361,11 +362,20 @@ namespace _AppControl_.Application.ChannelHub
             appHost = input?.AppHost;
         }
 
-        public static void OnChannelsChanged(IChannelHub input, out IChannelHub output, out IObservable<IChannelHub> onChannelsChanged)
+        /// <summary>A channel (one per hub) that is set to the hub each time channels are added to or removed from it.</summary>
+        public static void OnChannelsChanged(IChannelHub input, out IChannelHub output, out IChannel<object> onChannelsChanged)
         {
             output = input;
-            onChannelsChanged = input?.OnChannelsChanged ?? System.Reactive.Linq.Observable.Never<IChannelHub>();
+            onChannelsChanged = input == null ? null : ChangedChannels.GetValue(input, hub =>
+            {
+                var channel = global::VL.Lib.Reactive.Channel.Create<object>(hub);
+                hub.OnChannelsChanged.Subscribe(h => channel.Value = h);
+                return channel;
+            });
         }
+
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IChannelHub, IChannel<object>> ChangedChannels =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<IChannelHub, IChannel<object>>();
     }
 }
 
@@ -421,7 +431,7 @@ namespace _AppControl_.Application.ChannelHub.Modules.IModule
     public static partial class _Operations_
     {
         /// <summary>The module's bindings of the channel's path (read from the hub of the current app).</summary>
-        public static void HasBindingForChannel(VL.Core.Reactive.IModule input, IChannel channel, out bool hasBinding, out Spread<IBinding> bindings, out IBinding binding)
+        public static void HasBindingForChannel(VL.Core.Reactive.IModule input, IChannel channel, out bool hasBinding, out IEnumerable<IBinding> bindings, out IBinding binding)
         {
             var hub = Hubs.Current();
             var path = channel == null ? null : _VL_Reactive_.Reactive.ChannelAccess.PathOf(channel);

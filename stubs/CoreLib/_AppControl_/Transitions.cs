@@ -13,8 +13,8 @@ namespace _AppControl_.Application.Transitions
     /// <summary>A running transition: when it starts and when it ends (seconds).</summary>
     public partial interface ITransition_I
     {
-        ITransition_I StartingTime(out float startingTime);
-        ITransition_I FinalTime(out float finalTime);
+        ITransition_I StartingTime(out double startingTime);
+        ITransition_I FinalTime(out double finalTime);
     }
 
     /// <summary>How a transition is shaped.</summary>
@@ -33,8 +33,8 @@ namespace _AppControl_.Application.Transitions
         public float Duration { get; set; } = 1f;
         public Spread<_VL_Bezier_Cubic_.Math.BezierSegment_R<Vector2>> Curves { get; set; } = Spread<_VL_Bezier_Cubic_.Math.BezierSegment_R<Vector2>>.Empty;
 
-        public ITransition_I StartingTime(out float startingTime) { startingTime = Start; return this; }
-        public ITransition_I FinalTime(out float finalTime) { finalTime = Start + Duration; return this; }
+        public ITransition_I StartingTime(out double startingTime) { startingTime = Start; return this; }
+        public ITransition_I FinalTime(out double finalTime) { finalTime = Start + Duration; return this; }
 
         public BezierTransition_C Curves_(out Spread<_VL_Bezier_Cubic_.Math.BezierSegment_R<Vector2>> curves) { curves = Curves; return this; }
     }
@@ -64,13 +64,15 @@ namespace _AppControl_.Application.Transitions
 
     public partial class TransitionsRuntime_C
     {
-        public Spread<Track_C> Tracks { get; set; } = Spread<Track_C>.Empty;
-        public Spread<ITransition_I> Active { get; set; } = Spread<ITransition_I>.Empty;
+        /// <summary>The track of each channel that is in a transition, by its (value) channel.</summary>
+        public System.Collections.Concurrent.ConcurrentDictionary<VL.Lib.Reactive.IChannel, Track_C> Tracks { get; set; } = new System.Collections.Concurrent.ConcurrentDictionary<VL.Lib.Reactive.IChannel, Track_C>();
+        /// <summary>The running transition of each channel, by channel path.</summary>
+        public System.Collections.Concurrent.ConcurrentDictionary<string, ITransition_I> Active { get; set; } = new System.Collections.Concurrent.ConcurrentDictionary<string, ITransition_I>();
 
         public static TransitionsRuntime_C CreateDefault() => new TransitionsRuntime_C();
 
-        public TransitionsRuntime_C Tracks_(out Spread<Track_C> tracks) { tracks = Tracks; return this; }
-        public TransitionsRuntime_C ActiveTransitions(out Spread<ITransition_I> activeTransitions) { activeTransitions = Active; return this; }
+        public TransitionsRuntime_C Tracks_(out System.Collections.Concurrent.ConcurrentDictionary<VL.Lib.Reactive.IChannel, Track_C> tracks) { tracks = Tracks; return this; }
+        public TransitionsRuntime_C ActiveTransitions(out System.Collections.Concurrent.ConcurrentDictionary<string, ITransition_I> activeTransitions) { activeTransitions = Active; return this; }
     }
 }
 

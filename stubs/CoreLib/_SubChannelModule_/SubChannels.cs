@@ -34,7 +34,7 @@ namespace _SubChannelModule_.Application.ChannelHub.Modules.SubChannels
 
         public SubChannelsBinding_C Model_(out SubChannelsBindingModel_R model) { model = Model; return this; }
 
-        public void Split(out object value, out SubChannelsBindingModel_R model) { value = Value; model = Model; }
+        public void Split(out VL.Core.Reactive.BindingType bindingType, out SubChannelsBindingModel_R model) { bindingType = Model.BindingType; model = Model; }
     }
 
     public partial class SubChannelsModule_C

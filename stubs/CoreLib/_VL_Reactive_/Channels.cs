@@ -107,7 +107,9 @@ namespace _VL_Reactive_.Reactive.Channel
             {
                 var inputs = r.InputValues.Select(v => v != null && v.GetType().GetInterfaces().Any(i => i.Name.StartsWith("IChannel")) ? Ch.Get(v) : v).ToArray();
                 var changed = lastInputs == null || lastInputs.Length != inputs.Length || inputs.Where((v, i) => !Equals(v, lastInputs[i])).Any();
-                if (changed)
+                // The patch runs for values: a channel that holds none (null) yet does not run it.
+                var hasValues = r.InputValues.Where((v, i) => v is IChannel && inputs[i] == null).Count() == 0;
+                if (changed && hasValues)
                 {
                     lastInputs = inputs;
                     var outs = r.Update(inputs);

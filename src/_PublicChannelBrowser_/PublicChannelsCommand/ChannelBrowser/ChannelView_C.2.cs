@@ -35,9 +35,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
         [Pin(Name = "Height Changed")] out bool Height_Changed_Out,
         [Pin(Name = "Context")] out Context Context_Out)
     {
-        var closure = new UpdateClosure();
-        closure.Self = this;
-        closure.NodeContext = base.__GetContext__();
+        var closure = new ir();
+        closure.byy = this;
+        closure.nc_49 = base.__GetContext__();
 
         // Fields are read into locals once, so the whole frame works from one snapshot even if a
         // child or region writes them back mid-frame.
@@ -46,7 +46,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
         var collapsable = Collapsable;
         var colorChannel = Color;
         var tooltipProducer = TooltipProducer;
-        var colorBarSlot = _colorBarSlot;
+        var colorBarSlot = __slot_AHGo65mjI3oPk9qZKy8FkL;
         var rowBounds = Row_Bounds;
         var localHeightChanged = Local_Height_Changed;
         var collapsed = Collapsed;
@@ -58,7 +58,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
         // Runs the style query with a null context and style every frame. Only its snapshot is
         // used, to take the vertical cell padding.
-        var styleNode = _getStyleNode;
+        var styleNode = __p_H7n46pzrJ9qM3K21cnAxwf;
         Context styleContext = null;
         IStyle styleIn = null;
         var styleInputs = styleNode.Inputs;
@@ -68,7 +68,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
         var styleOutputs = styleNode.Outputs;
         CompilationHelper.ReadPin<Context>(styleOutputs[0], out _);
         CompilationHelper.ReadPin<StyleSnapshot>(styleOutputs[1], out var styleSnapshot);
-        _getStyleNode = styleNode;
+        __p_H7n46pzrJ9qM3K21cnAxwf = styleNode;
 
         // Cell padding is subtracted from the colour bar's offset. This lets the bar start at the
         // top edge of the cell rather than at the padded text position.
@@ -79,9 +79,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
         Visible_Rect = Visible_Rect_In;
 
-        // Falls back to _defaultRowBounds until a real row rect has been measured. Until then the
+        // Falls back to __v_O5rMRQ9wa21OGTIykMberf until a real row rect has been measured. Until then the
         // bar height comes from that default.
-        var rowHeight = rowBounds.TryGetValue(_defaultRowBounds).Height;
+        var rowHeight = rowBounds.TryGetValue(__v_O5rMRQ9wa21OGTIykMberf).Height;
         // A height change either reported from outside or left over from the last frame forces the
         // tree region to treat the layout as dirty.
         var heightChanged = Height_Changed_In || localHeightChanged;
@@ -89,9 +89,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
         Vector2 rowTopLeft;
         bool treeState;
         Context rowContext;
-        // Tree-mode nodes are created lazily on first use and kept in _treeRowState. Each gets a
+        // Tree-mode nodes are created lazily on first use and kept in __if_R3bvo8GnmCGL7uPN85yRSU. Each gets a
         // fixed sub-context id, so the nodes keep their identity across frames.
-        var treeRow = CompilationHelper.Restore<TreeRowState>(_treeRowState, closure.NodeContext);
+        var treeRow = CompilationHelper.Restore<TreeRowState>(__if_R3bvo8GnmCGL7uPN85yRSU, closure.nc_49);
         if (!IsFlat_In)
         {
             if (treeRow == null)
@@ -108,14 +108,14 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                 treeRow.Tooltip = _PublicChannelBrowser_.__auto.ShowTooltip_Lazy_P.Create(SubContext("Sam9ESCTAWtPgN36UEhnlA"));
             }
 
-            var treeFlags = _treeNodeFlags | _treeNodeExtraFlags;
+            var treeFlags = __slot_Sl8WIKRPu2ePUZvaHfRXus | __slot_IO7M0iG70ApOZZiFWXQP3F;
             // Without children the node is drawn as a leaf, so ImGui shows no expand arrow.
             if (!collapsable)
             {
-                treeFlags = treeFlags | _leafNodeFlags;
+                treeFlags = treeFlags | __slot_C0LudeK2RvsQL1uERYkQqT;
             }
 
-            var fade = CompilationHelper.Restore<FadeState>(treeRow.Fade, closure.NodeContext);
+            var fade = CompilationHelper.Restore<FadeState>(treeRow.Fade, closure.nc_49);
             Optional<Color4> regionColor;
             // The fade is only needed when children can be shown. For a leaf the colour passes
             // through unfaded.
@@ -135,7 +135,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
             // Order matters: the next row and column 0 must be set before the cursor is read.
             // Otherwise the bar would be positioned against the previous row.
-            var nextRowContext = RunTableNextRow(treeRow.NextRowNode, Context_In, _treeRowFlags);
+            var nextRowContext = RunTableNextRow(treeRow.NextRowNode, Context_In, __v_SO4c1QL3bKzMOEwnJkZw6K);
             var columnContext = RunTableSetColumnIndex(treeRow.SetColumnNode, nextRowContext);
             var cursorContext = RunQuery(treeRow.GetCursorPosNode, columnContext, out var cursor);
             var scrollContext = RunQuery(treeRow.GetScrollNode, cursorContext, out var scroll);
@@ -162,9 +162,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
             treeRegion.SetInputValues(Array.Empty<object>());
             treeRegion.SetIncomingLinkValues(new object[] { IsFlat_In, children, regionColor, Visible_Rect_In, this, heightChanged });
             treeRegion.EndChanges();
-            treeRegion.PatchUpdator = new RegionPatchUpdator(closure.UpdateTreeContent);
-            treeRegion.PatchDisposer = new RegionPatchDisposer(closure.DisposeTreeContent);
-            treeRegion.PatchCreator = new RegionPatchCreator(closure.CreateTreeContent);
+            treeRegion.PatchUpdator = new RegionPatchUpdator(closure.byz);
+            treeRegion.PatchDisposer = new RegionPatchDisposer(closure.bza);
+            treeRegion.PatchCreator = new RegionPatchCreator(closure.bzb);
 
             // treeNodeResult is true while the node is expanded. The row's content and the
             // children are drawn inside the region.
@@ -172,10 +172,10 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
             // The hover query must come right after the tree node, because IsItemHovered refers to
             // the last submitted item.
-            var hoverContext = RunIsItemHovered(treeRow.IsHoveredNode, treeContext, _treeHoveredFlags, out var hovered);
+            var hoverContext = RunIsItemHovered(treeRow.IsHoveredNode, treeContext, __v_AQYlR0TFTHHNUV4uLO3S9P, out var hovered);
             ShowActionsOnRightClick(hoverContext, out var actionsContext);
 
-            var group = CompilationHelper.Restore<GroupState>(treeRow.ActionsGroup, closure.NodeContext);
+            var group = CompilationHelper.Restore<GroupState>(treeRow.ActionsGroup, closure.nc_49);
             Context groupContext;
             // The action group is drawn only while the node is collapsed. When it is open, the
             // context passes straight through.
@@ -194,9 +194,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                 groupRegion.SetInputValues(Array.Empty<object>());
                 groupRegion.SetIncomingLinkValues(new object[] { this });
                 groupRegion.EndChanges();
-                groupRegion.PatchUpdator = new RegionPatchUpdator(closure.UpdateActionsGroup);
-                groupRegion.PatchDisposer = new RegionPatchDisposer(closure.DisposeActionsGroup);
-                groupRegion.PatchCreator = new RegionPatchCreator(closure.CreateActionsGroup);
+                groupRegion.PatchUpdator = new RegionPatchUpdator(closure.bzc);
+                groupRegion.PatchDisposer = new RegionPatchDisposer(closure.bzd);
+                groupRegion.PatchCreator = new RegionPatchCreator(closure.bze);
 
                 group.Group = group.Group.Update(actionsContext, style, (ICustomRegion)groupRegion, out groupContext);
                 group.Region = groupRegion;
@@ -216,7 +216,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
             treeRow.Fade = fade;
             treeRow.TreeNodeRegion = treeRegion;
             treeRow.ActionsGroup = group;
-            _treeRowState = treeRow;
+            __if_R3bvo8GnmCGL7uPN85yRSU = treeRow;
         }
         else
         {
@@ -229,7 +229,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
         Vector2 topLeft;
         Context outContext;
-        var flat = CompilationHelper.Restore<FlatState>(_flatState, closure.NodeContext);
+        var flat = CompilationHelper.Restore<FlatState>(__if_RulKRI10zbIMk3ljQztWD8, closure.nc_49);
         if (IsFlat_In)
         {
             if (flat == null)
@@ -239,7 +239,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
             Context flatRowContext;
             Vector2 flatTopLeft;
-            var flatRow = CompilationHelper.Restore<FlatRowState>(flat.Row, closure.NodeContext);
+            var flatRow = CompilationHelper.Restore<FlatRowState>(flat.Row, closure.nc_49);
             // Flat mode draws a row only for leaves. Collapsable entries just act as containers
             // for their children.
             if (!collapsable)
@@ -261,7 +261,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
                 item.Name_(out var flatName);
 
-                var flatNextRowContext = RunTableNextRow(flatRow.NextRowNode, rowContext, _flatRowFlags);
+                var flatNextRowContext = RunTableNextRow(flatRow.NextRowNode, rowContext, __v_HKLESjYwR1RNNbAIrnO9e8);
                 var flatColumnContext = RunTableSetColumnIndex(flatRow.SetColumnNode, flatNextRowContext);
                 var flatCursorContext = RunQuery(flatRow.GetCursorPosNode, flatColumnContext, out var flatCursor);
                 var flatScrollContext = RunQuery(flatRow.GetScrollNode, flatCursorContext, out var flatScroll);
@@ -280,9 +280,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                 sameLineNode.Update();
                 CompilationHelper.ReadPin<Context>(sameLineNode.Outputs[0], out var sameLineContext);
 
-                // The collapse state of the flat node comes from _flatCollapsed and not from the
+                // The collapse state of the flat node comes from __v_TGwH0LUPWMeN7f8vXKvCDK and not from the
                 // Collapsed channel used in tree mode.
-                var flatCollapsed = CompilationHelper.CopyAndReturn<IChannel<bool>, bool>(_flatCollapsed, flatRow.CollapsedValue);
+                var flatCollapsed = CompilationHelper.CopyAndReturn<IChannel<bool>, bool>(__v_TGwH0LUPWMeN7f8vXKvCDK, flatRow.CollapsedValue);
 
                 var flatTreeRegion = flatRow.TreeNodeRegion ?? new CustomRegion();
                 flatTreeRegion.newPatchSymbol = 11853229;
@@ -290,15 +290,15 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                 flatTreeRegion.SetInputValues(Array.Empty<object>());
                 flatTreeRegion.SetIncomingLinkValues(Array.Empty<object>());
                 flatTreeRegion.EndChanges();
-                flatTreeRegion.PatchUpdator = new RegionPatchUpdator(closure.UpdateFlatTreeContent);
-                flatTreeRegion.PatchDisposer = new RegionPatchDisposer(closure.DisposeFlatTreeContent);
-                flatTreeRegion.PatchCreator = new RegionPatchCreator(closure.CreateFlatTreeContent);
+                flatTreeRegion.PatchUpdator = new RegionPatchUpdator(closure.bzf);
+                flatTreeRegion.PatchDisposer = new RegionPatchDisposer(closure.bzg);
+                flatTreeRegion.PatchCreator = new RegionPatchCreator(closure.bzh);
 
                 // Whether the node is open is discarded, because a flat leaf has no content to
                 // reveal.
-                flatRow.TreeNode = flatRow.TreeNode.Update(sameLineContext, (ICustomRegion)flatTreeRegion, flatName, flatCollapsed, style, _flatTreeNodeFlags, out var flatTreeContext, out _);
+                flatRow.TreeNode = flatRow.TreeNode.Update(sameLineContext, (ICustomRegion)flatTreeRegion, flatName, flatCollapsed, style, __v_TDdGGsQee9AOwNBxMnBiPu, out var flatTreeContext, out _);
 
-                var flatHoverContext = RunIsItemHovered(flatRow.IsHoveredNode, flatTreeContext, _flatHoveredFlags, out var flatHovered);
+                var flatHoverContext = RunIsItemHovered(flatRow.IsHoveredNode, flatTreeContext, __v_BM7qYFW2ojdMx0fz2Z9KBJ, out var flatHovered);
                 ShowActionsOnRightClick(flatHoverContext, out var flatActionsContext);
 
                 var flatGroupRegion = flatRow.GroupRegion ?? new CustomRegion();
@@ -308,9 +308,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                 flatGroupRegion.SetInputValues(Array.Empty<object>());
                 flatGroupRegion.SetIncomingLinkValues(new object[] { this });
                 flatGroupRegion.EndChanges();
-                flatGroupRegion.PatchUpdator = new RegionPatchUpdator(closure.UpdateFlatActionsGroup);
-                flatGroupRegion.PatchDisposer = new RegionPatchDisposer(closure.DisposeFlatActionsGroup);
-                flatGroupRegion.PatchCreator = new RegionPatchCreator(closure.CreateFlatActionsGroup);
+                flatGroupRegion.PatchUpdator = new RegionPatchUpdator(closure.bzi);
+                flatGroupRegion.PatchDisposer = new RegionPatchDisposer(closure.bzj);
+                flatGroupRegion.PatchCreator = new RegionPatchCreator(closure.bzk);
 
                 flatRow.Group = flatRow.Group.Update(flatActionsContext, style, (ICustomRegion)flatGroupRegion, out flatRowContext);
 
@@ -327,7 +327,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
             }
 
             Context childrenContext;
-            var childrenState = CompilationHelper.Restore<ChildrenState>(flat.ChildrenLoop, closure.NodeContext);
+            var childrenState = CompilationHelper.Restore<ChildrenState>(flat.ChildrenLoop, closure.nc_49);
             if (collapsable)
             {
                 if (childrenState == null)
@@ -341,7 +341,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                 // current child count are disposed on Commit, and new ones are added as the list
                 // grows.
                 var lifetime = !childrenState.Loop.IsDefault ? childrenState.Loop : new LifetimeManager(new List<object>());
-                var iterator = lifetime.GetIterator(closure.NodeContext);
+                var iterator = lifetime.GetIterator(closure.nc_49);
                 try
                 {
                     var childSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<ChannelView_C>(children);
@@ -360,7 +360,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                         _Operations_.ContainsValue<Color4>(storedColor, Color_In, out var childColor);
 
                         Optional<Color4> fadedChildColor;
-                        var childFade = CompilationHelper.Restore<ChildFadeState>(childState.Fade, closure.NodeContext);
+                        var childFade = CompilationHelper.Restore<ChildFadeState>(childState.Fade, closure.nc_49);
                         if (childColor.HasValue)
                         {
                             if (childFade == null)
@@ -403,7 +403,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
             topLeft = flatTopLeft;
             flat.Row = flatRow;
             flat.ChildrenLoop = childrenState;
-            _flatState = flat;
+            __if_RulKRI10zbIMk3ljQztWD8 = flat;
         }
         else
         {
@@ -415,18 +415,18 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
         // Each of these nodes reports whether its value differs from the previous frame. The first
         // frame may count as a change.
-        _rowHeightChanged = _rowHeightChanged.Update(rowHeight, out var rowHeightChanged, out _);
-        _treeStateChanged = _treeStateChanged.Update(treeState, out var treeStateChanged, out _);
+        __p_JHHqOWCNdFpLA5vVyCT8hO = __p_JHHqOWCNdFpLA5vVyCT8hO.Update(rowHeight, out var rowHeightChanged, out _);
+        __p_J4mwBeoSZ3cO3OJS8tmmfb = __p_J4mwBeoSZ3cO3OJS8tmmfb.Update(treeState, out var treeStateChanged, out _);
 
         // The combined flag is stored as Local_Height_Changed and so also feeds the next frame's
         // heightChanged. A single change therefore triggers at least two dirty frames.
         var changed = treeStateChanged || Height_Changed_In || rowHeightChanged;
         Local_Height_Changed = changed;
 
-        closure.TooltipInstance = this;
+        closure.Instance_360 = this;
         // The producer captures this instance, so the tooltip text is built only when the next
         // frame's tooltip calls it.
-        TooltipProducer = new Func<string>(closure.GetTooltip);
+        TooltipProducer = new Func<string>(closure.bzl);
 
         Height_Changed_Out = changed;
         Context_Out = outContext;
@@ -434,7 +434,7 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
 
         // Sub-contexts are keyed by this document id plus a fixed element id. Changing an id
         // creates a new node and loses its state.
-        NodeContext SubContext(string id) => closure.NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", id);
+        NodeContext SubContext(string id) => closure.nc_49.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", id);
 
         // A minimum row height of 0 lets the row take the height of its content.
         Context RunTableNextRow(IVLNode node, Context context, ImGuiTableRowFlags flags)

@@ -17,6 +17,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         public PresetsManager_C ContextMenu([VL.Core.Import.PinAttribute(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
             var __nodeContext = __GetContext__();
+            var __closure = new jd() { caz = this, nc_29 = __nodeContext };
             var __popupPosition = __slot_Bf7bZ2OJvIIMSgA5pMPJWm;
             var __activeColumn = Active_Column;
             var __contextMenu = Context_Menu;
@@ -37,9 +38,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.SetInputValues(new object[] { __contextMenu });
             __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.SetIncomingLinkValues(new object[] { __activeColumn });
             __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.EndChanges();
-            __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(ContextMenuChannelRegion_Update);
-            __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(ContextMenuChannelRegion_Dispose);
-            __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(ContextMenuChannelRegion_Create);
+            __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.cba);
+            __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.cbb);
+            __channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.cbc);
             __p_JluiTuWuKqCPoRRNNyZkXF = __p_JluiTuWuKqCPoRRNNyZkXF.Update((VL.Core.PublicAPI.ICustomRegion)__channelRegion_LHJD8CPKzhhLVevYWectmm_Context_Popup, false, false);
             // Output 2 is the open/closed channel. It is passed to both the sizing node and the
             // popup region so they agree on whether the popup is shown.
@@ -85,9 +86,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             // delete and rename operations on the same instance.
             __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.SetIncomingLinkValues(new object[] { this});
             __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.EndChanges();
-            __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(ContextMenuPopupRegion_Update);
-            __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(ContextMenuPopupRegion_Dispose);
-            __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(ContextMenuPopupRegion_Create);
+            __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.cbd);
+            __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.cbe);
+            __channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.cbf);
             __p_JM7nXALhowaOJlmc3WacZd = __p_JM7nXALhowaOJlmc3WacZd.Update((VL.Core.PublicAPI.ICustomRegion)__channelRegion_LRuOyXHoIv4MXILcXIIRQR_Context_Popup, __sizedContext, __popupLabel, __positionChannel, __style, __v_JDHweKLxneFNFk19kp0ngf, __output_LHJD8CPKzhhLVevYWectmm_Context_IPopup, __v_MDXGalN5eYTNl6CGVHW4Hu, out var __output_LRuOyXHoIv4MXILcXIIRQR_Context_Popup, out _);
             Context_Out = __output_LRuOyXHoIv4MXILcXIIRQR_Context_Popup;
             return this;

@@ -26,9 +26,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
     
     
     
-    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="KSFURkD1ozCMkcbCBqaHi1", Name="PresetsManager")]
-    [VL.Core.CompilerServices.NameAttribute("PresetsManager")]
-    [System.SerializableAttribute()]
     public sealed partial class PresetsManager_C : VL.Core.PatchedObject<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager_C>, IDisposable
     {
         private sealed partial class jj

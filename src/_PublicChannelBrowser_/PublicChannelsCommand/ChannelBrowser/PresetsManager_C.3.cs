@@ -38,9 +38,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             // One scope per call carries values the region callbacks need; the region delegates
             // below are bound to this fresh scope, so each frame's callbacks see this frame's
             // values.
-            var scope = new PopupsScope();
-            scope.Owner = this;
-            scope.NodeContext = base.__GetContext__();
+            var scope = new jj();
+            scope.ccd = this;
+            scope.nc_52 = base.__GetContext__();
 
             // read the state used by the popups once, before any region runs
             string renamePopupTitle = __slot_CAGvKWaZX9UNn38wuHy7RH;
@@ -77,18 +77,18 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             // Pin indices must match the order the region's update callback reads them; the rename
             // region takes the popup trigger plus the active column and column list links, and
             // yields visibility, name and size channels.
-            renameRegion.AddInput("", typeof(Unit), 0, pinOnTop: true);
+            renameRegion.AddInput("", typeof(Unit), 0, true);
             renameRegion.AddIncomingLink(typeof(IChannel<ActiveColumn_R>), 0);
             renameRegion.AddIncomingLink(typeof(IChannel<Spread<PresetColumn_R>>), 1);
-            renameRegion.AddOutput("", typeof(bool), 0, pinOnTop: true);
-            renameRegion.AddOutput("", typeof(string), 1, pinOnTop: true);
-            renameRegion.AddOutput("", typeof(Vector2), 2, pinOnTop: true);
+            renameRegion.AddOutput("", typeof(bool), 0, true);
+            renameRegion.AddOutput("", typeof(string), 1, true);
+            renameRegion.AddOutput("", typeof(Vector2), 2, true);
             renameRegion.SetInputValues(new object[] { renamePopup });
             renameRegion.SetIncomingLinkValues(new object[] { activeColumn, columns });
             renameRegion.EndChanges();
-            renameRegion.PatchUpdator = new RegionPatchUpdator(scope.UpdateRenameRegion);
-            renameRegion.PatchDisposer = new RegionPatchDisposer(scope.DisposeRenameRegion);
-            renameRegion.PatchCreator = new RegionPatchCreator(scope.CreateRenameRegion);
+            renameRegion.PatchUpdator = new RegionPatchUpdator(scope.ccq);
+            renameRegion.PatchDisposer = new RegionPatchDisposer(scope.ccr);
+            renameRegion.PatchCreator = new RegionPatchCreator(scope.ccs);
             __p_D15PNHJE3AZPGaWgrpPXTk = renameRegionNode.Update(renameRegion, false, false);
 
             // Output 2 of the rename region is the size channel; its current value is copied into
@@ -130,7 +130,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __customRegion_SttWkQwOiZkOM20499PHv7 = applyRenameRegion;
             applyRenameRegion.newPatchSymbol = 60776638;
             applyRenameRegion.BeginChanges();
-            applyRenameRegion.AddInput("", typeof(Unit), 0, pinOnTop: true);
+            applyRenameRegion.AddInput("", typeof(Unit), 0, true);
             applyRenameRegion.AddIncomingLink(typeof(IChannel<string>), 0);
             applyRenameRegion.AddIncomingLink(typeof(PresetsManager_C), 1);
             // The apply region is triggered by the confirm channel and gets the typed name and
@@ -138,9 +138,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             applyRenameRegion.SetInputValues(new object[] { confirmRename });
             applyRenameRegion.SetIncomingLinkValues(new object[] { renameNameChannel, this });
             applyRenameRegion.EndChanges();
-            applyRenameRegion.PatchUpdator = new RegionPatchUpdator(scope.UpdateApplyRenameRegion);
-            applyRenameRegion.PatchDisposer = new RegionPatchDisposer(scope.DisposeApplyRenameRegion);
-            applyRenameRegion.PatchCreator = new RegionPatchCreator(scope.CreateApplyRenameRegion);
+            applyRenameRegion.PatchUpdator = new RegionPatchUpdator(scope.cct);
+            applyRenameRegion.PatchDisposer = new RegionPatchDisposer(scope.ccx);
+            applyRenameRegion.PatchCreator = new RegionPatchCreator(scope.ccy);
             __p_SttWkQwOiZkOM20499PHv7 = applyRenameNode.Update(applyRenameRegion, false, false);
 
             // save as, new preset and description popups
@@ -168,19 +168,19 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __customRegion_BMKNH010CYBOos1FFQhG0D = syncRegion;
             syncRegion.newPatchSymbol = 64464996;
             syncRegion.BeginChanges();
-            syncRegion.AddInput("", typeof(Unit), 0, pinOnTop: true);
+            syncRegion.AddInput("", typeof(Unit), 0, true);
             syncRegion.AddIncomingLink(typeof(IChannel<ActiveColumn_R>), 0);
             // The sync region yields title, size and visibility in that order; outputs are read by
             // index below, so changing the order here requires changing those casts.
-            syncRegion.AddOutput("", typeof(string), 0, pinOnTop: true);
-            syncRegion.AddOutput("", typeof(Vector2), 1, pinOnTop: true);
-            syncRegion.AddOutput("", typeof(bool), 2, pinOnTop: true);
+            syncRegion.AddOutput("", typeof(string), 0, true);
+            syncRegion.AddOutput("", typeof(Vector2), 1, true);
+            syncRegion.AddOutput("", typeof(bool), 2, true);
             syncRegion.SetInputValues(new object[] { syncView });
             syncRegion.SetIncomingLinkValues(new object[] { activeColumn });
             syncRegion.EndChanges();
-            syncRegion.PatchUpdator = new RegionPatchUpdator(scope.UpdateSyncRegion);
-            syncRegion.PatchDisposer = new RegionPatchDisposer(scope.DisposeSyncRegion);
-            syncRegion.PatchCreator = new RegionPatchCreator(scope.CreateSyncRegion);
+            syncRegion.PatchUpdator = new RegionPatchUpdator(scope.ccz);
+            syncRegion.PatchDisposer = new RegionPatchDisposer(scope.cda);
+            syncRegion.PatchCreator = new RegionPatchCreator(scope.cdb);
             __p_BMKNH010CYBOos1FFQhG0D = syncNode.Update(syncRegion, false, false);
 
             var popupVisible = (IChannel<bool>)syncRegion.OutputValues[2];
@@ -196,7 +196,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var popupSizeChannel = CompilationHelper.SetAndReturn<IChannel<Vector2>, Vector2>(__monadicValue_IarFzqvpsD1Pa36Prf1xA6, popupSize);
 
             // popup style from the current theme
-            var themeContext = scope.NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ak9pJONAFdMJDvkgMNHPam");
+            var themeContext = scope.nc_52.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ak9pJONAFdMJDvkgMNHPam");
             // The theme is received locally from the enclosing patch; only its third component,
             // the background colour, is used for the popup style.
             _CoreLibBasics_.Control._Operations_.Receive_Local<ColorTheme_R>(themeContext, "", true, out var theme);
@@ -236,9 +236,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             popupRegion.SetInputValues(Array.Empty<object>());
             popupRegion.SetIncomingLinkValues(new object[] { this });
             popupRegion.EndChanges();
-            popupRegion.PatchUpdator = new RegionPatchUpdator(scope.UpdatePopupRegion);
-            popupRegion.PatchDisposer = new RegionPatchDisposer(scope.DisposePopupRegion);
-            popupRegion.PatchCreator = new RegionPatchCreator(scope.CreatePopupRegion);
+            popupRegion.PatchUpdator = new RegionPatchUpdator(scope.cdc);
+            popupRegion.PatchDisposer = new RegionPatchDisposer(scope.cdd);
+            popupRegion.PatchCreator = new RegionPatchCreator(scope.cde);
             // The popup is driven by the sync region's visibility channel and sizes itself from
             // the held size channel; its output context is what this method returns.
             popupNode = popupNode.Update(popupRegion, sizedContext, popupTitle, popupSizeChannel, popupStyle, popupFlags, popupVisible, popupLifespan, out var outputContext, out _);
@@ -246,8 +246,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 
             // react on description changes
             var descriptionForEach = __p_I9edERkOfjmLJMB0KqVvzk;
-            var updateDescriptionState = new Func<object, Unit, Tuple<object, Unit>>(scope.UpdateDescriptionState);
-            var createDescriptionState = new Func<object>(scope.CreateDescriptionState);
+            var updateDescriptionState = new Func<object, Unit, Tuple<object, Unit>>(scope.cdf);
+            var createDescriptionState = new Func<object>(scope.cdj);
             // Runs once per value arriving on the description-changed observable; the per-item
             // state is created on first use and kept between items.
             _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, Unit, Unit>(descriptionForEach, descriptionChanged, false, createDescriptionState, updateDescriptionState, out descriptionForEach, out _);
@@ -261,7 +261,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             saveRegion.BeginChanges();
             // The save region is triggered by saveParams from the new preset popup; several links
             // are repeated, and each index must match what the region's update callback reads.
-            saveRegion.AddInput("", typeof(SaveParams_R), 0, pinOnTop: true);
+            saveRegion.AddInput("", typeof(SaveParams_R), 0, true);
             saveRegion.AddIncomingLink(typeof(IChannel<ActiveColumn_R>), 0);
             saveRegion.AddIncomingLink(typeof(PresetsManager_C), 1);
             saveRegion.AddIncomingLink(typeof(PresetsManager_C), 2);
@@ -277,9 +277,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             // twice, temp model and presets twice, active column at both 0 and 8.
             saveRegion.SetIncomingLinkValues(new object[] { activeColumn, this, this, tempPresetModel, presets, presetHelper, tempPresetModel, presets, activeColumn, columns });
             saveRegion.EndChanges();
-            saveRegion.PatchUpdator = new RegionPatchUpdator(scope.UpdateSaveRegion);
-            saveRegion.PatchDisposer = new RegionPatchDisposer(scope.DisposeSaveRegion);
-            saveRegion.PatchCreator = new RegionPatchCreator(scope.CreateSaveRegion);
+            saveRegion.PatchUpdator = new RegionPatchUpdator(scope.cdk);
+            saveRegion.PatchDisposer = new RegionPatchDisposer(scope.cdo);
+            saveRegion.PatchCreator = new RegionPatchCreator(scope.cdp);
             __p_P4yThrvRps3LCjFmoH7BJm = saveNode.Update(saveRegion, false, false);
 
             // save as region
@@ -288,7 +288,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __customRegion_OotXH5S6miHLfrWv0jFfxT = saveAsRegion;
             saveAsRegion.newPatchSymbol = 17914544;
             saveAsRegion.BeginChanges();
-            saveAsRegion.AddInput("", typeof(Unit), 0, pinOnTop: true);
+            saveAsRegion.AddInput("", typeof(Unit), 0, true);
             saveAsRegion.AddIncomingLink(typeof(IChannel<string>), 0);
             saveAsRegion.AddIncomingLink(typeof(Presets_C), 1);
             saveAsRegion.AddIncomingLink(typeof(IChannel<ActiveColumn_R>), 2);
@@ -299,9 +299,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             saveAsRegion.SetInputValues(new object[] { saveAsConfirmed });
             saveAsRegion.SetIncomingLinkValues(new object[] { saveAsNameChannel, presets, activeColumn, presets, columns });
             saveAsRegion.EndChanges();
-            saveAsRegion.PatchUpdator = new RegionPatchUpdator(scope.UpdateSaveAsRegion);
-            saveAsRegion.PatchDisposer = new RegionPatchDisposer(scope.DisposeSaveAsRegion);
-            saveAsRegion.PatchCreator = new RegionPatchCreator(scope.CreateSaveAsRegion);
+            saveAsRegion.PatchUpdator = new RegionPatchUpdator(scope.cdq);
+            saveAsRegion.PatchDisposer = new RegionPatchDisposer(scope.cdu);
+            saveAsRegion.PatchCreator = new RegionPatchCreator(scope.cdv);
             __p_OotXH5S6miHLfrWv0jFfxT = saveAsNode.Update(saveAsRegion, false, false);
 
             // The context leaving the synced popup is the end of the chain and is handed to the

@@ -80,9 +80,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             // The updater, disposer and creator are attached after EndChanges and before the
             // region is handed to the node below. The first Update can then already create, update
             // and dispose patches per column.
-            columnsRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__UpdatePatches__);
-            columnsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__DisposePatches__);
-            columnsRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__CreatePatches__);
+            var columnsClosure = new jg() { cbo = this, nc_0 = Node_Context };
+            columnsRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(columnsClosure.cbp);
+            columnsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(columnsClosure.cbq);
+            columnsRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(columnsClosure.cbr);
             // The node keeps the returned instance. Dropping the result would leave the field
             // pointing at the state from before the update.
             __p_ArTSllBdAGRLie2RcxDhly = __p_ArTSllBdAGRLie2RcxDhly.Update((ICustomRegion)columnsRegion, false, false);

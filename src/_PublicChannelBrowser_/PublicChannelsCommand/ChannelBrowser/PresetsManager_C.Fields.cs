@@ -116,5 +116,20 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             public global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __p_V8lK1CM3F2eOaNULOrQ342;
             public global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_V8lK1CM3F2eOaNULOrQ342;
         }
+            private sealed class __LxDtPcnOIOFLxuXuPy9nEI
+        {
+            public global::VL.Core.IVLNode __p_FCSBCGZs11uNsyXGVpW3bQ;
+            public object __if_KyuO48H2pBrNsC2PGOt3Uy;
+        }
+
+        private sealed class __T5hhVoWL2sGLe6DCfRU7eH
+        {
+            public global::VL.Core.IVLNode __p_OE6xlvDMF35Lg8sE0llUr4;
+        }
+
+        private sealed class __HER75yRRfsXNLrXjMPYEOC
+        {
+            public global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R> __cp_PpY8KX2CQQwLS0pKJkYanL;
+        }
     }
 }

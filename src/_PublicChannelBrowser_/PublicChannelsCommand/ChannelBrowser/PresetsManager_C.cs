@@ -132,9 +132,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             customRegion.EndChanges();
             // The updater, disposer and creator delegates are reassigned on every call, so the
             // region always runs this instance's callbacks.
-            customRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(cbt);
-            customRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(cbu);
-            customRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(cbv);
+            var regionClosure = new jh() { cbs = this, nc_82 = this.__GetContext__() };
+            customRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regionClosure.cbt);
+            customRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regionClosure.cbu);
+            customRegion.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regionClosure.cbv);
             #region Update ForEach_Channel_P
             // Parallel is on and the custom scheduler is off, so channel changes may be handled
             // off the calling thread.

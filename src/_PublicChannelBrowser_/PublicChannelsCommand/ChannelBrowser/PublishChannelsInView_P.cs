@@ -154,7 +154,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublishChannelsInView.ChannelsInView_R output_1;
             output_1 = item_result.Update(items_output);
             VL.Core.ServiceRegistry serviceRegistry__output;
-            VL.Core.ServiceRegistry service__output;
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublishChannelsInView.ChannelsInView_R service__output;
             // The service is registered on every Update, so the registry always points at the
             // latest ChannelsInView_R instance.
             _CoreLibBasics_.System.Application.ServiceRegistry._Operations_.RegisterService_Existing<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PublishChannelsInView.ChannelsInView_R>(App_In.Services, output_1, out serviceRegistry__output, out service__output);

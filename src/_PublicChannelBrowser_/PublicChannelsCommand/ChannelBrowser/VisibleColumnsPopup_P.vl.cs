@@ -104,9 +104,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                             __monadicValue_UBPVq1Sjem4QVeWOvGN9GP = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Lib.Reactive.IChannel<bool>, bool>(nc_12.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UBSHi1Sbgn0BPiIBjFF3JO")),
                         };
                         __iterator0.Add(__state__B4UxWsHZ2iHN0oTvwqPISj);
-                        global::_VL_ImGui_.ImGui.Widgets.Disabled_P __pin_LTubxRkURkQQZUjdTMxKL2 = __state__B4UxWsHZ2iHN0oTvwqPISj.__p_LTubxRkURkQQZUjdTMxKL2;
-                        __pin_LTubxRkURkQQZUjdTMxKL2 = global::_VL_ImGui_.ImGui.Widgets.Disabled_P.Create(nc_12.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LTixrWqBYoMHBCmrRGoGH2"));
-                        __state__B4UxWsHZ2iHN0oTvwqPISj.__p_LTubxRkURkQQZUjdTMxKL2 = __pin_LTubxRkURkQQZUjdTMxKL2;
+                        global::_VL_ImGui_.ImGui.Widgets.Disabled_P __pinCreated_LTubxRkURkQQZUjdTMxKL2 = __state__B4UxWsHZ2iHN0oTvwqPISj.__p_LTubxRkURkQQZUjdTMxKL2;
+                        __pinCreated_LTubxRkURkQQZUjdTMxKL2 = global::_VL_ImGui_.ImGui.Widgets.Disabled_P.Create(nc_12.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LTixrWqBYoMHBCmrRGoGH2"));
+                        __state__B4UxWsHZ2iHN0oTvwqPISj.__p_LTubxRkURkQQZUjdTMxKL2 = __pinCreated_LTubxRkURkQQZUjdTMxKL2;
                     }
                     var columnName = defaultColumns_Span[j];
                     bool is_visible_Column;

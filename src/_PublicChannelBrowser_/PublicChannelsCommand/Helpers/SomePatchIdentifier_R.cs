@@ -20,7 +20,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
     [Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="L3ORMSO4sITApqTjBZSYYj", Name="SomePatchIdentifier")]
     [Name("SomePatchIdentifier")]
-    public sealed class SomePatchIdentifier_R<T, T2, T3> : PatchedObject<SomePatchIdentifier_R<T, T2, T3>>, System.IDisposable
+    public sealed partial class SomePatchIdentifier_R<T, T2, T3> : PatchedObject<SomePatchIdentifier_R<T, T2, T3>>, System.IDisposable
     {
         [System.ThreadStaticAttribute]
         static SomePatchIdentifier_R<T, T2, T3> __instanceBeingConstructed__;

@@ -19,7 +19,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
     [System.Serializable()]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="I8CyJGninslOuhrcJUKquI", Name="EndlessTimedQueue")]
     [VL.Core.CompilerServices.NameAttribute("EndlessTimedQueue")]
-    public sealed class EndlessTimedQueue_C<T> : VL.Core.PatchedObject<EndlessTimedQueue_C<T>>, System.IDisposable
+    public sealed partial class EndlessTimedQueue_C<T> : VL.Core.PatchedObject<EndlessTimedQueue_C<T>>, System.IDisposable
     {
         
         [System.ThreadStaticAttribute()]

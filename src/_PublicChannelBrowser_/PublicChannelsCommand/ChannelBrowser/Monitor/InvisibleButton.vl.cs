@@ -76,15 +76,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var interactionEnabled = Interaction_Enabled_In;
             var mouse = this.__p_CwNl6YeQlqrMKRRpBKX3xY;
             global::VL.Skia.ILayer mouseLayer = default(global::VL.Skia.ILayer);
-            global::Stride.Core.Mathematics.Vector2 position;
-            global::Stride.Core.Mathematics.Vector2 position2;
-            global::Stride.Core.Mathematics.Vector2 position3;
-            global::Stride.Core.Mathematics.Vector2 position4;
-            bool leftPressed;
-            bool middlePressed;
-            bool rightPressed;
-            int wheel;
-            mouse = mouse.Update(out mouseLayer, out position, out position2, out position3, out position4, out leftPressed, out middlePressed, out rightPressed, out wheel);
+            global::Stride.Core.Mathematics.Vector2 position = default(global::Stride.Core.Mathematics.Vector2);
+            global::Stride.Core.Mathematics.Vector2 position2 = default(global::Stride.Core.Mathematics.Vector2);
+            global::Stride.Core.Mathematics.Vector2 position3 = default(global::Stride.Core.Mathematics.Vector2);
+            global::Stride.Core.Mathematics.Vector2 position4 = default(global::Stride.Core.Mathematics.Vector2);
+            bool leftPressed = false;
+            bool middlePressed = false;
+            bool rightPressed = false;
+            int wheel = 0;
+            mouse = mouse.Update(ref mouseLayer, ref position, ref position2, ref position3, ref position4, ref leftPressed, ref middlePressed, ref rightPressed, ref wheel);
             this.__p_CwNl6YeQlqrMKRRpBKX3xY = mouse;
             
             float radius =  0.02f;

@@ -255,7 +255,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 var __then___r = __if_SyFusceBa8FQYoPXmORyla.__cache_BVRwqgiRoXBQOzyVIC8sC7;
                 // A fresh cache starts with false as its output, so the first call always has a
                 // defined value even before the inputs are compared.
-                if (__then___r == null) __then___r = new Intrinsics.CacheManager<(_AppControl_.Application.Presets.PresetModel_R, Stringly), System.ValueTuple<bool>>(System.ValueTuple.Create(false));
+                if (__then___r == null) __then___r = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(_AppControl_.Application.Presets.PresetModel_R, Stringly), System.ValueTuple<bool>>(System.ValueTuple.Create(false));
                 var __inputs__ = (__2248528_out_preset__, channel_Names);
                 var __result__ = __then___r.Outputs;
                 // The body runs only when the preset or the channel name sequence differs from the

@@ -29,6 +29,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
 			var scope = new UpdateScope();
 			scope.Owner = this;
 			scope.Context = base.__GetContext__();
+			var regions = new QuickButtonsRegion() { patch = this, nodeContext = scope.Context };
 			
 			SKPicture captureIncludedIcon = __slot_LQcQwcxpUsCNeoTfgbDUGr;
 			float spacing = __slot_VNmPwe6OBiaMOlBCESLMfv;
@@ -585,9 +586,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
 					region.SetInputValues(new object[] { pushedUndoRedo });
 					region.SetIncomingLinkValues(new object[] { presets, presetName, transitionTime });
 					region.EndChanges();
-					region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope.cmw);
-					region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope.cmx);
-					region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope.cmy);
+					region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regions.UpdateTriggerPreset);
+					region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regions.RestoreTriggerPreset);
+					region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regions.CreateTriggerPreset);
 					doNode = doNode.Update(region);
 					
 					if (base.__GetContext__().IsImmutable)
@@ -711,9 +712,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
 			mainRegion.SetInputValues(new object[] { activeColumn });
 			mainRegion.SetIncomingLinkValues(new object[] { regionSignalB, presetHelper, presetName, manager, captureIncludedPressed, captureAsNewPressed, morePressed, regionSignalA, syncViewPressed, previewHovered, previewPressed });
 			mainRegion.EndChanges();
-			mainRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope.cmz);
-			mainRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope.cna);
-			mainRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope.cnb);
+			mainRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regions.UpdateButtons);
+			mainRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regions.RestoreButtons);
+			mainRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regions.CreateButtons);
 			mainDoNode = mainDoNode.Update(mainRegion);
 			
 			// Hovering preview sets the flip-flop and pressing preview resets it; since reset runs

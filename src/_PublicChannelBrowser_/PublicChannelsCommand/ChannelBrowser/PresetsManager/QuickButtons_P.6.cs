@@ -338,21 +338,21 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         /// Builds the play label text from an optional float and returns that text together with
         /// the resolved value.
         /// </summary>
-        private sealed class PlayLabelRegion
+        private sealed class kp
         {
-            public QuickButtons_P patch;
-            public VL.Core.NodeContext nodeContext;
+            public QuickButtons_P cnc;
+            public VL.Core.NodeContext nc_0;
         
             internal void UpdatePlayLabel(object stateInput_18, System.Collections.Generic.IReadOnlyList<object> inputs_19, System.Collections.Generic.IReadOnlyList<object> incomingLinks_20, out object stateOutput_21, out VL.Lib.Collections.Spread<object> outputs_22)
             {
                 using (VL.Core.AppHost.
-                 Frame d = patch.__GetAppHost__().
+                 Frame d = cnc.__GetAppHost__().
                  MakeCurrentIfNone())
                 {
                     var __local_Channel_C = (VL.Core.Optional<System.Single>)inputs_19[0];
                     var __state = 
                      VL.AppServices.CompilationHelper.
-                     Restore<QuickButtons_P.__O27egvzEZ4fPYHAMJ1hV34>(stateInput_18, nodeContext);
+                     Restore<QuickButtons_P.__O27egvzEZ4fPYHAMJ1hV34>(stateInput_18, nc_0);
                     // Fallback used when the optional holds no value, so the label and value
                     // output show 2 instead of going empty.
                     var __local_LastChannel = 2f;
@@ -373,19 +373,19 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             internal void RestorePlayLabel(object stateInput_28, System.Collections.Generic.IReadOnlyList<object> inputs_29)
             {
                 using (VL.Core.AppHost.
-                 Frame d = patch.__GetAppHost__().
+                 Frame d = cnc.__GetAppHost__().
                  MakeCurrentIfNone())
                 {
                     var __local_Channel_C = (VL.Core.Optional<System.Single>)inputs_29[0];
                     VL.AppServices.CompilationHelper.
-                     Restore<QuickButtons_P.__O27egvzEZ4fPYHAMJ1hV34>(stateInput_28, nodeContext);
+                     Restore<QuickButtons_P.__O27egvzEZ4fPYHAMJ1hV34>(stateInput_28, nc_0);
                 }
             }
             
             internal void CreatePlayLabel(System.Collections.Generic.IReadOnlyList<object> initialInputs_32, out object stateOutput_33, out VL.Lib.Collections.Spread<object> initialOutputs_34)
             {
                 using (VL.Core.AppHost.
-                 Frame d = patch.__GetAppHost__().
+                 Frame d = cnc.__GetAppHost__().
                  MakeCurrentIfNone())
                 {
                     var __local_Channel_C = (VL.Core.Optional<System.Single>)initialInputs_32[0];

@@ -9,10 +9,6 @@ using Vector2 = Stride.Core.Mathematics.Vector2;
 
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager
 {
-    [Serializable]
-    [Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "Elcz7O8JJp7PrignWqWBhg", Name = "QuickButtons")]
-    [Name("QuickButtons")]
-    [Smell((VL.Core.SymbolSmell)8)]
     public sealed partial class QuickButtons_P : PatchedObject<QuickButtons_P>, IDisposable
     {
         /// <summary>

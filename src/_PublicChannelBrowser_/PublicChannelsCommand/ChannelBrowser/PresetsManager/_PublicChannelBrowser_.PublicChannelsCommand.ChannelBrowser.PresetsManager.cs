@@ -79,9 +79,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             // The updator, disposer and creator delegates come from the closure, which holds this
             // instance. The region's inner patch therefore stays tied to this node for its whole
             // lifetime.
-            __region_RJojjUvLzAoPm5j0cY5bHB.PatchUpdator = new RegionPatchUpdator(__closure.cnd);
-            __region_RJojjUvLzAoPm5j0cY5bHB.PatchDisposer = new RegionPatchDisposer(__closure.cne);
-            __region_RJojjUvLzAoPm5j0cY5bHB.PatchCreator = new RegionPatchCreator(__closure.cnf);
+            __region_RJojjUvLzAoPm5j0cY5bHB.PatchUpdator = new RegionPatchUpdator(__closure.UpdatePlayLabel);
+            __region_RJojjUvLzAoPm5j0cY5bHB.PatchDisposer = new RegionPatchDisposer(__closure.RestorePlayLabel);
+            __region_RJojjUvLzAoPm5j0cY5bHB.PatchCreator = new RegionPatchCreator(__closure.CreatePlayLabel);
             // A single update is enough to build the region's outputs, which are read right after
             // this call.
             __result_RJojjUvLzAoPm5j0cY5bHB = __result_RJojjUvLzAoPm5j0cY5bHB.Update(__region_RJojjUvLzAoPm5j0cY5bHB, true, false); // ForEach-Channel
@@ -165,7 +165,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             var __result_CK1xxpijv9cOqn9kjDJP0m = __p_CK1xxpijv9cOqn9kjDJP0m;
             __result_CK1xxpijv9cOqn9kjDJP0m = Do_P.Create(__closure.nc_0.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CK1jldhxm2cCzc2bdLAV4j")); // Do
             var __result_L3sxutPMlPaLOxHrCFZs2Q = __p_L3sxutPMlPaLOxHrCFZs2Q;
-            __result_L3sxutPMlPaLOxHrCFZs2Q = FlipFlop_P.Create(__closure.nc_0.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "L3sgbsQNfRyTFxRoKPGo3V")); // FlipFlop
+            __result_L3sxutPMlPaLOxHrCFZs2Q = _CoreLibBasics_.Control.FlipFlop_P.Create(__closure.nc_0.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "L3sgbsQNfRyTFxRoKPGo3V")); // FlipFlop
             QuickButtons_P result = this;
             // Seven Unit channels are created as triggers without a payload. Each one has its own
             // sub-context id so it keeps a separate identity.
@@ -223,7 +223,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             __p_L3sxutPMlPaLOxHrCFZs2Q = __result_L3sxutPMlPaLOxHrCFZs2Q;
             // Layout position state starts at the default Vector2. The actual value is only known
             // once ImGui has drawn the row.
-            __slot_M1qcrpq4c7TPAELO2sZ9m8 = Vector2._Operations_.CreateDefault();
+            __slot_M1qcrpq4c7TPAELO2sZ9m8 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             // Preview starts inactive on every creation, including when the node is re-created.
             Preview_Active = false;
             // The Do region starts empty here and is built on first use.
@@ -251,7 +251,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             __slot_QPT8IjMlMDjNB4oJl1r4s2 = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture._Operations_.CreateDefault();
             __slot_LQcQwcxpUsCNeoTfgbDUGr = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture._Operations_.CreateDefault();
             __slot_JbgMKYc6lVtPXMF00BQ31U = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture._Operations_.CreateDefault();
-            __slot_M1qcrpq4c7TPAELO2sZ9m8 = Vector2._Operations_.CreateDefault();
+            __slot_M1qcrpq4c7TPAELO2sZ9m8 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             __slot_PnazXK56gteMv7OOvdDJoq = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture._Operations_.CreateDefault();
             __slot_B8Rti6MrdLFQUP5EmWWX3J = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture._Operations_.CreateDefault();
             __slot_ObgyGJLEB7EMV6wRyVuJ3Q = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture._Operations_.CreateDefault();
@@ -289,7 +289,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             // Both custom regions start as null on the default path, matching the empty Do region
             // in __Create__.
             __customRegion_CK1xxpijv9cOqn9kjDJP0m = null;
-            __p_L3sxutPMlPaLOxHrCFZs2Q = FlipFlop_P.CreateDefault();
+            __p_L3sxutPMlPaLOxHrCFZs2Q = _CoreLibBasics_.Control.FlipFlop_P.CreateDefault();
             __p_CHGo7YPSUYLOy94lw1sUNB = Select_ByPath_P<ChannelBrowserState_R, Optional<float>>.CreateDefault();
             __p_RJojjUvLzAoPm5j0cY5bHB = ForEach_Channel_P.CreateDefault();
             __customRegion_RJojjUvLzAoPm5j0cY5bHB = null;

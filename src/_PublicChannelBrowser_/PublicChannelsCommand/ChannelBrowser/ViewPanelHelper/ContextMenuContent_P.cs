@@ -84,7 +84,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewPanelH
 			bool pin_Pselected_INLb7LCnxXuPGjCczYbsau = false;
 			// The "Selected Channel" input starts from the shared static default, which
 			// deserializes to False, copied into this instance's own channel.
-			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_INLb7LCnxXuPGjCczYbsau = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(this.__v_FQHe8luDdG4OXkecQYdBve, this.__monadicValue_FQHe8luDdG4OXkecQYdBve);
+			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_INLb7LCnxXuPGjCczYbsau = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(ContextMenuContent_P.__v_FQHe8luDdG4OXkecQYdBve, this.__monadicValue_FQHe8luDdG4OXkecQYdBve);
 			VL.ImGui.IStyle pin_Pstyle_INLb7LCnxXuPGjCczYbsau = null;
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_INLb7LCnxXuPGjCczYbsau.Inputs[0], ref pin_Pcontext_INLb7LCnxXuPGjCczYbsau);
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_INLb7LCnxXuPGjCczYbsau.Inputs[1], ref pin_Pclick_INLb7LCnxXuPGjCczYbsau);
@@ -112,7 +112,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewPanelH
 			VL.Lib.Reactive.IChannel<System.Reactive.Unit> pin_Pclick_QZRC6N2UTWMMhL5mMLzegs = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>,System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), this.__monadicValue_RduSQtboLZ9PnzDTEYVY1n);
 			string pin_Pshortcut_QZRC6N2UTWMMhL5mMLzegs = "";
 			bool pin_Penabled_QZRC6N2UTWMMhL5mMLzegs = false;
-			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_QZRC6N2UTWMMhL5mMLzegs = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(this.__v_OldFfFJKe5aMc8W77bPm1d, this.__monadicValue_OldFfFJKe5aMc8W77bPm1d);
+			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_QZRC6N2UTWMMhL5mMLzegs = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(ContextMenuContent_P.__v_OldFfFJKe5aMc8W77bPm1d, this.__monadicValue_OldFfFJKe5aMc8W77bPm1d);
 			VL.ImGui.IStyle pin_Pstyle_QZRC6N2UTWMMhL5mMLzegs = null;
 			// Each widget takes the ImGui context that the previous widget returned. That
 			// threading fixes the on-screen order: Save, Rename, separator, Autocolor, Remove All
@@ -173,7 +173,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewPanelH
 			string pin_Pshortcut_HJgEHhGBEFKNSeIJD6F4HP = "";
 			bool pin_Penabled_HJgEHhGBEFKNSeIJD6F4HP = true;
 			bool pin_Pselected_HJgEHhGBEFKNSeIJD6F4HP = false;
-			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_HJgEHhGBEFKNSeIJD6F4HP = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(this.__v_N29r3mWSI9PMRYrsWNRXIK, this.__monadicValue_N29r3mWSI9PMRYrsWNRXIK);
+			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_HJgEHhGBEFKNSeIJD6F4HP = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(ContextMenuContent_P.__v_N29r3mWSI9PMRYrsWNRXIK, this.__monadicValue_N29r3mWSI9PMRYrsWNRXIK);
 			VL.ImGui.IStyle pin_Pstyle_HJgEHhGBEFKNSeIJD6F4HP = null;
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_HJgEHhGBEFKNSeIJD6F4HP.Inputs[0], ref pin_Pcontext_HJgEHhGBEFKNSeIJD6F4HP);
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_HJgEHhGBEFKNSeIJD6F4HP.Inputs[1], ref pin_Pclick_HJgEHhGBEFKNSeIJD6F4HP);
@@ -199,7 +199,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewPanelH
 			string pin_Pshortcut_Ju86s3mpjKZMcCTKe8Wiw1 = "";
 			bool pin_Penabled_Ju86s3mpjKZMcCTKe8Wiw1 = true;
 			bool pin_Pselected_Ju86s3mpjKZMcCTKe8Wiw1 = false;
-			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_Ju86s3mpjKZMcCTKe8Wiw1 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(this.__v_RGJvLQPvJSUMEIVJjAT8ki, this.__monadicValue_RGJvLQPvJSUMEIVJjAT8ki);
+			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_Ju86s3mpjKZMcCTKe8Wiw1 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(ContextMenuContent_P.__v_RGJvLQPvJSUMEIVJjAT8ki, this.__monadicValue_RGJvLQPvJSUMEIVJjAT8ki);
 			VL.ImGui.IStyle pin_Pstyle_Ju86s3mpjKZMcCTKe8Wiw1 = null;
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_HoPx1rimxVfLyDyqit7izQ.Inputs[0], ref pin_Pcontext_HoPx1rimxVfLyDyqit7izQ);
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_HoPx1rimxVfLyDyqit7izQ.Inputs[1], ref pin_Pclick_Ju86s3mpjKZMcCTKe8Wiw1);
@@ -231,7 +231,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewPanelH
 			VL.Lib.Reactive.IChannel<System.Reactive.Unit> pin_Pclick_VZr944nZVDUOQ6tmg6Cg2H = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>,System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), this.__monadicValue_Cc527W0SXRgLUzrVSebblO);
 			string pin_Pshortcut_VZr944nZVDUOQ6tmg6Cg2H = "";
 			bool pin_Penabled_VZr944nZVDUOQ6tmg6Cg2H = false;
-			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_VZr944nZVDUOQ6tmg6Cg2H = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(this.__v_DgLvOHTLhHYMv0newqa5C7, this.__monadicValue_DgLvOHTLhHYMv0newqa5C7);
+			VL.Lib.Reactive.IChannel<bool> pin_Pselectedought_VZr944nZVDUOQ6tmg6Cg2H = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<bool>,System.Boolean>(ContextMenuContent_P.__v_DgLvOHTLhHYMv0newqa5C7, this.__monadicValue_DgLvOHTLhHYMv0newqa5C7);
 			VL.ImGui.IStyle pin_Pstyle_VZr944nZVDUOQ6tmg6Cg2H = null;
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_lhIDGcjFDqZMu5hZaoSyoh.Inputs[0], ref pin_Pcontext_lhIDGcjFDqZMu5hZaoSyoh);
 			VL.AppServices.CompilationHelper.WritePin(pin_PvlnodePp_lhIDGcjFDqZMu5hZaoSyoh.Inputs[1], ref pin_Pclick_VZr944nZVDUOQ6tmg6Cg2H);

@@ -83,7 +83,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 			var stateInput_1 = Channel_In;
 			var inputs_2 = Notifications_In;
 			var incomingLinks_3 = Stack_In;
-			var @__p_Fi2QobMuShTQAXPoVCsxZI = __p_Fi2QobMuShTQAXPoVCsxZI;
+			var @__p_Fi2QobMuShTQAXPoVCsxZI = this.__p_Fi2QobMuShTQAXPoVCsxZI;
 			if (__customRegion_Fi2QobMuShTQAXPoVCsxZI is null) __customRegion_Fi2QobMuShTQAXPoVCsxZI = new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
 			// Per-update body of the Do region: it appends the incoming notification to the shared
 			// stack and passes it through unchanged as the region's only output.

@@ -86,7 +86,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                      CreateSpread_2125a49f9c7342b181c63a87b82af34d_1.Add(TryParse_23ff8de35db14f949a58c43fe0c52e18);
                      var CreateSpread_2125a49f9c7342b181c63a87b82af34d_2 = CreateSpread_2125a49f9c7342b181c63a87b82af34d_1.Commit();
                      var Switch_6366ac0e496c4bfdb24cbac0950411f2_1 = default(global::System.Int32);
-                     global::_CoreLibBasics_.Control._Operations_.Switch<global::System.Int32, global::__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>
+                     global::_CoreLibBasics_.Control._Operations_.Switch<global::System.Int32, global::_PublicChannelBrowser_.__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>
                      (
                      ToIntegerBool_9f70934b1f8e42f6a86cb29ebf585a9c, CreateSpread_2125a49f9c7342b181c63a87b82af34d_2, out Switch_6366ac0e496c4bfdb24cbac0950411f2_1);
                      

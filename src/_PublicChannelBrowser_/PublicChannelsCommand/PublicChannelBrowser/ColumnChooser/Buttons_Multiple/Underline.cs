@@ -340,7 +340,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Colu
     }
 
     
-    public static class _Operations_
+    public static partial class _Operations_
     {
         /// <summary>
         /// Removes Item if Input contains it and appends it otherwise. For [a, b] toggling b gives

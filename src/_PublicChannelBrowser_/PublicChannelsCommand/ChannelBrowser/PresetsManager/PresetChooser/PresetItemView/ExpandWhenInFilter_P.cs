@@ -245,7 +245,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 // The storage channel is created with isSendingOut false. Each node gets a
                 // subcontext keyed by its persistent id, so that its state can be found again
                 // after edits.
-                var __p_GWiwVp5C8ThOBrHFTiVumR = global::_VL_Reactive_.Reactive.Channel_P<global::System.Boolean>.Create<global::__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(id_45c8b3be2dba42f5add3fa4b86b6fe76.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GWpeYz1V2BpPMaNSMyZfcQ"), isSendingOut: false);
+                var __p_GWiwVp5C8ThOBrHFTiVumR = global::_VL_Reactive_.Reactive.Channel_P<global::System.Boolean>.Create<global::_PublicChannelBrowser_.__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(id_45c8b3be2dba42f5add3fa4b86b6fe76.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GWpeYz1V2BpPMaNSMyZfcQ"), isSendingOut: false);
                 var __p_JmCdPAYxQ49M2C3jTGeJgW = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(id_45c8b3be2dba42f5add3fa4b86b6fe76.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JmNwZDNhR38P3R6zRVpTlU"));
                 
                 var result = this;
@@ -261,7 +261,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             public ExpandWhenInFilter_P __CreateDefault__()
             {
                 var result = this;
-                var __p_GWiwVp5C8ThOBrHFTiVumR = global::_VL_Reactive_.Reactive.Channel_P<global::System.Boolean>.CreateDefault<global::__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>();
+                var __p_GWiwVp5C8ThOBrHFTiVumR = global::_VL_Reactive_.Reactive.Channel_P<global::System.Boolean>.CreateDefault<global::_PublicChannelBrowser_.__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>();
                 var __p_JmCdPAYxQ49M2C3jTGeJgW = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
                 
                 this.__p_GWiwVp5C8ThOBrHFTiVumR = __p_GWiwVp5C8ThOBrHFTiVumR;this.__p_JmCdPAYxQ49M2C3jTGeJgW = __p_JmCdPAYxQ49M2C3jTGeJgW;

@@ -1,0 +1,89 @@
+namespace _PublicChannelBrowser_.PublicChannelsCommand
+{
+    // The operations of Helpers_C that its callers use and that no piece held: Update, Split and the getters and
+    // setter called under these names.
+    public sealed partial class Helpers_C
+    {
+        /// <summary>
+        /// Per-frame update from the channel browser. It takes the app host for the helper's node and channel
+        /// state. The popups of the helper (add, edit, colour, bindings, file dialogs) are regions of the pieces
+        /// that the Update of the patch drove; that part of the patch is not among the pieces, so the popups
+        /// are not drawn from here and the context passes through unchanged.
+        /// </summary>
+        [VL.AppServices.CompilerServices.Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Update")]
+        [return: VL.Core.Import.Pin(IsState = true)]
+        public Helpers_C Update([VL.Core.Import.Pin(Name = "App Host")] VL.Core.AppHost App_Host_In, [VL.Core.Import.Pin(Name = "Channel Hub")] VL.Core.Reactive.IChannelHub Channel_Hub_In, [VL.Core.Import.Pin(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.Pin(Name = "Context")] out VL.ImGui.Context Context_Out)
+        {
+            App_Host = App_Host_In;
+            Context_Out = Context_In;
+            return this;
+        }
+
+        /// <summary>
+        /// The channels of the helper that other panels write to: save, add (the parent path; "" adds at the
+        /// root), remove unused, add channel, add folder, flush, colour, remove channel, edit binding, remove
+        /// binding, parent.
+        /// </summary>
+        public void Split(
+            out VL.Lib.Reactive.IChannel<System.Reactive.Unit> Save_To_File,
+            out VL.Lib.Reactive.IChannel<string> Add_Popup,
+            out VL.Lib.Reactive.IChannel<System.Reactive.Unit> Remove_Unused_Channels,
+            out VL.Lib.Reactive.IChannel<string> Add_Channel_Popup,
+            out VL.Lib.Reactive.IChannel<string> Add_Folder_Popup,
+            out VL.Lib.Reactive.IChannel<System.Reactive.Unit> Flush,
+            out VL.Lib.Reactive.IChannel<System.Reactive.Unit> Color_Popup,
+            out VL.Lib.Reactive.IChannel<System.Reactive.Unit> Remove_Channel,
+            out VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R> Edit_Binding,
+            out VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R> Remove_Binding,
+            out VL.Lib.Reactive.IChannel<string> Parent)
+        {
+            Save_To_File = this.Save_To_File;
+            Add_Popup = this.Add_Popup;
+            Remove_Unused_Channels = this.Remove_Unused_Channels;
+            Add_Channel_Popup = this.Add_Channel_Popup;
+            Add_Folder_Popup = this.Add_Folder_Popup;
+            Flush = this.Flush;
+            Color_Popup = this.Color_Popup;
+            Remove_Channel = this.Remove_Channel;
+            Edit_Binding = this.Edit_Binding;
+            Remove_Binding = this.Remove_Binding;
+            Parent = this.Parent;
+        }
+
+        public Helpers_C UndoRedo_(out _VL_Reactive_.Reactive.UndoRedo_C UndoRedo)
+        {
+            UndoRedo = this.UndoRedo;
+            return this;
+        }
+
+        public Helpers_C AppHost(out VL.Core.AppHost App_Host)
+        {
+            App_Host = this.App_Host;
+            return this;
+        }
+
+        public Helpers_C ActionPopup(out VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2> Actions_Popup)
+        {
+            Actions_Popup = this.Actions_Popup;
+            return this;
+        }
+
+        public Helpers_C EditBindingResponseChannel(out VL.Lib.Reactive.IChannel<System.Action> Edit_Binding_Response_Channel)
+        {
+            Edit_Binding_Response_Channel = this.Edit_Binding_Response_Channel;
+            return this;
+        }
+
+        /// <summary>
+        /// Sets the properties of the row whose actions popup opens next: its colour channel, its item and
+        /// whether it may be deleted.
+        /// </summary>
+        public Helpers_C SetChannelProperties(VL.Lib.Reactive.IChannel<VL.Core.Optional<Stride.Core.Mathematics.Color4>> Color, PublicChannelItem_C Item, bool Allow_Delete)
+        {
+            this.Color = Color;
+            this.Item = Item;
+            this.Allow_Delete = Allow_Delete;
+            return this;
+        }
+    }
+}
