@@ -1,0 +1,127 @@
+using System.Collections.Generic;
+using System.Linq;
+using VL.Core;
+using VL.Core.Reactive;
+using VL.HDE;
+using VL.Lib.Reactive;
+using Xunit;
+using _PublicChannelBrowser_.PublicChannelsCommand;
+
+namespace Tests.Channels
+{
+    public class PublicChannelsWindowTests
+    {
+        [Fact]
+        public void CtrlF4OpensOnePublicChannelsWindow()
+        {
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var command = _PublicChannelBrowser_.__auto.PublicChannelsCommand_C.Create(appHost.RootContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "LEyrPDnWkwTK6jLrZjDBzE"));
+                try
+                {
+                    command = command.Update();
+                    Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F4));
+                    Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F4));
+                    for (var frame = 0; frame < 3; frame++)
+                        command = command.Update();
+                    Assert.Equal(1, command.__p_PIyOMmYG8XyQFlbdMyS3ct.WindowCount);
+                }
+                finally
+                {
+                    command.Dispose();
+                }
+            }
+        }
+    }
+
+    public class ChannelTreeTests
+    {
+        static IDictionary<string, IChannel<object>> Channels(params string[] paths)
+        {
+            var result = new SortedDictionary<string, IChannel<object>>();
+            foreach (var path in paths)
+                result[path] = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<object>();
+            return result;
+        }
+
+        static IEnumerable<PublicChannelItem_C> Flatten(IEnumerable<PublicChannelItem_C> items)
+            => items.SelectMany(i => new[] { i }.Concat(Flatten(i.Children ?? new List<PublicChannelItem_C>())));
+
+        static List<PublicChannelItem_C> Tree(params string[] paths)
+        {
+            var channels = Channels(paths);
+            var sync = SyncToChannleHub_P.Create(NodeContext.Default);
+            sync.Update(channels, channels, new[] { "." }, out var roots);
+            return roots.ToList();
+        }
+
+        [Fact]
+        public void DottedPathsBecomeFoldersWithTheirChannelsBelow()
+        {
+            var roots = Tree("Scene.Light.Intensity", "Scene.Title", "Enabled");
+
+            Assert.Equal(new[] { "Enabled", "Scene" }, roots.Select(r => r.Path).OrderBy(p => p));
+            var scene = roots.Single(r => r.Path == "Scene");
+            Assert.Equal(new[] { "Scene.Light", "Scene.Title" }, scene.Children.Select(c => c.Path).OrderBy(p => p));
+            var light = scene.Children.Single(c => c.Path == "Scene.Light");
+            Assert.Equal("Scene.Light.Intensity", Assert.Single(light.Children).Path);
+            Assert.Equal("Scene.Light", light.Children[0].Parent_Path);
+        }
+
+        [Fact]
+        public void EveryChannelOfTheHubAppearsOnceInTheTree()
+        {
+            var paths = new[] { "A.B.C", "A.B.D", "A.E", "F" };
+            var all = Flatten(Tree(paths)).Select(i => i.Path).ToList();
+
+            Assert.Equal(all.Distinct().Count(), all.Count);
+            Assert.All(paths, p => Assert.Contains(p, all));
+            Assert.Contains("A.B", all);
+        }
+    }
+
+    public class PresetRoundTripTests
+    {
+        [Fact]
+        public void RecallingAPresetSetsTheStoredValuesBack()
+        {
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var hub = new ChannelHub(appHost);
+                appHost.Services.RegisterService<IChannelHub>(hub);
+                var level = hub.TryAddChannel("Scene.Level", typeof(float));
+                var title = hub.TryAddChannel("Scene.Title", typeof(string));
+                var enabled = hub.TryAddChannel("Enabled", typeof(bool));
+                level.Object = 0.5f; title.Object = "Intro"; enabled.Object = true;
+
+                _AppControl_.Application.Presets.PresetModel._Operations_.Snapshot(hub, "test", out var preset);
+                level.Object = 1f; title.Object = "Outro"; enabled.Object = false;
+
+                _PublicChannelBrowser_.__auto._Operations_.RecallPresetModel(preset);
+
+                Assert.Equal(0.5f, level.Object);
+                Assert.Equal("Intro", title.Object);
+                Assert.Equal(true, enabled.Object);
+            }
+        }
+
+        [Fact]
+        public void RecallingNothingLeavesTheChannelsAlone()
+        {
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var hub = new ChannelHub(appHost);
+                appHost.Services.RegisterService<IChannelHub>(hub);
+                var level = hub.TryAddChannel("Scene.Level", typeof(float));
+                level.Object = 2f;
+
+                _PublicChannelBrowser_.__auto._Operations_.RecallPresetModel(null);
+
+                Assert.Equal(2f, level.Object);
+            }
+        }
+    }
+}

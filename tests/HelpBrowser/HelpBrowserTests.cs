@@ -1,0 +1,236 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using VL.Core;
+using VL.HDE;
+using VL.Lib.Collections;
+using Xunit;
+using _MiteBex_.HelpBrowser;
+
+namespace Tests.HelpBrowser
+{
+    // The help browser's content: bundled files copied beside the tests (Assets/Helpbrowser), the user's cache in
+    // the session's app-data folder, and no remote answer (the content and newsletter addresses go through a proxy
+    // on this machine where nothing listens).
+    static class Env
+    {
+        static readonly string DefaultAppData = VL.Lang.PublicAPI.Session.Model.UserAppDataFolder;
+
+        /// <summary>Puts the session's app-data folder back as it was before these tests.</summary>
+        public static void RestoreAppData() => VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = DefaultAppData;
+
+        public static string NewAppData()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "helpbrowser-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = dir;
+            // The remote addresses stay as written; the proxy setting points them at this machine, where nothing answers.
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:9");
+            Environment.SetEnvironmentVariable("https_proxy", "http://127.0.0.1:9");
+            return dir;
+        }
+
+        public static string TestsDir => Path.GetDirectoryName(typeof(Env).Assembly.Location);
+
+        /// <summary>Runs frames until the condition holds (the loaders read files and answer asynchronously).</summary>
+        public static bool Until(Func<bool> condition, Action frame, int timeoutMs = 8000)
+        {
+            var end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
+            while (DateTime.UtcNow < end)
+            {
+                frame();
+                Application.DoEvents();
+                if (condition())
+                    return true;
+                Thread.Sleep(20);
+            }
+            return condition();
+        }
+    }
+
+    [Collection("Commands")]
+    public class HelpBrowserCommandTests
+    {
+        [Fact]
+        public void F1OpensTheHelpBrowserAndTheBundledContentAndNewsArrive()
+        {
+            var appData = Env.NewAppData();
+            // The news are read from the user's cache; the installer's copy is the bundled list.
+            File.Copy(Path.Combine(Env.TestsDir, "Assets", "Helpbrowser", "News.xml"), Path.Combine(appData, "News.xml"));
+            var cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Env.TestsDir;
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            try
+            {
+                using (appHost.MakeCurrent())
+                {
+                    var command = _VL_UI_HelpBrowser_.HelpBrowser.HelpBrowserCommand_C.Create(appHost.RootContext.CreateSubContext("Tests", "HelpBrowser"));
+                    try
+                    {
+                        command = command.Update();
+                        Assert.True(Command.HandleKey(Keys.F1));
+                        var loaded = Env.Until(() =>
+                        {
+                            command.Content.Value.Content_(out var content);
+                            command.Content.Value.News_(out var news);
+                            return content != null && content.Descendants("Tutorial").Any() && news != null && news.Count == 2;
+                        }, () => command = command.Update());
+                        Assert.True(loaded);
+
+                        var window = Application.OpenForms.OfType<SkiaWindow>().LastOrDefault(w => !w.IsDisposed && w.Text == "Help Browser");
+                        Assert.NotNull(window);
+                        using (var bitmap = window.RenderToBitmap())
+                            Assert.True(bitmap.Width > 0);
+
+                        command.Content.Value.Content_(out var element);
+                        // Connect's rooms come from the same content: the first room and the others.
+                        _HelpbrowserMPages_.HelpBrowser.Pages.Connect._Operations_.ParseConnect(element, out var connect);
+                        connect.Split(out var chat, out var connections, out var connectTitle, out _);
+                        chat.Split(out _, out _, out var firstRoom, out var otherRooms);
+                        firstRoom.Split(out var firstRoomTitle, out _, out _);
+                        Assert.Equal("Connect", connectTitle);
+                        Assert.Equal("General", firstRoomTitle);
+                        Assert.Equal(2, otherRooms.Count);
+                        Assert.Equal(2, connections.Count);
+                    }
+                    finally
+                    {
+                        command.Dispose();
+                    }
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+                Env.RestoreAppData();
+            }
+        }
+    }
+
+    [Collection("Commands")]
+    public class ContentLoadingTests
+    {
+        [Fact]
+        public void TheBundledContentAndTheCachedNewsStandWhenNoServerAnswers()
+        {
+            var appData = Env.NewAppData();
+            File.Copy(Path.Combine(Env.TestsDir, "Assets", "Helpbrowser", "News.xml"), Path.Combine(appData, "News.xml"));
+            var cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Env.TestsDir;
+            try
+            {
+                var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+                using (appHost.MakeCurrent())
+                {
+                    var content = new System.Reactive.Subjects.BehaviorSubject<ContentData_R>(ContentData_R.CreateDefault());
+                    var tutorials = VL.Lib.Reactive.Channel.Create(PacksData_R.CreateDefault());
+                    var remote = RemoteContent_P.Create(appHost.RootContext.CreateSubContext("Tests", "RemoteContent"));
+                    Assert.True(Env.Until(() =>
+                    {
+                        content.Value.Content_(out var element);
+                        content.Value.News_(out var news);
+                        return element != null && element.Descendants("Tutorial").Any() && news != null && news.Count == 2;
+                    }, () => remote = remote.Update(content, tutorials)));
+
+                    content.Value.Content_(out var loaded);
+                    Assert.Equal(new[] { "Getting started", "Drawing with Skia", "Reactive programming" },
+                        loaded.Descendants("Tutorial").Select(e => (string)e.Attribute("title")));
+                    content.Value.News_(out var items);
+                    items[0].Split(out var postedOn, out var newsTitle, out _, out _, out _);
+                    Assert.Equal("A new release is out", newsTitle);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+                Env.RestoreAppData();
+            }
+        }
+    }
+
+    [Collection("Commands")]
+    public class PackLoadingTests
+    {
+        [Fact]
+        public void APacksHelpFolderBecomesAPackWithItsHelpPatchesAsLinks()
+        {
+            Env.NewAppData();
+            var version = Path.Combine(Path.GetTempPath(), "helpbrowser-pack-" + Guid.NewGuid().ToString("N"), "My.Pack", "1.0.0");
+            var help = Path.Combine(version, "help", "Basics");
+            Directory.CreateDirectory(help);
+            File.WriteAllText(Path.Combine(version, "help", "Help.xml"),
+                "<Help><Topic title=\"Basics\"><Subtopic title=\"Drawing\" /></Topic></Help>");
+            File.WriteAllText(Path.Combine(help, "HowTo Draw a circle.vl"), "<Document />");
+            File.WriteAllText(Path.Combine(help, "Explanation Layers.vl"), "<Document />");
+
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var installed = VL.Lib.Reactive.Channel.Create(Spread.Create(new VL.Lang.PublicAPI.PackageDescription("My.Pack", "1.0.0", version)));
+                var getPacks = GetPacks_P.Create(appHost.RootContext.CreateSubContext("Tests", "GetPacks"));
+                VL.Lib.Reactive.IChannel<PacksData_R> output = null;
+                Assert.True(Env.Until(() =>
+                {
+                    if (output?.Value == null) return false;
+                    output.Value.Split(out var packs, out var items);
+                    return packs.Count == 1 && items.Count == 2;
+                }, () => getPacks = getPacks.Update(installed, out output)));
+
+                output.Value.Split(out var p, out var links);
+                p[0].Title_(out var title);
+                Assert.Equal("My.Pack", title);
+                var titles = links.Select(l => { l.Split(out _, out _, out _, out _, out _, out var t, out _, out _, out _, out _, out _, out _, out _, out _, out _); return t; }).ToList();
+                Assert.Contains(titles, t => t.Contains("Draw a circle"));
+                Assert.Contains(titles, t => t.Contains("Layers"));
+            }
+        }
+    }
+
+    [Collection("Commands")]
+    public class SearchAndEmailTests
+    {
+        [Theory]
+        [InlineData("someone@example.org", true)]
+        [InlineData("not an address", false)]
+        [InlineData("   ", false)]
+        public void TheNewsletterAcceptsOnlyAnEmailAddress(string input, bool valid)
+        {
+            var check = _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.SubscriptionHandler.CheckIsValidEmail_P.Create(NodeContext.Default);
+            check.Update(input, true, out var ok);
+            Assert.Equal(valid, ok);
+        }
+
+        [Fact]
+        public void NoCheckRunsWhileApplyIsOff()
+        {
+            var check = _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.SubscriptionHandler.CheckIsValidEmail_P.Create(NodeContext.Default);
+            check.Update("someone@example.org", false, out var ok);
+            Assert.False(ok);
+        }
+
+        [Fact]
+        public void TheFormsAnswerMessageIsPickedFromItsJson()
+        {
+            _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.SubscriptionHandler._Operations_.PickMessage("{\"success\":true,\"message\":\"Thanks for subscribing\"}", out var message, out var parsed);
+            Assert.Equal("Thanks for subscribing", message);
+            Assert.True(parsed);
+        }
+
+        [Fact]
+        public void TypingInTheSearchNarrowsTheItemsToTheMatchingOnes()
+        {
+            var items = Spread.Create(MyLink_C.CreateDefault().SetScore(0), MyLink_C.CreateDefault().SetScore(0), MyLink_C.CreateDefault().SetScore(0));
+            var phrases = new[] { new[] { "Draw a circle", "Skia" }, new[] { "Load a file" }, new[] { "Circle packing" } };
+            var search = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.Filtering.FuzzySearch_P.Create(NodeContext.Default);
+
+            search.Update(items, phrases, "", Enumerable.Empty<string>(), out var all, out _, out var searched);
+            Assert.False(searched);
+
+            search.Update(items, phrases, "circle", Enumerable.Empty<string>(), out var found, out _, out searched);
+            Assert.True(searched);
+            Assert.Equal(2, found.Count);
+        }
+    }
+}
