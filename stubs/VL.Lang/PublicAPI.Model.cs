@@ -213,11 +213,22 @@ namespace VL.Lang.PublicAPI
         public override IObservable<object> DataStream => SourceHub?.DataStream ?? Observable.Empty<object>();
     }
 
-    public partial class LiveCanvas : ILiveCanvas
+    /// <summary>The canvas of a tab; as a live element its data are the objects running in it (the app's instance).</summary>
+    public partial class LiveCanvas : ILiveCanvas, ILiveElement
     {
         public LiveCanvas(uint id, string name) { Id = id; Name = name ?? ""; }
         public uint Id { get; }
         public string Name { get; }
+        /// <summary>The canvas's model element (its document names the app).</summary>
+        public VL.Model.Element Element { get; set; }
+        public IElementInfo Info => new ElementInfo { Name = Name };
+        /// <summary>The object running in the canvas (null if none).</summary>
+        public Channel<object> Data { get; } = new Channel<object>();
+        public IObservable<object> DataStream => Data;
+        public IEnumerable<Message> Messages => Array.Empty<Message>();
+        public bool IsAttached => true;
+        public void DetachFromInstance() { }
+        public IEnumerable<string> GetTypeList(string filter) => Array.Empty<string>();
         public override string ToString() => Name;
     }
 
