@@ -1,16 +1,23 @@
 // The start: does the host editor's part and no more. It makes the runtime's app host, runs the
 // assembly initializer of src (which registers viewers and services), creates the root node (or,
 // until every command compiles, the commands that do), updates them once a frame on the WinForms
-// loop, hands key presses to the commands (VL.HDE.Command.HandleKey) and runs the commands named
-// on its command line (VL.HDE.Command.Run), as the editor's menu would.
+// loop, hands key presses to the commands (VL.HDE.Command.HandleKey), runs the commands named
+// on its command line (VL.HDE.Command.Run), as the editor's menu would, and shows the tooltip of
+// the session's hovered element (VL.HDE.Tooltips).
 //
 // Command line:
 //   Start.exe [name ...] [--key Ctrl+Shift+F2] [--packages <folder>] [--settings <file.json>]
-//             [--frames N] [--screenshot <file.png>] [--list]
+//             [--hover-value type:value] [--hover-pin type:value] [--frames N] [--screenshot <file.png>] [--list]
 //   name          runs the command with that label (e.g. "About", "Debug", "Show && Tell")
 //   --key         hands a key press to the commands, as if pressed in the editor
 //   --packages    folder of installed packages (the PackagesFolder setting)
 //   --settings    JSON file with setting values (FontSize, Theme, ...)
+//   --session     JSON file with session content: messages, log lines, document, nodes, packages, app
+//                 (see Session.cs; example: start/example-session.json)
+//   --hover-value a node's pin in the session holds this value, and the value is hovered: after the
+//                 tooltip delay its tooltip shows, drawn by the value viewer registered for its type;
+//                 int:42, float:3.14, string:hello, floats:1,2.5,-3, color:1,0.5,0,1 (r,g,b,a), vector2:1.5,-2
+//   --hover-pin   the same, but the pin is hovered (its element viewer; needs WPF, so not under Mono)
 //   --frames N    closes after N frames (for scripted runs under Xvfb)
 //   --screenshot  before closing, draws the layer of every open Skia window into a PNG
 //                 (file.png, file-1.png, ...)
@@ -109,9 +116,12 @@ namespace Start
             public readonly List<Keys> Keys = new List<Keys>();
             public string PackagesFolder;
             public string SettingsFile;
+            public string SessionFile;
             public int Frames = -1;
             public string Screenshot;
             public bool List;
+            public object HoverValue;
+            public bool HoverPin;
         }
 
         static Options Parse(string[] args)
@@ -126,9 +136,12 @@ namespace Start
                     case "--key": o.Keys.Add(ParseKeys(Next())); break;
                     case "--packages": o.PackagesFolder = Next(); break;
                     case "--settings": o.SettingsFile = Next(); break;
+                    case "--session": o.SessionFile = Next(); break;
                     case "--frames": o.Frames = int.Parse(Next()); break;
                     case "--screenshot": o.Screenshot = Next(); break;
                     case "--list": o.List = true; break;
+                    case "--hover-value": o.HoverValue = ParseValue(Next()); break;
+                    case "--hover-pin": o.HoverValue = ParseValue(Next()); o.HoverPin = true; break;
                     default: o.Commands.Add(a); break;
                 }
             }
@@ -153,6 +166,41 @@ namespace Start
                 }
             }
             return keys;
+        }
+
+        /// <summary>"int:42", "float:3.14", "string:hello", "floats:1,2.5,-3", "color:1,0.5,0,1", "vector2:1.5,-2" to the value.</summary>
+        public static object ParseValue(string text)
+        {
+            var colon = text.IndexOf(':');
+            if (colon < 0)
+                throw new ArgumentException("a hover value is type:value, e.g. int:42");
+            var type = text.Substring(0, colon).Trim().ToLowerInvariant();
+            var value = text.Substring(colon + 1);
+            var culture = System.Globalization.CultureInfo.InvariantCulture;
+            float[] Floats() => value.Split(',').Select(p => float.Parse(p.Trim(), culture)).ToArray();
+            switch (type)
+            {
+                case "int": return int.Parse(value.Trim(), culture);
+                case "float": return float.Parse(value.Trim(), culture);
+                case "string": return value;
+                case "floats": return VL.Lib.Collections.Spread.Create(Floats());
+                case "color":
+                    var c = Floats();
+                    return new Stride.Core.Mathematics.Color4(c[0], c[1], c[2], c.Length > 3 ? c[3] : 1f);
+                case "vector2":
+                    var v = Floats();
+                    return new Stride.Core.Mathematics.Vector2(v[0], v[1]);
+                default: throw new ArgumentException("unknown hover value type: " + type + " (int, float, string, floats, color, vector2)");
+            }
+        }
+
+        /// <summary>Puts a node with an output pin holding the value into the session and hovers the pin's value (or the pin), as the pointer would.</summary>
+        static void HoverValue(object value, bool hoverPin)
+        {
+            var node = new LiveNode("Hover");
+            var pin = node.AddPin("Output", value.GetType(), false, value);
+            Session.Model.Add(node);
+            Session.Model.Hover(hoverPin ? pin : pin.Value);
         }
 
         /// <summary>The host's own small window: lists the commands and takes key presses.</summary>
@@ -208,9 +256,12 @@ namespace Start
             SettingsManager.Load(options.SettingsFile ?? Path.Combine(Session.Model.UserAppDataFolder, "settings.json"));
             if (options.PackagesFolder != null)
                 SettingsManager.Settings.PackagesFolder.Value = Path.GetFullPath(options.PackagesFolder);
+            if (options.SessionFile != null)
+                SessionFile.Load(options.SessionFile);
 
             var roots = new List<Root>();
             var host = new HostForm();
+            var tooltips = new Tooltips(appHost);
             var frame = 0;
             var exitCode = 0;
 
@@ -238,6 +289,8 @@ namespace Start
                         InitializeAssembly(appHost);
                         roots.AddRange(CreateRoots(appHost.RootContext));
                         appHost.App = roots;
+                        if (options.HoverValue != null)
+                            HoverValue(options.HoverValue, options.HoverPin);
                     }
                     catch (Exception ex) { Fail(ex); host.Close(); }
                 }
@@ -254,6 +307,7 @@ namespace Start
                         try { root.Update(); }
                         catch (Exception ex) { Fail(ex); }
                     }
+                    tooltips.Update();
 
                     frame++;
                     if (frame == 1)
@@ -285,6 +339,7 @@ namespace Start
                 timer.Stop();
                 using (appHost.MakeCurrent())
                 {
+                    tooltips.Dispose();
                     foreach (var form in Application.OpenForms.OfType<Form>().Where(f => f != host).ToList())
                         form.Close();
                     for (var i = roots.Count - 1; i >= 0; i--)

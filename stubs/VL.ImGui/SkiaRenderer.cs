@@ -280,7 +280,7 @@ namespace VL.ImGui.Skia
         /// <summary>When true the widgets are drawn inside one window that fills the viewport.</summary>
         public bool DockToViewport { get; set; } = true;
 
-        /// <summary>The last ImGui size (display size in layer units).</summary>
+        /// <summary>The last ImGui display size (device-independent pixels of the viewport).</summary>
         public SKSize DisplaySize { get; private set; }
 
         public Stride.Core.Mathematics.RectangleF? Bounds => null;

@@ -14,13 +14,13 @@ using VL.Lib.Reactive;
 
 namespace VL.Lang.PublicAPI
 {
-    /// <summary>The compiler's view of an element: one class serves nodes, data hubs and links.</summary>
-    public partial class ElementInfo : INodeInfo, IDataHubInfo, ILinkInfo, IInfo
+    /// <summary>The compiler's view of an element: one class holds what nodes, data hubs and links
+    /// tell; NodeInfo, DataHubInfo and LinkInfo are its kinds (the host finds an element's viewer by its kind).</summary>
+    public partial class ElementInfo : IElementInfo, IInfo
     {
         public uint? ElementID { get; set; }
         public string Name { get; set; } = "";
         public string ElementName => Name;
-        VL.Model.NameAndVersion INodeInfo.Name => VL.Model.NameAndVersion.Parse(Name);
         public string Category { get; set; } = "";
         public string Summary { get; set; } = "";
         public string Remarks { get; set; } = "";
@@ -46,9 +46,22 @@ namespace VL.Lang.PublicAPI
         public bool HasConstantValue => ConstantValue != null;
         /// <summary>The constant typed into the patch (null if none).</summary>
         public object ConstantValue { get; set; }
-        object IDataHubInfo.Value => ConstantValue;
 
         public override string ToString() => Name;
+    }
+
+    public partial class NodeInfo : ElementInfo, INodeInfo
+    {
+        VL.Model.NameAndVersion INodeInfo.Name => VL.Model.NameAndVersion.Parse(Name);
+    }
+
+    public partial class DataHubInfo : ElementInfo, IDataHubInfo
+    {
+        object IDataHubInfo.Value => ConstantValue;
+    }
+
+    public partial class LinkInfo : ElementInfo, ILinkInfo
+    {
     }
 
     public partial class MomentInfo : IMomentInfo
@@ -100,12 +113,12 @@ namespace VL.Lang.PublicAPI
         readonly Channel<object> value;
 
         public LiveDataHub(string name, Type type, bool isInput, object value = null, object defaultValue = null)
-            : base(new ElementInfo { Name = name, CompiletimeType = TypeSymbol.Of(type ?? typeof(object)), IsInput = isInput, DefaultValue = defaultValue })
+            : base(new DataHubInfo { Name = name, CompiletimeType = TypeSymbol.Of(type ?? typeof(object)), IsInput = isInput, DefaultValue = defaultValue })
         {
             this.value = new Channel<object>(value ?? defaultValue);
         }
 
-        public new IDataHubInfo Info => ElementInfo;
+        public new IDataHubInfo Info => (IDataHubInfo)ElementInfo;
         VL.Model.DataHub ILiveDataHub.Element => ModelElement as VL.Model.DataHub;
         public object Value { get => value.Value; set => this.value.Value = value; }
         public override IObservable<object> DataStream => value;
@@ -166,12 +179,12 @@ namespace VL.Lang.PublicAPI
         readonly BehaviorSubject<IEnumerable<TimingData>> timings = new BehaviorSubject<IEnumerable<TimingData>>(Array.Empty<TimingData>());
 
         public LiveNode(string name, string category = "", bool isApplication = false)
-            : base(new ElementInfo { Name = name, Category = category ?? "" })
+            : base(new NodeInfo { Name = name, Category = category ?? "" })
         {
             IsApplication = isApplication;
         }
 
-        public new INodeInfo Info => ElementInfo;
+        public new INodeInfo Info => (INodeInfo)ElementInfo;
         VL.Model.Node ILiveNodeApplication.Element => ModelElement as VL.Model.Node;
         public List<LiveDataHub> PinList { get; } = new List<LiveDataHub>();
         public Spread<ILiveDataHub> Pins => PinList.Cast<ILiveDataHub>().ToSpread();
@@ -198,7 +211,7 @@ namespace VL.Lang.PublicAPI
     public partial class LiveLink : LiveElement, ILiveLink
     {
         public LiveLink(LiveDataHub source, LiveDataHub sink)
-            : base(new ElementInfo { Name = (source?.Name ?? "") + " -> " + (sink?.Name ?? "") })
+            : base(new LinkInfo { Name = (source?.Name ?? "") + " -> " + (sink?.Name ?? "") })
         {
             SourceHub = source;
             Sink = sink;
@@ -289,12 +302,12 @@ namespace VL.Lang.PublicAPI
     public static partial class ElementHelpers
     {
         public static INodeInfo ComputeElementInfo(VL.Model.Node node)
-            => Session.Model.FindByModel(node)?.ElementInfo ?? new ElementInfo { Name = node?.ToString() ?? "" };
+            => Session.Model.FindByModel(node)?.ElementInfo as INodeInfo ?? new NodeInfo { Name = node?.ToString() ?? "" };
 
         public static IDataHubInfo ComputeElementInfo(VL.Model.DataHub hub, SymbolRendering.ElementPart part)
-            => Session.Model.FindByModel(hub)?.ElementInfo ?? new ElementInfo { Name = hub?.ToString() ?? "" };
+            => Session.Model.FindByModel(hub)?.ElementInfo as IDataHubInfo ?? new DataHubInfo { Name = hub?.ToString() ?? "" };
 
         public static ILinkInfo ComputeElementInfo(VL.Model.Link link)
-            => Session.Model.FindByModel(link)?.ElementInfo ?? new ElementInfo { Name = link?.ToString() ?? "" };
+            => Session.Model.FindByModel(link)?.ElementInfo as ILinkInfo ?? new LinkInfo { Name = link?.ToString() ?? "" };
     }
 }
