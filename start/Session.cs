@@ -1,7 +1,7 @@
 // The start's --session option: fills the editor's in-memory session (VL.Lang.PublicAPI.Session.Model)
 // from a small JSON file, as the editor would hold it while a user works. Every entry is optional:
 //   {
-//     "compilerMessages": [ { "severity": "Error", "text": "...", "why": "..." } ],
+//     "compilerMessages": [ { "severity": "Error", "text": "...", "why": "...", "node": "LFO" } ],
 //     "runtimeMessages":  [ { "severity": "Error", "text": "..." } ],
 //     "log":              [ { "level": "Information", "category": "App", "text": "..." } ],
 //     "document":  { "path": "Demo/MyApp.vl", "category": "MyApp.Nodes" },
@@ -11,7 +11,7 @@
 //     "app":       { "name": "MyApp", "channels": [ { "path": "Scene.Light.Intensity", "type": "float", "value": 0.8 } ] }
 //   }
 // Severities are those of VL.Lang.MessageSeverity, log levels those of LogLevel, pin and channel types
-// int, float, string or bool. The document's path is taken in the temp folder when relative; it is made the
+// int, float, string or bool. A message with "node" is about that node (else about no element). The document's path is taken in the temp folder when relative; it is made the
 // active canvas. The packages folder is taken beside the JSON file when relative (the PackagesFolder setting).
 // The app gets its own app host whose channel hub holds the channels; its instance runs in the active canvas.
 using System;
@@ -48,8 +48,10 @@ namespace Start
             }
         }
 
+        static UniqueId NodeId(string name) => new UniqueId("session", name ?? "");
+
         static Message ReadMessage(JToken m) =>
-            new Message(default(UniqueId), (MessageSeverity)Enum.Parse(typeof(MessageSeverity), (string)m["severity"] ?? "Error", true), (string)m["text"], (string)m["why"] ?? "");
+            new Message(m["node"] != null ? NodeId((string)m["node"]) : default(UniqueId), (MessageSeverity)Enum.Parse(typeof(MessageSeverity), (string)m["severity"] ?? "Error", true), (string)m["text"], (string)m["why"] ?? "");
 
         public static void Load(string file)
         {
@@ -57,10 +59,6 @@ namespace Start
             var json = JObject.Parse(File.ReadAllText(file));
             var model = Session.Model;
 
-            foreach (var m in json["compilerMessages"] ?? new JArray())
-                model.AddCompilerMessage(ReadMessage(m));
-            foreach (var m in json["runtimeMessages"] ?? new JArray())
-                model.AddRuntimeMessage(ReadMessage(m));
             foreach (var l in json["log"] ?? new JArray())
                 LoggerFactory.GlobalRecorder.Record(new LogMessage(DateTime.Now, (string)l["category"] ?? "",
                     (LogLevel)Enum.Parse(typeof(LogLevel), (string)l["level"] ?? "Information", true), default(EventId), (string)l["text"], null));
@@ -85,16 +83,23 @@ namespace Start
 
             foreach (var n in json["nodes"] ?? new JArray())
             {
-                var node = new LiveNode((string)n["name"], (string)n["category"] ?? "") { DocumentName = document?.Name ?? "", PatchName = document?.Name ?? "" };
+                var node = new LiveNode((string)n["name"], (string)n["category"] ?? "") { Id = NodeId((string)n["name"]), DocumentName = document?.Name ?? "", PatchName = document?.Name ?? "" };
                 foreach (var p in n["pins"] ?? new JArray())
                 {
                     var type = PinType((string)p["type"]);
-                    node.AddPin((string)p["name"], type, (bool?)p["input"] ?? true, p["value"]?.ToObject(type));
+                    node.AddPin((string)p["name"], type, (bool?)p["input"] ?? true, p["value"]?.ToObject(type)).Id = NodeId(node.Name + "." + (string)p["name"]);
                 }
                 model.Add(node);
                 if ((bool?)n["selected"] == true)
                     model.Select(node);
             }
+
+            foreach (var m in json["compilerMessages"] ?? new JArray())
+                model.AddCompilerMessage(ReadMessage(m));
+            foreach (var m in json["runtimeMessages"] ?? new JArray())
+                model.AddRuntimeMessage(ReadMessage(m));
+            foreach (var message in model.CompilerMessages.Value.Concat(model.RuntimeMessages.Value))
+                model.FindElement(message.Location)?.MessageList.Add(message);
 
             // The app: its own host with the public channels, its instance running in the active canvas.
             if (json["app"] is JObject a)

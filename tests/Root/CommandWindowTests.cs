@@ -19,6 +19,7 @@ namespace Tests.Root
         {
             for (int i = 0; i < count; i++)
             {
+                VL.Lib.Animation.FrameClock.Of(AppHost.Current).Advance();
                 update();
                 Application.DoEvents();
             }
@@ -39,8 +40,25 @@ namespace Tests.Root
                     var window = Window("About");
                     Assert.NotNull(window);
                     Assert.NotNull(window.Layer);
+                    // The page is drawn with ImGui: its text shows as light pixels on the dark background.
+                    string before;
                     using (var bitmap = window.RenderToBitmap())
-                        Assert.True(bitmap.Width > 0);
+                    {
+                        Assert.True(LightPixels(bitmap) > 500);
+                        before = Content(bitmap);
+                    }
+
+                    // A click on the "Licensing" tab of the top navigation switches the page.
+                    var tab = new Stride.Core.Mathematics.Vector2(157, 27);
+                    var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
+                    window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(tab, area));
+                    Frames(2, () => command = command.Update());
+                    window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(tab, area, MouseButtons.Left));
+                    Frames(2, () => command = command.Update());
+                    window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(tab, area, MouseButtons.Left));
+                    Frames(4, () => command = command.Update());
+                    using (var bitmap = window.RenderToBitmap())
+                        Assert.NotEqual(before, Content(bitmap));
                 }
                 finally
                 {
@@ -80,6 +98,18 @@ namespace Tests.Root
                     VL.Lang.PublicAPI.Session.Model.ClearMessages();
                 }
             }
+        }
+
+        static int LightPixels(SkiaSharp.SKBitmap bitmap) => bitmap.Pixels.Count(p => p.Red > 200 && p.Green > 200 && p.Blue > 200);
+
+        /// <summary>A fingerprint of the page below the top navigation.</summary>
+        static string Content(SkiaSharp.SKBitmap bitmap)
+        {
+            var hash = 17L;
+            for (var y = 60; y < bitmap.Height; y += 3)
+                for (var x = 0; x < bitmap.Width; x += 3)
+                    hash = hash * 31 + (uint)bitmap.GetPixel(x, y);
+            return hash.ToString();
         }
     }
 }
