@@ -11,7 +11,7 @@ namespace Tests.Channels
 {
     public class PublicChannelsWindowTests
     {
-        [Fact]
+        [ImGuiFact]
         public void CtrlF4OpensOnePublicChannelsWindow()
         {
             var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);

@@ -25,7 +25,7 @@ namespace Tests.Root
             }
         }
 
-        [Fact]
+        [ImGuiFact]
         public void ShiftF1OpensTheAboutWindow()
         {
             var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
@@ -67,7 +67,7 @@ namespace Tests.Root
             }
         }
 
-        [Fact]
+        [ImGuiFact]
         public void CtrlF2OpensTheDebugWindowWithTheSessionsMessages()
         {
             var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);

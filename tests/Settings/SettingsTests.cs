@@ -12,7 +12,7 @@ namespace Tests.Settings
 {
     public class SettingsWindowTests
     {
-        [Fact]
+        [ImGuiFact]
         public void CtrlF1OpensOneSettingsWindow()
         {
             var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
