@@ -68,7 +68,7 @@ namespace Start
 
             // The document and its canvas (the active one, id 1001).
             Document document = null;
-            var canvas = new LiveCanvas(1001, "");
+            LiveCanvas canvas = null;
             if (json["document"] is JObject d)
             {
                 var path = Path.GetFullPath(Path.Combine(Path.GetTempPath(), (string)d["path"]));
@@ -114,12 +114,13 @@ namespace Start
                     var type = PinType((string)c["type"]);
                     hub.TryAddChannel((string)c["path"], type).Object = c["value"]?.ToObject(type);
                 }
-                if (canvas.Element == null)
+                if (canvas == null)
                 {
                     canvas = new LiveCanvas(1001, name) { Element = new VL.Model.Document(Path.Combine(folder, name + ".vl")).Canvas };
                     model.SetActiveCanvas(canvas);
                 }
-                canvas.Data.Value = new AppInstance(app.RootContext);
+                app.App = new AppInstance(app.RootContext);
+                canvas.Data.Value = app.App;
             }
         }
     }
