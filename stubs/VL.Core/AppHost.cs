@@ -30,6 +30,12 @@ namespace VL.Core
             Services.RegisterService<IVLFactory>(Factory);
             // The public channels of this app, made when first asked for.
             Services.RegisterService<VL.Core.Reactive.IChannelHub>(() => new VL.Core.Reactive.ChannelHub(this));
+            // The presets of this app (a service of the app control library), stored in the app's folder: made when first asked for.
+            Services.RegisterService(() => new _AppControl_.Application.Presets_C
+            {
+                PresetFolder = System.IO.Path.Combine(AppBasePath, "Presets"),
+                ChannelHub = Services.GetService<VL.Core.Reactive.IChannelHub>(),
+            });
         }
 
         /// <summary>

@@ -25,8 +25,11 @@ namespace VL.Core
 
         public bool HasValue { get; }
 
-        /// <summary>The value; throws if there is none.</summary>
-        public T Value => HasValue ? value : throw new InvalidOperationException("The optional has no value.");
+        /// <summary>
+        /// The value; default(T) if there is none (patches read Value beside HasValue and let HasValue choose,
+        /// e.g. IconButton's highlight colour, so reading an empty optional doesn't fail).
+        /// </summary>
+        public T Value => value;
 
         object IOptional.Value => HasValue ? (object)value : null;
         Type IOptional.Type => typeof(T);

@@ -119,7 +119,7 @@ namespace VL.ImGui.Nodes
 
         /// <summary>A column's width (layer units) for fixed columns; a stretch column's weight as is.</summary>
         static float ColumnWidth(ImGuiNode n)
-            => (n.Flags<ImGuiTableColumnFlags>(3) & ImGuiTableColumnFlags.WidthStretch) != 0 ? n.Float(2) : n.Len(2);
+            => _VL_ImGui_.ImGui.Widgets.Table_P.Stretches(n.Flags<ImGuiTableColumnFlags>(3)) ? n.Float(2) : n.Len(2);
 
         static void Vector(string category, string name, Func<SVector2> read) => Vector(category, name, n => read());
 

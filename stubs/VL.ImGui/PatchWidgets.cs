@@ -216,16 +216,33 @@ namespace _VL_ImGui_.ImGui.Widgets
         public static Table_P Create(NodeContext nodeContext) => new Table_P(nodeContext);
         public static Table_P CreateDefault() => new Table_P(null);
 
+        /// <summary>The flags of the table whose region is running (TableSetupColumn reads its sizing policy).</summary>
+        [ThreadStatic] internal static ImGuiTableFlags CurrentFlags;
+
+        /// <summary>Whether a column with these flags stretches (its width is a weight) as ImGui decides it: by the
+        /// column's own policy, else by the table's (stretch unless it is fixed or scrolls horizontally).</summary>
+        internal static bool Stretches(ImGuiTableColumnFlags columnFlags)
+        {
+            if ((columnFlags & ImGuiTableColumnFlags.WidthStretch) != 0) return true;
+            if ((columnFlags & ImGuiTableColumnFlags.WidthFixed) != 0) return false;
+            var sizing = CurrentFlags & (ImGuiTableFlags)0xE000; // the sizing policy bits
+            if (sizing == 0) return (CurrentFlags & ImGuiTableFlags.ScrollX) == 0;
+            return sizing == ImGuiTableFlags.SizingStretchProp || sizing == ImGuiTableFlags.SizingStretchSame;
+        }
+
         public Table_P Update(object input0, object input1, object input2, object input3, object input4, object input5, object input6, object input7, out Context Context_Out)
         {
             var a = new NodeArgs(input0, input1, input2, input3, input4, input5, input6, input7);
             Context_Out = Draw(a.Context, a.Style, c =>
             {
                 var columns = Math.Max(1, a.Get<int>());
-                if (ImGuiApi.BeginTable(Id(a.Label), columns, a.Flags<ImGuiTableFlags>(), ImGuiConversions.ToImGui(a.Get<SVector2>()), ImGuiConversions.ToImGui(a.Get<float>())))
+                var flags = a.Flags<ImGuiTableFlags>();
+                if (ImGuiApi.BeginTable(Id(a.Label), columns, flags, ImGuiConversions.ToImGui(a.Get<SVector2>()), ImGuiConversions.ToImGui(a.Get<float>())))
                 {
+                    var outer = CurrentFlags;
+                    CurrentFlags = flags;
                     try { RegionRunner.Run(a.Region); }
-                    finally { ImGuiApi.EndTable(); }
+                    finally { CurrentFlags = outer; ImGuiApi.EndTable(); }
                 }
             });
             return this;

@@ -167,28 +167,17 @@ namespace VL.Lib.Reactive
         public void Dispose() => output.Dispose();
     }
 
-    /// <summary>Turns a value changed on the main loop into an observable (pushes on change or when forced).</summary>
+    /// <summary>Turns a value of the main loop into a hot observable: pushes it on the frames where send is true.</summary>
     public partial class ToObservable<T> : IDisposable
     {
-        private readonly BehaviorSubject<T> output;
-        private bool hasValue;
-
-        public ToObservable() : this(default(T)) { }
-
-        public ToObservable(T initialValue)
-        {
-            output = new BehaviorSubject<T>(initialValue);
-        }
+        private readonly Subject<T> output = new Subject<T>();
 
         public IObservable<T> Output => output;
 
-        public IObservable<T> Update(T value, bool sendOnChangeOnly = true, bool force = false)
+        public IObservable<T> Update(T value, bool send)
         {
-            if (force || !hasValue || !sendOnChangeOnly || !System.Collections.Generic.EqualityComparer<T>.Default.Equals(output.Value, value))
-            {
-                hasValue = true;
+            if (send)
                 output.OnNext(value);
-            }
             return output;
         }
 

@@ -97,7 +97,8 @@ namespace _CoreLibBasics_._2D.Rectangle
         public static void TopLeft(in Rect input, out V2 output) => output = RN.AnchorPoint(input, Anchor.TopLeft);
         public static void Rectangle_Join_Points(V2 a, V2 b, out Rect rectangle)
             => rectangle = new Rect(SysMath.Min(a.X, b.X), SysMath.Min(a.Y, b.Y), SysMath.Abs(b.X - a.X), SysMath.Abs(b.Y - a.Y));
-        public static void Rectangle_Join_Edges(float left, float top, float right, float bottom, out Rect rectangle) => rectangle = new Rect(left, top, right - left, bottom - top);
+        /// <summary>The edges come in the order left, right, top, bottom (as Split_Edges gives them).</summary>
+        public static void Rectangle_Join_Edges(float left, float right, float top, float bottom, out Rect rectangle) => rectangle = new Rect(left, top, right - left, bottom - top);
         /// <summary>X, Y of the anchor point, width and height (the pins carry edge names).</summary>
         public static void Rectangle_Join_Componentwise(float left, float top, float right, float bottom, Anchor anchor, out Rect rectangle)
             => rectangle = RN.FromAnchor(new V2(left, top), new V2(right, bottom), anchor);
@@ -108,7 +109,8 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
         public static void Split_Componentwise(Rect vector, Anchor anchor, out float left, out float top, out float right, out float bottom)
             => RN.SplitComponentwise(ref vector, anchor, out left, out top, out right, out bottom);
-        public static void Split_Edges(Rect input, out float left, out float top, out float right, out float bottom)
+        /// <summary>The edges in the order left, right, top, bottom.</summary>
+        public static void Split_Edges(Rect input, out float left, out float right, out float top, out float bottom)
         {
             left = input.X; top = input.Y; right = input.X + input.Width; bottom = input.Y + input.Height;
         }

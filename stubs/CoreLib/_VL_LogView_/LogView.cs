@@ -177,7 +177,8 @@ namespace _VL_LogView_.System.Logging.LogUI.Utils
         }
     }
 
-    /// <summary>The child area below the top row: the rest of the window.</summary>
+    /// <summary>The child area below the top row: the rest of the window (in layer units, as the ImGui nodes take
+    /// lengths); with a selection it stops 1.2 units (120 px) above the bottom to leave room for the details.</summary>
     public partial class ResizableSettings_P
     {
         public static ResizableSettings_P Create(NodeContext nodeContext) => new ResizableSettings_P();
@@ -186,7 +187,7 @@ namespace _VL_LogView_.System.Logging.LogUI.Utils
         public ResizableSettings_P Update<TContext>(TContext context, bool hasSelection, out TContext childContext, out Stride.Core.Mathematics.Vector2 childSize, out int childFlags)
         {
             childContext = context;
-            childSize = new Stride.Core.Mathematics.Vector2(0, hasSelection ? -120 : 0);
+            childSize = new Stride.Core.Mathematics.Vector2(0, hasSelection ? -1.2f : 0);
             childFlags = 0;
             return this;
         }

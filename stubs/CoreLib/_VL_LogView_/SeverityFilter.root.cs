@@ -23,6 +23,8 @@ namespace _VL_LogView_.System.Logging.LogUI.Widgets
             // draws only while an ImGui frame is being built (as the ImGui widgets do)
             if (VL.ImGui.Context.Current == null || severities == null)
                 return this;
+            // the height comes in layer units (as all lengths of the ImGui nodes): as pixels, and no taller than the row
+            var buttonHeight = global::System.Math.Min(VL.ImGui.ImGuiConversions.ToImGui(height), global::System.Math.Max(ImGuiApi.GetFrameHeight(), ImGuiApi.GetContentRegionAvail().Y));
             var shown = filter != null && filter.Value != null ? filter.Value.ToList() : severities.ToList();
             var list = severities.ToList();
             for (int i = 0; i < list.Count && i < count; i++)
@@ -36,7 +38,7 @@ namespace _VL_LogView_.System.Logging.LogUI.Widgets
                 if (i > 0)
                     ImGuiApi.SameLine();
                 ImGuiApi.PushStyleColor(ImGuiNET.ImGuiCol.Button, new NVector4(color.R, color.G, color.B, color.A));
-                var pressed = ImGuiApi.Button($"{severity} {n}##severity{i}", new NVector2(0, height));
+                var pressed = ImGuiApi.Button($"{severity} {n}##severity{i}", new NVector2(0, buttonHeight));
                 ImGuiApi.PopStyleColor();
                 if (pressed && filter != null)
                 {

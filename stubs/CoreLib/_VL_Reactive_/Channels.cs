@@ -33,9 +33,11 @@ namespace _VL_Reactive_.Reactive.Channel
         }
 
         /// <summary>Makes sure the channel holds <paramref name="value"/>: sets it only when it differs.</summary>
+        /// <summary>Sets the value (with the author) when the 5th input (apply) is true and the value differs, or always
+        /// when the 4th (force) is true. (Pin names kept as the named call sites write them.)</summary>
         public static void EnsureValue<TChannel, T>(TChannel channel, T value, string name, bool ensureSchemaVersion, bool createDefault, out TChannel r) where TChannel : IChannel<T>
         {
-            if (channel != null && !EqualityComparer<T>.Default.Equals(channel.Value, value))
+            if (channel != null && createDefault && (ensureSchemaVersion || !EqualityComparer<T>.Default.Equals(channel.Value, value)))
                 Ch.Set(channel, value, name);
             r = channel;
         }
@@ -337,9 +339,17 @@ namespace _VL_Reactive_.Reactive
             return this;
         }
 
+        bool hasInput;
+        T lastInput;
+
+        /// <summary>The value input: pushed into the channel when it changes (on the first call, and then whenever it
+        /// differs from the previous call's), so that others may write the channel in between.</summary>
         public Channel_P<T> SetValue(T value, string author = null)
         {
-            Ch.Set(channel, value, author);
+            if (!hasInput || !EqualityComparer<T>.Default.Equals(lastInput, value))
+                Ch.Set(channel, value, author);
+            hasInput = true;
+            lastInput = value;
             return this;
         }
     }

@@ -120,10 +120,24 @@ namespace _VL_Reactive_.Reactive
         public static object Member(object target, string name)
         {
             var t = target.GetType();
+            name = CodeName(t, name);
             var p = t.GetProperty(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             if (p != null && p.GetIndexParameters().Length == 0) return p.GetValue(target);
             var f = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             return f?.GetValue(target);
+        }
+
+        /// <summary>
+        /// The name in code of a record's member named in a path: the path may use the name the patch shows (the
+        /// element's Name, e.g. "Channel Colors" for the field Channel_Colors).
+        /// </summary>
+        static string CodeName(Type t, string name)
+        {
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+            if (t.GetField(name, flags) != null || t.GetProperty(name, flags) != null) return name;
+            var shown = t.GetFields(flags).Cast<MemberInfo>().Concat(t.GetProperties(flags))
+                .FirstOrDefault(m => m.GetCustomAttribute<VL.AppServices.CompilerServices.ElementAttribute>()?.Name == name);
+            return shown?.Name ?? name.Replace(' ', '_');
         }
 
         /// <summary>A copy of the record with the member at the path replaced (records are treated as immutable).</summary>
@@ -132,7 +146,7 @@ namespace _VL_Reactive_.Reactive
             if (target == null || depth >= path.Length) return value;
             var copy = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, null);
             var t = target.GetType();
-            var name = path[depth];
+            var name = CodeName(t, path[depth]);
             var inner = Member(target, name);
             var newValue = WithMember(inner, path, depth + 1, value);
             var f = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)

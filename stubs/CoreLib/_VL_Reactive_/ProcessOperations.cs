@@ -154,11 +154,11 @@ namespace _VL_Reactive_.Reactive.ToObservable
     {
         public static void Create_H<T>(NodeContext nodeContext, out ToObservable<T> output) => output = new ToObservable<T>();
 
-        /// <summary>Sends the value when it changed (or always when sendOnChangeOnly is false).</summary>
-        public static void Update_H<T>(ToObservable<T> input, T value, bool sendOnChangeOnly, out ToObservable<T> output, out IObservable<T> result)
+        /// <summary>Sends the value on the frames where send is true (a click, a change, a submit).</summary>
+        public static void Update_H<T>(ToObservable<T> input, T value, bool send, out ToObservable<T> output, out IObservable<T> result)
         {
             input = input ?? new ToObservable<T>();
-            result = input.Update(value, sendOnChangeOnly);
+            result = input.Update(value, send);
             output = input;
         }
     }
