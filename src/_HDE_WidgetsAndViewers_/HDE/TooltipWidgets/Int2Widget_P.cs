@@ -148,8 +148,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(__8__, __1__, out __8__);
             // Each number gets a format built from its own string length and the shared width.
             // Both numbers use the same target width, so both fields come out equally wide.
-            _Operations_.GetFormating(false, __6__, __8__, out var __9__);
-            _Operations_.GetFormating(false, __7__, __8__, out var __10__);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, __6__, __8__, out var __9__);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, __7__, __8__, out var __10__);
             // The second component (Y) is formatted first and goes to the text widget that is
             // later wrapped by the second FixedWidthWidget. The order here only matters for how
             // values flow, not for layout.

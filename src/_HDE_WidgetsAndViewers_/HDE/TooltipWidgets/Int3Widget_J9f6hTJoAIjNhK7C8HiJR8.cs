@@ -119,7 +119,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             System.String local_value4;
             _CoreLibBasics_.Primitive.Object._Operations_.ToString(local_value1, out local_value4);
             System.Int32 local_value5;
-            _Operations_.DigitCount(local_value4, out local_value5);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(local_value4, out local_value5);
             System.String local_value6;
             _CoreLibBasics_.Primitive.Object._Operations_.ToString(local_value2, out local_value6);
             System.Int32 local_value7;
@@ -138,11 +138,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // Each value gets its own format string, built from its own width and the shared
             // width. The pad therefore depends on how many characters that value lacks, e.g. 3
             // characters in a width of 5 gives 2 of padding.
-            _Operations_.GetFormating(false, local_value7, local_value9, out local_value10);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, local_value7, local_value9, out local_value10);
             System.String local_value11;
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(local_value2, local_value10, out local_value11);
             System.String local_value12;
-            _Operations_.GetFormating(false, local_value5, local_value9, out local_value12);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, local_value5, local_value9, out local_value12);
             System.String local_value13;
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(local_value1, local_value12, out local_value13);
             // Each text widget is updated with a false flag every call, and the same paint is
@@ -182,7 +182,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             System.String local_value18;
             // The third value is padded to the width worked out from the first two values and the
             // minimum only. Its own length feeds its format string but not the shared width.
-            _Operations_.GetFormating(false, local_value17, local_value9, out local_value18);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, local_value17, local_value9, out local_value18);
             System.String local_value19;
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(local_value3, local_value18, out local_value19);
             System.Boolean local_value20 = false;

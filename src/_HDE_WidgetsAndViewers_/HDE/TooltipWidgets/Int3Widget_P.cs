@@ -72,7 +72,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			 int xSize_Local;
 			// The x length comes from DigitCount, while y and z use the plain string length. The
 			// two methods can differ for negative numbers.
-			_Operations_.DigitCount(xString_Local, out xSize_Local);
+			global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(xString_Local, out xSize_Local);
 			 string yString_Local;
 			_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)numY_Local, out yString_Local);
 			 int ySize_Local;
@@ -90,7 +90,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			// The same shared width goes to all three formats so the cells match. Each part passes
 			// its own length as well as the shared width, so the format can depend on how far that
 			// part falls short of the width.
-			_Operations_.GetFormating(
+			global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(
 				false, 
 				ySize_Local, 
 				intermediateSize_Local, 
@@ -101,7 +101,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			// from the earlier plain string. The plain string is used only to measure length.
 			_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(numY_Local, yDecFormat_Local, out yString_Format_Local);
 			 string xDecFormat_Local;
-			_Operations_.GetFormating(
+			global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(
 				false, 
 				xSize_Local, 
 				intermediateSize_Local, 
@@ -135,7 +135,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			 int zSize_Local_01;
 			_CoreLibBasics_.Primitive.String._Operations_.Length(zString_Local_01, out zSize_Local_01);
 			 string zDecFormat_Local_01;
-			_Operations_.GetFormating(
+			global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(
 				false, 
 				zSize_Local_01, 
 				intermediateSize_Local, 

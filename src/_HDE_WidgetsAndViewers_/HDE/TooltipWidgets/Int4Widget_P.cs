@@ -117,9 +117,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             var horizontal = Horizontal_In;
             global::_CoreLibBasics_.Primitive.Int4._Operations_.Split(Value_In, out var x, out var y, out var z, out var w);
             global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(x, out var xText);
-            _Operations_.DigitCount(xText, out var xDigits);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(xText, out var xDigits);
             global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(y, out var yText);
-            _Operations_.DigitCount(yText, out var yDigits);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(yText, out var yDigits);
             global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(xDigits, yDigits, out var maxDigits);
             // The cell width is set by the larger of the x and y digit counts, but never below the
             // fixed minimum of five. For example, x = 7 and y = 12 give counts of 1 and 2, so the
@@ -128,7 +128,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(maxDigits, horizontalDigits, out var digits);
             // Each component is formatted against the shared digit count rather than its own, so
             // all four cells share one layout and their digits line up.
-            _Operations_.GetFormating(false, xDigits, digits, out var xFormat);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, xDigits, digits, out var xFormat);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(x, xFormat, out var xFormatted);
             var xPaint = Paint_In;
             var xTextWidget = __p_EGOU0FF9gQmMRfK4jta50d;
@@ -146,7 +146,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             xFixed = xFixed.Update(xWidget, xWidth);
 
             var xCell = xFixed;
-            _Operations_.GetFormating(false, yDigits, digits, out var yFormat);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, yDigits, digits, out var yFormat);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(y, yFormat, out var yFormatted);
             var yPaint = Paint_In;
             var yTextWidget = __p_H5szyGFnuRgMzHBsdXmGtv;
@@ -163,8 +163,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
             var yCell = yFixed;
             global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(z, out var zText);
-            _Operations_.DigitCount(zText, out var zDigits);
-            _Operations_.GetFormating(false, zDigits, digits, out var zFormat);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(zText, out var zDigits);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, zDigits, digits, out var zFormat);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(z, zFormat, out var zFormatted);
             var zPaint = Paint_In;
             var zTextWidget = __p_E0mgCnUtWm8L5nsB2BIlGd;
@@ -181,8 +181,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
             var zCell = zFixed;
             global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(w, out var wText);
-            _Operations_.DigitCount(wText, out var wDigits);
-            _Operations_.GetFormating(false, wDigits, digits, out var wFormat);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(wText, out var wDigits);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, wDigits, digits, out var wFormat);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(w, wFormat, out var wFormatted);
             var wPaint = Paint_In;
             var wTextWidget = __p_DqmVb9RxFIjP1rpxadPUrN;

@@ -98,7 +98,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
                     // The digit count is taken from the plain ToString text, not the formatted
                     // one. It feeds both the shared width and the per-component format below.
-                    _Operations_.DigitCount(_20_, out _21_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(_20_, out _21_);
 
                     string _22_;
 
@@ -106,7 +106,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
                     int _23_;
 
-                    _Operations_.DigitCount(_22_, out _23_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(_22_, out _23_);
 
                     int _24_;
 
@@ -127,7 +127,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                     // The format string receives both the component's own digit count and the
                     // shared width, so each value can be padded out to the common width. The false
                     // flag is passed the same way for all four components.
-                    _Operations_.GetFormating(false, _21_, _25_, out _26_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, _21_, _25_, out _26_);
 
                     string _27_;
 
@@ -164,7 +164,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
                     string _35_;
 
-                    _Operations_.GetFormating(false, _23_, _25_, out _35_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, _23_, _25_, out _35_);
 
                     string _36_;
 
@@ -198,11 +198,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
                     int _45_;
 
-                    _Operations_.DigitCount(_44_, out _45_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(_44_, out _45_);
 
                     string _46_;
 
-                    _Operations_.GetFormating(false, _45_, _25_, out _46_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, _45_, _25_, out _46_);
 
                     string _47_;
 
@@ -236,11 +236,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
                     int _56_;
 
-                    _Operations_.DigitCount(_55_, out _56_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(_55_, out _56_);
 
                     string _57_;
 
-                    _Operations_.GetFormating(false, _56_, _25_, out _57_);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, _56_, _25_, out _57_);
 
                     string _58_;
 

@@ -120,9 +120,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             string xFormatting;
             // Each value gets its own format from its own length and the shared maximum, so both
             // texts come out the same width.
-            _Operations_.GetFormating(false, xLength, MaxNumDigits, out xFormatting);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, xLength, MaxNumDigits, out xFormatting);
             string yFormatting;
-            _Operations_.GetFormating(false, yLength, MaxNumDigits, out yFormatting);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, yLength, MaxNumDigits, out yFormatting);
             
             string yText;
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(y, yFormatting, out yText);

@@ -57,9 +57,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Value_In, out float x, out float y);
 
             global::_HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x, format, out string xText);
-            _Operations_.DigitCount(xText, out int xDigitCount);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(xText, out int xDigitCount);
             global::_HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y, format, out string yText);
-            _Operations_.DigitCount(yText, out int yDigitCount);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(yText, out int yDigitCount);
 
             // Both fields take the wider digit count, floored by minDigitCount. Example: x = 12.5
             // and y = -3.25 both fall back to the floor of 5, and x = 123456 raises both to 6.
@@ -68,9 +68,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
             // GetFormating is given each axis's own digit count along with the shared target, so
             // it can work out how much padding that axis needs.
-            _Operations_.GetFormating(true, yDigitCount, digitCount, out string yFormat);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, yDigitCount, digitCount, out string yFormat);
             global::_HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y, yFormat, out string yOutput);
-            _Operations_.GetFormating(true, xDigitCount, digitCount, out string xFormat);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, xDigitCount, digitCount, out string xFormat);
             global::_HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x, xFormat, out string xOutput);
 
             TextWidget_SingleLine_R xTextWidget = __p_QWtdF1w6611LO8HWUsuOxv;

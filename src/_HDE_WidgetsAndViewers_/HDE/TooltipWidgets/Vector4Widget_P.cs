@@ -263,16 +263,16 @@ public Vector4Widget_P()
     _CoreLibBasics_._3D.Vector4._Operations_.Vector_Split(Value_In, out var x, out var y, out var z, out var w);
     
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x, format, out var xText);
-    _Operations_.DigitCount(xText, out var xDigits);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(xText, out var xDigits);
     
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y, format, out var yText);
-    _Operations_.DigitCount(yText, out var yDigits);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(yText, out var yDigits);
     
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z, format, out var zText);
-    _Operations_.DigitCount(zText, out var zDigits);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(zText, out var zDigits);
     
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(w, format, out var wText);
-    _Operations_.DigitCount(wText, out var wDigits);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(wText, out var wDigits);
     
     // The shared width is the largest digit count among the four parts, and never less than
     // minDigitCount. For example, counts 2, 3, 1 and 4 give 5, because the minimum wins. If one
@@ -286,10 +286,10 @@ public Vector4Widget_P()
     
     // Each part gets its own format string, built from its own digit count and the shared maximum.
     // The parts are independent, so doing y before x changes nothing.
-    _Operations_.GetFormating(true, yDigits, maxDigits, out var yFormat);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, yDigits, maxDigits, out var yFormat);
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y, yFormat, out var yPadded);
     
-    _Operations_.GetFormating(true, xDigits, maxDigits, out var xFormat);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, xDigits, maxDigits, out var xFormat);
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x, xFormat, out var xPadded);
     
     var xTextWidget = __p_CAhVZVRbuuYOi01odAX0T8;
@@ -300,13 +300,13 @@ public Vector4Widget_P()
     var yTextWidget = __p_I0rRKzQE1pLLp3HlzTR1XO;
     yTextWidget = yTextWidget.Update(yPadded, false, Paint_In, __v_VSWpMXg6LFaNjIKc1qavjC);
     
-    _Operations_.GetFormating(true, zDigits, maxDigits, out var zFormat);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, zDigits, maxDigits, out var zFormat);
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z, zFormat, out var zPadded);
     
     var zTextWidget = __p_IihQovcQdnJOvIFZiRuGvm;
     zTextWidget = zTextWidget.Update(zPadded, false, Paint_In, __v_IyD0iKLH0b7N3VHJwfKCzH);
     
-    _Operations_.GetFormating(true, wDigits, maxDigits, out var wFormat);
+    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, wDigits, maxDigits, out var wFormat);
     _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(w, wFormat, out var wPadded);
     
     var wTextWidget = __p_Gab7oJ4aG2PLKRsLM8Tqbv;

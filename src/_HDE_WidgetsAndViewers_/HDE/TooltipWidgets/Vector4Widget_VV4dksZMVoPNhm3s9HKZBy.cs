@@ -65,22 +65,22 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                     // per-value format.
                     HDE._Operations_.ToString_Invariant(colorOne, format, out temp);
                     int digitCountOne = default;
-                    _Operations_.DigitCount(temp, out digitCountOne);
+                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(temp, out digitCountOne);
                     {
                         string temp2 = default;
                         HDE._Operations_.ToString_Invariant(colorTwo, format, out temp2);
                         int digitCountTwo = default;
-                        _Operations_.DigitCount(temp2, out digitCountTwo);
+                        global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(temp2, out digitCountTwo);
                         {
                             string temp3 = default;
                             HDE._Operations_.ToString_Invariant(colorThree, format, out temp3);
                             int digitCountThree = default;
-                            _Operations_.DigitCount(temp3, out digitCountThree);
+                            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(temp3, out digitCountThree);
                             {
                                 string temp4 = default;
                                 HDE._Operations_.ToString_Invariant(colorFour, format, out temp4);
                                 int digitCountFour = default;
-                                _Operations_.DigitCount(temp4, out digitCountFour);
+                                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(temp4, out digitCountFour);
                                 int biggestDigitCount = default;
                                 // Folding the four digit counts with Max gives the widest of them.
                                 // All four labels are padded against this one figure, so their
@@ -109,13 +109,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                                                 // against the shared maximum. Swap a name and you
                                                 // must swap its digit count too, or the alignment
                                                 // breaks.
-                                                _Operations_.GetFormating(true, digitCountTwo, biggestDigitCount, out colorOneFormating);
+                                                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, digitCountTwo, biggestDigitCount, out colorOneFormating);
                                                 {
                                                     string temp5 = default;
                                                     HDE._Operations_.ToString_Invariant(colorTwo, colorOneFormating, out temp5);
                                                     {
                                                         string colorTwoFormating = default;
-                                                        _Operations_.GetFormating(true, digitCountOne, biggestDigitCount, out colorTwoFormating);
+                                                        global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, digitCountOne, biggestDigitCount, out colorTwoFormating);
                                                         {
                                                             string temp6 = default;
                                                             HDE._Operations_.ToString_Invariant(colorOne, colorTwoFormating, out temp6);
@@ -138,7 +138,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                                                                 var _barX = _box0;
                                                                 {
                                                                     string colorThreeFormating = default;
-                                                                    _Operations_.GetFormating(true, digitCountThree, biggestDigitCount, out colorThreeFormating);
+                                                                    global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, digitCountThree, biggestDigitCount, out colorThreeFormating);
                                                                     {
                                                                         string temp7 = default;
                                                                         HDE._Operations_.ToString_Invariant(colorThree, colorThreeFormating, out temp7);
@@ -153,7 +153,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                                                                             var _barY = _box1;
                                                                             {
                                                                                 string colorFourFormating = default;
-                                                                                _Operations_.GetFormating(true, digitCountFour, biggestDigitCount, out colorFourFormating);
+                                                                                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, digitCountFour, biggestDigitCount, out colorFourFormating);
                                                                                 {
                                                                                     string temp8 = default;
                                                                                     HDE._Operations_.ToString_Invariant(colorFour, colorFourFormating, out temp8);

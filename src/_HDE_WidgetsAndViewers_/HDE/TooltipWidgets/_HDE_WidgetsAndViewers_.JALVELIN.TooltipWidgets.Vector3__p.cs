@@ -116,15 +116,15 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // whatever the machine locale. The digit counting relies on that fixed separator.
             _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x_Out, text_Format, out vector3Widget_Cache_P1);
             int valueDigitCount;
-            _Operations_.DigitCount(vector3Widget_Cache_P1, out valueDigitCount);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(vector3Widget_Cache_P1, out valueDigitCount);
             string vector3Widget_Cache_P2;
             _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y_Out, text_Format, out vector3Widget_Cache_P2);
             int valueDigitCount2;
-            _Operations_.DigitCount(vector3Widget_Cache_P2, out valueDigitCount2);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(vector3Widget_Cache_P2, out valueDigitCount2);
             string vector3Widget_Cache_P3;
             _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z_Out, text_Format, out vector3Widget_Cache_P3);
             int valueDigitCount3;
-            _Operations_.DigitCount(vector3Widget_Cache_P3, out valueDigitCount3);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(vector3Widget_Cache_P3, out valueDigitCount3);
             int localDigitCount;
             // The largest digit count of the three components is the shared target width. Each
             // component is then re-formatted against that width so all three labels line up on the
@@ -141,14 +141,14 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             string vector3Widget_Cache_P4;
             // Each component's format is built from its own digit count and the shared maximum.
             // Passing another component's count here would misalign that label.
-            _Operations_.GetFormating(true, valueDigitCount2, localDigitCount, out vector3Widget_Cache_P4);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, valueDigitCount2, localDigitCount, out vector3Widget_Cache_P4);
             string trailingFormat;
             // The y text is produced in two passes. The first pass with the base format at line
             // 115 only measures the digits; this second pass, with the padded format, produces the
             // text that is shown.
             _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y_Out, vector3Widget_Cache_P4, out trailingFormat);
             string vector3Widget_Cache_P5;
-            _Operations_.GetFormating(true, valueDigitCount, localDigitCount, out vector3Widget_Cache_P5);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, valueDigitCount, localDigitCount, out vector3Widget_Cache_P5);
             string vector3Widget_Cache_P6;
             _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x_Out, vector3Widget_Cache_P5, out vector3Widget_Cache_P6);
             var vector3Widget_Cache_P7 = Paint_In;
@@ -163,7 +163,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             vector3Widget_Cache_P10 = vector3Widget_Cache_P10.Update(trailingFormat, flag2, vector3Widget_Cache_P9, text_Alignment2);
             var vector3Widget_Cache_P11 = Paint_In;
             string vector3Widget_Cache_P12;
-            _Operations_.GetFormating(true, valueDigitCount3, localDigitCount, out vector3Widget_Cache_P12);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, valueDigitCount3, localDigitCount, out vector3Widget_Cache_P12);
             string yV;
             _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z_Out, vector3Widget_Cache_P12, out yV);
             var vector3Widget_Cache_P13 = __p_NT0NdkeV6UJPZyyQsVDkAs;

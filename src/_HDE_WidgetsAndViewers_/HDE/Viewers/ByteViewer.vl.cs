@@ -122,11 +122,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 			// from the formatted call below.
 			_CoreLibBasics_.Primitive.Object._Operations_.ToString((global::System.Object)__local_ly4NQR3F5gaPFWrAGSQjrB, out __local_Htp4LV9ATs3PeRTZw26kS7);
 			int __local_VqQlnnYc2pod21Ytk8Qswq;
-			_HDE_WidgetsAndViewers_.HDE.TooltipWidgets._Operations_.DigitCount(__local_Htp4LV9ATs3PeRTZw26kS7, out __local_VqQlnnYc2pod21Ytk8Qswq);
+			global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(__local_Htp4LV9ATs3PeRTZw26kS7, out __local_VqQlnnYc2pod21Ytk8Qswq);
 			string __local_XoQpeD8XjG0Oalvqro7o3l;
 			// The format is derived from the value's digit count and the fixed width of 3, so
 			// values such as 7, 42 and 255 get the same cell width.
-			_HDE_WidgetsAndViewers_.HDE.TooltipWidgets._Operations_.GetFormating(false, __local_VqQlnnYc2pod21Ytk8Qswq, __local_XrXDUCSBTqyN0AbbCBplo7, out __local_XoQpeD8XjG0Oalvqro7o3l);
+			global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, __local_VqQlnnYc2pod21Ytk8Qswq, __local_XrXDUCSBTqyN0AbbCBplo7, out __local_XoQpeD8XjG0Oalvqro7o3l);
 			string __local_S4XM9pjRU2hMt1MQlRmacp;
 			_CoreLibBasics_.Primitive.Byte._Operations_.ToString_Format(__local_ly4NQR3F5gaPFWrAGSQjrB, __local_XoQpeD8XjG0Oalvqro7o3l, out __local_S4XM9pjRU2hMt1MQlRmacp);
 			var __local_o97RxxERIQeROc69wCwaQv = this.__p_UmS9POgxrPJOvkqYAM4yHj;

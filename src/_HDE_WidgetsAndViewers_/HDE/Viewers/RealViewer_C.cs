@@ -124,8 +124,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             this.__slot_UkdxN2E0kldOKt6jcrf8JZ = Value_In;
             var adaptive = default(AdC);
             adaptive.ToString_Invariant(Value_In, format, out string text);
-            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets._Operations_.DigitCount(text, out int digitCount);
-            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets._Operations_.GetFormating(true, digitCount, minDigitCount, out string valueFormat);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(text, out int digitCount);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, digitCount, minDigitCount, out string valueFormat);
             adaptive.ToString_Invariant(Value_In, valueFormat, out string output);
             var tooltipPaint = this.__p_Fd8tUZFkIv9MbT0aisp8ci;
             tooltipPaint = tooltipPaint.Update(out global::_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C paints, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R background, out global::Stride.Core.Mathematics.Color4 hint, out global::Stride.Core.Mathematics.Color4 warning, out global::Stride.Core.Mathematics.Color4 error, out global::Stride.Core.Mathematics.Color4 runtimeError, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R font1, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R font2, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R font3, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R spacerPaint);

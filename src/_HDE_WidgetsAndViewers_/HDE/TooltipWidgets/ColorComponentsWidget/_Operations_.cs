@@ -27,11 +27,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ColorComponentsWidget
             // be passed, not only numbers.
             _CoreLibBasics_.Primitive.Object._Operations_.ToString( a2, out  n3);
             var n4 = default( int);
-            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets._Operations_.DigitCount( n3, out  n4);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount( n3, out  n4);
             var n5 = default( string);
             // The first argument is always false here; the format depends only on the digit count
             // and the slot value.
-            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets._Operations_.GetFormating( false, n4, a1, out  n5);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating( false, n4, a1, out  n5);
             
             
             
