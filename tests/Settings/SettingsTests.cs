@@ -39,6 +39,83 @@ namespace Tests.Settings
                 }
             }
         }
+
+        // Opens the Settings window with Ctrl+F1 and hands it to the test, with a click that goes
+        // through the window as the mouse would (move, press, release; a few frames each).
+        static void InSettingsWindow(System.Action<System.Action<float, float>> test)
+        {
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var command = SettingsCommand_C.Create(appHost.RootContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "HMaPUsELuiCA8RAmLmeRLD"));
+                void Frames(int count)
+                {
+                    for (var i = 0; i < count; i++)
+                    {
+                        VL.Lib.Animation.FrameClock.Of(appHost).Advance();
+                        command = command.Update();
+                        System.Windows.Forms.Application.DoEvents();
+                    }
+                }
+                try
+                {
+                    command = command.Update();
+                    Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F1));
+                    Frames(3);
+                    var window = command.__p_MvRnyg0ZKwLMpRp1xTtFJr.Windows.OfType<SkiaWindow>().Single();
+                    var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
+                    test((x, y) =>
+                    {
+                        var at = new Stride.Core.Mathematics.Vector2(x, y);
+                        window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(at, area));
+                        Frames(2);
+                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        Frames(2);
+                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        Frames(3);
+                    });
+                }
+                finally
+                {
+                    command.Dispose();
+                }
+            }
+        }
+
+        [ImGuiFact]
+        public void ClickingABoolEditorChangesTheSetting()
+        {
+            var setting = VL.UI.Core.SettingsManager.Settings.LearnIsDefaultTab;
+            var before = setting.Value;
+            try
+            {
+                // The box of "Learn Is Default Tab", third row of General.
+                InSettingsWindow(click => click(55, 199));
+                Assert.Equal(!before, setting.Value);
+            }
+            finally
+            {
+                setting.Value = before;
+            }
+        }
+
+        [ImGuiFact]
+        public void PickingAThemeChangesTheStylesheetSetting()
+        {
+            var setting = VL.UI.Core.SettingsManager.Settings.Stylesheet;
+            var before = setting.Value;
+            try
+            {
+                setting.Value = "";
+                // The Themes tab, then the radio button of the one theme in the program's Styles folder.
+                InSettingsWindow(click => { click(175, 27); click(25, 100); });
+                Assert.Equal("Default.css", setting.Value);
+            }
+            finally
+            {
+                setting.Value = before;
+            }
+        }
     }
 
     public class SettingsPageTests
