@@ -1,6 +1,7 @@
 // Stand-in for the _VL_Skia_ patch library: renderer nodes. Renderer_OffScreen draws a layer into a raster
-// SKImage of a given pixel size; ToRasterImage makes a CPU copy; Renderer (a window of its own in the library)
-// keeps its layer to draw off screen on request and reports the frame rate, since windows are the editor's (SkiaWindow).
+// SKImage of a given pixel size; ToRasterImage makes a CPU copy; Renderer opens a window of its own (the editor's
+// SkiaWindow, at the bounds it was created with) and draws its layer there each Update; all renderers keep their
+// layer to draw off screen on request and report the frame rate.
 using System;
 using System.Diagnostics;
 using SkiaSharp;
@@ -103,8 +104,8 @@ namespace _VL_Skia_.Graphics.Skia
     }
 
     /// <summary>A renderer of its own (the library opens a window). Here it keeps the layer it was given and
-    /// draws it off screen at its bounds' size when RenderImage() is called (windows on screen are the
-    /// editor's SkiaWindow); Update measures the frame rate.</summary>
+    /// draws it off screen at its bounds' size when RenderImage() is called (Renderer_P also shows it in a
+    /// SkiaWindow of its own); Update measures the frame rate.</summary>
     public abstract partial class RendererBase : SkiaNode
     {
         public System.Drawing.Rectangle WindowBounds { get; set; } = new System.Drawing.Rectangle(0, 0, 800, 600);
@@ -140,10 +141,16 @@ namespace _VL_Skia_.Graphics.Skia
 
         public string Title { get; private set; }
 
+        /// <summary>The renderer's window: opened by the first Update (bounds in DIP, kept on a screen); closing it closes it for good.</summary>
+        public VL.HDE.SkiaWindow Window { get; private set; }
+
         /// <summary>The bounds of the drawing area in the renderer's space (DIP top left here).</summary>
         public Renderer_P ClientBounds(ref RectangleF clientBounds)
         {
-            clientBounds = new RectangleF(0, 0, WindowBounds.Width / CallerInfo.DIPUnit, WindowBounds.Height / CallerInfo.DIPUnit);
+            var window = Window;
+            clientBounds = window != null && !window.IsDisposed
+                ? new RectangleF(0, 0, window.ClientSize.Width / VL.UI.Core.DIPHelpers.Scaling / CallerInfo.DIPUnit, window.ClientSize.Height / VL.UI.Core.DIPHelpers.Scaling / CallerInfo.DIPUnit)
+                : new RectangleF(0, 0, WindowBounds.Width / CallerInfo.DIPUnit, WindowBounds.Height / CallerInfo.DIPUnit);
             return this;
         }
 
@@ -152,7 +159,25 @@ namespace _VL_Skia_.Graphics.Skia
         {
             Title = title;
             framesPerSecond = Frame(input, color, clear, space);
+            if (Window == null)
+            {
+                Window = new VL.HDE.SkiaWindow(null, WeifenLuo.WinFormsUI.Docking.DockState.Float, VL.UI.Forms.WindowPlacement.Default, new Int2(WindowBounds.Width, WindowBounds.Height));
+                var screen = System.Windows.Forms.Screen.FromRectangle(VL.UI.Core.DIPHelpers.DIPToPixel(WindowBounds)).WorkingArea;
+                var location = VL.UI.Core.DIPHelpers.DIPToPixel(WindowBounds.Location);
+                Window.Location = new System.Drawing.Point(
+                    Math.Max(screen.Left, Math.Min(location.X, screen.Right - Window.Width)),
+                    Math.Max(screen.Top, Math.Min(location.Y, screen.Bottom - Window.Height)));
+                Window.Show();
+            }
+            if (!Window.IsDisposed)
+                Window.Update(input, title, color, space);
             return this;
+        }
+
+        public override void Dispose()
+        {
+            Window?.Dispose();
+            Window = null;
         }
     }
 

@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
+using Stride.Core.Mathematics;
 using VL.Core;
 using VL.HDE;
 using VL.UI;
@@ -41,6 +43,80 @@ namespace Tests.Root
                 finally
                 {
                     ((IDisposable)root).Dispose();
+                }
+            }
+        }
+
+        /// <summary>Stands in for the pin's element viewer (LiveDataHubViewer_C, whose tooltip calls WPF, which
+        /// Mono lacks): shows the pin's value with the value viewer the initializer registered.</summary>
+        sealed class PinValueViewer : IElementViewer
+        {
+            public object Viewed;
+            IValueViewer viewer;
+            IWidget widget;
+            IWidgetView view;
+
+            public void Update(object value, ViewerContext context, out IWidgetView widgetView)
+            {
+                Viewed = value;
+                var pinValue = ((VL.Lang.PublicAPI.LiveDataHub)value).Value;
+                viewer = viewer ?? ViewerFactoryHelpers.CreateViewer(AppHost.Current.Factory, pinValue);
+                viewer.Update(pinValue, context, out var next);
+                if (next != widget)
+                {
+                    view = next.CreateView();
+                    widget = next;
+                }
+                view.SetModel(next);
+                widgetView = view;
+            }
+        }
+
+        /// <summary>Light (text) pixels where the debugger places the tooltip: the window's top left.</summary>
+        static int LightPixelsInTooltipArea(SkiaWindow window)
+        {
+            using (var bitmap = window.RenderToBitmap())
+                return Enumerable.Range(0, 300).Sum(x => Enumerable.Range(0, 200).Count(y =>
+                {
+                    var c = bitmap.GetPixel(x, y);
+                    return c.Red > 200 && c.Green > 200 && c.Blue > 200;
+                }));
+        }
+
+        [Fact]
+        public void TheTooltipDebuggerShowsTheHoveredPinsTooltipInItsWindowAfterTheDelay()
+        {
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                _VL_HDE_.E09rriOsHG5LFQGoJXUicuInitializer.Default.Init(appHost);
+                var pinViewer = new PinValueViewer();
+                appHost.Factory.RegisterService<VL.Lang.PublicAPI.ILiveDataHub, IElementViewer>(_ => pinViewer);
+                var pin = new VL.Lang.PublicAPI.LiveNode("Node").AddPin("Output", typeof(float), false, 3.14f);
+                var debugger = _VL_HDE_.HDE.TooltipDebugger_P.Create(appHost.RootContext.CreateSubContext("Tests", "TooltipDebugger"));
+                try
+                {
+                    VL.Lang.PublicAPI.Session.Model.Hover(pin);
+                    debugger = debugger.Update(new Vector2(3, 2));
+                    var window = debugger.__p_Ih1zSVxz0bRO1rQyDkAuQJ.Window;
+                    Assert.True(window.Visible);
+                    Assert.Equal(0, LightPixelsInTooltipArea(window));
+
+                    var clock = Stopwatch.StartNew();
+                    while (pinViewer.Viewed == null && clock.Elapsed < TimeSpan.FromSeconds(5))
+                    {
+                        System.Threading.Thread.Sleep(20);
+                        debugger = debugger.Update(new Vector2(3, 2));
+                        System.Windows.Forms.Application.DoEvents();
+                    }
+                    Assert.Same(pin, pinViewer.Viewed);
+                    // The value's text ("3.14") is drawn in the window.
+                    Assert.True(LightPixelsInTooltipArea(window) > 20);
+                }
+                finally
+                {
+                    VL.Lang.PublicAPI.Session.Model.Hover(null);
+                    ((IDisposable)debugger).Dispose();
                 }
             }
         }

@@ -125,9 +125,9 @@ var nc_106 = __GetContext__();
 				// host's hovered-element channel.
 				var monadicValue_2 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Object>, System.Object>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Object>(), this.__monadicValue_UktrfxO1irBLCyahwlHQdZ);
 				VL.Lib.Reactive.IChannel<System.Object> converted2;
-				// When the buttons report isActive, the host's hovered-element channel is passed
-				// on. Otherwise a channel built from the node's own default value is passed on, so
-				// nothing hovered reaches the pipeline while inactive.
+				// isActive is the buttons' Pinned output. While not pinned, the host's
+				// hovered-element channel is passed on. While pinned, a channel built from the
+				// node's own default value is passed on, so the shown element stays.
 				_CoreLibBasics_.Control._Operations_.Switch_Boolean(isActive,input2,monadicValue_2,out converted2);
 				System.TimeSpan delayTime;
 				// The hovered value is held back 500 ms before it moves on, so brief passes of the
