@@ -7,11 +7,12 @@
 //     "document":  { "path": "Demo/MyApp.vl", "category": "MyApp.Nodes" },
 //     "nodes":     [ { "name": "LFO", "category": "Animation", "selected": true,
 //                      "pins": [ { "name": "Period", "type": "float", "value": 1.5, "input": true } ] } ],
+//     "pads":      [ { "name": "Speed", "type": "float", "value": 1.0, "description": "...", "selected": true } ],
 //     "packagesFolder": "example-packs",
 //     "app":       { "name": "MyApp", "channels": [ { "path": "Scene.Light.Intensity", "type": "float", "value": 0.8 } ] }
 //   }
 // Severities are those of VL.Lang.MessageSeverity, log levels those of LogLevel, pin and channel types
-// int, float, string or bool. A message with "node" is about that node (else about no element). The document's path is taken in the temp folder when relative; it is made the
+// int, float, string or bool. A pad is a data hub of the patch with its property (the description the inspector edits). A message with "node" is about that node (else about no element). The document's path is taken in the temp folder when relative; it is made the
 // active canvas. The packages folder is taken beside the JSON file when relative (the PackagesFolder setting).
 // The app gets its own app host whose channel hub holds the channels; its instance runs in the active canvas.
 using System;
@@ -92,6 +93,18 @@ namespace Start
                 model.Add(node);
                 if ((bool?)n["selected"] == true)
                     model.Select(node);
+            }
+
+            foreach (var p in json["pads"] ?? new JArray())
+            {
+                var type = PinType((string)p["type"]);
+                var pad = model.Add(new LiveDataHub((string)p["name"], type, false, p["value"]?.ToObject(type))
+                {
+                    Id = NodeId((string)p["name"]), DocumentName = document?.Name ?? "", PatchName = document?.Name ?? "",
+                    AssociatedProperty = new LiveProperty((string)p["name"]) { Description = (string)p["description"] ?? "" }
+                });
+                if ((bool?)p["selected"] == true)
+                    model.Select(pad);
             }
 
             foreach (var m in json["compilerMessages"] ?? new JArray())

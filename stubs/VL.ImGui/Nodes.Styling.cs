@@ -67,7 +67,7 @@ namespace VL.ImGui.Nodes
             StyleNode("SetButtonStyle", ImGuiCol.Button, ImGuiCol.ButtonHovered, ImGuiCol.ButtonActive, ImGuiStyleVar.ButtonTextAlign);
             StyleNode("SetWindowStyle", ImGuiCol.WindowBg, ImGuiCol.TitleBg, ImGuiCol.TitleBgActive, ImGuiCol.TitleBgCollapsed, ImGuiCol.MenuBarBg,
                 ImGuiCol.ResizeGrip, ImGuiCol.ResizeGripHovered, ImGuiCol.ResizeGripActive,
-                ImGuiStyleVar.WindowPadding, ImGuiStyleVar.WindowMinSize, ImGuiStyleVar.WindowTitleAlign, ImGuiStyleVar.WindowRounding, ImGuiStyleVar.WindowBorderSize);
+                ImGuiStyleVar.WindowMinSize, ImGuiStyleVar.WindowTitleAlign, ImGuiStyleVar.WindowPadding, ImGuiStyleVar.WindowRounding, ImGuiStyleVar.WindowBorderSize);
             StyleNode("SetSpacingStyle", ImGuiStyleVar.ItemSpacing, ImGuiStyleVar.ItemInnerSpacing);
             StyleNode("SetPopupStyle", ImGuiCol.PopupBg, ImGuiCol.ModalWindowDimBg, ImGuiStyleVar.PopupRounding, ImGuiStyleVar.PopupBorderSize);
             StyleNode("SetHeaderStyle", ImGuiCol.Header, ImGuiCol.HeaderHovered, ImGuiCol.HeaderActive);

@@ -90,7 +90,7 @@ namespace Tests.Settings
             try
             {
                 // The box of "Learn Is Default Tab", third row of General.
-                InSettingsWindow(click => click(55, 199));
+                InSettingsWindow(click => click(55, 188));
                 Assert.Equal(!before, setting.Value);
             }
             finally
@@ -108,7 +108,7 @@ namespace Tests.Settings
             {
                 setting.Value = "";
                 // The Themes tab, then the radio button of the one theme in the program's Styles folder.
-                InSettingsWindow(click => { click(175, 27); click(25, 100); });
+                InSettingsWindow(click => { click(167, 19); click(24, 89); });
                 Assert.Equal("Default.css", setting.Value);
             }
             finally

@@ -1,0 +1,91 @@
+using System.Linq;
+using System.Windows.Forms;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.HDE;
+using VL.Lang.PublicAPI;
+using VL.Lib.IO.Notifications;
+using Xunit;
+using _Inspector_HDE_.Inspector;
+
+namespace Tests.Inspector
+{
+    /// <summary>The inspector window (Ctrl+I): what is typed into it goes into the selected element of the session.</summary>
+    public class InspectorWindowTests
+    {
+        // Selects the element in a fresh session, opens the Inspector with Ctrl+I, clicks at (x, y),
+        // selects all, types the text and clicks the top left corner to leave the field, as the mouse and keys would.
+        static void TypeInInspector(ILiveElement selected, float x, float y, string text)
+        {
+            var session = Session.Model;
+            Session.Model = new SessionModel();
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var command = InspectorCommand_C.Create(appHost.RootContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "QPfC9sQTPrmTVz3FQDWTLN"));
+                void Frames(int count)
+                {
+                    for (var i = 0; i < count; i++)
+                    {
+                        VL.Lib.Animation.FrameClock.Of(appHost).Advance();
+                        command = command.Update();
+                        Application.DoEvents();
+                    }
+                }
+                try
+                {
+                    Session.Model.Add((LiveElement)selected);
+                    Session.Model.Select(selected);
+                    command = command.Update();
+                    Assert.True(Command.HandleKey(Keys.Control | Keys.I));
+                    Frames(5);
+                    var window = command.__p_D4kzIzCgXnyMQrD3m9b6IL.Windows.OfType<SkiaWindow>().Single();
+                    var area = new Vector2(window.ClientSize.Width, window.ClientSize.Height);
+                    void Click(float cx, float cy)
+                    {
+                        window.Notify(new MouseMoveNotification(new Vector2(cx, cy), area));
+                        Frames(2);
+                        window.Notify(new MouseDownNotification(new Vector2(cx, cy), area, MouseButtons.Left));
+                        Frames(2);
+                        window.Notify(new MouseUpNotification(new Vector2(cx, cy), area, MouseButtons.Left));
+                        Frames(2);
+                    }
+                    Click(x, y);
+                    window.Notify(new KeyDownNotification(Keys.A, Keys.Control));
+                    window.Notify(new KeyUpNotification(Keys.A, Keys.Control));
+                    window.Notify(new KeyUpNotification(Keys.ControlKey));
+                    Frames(2);
+                    foreach (var c in text)
+                        window.Notify(new KeyPressNotification(c));
+                    Frames(2);
+                    Click(1, 1);
+                }
+                finally
+                {
+                    ((System.IDisposable)command).Dispose();
+                    Session.Model = session;
+                }
+            }
+        }
+
+        [ImGuiFact]
+        public void TypingAPinValueSetsThePinInTheSession()
+        {
+            var node = new LiveNode("LFO", "Animation");
+            var label = node.AddPin("Label", typeof(string), true, "Pulse");
+            // The Label field: first pin row right of the name.
+            TypeInInspector(node, 270, 70, "Beat");
+            Assert.Equal("Beat", label.Value);
+        }
+
+        [ImGuiFact]
+        public void TypingAPadsDescriptionSetsItsProperty()
+        {
+            var property = new LiveProperty("Speed") { Description = "How fast." };
+            var pad = new LiveDataHub("Speed", typeof(float), false, 2.5f) { AssociatedProperty = property };
+            // The Description box below the pad's settings.
+            TypeInInspector(pad, 200, 360, "Steps per second.");
+            Assert.Equal("Steps per second.", property.Description);
+        }
+    }
+}
