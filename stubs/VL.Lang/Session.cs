@@ -265,13 +265,14 @@ namespace VL.Lang.PublicAPI
     /// <summary>What the editor does with documents and nodes when asked (recorded in the session).</summary>
     public static partial class SessionNodes
     {
-        /// <summary>Opens a document: it is loaded into the session if the file exists.</summary>
+        /// <summary>Opens a document: it is recorded and said on the console, and loaded into the session if the file exists.</summary>
         public static void OpenDocument(VL.Lib.IO.Path path)
         {
             var file = path?.ToString();
             if (string.IsNullOrEmpty(file))
                 return;
             Session.Model.OpenedDocuments.Add(file);
+            Console.WriteLine("session: open document " + file);
             if (!Session.Model.Documents.ContainsKey(file) && File.Exists(file))
                 Session.Model.AddDocument(file);
         }

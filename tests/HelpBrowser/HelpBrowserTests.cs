@@ -131,7 +131,8 @@ namespace Tests.HelpBrowser
                     {
                         content.Value.Content_(out var element);
                         content.Value.News_(out var news);
-                        return element != null && element.Descendants("Tutorial").Any() && news != null && news.Count == 2;
+                        tutorials.Value.Split(out var tutorialPacks, out _);
+                        return element != null && element.Descendants("Tutorial").Any() && news != null && news.Count == 2 && tutorialPacks.Count == 1;
                     }, () => remote = remote.Update(content, tutorials)));
 
                     content.Value.Content_(out var loaded);
@@ -140,6 +141,11 @@ namespace Tests.HelpBrowser
                     content.Value.News_(out var items);
                     items[0].Split(out var postedOn, out var newsTitle, out _, out _, out _);
                     Assert.Equal("A new release is out", newsTitle);
+                    // The tutorials and courses named in the content come from the bundled list as one pack.
+                    tutorials.Value.Split(out var packs, out var links);
+                    packs[0].Title_(out var packTitle);
+                    Assert.Equal("Tutorials and courses", packTitle);
+                    Assert.Equal(3, links.Count);
                 }
             }
             finally
@@ -184,6 +190,31 @@ namespace Tests.HelpBrowser
                 var titles = links.Select(l => { l.Split(out _, out _, out _, out _, out _, out var t, out _, out _, out _, out _, out _, out _, out _, out _, out _); return t; }).ToList();
                 Assert.Contains(titles, t => t.Contains("Draw a circle"));
                 Assert.Contains(titles, t => t.Contains("Layers"));
+            }
+        }
+    }
+
+    [Collection("Commands")]
+    public class HelpPatchOpeningTests
+    {
+        [Fact]
+        public void AClickedHelpPatchIsOpenedThroughTheSession()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "helpbrowser-open-" + Guid.NewGuid().ToString("N"), "HowTo Draw a circle.vl");
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var link = MyLink_C.Create(appHost.RootContext.CreateSubContext("Tests", "Link"), "My.Pack", "Basics", "", "HowTo", file, "Draw a circle", "vl", Spread<string>.Empty, false);
+                // Help_P hands the clicked links to the opener and holds its result.
+                var clicked = new System.Reactive.Subjects.Subject<MyLink_C>();
+                var opener = HelpOpenerCloser_P.Create(appHost.RootContext.CreateSubContext("Tests", "HelpOpenerCloser"));
+                opener = opener.Update(clicked, out var toggled);
+                using (toggled.Subscribe(_ => { }))
+                    clicked.OnNext(link);
+
+                Assert.Contains(file, VL.Lang.PublicAPI.Session.Model.OpenedDocuments);
+                link.Split(out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out var loading, out _);
+                Assert.True(loading);
             }
         }
     }

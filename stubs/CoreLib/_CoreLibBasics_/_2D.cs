@@ -136,8 +136,9 @@ namespace _CoreLibBasics_._2D.Rectangle
         public static void MiddleLeft(Rect input, out V2 output) => output = RN.AnchorPoint(input, Anchor.MiddleLeft);
         public static void MiddleRight(Rect input, out V2 output) => output = RN.AnchorPoint(input, Anchor.MiddleRight);
 
-        /// <summary>Moves each edge outward by its amount (negative moves it inward).</summary>
-        public static void Inflate(Rect input, float left, float top, float right, float bottom, out Rect output)
+        /// <summary>Moves each edge outward by its amount (negative moves it inward). The amounts go left, right, top, bottom,
+        /// as the callers pass them (a negated height third, a negated width first).</summary>
+        public static void Inflate(Rect input, float left, float right, float top, float bottom, out Rect output)
             => output = new Rect(input.X - left, input.Y - top, input.Width + left + right, input.Height + top + bottom);
         public static void Inflate_Centered(Rect input, float x, float y, out Rect output) => output = new Rect(input.X - x, input.Y - y, input.Width + 2 * x, input.Height + 2 * y);
         public static void Inflate_Uniform(Rect input, float amount, out Rect output) => Inflate_Centered(input, amount, amount, out output);

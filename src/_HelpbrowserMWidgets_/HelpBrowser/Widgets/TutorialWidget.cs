@@ -675,21 +675,21 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         protected override object __ReadProperty__(string key)
         {
             {
-                if(key == nameof(__p_MMVIrmJNLctMpiec1OSZh6))
+                if(key == "__p_MMSLypZSXlkVfjgm3QDCu6")
                 {
                     return this.__p_MMVIrmJNLctMpiec1OSZh6;
                 }
             }
             
             {
-                if(key == nameof(__p_RDA9427LVHwMC4VnQu3acn))
+                if(key == "__p_RDZ6697KSFnTS3OzFa9zni")
                 {
                     return this.__p_RDA9427LVHwMC4VnQu3acn;
                 }
             }
             
             {
-                if(key == nameof(__p_INxUgbQQq79PzAaXfPOVj5))
+                if(key == "__p_INgVtaLBd38MfOdNyDYVu7")
                 {
                     return this.__p_INxUgbQQq79PzAaXfPOVj5;
                 }
@@ -703,7 +703,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             }
             
             {
-                if(key == nameof(__p_D0to1WMyEa9NFjSz3AuiOW))
+                if(key == "__p_D0jf0RIfOl9FRoHr3FbnEB")
                 {
                     return this.__p_D0to1WMyEa9NFjSz3AuiOW;
                 }
@@ -717,28 +717,28 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             }
             
             {
-                if(key == nameof(__p_DnKyKPqIZDiQG2JF15Qo5Y))
+                if(key == "__p_DnEkEYjBMZhUF9IU79Jp1F")
                 {
                     return this.__p_DnKyKPqIZDiQG2JF15Qo5Y;
                 }
             }
             
             {
-                if(key == nameof(__p_B9pIfLy3QVpPzQZRC16bdZ))
+                if(key == "__p_B9wZbTx2FAhSnYKDD66gwL")
                 {
                     return this.__p_B9pIfLy3QVpPzQZRC16bdZ;
                 }
             }
             
             {
-                if(key == nameof(__p_V45dp5MEcGhOxMJNGpe14u))
+                if(key == "__p_V46mp6CQqNvKlGWPOlq44a")
                 {
                     return this.__p_V45dp5MEcGhOxMJNGpe14u;
                 }
             }
             
             {
-                if(key == nameof(__p_TpISC5tHpfkOnLenrCTBke))
+                if(key == "__p_TpISH9xWoyvMmMpqhBSKqt")
                 {
                     return this.__p_TpISC5tHpfkOnLenrCTBke;
                 }

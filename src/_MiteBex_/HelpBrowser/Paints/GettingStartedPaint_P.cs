@@ -102,7 +102,7 @@ namespace _MiteBex_.HelpBrowser.Paints
             [Pin(Name = "Panel")] out _VL_Skia_.Graphics.Skia.SkiaPaint_R Panel_Out,
             [Pin(Name = "Date")] out _VL_Skia_.Graphics.Skia.SkiaPaint_R Date_Out,
             [Pin(Name = "Field Text")] out _VL_Skia_.Graphics.Skia.SkiaPaint_R Field_Text_Out,
-            [Pin(Name = "Field Background")] out _VL_Skia_.Graphics.Skia.SkiaPaint_R Field_Background_Out,
+            [Pin(Name = "Field Text Active")] out _VL_Skia_.Graphics.Skia.SkiaPaint_R Field_Text_Active_Out,
             [Pin(Name = "Link Text")] out _VL_Skia_.Graphics.Skia.SkiaPaint_R Link_Text_Out,
             [Pin(Name = "Error")] out _VL_Skia_.Graphics.Skia.SkiaPaint_R Error_Out)
         {
@@ -118,7 +118,7 @@ namespace _MiteBex_.HelpBrowser.Paints
             Panel_Out = paints[8];
             Date_Out = paints[9];
             Field_Text_Out = paints[10];
-            Field_Background_Out = paints[11];
+            Field_Text_Active_Out = paints[11];
             Link_Text_Out = paints[12];
             Error_Out = paints[13];
             var node = this;
@@ -164,10 +164,10 @@ namespace _MiteBex_.HelpBrowser.Paints
             Fill(".helpbrowser-general-hover"),
             Stroke(".helpbrowser-general-default"),
             Stroke(".helpbrowser-general-hover"),
-            Fill(".helpbrowser-background"),
+            Fill(".helpbrowser-search-background"),
             Text(".helpbrowser-general-mediatype", __slot_SmallTextSize, SkiaSharp.SKTypefaceStyle.Normal),
             Text(".helpbrowser-search-text", __slot_TextSize, SkiaSharp.SKTypefaceStyle.Normal),
-            Fill(".helpbrowser-search-background"),
+            Text(".helpbrowser-search-text", __slot_TextSize, SkiaSharp.SKTypefaceStyle.Normal),
             Text(".helpbrowser-text", __slot_TextSize, SkiaSharp.SKTypefaceStyle.Normal),
             Text(".helpbrowser-error", __slot_SmallTextSize, SkiaSharp.SKTypefaceStyle.Normal),
         };

@@ -161,9 +161,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
             bool launchLinks = __slot_DQeM1X1YDaANe1bjlRVMlu;
 
             RectangleF pageBounds;
-            // Inflate grows the bounds by inset on left and top and by insetRight on the right,
-            // bottom untouched. With inset 0 and insetRight -0.08 the right edge moves in by 0.08,
-            // so a 4 wide area becomes 3.92 wide, leaving room for the scrollbar.
+            // Inflate takes left, right, top, bottom: inset on left and right, insetRight on the
+            // top, bottom untouched. With inset 0 and insetRight -0.08 the top edge moves down by
+            // 0.08.
             _CoreLibBasics_._2D.Rectangle._Operations_.Inflate(Bounds_In, inset, inset, insetRight, 0f, out pageBounds);
             Vector2 pageTopLeft;
             // The top-left corner of the inset bounds anchors the placed widget; it is taken after
