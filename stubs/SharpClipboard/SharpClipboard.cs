@@ -1,11 +1,13 @@
 // Stand-in for SharpClipboard (WK.Libraries.SharpClipboardNS, a clipboard monitor): SharpClipboard watches the
 // Windows Forms clipboard by polling it and raises ClipboardChanged with the content and its type whenever the
-// observed text, image, file list or other content changes.
+// observed text, image, file list or other content changes. Under Mono on X11 an image is read from the X CLIPBOARD
+// selection itself (XClipboard.cs), since Mono's Windows Forms clipboard hands back no image.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -125,12 +127,30 @@ namespace WK.Libraries.SharpClipboardNS
         }
 
         /// <summary>Reads the clipboard: its content, type and a signature that changes when the content does.</summary>
-        static string SafeSignature(out object content, out ContentTypes? type)
+        string SafeSignature(out object content, out ContentTypes? type)
         {
             content = null;
             type = null;
             try
             {
+                if (XClipboard.Available)
+                {
+                    // under X an image is read from the selection owner (see XClipboard); text and the rest
+                    // go on through the Windows Forms clipboard
+                    string[] targets = XClipboard.Targets();
+                    if (targets == null) return "empty";
+                    string imageTarget = XClipboard.ImageTargets.FirstOrDefault(targets.Contains);
+                    if (imageTarget != null && !targets.Any(XClipboard.TextTargets.Contains))
+                    {
+                        byte[] bytes = XClipboard.Read(imageTarget);
+                        if (bytes == null || bytes.Length == 0) return null;
+                        string signature = "image:" + Hash(bytes);
+                        // decoded only when it is new: an unchanged clipboard raises nothing
+                        if (signature != lastSignature) content = Image.FromStream(new MemoryStream(bytes));
+                        type = ContentTypes.Image;
+                        return signature;
+                    }
+                }
                 if (Clipboard.ContainsText())
                 {
                     string text = Clipboard.GetText();
@@ -179,15 +199,20 @@ namespace WK.Libraries.SharpClipboardNS
                 {
                     var bytes = new byte[Math.Abs(data.Stride) * data.Height];
                     System.Runtime.InteropServices.Marshal.Copy(data.Scan0, bytes, 0, bytes.Length);
-                    ulong hash = 14695981039346656037UL;
-                    foreach (byte b in bytes) hash = (hash ^ b) * 1099511628211UL;
-                    return $"{bitmap.Width}x{bitmap.Height}:{hash:x16}";
+                    return $"{bitmap.Width}x{bitmap.Height}:{Hash(bytes)}";
                 }
                 finally
                 {
                     bitmap.UnlockBits(data);
                 }
             }
+        }
+
+        static string Hash(byte[] bytes)
+        {
+            ulong hash = 14695981039346656037UL;
+            foreach (byte b in bytes) hash = (hash ^ b) * 1099511628211UL;
+            return hash.ToString("x16");
         }
 
         protected override void Dispose(bool disposing)

@@ -553,7 +553,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public DrawImage_Bounds_P Update(global::SkiaSharp.SKImage image, RectangleF bounds, SizeMode sizeMode, RectangleAnchor anchor, SkiaPaint_R paint, bool enabled, ref ILayer output, ref RectangleF actualBounds)
         {
             this.image = image; this.paint = paint; Enabled = enabled;
-            var content = image == null ? Vector2.Zero : new Vector2(image.Width, image.Height);
+            // the image's pixels in units (a unit is CallerInfo.DIPUnit pixels), so OriginalSize draws it pixel for pixel
+            var content = image == null ? Vector2.Zero : new Vector2(image.Width, image.Height) / CallerInfo.DIPUnit;
             rect = SkiaHelpers.Fit(content, bounds, sizeMode, anchor);
             output = this; actualBounds = rect;
             return this;
@@ -575,7 +576,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public DrawImage_Bounds_Go9UPmnx3zoM6Z1tgYO2BI Update(global::SkiaSharp.SKImage image, RectangleF bounds, SizeMode sizeMode, RectangleAnchor anchor, SkiaPaint_R paint, bool enabled, out ILayer output, out RectangleF actualBounds)
         {
             this.image = image; this.paint = paint; Enabled = enabled;
-            var content = image == null ? Vector2.Zero : new Vector2(image.Width, image.Height);
+            // the image's pixels in units (a unit is CallerInfo.DIPUnit pixels), so OriginalSize draws it pixel for pixel
+            var content = image == null ? Vector2.Zero : new Vector2(image.Width, image.Height) / CallerInfo.DIPUnit;
             rect = SkiaHelpers.Fit(content, bounds, sizeMode, anchor);
             output = this; actualBounds = rect;
             return this;

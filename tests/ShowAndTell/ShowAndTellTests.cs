@@ -118,6 +118,65 @@ namespace Tests.ShowAndTell
     }
 
     [Collection("ShowAndTell")] // the relay address is one setting for the process
+    public class ImageTests
+    {
+        [Fact]
+        public void AnImageCopiedInAnotherProgramAppearsInTheView()
+        {
+            // another program (xclip) owns the X clipboard and offers a PNG
+            var png = Path.Combine(Given.TempFolder(), "copied.png");
+            using (var surface = SKSurface.Create(new SKImageInfo(64, 48)))
+            {
+                surface.Canvas.Clear(SKColors.Teal);
+                File.WriteAllBytes(png, surface.Snapshot().Encode().ToArray());
+            }
+            using (var window = new System.Windows.Forms.Form())
+            {
+                var appState = new BehaviorSubject<AppState_R>(AppState_R.CreateDefault().SetWindowHandle(window.Handle));
+                var viewState = new BehaviorSubject<MainViewState>(MainViewState.CreateDefault());
+                var provider = ScreenshotProvider_P.Create(NodeContext.Default, appState, viewState);
+                provider.Update(out var images);
+                using (images.Subscribe(_ => { }))
+                {
+                    // in the foreground (-quiet) and with its own output, so it ends with the test
+                    using (var xclip = Process.Start(new ProcessStartInfo("xclip", "-quiet -selection clipboard -t image/png -i \"" + png + "\"")
+                        { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+                    {
+                        var clock = Stopwatch.StartNew();
+                        while (viewState.Value.Image?.Width != 64 && clock.Elapsed < TimeSpan.FromSeconds(10))
+                            Thread.Sleep(50);
+                        xclip.Kill();
+                    }
+                }
+
+                Assert.NotNull(viewState.Value.Image);
+                Assert.Equal(64, viewState.Value.Image.Width);
+                Assert.Equal(48, viewState.Value.Image.Height);
+            }
+        }
+
+        [Fact]
+        public void ANewImageIsKeptWholeUntilItIsCropped()
+        {
+            var userData = VL.Lang.PublicAPI.Session.Model.UserAppDataFolder;
+            VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = Given.TempFolder();
+            var appManager = AppManager_C.Create(NodeContext.Default, new BehaviorSubject<RelayConnection_R>(null));
+            VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = userData;
+            var viewState = new BehaviorSubject<MainViewState>(MainViewState.CreateDefault().SetImage(SKImage.FromBitmap(new SKBitmap(600, 400))));
+            var handler = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.UIHandler_C.Create(NodeContext.Default, appManager, viewState);
+
+            // the image as the view draws it: fitted into the image area, in layout units
+            _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop.CropTool_P.Create(NodeContext.Default)
+                .Update(viewState.Value, new Stride.Core.Mathematics.RectangleF(0.09f, 0.35f, 3.82f, 2.55f), null, handler, out _);
+
+            viewState.Value.CropRect_(out _, out var crop);
+            crop.Split(out var topLeft, out var size);
+            Assert.Equal(new Stride.Core.Mathematics.Int2(0, 0), topLeft);
+            Assert.Equal(new Stride.Core.Mathematics.Int2(600, 400), size);
+        }
+    }
+
+    [Collection("ShowAndTell")] // the relay address is one setting for the process
     public class SettingsFileTests
     {
         [Fact]

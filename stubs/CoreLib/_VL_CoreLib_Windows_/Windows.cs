@@ -15,8 +15,8 @@ namespace _VL_CoreLib_Windows_.IO.FileDialog_Save
     {
         public static void Create_H(NodeContext nodeContext, out FileDialogSave output) => output = new FileDialogSave();
 
-        /// <summary>Shows a save file dialog when open is true; the chosen path and true come out when confirmed.</summary>
-        public static void Update_H(FileDialogSave input, object initialDirectory, string filter, object defaultFileName, bool addExtension, bool autoUpgradeEnabled, bool open,
+        /// <summary>Shows a save file dialog (title, initial directory, filter) when open is true; the chosen path and true come out when confirmed.</summary>
+        public static void Update_H(FileDialogSave input, string title, object initialDirectory, string filter, bool addExtension, bool autoUpgradeEnabled, bool open,
             out FileDialogSave output, out VL.Lib.IO.Path path, out bool onSave)
         {
             output = input ?? new FileDialogSave();
@@ -25,10 +25,10 @@ namespace _VL_CoreLib_Windows_.IO.FileDialog_Save
             if (!open) return;
             using (var dialog = new SaveFileDialog { AddExtension = addExtension, AutoUpgradeEnabled = autoUpgradeEnabled })
             {
+                if (!string.IsNullOrEmpty(title)) dialog.Title = title;
                 if (!string.IsNullOrEmpty(filter)) dialog.Filter = filter;
                 var dir = initialDirectory?.ToString();
                 if (!string.IsNullOrEmpty(dir)) dialog.InitialDirectory = dir;
-                if (defaultFileName is string name) dialog.FileName = name;
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     path = new VL.Lib.IO.Path(dialog.FileName);

@@ -270,9 +270,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
                 global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.UIHandler_C resetHandler;
                 
                 resetHandler  = UI_Handler_In3;
-                // The full image bounds stand for "no crop", the same value the branch above
-                // treats as unchanged.
-                resetHandler  = resetHandler.SetCropRect(Actual_Image_Bounds_In3);
+                // The whole image, in the 0..1 space of the manipulator's rectangle that
+                // SetCropRect turns into pixels (the drawn bounds would crop a wrong part).
+                resetHandler  = resetHandler.SetCropRect(new global::Stride.Core.Mathematics.RectangleF(0f, 0f, 1f, 1f));
                 
                 UI_Handler_In3  = resetHandler;
                 
