@@ -360,12 +360,14 @@ namespace _VL_ImGui_.ImGui.Widgets
         }
     }
 
-    /// <summary>A tab: region, context, label, visible, closable, style, flags ...; outputs context, active, closed.</summary>
+    /// <summary>A tab: region, context, label, visible, active, closing, style, flags ...; outputs context, active, closed.</summary>
     public partial class TabItem_P : ImGuiProcessNode
     {
         public TabItem_P(NodeContext nodeContext) : base(nodeContext) { }
         public static TabItem_P Create(NodeContext nodeContext) => new TabItem_P(nodeContext);
         public static TabItem_P CreateDefault() => new TabItem_P(null);
+
+        bool lastActiveIn;
 
         public TabItem_P Update(object input0, object input1, object input2, object input3, object input4, object input5, object input6, object input7, object input8,
             out Context Context_Out, out bool Is_Active_Out, out bool Was_Closed_Out)
@@ -375,7 +377,11 @@ namespace _VL_ImGui_.ImGui.Widgets
             Context_Out = Draw(a.Context, a.Style, c =>
             {
                 if (!a.Bool(0, true)) return;
-                active = ImGuiApi.BeginTabItem(Id(a.Label));
+                // The Active channel selects the tab when it turns true (a click can still choose another tab).
+                var activeIn = a.BoolChannel(1)?.Value ?? false;
+                var flags = a.Flags<ImGuiTabItemFlags>() | (activeIn && !lastActiveIn ? ImGuiTabItemFlags.SetSelected : 0);
+                lastActiveIn = activeIn;
+                active = BeginTabItem(Id(a.Label), flags);
                 if (active)
                 {
                     try { RegionRunner.Run(a.Region); }
@@ -385,6 +391,14 @@ namespace _VL_ImGui_.ImGui.Widgets
             Is_Active_Out = active;
             Was_Closed_Out = false;
             return this;
+        }
+
+        // ImGui.NET 1.89.1 takes flags only together with an open flag (which adds a close button).
+        static unsafe bool BeginTabItem(string label, ImGuiTabItemFlags flags)
+        {
+            var bytes = System.Text.Encoding.UTF8.GetBytes(label + "\0");
+            fixed (byte* p = bytes)
+                return ImGuiNative.igBeginTabItem(p, null, flags) != 0;
         }
     }
 

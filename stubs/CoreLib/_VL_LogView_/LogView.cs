@@ -241,7 +241,9 @@ namespace _VL_LogView_.System.Logging.LogUI.Utils.LogViewState
 {
     public static partial class _Operations_
     {
-        public static LogViewState_R CreateDefault() => new LogViewState_R(false, new Widgets.FilterRecord_R(null, ""));
+        /// <summary>All levels chosen (so the levels' counts add up to what the view shows) and no filter text.</summary>
+        public static LogViewState_R CreateDefault() => new LogViewState_R(false, new Widgets.FilterRecord_R(
+            VL.Lib.Collections.Spread.Create(LogLevel.Trace, LogLevel.Debug, LogLevel.Information, LogLevel.Warning, LogLevel.Error, LogLevel.Critical), ""));
     }
 }
 

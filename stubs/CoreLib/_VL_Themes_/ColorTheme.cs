@@ -8,13 +8,14 @@ using VL.Core;
 
 namespace _VL_Themes_.Graphics.Themes
 {
-    /// <summary>An immutable color theme: eleven base colors, six accent colors and custom colors by name.</summary>
+    /// <summary>An immutable color theme: eleven base colors, six accent colors and custom colors by name. As the
+    /// editor's theme makes them, Light and Dark are the background moved 5% and 10% toward its complement.</summary>
     public partial class ColorTheme_R
     {
         public Color4 Background { get; private set; } = new Color4(0.16f, 0.16f, 0.16f, 1f);
         public Color4 Complemented { get; private set; } = new Color4(0.22f, 0.22f, 0.22f, 1f);
-        public Color4 Light { get; private set; } = new Color4(0.85f, 0.85f, 0.85f, 1f);
-        public Color4 Dark { get; private set; } = new Color4(0.1f, 0.1f, 0.1f, 1f);
+        public Color4 Light { get; private set; } = new Color4(0.19f, 0.19f, 0.19f, 1f);
+        public Color4 Dark { get; private set; } = new Color4(0.23f, 0.23f, 0.23f, 1f);
         public Color4 SelectionColor { get; private set; } = new Color4(0.2f, 0.45f, 0.8f, 1f);
         public Color4 FillColor { get; private set; } = new Color4(0.3f, 0.3f, 0.3f, 1f);
         public Color4 SelectedFillColor { get; private set; } = new Color4(0.4f, 0.4f, 0.4f, 1f);

@@ -282,9 +282,9 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             
             
             
-            // The ForEach consumes the background message stream, not the throttled one computed
-            // above, so each batch that reaches the background thread is processed.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, ImmutableHashSet<Message>, Spread<MyMessageModel_R>>(node_ᵃ13, ToBackgroundOutputOut1, changed_ᵃ14, initialState_ᵃ21, iterationFunction_ᵃ20, out node_ᵃ13, out var outputObservable);__p_QSNBagxXkFkM4bJBtGyqNl = node_ᵃ13;
+            // The ForEach consumes the throttled message stream computed above (the latest batch once
+            // a second), so its first result comes after the rest of this pipeline is wired.
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, ImmutableHashSet<Message>, Spread<MyMessageModel_R>>(node_ᵃ13, ThrottleOutputOut1, changed_ᵃ14, initialState_ᵃ21, iterationFunction_ᵃ20, out node_ᵃ13, out var outputObservable);__p_QSNBagxXkFkM4bJBtGyqNl = node_ᵃ13;
             
             //Outputs
             //Create channel
