@@ -117,7 +117,8 @@ namespace VL.HDE
                 var widget = content as IWidget;
                 if (widget == null && content != null)
                 {
-                    var viewer = ViewerFactoryHelpers.CreateViewer(VL.Core.AppHost.Current.Factory, content);
+                    // The editor's viewers (registered on its own host), also while an app's host is current.
+                    var viewer = ViewerFactoryHelpers.CreateViewer(VL.Core.AppHost.Global.Factory, content);
                     if (viewer != null)
                     {
                         try { viewer.Update(content, ViewerContext.New(true, null, null, null), out widget); }

@@ -23,8 +23,11 @@ namespace _VL_ImGui_Skia_.Graphics.Skia.Layer
     {
         readonly ImGuiLayer layer = new ImGuiLayer();
         object region;
+        // The region runs when the layer renders, with the app host that was current at Update (a caller may
+        // update the layer for another app than its own).
+        AppHost appHost;
 
-        public ImGui_P() { layer.Widgets = c => RegionRunner.Run(region); }
+        public ImGui_P() { layer.Widgets = c => { using (appHost != null ? appHost.MakeCurrent() : default(AppHost.Frame)) RegionRunner.Run(region); }; }
 
         public static ImGui_P Create(NodeContext nodeContext) => new ImGui_P();
         public static ImGui_P CreateDefault() => new ImGui_P();
@@ -35,6 +38,7 @@ namespace _VL_ImGui_Skia_.Graphics.Skia.Layer
         public ImGui_P Update(object Region_In, bool Dirty_In, IEnumerable<FontConfig> Fonts_In, bool Fill_Viewport_In, IStyle Style_In, bool Show_Close_Button_In, out ILayer Output_Out)
         {
             region = Region_In;
+            appHost = AppHost.CurrentOrNull;
             layer.Fonts = Fonts_In;
             layer.Style = Style_In;
             layer.DockToViewport = Fill_Viewport_In;

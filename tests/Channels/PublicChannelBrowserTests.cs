@@ -81,6 +81,22 @@ namespace Tests.Channels
         }
     }
 
+    public class LayoutFileTests
+    {
+        [Fact]
+        public void TheLayoutFileIsNamedAfterTheAppAndLiesBesideIt()
+        {
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcb-" + System.Guid.NewGuid().ToString("N"));
+            var appHost = new AppHost("MyApp", folder);
+            using (appHost.MakeCurrent())
+            {
+                _PublicChannelBrowser_.__auto._Operations_.GCBStateFilename(out var file);
+
+                Assert.Equal(System.IO.Path.Combine(folder, "MyApp.pcb"), file.Value);
+            }
+        }
+    }
+
     public class PresetRoundTripTests
     {
         [Fact]

@@ -76,6 +76,12 @@ namespace _VL_Reactive_.Reactive.Channel
         object[] watchedChannels;
         readonly List<IDisposable> watching = new List<IDisposable>();
         bool running;
+        // A Unit channel only signals: its held value runs nothing, each push runs the patch (a popup or an apply
+        // region must not run at the start, and a second push of the same Unit must run it again). Likewise the
+        // start value of a Channel node is held, not pushed: inputs holding only such values wait for a push
+        // (a popup's show channel starts with a value but must not open it).
+        bool subscribing;
+        internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> HeldStart = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
 
         /// <summary>Runs the region's patch with the values of its input channels when one of them changed (and once at
         /// the start); the patch's outputs are handed on as channels that keep their identity across frames.</summary>
@@ -94,14 +100,16 @@ namespace _VL_Reactive_.Reactive.Channel
                 foreach (var w in watching) w.Dispose();
                 watching.Clear();
                 watchedChannels = channels;
+                subscribing = true;
                 foreach (var c in channels.OfType<IChannel>())
-                    watching.Add(c.Subscribe(_ => RunIfChanged(r)));
+                    watching.Add(c.Subscribe(_ => RunIfChanged(r, !subscribing)));
+                subscribing = false;
             }
             RunIfChanged(r);
             return this;
         }
 
-        void RunIfChanged(VL.AppServices.CompilerServices.CustomRegion.CustomRegion r)
+        void RunIfChanged(VL.AppServices.CompilerServices.CustomRegion.CustomRegion r, bool pushed = false)
         {
             if (running) return;
             running = true;
@@ -111,7 +119,8 @@ namespace _VL_Reactive_.Reactive.Channel
                 var changed = lastInputs == null || lastInputs.Length != inputs.Length || inputs.Where((v, i) => !Equals(v, lastInputs[i])).Any();
                 // The patch runs for values: a channel that holds none (null) yet does not run it.
                 var hasValues = r.InputValues.Where((v, i) => v is IChannel && inputs[i] == null).Count() == 0;
-                if (changed && hasValues)
+                var startOnly = !pushed && r.InputValues.Any() && r.InputValues.All(v => v is IChannel && HeldStart.TryGetValue(v, out _));
+                if (r.InputValues.Any(v => v is IChannel<System.Reactive.Unit>) ? pushed : changed && hasValues && !startOnly)
                 {
                     lastInputs = inputs;
                     var outs = r.Update(inputs);
@@ -323,9 +332,18 @@ namespace _VL_Reactive_.Reactive
         IChannel<T> channel;
 
         public static Channel_P<T> Create<TAdaptive>(NodeContext nodeContext, T initialValue = default, bool isSendingOut = true)
-            => new Channel_P<T> { channel = Ch.Create(initialValue) };
+            => new Channel_P<T> { channel = StartValue(Ch.Create(initialValue)) };
 
-        public static Channel_P<T> CreateDefault<TAdaptive>() => new Channel_P<T> { channel = Ch.Create<T>(default) };
+        public static Channel_P<T> CreateDefault<TAdaptive>() => new Channel_P<T> { channel = StartValue(Ch.Create<T>(default)) };
+
+        /// <summary>Marks the channel as holding its start value until the first push (see ForEach_Channel_P).</summary>
+        static IChannel<T> StartValue(IChannel<T> c)
+        {
+            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.HeldStart.Add(c, null);
+            var first = true;
+            c.Subscribe(_ => { if (!first) global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.HeldStart.Remove(c); first = false; });
+            return c;
+        }
 
         public Channel_P<T> Channel_(out IChannel<T> channel)
         {
