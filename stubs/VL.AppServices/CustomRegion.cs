@@ -50,6 +50,8 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         private object[] inputValues = Array.Empty<object>();
         private object[] incomingLinkValues = Array.Empty<object>();
         private IReadOnlyList<object> outputValues = Array.Empty<object>();
+        // The inputs the patch last ran with (the node may hand the patch other values than the stored ones); the disposer gets them.
+        private IReadOnlyList<object> patchInputs = Array.Empty<object>();
         private bool changing;
         private bool created;
 
@@ -137,6 +139,7 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         public IReadOnlyList<object> Update(IReadOnlyList<object> inputs = null)
         {
             var ins = inputs ?? inputValues;
+            patchInputs = ins;
             if (!created)
             {
                 created = true;
@@ -163,7 +166,7 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         {
             if (!created) return;
             created = false;
-            try { PatchDisposer?.Invoke(State, inputValues); }
+            try { PatchDisposer?.Invoke(State, patchInputs); }
             catch (Exception e) { CompilationHelper.ReportException(e); }
             State = null;
         }

@@ -121,7 +121,15 @@ namespace VL.Lang.PublicAPI
         public new IDataHubInfo Info => (IDataHubInfo)ElementInfo;
         VL.Model.DataHub ILiveDataHub.Element => ModelElement as VL.Model.DataHub;
         public object Value { get => value.Value; set => this.value.Value = value; }
-        public override IObservable<object> DataStream => value;
+        /// <summary>The pin's value as the runtime sends it: on subscribe, on each change, and once every frame.</summary>
+        public override IObservable<object> DataStream =>
+            value.Merge(Observable.Create<object>(observer =>
+            {
+                var clock = VL.Lib.Animation.FrameClock.Current;
+                Action push = () => observer.OnNext(value.Value);
+                clock.FrameStarted += push;
+                return () => clock.FrameStarted -= push;
+            }));
         public SymbolRendering.ElementPart Part { get; set; }
         public ILiveProperty AssociatedProperty { get; set; }
         public bool IsConnected { get; set; }

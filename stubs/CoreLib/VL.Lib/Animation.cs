@@ -75,7 +75,11 @@ namespace VL.Lib.Animation
             difference = driven ? frameTime.Seconds - time.Seconds : 0;
             time = frameTime;
             driven = true;
+            FrameStarted?.Invoke();
         }
+
+        /// <summary>Raised when the host starts a new frame (the live values of the session push on it).</summary>
+        internal event Action FrameStarted;
 
         /// <summary>The frame clock of the app host (created and registered on first use).</summary>
         public static FrameClock Of(AppHost appHost)
