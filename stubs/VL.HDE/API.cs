@@ -118,20 +118,30 @@ namespace VL.HDE
                 if (widget == null && content != null)
                 {
                     // The editor's viewers (registered on its own host), also while an app's host is current.
-                    var viewer = ViewerFactoryHelpers.CreateViewer(VL.Core.AppHost.Global.Factory, content);
-                    if (viewer != null)
+                    // An element viewer (e.g. for ITooltipInfo) comes first, as in the host's tooltips; then a value viewer.
+                    var elementViewer = ViewerFactoryHelpers.CreateElementViewer(VL.Core.AppHost.Global.Factory, content);
+                    var viewer = elementViewer != null ? null : ViewerFactoryHelpers.CreateViewer(VL.Core.AppHost.Global.Factory, content);
+                    if (elementViewer != null)
+                    {
+                        try { elementViewer.Update(content, ViewerContext.New(true, null, null, null), out view); }
+                        catch (Exception) { view = null; }
+                    }
+                    else if (viewer != null)
                     {
                         try { viewer.Update(content, ViewerContext.New(true, null, null, null), out widget); }
                         catch (Exception) { widget = null; }
                     }
                 }
                 text = content?.ToString() ?? "";
-                if (widget != null)
+                if (widget != null || view != null)
                 {
-                    view = widget.CreateView();
-                    view.Measure(new Vector2(0, 0), new Vector2(600, 600), out var size);
-                    ClientSize = new System.Drawing.Size(Math.Max(8, DIPHelpers.DIPToPixel((int)Math.Ceiling(size.X))), Math.Max(8, DIPHelpers.DIPToPixel((int)Math.Ceiling(size.Y))));
-                    view.Layout(new RectangleF(0, 0, size.X, size.Y));
+                    view = view ?? widget.CreateView();
+                    // Views measure and draw in the DIP top-left space (CallerInfo.InRenderer): one unit is CallerInfo.DIPUnit DIP.
+                    // A margin (as the host's tooltips keep) goes around the view.
+                    const float padding = 0.04f;
+                    view.Measure(new Vector2(0, 0), new Vector2(600, 600) / CallerInfo.DIPUnit, out var size);
+                    ClientSize = new System.Drawing.Size(Math.Max(8, DIPHelpers.DIPToPixel((int)Math.Ceiling((size.X + 2 * padding) * CallerInfo.DIPUnit))), Math.Max(8, DIPHelpers.DIPToPixel((int)Math.Ceiling((size.Y + 2 * padding) * CallerInfo.DIPUnit))));
+                    view.Layout(new RectangleF(padding, padding, size.X, size.Y));
                 }
                 else
                 {
