@@ -140,4 +140,18 @@ namespace Tests.Channels
             }
         }
     }
+
+    public class ColumnChooserTests
+    {
+        [Fact]
+        public void ThePresetsColumnButtonGetsTheCameraIcon()
+        {
+            // Icons come in the order of the chooser's icon names: Value, Camera, Bindings, Monitor.
+            var icons = VL.Lib.Collections.Spread.Create("value", "camera", "bindings", "monitor");
+
+            _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.ColumnChooser.Buttons_Multiple._Operations_.IconForName<string, object>("Presets", icons, out var icon);
+
+            Assert.Equal("camera", icon);
+        }
+    }
 }

@@ -17,7 +17,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         public static float __slot_AbD57Pt6GwxLeUTvRL2P82 = 8f;
         public static float __slot_MYemAWhveEAOwNJhmQXq8L = 1f;
         public static ImGuiNET.ImGuiTableColumnFlags __slot_MLSkJ1Dqp6UL8xhwN3fvOS = ImGuiNET.ImGuiTableColumnFlags.WidthFixed;
-        public static float __slot_BQsbca74wSBN02KroxzdT5 = 2f;
+        public static float __slot_BQsbca74wSBN02KroxzdT5 = 0f; // 0: the fixed "+" column fits its button (2 units pushed the button out of a narrow panel's scroll range)
         public static ImGuiNET.ImGuiTableColumnFlags __slot_BRQFygbglUsQMu8GO7Lo3h = ImGuiNET.ImGuiTableColumnFlags.WidthFixed;
         public static ImGuiNET.ImGuiTableColumnFlags __slot_MNg5b5WWVddMU8PBBoyiJj = ImGuiNET.ImGuiTableColumnFlags.NoResize;
         public static string __slot_QMD533tDQcsOivvT3baoLC = "";
