@@ -463,7 +463,7 @@ namespace _VL_Skia_.Graphics.Skia.Text
         }
     }
 
-    /// <summary>Sets the line height as a factor of the text size.</summary>
+    /// <summary>Sets the line height in world units (the _em_ form takes a factor of the text size).</summary>
     public partial class SetLineHeight_P : SkiaNode
     {
         public static SetLineHeight_P Create(NodeContext Node_Context) => new SetLineHeight_P { NodeContext = Node_Context };
@@ -471,12 +471,12 @@ namespace _VL_Skia_.Graphics.Skia.Text
 
         public SetLineHeight_P Update(SkiaPaint_R input, float lineHeight, out SkiaPaint_R resultPaint_R)
         {
-            resultPaint_R = SkiaPaint_R.Of(input).WithLineHeight(lineHeight);
+            resultPaint_R = SkiaPaint_R.Of(input).WithLineHeight(lineHeight / SkiaPaint_R.Of(input).TextSize);
             return this;
         }
     }
 
-    /// <summary>Sets the line height as a factor of the text size.</summary>
+    /// <summary>Sets the line height in world units (the _em_ form takes a factor of the text size).</summary>
     public partial class SetLineHeight_VysdpZ99mE2QX4Oq15dX6a : SkiaNode
     {
         public static SetLineHeight_VysdpZ99mE2QX4Oq15dX6a Create(NodeContext Node_Context) => new SetLineHeight_VysdpZ99mE2QX4Oq15dX6a { NodeContext = Node_Context };
@@ -484,7 +484,7 @@ namespace _VL_Skia_.Graphics.Skia.Text
 
         public SetLineHeight_VysdpZ99mE2QX4Oq15dX6a Update(SkiaPaint_R input, float lineHeight, out SkiaPaint_R resultPaint_R)
         {
-            resultPaint_R = SkiaPaint_R.Of(input).WithLineHeight(lineHeight);
+            resultPaint_R = SkiaPaint_R.Of(input).WithLineHeight(lineHeight / SkiaPaint_R.Of(input).TextSize);
             return this;
         }
     }

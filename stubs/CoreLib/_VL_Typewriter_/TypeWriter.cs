@@ -55,8 +55,10 @@ namespace _VL_Typewriter_.Text
         /// <param name="allowNewLines">Whether Enter types a new line.</param>
         /// <param name="maxLength">The longest text (negative: no limit).</param>
         /// <param name="characterFilter">A predicate on typed characters (or null).</param>
+        /// <param name="caretColumn">The caret within its line (in a single line: the caret index). The callers that read
+        /// the caret (TextfieldEditor, CaptionField) take the index as the 4th output, the column 5th and the row 6th.</param>
         public TypeWriter_P Update(object keyboard, string inputText, bool allowNewLines, int maxLength, object characterFilter, bool option, bool reset,
-            out TextBuilder_C textBuilder, out string text, out int length, out int caretIndex, out int caretRow, out int caretColumn,
+            out TextBuilder_C textBuilder, out string text, out int length, out int caretIndex, out int caretColumn, out int caretRow,
             out string selectedText, out TextBuilder.Selection_R<int> selection, out SpreadBuilder<SpreadBuilder<string>> lines)
         {
             Connect(keyboard);
@@ -147,11 +149,11 @@ namespace _VL_Typewriter_.Text
         public static TypeWriter_NUPCosTPNomM4zQ9iUdmPs CreateDefault() => new TypeWriter_NUPCosTPNomM4zQ9iUdmPs();
 
         public TypeWriter_NUPCosTPNomM4zQ9iUdmPs Update(object keyboard, string inputText, bool allowNewLines, int maxLength, object characterFilter, bool option, bool reset,
-            out TextBuilder_C textBuilder, out string text, out int length, out int caretIndex, out int caretRow, out int caretColumn,
+            out TextBuilder_C textBuilder, out string text, out int length, out int caretIndex, out int caretColumn, out int caretRow,
             out string selectedText, out TextBuilder.Selection_R<int> selection, out SpreadBuilder<SpreadBuilder<string>> lines)
         {
             node.Update(keyboard, inputText, allowNewLines, maxLength, characterFilter, option, reset, out textBuilder, out text, out length, out caretIndex,
-                out caretRow, out caretColumn, out selectedText, out selection, out lines);
+                out caretColumn, out caretRow, out selectedText, out selection, out lines);
             return this;
         }
     }
