@@ -152,8 +152,11 @@ namespace _VL_UI_HelpBrowser_.HelpBrowser
             var state = global::_MiteBex_.HelpBrowser.State_P.Create(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "Ap1StateXk3ZbRq7Tn2Lw9"));
             var settingsManager = global::_MiteBex_.HelpBrowser.Settings.SettingsManager_FGQlj3QjMLfOkbACjm9oGG.Create(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "ApCSetgGd8TpXw5Lb3Mq6F"));
             var tutorials = global::_VL_Reactive_.Reactive.Channel_P<global::_MiteBex_.HelpBrowser.PacksData_R>.Create<_VL_UI_HelpBrowser_.__AdaptiveImplementations__VFVf8GD51Z9PxcEkRZP1RR>(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "ApDTutrKm2WcQv7Ry4Hs8B"), global::_MiteBex_.HelpBrowser.PacksData_R.CreateDefault());
-            // The installed packs are read once from the host when the browser is made.
-            var installedPacks = global::_VL_Reactive_.Reactive.Channel_P<VL.Lib.Collections.Spread<VL.Lang.PublicAPI.PackageDescription>>.Create<_VL_UI_HelpBrowser_.__AdaptiveImplementations__VFVf8GD51Z9PxcEkRZP1RR>(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "ApEInstPs9XdLn3Bw6Jc2K"), VL.HDE.API.InstalledVLPackages(false));
+            // The installed packs are read once from the host when the browser is made, and pushed
+            // into the channel, so the pack loader's ForEach runs for them.
+            var installedPacks = global::_VL_Reactive_.Reactive.Channel_P<VL.Lib.Collections.Spread<VL.Lang.PublicAPI.PackageDescription>>.Create<_VL_UI_HelpBrowser_.__AdaptiveImplementations__VFVf8GD51Z9PxcEkRZP1RR>(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "ApEInstPs9XdLn3Bw6Jc2K"), default);
+            installedPacks.Channel_(out var installedPacksChannel);
+            installedPacksChannel.Value = VL.HDE.API.InstalledVLPackages(false);
             var remoteContent = global::_MiteBex_.HelpBrowser.RemoteContent_P.Create(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "Ap9RemtQy3VmLc8Pb2Zr7H"));
             var localContent = global::_MiteBex_.HelpBrowser.LocalContent_P.Create(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "ApALoclNe7XsDf2Wk4Ty9Q"));
             var searchIndex = global::_MiteBex_.HelpBrowser.SearchIndex_C.Create(node.CreateSubContext("VFVf8GD51Z9PxcEkRZP1RR", "ApBSrchJr4ZcKm9Vh1Pn3W"));
