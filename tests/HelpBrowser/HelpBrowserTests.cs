@@ -160,36 +160,42 @@ namespace Tests.HelpBrowser
     public class PackLoadingTests
     {
         [Fact]
-        public void APacksHelpFolderBecomesAPackWithItsHelpPatchesAsLinks()
+        public void APacksHelpFolderInThePackagesFolderBecomesLearnsLinks()
         {
             Env.NewAppData();
-            var version = Path.Combine(Path.GetTempPath(), "helpbrowser-pack-" + Guid.NewGuid().ToString("N"), "My.Pack", "1.0.0");
-            var help = Path.Combine(version, "help", "Basics");
+            var folder = Path.Combine(Path.GetTempPath(), "helpbrowser-pack-" + Guid.NewGuid().ToString("N"));
+            var help = Path.Combine(folder, "My.Pack", "1.0.0", "help", "Basics");
             Directory.CreateDirectory(help);
-            File.WriteAllText(Path.Combine(version, "help", "Help.xml"),
+            File.WriteAllText(Path.Combine(folder, "My.Pack", "1.0.0", "help", "Help.xml"),
                 "<Help><Topic title=\"Basics\"><Subtopic title=\"Drawing\" /></Topic></Help>");
             File.WriteAllText(Path.Combine(help, "HowTo Draw a circle.vl"), "<Document />");
             File.WriteAllText(Path.Combine(help, "Explanation Layers.vl"), "<Document />");
 
+            var setting = VL.UI.Core.SettingsManager.Settings.PackagesFolder;
+            var before = setting.Value;
+            setting.Value = folder;
             var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
-            using (appHost.MakeCurrent())
+            try
             {
-                var installed = VL.Lib.Reactive.Channel.Create(Spread.Create(new VL.Lang.PublicAPI.PackageDescription("My.Pack", "1.0.0", version)));
-                var getPacks = GetPacks_P.Create(appHost.RootContext.CreateSubContext("Tests", "GetPacks"));
-                VL.Lib.Reactive.IChannel<PacksData_R> output = null;
-                Assert.True(Env.Until(() =>
+                using (appHost.MakeCurrent())
                 {
-                    if (output?.Value == null) return false;
-                    output.Value.Split(out var packs, out var items);
-                    return packs.Count == 1 && items.Count == 2;
-                }, () => getPacks = getPacks.Update(installed, out output)));
+                    // as the help browser's window makes it: the installed packs come from the host
+                    var app = _VL_UI_HelpBrowser_.HelpBrowser.App_P.Create(appHost.RootContext.CreateSubContext("Tests", "App"));
+                    var content = new System.Reactive.Subjects.BehaviorSubject<ContentData_R>(ContentData_R.CreateDefault());
+                    var focused = VL.Lib.Reactive.Channel.Create(true);
+                    app.__p_LocalContent.__p_P8BUGgaVczIPzVJHJpW7gA.Channel_(out var links);
+                    Func<string[]> titles = () => (links.Value ?? Spread<MyLink_C>.Empty)
+                        .Select(l => { l.Split(out _, out _, out _, out _, out _, out var t, out _, out _, out _, out _, out _, out _, out _, out _, out _); return t; }).ToArray();
+                    Assert.True(Env.Until(() => titles().Length >= 2, () => app = app.Update(focused, content, out _)));
 
-                output.Value.Split(out var p, out var links);
-                p[0].Title_(out var title);
-                Assert.Equal("My.Pack", title);
-                var titles = links.Select(l => { l.Split(out _, out _, out _, out _, out _, out var t, out _, out _, out _, out _, out _, out _, out _, out _, out _); return t; }).ToList();
-                Assert.Contains(titles, t => t.Contains("Draw a circle"));
-                Assert.Contains(titles, t => t.Contains("Layers"));
+                    Assert.Contains(titles(), t => t.Contains("Draw a circle"));
+                    Assert.Contains(titles(), t => t.Contains("Layers"));
+                    app.Dispose();
+                }
+            }
+            finally
+            {
+                setting.Value = before;
             }
         }
     }
