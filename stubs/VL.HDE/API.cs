@@ -107,6 +107,16 @@ namespace VL.HDE
 
             protected override bool ShowWithoutActivation => true;
 
+            // Mono gives a shown form the focus despite ShowWithoutActivation. The owner takes it back once the show
+            // is handled, or its text fields would get no more key presses.
+            protected override void OnGotFocus(EventArgs e)
+            {
+                base.OnGotFocus(e);
+                var owner = Owner;
+                if (owner != null)
+                    BeginInvoke(new Action(() => { if (!owner.IsDisposed) { owner.Activate(); owner.Focus(); } }));
+            }
+
             public void SetContent(object content)
             {
                 if (ReferenceEquals(content, Content))

@@ -97,6 +97,24 @@ namespace Tests.Channels
         }
     }
 
+    public class AddChannelTests
+    {
+        [Fact]
+        public void TheAddButtonAddsTheChannelUnderItsParentPath()
+        {
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var hub = new ChannelHub(appHost);
+                var doAdd = _PublicChannelBrowser_.PublicChannelsCommand.Helpers.DoAddChannelAndClosePopup_P.Create(appHost.RootContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TUbvaFeW9q9LR840pdTZYc"));
+                doAdd = doAdd.Update(hub, "Single", true, "Speed", "Scene");
+
+                Assert.True(hub.Channels.ContainsKey("Scene.Speed"));
+                Assert.Equal(typeof(float), hub.Channels["Scene.Speed"].ClrTypeOfValues);
+            }
+        }
+    }
+
     public class PresetRoundTripTests
     {
         [Fact]

@@ -6,17 +6,45 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
     {
         /// <summary>
         /// Per-frame update from the channel browser. It takes the app host for the helper's node and channel
-        /// state. The popups of the helper (add, edit, colour, bindings, file dialogs) are regions of the pieces
-        /// that the Update of the patch drove; that part of the patch is not among the pieces, so the popups
-        /// are not drawn from here and the context passes through unchanged.
+        /// state and draws the add popup (region bsk). The other popups of the helper (actions, edit, colour,
+        /// bindings, file dialogs) are regions of the pieces that the Update of the patch drove; that part of the
+        /// patch is not among the pieces (which region goes with which Popup node, and their incoming links, are
+        /// not known), so they are not drawn from here. The context passes through unchanged.
         /// </summary>
         [VL.AppServices.CompilerServices.Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Update")]
         [return: VL.Core.Import.Pin(IsState = true)]
         public Helpers_C Update([VL.Core.Import.Pin(Name = "App Host")] VL.Core.AppHost App_Host_In, [VL.Core.Import.Pin(Name = "Channel Hub")] VL.Core.Reactive.IChannelHub Channel_Hub_In, [VL.Core.Import.Pin(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.Pin(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
             App_Host = App_Host_In;
+            var __closure = __addClosure ?? (__addClosure = new hu() { bpa = this, nc_123 = __GetContext__() });
+            // The add popup: a push into Add Popup (the parent path; "" from the "+" row adds at the root) makes
+            // it visible; its region (bsk) offers Channel / Folder and then draws the matching add dialog for the
+            // pushed parent path on the channel hub.
+            __p_Os7bvIbajnjLVWhj2Fzw3D = __p_Os7bvIbajnjLVWhj2Fzw3D.Update(Add_Popup, out VL.Lib.Reactive.IChannel<bool> __addPopupVisible);
+            __p_VWfsXmIRXxRPzQSrdAE8Th = __p_VWfsXmIRXxRPzQSrdAE8Th.Channel_(out VL.Lib.Reactive.IChannel<string> __addMode);
+            var __addRegion = __customRegion_Imeb9JaLdUVObZIfl7PIfk ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Imeb9JaLdUVObZIfl7PIfk = __addRegion;
+            __addRegion.BeginChanges();
+            __addRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+            __addRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+            __addRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 2);
+            __addRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 3);
+            __addRegion.SetInputValues(System.Array.Empty<object>());
+            __addRegion.SetIncomingLinkValues(new object[] { Channel_Hub_In, Channel_Hub_In, Add_Popup, __addMode });
+            __addRegion.EndChanges();
+            __addRegion.PatchUpdator = __closure.bsk_ ?? (__closure.bsk_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsk));
+            __addRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsl);
+            __addRegion.PatchCreator = __closure.bsm_ ?? (__closure.bsm_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsm));
+            __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addPopupVisible, null, out var __addPopupContext, out _);
             Context_Out = Context_In;
             return this;
+        }
+
+        private hu __addClosure;
+
+        private sealed partial class hu
+        {
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsk_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsm_;
         }
 
         /// <summary>

@@ -368,11 +368,15 @@ namespace _AppControl_.Application.ChannelHub
             output = input;
             onChannelsChanged = input == null ? null : ChangedChannels.GetValue(input, hub =>
             {
-                var channel = global::VL.Lib.Reactive.Channel.Create<object>(hub);
-                hub.OnChannelsChanged.Subscribe(h => channel.Value = h);
+                // Each change gives the channel paths after it: a value that differs from the one before, so a
+                // region that runs when its input changed runs for every change (the hub object stays the same).
+                var channel = global::VL.Lib.Reactive.Channel.Create<object>(ChannelPaths(hub));
+                hub.OnChannelsChanged.Subscribe(h => channel.Value = ChannelPaths(h));
                 return channel;
             });
         }
+
+        static object ChannelPaths(IChannelHub hub) => hub.Channels.Keys.ToArray();
 
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IChannelHub, IChannel<object>> ChangedChannels =
             new System.Runtime.CompilerServices.ConditionalWeakTable<IChannelHub, IChannel<object>>();

@@ -87,7 +87,13 @@ namespace _CoreLibBasics_.Primitive.String
 
         /// <summary>Splits at any of the separator strings.</summary>
         public static void Split(string input, string[] separators, SysStringSplitOptions options, out string[] result)
-            => result = S(input).Split(separators ?? new string[0], options);
+        {
+            // TrimEntries (2), as in Split_String: the pieces are trimmed here (before empty ones are removed).
+            var pieces = S(input).Split(separators ?? new string[0], SysStringSplitOptions.None);
+            if (((int)options & 2) != 0) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(pieces, p => p.Trim()));
+            if (((int)options & 1) != 0) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Where(pieces, p => p.Length > 0));
+            result = pieces;
+        }
 
         /// <summary>Splits at whole occurrences of the separator string.</summary>
         public static void Split_String(string input, string separator, SysStringSplitOptions options, out Spread_String result)
