@@ -87,23 +87,20 @@ namespace _CoreLibBasics_.Primitive.String
 
         /// <summary>Splits at any of the separator strings.</summary>
         public static void Split(string input, string[] separators, SysStringSplitOptions options, out string[] result)
-        {
-            // TrimEntries (2), as in Split_String: the pieces are trimmed here (before empty ones are removed).
-            var pieces = S(input).Split(separators ?? new string[0], SysStringSplitOptions.None);
-            if (((int)options & 2) != 0) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(pieces, p => p.Trim()));
-            if (((int)options & 1) != 0) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Where(pieces, p => p.Length > 0));
-            result = pieces;
-        }
+            => result = ApplySplitOptions(S(input).Split(separators ?? new string[0], SysStringSplitOptions.None), options);
 
         /// <summary>Splits at whole occurrences of the separator string.</summary>
         public static void Split_String(string input, string separator, SysStringSplitOptions options, out Spread_String result)
+            => result = CoreLibHelpers.ToSpreadOf(ApplySplitOptions(
+                string.IsNullOrEmpty(separator) ? new[] { S(input) } : S(input).Split(new[] { separator }, SysStringSplitOptions.None), options));
+
+        /// <summary>TrimEntries (2) is newer than net48's string.Split (Mono throws on it): the pieces are trimmed here,
+        /// then empty ones are removed (RemoveEmptyEntries, 1).</summary>
+        static string[] ApplySplitOptions(string[] pieces, SysStringSplitOptions options)
         {
-            // TrimEntries (2) is newer than net48's string.Split: the pieces are trimmed here (before empty ones are removed).
-            var trim = ((int)options & 2) != 0;
-            var pieces = string.IsNullOrEmpty(separator) ? new[] { S(input) } : S(input).Split(new[] { separator }, SysStringSplitOptions.None);
-            if (trim) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(pieces, p => p.Trim()));
+            if (((int)options & 2) != 0) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(pieces, p => p.Trim()));
             if (((int)options & 1) != 0) pieces = global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Where(pieces, p => p.Length > 0));
-            result = CoreLibHelpers.ToSpreadOf(pieces);
+            return pieces;
         }
 
         /// <summary>Cuts the input into pieces of count characters (the last may be shorter).</summary>
