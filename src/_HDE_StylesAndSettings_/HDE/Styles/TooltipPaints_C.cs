@@ -138,7 +138,7 @@ namespace _HDE_StylesAndSettings_.HDE.Styles
         [global::VL.Core.Import.Smell(global::VL.Core.SymbolSmell.Pattern)]
         public @TooltipPaints_C Update([global::VL.Core.Import.Pin(Name = "Background")] out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Background_Out, [global::VL.Core.Import.Pin(Name = "Hint")] out global::Stride.Core.Mathematics.Color4 Hint_Out, [global::VL.Core.Import.Pin(Name = "Warning")] out global::Stride.Core.Mathematics.Color4 Warning_Out, [global::VL.Core.Import.Pin(Name = "Error")] out global::Stride.Core.Mathematics.Color4 Error_Out, [global::VL.Core.Import.Pin(Name = "Runtime Error")] out global::Stride.Core.Mathematics.Color4 Runtime_Error_Out, [global::VL.Core.Import.Pin(Name = "Font1")] out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Font1_Out, [global::VL.Core.Import.Pin(Name = "Font2")] out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Font2_Out, [global::VL.Core.Import.Pin(Name = "Font3")] out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Font3_Out, [global::VL.Core.Import.Pin(Name = "Spacer Paint")] out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Spacer_Paint_Out)
         {
-            // The base colours are fills, the accents strokes, as in VVVVTheme.
+            // The base colours are fills, the accents strokes, as in the theme class beside this one.
             _Operations_.GetFillColor(__slot_TooltipSelQJQ0tnl56B9MNa, out var background);
             _Operations_.GetStrokeColor(__slot_HintSelQJQ0tnl56B9MNaaaa, out var hint);
             _Operations_.GetStrokeColor(__slot_WarnSelQJQ0tnl56B9MNaaaa, out var warning);
