@@ -1,9 +1,9 @@
 // The start: does the host editor's part and no more. It makes the runtime's app host, runs the
-// assembly initializer of src (which registers viewers and services), creates the root node (or,
-// until every command compiles, the commands that do), updates them once a frame on the WinForms
-// loop, hands key presses to the commands (VL.HDE.Command.HandleKey), runs the commands named
-// on its command line (VL.HDE.Command.Run), as the editor's menu would, and shows the tooltip of
-// the session's hovered element (VL.HDE.Tooltips).
+// assembly initializer of src (which registers viewers and services), creates the root node
+// (which creates the nine commands), updates it once a frame on the WinForms loop, hands key
+// presses to the commands (VL.HDE.Command.HandleKey), runs the commands named on its command line
+// (VL.HDE.Command.Run), as the editor's menu would, and shows the tooltip of the session's hovered
+// element (VL.HDE.Tooltips).
 //
 // Command line:
 //   Start.exe [name ...] [--key Ctrl+Shift+F2] [--packages <folder>] [--settings <file.json>]
@@ -37,79 +37,6 @@ namespace Start
 {
     static class Program
     {
-        /// <summary>A node the start updates once a frame.</summary>
-        sealed class Root
-        {
-            public string Name;
-            public Action Update;
-            public Action Dispose;
-        }
-
-        /// <summary>The nine commands the root creates, with the sub-context id the root gives each.</summary>
-        static readonly (string Type, string Id)[] Commands =
-        {
-            ("_VL_UI_HelpBrowser_.HelpBrowser.HelpBrowserCommand_C", "E63adJBY3QvTTG5M5n0jYz"),
-            ("_VL_UI_Settings_.Settings.SettingsCommand_C", "HMaPUsELuiCA8RAmLmeRLD"),
-            ("_VL_UI_KeyMouseDisplay_.HDE.KeyMouseDisplayCommand_P", "B3Bxh711h9LUqxMIPmYZNX"),
-            ("_VL_HDE_.HDE.ShowAndTellCommand_P", "SLihnRuxbxpZQj8MSm4xkE"),
-            ("_VL_UI_NewCSharp_HDE_.NewCSharp.NewCSharpFileCommand_P", "QYFOZk3e6LKYYGTYjM7Qs3"),
-            ("_Inspector_HDE_.Inspector.InspectorCommand_C", "QPfC9sQTPrmTVz3FQDWTLN"),
-            ("_VL_ErrorView_.ErrorView.ErrorViewCommand_C", "HoORxuDinLLV8Vr0NE66mO"),
-            ("_PublicChannelBrowser_.__auto.PublicChannelsCommand_C", "LEyrPDnWkwTK6jLrZjDBzE"),
-            ("_VL_UI_About_.About.AboutCommand_C", "VjCi5194CSzOkrpVujdapC"),
-        };
-
-        static readonly System.Reflection.Assembly ProgramAssembly = System.Reflection.Assembly.Load("VL.HDE");
-
-        /// <summary>
-        /// What the start creates, under the app host's root context: the root, which creates the nine
-        /// commands; while it is not in the build, each command that is, under the sub-context the root gives it.
-        /// </summary>
-        static IEnumerable<Root> CreateRoots(NodeContext context)
-        {
-            var root = ProgramAssembly.GetType("_VL_HDE_.HDE.VL_HDEApplication_P");
-            if (root != null)
-            {
-                yield return MakeNode("Root", root, context);
-                yield break;
-            }
-            foreach (var (type, id) in Commands)
-            {
-                var command = ProgramAssembly.GetType(type);
-                if (command == null)
-                {
-                    Console.Error.WriteLine($"not in the build yet: {type}");
-                    continue;
-                }
-                Root node = null;
-                try { node = MakeNode(type, command, context.CreateSubContext("E09rriOsHG5LFQGoJXUicu", id)); }
-                catch (System.Reflection.TargetInvocationException e) { Console.Error.WriteLine($"{type} failed to start: {e.InnerException}"); }
-                if (node != null)
-                    yield return node;
-            }
-        }
-
-        /// <summary>Creates a node with its static Create(NodeContext) and updates it with its Update().</summary>
-        static Root MakeNode(string name, Type type, NodeContext context)
-        {
-            object node = type.GetMethod("Create", new[] { typeof(NodeContext) }).Invoke(null, new object[] { context });
-            var update = type.GetMethod("Update", Type.EmptyTypes);
-            return new Root { Name = name, Update = () => node = update.Invoke(node, null), Dispose = () => (node as IDisposable)?.Dispose() };
-        }
-
-        /// <summary>Runs src's assembly initializer (registers its viewers and services on the app host), as the host does on load.</summary>
-        static void InitializeAssembly(AppHost appHost)
-        {
-            var initializer = ProgramAssembly.GetType("_VL_HDE_.E09rriOsHG5LFQGoJXUicuInitializer");
-            if (initializer == null)
-            {
-                Console.Error.WriteLine("not in the build yet: the assembly initializer");
-                return;
-            }
-            var instance = initializer.GetProperty("Default", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy).GetValue(null);
-            initializer.GetMethod("Init", new[] { typeof(AppHost) }).Invoke(instance, new object[] { appHost });
-        }
-
         sealed class Options
         {
             public readonly List<string> Commands = new List<string>();
@@ -259,7 +186,7 @@ namespace Start
             if (options.SessionFile != null)
                 SessionFile.Load(options.SessionFile);
 
-            var roots = new List<Root>();
+            _VL_HDE_.HDE.VL_HDEApplication_P root = null;
             var host = new HostForm();
             var tooltips = new Tooltips(appHost);
             var frame = 0;
@@ -286,9 +213,9 @@ namespace Start
                 {
                     try
                     {
-                        InitializeAssembly(appHost);
-                        roots.AddRange(CreateRoots(appHost.RootContext));
-                        appHost.App = roots;
+                        // As the host does on load: the assembly initializer registers src's viewers and services.
+                        _VL_HDE_.E09rriOsHG5LFQGoJXUicuInitializer.Default.Init(appHost);
+                        appHost.App = root = _VL_HDE_.HDE.VL_HDEApplication_P.Create(appHost.RootContext);
                         if (options.HoverValue != null)
                             HoverValue(options.HoverValue, options.HoverPin);
                     }
@@ -302,11 +229,8 @@ namespace Start
                 using (appHost.MakeCurrent())
                 {
                     VL.Lib.Animation.FrameClock.Of(appHost).Advance();
-                    foreach (var root in roots)
-                    {
-                        try { root.Update(); }
-                        catch (Exception ex) { Fail(ex); }
-                    }
+                    try { root = root?.Update(); }
+                    catch (Exception ex) { Fail(ex); }
                     tooltips.Update();
 
                     frame++;
@@ -342,11 +266,8 @@ namespace Start
                     tooltips.Dispose();
                     foreach (var form in Application.OpenForms.OfType<Form>().Where(f => f != host).ToList())
                         form.Close();
-                    for (var i = roots.Count - 1; i >= 0; i--)
-                    {
-                        try { roots[i].Dispose(); }
-                        catch (Exception ex) { Fail(ex); }
-                    }
+                    try { root?.Dispose(); }
+                    catch (Exception ex) { Fail(ex); }
                 }
             };
 

@@ -45,7 +45,7 @@ namespace Tests.Root
         [Fact]
         public void TheLicensingContentHandsOutItsTextsAfterTheFirstUpdate()
         {
-            var content = LicensingContent_P.Create(NodeContext.Default);
+            var content = _SettingsMPages_.Settings.Licensing.LicensingContent_Sgl4XcYC6TQMDvhhfIjI9Q.Create(NodeContext.Default);
             content.Split(out var before, out _, out _, out _, out _, out _, out var distribution, out _, out _, out var button, out _);
             Assert.Equal("", before);
             Assert.Equal("Buy Licenses", button);
