@@ -256,6 +256,43 @@ namespace Tests.HelpBrowser
         }
 
         [Fact]
+        public void ANewsletterPostThatFailsIsNoSuccess()
+        {
+            Env.NewAppData();
+            // The form's address goes through a proxy on this machine that takes the connection and never answers.
+            var proxy = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            proxy.Start();
+            var httpsProxy = Environment.GetEnvironmentVariable("https_proxy");
+            Environment.SetEnvironmentVariable("https_proxy", "http://" + proxy.LocalEndpoint);
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            try
+            {
+                using (appHost.MakeCurrent())
+                {
+                    // As the newsletter view hands it the typed address and a click on Subscribe.
+                    var text = new System.Reactive.Subjects.BehaviorSubject<string>("someone@example.org");
+                    var handler = _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.SubscriptionHandler_P.Create(appHost.RootContext.CreateSubContext("Tests", "SubscriptionHandler"));
+                    string message = "";
+                    bool onData = false, success = true, submit = true;
+                    Assert.True(Env.Until(() => onData, () =>
+                    {
+                        handler = handler.Update(text, submit, "Please enter a valid e-mail address.", false, out message, out onData, out success, out _);
+                        submit = false;
+                    }, 15000));
+
+                    Assert.NotEqual("", message);
+                    Assert.False(success);
+                }
+            }
+            finally
+            {
+                proxy.Stop();
+                Environment.SetEnvironmentVariable("https_proxy", httpsProxy);
+                Env.RestoreAppData();
+            }
+        }
+
+        [Fact]
         public void TypingInTheSearchNarrowsTheItemsToTheMatchingOnes()
         {
             var items = Spread.Create(MyLink_C.CreateDefault().SetScore(0), MyLink_C.CreateDefault().SetScore(0), MyLink_C.CreateDefault().SetScore(0));

@@ -292,7 +292,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.Subscription
             _VL_Xml_.System.XML._Operations_.XElement_Split(successElement, out string successElementName, out string successValue, out VL.Lib.Collections.Spread<System.Xml.Linq.XElement> successChildren, out VL.Lib.Collections.Spread<System.Xml.Linq.XAttribute> successAttributes);
 
             _CoreLibBasics_.Primitive.Boolean._Operations_.TryParse(successValue, out bool parsedValue, out bool parseSucceeded);
-            bool success = parseSucceeded;
+            bool success = parsedValue;
             Result_Out = message;
             Success_Out = success;
         }
