@@ -201,6 +201,48 @@ namespace Tests.HelpBrowser
     }
 
     [Collection("Commands")]
+    public class PackLinksTests
+    {
+        [Fact]
+        public void APackGetsOnlyTheLinksTheContentFileGivesForIt()
+        {
+            Env.NewAppData();
+            var folder = Path.Combine(Path.GetTempPath(), "helpbrowser-links-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "My.Pack", "1.0.0", "help", "Basics"));
+            File.WriteAllText(Path.Combine(folder, "My.Pack", "1.0.0", "help", "Basics", "HowTo Draw a circle.vl"), "<Document />");
+
+            var setting = VL.UI.Core.SettingsManager.Settings.PackagesFolder;
+            var before = setting.Value;
+            setting.Value = folder;
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            try
+            {
+                using (appHost.MakeCurrent())
+                {
+                    // The bundled content file gives links for VL.Skia only.
+                    var file = System.Xml.Linq.XElement.Load(Path.Combine(Env.TestsDir, "Assets", "Helpbrowser", "HelpbrowserContent5.xml"));
+                    var content = new System.Reactive.Subjects.BehaviorSubject<ContentData_R>(ContentData_R.CreateDefault().SetContent(file));
+                    var app = _VL_UI_HelpBrowser_.HelpBrowser.App_P.Create(appHost.RootContext.CreateSubContext("Tests", "App"));
+                    var focused = VL.Lib.Reactive.Channel.Create(true);
+                    Func<Spread<Pack_R>> packs = () => { content.Value.Split(out var p, out _); return p ?? Spread<Pack_R>.Empty; };
+                    // The tutorials pack (from the bundled list) and the installed one.
+                    Assert.True(Env.Until(() => packs().Count == 2, () => app = app.Update(focused, content, out _)));
+
+                    var myPack = packs().Single(p => { p.Title_(out var t); return t == "My.Pack"; });
+                    myPack.Split(out _, out _, out _, out _, out _, out _, out var links, out _, out _, out _, out _, out _, out _);
+                    Assert.DoesNotContain(links, l => l.Key == "Skia overview");
+                    app.Dispose();
+                }
+            }
+            finally
+            {
+                setting.Value = before;
+                Env.RestoreAppData();
+            }
+        }
+    }
+
+    [Collection("Commands")]
     public class HelpPatchOpeningTests
     {
         [Fact]

@@ -83,8 +83,8 @@ namespace _CoreLibBasics_.Primitive.Float32
         public static void OperatorMinus_Negate(float input, out float output) => output = -input;
         public static void OperatorGreater(float input, float input2, out bool result) => result = input > input2;
         public static void OperatorLess(float input, float input2, out bool result) => result = input < input2;
-        public static void OperatorGreaterThan(float input, float input2, out bool result) => result = input >= input2;
-        public static void OperatorLessThan(float input, float input2, out bool result) => result = input <= input2;
+        public static void OperatorGreaterThan(float input, float input2, out bool result) => result = input > input2;
+        public static void OperatorLessThan(float input, float input2, out bool result) => result = input < input2;
         public static void OperatorEquals(float input, float input2, out bool result) => result = input == input2;
         public static void NE(float input, float input2, out bool result) => result = input != input2;
         public static void Floor(float input, out int output) => output = (int)SysMath.Floor(input);
@@ -121,8 +121,8 @@ namespace _CoreLibBasics_.Primitive.Float64
         public static void OperatorDivide(double input, double input2, out double output) => output = input / input2;
         public static void OperatorGreater(double input, double input2, out bool result) => result = input > input2;
         public static void OperatorLess(double input, double input2, out bool result) => result = input < input2;
-        public static void OperatorGreaterThan(double input, double input2, out bool result) => result = input >= input2;
-        public static void OperatorLessThan(double input, double input2, out bool result) => result = input <= input2;
+        public static void OperatorGreaterThan(double input, double input2, out bool result) => result = input > input2;
+        public static void OperatorLessThan(double input, double input2, out bool result) => result = input < input2;
         public static void Round(double input, out int output) => output = (int)SysMath.Round(input);
         public static void ToFloat32(double input, out float output) => output = (float)input;
         public static void Zero(out double output) => output = 0d;
@@ -142,8 +142,8 @@ namespace _CoreLibBasics_.Primitive.Integer32
         public static void OperatorMinus_Negate(int input, out int output) => output = -input;
         public static void OperatorGreater(int input, int input2, out bool result) => result = input > input2;
         public static void OperatorLess(int input, int input2, out bool result) => result = input < input2;
-        public static void OperatorGreaterThan(int input, int input2, out bool result) => result = input >= input2;
-        public static void OperatorLessThan(int input, int input2, out bool result) => result = input <= input2;
+        public static void OperatorGreaterThan(int input, int input2, out bool result) => result = input > input2;
+        public static void OperatorLessThan(int input, int input2, out bool result) => result = input < input2;
         public static void OperatorEquals(int input, int input2, out bool result) => result = input == input2;
         public static void NE(int input, int input2, out bool result) => result = input != input2;
         public static void Inc(int input, out int output) => output = input + 1;
