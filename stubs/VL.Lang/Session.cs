@@ -144,6 +144,9 @@ namespace VL.Lang.PublicAPI
             return document;
         }
 
+        /// <summary>Unloads a document (SessionNodes.CloseDocument).</summary>
+        public void RemoveDocument(string filePath) => documents.Remove(filePath ?? "");
+
         public T Add<T>(T element) where T : LiveElement
         {
             if (element is LiveNode node)
@@ -284,6 +287,8 @@ namespace VL.Lang.PublicAPI
             if (string.IsNullOrEmpty(file))
                 return;
             Session.Model.OpenedDocuments.Remove(file);
+            Console.WriteLine("session: close document " + file);
+            Session.Model.RemoveDocument(file);
         }
 
         /// <summary>Shows the patch of an element; recorded, as there is no patch editor here.</summary>
