@@ -253,7 +253,8 @@ namespace Start
             var appHost = new AppHost("Program", exeFolder);
             AppHost.Global = appHost;
 
-            SettingsManager.Load(options.SettingsFile ?? Path.Combine(Session.Model.UserAppDataFolder, "settings.json"));
+            var settingsFile = options.SettingsFile ?? Path.Combine(Session.Model.UserAppDataFolder, "settings.json");
+            SettingsManager.Load(settingsFile);
             if (options.PackagesFolder != null)
                 SettingsManager.Settings.PackagesFolder.Value = Path.GetFullPath(options.PackagesFolder);
             if (options.SessionFile != null)
@@ -348,6 +349,8 @@ namespace Start
                         catch (Exception ex) { Fail(ex); }
                     }
                 }
+                // As the editor does on closing: the settings go back to the file they were read from.
+                SettingsManager.Save(settingsFile);
             };
 
             timer.Start();
