@@ -16,13 +16,9 @@ namespace VL.Core.Viewer
         static readonly Regex Rule = new Regex(@"([^{}]+)\{([^}]*)\}", RegexOptions.Compiled);
         static readonly Regex Declaration = new Regex(@"(fill|stroke)\s*:\s*(#[0-9a-fA-F]{3,8})", RegexOptions.Compiled | RegexOptions.IgnoreCase);
 
-        static Styles()
-        {
-            var stylesheet = VL.UI.Core.SettingsManager.Settings.Stylesheet;
-            stylesheet.Subscribe(name => Instance.TryLoadStylesheet(name));
-        }
-
-        void TryLoadStylesheet(string name)
+        /// <summary>Loads the stylesheet a Stylesheet setting names. The settings hand each new value here before any
+        /// other listener of the setting gets it, so the catalog holds the new sheet before anyone reads it.</summary>
+        internal void TryLoadStylesheet(string name)
         {
             try { LoadStylesheet(FindStylesheet(name)); }
             catch (Exception) { /* a stylesheet that can't be read leaves the catalog as it is */ }

@@ -75,6 +75,12 @@ namespace VL.UI.Core
     {
         static SettingChannel<T> S<T>(string key, T value) => new SettingChannel<T>(key, value);
 
+        public Settings()
+        {
+            // The editor's style catalog follows the stylesheet, as the first listener of the setting.
+            Stylesheet.Subscribe(name => VL.Core.Viewer.Styles.Instance.TryLoadStylesheet(name));
+        }
+
         [Setting("General")] public SettingChannel<int> FontSize = S(nameof(FontSize), 12);
         [Setting("General")] public SettingChannel<string> Theme = S(nameof(Theme), "Dark");
         [Setting("Theme")] public SettingChannel<string> Stylesheet = S(nameof(Stylesheet), "");

@@ -234,6 +234,45 @@ namespace Tests.Settings
         }
     }
 
+    public class ThemeColoursTests
+    {
+        [Fact]
+        public void EachPickedThemeShowsItsOwnColours()
+        {
+            var session = VL.Lang.PublicAPI.Session.Model;
+            var appData = session.UserAppDataFolder;
+            var settings = VL.UI.Core.SettingsManager.Settings;
+            session.UserAppDataFolder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "settings-colours-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(session.UserThemesFolder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(session.UserThemesFolder, "Light.css"), ".patch { fill: #f0f0f0; }");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(session.UserThemesFolder, "Contrast.css"), ".patch { fill: #000000; }");
+            // The host's settings as at a start.
+            VL.UI.Core.SettingsManager.Settings = new VL.UI.Core.Settings();
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            try
+            {
+                using (appHost.MakeCurrent())
+                {
+                    // The theme as the channel browser reads it; each pick sets the Stylesheet setting, as the Themes page does.
+                    var reader = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(appHost.RootContext.CreateSubContext("Tests", "ThemeReader"));
+                    foreach (var (sheet, grey) in new[] { ("Light.css", 0xf0 / 255f), ("Contrast.css", 0f), ("Light.css", 0xf0 / 255f) })
+                    {
+                        VL.UI.Core.SettingsManager.Settings.Stylesheet.Value = sheet;
+                        reader.Split(out var theme);
+                        Assert.Equal(new Stride.Core.Mathematics.Color4(grey, grey, grey, 1f), theme.Background);
+                    }
+                }
+            }
+            finally
+            {
+                appHost.Dispose();
+                VL.UI.Core.SettingsManager.Settings = settings;
+                session.UserAppDataFolder = appData;
+                settings.Stylesheet.Value = settings.Stylesheet.Value;
+            }
+        }
+    }
+
     public class ShortcutsParserTests
     {
         // A table right under its heading gives the section's keys; a table after some text
