@@ -135,8 +135,21 @@ namespace VL.ImGui
                 case GlyphRange.Vietnamese: return atlas.GetGlyphRangesVietnamese();
                 case GlyphRange.ChineseFull: return atlas.GetGlyphRangesChineseFull();
                 case GlyphRange.ChineseSimplifiedCommon: return atlas.GetGlyphRangesChineseSimplifiedCommon();
-                default: return atlas.GetGlyphRangesDefault();
+                default: return DefaultRanges;
             }
+        }
+
+        /// <summary>ImGui's default ranges (Basic Latin, Latin-1) and General Punctuation (’ “ ” – …), which the
+        /// texts use. ImGui keeps the pointer until the atlas is built, so the table is never freed.</summary>
+        static readonly IntPtr DefaultRanges = Ranges(0x0020, 0x00FF, 0x2000, 0x206F);
+
+        static IntPtr Ranges(params ushort[] pairs)
+        {
+            var table = System.Runtime.InteropServices.Marshal.AllocHGlobal((pairs.Length + 1) * sizeof(ushort));
+            for (var i = 0; i < pairs.Length; i++)
+                System.Runtime.InteropServices.Marshal.WriteInt16(table, i * sizeof(ushort), (short)pairs[i]);
+            System.Runtime.InteropServices.Marshal.WriteInt16(table, pairs.Length * sizeof(ushort), 0);
+            return table;
         }
 
         /// <summary>The TrueType data of the family and style, as the system's font manager finds it.</summary>
