@@ -201,6 +201,48 @@ namespace Tests.HelpBrowser
     }
 
     [Collection("Commands")]
+    public class PackLinksTests
+    {
+        [Fact]
+        public void APackGetsOnlyTheLinksTheContentFileGivesForIt()
+        {
+            Env.NewAppData();
+            var folder = Path.Combine(Path.GetTempPath(), "helpbrowser-links-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "My.Pack", "1.0.0", "help", "Basics"));
+            File.WriteAllText(Path.Combine(folder, "My.Pack", "1.0.0", "help", "Basics", "HowTo Draw a circle.vl"), "<Document />");
+
+            var setting = VL.UI.Core.SettingsManager.Settings.PackagesFolder;
+            var before = setting.Value;
+            setting.Value = folder;
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            try
+            {
+                using (appHost.MakeCurrent())
+                {
+                    // The bundled content file gives links for VL.Skia only.
+                    var file = System.Xml.Linq.XElement.Load(Path.Combine(Env.TestsDir, "Assets", "Helpbrowser", "HelpbrowserContent5.xml"));
+                    var content = new System.Reactive.Subjects.BehaviorSubject<ContentData_R>(ContentData_R.CreateDefault().SetContent(file));
+                    var app = _VL_UI_HelpBrowser_.HelpBrowser.App_P.Create(appHost.RootContext.CreateSubContext("Tests", "App"));
+                    var focused = VL.Lib.Reactive.Channel.Create(true);
+                    Func<Spread<Pack_R>> packs = () => { content.Value.Split(out var p, out _); return p ?? Spread<Pack_R>.Empty; };
+                    // The tutorials pack (from the bundled list) and the installed one.
+                    Assert.True(Env.Until(() => packs().Count == 2, () => app = app.Update(focused, content, out _)));
+
+                    var myPack = packs().Single(p => { p.Title_(out var t); return t == "My.Pack"; });
+                    myPack.Split(out _, out _, out _, out _, out _, out _, out var links, out _, out _, out _, out _, out _, out _);
+                    Assert.DoesNotContain(links, l => l.Key == "Skia overview");
+                    app.Dispose();
+                }
+            }
+            finally
+            {
+                setting.Value = before;
+                Env.RestoreAppData();
+            }
+        }
+    }
+
+    [Collection("Commands")]
     public class HelpPatchOpeningTests
     {
         [Fact]
@@ -253,6 +295,43 @@ namespace Tests.HelpBrowser
             _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.SubscriptionHandler._Operations_.PickMessage("{\"success\":true,\"message\":\"Thanks for subscribing\"}", out var message, out var parsed);
             Assert.Equal("Thanks for subscribing", message);
             Assert.True(parsed);
+        }
+
+        [Fact]
+        public void ANewsletterPostThatFailsIsNoSuccess()
+        {
+            Env.NewAppData();
+            // The form's address goes through a proxy on this machine that takes the connection and never answers.
+            var proxy = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            proxy.Start();
+            var httpsProxy = Environment.GetEnvironmentVariable("https_proxy");
+            Environment.SetEnvironmentVariable("https_proxy", "http://" + proxy.LocalEndpoint);
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            try
+            {
+                using (appHost.MakeCurrent())
+                {
+                    // As the newsletter view hands it the typed address and a click on Subscribe.
+                    var text = new System.Reactive.Subjects.BehaviorSubject<string>("someone@example.org");
+                    var handler = _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.SubscriptionHandler_P.Create(appHost.RootContext.CreateSubContext("Tests", "SubscriptionHandler"));
+                    string message = "";
+                    bool onData = false, success = true, submit = true;
+                    Assert.True(Env.Until(() => onData, () =>
+                    {
+                        handler = handler.Update(text, submit, "Please enter a valid e-mail address.", false, out message, out onData, out success, out _);
+                        submit = false;
+                    }, 15000));
+
+                    Assert.NotEqual("", message);
+                    Assert.False(success);
+                }
+            }
+            finally
+            {
+                proxy.Stop();
+                Environment.SetEnvironmentVariable("https_proxy", httpsProxy);
+                Env.RestoreAppData();
+            }
         }
 
         [Fact]
