@@ -1,6 +1,6 @@
 // Stand-in for VL.Core (the patch runtime): IVLFactory (services per type: viewers, tooltips, module views ...
 // are registered here by the assembly initializer and asked back by the host), IVLTypeInfo and IVLPropertyInfo
-// (a plain reflection view of a type), and the factory implementation an AppHost owns.
+// (a plain reflection view of a type, a property with its attributes), and the factory implementation an AppHost owns.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -239,7 +239,7 @@ namespace VL.Core
         public override string ToString() => Name;
     }
 
-    public partial class VLPropertyInfo : IVLPropertyInfo
+    public partial class VLPropertyInfo : IVLPropertyInfo, IHasAttributes
     {
         readonly MemberInfo member;
 
@@ -259,6 +259,9 @@ namespace VL.Core
         public IVLTypeInfo DeclaringType { get; }
 
         public IVLTypeInfo Type => new VLTypeInfo(member is FieldInfo f ? f.FieldType : ((PropertyInfo)member).PropertyType);
+
+        /// <summary>The attributes on the field or property (browsable, label, tags ...).</summary>
+        public IReadOnlyList<Attribute> Attributes => member.GetCustomAttributes(true).OfType<Attribute>().ToList();
 
         public object GetValue(object instance)
         {
