@@ -101,7 +101,8 @@ namespace VL.Core
             return null;
         }
 
-        /// <summary>The type, its base classes, then its interfaces, then object.</summary>
+        /// <summary>The type, its base classes, then its interfaces (the most specific first: an interface before
+        /// those it inherits, one that inherits more before one that inherits less), then object.</summary>
         static IEnumerable<Type> SelfAndBases(Type type)
         {
             for (var t = type; t != null && t != typeof(object); t = t.BaseType)
@@ -110,7 +111,7 @@ namespace VL.Core
                 if (t.IsGenericType && !t.IsGenericTypeDefinition)
                     yield return t.GetGenericTypeDefinition();
             }
-            foreach (var i in type.GetInterfaces())
+            foreach (var i in type.GetInterfaces().OrderByDescending(i => i.GetInterfaces().Length))
             {
                 yield return i;
                 if (i.IsGenericType)

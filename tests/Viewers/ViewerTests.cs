@@ -157,6 +157,15 @@ namespace Tests.Viewers
         }
 
         [Fact]
+        public void AChannelIsShownByTheChannelViewerWithItsPath()
+        {
+            var appHost = Host.Create();
+            var channel = appHost.Services.GetService<VL.Core.Reactive.IChannelHub>().TryAddChannel("Scene.Light.Intensity", typeof(float));
+            channel.Object = 0.8f;
+            Assert.Contains("Scene.Light.Intensity", Host.Shown(appHost, channel));
+        }
+
+        [Fact]
         public void AnImageIsShownWithItsSize()
         {
             var appHost = Host.Create();
