@@ -651,18 +651,19 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     {
         public static ClipRect_P Create(NodeContext Node_Context) => new ClipRect_P { NodeContext = Node_Context };
         public static ClipRect_P CreateDefault() => new ClipRect_P();
-        RectangleF rect; bool clipEnabled; bool clipNotifications;
-        protected override void Clip(SKCanvas canvas, CallerInfo child) { if (clipEnabled) canvas.ClipRect(SkiaHelpers.ToSK(rect)); }
+        RectangleF rect; bool clipEnabled; bool antialias;
+        protected override void Clip(SKCanvas canvas, CallerInfo child) { if (clipEnabled) canvas.ClipRect(SkiaHelpers.ToSK(rect), SKClipOperation.Intersect, antialias); }
         protected override bool OnNotify(INotification notification, CallerInfo caller)
         {
-            if (clipEnabled && clipNotifications && notification is NotificationWithPosition p && !rect.Contains(caller.Transform(p) is NotificationWithPosition q ? q.PositionInWorldSpace : p.PositionInWorldSpace))
+            if (clipEnabled && notification is NotificationWithPosition p && !rect.Contains(caller.Transform(p) is NotificationWithPosition q ? q.PositionInWorldSpace : p.PositionInWorldSpace))
                 return false;
             return base.OnNotify(notification, caller);
         }
         protected override RectangleF? GetBounds() => clipEnabled ? rect : Input?.Bounds;
-        public ClipRect_P Update(ILayer input, RectangleF bounds, bool enabled, bool clipNotifications, out ILayer output)
+        /// <summary>As its callers pass them: the antialias flag, then whether the clip is on.</summary>
+        public ClipRect_P Update(ILayer input, RectangleF bounds, bool antialias, bool enabled, out ILayer output)
         {
-            Input = input; rect = bounds; clipEnabled = enabled; this.clipNotifications = clipNotifications; output = this;
+            Input = input; rect = bounds; this.antialias = antialias; clipEnabled = enabled; output = this;
             return this;
         }
     }
