@@ -84,8 +84,9 @@ namespace VL.Skia
         public GRContext GRContext { get; }
         public bool IsTooltip { get; }
 
-        /// <summary>The same caller, marked as rendering inside a tooltip.</summary>
-        public CallerInfo AsTooltip => new CallerInfo(Canvas, ViewportBounds, Transformation, Scaling, GRContext, true);
+        /// <summary>The same caller, marked as rendering inside a tooltip, in the space a tooltip draws in: DIP top-left of
+        /// its viewport (the tooltip widgets size their off-screen images at 100 pixels a unit).</summary>
+        public CallerInfo AsTooltip => new CallerInfo(Canvas, ViewportBounds, GetSpaceTransformation(CommonSpace.DIPTopLeft), Scaling, GRContext, true);
 
         /// <summary>Device-independent pixels per unit of DIP space.</summary>
         public const float DIPUnit = 100f;
@@ -151,43 +152,79 @@ namespace VL.Skia
 
         CallerInfo Apply(CallerInfo caller) => Tweak != null ? (Tweak(caller) ?? caller) : caller;
 
-        public void Render(CallerInfo caller) => Input?.Render(Apply(caller));
+        public void Render(CallerInfo caller)
+        {
+            var tweaked = Apply(caller);
+            var canvas = caller?.Canvas;
+            if (canvas == null || tweaked.Transformation == caller.Transformation) { Input?.Render(tweaked); return; }
+            // A tweak that changes the space is applied to the canvas, relative to its current matrix (as a wrapper layer does).
+            canvas.Save();
+            try
+            {
+                if (caller.Transformation.TryInvert(out var inverse))
+                {
+                    var relative = inverse.PreConcat(tweaked.Transformation);
+                    canvas.Concat(ref relative);
+                }
+                else
+                    canvas.SetMatrix(tweaked.Transformation);
+                Input?.Render(tweaked);
+            }
+            finally { canvas.Restore(); }
+        }
         public bool Notify(INotification notification, CallerInfo caller) => Input?.Notify(notification, Apply(caller)) ?? false;
         public RectangleF? Bounds => Input?.Bounds;
     }
 
-    /// <summary>Remembers whether a layer was inside the viewport when last rendered.</summary>
+    /// <summary>A viewport, as its callers use it: draws its input in a common space placed inside a rectangle of the
+    /// caller's world space, clipped to it (without a rectangle: in that space of the caller's viewport).</summary>
     public partial class InViewportUpstream : ILayer
     {
         public ILayer Input { get; set; }
-        /// <summary>The space the bounds are given in.</summary>
+        /// <summary>The space the input is drawn in.</summary>
         public CommonSpace Space { get; set; } = CommonSpace.Normalized;
-        /// <summary>Bounds to test instead of the input's own bounds.</summary>
+        /// <summary>The rectangle that becomes the input's viewport (null: the caller's viewport).</summary>
         public RectangleF? BoundsOverride { get; set; }
-        /// <summary>True if the last rendered bounds intersected the viewport.</summary>
-        public bool InViewport { get; private set; } = true;
-        public RectangleF? LastBoundsInPixels { get; private set; }
+
+        CallerInfo ChildCaller(CallerInfo caller)
+        {
+            var viewport = BoundsOverride is RectangleF r ? caller.Transformation.MapRect(new SKRect(r.Left, r.Top, r.Right, r.Bottom)) : caller.ViewportBounds;
+            var child = caller.WithViewportBounds(viewport);
+            return child.WithTransformation(child.GetSpaceTransformation(Space));
+        }
 
         public void Render(CallerInfo caller)
         {
-            var b = BoundsOverride ?? Input?.Bounds;
-            if (b.HasValue && caller != null)
+            if (Input == null || caller == null) return;
+            var child = ChildCaller(caller);
+            var canvas = caller.Canvas;
+            if (canvas == null) { Input.Render(child); return; }
+            canvas.Save();
+            try
             {
-                var r = b.Value;
-                var matrix = BoundsOverride.HasValue ? caller.GetSpaceTransformation(Space) : caller.Transformation;
-                var mapped = matrix.MapRect(new SKRect(r.Left, r.Top, r.Right, r.Bottom));
-                LastBoundsInPixels = new RectangleF(mapped.Left, mapped.Top, mapped.Width, mapped.Height);
-                InViewport = mapped.IntersectsWith(caller.ViewportBounds);
+                if (BoundsOverride is RectangleF r)
+                    canvas.ClipRect(new SKRect(r.Left, r.Top, r.Right, r.Bottom));
+                // The space is applied relative to the canvas' current matrix (as a wrapper layer does).
+                if (caller.Transformation.TryInvert(out var inverse))
+                {
+                    var relative = inverse.PreConcat(child.Transformation);
+                    canvas.Concat(ref relative);
+                }
+                else
+                    canvas.SetMatrix(child.Transformation);
+                Input.Render(child);
             }
-            else
-            {
-                InViewport = true;
-            }
-            Input?.Render(caller);
+            finally { canvas.Restore(); }
         }
 
-        public bool Notify(INotification notification, CallerInfo caller) => Input?.Notify(notification, caller) ?? false;
-        public RectangleF? Bounds => Input?.Bounds;
+        public bool Notify(INotification notification, CallerInfo caller)
+        {
+            if (Input == null || caller == null) return false;
+            var child = ChildCaller(caller);
+            return Input.Notify(child.Transform(notification), child);
+        }
+
+        public RectangleF? Bounds => BoundsOverride ?? Input?.Bounds;
     }
 
     /// <summary>Opens an image shared by another process through a handle. Handles from other

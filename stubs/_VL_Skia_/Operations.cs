@@ -329,7 +329,7 @@ namespace _VL_Skia_.Graphics.Skia.InViewport
     {
         public static void Create(NodeContext nodeContext, out InViewportUpstream output) => output = new InViewportUpstream();
 
-        /// <summary>Passes the layer on and remembers whether its bounds were inside the viewport when last drawn.</summary>
+        /// <summary>Draws the layer in the given space inside the bounds (its viewport; empty bounds: the caller's viewport).</summary>
         public static void Update(InViewportUpstream input, ILayer layer, SKRect bounds, CommonSpace space, out InViewportUpstream output, out ILayer outputLayer)
         {
             output = input ?? new InViewportUpstream();
