@@ -13,7 +13,7 @@
 //   }
 // Severities are those of VL.Lang.MessageSeverity, log levels those of LogLevel, pin and channel types
 // int, float, string or bool. A pad is a data hub of the patch with its property (the description the inspector edits). A message with "node" is about that node (else about no element). The document's path is taken in the temp folder when relative; it is made the
-// active canvas. The packages folder is taken beside the JSON file when relative (the PackagesFolder setting).
+// active canvas; the model elements of the nodes (with their pins) and pads are in its canvas, as the editor holds them. The packages folder is taken beside the JSON file when relative (the PackagesFolder setting).
 // The app gets its own app host whose channel hub holds the channels; its instance runs in the active canvas.
 using System;
 using System.IO;
@@ -90,6 +90,7 @@ namespace Start
                     var type = PinType((string)p["type"]);
                     node.AddPin((string)p["name"], type, (bool?)p["input"] ?? true, p["value"]?.ToObject(type)).Id = NodeId(node.Name + "." + (string)p["name"]);
                 }
+                document?.Canvas.AddChild(node.ModelElement);
                 model.Add(node);
                 if ((bool?)n["selected"] == true)
                     model.Select(node);
@@ -103,6 +104,7 @@ namespace Start
                     Id = NodeId((string)p["name"]), DocumentName = document?.Name ?? "", PatchName = document?.Name ?? "",
                     AssociatedProperty = new LiveProperty((string)p["name"]) { Description = (string)p["description"] ?? "" }
                 });
+                document?.Canvas.AddChild(pad.ModelElement);
                 if ((bool?)p["selected"] == true)
                     model.Select(pad);
             }

@@ -1,6 +1,7 @@
 // Stand-in for VL.Lang.PublicAPI (the host editor's live elements): an in-memory model of what the
 // editor would show. The start and tests fill it: nodes with pins holding live values, links
-// between pins, element infos with their messages and moments.
+// between pins, element infos with their messages and moments. Each live element holds its model
+// element as the editor does (a node with its name, category and pins; a pad; a link).
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
@@ -82,7 +83,7 @@ namespace VL.Lang.PublicAPI
         public ElementInfo ElementInfo => info;
         public IElementInfo Info => info;
         public string Name => info.Name;
-        /// <summary>The model element (may be null when the filler has none).</summary>
+        /// <summary>The model element (made with the live element; the filler puts it into a document).</summary>
         public VL.Model.Element ModelElement { get; set; }
         VL.Model.Element ILiveElement.Element => ModelElement;
         public abstract IObservable<object> DataStream { get; }
@@ -116,6 +117,7 @@ namespace VL.Lang.PublicAPI
             : base(new DataHubInfo { Name = name, CompiletimeType = TypeSymbol.Of(type ?? typeof(object)), IsInput = isInput, DefaultValue = defaultValue })
         {
             this.value = new Channel<object>(value ?? defaultValue);
+            ModelElement = new VL.Model.Pad(default, name) { ClrType = type };
         }
 
         public new IDataHubInfo Info => (IDataHubInfo)ElementInfo;
@@ -190,6 +192,7 @@ namespace VL.Lang.PublicAPI
             : base(new NodeInfo { Name = name, Category = category ?? "" })
         {
             IsApplication = isApplication;
+            ModelElement = new VL.Model.Node(default, name) { Category = category ?? "" };
         }
 
         public new INodeInfo Info => (INodeInfo)ElementInfo;
@@ -208,6 +211,7 @@ namespace VL.Lang.PublicAPI
         public LiveDataHub AddPin(string name, Type type, bool isInput, object value = null, object defaultValue = null)
         {
             var pin = new LiveDataHub(name, type, isInput, value, defaultValue) { DocumentName = DocumentName, PatchName = PatchName, Owner = this };
+            pin.ModelElement = ModelElement.AddChild(new VL.Model.Pin(default, name) { IsInput = isInput, ClrType = type });
             PinList.Add(pin);
             return pin;
         }
@@ -223,6 +227,7 @@ namespace VL.Lang.PublicAPI
         {
             SourceHub = source;
             Sink = sink;
+            ModelElement = new VL.Model.Link(default, Name) { Source = source?.ModelElement as VL.Model.DataHub, Sink = sink?.ModelElement as VL.Model.DataHub };
             if (source != null) source.IsConnected = true;
             if (sink != null) sink.IsConnected = true;
         }

@@ -118,15 +118,15 @@ namespace VL.Model
         public string Category { get; set; }
     }
 
-    /// <summary>A pin of a node.</summary>
-    public partial class Pin : Element
+    /// <summary>A pin of a node (a data hub).</summary>
+    public partial class Pin : DataHub
     {
         public Pin(ElementId id = default, string name = null) : base(id, name) { }
         public bool IsInput { get; set; }
     }
 
-    /// <summary>A pad (a named value in a patch).</summary>
-    public partial class Pad : Element { public Pad(ElementId id = default, string name = null) : base(id, name) { } }
+    /// <summary>A pad (a named value in a patch, a data hub).</summary>
+    public partial class Pad : DataHub { public Pad(ElementId id = default, string name = null) : base(id, name) { } }
 
     /// <summary>A link between two data hubs (pins or pads).</summary>
     public partial class Link : Element
