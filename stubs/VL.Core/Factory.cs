@@ -1,6 +1,6 @@
 // Stand-in for VL.Core (the patch runtime): IVLFactory (services per type: viewers, tooltips, module views ...
 // are registered here by the assembly initializer and asked back by the host), IVLTypeInfo and IVLPropertyInfo
-// (a plain reflection view of a type), and the factory implementation an AppHost owns.
+// (a plain reflection view of a type, a property with its attributes), and the factory implementation an AppHost owns.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -101,7 +101,8 @@ namespace VL.Core
             return null;
         }
 
-        /// <summary>The type, its base classes, then its interfaces, then object.</summary>
+        /// <summary>The type, its base classes, then its interfaces (the most specific first: an interface before
+        /// those it inherits, one that inherits more before one that inherits less), then object.</summary>
         static IEnumerable<Type> SelfAndBases(Type type)
         {
             for (var t = type; t != null && t != typeof(object); t = t.BaseType)
@@ -110,7 +111,7 @@ namespace VL.Core
                 if (t.IsGenericType && !t.IsGenericTypeDefinition)
                     yield return t.GetGenericTypeDefinition();
             }
-            foreach (var i in type.GetInterfaces())
+            foreach (var i in type.GetInterfaces().OrderByDescending(i => i.GetInterfaces().Length))
             {
                 yield return i;
                 if (i.IsGenericType)
@@ -239,7 +240,7 @@ namespace VL.Core
         public override string ToString() => Name;
     }
 
-    public partial class VLPropertyInfo : IVLPropertyInfo
+    public partial class VLPropertyInfo : IVLPropertyInfo, IHasAttributes
     {
         readonly MemberInfo member;
 
@@ -259,6 +260,9 @@ namespace VL.Core
         public IVLTypeInfo DeclaringType { get; }
 
         public IVLTypeInfo Type => new VLTypeInfo(member is FieldInfo f ? f.FieldType : ((PropertyInfo)member).PropertyType);
+
+        /// <summary>The attributes on the field or property (browsable, label, tags ...).</summary>
+        public IReadOnlyList<Attribute> Attributes => member.GetCustomAttributes(true).OfType<Attribute>().ToList();
 
         public object GetValue(object instance)
         {
