@@ -157,6 +157,16 @@ namespace Tests.Viewers
         }
 
         [Fact]
+        public void APatchedObjectIsShownWithItsFields()
+        {
+            var appHost = Host.Create();
+            var link = _MiteBex_.HelpBrowser.MyLink_C.Create(appHost.RootContext.CreateSubContext("Tests", "Link"), "My.Pack", "Basics", "", "HowTo", "Draw.vl", "Draw a circle", "vl", Spread<string>.Empty, false);
+            var shown = Host.Shown(appHost, link);
+            Assert.Contains("Title:", shown);
+            Assert.Contains("\"Draw a circle\"", shown);
+        }
+
+        [Fact]
         public void AChannelIsShownByTheChannelViewerWithItsPath()
         {
             var appHost = Host.Create();

@@ -148,7 +148,8 @@ namespace _CoreLibBasics_._2D.Rectangle
             var c = RN.AnchorPoint(input, Anchor.Center);
             output = RN.FromAnchor(c, new V2(input.Width * scale, input.Height * scale), Anchor.Center);
         }
-        public static void OperatorMultiply_Scale(Rect vector, float scale, out Rect product) => product = new Rect(vector.X * scale, vector.Y * scale, vector.Width * scale, vector.Height * scale);
+        /// <summary>Scales the size around the center, as its caller (the bool widget's box inside its row) means.</summary>
+        public static void OperatorMultiply_Scale(Rect vector, float scale, out Rect product) => Scale_Uniform(vector, scale, out product);
         public static void Translate(Rect input, V2 offset, out Rect output) => output = new Rect(input.X + offset.X, input.Y + offset.Y, input.Width, input.Height);
         public static void Offset(Rect input, V2 offset, out Rect output) => Translate(input, offset, out output);
 

@@ -8,7 +8,7 @@ namespace _System_Reflection_.System.Reflection.IVLPropertyInfo
         public static void TryGetValue<TInstance, TProperty, TValue>(TInstance instance, TProperty property, TValue @default, out TValue value, out bool success)
             where TProperty : VL.Core.IVLPropertyInfo
         {
-            TryGetValue((object)instance, property, @default, out object v, out success);
+            TryGetValue((object)instance, (VL.Core.IVLPropertyInfo)property, (object)@default, out object v, out success);
             success = success && v is TValue;
             value = v is TValue t ? t : @default;
         }
