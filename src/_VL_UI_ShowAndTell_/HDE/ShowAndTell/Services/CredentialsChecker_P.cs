@@ -281,9 +281,11 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services
                     {
                         string profileUrl = account.ProfileUrl;
                         // This starts from the raw input connection, not from the one the response
-                        // region built, so it writes the feed and ends checking without setting
-                        // valid or touching the warning.
-                        global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.IConnection_I feedConnection = accountConnection.SetFeed(profileUrl);
+                        // region built. The account and the response come on thread-pool threads in
+                        // either order, and an account only comes for an accepted token, so it marks
+                        // the connection valid too: a response that came first keeps its effect.
+                        bool isValid = true;
+                        global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.IConnection_I feedConnection = accountConnection.SetIsValid(isValid).SetFeed(profileUrl);
                         bool doneChecking = false;
                         global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.IConnection_I updatedConnection = feedConnection.SetIsChecking(doneChecking);
                         global::VL.Lib.Collections.Spread<global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.IConnection_I> updatedConnections;
