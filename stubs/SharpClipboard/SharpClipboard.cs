@@ -58,35 +58,28 @@ namespace WK.Libraries.SharpClipboardNS
         /// <summary>How often the clipboard is looked at.</summary>
         public static TimeSpan PollInterval { get; set; } = TimeSpan.FromMilliseconds(500);
 
-        System.Windows.Forms.Timer formsTimer;
+        readonly SynchronizationContext loopContext;
         Thread pollThread;
         volatile bool disposed;
         string lastSignature;
 
         public SharpClipboard()
         {
-            lastSignature = SafeSignature(out _, out _);
-            if (Application.MessageLoop)
+            // raised where a clipboard listener window would raise it: on the creating thread when it pumps messages
+            if (Application.MessageLoop) loopContext = SynchronizationContext.Current;
+            // read on an own STA thread (the clipboard wants one), never on the thread of the message loop: that thread
+            // answers for the program's own X selection, so a read there would wait on itself
+            pollThread = new Thread(() =>
             {
-                // the creating thread pumps messages: poll there, like a clipboard listener window would
-                formsTimer = new System.Windows.Forms.Timer { Interval = (int)PollInterval.TotalMilliseconds };
-                formsTimer.Tick += (s, e) => Poll();
-                formsTimer.Start();
-            }
-            else
-            {
-                // the clipboard wants a single-threaded apartment: poll on an own STA thread
-                pollThread = new Thread(() =>
+                lastSignature = SafeSignature(out _, out _);
+                while (!disposed)
                 {
-                    while (!disposed)
-                    {
-                        Thread.Sleep(PollInterval);
-                        if (!disposed) Poll();
-                    }
-                }) { IsBackground = true, Name = "SharpClipboard poll" };
-                pollThread.SetApartmentState(ApartmentState.STA);
-                pollThread.Start();
-            }
+                    Thread.Sleep(PollInterval);
+                    if (!disposed) Poll();
+                }
+            }) { IsBackground = true, Name = "SharpClipboard poll" };
+            pollThread.SetApartmentState(ApartmentState.STA);
+            pollThread.Start();
         }
 
         /// <summary>The window in front: here the active form of this application, or zero when another application is in front.</summary>
@@ -109,8 +102,10 @@ namespace WK.Libraries.SharpClipboardNS
             string signature = SafeSignature(out object content, out ContentTypes? type);
             if (signature == lastSignature) return;
             lastSignature = signature;
-            if (type is ContentTypes contentType && IsObserved(contentType))
-                ClipboardChanged?.Invoke(this, new ClipboardChangedEventArgs(content, contentType));
+            if (!(type is ContentTypes contentType) || !IsObserved(contentType)) return;
+            var args = new ClipboardChangedEventArgs(content, contentType);
+            if (loopContext != null) loopContext.Post(_ => ClipboardChanged?.Invoke(this, args), null);
+            else ClipboardChanged?.Invoke(this, args);
         }
 
         bool IsObserved(ContentTypes type)
@@ -218,12 +213,6 @@ namespace WK.Libraries.SharpClipboardNS
         protected override void Dispose(bool disposing)
         {
             disposed = true;
-            if (disposing)
-            {
-                formsTimer?.Stop();
-                formsTimer?.Dispose();
-                formsTimer = null;
-            }
             base.Dispose(disposing);
         }
     }

@@ -50,7 +50,6 @@ namespace WK.Libraries.SharpClipboardNS
             clipboard = XInternAtom(display, "CLIPBOARD", false);
             targetsAtom = XInternAtom(display, "TARGETS", false);
             incrAtom = XInternAtom(display, "INCR", false);
-            property = XInternAtom(display, "SHARPCLIPBOARD_DATA", false);
         }
 
         /// <summary>The targets the clipboard's owner offers; null when nobody owns the clipboard.</summary>
@@ -80,13 +79,18 @@ namespace WK.Libraries.SharpClipboardNS
             lock (gate) return Convert(XInternAtom(display, target, false));
         }
 
+        /// <summary>Asks the owner for <paramref name="target"/> into the property of the same name on our window, and takes
+        /// only the reply to that request: replies left from earlier reads that timed out are dropped.</summary>
         static byte[] Convert(IntPtr target)
         {
+            property = target;
             XDeleteProperty(display, window, property);
-            Drain();
+            Drain(PropertyNotify);
+            Drain(SelectionNotify);
             XConvertSelection(display, clipboard, target, property, window, IntPtr.Zero);
             XFlush(display);
-            var selection = Wait<XSelectionEvent>(SelectionNotify, e => true);
+            var selection = Wait<XSelectionEvent>(SelectionNotify, e => e.selection == clipboard && e.target == target
+                && (e.property == property || e.property == IntPtr.Zero));
             if (selection == null || selection.Value.property == IntPtr.Zero) return null;
             var first = TakeProperty(out var type, out _);
             if (type != incrAtom) return first;
@@ -145,11 +149,11 @@ namespace WK.Libraries.SharpClipboardNS
             }
         }
 
-        /// <summary>Drops the property notices left from earlier reads (our own deletions).</summary>
-        static void Drain()
+        /// <summary>Drops the notices left from earlier reads (our own deletions, late replies).</summary>
+        static void Drain(int eventType)
         {
             var buffer = Marshal.AllocHGlobal(24 * IntPtr.Size);
-            try { while (XCheckTypedWindowEvent(display, window, PropertyNotify, buffer)) { } }
+            try { while (XCheckTypedWindowEvent(display, window, eventType, buffer)) { } }
             finally { Marshal.FreeHGlobal(buffer); }
         }
 

@@ -156,6 +156,46 @@ namespace Tests.ShowAndTell
         }
 
         [Fact]
+        public void AnImageCopiedAfterTheProgramsOwnCopyAppears()
+        {
+            var png = Path.Combine(Given.TempFolder(), "copied.png");
+            using (var surface = SKSurface.Create(new SKImageInfo(64, 48)))
+            {
+                surface.Canvas.Clear(SKColors.Teal);
+                File.WriteAllBytes(png, surface.Snapshot().Encode().ToArray());
+            }
+            var userData = VL.Lang.PublicAPI.Session.Model.UserAppDataFolder;
+            VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = Given.TempFolder();
+            var appManager = AppManager_C.Create(NodeContext.Default, new BehaviorSubject<RelayConnection_R>(null));
+            VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = userData;
+            using (var window = new System.Windows.Forms.Form())
+            {
+                var appState = new BehaviorSubject<AppState_R>(AppState_R.CreateDefault().SetWindowHandle(window.Handle));
+                var viewState = new BehaviorSubject<MainViewState>(MainViewState.CreateDefault().SetImage(SKImage.FromBitmap(new SKBitmap(30, 20))));
+                var provider = ScreenshotProvider_P.Create(NodeContext.Default, appState, viewState);
+                provider.Update(out var images);
+                using (images.Subscribe(_ => { }))
+                {
+                    // the view's Clipboard button; once Windows Forms handles its messages the program owns the X
+                    // clipboard, and the watcher looks at it a few times
+                    _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.UIHandler_C.Create(NodeContext.Default, appManager, viewState).CopyToClipboard();
+                    System.Windows.Forms.Application.DoEvents();
+                    Thread.Sleep(3000);
+                    using (var xclip = Process.Start(new ProcessStartInfo("xclip", "-quiet -selection clipboard -t image/png -i \"" + png + "\"")
+                        { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+                    {
+                        var clock = Stopwatch.StartNew();
+                        while (viewState.Value.Image?.Width != 64 && clock.Elapsed < TimeSpan.FromSeconds(10))
+                            Thread.Sleep(50);
+                        xclip.Kill();
+                    }
+                }
+
+                Assert.Equal(64, viewState.Value.Image.Width);
+            }
+        }
+
+        [Fact]
         public void ANewImageIsKeptWholeUntilItIsCropped()
         {
             var userData = VL.Lang.PublicAPI.Session.Model.UserAppDataFolder;
