@@ -39,8 +39,8 @@ namespace VL.ImGui.Editors
 
     public static partial class ObjectEditorExtensions
     {
-        /// <summary>The editor drawn disabled (its value shown, not editable).</summary>
-        public static IObjectEditor ToViewOnly(this IObjectEditor editor, object context) => editor == null ? null : new ViewOnlyEditor(editor);
+        /// <summary>The editor drawn disabled (its value shown, not editable) when the context asks for a view only.</summary>
+        public static IObjectEditor ToViewOnly(this IObjectEditor editor, ObjectEditorContext context) => editor == null || !(context?.ViewOnly ?? false) ? editor : new ViewOnlyEditor(editor);
 
         sealed class ViewOnlyEditor : IObjectEditor
         {
@@ -107,7 +107,7 @@ namespace VL.ImGui.Editors
 
 namespace _VL_ImGui_.ImGui.Editors
 {
-    /// <summary>Draws an editor for a channel: context, channel, label, style, flag, factory, flag; outputs the context and whether it was edited.</summary>
+    /// <summary>Draws an editor for a channel: context, channel, label, style, view only, factory, flag; outputs the context and whether it was edited.</summary>
     public partial class ObjectEditor_P : ImGuiProcessNode
     {
         IChannel editedChannel;
@@ -129,7 +129,7 @@ namespace _VL_ImGui_.ImGui.Editors
                 subscription?.Dispose();
                 editedChannel = Channel_In;
                 usedFactory = factory;
-                editor = Channel_In == null ? null : factory.CreateObjectEditor(Channel_In, new ObjectEditorContext(factory, Label_In));
+                editor = Channel_In == null ? null : factory.CreateObjectEditor(Channel_In, new ObjectEditorContext(factory, Label_In, Flag_In));
                 subscription = Channel_In?.Subscribe(_ => changed = true);
                 changed = false;
             }

@@ -79,6 +79,16 @@ namespace Tests.Inspector
         }
 
         [ImGuiFact]
+        public void ClickingABoolPinTogglesThePinInTheSession()
+        {
+            var node = new LiveNode("LFO", "Animation");
+            var reset = node.AddPin("Reset", typeof(bool), true, false);
+            // The Reset checkbox: first pin row, at the start of the value column.
+            TypeInInspector(node, 177, 68, "");
+            Assert.Equal(true, reset.Value);
+        }
+
+        [ImGuiFact]
         public void TypingAPadsDescriptionSetsItsProperty()
         {
             var property = new LiveProperty("Speed") { Description = "How fast." };
