@@ -72,9 +72,9 @@ namespace VL.ImGui.Nodes
             Def(W, "MenuItem", 8, 3, n =>
             {
                 ImGuiNode.TryGetChannelValue<bool>(n.Raw(6), out var selected);
-                if (!(n.Raw(6) is IChannel)) selected = n.Bool(4);
+                if (!(n.Raw(6) is IChannel)) selected = n.Bool(5);
                 var clicked = false;
-                n.Draw(n.Style(7), c => clicked = ImGuiApi.MenuItem(Label(n.Str(2), n), n.Str(3), ref selected, n.Bool(5, true)));
+                n.Draw(n.Style(7), c => clicked = ImGuiApi.MenuItem(Label(n.Str(2), n), n.Str(3), ref selected, n.Bool(4, true)));
                 if (clicked)
                 {
                     ImGuiNode.SetChannelValue(n.Raw(1), System.Reactive.Unit.Default);

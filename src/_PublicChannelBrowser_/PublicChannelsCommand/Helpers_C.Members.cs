@@ -6,7 +6,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
     {
         /// <summary>
         /// Per-frame update from the channel browser. It takes the app host for the helper's node and channel
-        /// state and draws the add popup (region bsk). The other popups of the helper (actions, edit, colour,
+        /// state, draws the add popup (region bsk) and runs the removal of unused channels (region bsn, on each push
+        /// into Remove Unused Channels). The other popups of the helper (actions, edit, colour,
         /// bindings, file dialogs) are regions of the pieces that the Update of the patch drove; that part of the
         /// patch is not among the pieces (which region goes with which Popup node, and their incoming links, are
         /// not known), so they are not drawn from here. The context passes through unchanged.
@@ -35,6 +36,20 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsl);
             __addRegion.PatchCreator = __closure.bsm_ ?? (__closure.bsm_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsm));
             __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addPopupVisible, null, out var __addPopupContext, out _);
+            // Remove Unused Channels: each push runs the region (bsn) that drops the hub's channels no node
+            // accesses (source and target hub are the same hub).
+            var __removeRegion = __customRegion_Itf57u327EoPjVw6UIaxIz ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Itf57u327EoPjVw6UIaxIz = __removeRegion;
+            __removeRegion.BeginChanges();
+            __removeRegion.AddInput("", typeof(System.Reactive.Unit), 0, true);
+            __removeRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+            __removeRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+            __removeRegion.SetInputValues(new object[] { Remove_Unused_Channels });
+            __removeRegion.SetIncomingLinkValues(new object[] { Channel_Hub_In, Channel_Hub_In });
+            __removeRegion.EndChanges();
+            __removeRegion.PatchUpdator = __closure.bsn_ ?? (__closure.bsn_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsn));
+            __removeRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bso);
+            __removeRegion.PatchCreator = __closure.bsp_ ?? (__closure.bsp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsp));
+            __p_Itf57u327EoPjVw6UIaxIz = __p_Itf57u327EoPjVw6UIaxIz.Update(__removeRegion, false, false);
             Context_Out = Context_In;
             return this;
         }
@@ -45,6 +60,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         {
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsk_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsm_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsn_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsp_;
         }
 
         /// <summary>

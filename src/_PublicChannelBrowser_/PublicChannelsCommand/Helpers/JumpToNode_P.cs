@@ -331,7 +331,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 var status_522 = default(VL.ImGui.IStyle);
                 var inputs3 = node_758.Inputs;
                 // The MenuItem inputs are written in this order: context, channel, label,
-                // shortcut, inline flag, disabled flag, selected channel, style. Changing the
+                // shortcut, enabled (inline), selected (disabled), selected channel, style. Changing the
                 // order would feed values into the wrong pins.
                 VL.AppServices.CompilationHelper.WritePin(inputs3[0], ref Context_In_515);
                 VL.AppServices.CompilationHelper.WritePin(inputs3[1], ref channel_516);
@@ -391,8 +391,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 var channel_527 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __if_JaBOSw9Z2oyOOx4NHAU0z6.__monadicValue_JRraZYD9fZ0LmVRCdJ8Wgi);
                 var name_528 = "Jump To Node";
                 var shortcut_529 = "";
-                // Unlike the zero-count item, this item is drawn inline, with true on the inline
-                // pin.
+                // Unlike the zero-count item, this item is enabled, with true on the enabled pin
+                // (inline).
                 var inline_530 = true;
                 var disabled_531 = false;
                 var selectedChannel_532 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_SAC2jIRmfAlOiSKJfofE6s, __if_JaBOSw9Z2oyOOx4NHAU0z6.__monadicValue_SAC2jIRmfAlOiSKJfofE6s);
