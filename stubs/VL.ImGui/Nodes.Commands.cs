@@ -22,7 +22,7 @@ namespace VL.ImGui.Nodes
 
         static partial void RegisterCommands()
         {
-            Def(C, "SameLine", 3, 1, n => n.Draw(null, c => ImGuiApi.SameLine(n.Len(1), n.Len(2, -1f))));
+            Def(C, "SameLine", 3, 1, n => n.Draw(null, c => SameLine(n.Len(1), n.Len(2, -1f))));
             Def(C, "NewLine", 2, 1, n => n.Draw(null, c => ImGuiApi.NewLine()));
             Def(C, "AlignTextToFramePadding", 2, 1, n => n.Draw(null, c => ImGuiApi.AlignTextToFramePadding()));
             Def(C, "SetNextItemWidth", 2, 1, n => n.Draw(null, c => ImGuiApi.SetNextItemWidth(n.Len(1))));
@@ -54,10 +54,10 @@ namespace VL.ImGui.Nodes
             Def(C, "SetScrollHereY", 3, 1, n => n.Draw(null, c => { if (n.Bool(2, true)) ImGuiApi.SetScrollHereY(n.Float(1, 0.5f)); }));
             Def(C, "DragDrop", 4, 2, n => n.Draw(null, c => { }));
 
-            Def(C, "TableNextColumn", 1, 2, n => { var visible = false; n.Draw(null, c => visible = ImGuiApi.TableNextColumn()); n.Out(1, visible); });
-            Def(C, "TableNextRow", 3, 1, n => n.Draw(null, c => ImGuiApi.TableNextRow(n.Flags<ImGuiTableRowFlags>(2), n.Len(1))));
-            Def(C, "TableSetColumnIndex", 2, 2, n => { var ok = false; n.Draw(null, c => ok = ImGuiApi.TableSetColumnIndex(n.Int(1))); n.Out(1, ok); });
-            Def(C, "TableSetupColumn", 4, 1, n => n.Draw(null, c => ImGuiApi.TableSetupColumn(n.Str(1), n.Flags<ImGuiTableColumnFlags>(3), ColumnWidth(n))));
+            Def(C, "TableNextColumn", 1, 2, n => { var visible = false; n.Draw(null, c => { visible = ImGuiApi.TableNextColumn(); cellStart = ImGuiApi.GetCursorScreenPos(); }); n.Out(1, visible); });
+            Def(C, "TableNextRow", 3, 1, n => n.Draw(null, c => { ImGuiApi.TableNextRow(n.Flags<ImGuiTableRowFlags>(2), n.Len(1)); cellStart = ImGuiApi.GetCursorScreenPos(); }));
+            Def(C, "TableSetColumnIndex", 2, 2, n => { var ok = false; n.Draw(null, c => { ok = ImGuiApi.TableSetColumnIndex(n.Int(1)); cellStart = ImGuiApi.GetCursorScreenPos(); }); n.Out(1, ok); });
+            Def(C, "TableSetupColumn", 4, 1, n => n.Draw(null, c => SetupColumn(n.Str(1), n.Flags<ImGuiTableColumnFlags>(3), ColumnWidth(n))));
             Def(C, "TableSetupScrollFreeze", 3, 1, n => n.Draw(null, c => ImGuiApi.TableSetupScrollFreeze(n.Int(1), n.Int(2))));
             Def(C, "TableSetColumnEnabled", 3, 1, n => n.Draw(null, c => ImGuiApi.TableSetColumnEnabled(n.Int(1), n.Bool(2, true))));
             Def(C, "TableHeadersRow", 1, 1, n => n.Draw(null, c => ImGuiApi.TableHeadersRow()));
@@ -116,6 +116,41 @@ namespace VL.ImGui.Nodes
             Value(Q, "IsKeyReleased", n => ImGuiApi.IsKeyReleased(Key(n.Raw(1))), false);
             Value(Q, "IsKeyDown", n => ImGuiApi.IsKeyDown(Key(n.Raw(1))), false);
         }
+
+        /// <summary>Where the table cell begun last starts (screen position).</summary>
+        [ThreadStatic] static System.Numerics.Vector2? cellStart;
+
+        /// <summary>
+        /// ImGui's SameLine; before the first item of a table cell it stays in the cell, at the cell's line, as
+        /// later ImGui versions do (1.89.1 goes back to the line of the item before, in the previous row or cell).
+        /// </summary>
+        static void SameLine(float offsetFromStartX, float spacing)
+        {
+            var cursor = ImGuiApi.GetCursorScreenPos();
+            if (cursor != cellStart) { ImGuiApi.SameLine(offsetFromStartX, spacing); return; }
+            var x = offsetFromStartX != 0 ? offsetFromStartX + Math.Max(spacing, 0) : spacing < 0 ? ImGuiApi.GetStyle().ItemSpacing.X : spacing;
+            ImGuiApi.SetCursorScreenPos(new System.Numerics.Vector2(cursor.X + x, cursor.Y));
+        }
+
+        /// <summary>
+        /// ImGui's TableSetupColumn. When a table's column count changes ImGui keeps the columns' widths by their place,
+        /// so a fixed column new at its place would take the width of the one that was there: it gets its own width.
+        /// </summary>
+        static void SetupColumn(string label, ImGuiTableColumnFlags flags, float width)
+        {
+            ImGuiApi.TableSetupColumn(label, flags, width);
+            var columns = _VL_ImGui_.ImGui.Widgets.Table_P.CurrentColumns;
+            var last = _VL_ImGui_.ImGui.Widgets.Table_P.LastColumns;
+            if (columns == null) return;
+            columns.Add(label);
+            var index = columns.Count - 1;
+            if (last != null && last.Count > 0 && last.Count != ImGuiApi.TableGetColumnCount() && index < last.Count && last[index] != label
+                && width > 0 && !_VL_ImGui_.ImGui.Widgets.Table_P.Stretches(flags))
+                igTableSetColumnWidth(index, width);
+        }
+
+        [System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        static extern void igTableSetColumnWidth(int column, float width);
 
         /// <summary>A column's width (layer units) for fixed columns; a stretch column's weight as is.</summary>
         static float ColumnWidth(ImGuiNode n)

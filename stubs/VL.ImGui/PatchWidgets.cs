@@ -219,6 +219,10 @@ namespace _VL_ImGui_.ImGui.Widgets
         /// <summary>The flags of the table whose region is running (TableSetupColumn reads its sizing policy).</summary>
         [ThreadStatic] internal static ImGuiTableFlags CurrentFlags;
 
+        /// <summary>The labels of the columns of the table whose region is running: set up so far, and last frame.</summary>
+        [ThreadStatic] internal static System.Collections.Generic.List<string> CurrentColumns, LastColumns;
+        System.Collections.Generic.List<string> columnLabels;
+
         /// <summary>Whether a column with these flags stretches (its width is a weight) as ImGui decides it: by the
         /// column's own policy, else by the table's (stretch unless it is fixed or scrolls horizontally).</summary>
         internal static bool Stretches(ImGuiTableColumnFlags columnFlags)
@@ -239,10 +243,12 @@ namespace _VL_ImGui_.ImGui.Widgets
                 var flags = a.Flags<ImGuiTableFlags>();
                 if (ImGuiApi.BeginTable(Id(a.Label), columns, flags, ImGuiConversions.ToImGui(a.Get<SVector2>()), ImGuiConversions.ToImGui(a.Get<float>())))
                 {
-                    var outer = CurrentFlags;
+                    var outer = (CurrentFlags, CurrentColumns, LastColumns);
                     CurrentFlags = flags;
+                    LastColumns = columnLabels;
+                    CurrentColumns = columnLabels = new System.Collections.Generic.List<string>();
                     try { RegionRunner.Run(a.Region); }
-                    finally { CurrentFlags = outer; ImGuiApi.EndTable(); }
+                    finally { (CurrentFlags, CurrentColumns, LastColumns) = outer; ImGuiApi.EndTable(); }
                 }
             });
             return this;
