@@ -32,6 +32,10 @@ namespace VL.ImGui
             var io = ImGuiApi.GetIO();
             io.ConfigFlags |= ImGuiConfigFlags.NavEnableKeyboard;
             unsafe { io.NativePtr->IniFilename = null; }
+            // Skia maps a triangle's texture coordinates onto it and drops those that lie on one line, as ImGui's
+            // lines drawn from the atlas' baked line texture do (a check mark, one-pixel borders): lines are built as
+            // plain geometry instead.
+            io.Fonts.Flags |= ImFontAtlasFlags.NoBakedLines;
             ImGuiApi.StyleColorsDark();
             if (previous != IntPtr.Zero)
                 ImGuiApi.SetCurrentContext(previous);
