@@ -161,10 +161,10 @@ namespace VL.Lib.Reactive
 
         public static IChannel<T> CreateDefault<T>() => new Channel<T>();
 
-        /// <summary>A channel for values of the given type, holding the type's default.</summary>
+        /// <summary>A channel for values of the given type, holding the type's default (no type: ArgumentNullException).</summary>
         public static IChannel CreateChannelOfType(Type type)
         {
-            var channelType = typeof(Channel<>).MakeGenericType(type ?? typeof(object));
+            var channelType = typeof(Channel<>).MakeGenericType(type);
             return (IChannel)Activator.CreateInstance(channelType);
         }
 

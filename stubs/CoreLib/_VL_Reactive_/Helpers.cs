@@ -26,7 +26,7 @@ namespace _VL_Reactive_.Reactive
 
         /// <summary>A new channel holding values of the type, seen as a channel of objects.</summary>
         public static IChannel<object> OfType(Type type)
-            => AsObjectChannel(global::VL.Lib.Reactive.Channel.CreateChannelOfType(type ?? typeof(object)));
+            => AsObjectChannel(global::VL.Lib.Reactive.Channel.CreateChannelOfType(type));
 
         public static void Set<T>(IChannel<T> channel, T value, string author)
         {
