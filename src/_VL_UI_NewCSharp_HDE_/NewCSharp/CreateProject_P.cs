@@ -208,14 +208,14 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 				var __v_5xOzupcZVgkZhvmc5p29ng = __pin_group_Input_go6DJABUd2QLlNJ1GNHAT.Commit();
 				VL.Lib.IO.Path __v_2VyVeTORK5MfRbjEBdzdhY;
 				// The destination is "Properties\AssemblyInfo.cs" under the created folder. The
-				// subfolder is part of the relative name, not created separately here.
+				// subfolder is part of the relative name; the copy below creates it.
 				_CoreLibBasics_.IO._Operations_.MakePath(__v_ONOCF6uZV0K98aXbCf4beY, __v_5xOzupcZVgkZhvmc5p29ng, out __v_2VyVeTORK5MfRbjEBdzdhY);
 				var __pin_group_Input_go6DJABUd2QLlNJ1GNHAD = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(__if_Fl7goqJe9xOQJcpFbhIdAV.__pin_group_Input_In_SHOvVfu8YlRQUZSkCyYyGf, 1);
 				__pin_group_Input_go6DJABUd2QLlNJ1GNHAD.Add(__v_acHZTJT0qLQNmatEMMxbfs);
 				var __v_3u1h0Ab56GRpqWlRiu71Ho = __pin_group_Input_go6DJABUd2QLlNJ1GNHAD.Commit();
 				VL.Lib.IO.Path __v_uwKTUboaObcaprL7cRZT4Y;
 				_CoreLibBasics_.IO._Operations_.MakePath(__v_tB7X0W1QcmyOn7ovTSSQ2F, __v_3u1h0Ab56GRpqWlRiu71Ho, out __v_uwKTUboaObcaprL7cRZT4Y);
-				bool __v_LpmkiHghWlFTwzbP0aGbA1 = false;
+				bool __v_LpmkiHghWlFTwzbP0aGbA1 = true;
 				VL.Lib.IO.Path __v_QlQRpUkrObcLrMkeGSoryQ;
 				VL.Lib.IO.Path __v_AyC2McC9gghPj2onM8zyfw;
 				// AssemblyInfo is copied from the same template base as the other files.

@@ -86,30 +86,22 @@ namespace _CoreLibBasics_.IO.Path
             created = true;
         }
 
-        /// <summary>Copies a file (or a folder with everything in it) into the destination folder.</summary>
         /// <summary>
         /// Copies the file (or folder) to the destination path (into it, when it is an existing folder); creates the
-        /// destination's folder if asked. Outputs the source and the new path (empty when the copy failed).
+        /// destination's folder if asked. Outputs the source and the new path. A copy that fails throws, as File.Copy
+        /// does (no source, no destination folder, no access).
         /// </summary>
         public static void Copy(LibPath source, LibPath destination, bool createDestinationFolder, out LibPath sourceOut, out LibPath newPath)
         {
             sourceOut = source;
-            newPath = LibPath.Default;
-            try
-            {
-                var src = V(source);
-                var target = V(destination);
-                if (target.Length == 0) return;
-                if (SysDirectory.Exists(target)) target = SysPath.Combine(target, SysPath.GetFileName(src.TrimEnd(SysPath.DirectorySeparatorChar, SysPath.AltDirectorySeparatorChar)));
-                var folder = SysPath.GetDirectoryName(target);
-                if (createDestinationFolder && !string.IsNullOrEmpty(folder)) SysDirectory.CreateDirectory(folder);
-                if (SysFile.Exists(src)) SysFile.Copy(src, target, true);
-                else if (SysDirectory.Exists(src)) CopyFolder(src, target);
-                else return;
-                newPath = new LibPath(target);
-            }
-            catch (global::System.IO.IOException) { }
-            catch (global::System.UnauthorizedAccessException) { }
+            var src = V(source);
+            var target = V(destination);
+            if (SysDirectory.Exists(target)) target = SysPath.Combine(target, SysPath.GetFileName(src.TrimEnd(SysPath.DirectorySeparatorChar, SysPath.AltDirectorySeparatorChar)));
+            var folder = SysPath.GetDirectoryName(target);
+            if (createDestinationFolder && !string.IsNullOrEmpty(folder)) SysDirectory.CreateDirectory(folder);
+            if (SysDirectory.Exists(src)) CopyFolder(src, target);
+            else SysFile.Copy(src, target, true);
+            newPath = new LibPath(target);
         }
 
         static void CopyFolder(string source, string target)
