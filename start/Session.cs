@@ -102,7 +102,7 @@ namespace Start
                 var pad = model.Add(new LiveDataHub((string)p["name"], type, false, p["value"]?.ToObject(type))
                 {
                     Id = NodeId((string)p["name"]), DocumentName = document?.Name ?? "", PatchName = document?.Name ?? "",
-                    AssociatedProperty = new LiveProperty((string)p["name"]) { Description = (string)p["description"] ?? "" }
+                    AssociatedProperty = new LiveProperty((string)p["name"]) { Description = (string)p["description"] ?? "", TypeAnnotation = VL.Lang.Symbols.TypeSymbol.Render(type) }
                 });
                 document?.Canvas.AddChild(pad.ModelElement);
                 if ((bool?)p["selected"] == true)

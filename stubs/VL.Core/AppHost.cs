@@ -36,6 +36,8 @@ namespace VL.Core
                 PresetFolder = System.IO.Path.Combine(AppBasePath, "Presets"),
                 ChannelHub = Services.GetService<VL.Core.Reactive.IChannelHub>(),
             });
+            // The transitions of this app's channels (a service of the app control library): made when first asked for.
+            Services.RegisterService(() => new _AppControl_.Application.Transitions.TransitionsRuntime_C());
         }
 
         /// <summary>

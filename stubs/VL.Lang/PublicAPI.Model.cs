@@ -287,6 +287,8 @@ namespace VL.Lang.PublicAPI
 
         static IOptional Make(object value, Type type)
         {
+            // The inspector hands in the optional its editor edits: its value is stored.
+            if (value is IOptional optional) { type = type ?? optional.Type; value = optional.Value; }
             type = type ?? value?.GetType() ?? typeof(object);
             var optionalType = typeof(Optional<>).MakeGenericType(type);
             if (value == null || !type.IsInstanceOfType(value))

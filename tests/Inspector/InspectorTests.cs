@@ -89,6 +89,16 @@ namespace Tests.Inspector
         }
 
         [ImGuiFact]
+        public void ShowingAPadLeavesItsPropertysDefaultAsItWas()
+        {
+            // A pad whose property has no default (nor a known type) yet, shown for a few frames.
+            var property = new LiveProperty("Speed");
+            var pad = new LiveDataHub("Speed", typeof(float), false, 2.5f) { AssociatedProperty = property };
+            TypeInInspector(pad, 1, 1, "");
+            Assert.False(property.GetDefault(null, null).HasValue);
+        }
+
+        [ImGuiFact]
         public void TypingAPadsDescriptionSetsItsProperty()
         {
             var property = new LiveProperty("Speed") { Description = "How fast." };
