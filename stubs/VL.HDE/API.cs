@@ -38,7 +38,7 @@ namespace VL.HDE
         public static Channel<uint> ActiveCanvasStream => Model.ActiveCanvasId;
         /// <summary>The selected elements now.</summary>
         public static Spread<object> CurrentSelection => Model.CurrentSelection.Cast<object>().ToSpread();
-        public static IObservable<Spread<ILiveElement>> GetSelectedElementsInActiveCanvas() => Model.Selection;
+        public static IObservable<Spread<ILiveElement>> GetSelectedElementsInActiveCanvas() => Session.GetSelectedElementsInActiveCanvas();
         public static IReadOnlyDictionary<string, VL.Model.Document> LoadedAndCompiledDocuments => Model.Documents;
         public static Channel<ImmutableHashSet<Message>> LatestMessagesFromCompiler => Model.CompilerMessages;
         public static Channel<ImmutableHashSet<Message>> LatestMessagesFromAllRuntimes => Model.RuntimeMessages;

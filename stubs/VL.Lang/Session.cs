@@ -257,7 +257,13 @@ namespace VL.Lang.PublicAPI
             set => Model.FilterHelpBrowserForNode = value;
         }
 
-        public static IObservable<Spread<ILiveElement>> GetSelectedElementsInActiveCanvas() => Model.Selection;
+        /// <summary>The selection as the editor hands it on: on its UI thread (the app host's synchronization context, where
+        /// there is one), so a new listener gets the current selection after the frame in which it subscribed.</summary>
+        public static IObservable<Spread<ILiveElement>> GetSelectedElementsInActiveCanvas()
+        {
+            var ui = VL.Core.AppHost.Current?.SynchronizationContext;
+            return ui != null ? System.Reactive.Linq.Observable.ObserveOn(Model.Selection, ui) : Model.Selection;
+        }
 
         public static Spread<PackageDescription> InstalledVLPackages(bool includeSourcePackages) => Model.InstalledPackages(includeSourcePackages);
 

@@ -136,12 +136,13 @@ namespace VL.Lib.Reactive
             if (!ReferenceEquals(source, this.source) || reset)
             {
                 this.source = source;
+                // An error ends the stream but not the patch: the value stays (HoldLatestError is the node that reports it).
                 subscription.Disposable = source?.Subscribe(v =>
                 {
                     value = v;
                     HasValue = true;
                     Interlocked.Increment(ref received);
-                });
+                }, _ => { });
             }
             onData = Interlocked.Exchange(ref received, 0) > 0;
             return value;

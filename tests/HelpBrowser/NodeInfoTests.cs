@@ -3,7 +3,6 @@ using System.Linq;
 using VL.Core;
 using VL.Lang.PublicAPI;
 using Xunit;
-using _MiteBex_.HelpBrowser;
 
 namespace Tests.HelpBrowser
 {
@@ -15,31 +14,39 @@ namespace Tests.HelpBrowser
         {
             var session = Session.Model;
             Session.Model = new SessionModel();
+            // LFO is selected in the editor before the help browser is opened.
+            var node = Session.Model.Add(new LiveNode("LFO", "Animation"));
+            node.AddPin("Period", typeof(float), true, 1.5f);
+            Session.Model.Select(node);
             var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            // The editor's UI thread, as the start's message loop gives it.
+            appHost.SynchronizationContext = new System.Windows.Forms.WindowsFormsSynchronizationContext();
             try
             {
                 using (appHost.MakeCurrent())
                 {
-                    var node = Session.Model.Add(new LiveNode("LFO", "Animation"));
-                    node.AddPin("Period", typeof(float), true, 1.5f);
-
-                    // The browser shows Learn > Node Info with Follow on; LFO is selected in the editor, and GetNode takes
-                    // the selection into the browser's state.
-                    State_P.Create(appHost.RootContext.CreateSubContext("Tests", "State")).Update(out var state);
+                    // The browser shows Learn > Node Info.
+                    var app = _VL_UI_HelpBrowser_.HelpBrowser.App_P.Create(appHost.RootContext.CreateSubContext("Tests", "App"));
+                    app.__p_State.Update(out var state);
                     state.Data_(out var browserState);
-                    state.SetData(browserState.SetMainMenu("Learn").SetSubmenu("Node Info").SetFollowMode(true, false));
-                    var getNode = GetNode_P.Create(appHost.RootContext.CreateSubContext("Tests", "GetNode")).Update(state);
-                    Session.Model.Select(node);
-                    getNode.Update(state);
+                    state.SetData(browserState.SetMainMenu("Learn").SetSubmenu("Node Info"));
+                    var content = new System.Reactive.Subjects.BehaviorSubject<_MiteBex_.HelpBrowser.ContentData_R>(_MiteBex_.HelpBrowser.ContentData_R.CreateDefault());
+                    var focused = VL.Lib.Reactive.Channel.Create(true);
+                    VL.Model.Node shown = null;
+                    Assert.True(Env.Until(() => shown != null, () =>
+                    {
+                        app = app.Update(focused, content, out _);
+                        state.Data_(out var current);
+                        current.Split(out _, out _, out _, out shown, out _, out _);
+                    }));
 
                     // The Node Info page's rows for the node in the state.
-                    state.Data_(out browserState);
-                    browserState.Split(out _, out _, out _, out var shown, out _, out _);
                     var info = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo.GetNodeInfo_P.Create(appHost.RootContext.CreateSubContext("Tests", "GetNodeInfo"));
                     info.Update(shown, out var rows, out _, out _);
                     var shownRows = rows.ToArray();
                     Assert.Contains(Tuple.Create("Node Name", "LFO"), shownRows);
                     Assert.Contains(Tuple.Create("Category", "Animation"), shownRows);
+                    app.Dispose();
                 }
             }
             finally
