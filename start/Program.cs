@@ -8,7 +8,7 @@
 // Command line:
 //   Start.exe [name ...] [--key Ctrl+Shift+F2] [--packages <folder>] [--settings <file.json>]
 //             [--hover-value type:value] [--hover-pin type:value] [--frames N] [--screenshot <file.png>] [--list]
-//   name          runs the command with that label (e.g. "About", "Debug", "Show && Tell")
+//   name          runs the menu's command with that label (e.g. "About", "Debug", "Show && Tell")
 //   --key         hands a key press to the commands, as if pressed in the editor
 //   --packages    folder of installed packages (the PackagesFolder setting)
 //   --settings    JSON file with setting values (FontSize, Theme, ...)
@@ -21,7 +21,7 @@
 //   --frames N    closes after N frames (for scripted runs under Xvfb)
 //   --screenshot  before closing, draws the layer of every open Skia window into a PNG
 //                 (file.png, file-1.png, ...)
-//   --list        prints the commands (label and shortcut) after the first frame
+//   --list        prints the menu's commands (label and shortcut) after the first frame
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -130,7 +130,7 @@ namespace Start
             Session.Model.Hover(hoverPin ? pin : pin.Value);
         }
 
-        /// <summary>The host's own small window: lists the commands and takes key presses.</summary>
+        /// <summary>The host's own small window: lists the menu's commands and takes key presses.</summary>
         sealed class HostForm : Form
         {
             readonly ListBox list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
@@ -148,7 +148,7 @@ namespace Start
 
             public void ShowCommands()
             {
-                var lines = Command.All.Select(c => c.Label + "\t" + KeysText(c.Shortcut)).ToArray();
+                var lines = Command.Menu.Select(c => c.Label + "\t" + KeysText(c.Shortcut)).ToArray();
                 if (!lines.SequenceEqual(list.Items.Cast<string>()))
                 {
                     list.Items.Clear();
@@ -239,7 +239,7 @@ namespace Start
                     {
                         host.ShowCommands();
                         if (options.List)
-                            foreach (var c in Command.All)
+                            foreach (var c in Command.Menu)
                                 Console.WriteLine($"{c.Label}\t{KeysText(c.Shortcut)}");
                         foreach (var keys in options.Keys)
                             if (!Command.HandleKey(keys))

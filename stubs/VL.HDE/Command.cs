@@ -1,7 +1,7 @@
-// Stand-in for VL.HDE.Command (the host editor's command registry): a command has a label, an
-// enabled and a visible flag and a key combination. It fires its observable when its key
-// combination is pressed (the start hands key presses in through Command.HandleKey) or when the
-// host runs it by name (Command.Run, as the editor's menu would).
+// Stand-in for VL.HDE.Command (the host editor's command registry): a command has a label, a
+// visible flag (whether the editor's menu lists it), a key combination and an enabled flag. It
+// fires its observable when its key combination is pressed (the start hands key presses in through
+// Command.HandleKey) or when the host runs it by name (Command.Run, as the editor's menu would).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,8 +28,9 @@ namespace VL.HDE
         public bool Visible { get; private set; } = true;
         public VL.Lib.IO.Keys Shortcut { get; private set; }
 
-        /// <summary>Takes this frame's label, flags and shortcut; Executed fires when the command runs.</summary>
-        public void Update(string label, bool enabled, VL.Lib.IO.Keys shortcut, bool visible, out IObservable<bool> executed)
+        /// <summary>Takes this frame's label, flags and shortcut; Executed fires when the command runs.
+        /// A command that is not visible stays out of the menu; its shortcut still runs it.</summary>
+        public void Update(string label, bool visible, VL.Lib.IO.Keys shortcut, bool enabled, out IObservable<bool> executed)
         {
             Label = label ?? "";
             Enabled = enabled;
@@ -68,13 +69,16 @@ namespace VL.HDE
             return any;
         }
 
-        /// <summary>Runs the commands with the given name, as the editor's menu would. The name is
+        /// <summary>The commands the editor's menu lists (the visible ones), in the order they were created.</summary>
+        public static IReadOnlyList<Command> Menu => All.Where(c => c.Visible).ToList();
+
+        /// <summary>Runs the commands of the menu with the given name, as the editor's menu would. The name is
         /// compared with the label ignoring case, '&amp;' mnemonics and spaces. Returns true if one ran.</summary>
         public static bool Run(string name)
         {
             var wanted = Normalize(name);
             var any = false;
-            foreach (var command in All)
+            foreach (var command in Menu)
             {
                 if (wanted.Length > 0 && Normalize(command.Label) == wanted)
                     any |= command.Execute();
@@ -82,8 +86,8 @@ namespace VL.HDE
             return any;
         }
 
-        /// <summary>The names (labels) of the commands alive, for listing them.</summary>
-        public static IReadOnlyList<string> Names => All.Select(c => c.Label).ToList();
+        /// <summary>The names (labels) of the commands in the menu, for listing them.</summary>
+        public static IReadOnlyList<string> Names => Menu.Select(c => c.Label).ToList();
 
         static string Normalize(string s)
         {

@@ -47,6 +47,33 @@ namespace Tests.Root
             }
         }
 
+        [ImGuiFact]
+        public void NewInspectorsShortcutOpensOneMoreInspectorAndStaysOutOfTheMenu()
+        {
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var root = _VL_HDE_.HDE.VL_HDEApplication_P.Create(appHost.RootContext);
+                try
+                {
+                    root = root.Update();
+                    Assert.DoesNotContain("New Inspector", Command.Menu.Select(c => c.Label));
+                    Assert.Contains("Inspector", Command.Menu.Select(c => c.Label));
+                    var inspectors = root.__p_QPgL1wIXNvuLCb8MYGIMUX.__p_D4kzIzCgXnyMQrD3m9b6IL;
+                    for (var i = 1; i <= 2; i++)
+                    {
+                        Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.I));
+                        root = root.Update();
+                        Assert.Equal(i, inspectors.Windows.Count);
+                    }
+                }
+                finally
+                {
+                    ((IDisposable)root).Dispose();
+                }
+            }
+        }
+
         /// <summary>Stands in for the pin's element viewer (LiveDataHubViewer_C, whose tooltip calls WPF, which
         /// Mono lacks): shows the pin's value with the value viewer the initializer registered.</summary>
         sealed class PinValueViewer : IElementViewer
