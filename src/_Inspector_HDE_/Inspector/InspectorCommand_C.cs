@@ -127,7 +127,7 @@ namespace _Inspector_HDE_.Inspector
             var keys_16 = mod1_4 | key1_5;
             System.IObservable<System.Boolean> isAvailable_17;
             {
-                // The label, the enabled flag and the key combination are passed on every Update;
+                // The label, the visible (in the menu) flag and the key combination are passed on every Update;
                 // isAvailable is the observable that fires when the command is triggered and
                 // drives the ForEach below.
                 __p_MIRHaQf4OgmOm8jEMoxiVt.Update(Label_2, true, keys_16, true, out isAvailable_17);
@@ -203,8 +203,8 @@ namespace _Inspector_HDE_.Inspector
             var keys_49 = mod1_48 | mod4_12;
             System.IObservable<System.Boolean> isAvailable_50;
             {
-                // Unlike the first command, the second boolean comes from a static slot that
-                // starts out false, so this command gets false where the first gets true.
+                // Unlike the first command, the second boolean (visible) comes from a static slot that
+                // starts out false: New Inspector stays out of the menu and runs by its shortcut.
                 __p_NhZON5vJ2TLNCH7XlbOlru.Update(windowName_20, bang_14, keys_49, true, out isAvailable_50);
             }
             var Input_51 = __p_D4kzIzCgXnyMQrD3m9b6IL;
