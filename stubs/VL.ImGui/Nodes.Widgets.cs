@@ -69,16 +69,19 @@ namespace VL.ImGui.Nodes
                 n.Out(2, selected);
             });
 
+            // Context, channel, label, shortcut, enabled, toggle, selected (channel), style. A toggle shows the
+            // selected channel as its check mark and flips it on a click; a plain action shows none.
             Def(W, "MenuItem", 8, 3, n =>
             {
-                ImGuiNode.TryGetChannelValue<bool>(n.Raw(6), out var selected);
-                if (!(n.Raw(6) is IChannel)) selected = n.Bool(5);
+                var toggle = n.Bool(5);
+                var selected = false;
+                if (toggle) ImGuiNode.TryGetChannelValue<bool>(n.Raw(6), out selected);
                 var clicked = false;
-                n.Draw(n.Style(7), c => clicked = ImGuiApi.MenuItem(Label(n.Str(2), n), n.Str(3), ref selected, n.Bool(4, true)));
+                n.Draw(n.Style(7), c => clicked = ImGuiApi.MenuItem(Label(n.Str(2), n), n.Str(3), selected, n.Bool(4, true)));
                 if (clicked)
                 {
                     ImGuiNode.SetChannelValue(n.Raw(1), System.Reactive.Unit.Default);
-                    ImGuiNode.SetChannelValue(n.Raw(6), selected);
+                    if (toggle) ImGuiNode.SetChannelValue(n.Raw(6), selected = !selected);
                 }
                 n.Out(1, clicked);
                 n.Out(2, selected);

@@ -84,6 +84,7 @@ namespace _VL_ImGui_.ImGui.Widgets
     public partial class Popup_P : ImGuiProcessNode
     {
         bool wasOpen;
+        float itemsWidth;
         public Popup_P(NodeContext nodeContext) : base(nodeContext) { }
         public static Popup_P Create(NodeContext nodeContext) => new Popup_P(nodeContext);
         public static Popup_P CreateDefault() => new Popup_P(null);
@@ -103,10 +104,18 @@ namespace _VL_ImGui_.ImGui.Widgets
                     if (pos != default(SVector2)) ImGuiApi.SetNextWindowPos(ImGuiConversions.ToImGui(pos));
                     ImGuiApi.OpenPopup(id);
                 }
+                // A popup is as wide as its items (measured last frame), also when a size was set for it.
+                ImGuiApi.SetNextWindowSizeConstraints(new NVector2(itemsWidth, 0), new NVector2(float.MaxValue, float.MaxValue));
                 isOpen = ImGuiApi.BeginPopup(id, a.Flags<ImGuiWindowFlags>());
                 if (isOpen)
                 {
-                    try { RegionRunner.Run(a.Region); }
+                    try
+                    {
+                        ImGuiApi.BeginGroup();
+                        try { RegionRunner.Run(a.Region); }
+                        finally { ImGuiApi.EndGroup(); }
+                        itemsWidth = ImGuiApi.GetItemRectSize().X + 2 * ImGuiApi.GetStyle().WindowPadding.X;
+                    }
                     finally { ImGuiApi.EndPopup(); }
                 }
                 if (wasOpen && !isOpen && channel != null && channel.Value) channel.Value = false;
