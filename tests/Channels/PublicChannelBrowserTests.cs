@@ -102,6 +102,142 @@ namespace Tests.Channels
         }
     }
 
+    public class PresetColumnMenuTests
+    {
+        sealed class AppInstance : PatchedObject
+        {
+            public AppInstance(NodeContext context) : base(context, NewIdentity()) { }
+        }
+
+        // The browser (Ctrl+F4) on an app with the example session's channels; its Presets column shown, one preset
+        // column added whose preset holds the Enabled channel, widened so that its "..." shows; then the test's clicks.
+        // Gives the app's folder (presets, layout file) to the check after the clicks.
+        static void WithPresetColumn(System.Action<System.Action<float, float>> clicks, System.Action<string> check)
+        {
+            var session = VL.Lang.PublicAPI.Session.Model;
+            VL.Lang.PublicAPI.Session.Model = new VL.Lang.PublicAPI.SessionModel();
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcb-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            var app = new AppHost("MyApp", folder);
+            var hub = app.Services.GetService<IChannelHub>();
+            hub.TryAddChannel("Scene.Light.Intensity", typeof(float)).Object = 0.8f;
+            hub.TryAddChannel("Scene.Title", typeof(string)).Object = "Intro";
+            hub.TryAddChannel("Enabled", typeof(bool)).Object = true;
+            var canvas = new VL.Lang.PublicAPI.LiveCanvas(1001, "MyApp") { Element = new VL.Model.Document(System.IO.Path.Combine(folder, "MyApp.vl")).Canvas };
+            VL.Lang.PublicAPI.Session.Model.SetActiveCanvas(canvas);
+            app.App = new AppInstance(app.RootContext);
+            canvas.Data.Value = app.App;
+
+            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var command = _PublicChannelBrowser_.__auto.PublicChannelsCommand_C.Create(appHost.RootContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "LEyrPDnWkwTK6jLrZjDBzE"));
+                void Frames(int count)
+                {
+                    for (var i = 0; i < count; i++)
+                    {
+                        VL.Lib.Animation.FrameClock.Of(appHost).Advance();
+                        command = command.Update();
+                        System.Windows.Forms.Application.DoEvents();
+                    }
+                }
+                try
+                {
+                    command = command.Update();
+                    Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F4));
+                    Frames(5);
+                    var window = command.__p_PIyOMmYG8XyQFlbdMyS3ct.Windows.OfType<SkiaWindow>().Single();
+                    var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
+                    void Move(float x, float y) { window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Stride.Core.Mathematics.Vector2(x, y), area)); Frames(2); }
+                    // A click as the window gets it under Mono: down, click, up.
+                    void Click(float x, float y)
+                    {
+                        var at = new Stride.Core.Mathematics.Vector2(x, y);
+                        Move(x, y);
+                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        Frames(2);
+                        window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, System.Windows.Forms.MouseButtons.Left, 1));
+                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        Frames(2);
+                    }
+                    Click(390, 18);     // the column chooser's Presets button
+                    Click(371, 48);     // "+": a preset column, Untitled1
+                    Click(371, 88);     // its cell of Enabled: the preset holds Enabled
+                    // Drag the column's right border out, so that its header shows the "..." button.
+                    Move(466, 107);
+                    window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(new Stride.Core.Mathematics.Vector2(466, 107), area, System.Windows.Forms.MouseButtons.Left));
+                    Frames(2);
+                    foreach (var x in new[] { 500, 560, 620, 654 })
+                        Move(x, 107);
+                    window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(new Stride.Core.Mathematics.Vector2(654, 107), area, System.Windows.Forms.MouseButtons.Left));
+                    Frames(2);
+                    clicks(Click);
+                    Frames(5);
+                    check(folder);
+                }
+                finally
+                {
+                    command.Dispose();
+                    VL.Lang.PublicAPI.Session.Model = session;
+                    System.IO.Directory.Delete(folder, true);
+                }
+            }
+        }
+
+        static string Stored(string folder, string preset) => System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "Presets", preset + ".json"));
+
+        [ImGuiFact]
+        public void CaptureAdvancedAllVisibleStoresEveryVisibleChannel()
+        {
+            WithPresetColumn(click =>
+            {
+                click(485, 66);     // the column's "..."
+                click(540, 80);     // Capture Advanced: its popup names the preset Untitled2
+                click(659, 151);    // All Visible
+                click(560, 199);    // OK
+            }, folder =>
+            {
+                var stored = Stored(folder, "Untitled2");
+                Assert.Contains("\"Enabled\"", stored);
+                Assert.Contains("\"Scene.Light.Intensity\"", stored);
+                Assert.Contains("\"Scene.Title\"", stored);
+            });
+        }
+
+        [ImGuiFact]
+        public void DeletingTheFirstPresetSwitchesItsColumnToTheNext()
+        {
+            WithPresetColumn(click =>
+            {
+                click(666, 48);     // "+": a second column, Untitled2
+                click(666, 168);    // its cell of Title: the preset holds Scene.Title
+                click(485, 66);     // the first column's "..."
+                click(510, 132);    // Delete: Untitled1, the first of the presets
+            }, folder =>
+            {
+                Assert.False(System.IO.File.Exists(System.IO.Path.Combine(folder, "Presets", "Untitled1.json")));
+                var layout = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "MyApp.pcb"));
+                Assert.DoesNotContain("Untitled1", layout);
+                Assert.Contains("\"Index\":0,\"Preset\":\"Untitled2\"", layout);
+            });
+        }
+
+        [ImGuiFact]
+        public void DeletingTheOnlyPresetGivesItsColumnANewName()
+        {
+            WithPresetColumn(click =>
+            {
+                click(485, 66);     // the column's "..."
+                click(510, 132);    // Delete: Untitled1, the only preset
+            }, folder =>
+            {
+                var layout = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "MyApp.pcb"));
+                Assert.DoesNotContain("Untitled1", layout);
+                Assert.Contains("\"Index\":0,\"Preset\":\"Untitled2\"", layout);
+            });
+        }
+    }
+
     public class ChannelTreeTests
     {
         static IDictionary<string, IChannel<object>> Channels(params string[] paths)

@@ -118,10 +118,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var __presets = __input_H5qkNfBTCMIPQJPLJF3mzO.GetPresetNames(out var __presetNames);
             _VL_Collections_.Collections.Spread._Operations_.FromSequence<System.String>(__presetNames, out var __presetNameSpread);
             _VL_Collections_.Collections.Spread._Operations_.IndexOf<System.String>(__presetNameSpread, __presetName, out int __presetIndex);
-            // The test is strictly greater than zero. A preset found at index 0, like one not
-            // found at all (-1), takes the else branch. That branch deletes it without touching
-            // any column.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(__presetIndex, 0, out bool __presetFound);
+            // A preset found at any index, 0 included, is found; one not found at all (-1) takes
+            // the else branch, which deletes it without touching any column.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(__presetIndex, -1, out bool __presetFound);
             string __presetToDelete;
             // The cached branch state is restored each call. It holds the last committed column
             // spread, which is reused as the builder's backing store.

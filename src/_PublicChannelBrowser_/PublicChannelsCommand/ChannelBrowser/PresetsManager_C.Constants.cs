@@ -42,13 +42,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 
         // preset operations
         public static int __slot_JJe0d4SGtmzPv5d4jZSTnj = -1;
-        public static int __slot_UI6Ubn1v58oPiriiMISN9I = 0;
-        public static int __slot_C7lu4g2bw1tPn0xywJdZOh = 1;
+        public static int __slot_UI6Ubn1v58oPiriiMISN9I = 1; // store mode: the popup's All Visible radio writes 1
+        public static int __slot_C7lu4g2bw1tPn0xywJdZOh = 0; // capture mode: its Only Included radio writes 0
         public static int __slot_S8BhX7LF7EDMqU1vxEz9e0 = 0;
         public static int __slot_JaW0jiQcFGaNBUBOyNsTpA = 0;
         public static bool __slot_UGG2qDM2TgROSaV9Lc5wwD = true;
         public static bool __slot_UxoghbBfk8yNn5xAXXmnCJ = false;
-        public static int __slot_GVV6rktZuVwLLOiHXlS4qg = 0;
+        public static int __slot_GVV6rktZuVwLLOiHXlS4qg = 1; // DeletePreset: another preset is left when more than one exists
         public static bool __slot_DeQfoBx62X5MsA99DulOWe = true;
         public static string __slot_VbSjKSOksU7NrxDf9EntRd = "";
 
