@@ -55,8 +55,8 @@ namespace VL.ImGui.Nodes
                 var changed = false;
                 n.Draw(n.Style(3), c => changed = ImGuiApi.Checkbox(Label(n.Str(2), n), ref value));
                 if (changed) ImGuiNode.SetChannelValue(n.Raw(1), value);
-                n.Out(1, value);
-                n.Out(2, changed);
+                n.Out(1, changed);
+                n.Out(2, value);
             });
 
             Def(W, "Selectable", 6, 3, n =>
@@ -197,8 +197,9 @@ namespace VL.ImGui.Nodes
             }));
         }
 
-        /// <summary>A label made unique per node when it is empty (ImGui needs an id).</summary>
-        internal static string Label(string label, object node) => string.IsNullOrEmpty(label) ? "##" + node.GetHashCode() : label;
+        /// <summary>The label with the node's own id after "##" (ImGui shows only what is before it), so widgets
+        /// of equal labels in different nodes are told apart.</summary>
+        internal static string Label(string label, object node) => label + "##" + node.GetHashCode();
 
         /// <summary>ImGui treats % in format strings; text is shown as is.</summary>
         internal static string Escape(string text) => (text ?? "").Replace("%", "%%");

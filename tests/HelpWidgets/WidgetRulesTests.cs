@@ -1,6 +1,11 @@
+using System.Collections.Generic;
 using SkiaSharp;
 using Stride.Core.Mathematics;
+using VL.AppServices.CompilerServices.CustomRegion;
 using VL.Core;
+using VL.Lib.Collections;
+using VL.Lib.IO.Notifications;
+using VL.Skia;
 using Xunit;
 using _HelpbrowserMWidgets_;
 using _HelpbrowserMWidgets_.HelpBrowser.Widgets;
@@ -35,6 +40,53 @@ namespace Tests.HelpWidgets
         {
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget._Operations_.AdjustValue<float, __AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(5f, 0.5f, up, down, out var value);
             Assert.Equal(expected, value);
+        }
+
+        [ImGuiFact]
+        public void OfTwoIconButtonsWithOneTitleTheSecondBangsOnItsClick()
+        {
+            // Two of the channel browser's icon buttons with one title, as the header buttons of two preset columns.
+            var first = _PublicChannelBrowser_.__auto.IconButton_P.Create(NodeContext.Default);
+            var second = _PublicChannelBrowser_.__auto.IconButton_P.Create(NodeContext.Default);
+            var icon = new SKPictureRecorder();
+            icon.BeginRecording(new SKRect(0, 0, 16, 16)).DrawCircle(8, 8, 6, new SKPaint());
+            var picture = icon.EndRecording();
+            var secondBanged = false;
+            var secondCenter = new Vector2(-1, -1);
+            // The buttons take their colours from the theme a Send (Local) region around them sends, as in the browser.
+            var region = new CustomRegion();
+            region.BeginChanges();
+            region.AddInput("", typeof(_VL_Themes_.Graphics.Themes.ColorTheme_R));
+            region.SetInputValues(_VL_Themes_.Graphics.Themes.ColorTheme_R.CreateDefault());
+            region.EndChanges();
+            region.PatchCreator = (IReadOnlyList<object> inputs, out object state, out Spread<object> outputs) => { state = null; outputs = Spread<object>.Empty; };
+            region.PatchUpdator = (object state, IReadOnlyList<object> inputs, IReadOnlyList<object> links, out object newState, out Spread<object> outputs) =>
+            {
+                first = first.Update(null, null, "Capture", picture, default, default, false, false, true, out var afterFirst, out _, out _);
+                second = second.Update(afterFirst, null, "Capture", picture, default, default, false, false, true, out _, out var bang, out _);
+                var min = ImGuiNET.ImGui.GetItemRectMin();
+                var max = ImGuiNET.ImGui.GetItemRectMax();
+                secondCenter = new Vector2((min.X + max.X) / 2, (min.Y + max.Y) / 2);
+                secondBanged |= bang;
+                newState = null;
+                outputs = Spread<object>.Empty;
+            };
+            var send = _CoreLibBasics_.Control.Send_Local_P.Create(NodeContext.Default);
+            var layer = new VL.ImGui.Skia.ImGuiLayer { Widgets = c => send.Update(region) };
+            using (var surface = SKSurface.Create(new SKImageInfo(300, 200)))
+            using (layer)
+            {
+                var caller = CallerInfo.InRenderer(300, 200, surface.Canvas);
+                var area = new Vector2(300, 200);
+                layer.Render(caller);
+                layer.Notify(new MouseMoveNotification(secondCenter, area), caller);
+                layer.Render(caller);
+                layer.Notify(new MouseDownNotification(secondCenter, area, System.Windows.Forms.MouseButtons.Left), caller);
+                layer.Render(caller);
+                layer.Notify(new MouseUpNotification(secondCenter, area, System.Windows.Forms.MouseButtons.Left), caller);
+                layer.Render(caller);
+            }
+            Assert.True(secondBanged);
         }
     }
 }

@@ -107,5 +107,18 @@ namespace Tests.Inspector
             TypeInInspector(pad, 200, 360, "Steps per second.");
             Assert.Equal("Steps per second.", property.Description);
         }
+
+        [ImGuiFact]
+        public void ClickingAPadsReadOnlyFlagSetsItAndLeavesTheOtherFlagsAsThePropertyHoldsThem()
+        {
+            var property = new LiveProperty("Speed") { TypeAnnotation = "Float32", Description = "How fast." };
+            var pad = new LiveDataHub("Speed", typeof(float), false, 2.5f) { AssociatedProperty = property };
+            // The Read-Only box, third of the four flags below Widget.
+            TypeInInspector(pad, 176, 222, "");
+            Assert.True(property.IsReadOnly);
+            Assert.True(property.CanBePublished);
+            Assert.True(property.Browsable);
+            Assert.False(property.DontSerialize);
+        }
     }
 }
