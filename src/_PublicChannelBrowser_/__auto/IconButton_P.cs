@@ -225,8 +225,8 @@ namespace _PublicChannelBrowser_.__auto
             // position that was aligned to frame padding.
             global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(buttonInputs[0], ref cursorContext);
             global::VL.AppServices.CompilationHelper.WritePin<global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>>(buttonInputs[1], ref channel);
-            // The title doubles as the ImGui item label. Two buttons with the same title in one
-            // ImGui ID scope would therefore share an ID.
+            // The title doubles as the ImGui item label; the InvisibleButton node adds its own id
+            // to it, so buttons of equal titles (e.g. in two preset columns) stay apart.
             global::VL.AppServices.CompilationHelper.WritePin<string>(buttonInputs[2], ref title);
             global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Vector2>(buttonInputs[3], ref size);
             global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiButtonFlags>(buttonInputs[4], ref buttonFlags);
