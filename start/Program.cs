@@ -1,9 +1,9 @@
 // The start: does the host editor's part and no more. It makes the runtime's app host, runs the
 // assembly initializer of src (which registers viewers and services), creates the root node
-// (which creates the nine commands), updates it once a frame on the WinForms loop, hands key
-// presses to the commands (VL.HDE.Command.HandleKey), runs the commands named on its command line
-// (VL.HDE.Command.Run), as the editor's menu would, and shows the tooltip of the session's hovered
-// element (VL.HDE.Tooltips).
+// (which creates the commands: nine in the menu and New Inspector), updates it once a frame on
+// the WinForms loop, hands key presses to the commands (VL.HDE.Command.HandleKey), runs the
+// commands named on its command line (VL.HDE.Command.Run), as the editor's menu would, and shows
+// the tooltip of the session's hovered element (VL.HDE.Tooltips).
 //
 // Command line:
 //   Start.exe [name ...] [--key Ctrl+Shift+F2] [--packages <folder>] [--settings <file.json>]

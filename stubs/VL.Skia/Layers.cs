@@ -106,6 +106,19 @@ namespace VL.Skia
         /// <summary>Applies a transformation of the layer's own space (relative to the current world space).</summary>
         public CallerInfo PushTransformation(SKMatrix relative) => WithTransformation(Transformation.PreConcat(relative));
 
+        /// <summary>Puts the change of space from this caller to <paramref name="child"/> on the canvas, relative to its
+        /// current matrix, so that transformations a caller put on the canvas itself are kept (as a wrapper layer does).</summary>
+        public void ConcatSpaceOf(CallerInfo child)
+        {
+            if (Transformation.TryInvert(out var inverse))
+            {
+                var relative = inverse.PreConcat(child.Transformation);
+                Canvas.Concat(ref relative);
+            }
+            else
+                Canvas.SetMatrix(child.Transformation);
+        }
+
         /// <summary>A notification as seen in this caller's world space.</summary>
         public INotification Transform(INotification notification)
             => notification is NotificationWithPosition p ? p.WithWorldToPixel(Transformation) : notification;
@@ -157,17 +170,11 @@ namespace VL.Skia
             var tweaked = Apply(caller);
             var canvas = caller?.Canvas;
             if (canvas == null || tweaked.Transformation == caller.Transformation) { Input?.Render(tweaked); return; }
-            // A tweak that changes the space is applied to the canvas, relative to its current matrix (as a wrapper layer does).
+            // A tweak that changes the space is applied to the canvas.
             canvas.Save();
             try
             {
-                if (caller.Transformation.TryInvert(out var inverse))
-                {
-                    var relative = inverse.PreConcat(tweaked.Transformation);
-                    canvas.Concat(ref relative);
-                }
-                else
-                    canvas.SetMatrix(tweaked.Transformation);
+                caller.ConcatSpaceOf(tweaked);
                 Input?.Render(tweaked);
             }
             finally { canvas.Restore(); }
@@ -204,14 +211,7 @@ namespace VL.Skia
             {
                 if (BoundsOverride is RectangleF r)
                     canvas.ClipRect(new SKRect(r.Left, r.Top, r.Right, r.Bottom));
-                // The space is applied relative to the canvas' current matrix (as a wrapper layer does).
-                if (caller.Transformation.TryInvert(out var inverse))
-                {
-                    var relative = inverse.PreConcat(child.Transformation);
-                    canvas.Concat(ref relative);
-                }
-                else
-                    canvas.SetMatrix(child.Transformation);
+                caller.ConcatSpaceOf(child);
                 Input.Render(child);
             }
             finally { canvas.Restore(); }

@@ -66,15 +66,7 @@ namespace _VL_Skia_.Graphics.Skia
             canvas.Save();
             try
             {
-                // Apply the change of space relative to the canvas' current matrix, so that
-                // transformations a caller put on the canvas itself are kept.
-                if (caller.Transformation.TryInvert(out var inverse))
-                {
-                    var relative = inverse.PreConcat(child.Transformation);
-                    canvas.Concat(ref relative);
-                }
-                else
-                    canvas.SetMatrix(child.Transformation);
+                caller.ConcatSpaceOf(child);
                 Clip(canvas, child);
                 Input.Render(child);
             }

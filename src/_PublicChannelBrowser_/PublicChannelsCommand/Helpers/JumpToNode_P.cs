@@ -331,7 +331,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 var status_522 = default(VL.ImGui.IStyle);
                 var inputs3 = node_758.Inputs;
                 // The MenuItem inputs are written in this order: context, channel, label,
-                // shortcut, enabled (inline), selected (disabled), selected channel, style. Changing the
+                // shortcut, enabled (inline), toggle (disabled), selected channel, style. Changing the
                 // order would feed values into the wrong pins.
                 VL.AppServices.CompilationHelper.WritePin(inputs3[0], ref Context_In_515);
                 VL.AppServices.CompilationHelper.WritePin(inputs3[1], ref channel_516);

@@ -128,13 +128,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             global::VL.ImGui.IStyle style = null;
             var inputs = __p_N3EGGxSngzqMYqmEN86G6d__in__.Inputs;
             // Input pins follow the MenuItem layout: context, channel, label, shortcut, enabled,
-            // selected, selected channel, style. Writing them out of order would feed values to
+            // toggle, selected channel, style. Writing them out of order would feed values to
             // the wrong pins.
             VL.AppServices.CompilationHelper.WritePin(inputs[0], ref __vl_context__in__);
             VL.AppServices.CompilationHelper.WritePin(inputs[1], ref __monadicValue_CkUQgKEOXNwOGanON1JsMC__in__);
             VL.AppServices.CompilationHelper.WritePin(inputs[2], ref Fle8skDXMlxNCW45D4Ujtj);
-            // An empty shortcut (hovered), enabled (handleDrag) true and selected (handleDrop)
-            // false is the same fixed setup for all four items.
+            // An empty shortcut (hovered), enabled (handleDrag) true and toggle (handleDrop)
+            // false (a plain action) is the same fixed setup for all four items.
             VL.AppServices.CompilationHelper.WritePin(inputs[3], ref hovered);
             VL.AppServices.CompilationHelper.WritePin(inputs[4], ref handleDrag);
             VL.AppServices.CompilationHelper.WritePin(inputs[5], ref handleDrop);
