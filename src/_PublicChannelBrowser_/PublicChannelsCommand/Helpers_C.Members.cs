@@ -18,6 +18,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         {
             App_Host = App_Host_In;
             var __closure = __addClosure ?? (__addClosure = new hu() { bpa = this, nc_123 = __GetContext__() });
+            // PART-C-1: Save To File (UlEOZ) and Flush (QwZr)
+            // PART-D-1: bindings: ReactOnMainThread LVCQ, ForEach CawK, __if_B6Oz, Window RgOC, ReactOnMainThread PrH9
+            // PART-B-1: ForEach HQsU (position of the next popups)
+            // PART-C-2: add channel popup (Os7bv, MByI), add folder popup (GJBJ, Imeb)
+            // PART-B-2: edit channel popup (QNyv, TKjl)
+            // PART-A-1: remove channel (BSjJ)
             // The add popup: a push into Add Popup (the parent path; "" from the "+" row adds at the root) makes
             // it visible; its region (bsk) offers Channel / Folder and then draws the matching add dialog for the
             // pushed parent path on the channel hub.
@@ -50,6 +56,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __removeRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bso);
             __removeRegion.PatchCreator = __closure.bsp_ ?? (__closure.bsp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsp));
             __p_Itf57u327EoPjVw6UIaxIz = __p_Itf57u327EoPjVw6UIaxIz.Update(__removeRegion, false, false);
+            // PART-A-2: remove folder (CE9u)
+            // PART-B-3: colour popup (OkQ2, HA2T)
+            // PART-A-3: actions menu (BjvA, Nxhe, F6Gk)
+            // PART-D-2: file dialogs (HoldLatest, FileDialogSave, __if_H1Qp, HoldLatest, FileDialogOpen, __if_OIAP)
             Context_Out = Context_In;
             return this;
         }
@@ -62,6 +72,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsm_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsn_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsp_;
+            // PART-A-FIELDS
+            // PART-B-FIELDS
+            // PART-C-FIELDS
+            // PART-D-FIELDS
         }
 
         /// <summary>
