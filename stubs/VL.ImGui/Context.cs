@@ -36,12 +36,43 @@ namespace VL.ImGui
             // lines drawn from the atlas' baked line texture do (a check mark, one-pixel borders): lines are built as
             // plain geometry instead.
             io.Fonts.Flags |= ImFontAtlasFlags.NoBakedLines;
+            // ImGui's clipboard is the system's, as ImGui's own clipboard functions give on Windows.
+            io.SetClipboardTextFn = Marshal.GetFunctionPointerForDelegate(setClipboardText);
+            io.GetClipboardTextFn = Marshal.GetFunctionPointerForDelegate(getClipboardText);
             ImGuiApi.StyleColorsDark();
             if (previous != IntPtr.Zero)
                 ImGuiApi.SetCurrentContext(previous);
         }
 
         public IntPtr Handle => handle;
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        delegate void SetClipboardTextFn(IntPtr userData, IntPtr text);
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        delegate IntPtr GetClipboardTextFn(IntPtr userData);
+
+        static readonly SetClipboardTextFn setClipboardText = (userData, text) =>
+        {
+            var length = 0;
+            while (Marshal.ReadByte(text, length) != 0) length++;
+            var bytes = new byte[length];
+            Marshal.Copy(text, bytes, 0, length);
+            if (length > 0) System.Windows.Forms.Clipboard.SetText(System.Text.Encoding.UTF8.GetString(bytes));
+            else System.Windows.Forms.Clipboard.Clear();
+        };
+
+        // The text last handed to ImGui stays allocated until the next read.
+        static IntPtr clipboardText;
+
+        static readonly GetClipboardTextFn getClipboardText = userData =>
+        {
+            var bytes = System.Text.Encoding.UTF8.GetBytes((System.Windows.Forms.Clipboard.GetText() ?? "") + "\0");
+            Marshal.FreeHGlobal(clipboardText);
+            clipboardText = Marshal.AllocHGlobal(bytes.Length);
+            Marshal.Copy(bytes, 0, clipboardText, bytes.Length);
+            return clipboardText;
+        };
 
         /// <summary>Where primitives (Rect, Line, Circle, Text) go; set by SetDrawList.</summary>
         public DrawList DrawList { get; set; } = DrawList.Window;

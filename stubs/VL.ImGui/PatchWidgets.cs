@@ -283,13 +283,44 @@ namespace _VL_ImGui_.ImGui.Widgets
                 if (collapsedChannel != null && collapsedChannel.Value == open) collapsedChannel.Value = !open;
                 if (open)
                 {
+                    // A query after the node (IsItemHovered, IsItemClicked) asks about the node, not about the last item
+                    // its region drew: the node's item is made the last item again.
+                    var node = LastItem.Get();
                     try { RegionRunner.Run(a.Region); }
-                    finally { if ((a.Flags<ImGuiTreeNodeFlags>() & ImGuiTreeNodeFlags.NoTreePushOnOpen) == 0) ImGuiApi.TreePop(); }
+                    finally { if ((a.Flags<ImGuiTreeNodeFlags>() & ImGuiTreeNodeFlags.NoTreePushOnOpen) == 0) ImGuiApi.TreePop(); node.Set(); }
                 }
             });
             Is_Open_Out = open;
             return this;
         }
+    }
+
+    /// <summary>ImGui's last item (its id, flags, status and rectangle), read and set again through cimgui.</summary>
+    struct LastItem
+    {
+        uint id;
+        int flags;
+        int status;
+        Rect rect;
+
+        public static LastItem Get() => new LastItem { id = igGetItemID(), flags = igGetItemFlags(), status = igGetItemStatusFlags(), rect = new Rect { Min = ImGuiApi.GetItemRectMin(), Max = ImGuiApi.GetItemRectMax() } };
+
+        public void Set() => igSetLastItemData(id, flags, status, rect);
+
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+        struct Rect { public NVector2 Min, Max; }
+
+        [System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        static extern int igGetItemFlags();
+
+        [System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        static extern uint igGetItemID();
+
+        [System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        static extern int igGetItemStatusFlags();
+
+        [System.Runtime.InteropServices.DllImport("cimgui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        static extern void igSetLastItemData(uint id, int flags, int status, Rect rect);
     }
 
     public partial class TreeNode_EjYpTTolO9NPsY4kl9ctGr : TreeNode_P

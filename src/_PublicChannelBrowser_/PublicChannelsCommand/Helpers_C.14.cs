@@ -324,9 +324,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     commentRegion.EndChanges();
                     // The updater and creator delegates are cached in fields on first use and
                     // reused afterward. The disposer is built again on every call.
-                    commentRegion.PatchUpdator = bqe ?? (bqe = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(bta));
-                    commentRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(bte);
-                    commentRegion.PatchCreator = bqg ?? (bqg = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(btf));
+                    commentRegion.PatchUpdator = bqe ?? (bqe = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__Tick__));
+                    commentRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__Dispose__1);
+                    commentRegion.PatchCreator = bqg ?? (bqg = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__InitOrRestore__1));
                     comment = comment.Update(commentRegion);
 
                     // The branch menu items continue from the Context left by the third separator,

@@ -66,14 +66,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static System.StringComparison __v_VECOhHaR7xMOrkKM7h3q3l = System.StringComparison.Ordinal;
 
         // actions menu (Helpers_C.14.cs)
-        public static string __slot_JyBDGsMrWAAOI03B3H3UzM = "Edit Channel";
-        public static string __slot_U0zqZei9qgqPmTB6FcgnYY = "Color";
+        public static string __slot_JyBDGsMrWAAOI03B3H3UzM = "Color...";
+        public static string __slot_U0zqZei9qgqPmTB6FcgnYY = "Copy Path";
         public static string __slot_AHtVcDMMYvDNTaMD5GMDJf = "Copy Values";
         public static string __slot_NfmzzmQ9iyQLpnoR2T0eVO = "Paste Values";
-        public static string __slot_G08PJdV16v2P3rRsYtnQSz = "Jump to Node";
-        public static string __slot_NzFrcLmNwvQMGNCqMQBoir = "Remove";
-        public static string __slot_Kj88vJHOXyrMXctp8Pm4YW = "With Children";
-        public static string __slot_QK00OlzSYrCOBYtqG9mtSc = "Without Children";
+        public static string __slot_G08PJdV16v2P3rRsYtnQSz = "Save Values...";
+        public static string __slot_NzFrcLmNwvQMGNCqMQBoir = "Load Values...";
+        public static string __slot_Kj88vJHOXyrMXctp8Pm4YW = "Remove Folder";
+        public static string __slot_QK00OlzSYrCOBYtqG9mtSc = "Remove Channel";
         public static VL.Lib.Reactive.IChannel<bool> __v_NEOl5wMV536MFkEInbWmRg = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
         public static VL.Lib.Reactive.IChannel<bool> __v_KfMtBXXtXhENeRffI0r2NS = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
         public static VL.Lib.Reactive.IChannel<bool> __v_KfaqLszLBRNO22PPaHFSaw = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
@@ -84,11 +84,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static VL.Lib.Reactive.IChannel<bool> __v_SZv95fBEWAYMeZXAwI773D = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
         public static VL.Lib.Reactive.IChannel<bool> __v_AGvKns6yc8GMMsVdeQNiaj = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
 
-        // main menu (Helpers_C.15.cs)
-        public static string __slot_IlKZXcMxX5oMKM4ygj5jdq = "File";
-        public static string __slot_ILFKUA7mOz6MWKfiueg0Od = "Remove Unused Channels";
-        public static string __slot_NeldzRrW7Z1NBzkV9MXXss = "Save";
-        public static string __slot_LfmzCYX5C4GQGdnNXoBg6M = "Load";
+        // actions menu: its Add menu and Edit item (Helpers_C.15.cs)
+        public static string __slot_IlKZXcMxX5oMKM4ygj5jdq = "Add";
+        public static string __slot_ILFKUA7mOz6MWKfiueg0Od = "Edit...";
+        public static string __slot_NeldzRrW7Z1NBzkV9MXXss = "Add Channel...";
+        public static string __slot_LfmzCYX5C4GQGdnNXoBg6M = "Add Folder...";
         public static Stride.Core.Mathematics.Vector2 __v_TTO9ZQHXVvSO4inhmOG5r5 = new Stride.Core.Mathematics.Vector2(0f, 0f);
         public static VL.Lib.Reactive.IChannel<bool> __v_Qdtbfb2st8tMgYQSIbbfrA = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
         public static VL.Lib.Reactive.IChannel<bool> __v_MINIAo0dwJEPdWcK6sj47Z = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();

@@ -24,6 +24,21 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             // PART-C-2: add channel popup (Os7bv, MByI), add folder popup (GJBJ, Imeb)
             // PART-B-2: edit channel popup (QNyv, TKjl)
             // PART-A-1: remove channel (BSjJ)
+            // Remove Channel: each push (the actions menu's remove item on a channel row) runs the region (bse)
+            // that removes the channel of the row the menu was opened on from the hub.
+            Item.Path_(out string __itemPath);
+            var __removeChannelRegion = __customRegion_BSjJZNDJioLLfRhTilR2bh ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_BSjJZNDJioLLfRhTilR2bh = __removeChannelRegion;
+            __removeChannelRegion.BeginChanges();
+            __removeChannelRegion.AddInput("", typeof(System.Reactive.Unit), 0, true);
+            __removeChannelRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+            __removeChannelRegion.AddIncomingLink(typeof(string), 1);
+            __removeChannelRegion.SetInputValues(new object[] { Remove_Channel });
+            __removeChannelRegion.SetIncomingLinkValues(new object[] { Channel_Hub_In, __itemPath });
+            __removeChannelRegion.EndChanges();
+            __removeChannelRegion.PatchUpdator = __closure.bse_ ?? (__closure.bse_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bse));
+            __removeChannelRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsf);
+            __removeChannelRegion.PatchCreator = __closure.bsg_ ?? (__closure.bsg_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsg));
+            __p_BSjJZNDJioLLfRhTilR2bh = __p_BSjJZNDJioLLfRhTilR2bh.Update(__removeChannelRegion, false, false);
             // The add popup: a push into Add Popup (the parent path; "" from the "+" row adds at the root) makes
             // it visible; its region (bsk) offers Channel / Folder and then draws the matching add dialog for the
             // pushed parent path on the channel hub.
@@ -57,8 +72,56 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __removeRegion.PatchCreator = __closure.bsp_ ?? (__closure.bsp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsp));
             __p_Itf57u327EoPjVw6UIaxIz = __p_Itf57u327EoPjVw6UIaxIz.Update(__removeRegion, false, false);
             // PART-A-2: remove folder (CE9u)
+            // Remove Folder: each push (the actions menu's remove item on a folder row) runs the region (bsq)
+            // that removes every channel under the folder of that row (source and target hub are the same hub).
+            var __removeFolderRegion = __customRegion_CE9uM9KiU1wN60WasxKtzQ ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_CE9uM9KiU1wN60WasxKtzQ = __removeFolderRegion;
+            __removeFolderRegion.BeginChanges();
+            __removeFolderRegion.AddInput("", typeof(System.Reactive.Unit), 0, true);
+            __removeFolderRegion.AddIncomingLink(typeof(PublicChannelItem_C), 0);
+            __removeFolderRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+            __removeFolderRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 2);
+            __removeFolderRegion.SetInputValues(new object[] { Remove_Folder });
+            __removeFolderRegion.SetIncomingLinkValues(new object[] { Item, Channel_Hub_In, Channel_Hub_In });
+            __removeFolderRegion.EndChanges();
+            __removeFolderRegion.PatchUpdator = __closure.bsq_ ?? (__closure.bsq_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsq));
+            __removeFolderRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsr);
+            __removeFolderRegion.PatchCreator = __closure.bss_ ?? (__closure.bss_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bss));
+            __p_CE9uM9KiU1wN60WasxKtzQ = __p_CE9uM9KiU1wN60WasxKtzQ.Update(__removeFolderRegion, false, false);
             // PART-B-3: colour popup (OkQ2, HA2T)
             // PART-A-3: actions menu (BjvA, Nxhe, F6Gk)
+            // The actions menu: a push into Actions Popup (the mouse position of a right click on a row, after
+            // SetChannelProperties gave the row's colour channel and item) makes it visible there; its region (bsz)
+            // draws the items for that item: jump to node, colour, copy path, copy and paste values, save and load
+            // values, the Add menu and Edit, and remove (the folder when the item has children, else the channel).
+            __p_BjvAwBfVtSNPRuPk7JJt0N = __p_BjvAwBfVtSNPRuPk7JJt0N.Update(Actions_Popup, out VL.Lib.Reactive.IChannel<bool> __actionsVisible, out VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2> __actionsPosition);
+            __p_Nxhe4IpQ9ytLCGLahotFx1 = __p_Nxhe4IpQ9ytLCGLahotFx1.Update(Context_In, __actionsVisible, new Stride.Core.Mathematics.Vector2(16f, 0f), out VL.ImGui.Context __actionsSizedContext);
+            var __actionsRegion = __customRegion_F6GkbRGSGgFMLjJywcyf6f ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_F6GkbRGSGgFMLjJywcyf6f = __actionsRegion;
+            __actionsRegion.BeginChanges();
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<System.Reactive.Unit>), 0);
+            __actionsRegion.AddIncomingLink(typeof(string), 1);
+            __actionsRegion.AddIncomingLink(typeof(PublicChannelItem_C), 2);
+            __actionsRegion.AddIncomingLink(typeof(PublicChannelItem_C), 3);
+            __actionsRegion.AddIncomingLink(typeof(PublicChannelItem_C), 4);
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 5);
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<PublicChannelItem_C>), 6);
+            __actionsRegion.AddIncomingLink(typeof(PublicChannelItem_C), 7);
+            __actionsRegion.AddIncomingLink(typeof(_VL_Reactive_.Reactive.UndoRedo_C), 8);
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>), 9);
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<System.Reactive.Unit>), 10);
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 11);
+            __actionsRegion.AddIncomingLink(typeof(string), 12);
+            __actionsRegion.AddIncomingLink(typeof(string), 13);
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 14);
+            __actionsRegion.AddIncomingLink(typeof(PublicChannelItem_C), 15);
+            __actionsRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<System.Reactive.Unit>), 16);
+            __actionsRegion.AddIncomingLink(typeof(PublicChannelItem_C), 17);
+            __actionsRegion.SetInputValues(System.Array.Empty<object>());
+            __actionsRegion.SetIncomingLinkValues(new object[] { Color_Popup, __itemPath, Item, Item, Item, FileSaveDialog, FileLoadDialog, Item, UndoRedo, Edit_Channel_Popup, Remove_Channel, Add_Channel_Popup, __itemPath, __itemPath, Add_Folder_Popup, Item, Remove_Folder, Item });
+            __actionsRegion.EndChanges();
+            __actionsRegion.PatchUpdator = __closure.bsz_ ?? (__closure.bsz_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsz));
+            __actionsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.__Dispose__2);
+            __actionsRegion.PatchCreator = __closure.__InitOrRestore__2_ ?? (__closure.__InitOrRestore__2_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.__InitOrRestore__2));
+            __p_F6GkbRGSGgFMLjJywcyf6f = __p_F6GkbRGSGgFMLjJywcyf6f.Update((VL.Core.PublicAPI.ICustomRegion)__actionsRegion, __actionsSizedContext, "", __actionsPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __actionsVisible, null, out _, out _);
             // PART-D-2: file dialogs (HoldLatest, FileDialogSave, __if_H1Qp, HoldLatest, FileDialogOpen, __if_OIAP)
             Context_Out = Context_In;
             return this;
@@ -73,6 +136,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsn_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsp_;
             // PART-A-FIELDS
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bse_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsg_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsq_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bss_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsz_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator __InitOrRestore__2_;
             // PART-B-FIELDS
             // PART-C-FIELDS
             // PART-D-FIELDS

@@ -79,7 +79,8 @@ namespace _VL_Reactive_.Reactive.Channel
         // A Unit channel only signals: its held value runs nothing, each push runs the patch (a popup or an apply
         // region must not run at the start, and a second push of the same Unit must run it again). Likewise the
         // start value of a Channel node is held, not pushed: inputs holding only such values wait for a push
-        // (a popup's show channel starts with a value but must not open it).
+        // (a popup's show channel starts with a value but must not open it). A push runs the patch also when it
+        // repeats the value held (a second right click at the same place opens the actions menu again).
         bool subscribing;
         internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> HeldStart = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
 
@@ -120,7 +121,7 @@ namespace _VL_Reactive_.Reactive.Channel
                 // The patch runs for values: a channel that holds none (null) yet does not run it.
                 var hasValues = r.InputValues.Where((v, i) => v is IChannel && inputs[i] == null).Count() == 0;
                 var startOnly = !pushed && r.InputValues.Any() && r.InputValues.All(v => v is IChannel && HeldStart.TryGetValue(v, out _));
-                if (r.InputValues.Any(v => v is IChannel<System.Reactive.Unit>) ? pushed : changed && hasValues && !startOnly)
+                if (r.InputValues.Any(v => v is IChannel<System.Reactive.Unit>) ? pushed : (changed || pushed) && hasValues && !startOnly)
                 {
                     lastInputs = inputs;
                     var outs = r.Update(inputs);
