@@ -105,10 +105,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                         VL.Lib.Reactive.IChannel<object> iq;
                         _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<string, VL.Lib.Reactive.IChannel<object>>(@in[io], out ip, out iq);
                         bool ir;
-                        // The hub argument is null here, so the removal does not go through the
-                        // hub read at line 75; each key taken from that hub's dictionary is
-                        // removed by name.
-                        _AppControl_.Application.ChannelHub._Operations_.TryRemoveChannel((VL.Core.Reactive.IChannelHub)null, ip, out ir);
+                        _AppControl_.Application.ChannelHub._Operations_.TryRemoveChannel(ii, ip, out ir);
                         im = im + 1;
                     }
                     stateOutput_170 = ij;

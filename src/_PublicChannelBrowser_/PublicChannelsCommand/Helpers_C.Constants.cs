@@ -50,7 +50,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static ImGuiNET.ImGuiChildFlags __v_UCT48gUpW5jOeVBEZAdUgF = ImGuiNET.ImGuiChildFlags.None;
         public static ImGuiNET.ImGuiWindowFlags __v_ErSwAn4GJfxL7nuSlLm26H = ImGuiNET.ImGuiWindowFlags.None;
         public static string __slot_Q5YWZ1lNFjtLRzQzs8h6bm = "";
-        public static bool __slot_RsPVZtUkrBjQHUG4ZpWalR = false;
+        public static bool __slot_RsPVZtUkrBjQHUG4ZpWalR = true;
         public static ImGuiNET.ImGuiSelectableFlags __slot_SG9cfsVyXckMohjGs4g82n = ImGuiNET.ImGuiSelectableFlags.DontClosePopups;
         public static string __slot_RxgGfBhRX85O6EPYvxdz3H = "Channel";
         public static string __slot_PtGKTTsCs76Lyf0rRen3uB = "Folder";

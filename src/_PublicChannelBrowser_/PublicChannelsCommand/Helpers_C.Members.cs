@@ -19,17 +19,84 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             App_Host = App_Host_In;
             var __closure = __addClosure ?? (__addClosure = new hu() { bpa = this, nc_123 = __GetContext__() });
             // PART-C-1: Save To File (UlEOZ) and Flush (QwZr)
+            // Save To File and Flush are the channels of the Channel nodes KZ27 and Hxxop: a push into Save To File
+            // writes the hub's channel list to Channels.txt in the app's folder (WriteChannelList), a push into
+            // Flush removes every channel of the hub (bqm).
+            __p_KZ27C5VZxMvPAGhKe2RUIY = __p_KZ27C5VZxMvPAGhKe2RUIY.Channel_(out Save_To_File);
+            var __saveRegion = __customRegion_UlEOZEwluMNL4vkLvFXbDN ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_UlEOZEwluMNL4vkLvFXbDN = __saveRegion;
+            __saveRegion.BeginChanges();
+            __saveRegion.AddInput("", typeof(System.Reactive.Unit), 0, true);
+            __saveRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+            __saveRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+            __saveRegion.SetInputValues(new object[] { Save_To_File });
+            __saveRegion.SetIncomingLinkValues(new object[] { Channel_Hub_In, Channel_Hub_In });
+            __saveRegion.EndChanges();
+            __saveRegion.PatchUpdator = __closure.WriteChannelList_ ?? (__closure.WriteChannelList_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.WriteChannelList));
+            __saveRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bqj);
+            __saveRegion.PatchCreator = __closure.bqk_ ?? (__closure.bqk_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bqk));
+            __p_UlEOZEwluMNL4vkLvFXbDN = __p_UlEOZEwluMNL4vkLvFXbDN.Update(__saveRegion, false, false);
+            __p_HxxopPEevstPMHtmlXnznJ = __p_HxxopPEevstPMHtmlXnznJ.Channel_(out Flush);
+            var __flushRegion = __customRegion_QwZrArNbW5GLbcAiwGKTQj ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_QwZrArNbW5GLbcAiwGKTQj = __flushRegion;
+            __flushRegion.BeginChanges();
+            __flushRegion.AddInput("", typeof(System.Reactive.Unit), 0, true);
+            __flushRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+            __flushRegion.SetInputValues(new object[] { Flush });
+            __flushRegion.SetIncomingLinkValues(new object[] { Channel_Hub_In });
+            __flushRegion.EndChanges();
+            __flushRegion.PatchUpdator = __closure.bqm_ ?? (__closure.bqm_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bqm));
+            __flushRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bqn);
+            __flushRegion.PatchCreator = __closure.bqo_ ?? (__closure.bqo_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bqo));
+            __p_QwZrArNbW5GLbcAiwGKTQj = __p_QwZrArNbW5GLbcAiwGKTQj.Update(__flushRegion, false, false);
             // PART-D-1: bindings: ReactOnMainThread LVCQ, ForEach CawK, __if_B6Oz, Window RgOC, ReactOnMainThread PrH9
             // PART-B-1: ForEach HQsU (position of the next popups)
             // PART-C-2: add channel popup (Os7bv, MByI), add folder popup (GJBJ, Imeb)
+            // A push of a parent path into Add Channel Popup (Add Folder Popup) opens the add-channel (add-folder)
+            // dialog for that path on the channel hub.
+            __p_Os7bvIbajnjLVWhj2Fzw3D = __p_Os7bvIbajnjLVWhj2Fzw3D.Update(Add_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __addChannelVisible);
+            var __addChannelRegion = __customRegion_MByIHI9sFtjLtl1AkjyKnL ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_MByIHI9sFtjLtl1AkjyKnL = __addChannelRegion;
+            __addChannelRegion.BeginChanges();
+            __addChannelRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 0);
+            __addChannelRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+            __addChannelRegion.SetInputValues(System.Array.Empty<object>());
+            __addChannelRegion.SetIncomingLinkValues(new object[] { Add_Channel_Popup, Channel_Hub_In });
+            __addChannelRegion.EndChanges();
+            __addChannelRegion.PatchUpdator = __closure.brn_ ?? (__closure.brn_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brn));
+            __addChannelRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bro);
+            __addChannelRegion.PatchCreator = __closure.brp_ ?? (__closure.brp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brp));
+            __p_MByIHI9sFtjLtl1AkjyKnL = __p_MByIHI9sFtjLtl1AkjyKnL.Update((VL.Core.PublicAPI.ICustomRegion)__addChannelRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addChannelVisible, null, out _, out _);
+            __p_GJBJVsvYHLTOCiQCnInNTD = __p_GJBJVsvYHLTOCiQCnInNTD.Update(Add_Folder_Popup, out VL.Lib.Reactive.IChannel<bool> __addFolderVisible);
+            var __addFolderRegion = __customRegion_Imeb9JaLdUVObZIfl7PIfk ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Imeb9JaLdUVObZIfl7PIfk = __addFolderRegion;
+            __addFolderRegion.BeginChanges();
+            __addFolderRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 0);
+            __addFolderRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+            __addFolderRegion.SetInputValues(System.Array.Empty<object>());
+            __addFolderRegion.SetIncomingLinkValues(new object[] { Add_Folder_Popup, Channel_Hub_In });
+            __addFolderRegion.EndChanges();
+            __addFolderRegion.PatchUpdator = __closure.brq_ ?? (__closure.brq_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brq));
+            __addFolderRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.brr);
+            __addFolderRegion.PatchCreator = __closure.brs_ ?? (__closure.brs_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brs));
+            __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addFolderRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addFolderVisible, null, out _, out _);
             // PART-B-2: edit channel popup (QNyv, TKjl)
             // PART-A-1: remove channel (BSjJ)
-            // The add popup: a push into Add Popup (the parent path; "" from the "+" row adds at the root) makes
-            // it visible; its region (bsk) offers Channel / Folder and then draws the matching add dialog for the
-            // pushed parent path on the channel hub.
-            __p_Os7bvIbajnjLVWhj2Fzw3D = __p_Os7bvIbajnjLVWhj2Fzw3D.Update(Add_Popup, out VL.Lib.Reactive.IChannel<bool> __addPopupVisible);
-            __p_VWfsXmIRXxRPzQSrdAE8Th = __p_VWfsXmIRXxRPzQSrdAE8Th.Channel_(out VL.Lib.Reactive.IChannel<string> __addMode);
-            var __addRegion = __customRegion_Imeb9JaLdUVObZIfl7PIfk ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Imeb9JaLdUVObZIfl7PIfk = __addRegion;
+            // The add popup: each push into Add Popup (the parent path; "" from the "+" row adds at the root) runs
+            // its ForEach (bsh), whose outputs clear the mode and make the popup visible; the popup's region (bsk)
+            // offers Channel / Folder and then draws the matching add dialog for the pushed parent path on the
+            // channel hub.
+            var __addPopupRegion = __customRegion_Itf57u327EoPjVw6UIaxIz ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Itf57u327EoPjVw6UIaxIz = __addPopupRegion;
+            __addPopupRegion.BeginChanges();
+            __addPopupRegion.AddInput("", typeof(string), 0, true);
+            __addPopupRegion.AddOutput("", typeof(string), 0, true);
+            __addPopupRegion.AddOutput("", typeof(bool), 1, true);
+            __addPopupRegion.SetInputValues(new object[] { Add_Popup });
+            __addPopupRegion.SetIncomingLinkValues(System.Array.Empty<object>());
+            __addPopupRegion.EndChanges();
+            __addPopupRegion.PatchUpdator = __closure.bsh_ ?? (__closure.bsh_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsh));
+            __addPopupRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsi);
+            __addPopupRegion.PatchCreator = __closure.bsj_ ?? (__closure.bsj_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsj));
+            __p_Itf57u327EoPjVw6UIaxIz = __p_Itf57u327EoPjVw6UIaxIz.Update(__addPopupRegion, false, false);
+            var __addMode = (VL.Lib.Reactive.IChannel<string>)__addPopupRegion.OutputValues[0];
+            var __addPopupVisible = (VL.Lib.Reactive.IChannel<bool>)__addPopupRegion.OutputValues[1];
+            var __addRegion = __customRegion_TXDJ4tAPbSWPdpYwX4hkyd ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_TXDJ4tAPbSWPdpYwX4hkyd = __addRegion;
             __addRegion.BeginChanges();
             __addRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
             __addRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
@@ -41,10 +108,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addRegion.PatchUpdator = __closure.bsk_ ?? (__closure.bsk_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsk));
             __addRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsl);
             __addRegion.PatchCreator = __closure.bsm_ ?? (__closure.bsm_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsm));
-            __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addPopupVisible, null, out var __addPopupContext, out _);
+            __p_TXDJ4tAPbSWPdpYwX4hkyd = __p_TXDJ4tAPbSWPdpYwX4hkyd.Update((VL.Core.PublicAPI.ICustomRegion)__addRegion, Context_In, "", __monadicValue_Q2wVTTo8FsIOQLe2jjW73y, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addPopupVisible, null, out var __addPopupContext, out _);
             // Remove Unused Channels: each push runs the region (bsn) that drops the hub's channels no node
             // accesses (source and target hub are the same hub).
-            var __removeRegion = __customRegion_Itf57u327EoPjVw6UIaxIz ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Itf57u327EoPjVw6UIaxIz = __removeRegion;
+            var __removeRegion = __customRegion_SW202RH2svPNVuemTS0enp ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_SW202RH2svPNVuemTS0enp = __removeRegion;
             __removeRegion.BeginChanges();
             __removeRegion.AddInput("", typeof(System.Reactive.Unit), 0, true);
             __removeRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
@@ -55,7 +122,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __removeRegion.PatchUpdator = __closure.bsn_ ?? (__closure.bsn_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsn));
             __removeRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bso);
             __removeRegion.PatchCreator = __closure.bsp_ ?? (__closure.bsp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsp));
-            __p_Itf57u327EoPjVw6UIaxIz = __p_Itf57u327EoPjVw6UIaxIz.Update(__removeRegion, false, false);
+            __p_SW202RH2svPNVuemTS0enp = __p_SW202RH2svPNVuemTS0enp.Update(__removeRegion, false, false);
             // PART-A-2: remove folder (CE9u)
             // PART-B-3: colour popup (OkQ2, HA2T)
             // PART-A-3: actions menu (BjvA, Nxhe, F6Gk)
@@ -75,6 +142,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             // PART-A-FIELDS
             // PART-B-FIELDS
             // PART-C-FIELDS
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator WriteChannelList_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bqk_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bqm_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bqo_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator brn_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator brp_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator brq_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator brs_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsh_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsj_;
             // PART-D-FIELDS
         }
 

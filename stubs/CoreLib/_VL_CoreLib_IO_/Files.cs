@@ -31,8 +31,10 @@ namespace _VL_CoreLib_IO_.IO
             if (string.IsNullOrEmpty(file)) return;
             var dir = Path.GetDirectoryName(Path.GetFullPath(file));
             if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
-            if (content is byte[] bytes)
+            // Bytes come as an array or as a spread of bytes (FileWriter's content).
+            if (content is System.Collections.Generic.IEnumerable<byte> byteSequence)
             {
+                var bytes = System.Linq.Enumerable.ToArray(byteSequence);
                 using (var s = new FileStream(file, append ? FileMode.Append : FileMode.Create)) s.Write(bytes, 0, bytes.Length);
                 return;
             }

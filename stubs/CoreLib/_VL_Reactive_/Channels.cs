@@ -77,14 +77,16 @@ namespace _VL_Reactive_.Reactive.Channel
         readonly List<IDisposable> watching = new List<IDisposable>();
         bool running;
         // A Unit channel only signals: its held value runs nothing, each push runs the patch (a popup or an apply
-        // region must not run at the start, and a second push of the same Unit must run it again). Likewise the
+        // region must not run at the start, and a second push of the same Unit must run it again). A push into any
+        // other channel runs it too, also when it repeats the value held (a second "" into the add popup's channel
+        // opens the popup again). Likewise the
         // start value of a Channel node is held, not pushed: inputs holding only such values wait for a push
         // (a popup's show channel starts with a value but must not open it).
         bool subscribing;
         internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> HeldStart = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
 
-        /// <summary>Runs the region's patch with the values of its input channels when one of them changed (and once at
-        /// the start); the patch's outputs are handed on as channels that keep their identity across frames.</summary>
+        /// <summary>Runs the region's patch with the values of its input channels when one of them is pushed or changed (and
+        /// once at the start); the patch's outputs are handed on as channels that keep their identity across frames.</summary>
         public ForEach_Channel_P Update(object region, bool isPatched = true, bool isRegionWithMultipleDrains = false)
         {
             if (!(region is VL.AppServices.CompilerServices.CustomRegion.CustomRegion r))
@@ -120,7 +122,7 @@ namespace _VL_Reactive_.Reactive.Channel
                 // The patch runs for values: a channel that holds none (null) yet does not run it.
                 var hasValues = r.InputValues.Where((v, i) => v is IChannel && inputs[i] == null).Count() == 0;
                 var startOnly = !pushed && r.InputValues.Any() && r.InputValues.All(v => v is IChannel && HeldStart.TryGetValue(v, out _));
-                if (r.InputValues.Any(v => v is IChannel<System.Reactive.Unit>) ? pushed : changed && hasValues && !startOnly)
+                if (r.InputValues.Any(v => v is IChannel<System.Reactive.Unit>) ? pushed : (changed || pushed) && hasValues && !startOnly)
                 {
                     lastInputs = inputs;
                     var outs = r.Update(inputs);
