@@ -77,15 +77,16 @@ namespace _VL_Reactive_.Reactive.Channel
         readonly List<IDisposable> watching = new List<IDisposable>();
         bool running;
         // A Unit channel only signals: its held value runs nothing, each push runs the patch (a popup or an apply
-        // region must not run at the start, and a second push of the same Unit must run it again). Likewise the
+        // region must not run at the start, and a second push of the same Unit must run it again). A push into any
+        // other channel runs it too, also when it repeats the value held (a second "" into the add popup's channel,
+        // or a second right click at the same place, opens the popup again). Likewise the
         // start value of a Channel node is held, not pushed: inputs holding only such values wait for a push
-        // (a popup's show channel starts with a value but must not open it). A push runs the patch also when it
-        // repeats the value held (a second right click at the same place opens the actions menu again).
+        // (a popup's show channel starts with a value but must not open it).
         bool subscribing;
         internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> HeldStart = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
 
-        /// <summary>Runs the region's patch with the values of its input channels when one of them changed (and once at
-        /// the start); the patch's outputs are handed on as channels that keep their identity across frames.</summary>
+        /// <summary>Runs the region's patch with the values of its input channels when one of them is pushed or changed (and
+        /// once at the start); the patch's outputs are handed on as channels that keep their identity across frames.</summary>
         public ForEach_Channel_P Update(object region, bool isPatched = true, bool isRegionWithMultipleDrains = false)
         {
             if (!(region is VL.AppServices.CompilerServices.CustomRegion.CustomRegion r))
