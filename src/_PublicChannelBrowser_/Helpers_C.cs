@@ -64,7 +64,7 @@ namespace _PublicChannelBrowser_
 					var __outputPins_2 = inputQGui_34_2.Outputs;
 					CompilationHelper.ReadPin(__outputPins_2[0], out Context readOnlyFieldx_16_1_out_1);
 					var spaceNone_out_1_1 = readOnlyFieldx_16_1_out_1;
-					// Seeds the Path field's channel with the incoming path each frame.
+					// Seeds the Path field's channel with the incoming path (again when it changes).
 					var __monadicValue_out_2 = CompilationHelper.SetAndReturn(__state.__monadicValue_SlZKAQg23IyNryVVdXZGNr, textz_1_in_3);
 					var inputText_6 = __state.__p_IKbUnwNPPUXK97ns2wX3pJ;
 					var label_1_in_6 = "Path";
@@ -100,7 +100,7 @@ namespace _PublicChannelBrowser_
 					var __outputPins_4 = inputQGui_34_1_1.Outputs;
 					CompilationHelper.ReadPin(__outputPins_4[0], out Context readOnlyFieldx_16_1_out_1_1);
 					var spaceNone_out_1_1_1_1 = readOnlyFieldx_16_1_out_1_1;
-					// Seeds the Type field's channel with the stored type each frame.
+					// Seeds the Type field's channel with the stored type (again when it changes).
 					var __monadicValue_out_2_1 = CompilationHelper.SetAndReturn(__state.__monadicValue_UdS9scrCOKFOXm6T5LLMlB, nm_out_2);
 					var inputText_6_1_1 = __state.__p_CyumrjqMEv7NJGe7YP4z0p;
 					var label_1_in_6_1_1 = "Type";

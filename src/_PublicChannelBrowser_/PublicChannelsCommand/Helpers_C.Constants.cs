@@ -5,9 +5,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
     public sealed partial class Helpers_C
     {
         // edit popup (Helpers_C.cs)
-        public static string __slot_R2uHpieF0JKQKIRPbwu7DY = "";
-        public static string __slot_Ru706Ltxg3IMFQa6NDJ5o1 = "Apply";
-        public static string __slot_SjWMlVs7zcpM8Cu0keRZpa = "Ctrl+Enter";
+        public static string __slot_R2uHpieF0JKQKIRPbwu7DY = "Edit Channel";
+        public static string __slot_Ru706Ltxg3IMFQa6NDJ5o1 = "Cancel";
+        public static ImGuiNET.ImGuiKey __slot_SjWMlVs7zcpM8Cu0keRZpa = ImGuiNET.ImGuiKey.Escape;
         public static Stride.Core.Mathematics.Vector2 __v_KKF6kuB6vIfN37tDl89cS7 = new Stride.Core.Mathematics.Vector2(0f, 0f);
         public static ImGuiNET.ImGuiInputTextFlags __v_K0imbW6bORtOFRreEVIXV3 = ImGuiNET.ImGuiInputTextFlags.None;
         public static ImGuiNET.ImGuiInputTextFlags __v_VCMMTUyI3RwOqz85O4axdv = ImGuiNET.ImGuiInputTextFlags.None;
@@ -46,8 +46,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static Stride.Core.Mathematics.Vector2 __slot_LEHnE05uakCMFO37sbfj29 = new Stride.Core.Mathematics.Vector2(0.2f, 0.2f);
 
         // add popup (Helpers_C.12.cs, Helpers_C.13.cs)
-        public static Stride.Core.Mathematics.Vector2 __slot_JTLgjA99qxgO61BzxxyJUz = new Stride.Core.Mathematics.Vector2(0f, 0f);
-        public static ImGuiNET.ImGuiChildFlags __v_UCT48gUpW5jOeVBEZAdUgF = ImGuiNET.ImGuiChildFlags.None;
+        public static Stride.Core.Mathematics.Vector2 __slot_JTLgjA99qxgO61BzxxyJUz = new Stride.Core.Mathematics.Vector2(3f, 0f);
+        public static ImGuiNET.ImGuiChildFlags __v_UCT48gUpW5jOeVBEZAdUgF = ImGuiNET.ImGuiChildFlags.AutoResizeY;
         public static ImGuiNET.ImGuiWindowFlags __v_ErSwAn4GJfxL7nuSlLm26H = ImGuiNET.ImGuiWindowFlags.None;
         public static string __slot_Q5YWZ1lNFjtLRzQzs8h6bm = "";
         public static bool __slot_RsPVZtUkrBjQHUG4ZpWalR = false;

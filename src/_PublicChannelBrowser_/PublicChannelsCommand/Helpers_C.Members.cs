@@ -21,8 +21,43 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             // PART-C-1: Save To File (UlEOZ) and Flush (QwZr)
             // PART-D-1: bindings: ReactOnMainThread LVCQ, ForEach CawK, __if_B6Oz, Window RgOC, ReactOnMainThread PrH9
             // PART-B-1: ForEach HQsU (position of the next popups)
+            // Each push into Add Channel Popup, Edit Channel Popup or Add Folder Popup runs the region (brk), which
+            // hands on where the actions menu was opened (Actions Popup) as the position of the popup that opens next.
+            var __positionRegion = __customRegion_HQsUwJlYH4yMQsl44J5xXo ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_HQsUwJlYH4yMQsl44J5xXo = __positionRegion;
+            __positionRegion.BeginChanges();
+            __positionRegion.AddInput("", typeof(string), 0, true);
+            __positionRegion.AddInput("", typeof(Stride.Core.Mathematics.Vector2), 1, true);
+            __positionRegion.AddInput("", typeof(string), 2, true);
+            __positionRegion.AddOutput("", typeof(Stride.Core.Mathematics.Vector2), 0, true);
+            __positionRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>), 0);
+            __positionRegion.SetInputValues(new object[] { Add_Channel_Popup, Edit_Channel_Popup, Add_Folder_Popup });
+            __positionRegion.SetIncomingLinkValues(new object[] { Actions_Popup });
+            __positionRegion.EndChanges();
+            __positionRegion.PatchUpdator = __closure.brk_ ?? (__closure.brk_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brk));
+            __positionRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.brl);
+            __positionRegion.PatchCreator = __closure.brm_ ?? (__closure.brm_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brm));
+            __p_HQsUwJlYH4yMQsl44J5xXo = __p_HQsUwJlYH4yMQsl44J5xXo.Update(__positionRegion, false, false);
+            var __popupPosition = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>)__positionRegion.OutputValues[0];
             // PART-C-2: add channel popup (Os7bv, MByI), add folder popup (GJBJ, Imeb)
             // PART-B-2: edit channel popup (QNyv, TKjl)
+            // The edit popup: a push into Edit Channel Popup makes it visible; its region (brt) edits the path and
+            // the type of the channel of the row whose actions menu was opened (Item), on the channel hub.
+            __p_QNyvjc40KjALGGDjl3Er4n = __p_QNyvjc40KjALGGDjl3Er4n.Update(Edit_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __editPopupVisible);
+            Item.Path_(out string __itemPath);
+            var __editRegion = __customRegion_TKjlpSaMl5kQZ16opj3vOd ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_TKjlpSaMl5kQZ16opj3vOd = __editRegion;
+            __editRegion.BeginChanges();
+            __editRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+            __editRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+            __editRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 2);
+            __editRegion.AddIncomingLink(typeof(string), 3);
+            __editRegion.AddIncomingLink(typeof(string), 4);
+            __editRegion.SetInputValues(System.Array.Empty<object>());
+            __editRegion.SetIncomingLinkValues(new object[] { Channel_Hub_In, Channel_Hub_In, Channel_Hub_In, __itemPath, __itemPath });
+            __editRegion.EndChanges();
+            __editRegion.PatchUpdator = __closure.brt_ ?? (__closure.brt_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brt));
+            __editRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsc);
+            __editRegion.PatchCreator = __closure.bsd_ ?? (__closure.bsd_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsd));
+            __p_TKjlpSaMl5kQZ16opj3vOd = __p_TKjlpSaMl5kQZ16opj3vOd.Update((VL.Core.PublicAPI.ICustomRegion)__editRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __editPopupVisible, null, out _, out _);
             // PART-A-1: remove channel (BSjJ)
             // The add popup: a push into Add Popup (the parent path; "" from the "+" row adds at the root) makes
             // it visible; its region (bsk) offers Channel / Folder and then draws the matching add dialog for the
@@ -58,6 +93,19 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __p_Itf57u327EoPjVw6UIaxIz = __p_Itf57u327EoPjVw6UIaxIz.Update(__removeRegion, false, false);
             // PART-A-2: remove folder (CE9u)
             // PART-B-3: colour popup (OkQ2, HA2T)
+            // The colour popup: a push into Color Popup makes it visible; its region (bst) picks a colour for the
+            // colour channel of the row whose actions menu was opened (Color): Apply writes it, Reset writes none.
+            __p_OkQ2FeiEodeNey4sxl2fWe = __p_OkQ2FeiEodeNey4sxl2fWe.Update(Color_Popup, out VL.Lib.Reactive.IChannel<bool> __colorPopupVisible);
+            var __colorRegion = __customRegion_HA2TodeYTUeLzL2ZZSqYW3 ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_HA2TodeYTUeLzL2ZZSqYW3 = __colorRegion;
+            __colorRegion.BeginChanges();
+            __colorRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<VL.Core.Optional<Stride.Core.Mathematics.Color4>>), 0);
+            __colorRegion.SetInputValues(System.Array.Empty<object>());
+            __colorRegion.SetIncomingLinkValues(new object[] { Color });
+            __colorRegion.EndChanges();
+            __colorRegion.PatchUpdator = __closure.bst_ ?? (__closure.bst_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bst));
+            __colorRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsx);
+            __colorRegion.PatchCreator = __closure.bsy_ ?? (__closure.bsy_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsy));
+            __p_HA2TodeYTUeLzL2ZZSqYW3 = __p_HA2TodeYTUeLzL2ZZSqYW3.Update((VL.Core.PublicAPI.ICustomRegion)__colorRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __colorPopupVisible, null, out _, out _);
             // PART-A-3: actions menu (BjvA, Nxhe, F6Gk)
             // PART-D-2: file dialogs (HoldLatest, FileDialogSave, __if_H1Qp, HoldLatest, FileDialogOpen, __if_OIAP)
             Context_Out = Context_In;
@@ -74,6 +122,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsp_;
             // PART-A-FIELDS
             // PART-B-FIELDS
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator brk_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator brm_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator brt_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsd_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bst_;
+            public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsy_;
             // PART-C-FIELDS
             // PART-D-FIELDS
         }

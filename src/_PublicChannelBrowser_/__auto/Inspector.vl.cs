@@ -108,8 +108,8 @@ namespace _PublicChannelBrowser_.__auto
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(__l_DIF7AoEUJ2VL0L9m5g057i, __l_2F57plFZJJYMMGKsotpKyI, out __l_eLpPwL4TBOIK8e2WBMcuox);
             global::Stride.Core.Mathematics.RectangleF __l_T4JjavUQRIyLsBndVb84aE;
             _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(__l_icqFLK8t8aOPDIdLlzdSIt, __l_eLpPwL4TBOIK8e2WBMcuox, __l_T3sDRcY5OpoLypsyPTy4N0, out __l_T4JjavUQRIyLsBndVb84aE);
-            // Writing the rectangle into the Bounds channel every frame keeps the window pinned;
-            // together with NoMove the user cannot drag it elsewhere.
+            // Writing the rectangle into the Bounds channel (whenever it changes) places the
+            // window; together with NoMove the user cannot drag it elsewhere.
             global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.RectangleF> __l_KhJPaUbvzwcNZFpdis4npo = global::VL.AppServices.CompilationHelper.SetAndReturn<global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.RectangleF>, global::Stride.Core.Mathematics.RectangleF>((__monadicValue_KhJPaUbvzwcNZFpdis4npo), __l_T4JjavUQRIyLsBndVb84aE);
             // The 0.01 slot goes into the last input of the style node. Inputs 0 to 12 are passed
             // as defaults, so the style node falls back to its own values for them.

@@ -686,9 +686,8 @@ namespace _VL_ErrorView_.ErrorView
               var Abbreviation_140 = "BE";
               _Operations_.TabLabel<int, __AdaptiveImplementations__NvrJR8vzkhkO4R5kvwG38N>(__slot_SkN9Bw5NSMsPBlHG11Wvv4, Count_139, Abbreviation_140, out var Label_141);
               global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(IsLogTab_138, out var Active_142);
-              // SetAndReturn writes into the tab's Active channel every update. The Build Result
-              // selection therefore follows the input, and any other choice is overwritten on the
-              // next update.
+              // SetAndReturn writes into the tab's Active channel whenever the input changes. The
+              // Build Result selection therefore follows the input.
               var Active_143 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::VL.Lib.Reactive.IChannel<bool>, bool>(state_128.__monadicValue_OwM3H2Fk1XxLMW3R0bpayY, Active_142);
               var __p_Ft1udb23UOHOce95b7z12e_temp = state_128.__p_Ft1udb23UOHOce95b7z12e;
               global::VL.ImGui.Context Context_144 = null;
@@ -878,8 +877,8 @@ namespace _VL_ErrorView_.ErrorView
             var __p_Rb9gyue1L2TLCV3ILGpI2z_temp = state_99.__p_Rb9gyue1L2TLCV3ILGpI2z.Update(LogRecorder_115, State_114, out var Count_119);
             // The Log tab uses "Log" both as the title and as the abbreviation.
             _Operations_.TabLabel<int, __AdaptiveImplementations__NvrJR8vzkhkO4R5kvwG38N>(__slot_LkoZPa1JRlHPcdlDdNua5U, Count_119, __slot_LkoZPa1JRlHPcdlDdNua5U, out var Label_120);
-            // The Log tab is active exactly when the input names "Log". It is set every update,
-            // like Build Result.
+            // The Log tab is made active when the input names "Log". It is set whenever the
+            // input changes, like Build Result.
             var Active_121 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::VL.Lib.Reactive.IChannel<bool>, bool>(state_99.__monadicValue_U6kkgYVrBeAPyF4RPtEyEr, IsLogTab_116);
             var __p_TAS8DHrM2BGOcwrhk2NO4c_temp = state_99.__p_TAS8DHrM2BGOcwrhk2NO4c;
             var Visible_122 = global::VL.AppServices.CompilationHelper.CopyAndReturn<global::VL.Lib.Reactive.IChannel<bool>, bool>(ErrorView_P.__v_LwOluG75FphN7TDADDglZ1, state_99.__monadicValue_LwOluG75FphN7TDADDglZ1);

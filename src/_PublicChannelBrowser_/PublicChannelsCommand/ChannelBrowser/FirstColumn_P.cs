@@ -836,8 +836,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var Combo_State_118 = AppServices.CompilationHelper.Restore<__PfxqnznWI97NBSJh2fL2Lc>(stateInput_118, nc_53);
                     var DefaultViewName_118 = FirstColumn_P.__slot_S4HHnKcVmz2OlBy4fVrbrz;
                     IEnumerable<string> Combo_Options_In_L62_C62 = FirstColumn_P.__slot_JDpJBaoDNNHMffL1ZUdfnw;
-                    // SetAndReturn rewrites the channel every update, so any selection inside the
-                    // disabled combo is overwritten on the next frame.
+                    // SetAndReturn gives the channel the default view name; the combo is disabled,
+                    // so no selection is made in it.
                     var Combo_Channel_In_L28_C8 = AppServices.CompilationHelper.SetAndReturn<Lib.Reactive.IChannel<string>, string>(Combo_State_118.__monadicValue_AysOBqB8fO0NIuXTmSmSRg, DefaultViewName_118);
                     var Combo_Node_118 = Combo_State_118.__p_AWLhpKpMUiIPVZNoQfIXJj;
                     // Null context input here. The surrounding Disabled region provides the

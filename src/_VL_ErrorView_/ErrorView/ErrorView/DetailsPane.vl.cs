@@ -793,8 +793,7 @@ public sealed class DetailsPane_P : VL.Core.PatchedObject<DetailsPane_P>, System
             var bufferSize = __slot_K5H8KKBP9zbL8dkwCY5eLR;
             var wordWrap_ = __state__.__p_RraVCx225gaPgO1NbqN5m8;
             // The wrapped text, not the raw string, goes into the channel bound to the text box.
-            // Its value is set again every frame, so any edit typed into the box is overwritten by
-            // the next update.
+            // Its value is set again whenever the text changes.
             wordWrap_ = wordWrap_.Update(value_, out var _value_);
             var channel = VL.AppServices.CompilationHelper.SetAndReturn(__state__.__monadicValue_VjSGGLFy4jGL4TG65HPEQv, _value_);
             var multilineEditable = __state__.__p_AS65kQh71XvMNIK6uICAZW;
