@@ -18,6 +18,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         {
             App_Host = App_Host_In;
             var __closure = __addClosure ?? (__addClosure = new hu() { bpa = this, nc_123 = __GetContext__() });
+            // The path of the row the actions menu was opened on (SetChannelProperties).
+            Item.Path_(out string __itemPath);
             // PART-C-1: Save To File (UlEOZ) and Flush (QwZr)
             // Save To File and Flush are the channels of the Channel nodes KZ27 and Hxxop: a push into Save To File
             // writes the hub's channel list to Channels.txt in the app's folder (WriteChannelList), a push into
@@ -97,7 +99,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             // The edit popup: a push into Edit Channel Popup makes it visible; its region (brt) edits the path and
             // the type of the channel of the row whose actions menu was opened (Item), on the channel hub.
             __p_QNyvjc40KjALGGDjl3Er4n = __p_QNyvjc40KjALGGDjl3Er4n.Update(Edit_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __editPopupVisible);
-            Item.Path_(out string __itemPath);
             var __editRegion = __customRegion_TKjlpSaMl5kQZ16opj3vOd ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_TKjlpSaMl5kQZ16opj3vOd = __editRegion;
             __editRegion.BeginChanges();
             __editRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
@@ -115,7 +116,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             // PART-A-1: remove channel (BSjJ)
             // Remove Channel: each push (the actions menu's remove item on a channel row) runs the region (bse)
             // that removes the channel of the row the menu was opened on from the hub.
-            Item.Path_(out string __itemPath);
             var __removeChannelRegion = __customRegion_BSjJZNDJioLLfRhTilR2bh ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_BSjJZNDJioLLfRhTilR2bh = __removeChannelRegion;
             __removeChannelRegion.BeginChanges();
             __removeChannelRegion.AddInput("", typeof(System.Reactive.Unit), 0, true);
