@@ -49,6 +49,7 @@ namespace _VL_ImGui_.ImGui.Widgets
     /// <summary>A window: context, region, label, visible, collapsed, closing, bounds, style, flags; outputs context, changed, closed.</summary>
     public partial class Window_P : ImGuiProcessNode
     {
+        Stride.Core.Mathematics.RectangleF appliedBounds;
         public Window_P(NodeContext nodeContext) : base(nodeContext) { }
         public static Window_P Create(NodeContext nodeContext) => new Window_P(nodeContext);
         public static Window_P CreateDefault() => new Window_P(null);
@@ -62,10 +63,12 @@ namespace _VL_ImGui_.ImGui.Widgets
             {
                 if (!a.Bool(0, true)) return;
                 var bounds = a.Has<IChannel<Stride.Core.Mathematics.RectangleF>>() ? a.Get<IChannel<Stride.Core.Mathematics.RectangleF>>().Value : a.Get<Stride.Core.Mathematics.RectangleF>();
-                if (bounds.Width > 0 && bounds.Height > 0)
+                // Bounds are applied when they change (a patch that moves or sizes the window), else the user's stay.
+                if (bounds.Width > 0 && bounds.Height > 0 && bounds != appliedBounds)
                 {
-                    ImGuiApi.SetNextWindowPos(ImGuiConversions.ToImGui(bounds.TopLeft), ImGuiCond.Once);
-                    ImGuiApi.SetNextWindowSize(ImGuiConversions.ToImGui(new SVector2(bounds.Width, bounds.Height)), ImGuiCond.Once);
+                    ImGuiApi.SetNextWindowPos(ImGuiConversions.ToImGui(bounds.TopLeft));
+                    ImGuiApi.SetNextWindowSize(ImGuiConversions.ToImGui(new SVector2(bounds.Width, bounds.Height)));
+                    appliedBounds = bounds;
                 }
                 var open = true;
                 var visible = ImGuiApi.Begin(Id(a.Label), ref open, a.Flags<ImGuiWindowFlags>());

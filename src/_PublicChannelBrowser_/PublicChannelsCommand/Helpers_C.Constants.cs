@@ -27,7 +27,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static Stride.Core.Mathematics.Vector2 __v_G9j0swNzPUAN1oz5Lu17QP = new Stride.Core.Mathematics.Vector2(0f, 0f);
 
         // binding and actions regions (Helpers_C.10.cs)
-        public static Stride.Core.Mathematics.Vector2 __slot_O96B66jAn84L2DJ0uhw0V2 = new Stride.Core.Mathematics.Vector2(0.5f, 0.5f);
+        public static Stride.Core.Mathematics.Vector2 __slot_O96B66jAn84L2DJ0uhw0V2 = new Stride.Core.Mathematics.Vector2(20f, 10f);
         public static VL.Lib.Mathematics.RectangleAnchor __v_EJJziyey5mdMw56QEW9rI9 = VL.Lib.Mathematics.RectangleAnchor.Center;
         public static ImGuiNET.ImGuiHoveredFlags __slot_EG4Fd2xQmEgO4CIunWZ460 = ImGuiNET.ImGuiHoveredFlags.None;
         public static ImGuiNET.ImGuiHoveredFlags __slot_NYNtbG0loU1OxXXF2HLC7u = ImGuiNET.ImGuiHoveredFlags.None;
@@ -42,7 +42,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         // layout of the popups (Helpers_C.11.cs)
         public static VL.Lib.Mathematics.RectangleAnchor __v_Og9AB51rkTEPTssfh1743N = VL.Lib.Mathematics.RectangleAnchor.TopLeft;
         public static VL.Lib.Mathematics.RectangleAnchor __v_EP7858FhrjUNDz1Y3korcS = VL.Lib.Mathematics.RectangleAnchor.TopLeft;
-        public static bool __slot_CSPvjYPWj6rO8nS8B3G0rJ = false;
+        public static bool __slot_CSPvjYPWj6rO8nS8B3G0rJ = true;
         public static Stride.Core.Mathematics.Vector2 __slot_LEHnE05uakCMFO37sbfj29 = new Stride.Core.Mathematics.Vector2(0.2f, 0.2f);
 
         // add popup (Helpers_C.12.cs, Helpers_C.13.cs)

@@ -161,6 +161,9 @@ namespace VL.Lib.IO
     {
         public string Filter { get; set; } = "All files (*.*)|*.*";
         public Path InitialDirectory { get; set; } = Path.Default;
+        // While the dialog is shown, and the path chosen in it until the node's next update hands it out.
+        internal bool Showing;
+        internal Path Chosen;
     }
 
     /// <summary>The settings of an open file dialog (initial folder and filter).</summary>
@@ -168,6 +171,9 @@ namespace VL.Lib.IO
     {
         public string Filter { get; set; } = "All files (*.*)|*.*";
         public Path InitialDirectory { get; set; } = Path.Default;
+        // While the dialog is shown, and the path chosen in it until the node's next update hands it out.
+        internal bool Showing;
+        internal Path Chosen;
     }
 
     /// <summary>Serializes values of type T to TSerialized.</summary>

@@ -19,22 +19,13 @@ namespace _VL_CoreLib_Windows_.IO.FileDialog_Save
         public static void Update_H(FileDialogSave input, string title, object initialDirectory, string filter, bool addExtension, bool autoUpgradeEnabled, bool open,
             out FileDialogSave output, out VL.Lib.IO.Path path, out bool onSave)
         {
-            output = input ?? new FileDialogSave();
-            path = VL.Lib.IO.Path.Default;
-            onSave = false;
-            if (!open) return;
-            using (var dialog = new SaveFileDialog { AddExtension = addExtension, AutoUpgradeEnabled = autoUpgradeEnabled })
-            {
-                if (!string.IsNullOrEmpty(title)) dialog.Title = title;
-                if (!string.IsNullOrEmpty(filter)) dialog.Filter = filter;
-                var dir = initialDirectory?.ToString();
-                if (!string.IsNullOrEmpty(dir)) dialog.InitialDirectory = dir;
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    path = new VL.Lib.IO.Path(dialog.FileName);
-                    onSave = true;
-                }
-            }
+            var node = output = input ?? new FileDialogSave();
+            path = node.Chosen ?? VL.Lib.IO.Path.Default;
+            onSave = node.Chosen != null;
+            node.Chosen = null;
+            if (!open || node.Showing) return;
+            node.Showing = true;
+            FileDialogs.Show(() => new SaveFileDialog { AddExtension = addExtension }, title, initialDirectory, filter, autoUpgradeEnabled, chosen => { node.Chosen = chosen; node.Showing = false; });
         }
     }
 }
@@ -44,6 +35,48 @@ namespace _VL_CoreLib_Windows_.IO.FileDialog_Open
     public static partial class _Operations_
     {
         public static void Create_H(NodeContext nodeContext, out FileDialogOpen output) => output = new FileDialogOpen();
+
+        /// <summary>Shows an open file dialog (title, initial directory, filter) when open is true; the chosen path and true come out when confirmed.</summary>
+        public static void Update_H(FileDialogOpen input, string title, object initialDirectory, string filter, bool autoUpgradeEnabled, bool open,
+            out FileDialogOpen output, out VL.Lib.IO.Path path, out bool onOpen)
+        {
+            var node = output = input ?? new FileDialogOpen();
+            path = node.Chosen ?? VL.Lib.IO.Path.Default;
+            onOpen = node.Chosen != null;
+            node.Chosen = null;
+            if (!open || node.Showing) return;
+            node.Showing = true;
+            FileDialogs.Show(() => new OpenFileDialog(), title, initialDirectory, filter, autoUpgradeEnabled, chosen => { node.Chosen = chosen; node.Showing = false; });
+        }
+    }
+}
+
+namespace _VL_CoreLib_Windows_.IO
+{
+    static partial class FileDialogs
+    {
+        /// <summary>Shows the dialog from the message loop, not from inside the caller (a window's paint, which the modal
+        /// dialog's loop would paint again); the chosen path (null when cancelled) goes to done, for the next update.</summary>
+        public static void Show(Func<FileDialog> make, string title, object initialDirectory, string filter, bool autoUpgradeEnabled, Action<VL.Lib.IO.Path> done)
+        {
+            void Run()
+            {
+                using (var dialog = make())
+                {
+                    dialog.AutoUpgradeEnabled = autoUpgradeEnabled;
+                    if (!string.IsNullOrEmpty(title)) dialog.Title = title;
+                    if (!string.IsNullOrEmpty(filter)) dialog.Filter = filter;
+                    var dir = initialDirectory?.ToString();
+                    if (!string.IsNullOrEmpty(dir)) dialog.InitialDirectory = dir;
+                    var owner = Form.ActiveForm;
+                    done(dialog.ShowDialog(owner) == DialogResult.OK ? new VL.Lib.IO.Path(dialog.FileName) : null);
+                    owner?.Focus();
+                }
+            }
+            var context = global::System.Threading.SynchronizationContext.Current;
+            if (context != null) context.Post(_ => Run(), null);
+            else Run();
+        }
     }
 }
 
