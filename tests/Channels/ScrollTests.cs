@@ -48,14 +48,15 @@ namespace Tests.Channels
                     Frames(5);
                     var window = command.__p_PIyOMmYG8XyQFlbdMyS3ct.Windows.OfType<SkiaWindow>().Single();
                     var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
-                    // A left-button drag over the Name column, in steps of 5 pixels.
+                    // A left-button drag over the Name column, in steps of 25 pixels: a quarter unit, which the layer
+                    // units hold exactly, so the whole pixels ImGui keeps of a scroll lose nothing of the drag.
                     void Drag(float fromY, float toY)
                     {
                         window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Stride.Core.Mathematics.Vector2(60, fromY), area));
                         Frames(2);
                         window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(new Stride.Core.Mathematics.Vector2(60, fromY), area, System.Windows.Forms.MouseButtons.Left));
                         Frames(2);
-                        for (var y = fromY; y != toY; y += System.Math.Sign(toY - fromY) * 5)
+                        for (var y = fromY; y != toY; y += System.Math.Sign(toY - fromY) * 25)
                         {
                             window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Stride.Core.Mathematics.Vector2(60, y), area));
                             Frames(2);
@@ -68,8 +69,14 @@ namespace Tests.Channels
                     int Moved(int[] before, int[] after) => Enumerable.Range(0, 150).OrderBy(d => Enumerable.Range(0, 80).Sum(y => System.Math.Abs(before[y + d] - after[y]))).First();
 
                     var top = Rows();
-                    Drag(250, 150);
-                    Assert.InRange(Moved(top, Rows()), 50, 100);
+                    // The scroll the drag gives: the deltas (units of 100 pixels) the interceptor reports on its Scrolling channel.
+                    var scrolled = 0f;
+                    ((_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor_C)window.Layer).Scroll.Scrolling(out var scrolling);
+                    using (scrolling.Subscribe(data => { data.Split(out var delta, out _); scrolled += delta * 100; }))
+                        Drag(250, 150);
+                    Assert.InRange(scrolled, 25, 100);
+                    // The rows move by that scroll: the rows scrolled out above stay as tall as when drawn.
+                    Assert.Equal((int)scrolled, Moved(top, Rows()));
                     Drag(150, 250);
                     Assert.Equal(top, Rows());
                 }

@@ -375,8 +375,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
             }
 
             // The spacer width comes from a static slot, so every ChannelView shares one value;
-            // the height comes from this row's last bounds. For example, a width of 0 and a row 22
-            // high give a Dummy of (0, 22), which keeps the column as tall as the skipped content.
+            // the height comes from this row's last bounds less the cell padding the table puts
+            // above and below the Dummy. For example, a width of 0, a row 22 high and a padding
+            // of 2 give a Dummy of (0, 18), which keeps the row as tall as it was when drawn.
             var _12 = __slot_AHGo65mjI3oPk9qZKy8FkL;
             var _13 = _7;
             // The column advance must come before the Dummy so the spacer lands in the same table
@@ -389,7 +390,9 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
             VL.AppServices.CompilationHelper.ReadPin<bool>(outputs[1], out var _17);
             var _16 = _15;
             {
-                _CoreLibBasics_._2D.Rectangle._Operations_.Height(_5, out var _19);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Height(_5, out var _18);
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Cell_Padding, __slot_RZIQiYUjlZBOyqoQ3Idv2T, out var _21);
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(_18, _21, out var _19);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(_12, _19, out var _20);
                 var __rx1 = _10.__p_BtmU2GOfWyyOPToJnQKgsQ;
                 var inputs1 = __rx1.Inputs;
