@@ -53,20 +53,20 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             // Remove Binding: each description pushed is removed from its module (bql), on the main thread.
             __p_LVCQhxNpMSNML3CAZnoIOm = __p_LVCQhxNpMSNML3CAZnoIOm.Update<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Remove_Binding, App_Host_In, __closure.bql_ ?? (__closure.bql_ = new System.Action<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R>(__closure.bql)));
             // Edit Binding: each description pushed (bqp) makes the binding window visible, its bounds centred on the mouse.
-            var __editRegion = __customRegion_CawKppKW3idOpMFpl43MwL ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_CawKppKW3idOpMFpl43MwL = __editRegion;
-            __editRegion.BeginChanges();
-            __editRegion.AddInput("", typeof(_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R), 0, true);
-            __editRegion.AddOutput("", typeof(bool), 0, true);
-            __editRegion.AddOutput("", typeof(Stride.Core.Mathematics.RectangleF), 1, true);
-            __editRegion.SetInputValues(new object[] { Edit_Binding });
-            __editRegion.SetIncomingLinkValues(System.Array.Empty<object>());
-            __editRegion.EndChanges();
-            __editRegion.PatchUpdator = __closure.bqp_ ?? (__closure.bqp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bqp));
-            __editRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bqq);
-            __editRegion.PatchCreator = __closure.bqr_ ?? (__closure.bqr_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bqr));
-            __p_CawKppKW3idOpMFpl43MwL = __p_CawKppKW3idOpMFpl43MwL.Update(__editRegion, false, false);
-            var __bindingVisible = (VL.Lib.Reactive.IChannel<bool>)__editRegion.OutputValues[0];
-            var __bindingBounds = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.RectangleF>)__editRegion.OutputValues[1];
+            var __editBindingRegion = __customRegion_CawKppKW3idOpMFpl43MwL ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_CawKppKW3idOpMFpl43MwL = __editBindingRegion;
+            __editBindingRegion.BeginChanges();
+            __editBindingRegion.AddInput("", typeof(_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R), 0, true);
+            __editBindingRegion.AddOutput("", typeof(bool), 0, true);
+            __editBindingRegion.AddOutput("", typeof(Stride.Core.Mathematics.RectangleF), 1, true);
+            __editBindingRegion.SetInputValues(new object[] { Edit_Binding });
+            __editBindingRegion.SetIncomingLinkValues(System.Array.Empty<object>());
+            __editBindingRegion.EndChanges();
+            __editBindingRegion.PatchUpdator = __closure.bqp_ ?? (__closure.bqp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bqp));
+            __editBindingRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bqq);
+            __editBindingRegion.PatchCreator = __closure.bqr_ ?? (__closure.bqr_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bqr));
+            __p_CawKppKW3idOpMFpl43MwL = __p_CawKppKW3idOpMFpl43MwL.Update(__editBindingRegion, false, false);
+            var __bindingVisible = (VL.Lib.Reactive.IChannel<bool>)__editBindingRegion.OutputValues[0];
+            var __bindingBounds = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.RectangleF>)__editBindingRegion.OutputValues[1];
             // While the binding window is visible, the size of the window the helper draws in keeps it inside (bqs L8).
             var __windowSizeIf = VL.AppServices.CompilationHelper.Restore<__R1a1zmjInmILfaqIUB9Qy5>(__if_B6OzpXL7WqLNOZy0tD1MsE, __closure.nc_123);
             var __windowSize = default(Stride.Core.Mathematics.Vector2);
@@ -319,18 +319,18 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __saveIf = new __DGeF31hhoIXMKPjBm3LWNe();
                     __saveIf.__p_M8Qtf4PMokhNAteClvhqaA = _CoreLibBasics_.Control.Try_P.Create(__closure.nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "M8Qtf4PMokhNAteClvhqaA"));
                 }
-                var __saveRegion = __saveIf.__customRegion_M8Qtf4PMokhNAteClvhqaA ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-                __saveRegion.BeginChanges();
-                __saveRegion.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
-                __saveRegion.AddIncomingLink(typeof(string), 1);
-                __saveRegion.SetInputValues(System.Array.Empty<object>());
-                __saveRegion.SetIncomingLinkValues(new object[] { __savePath, __valuesText });
-                __saveRegion.EndChanges();
-                __saveRegion.PatchUpdator = __closure.btl_ ?? (__closure.btl_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.btl));
-                __saveRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.btm);
-                __saveRegion.PatchCreator = __closure.btn_ ?? (__closure.btn_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.btn));
-                __saveIf.__p_M8Qtf4PMokhNAteClvhqaA = __saveIf.__p_M8Qtf4PMokhNAteClvhqaA.Update(__saveRegion, false, false, false, out _, out _, out _, out _);
-                __saveIf.__customRegion_M8Qtf4PMokhNAteClvhqaA = __saveRegion;
+                var __saveValuesRegion = __saveIf.__customRegion_M8Qtf4PMokhNAteClvhqaA ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                __saveValuesRegion.BeginChanges();
+                __saveValuesRegion.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
+                __saveValuesRegion.AddIncomingLink(typeof(string), 1);
+                __saveValuesRegion.SetInputValues(System.Array.Empty<object>());
+                __saveValuesRegion.SetIncomingLinkValues(new object[] { __savePath, __valuesText });
+                __saveValuesRegion.EndChanges();
+                __saveValuesRegion.PatchUpdator = __closure.btl_ ?? (__closure.btl_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.btl));
+                __saveValuesRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.btm);
+                __saveValuesRegion.PatchCreator = __closure.btn_ ?? (__closure.btn_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.btn));
+                __saveIf.__p_M8Qtf4PMokhNAteClvhqaA = __saveIf.__p_M8Qtf4PMokhNAteClvhqaA.Update(__saveValuesRegion, false, false, false, out _, out _, out _, out _);
+                __saveIf.__customRegion_M8Qtf4PMokhNAteClvhqaA = __saveValuesRegion;
             }
             __if_H1QpL731OFuLsbdmvVjl1v = __saveIf;
             // Load values: the item pushed into FileLoadDialog opens the open dialog; the chosen file's text (bti, in a
