@@ -103,7 +103,8 @@ namespace _VL_ImGui_.ImGui.Widgets
                 var wanted = channel?.Value ?? a.Bool(0, false);
                 if (wanted && !wasOpen && !ImGuiApi.IsPopupOpen(id))
                 {
-                    var pos = a.Get<SVector2>();
+                    // The position is a value or a channel (e.g. where the right click was).
+                    var pos = a.Has<IChannel<SVector2>>() ? a.Get<IChannel<SVector2>>().Value : a.Get<SVector2>();
                     if (pos != default(SVector2)) ImGuiApi.SetNextWindowPos(ImGuiConversions.ToImGui(pos));
                     ImGuiApi.OpenPopup(id);
                 }

@@ -64,7 +64,7 @@ namespace Tests.Channels
                     // A right click on the name of the row Level opens the actions menu at the mouse; its last item,
                     // Remove Channel, removes the channel.
                     Click(40, 64, System.Windows.Forms.MouseButtons.Right);
-                    Click(80, 234, System.Windows.Forms.MouseButtons.Left);
+                    Click(80, 223, System.Windows.Forms.MouseButtons.Left);
                     Assert.Empty(hub.Channels);
                 }
                 finally

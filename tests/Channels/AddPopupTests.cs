@@ -1,11 +1,8 @@
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using VL.Core;
 using VL.Core.Reactive;
 using VL.HDE;
 using Xunit;
-using _PublicChannelBrowser_.PublicChannelsCommand;
 
 namespace Tests.Channels
 {
@@ -14,31 +11,6 @@ namespace Tests.Channels
         sealed class AppInstance : PatchedObject
         {
             public AppInstance(NodeContext context) : base(context, NewIdentity()) { }
-        }
-
-        // The browser's helper, found among the objects the window's state holds (the actions menu of a folder row
-        // pushes into its channels).
-        static Helpers_C FindHelpers(object root)
-        {
-            var seen = new HashSet<object>(new ReferenceComparer());
-            var queue = new Queue<object>(new[] { root });
-            while (queue.Count > 0)
-            {
-                var o = queue.Dequeue();
-                if (o is Helpers_C helpers) return helpers;
-                if (o == null || o is string || o is System.Type || o is System.Delegate || o.GetType().IsPrimitive || !seen.Add(o)) continue;
-                if (o is object[] items) foreach (var item in items) queue.Enqueue(item);
-                for (var t = o.GetType(); t != null; t = t.BaseType)
-                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (!f.FieldType.IsPrimitive) queue.Enqueue(f.GetValue(o));
-            }
-            return null;
-        }
-
-        sealed class ReferenceComparer : IEqualityComparer<object>
-        {
-            public new bool Equals(object a, object b) => ReferenceEquals(a, b);
-            public int GetHashCode(object o) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
         }
 
         [ImGuiFact]
@@ -76,21 +48,22 @@ namespace Tests.Channels
                     Frames(5);
                     var window = command.__p_PIyOMmYG8XyQFlbdMyS3ct.Windows.OfType<SkiaWindow>().Single();
                     var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
-                    void Click(float x, float y)
+                    void Click(float x, float y, System.Windows.Forms.MouseButtons button = System.Windows.Forms.MouseButtons.Left)
                     {
                         var at = new Stride.Core.Mathematics.Vector2(x, y);
                         window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(at, area));
                         Frames(2);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, button));
                         Frames(2);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, System.Windows.Forms.MouseButtons.Left, 1));
-                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, button, 1));
+                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, button));
                         Frames(2);
                     }
-                    // The folder Light's add-channel popup opens at the mouse: its name field takes the keys, then Add.
-                    window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Stride.Core.Mathematics.Vector2(100, 100), area));
-                    Frames(2);
-                    FindHelpers(command.__p_PIyOMmYG8XyQFlbdMyS3ct).Add_Channel_Popup.Value = "Scene.Light";
+                    // The folder Light's actions menu, Add > Add Channel...: the add-channel popup opens at the mouse,
+                    // its name field takes the keys, then Add.
+                    Click(45, 84, System.Windows.Forms.MouseButtons.Right);
+                    Click(80, 211);
+                    Click(270, 211);
                     Frames(3);
                     void Type(string text)
                     {
@@ -99,9 +72,9 @@ namespace Tests.Channels
                         Frames(2);
                     }
                     Type("Speed");
-                    Click(180, 155);
+                    Click(350, 209);
                     Type("Float32");
-                    Click(120, 198);
+                    Click(292, 253);
                     Assert.NotNull(hub.TryGetChannel("Scene.Light.Speed"));
                 }
                 finally

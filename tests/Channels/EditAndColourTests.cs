@@ -1,10 +1,8 @@
-using System.Collections.Generic;
 using System.Linq;
 using VL.Core;
 using VL.Core.Reactive;
 using VL.HDE;
 using Xunit;
-using _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser;
 
 namespace Tests.Channels
 {
@@ -15,10 +13,9 @@ namespace Tests.Channels
             public AppInstance(NodeContext context) : base(context, NewIdentity()) { }
         }
 
-        // The browser (Ctrl+F4) on an app with the channel Scene.Title. The row of Title does what its right click does
-        // (it gives the helper its colour channel and item, the mouse at the row), then the test pushes into the popup
-        // channel the actions menu's item would push into (open), and clicks and types in the popup that opens (use).
-        static void WithTitleRow(System.Action<ChannelView_C> open, System.Action<System.Action<float, float>, System.Action<string>> use, System.Action<IChannelHub, ChannelView_C> check)
+        // The browser (Ctrl+F4) on an app with the channel Scene.Title: a right click on the row of Title opens its
+        // actions menu, and the test clicks an item and then in the popup that item opens (use).
+        static void WithTitleRowMenu(System.Action<System.Action<float, float>, System.Action<string>, SkiaWindow> use, System.Action<IChannelHub, SkiaWindow> check)
         {
             var session = VL.Lang.PublicAPI.Session.Model;
             VL.Lang.PublicAPI.Session.Model = new VL.Lang.PublicAPI.SessionModel();
@@ -52,15 +49,15 @@ namespace Tests.Channels
                     Frames(5);
                     var window = command.__p_PIyOMmYG8XyQFlbdMyS3ct.Windows.OfType<SkiaWindow>().Single();
                     var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
-                    void Move(float x, float y) { window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Stride.Core.Mathematics.Vector2(x, y), area)); Frames(2); }
-                    void Click(float x, float y)
+                    void Click(float x, float y, System.Windows.Forms.MouseButtons button)
                     {
                         var at = new Stride.Core.Mathematics.Vector2(x, y);
-                        Move(x, y);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(at, area));
                         Frames(2);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, System.Windows.Forms.MouseButtons.Left, 1));
-                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, System.Windows.Forms.MouseButtons.Left));
+                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, button));
+                        Frames(2);
+                        window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, button, 1));
+                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, button));
                         Frames(2);
                     }
                     void Type(string text)
@@ -73,15 +70,10 @@ namespace Tests.Channels
                             window.Notify(new VL.Lib.IO.Notifications.KeyPressNotification(c));
                         Frames(2);
                     }
-                    var row = RowView(command.__p_PIyOMmYG8XyQFlbdMyS3ct, "Scene.Title");
-                    Move(45, 84);   // the name of Title
-                    row.Helpers.SetChannelProperties(row.Color, row.Item, true).ActionPopup(out var actionsPopup);
-                    actionsPopup.Value = new Stride.Core.Mathematics.Vector2(45, 84);
-                    open(row);
-                    Frames(2);
-                    use(Click, Type);
+                    Click(45, 84, System.Windows.Forms.MouseButtons.Right);   // the name of Title
+                    use((x, y) => Click(x, y, System.Windows.Forms.MouseButtons.Left), Type, window);
                     Frames(5);
-                    check(hub, row);
+                    check(hub, window);
                 }
                 finally
                 {
@@ -92,35 +84,16 @@ namespace Tests.Channels
             }
         }
 
-        // The view of the row of the channel at the path, among the nodes the window's state holds.
-        static ChannelView_C RowView(object root, string path)
-        {
-            var seen = new System.Runtime.Serialization.ObjectIDGenerator();
-            var queue = new Queue<object>(new[] { root });
-            while (queue.Count > 0)
-            {
-                var o = queue.Dequeue();
-                seen.GetId(o, out var first);
-                if (!first) continue;
-                if (o is ChannelView_C view && view.Item?.Path == path) return view;
-                var values = o is System.Collections.IEnumerable items && !o.GetType().IsValueType ? items.Cast<object>() : Enumerable.Empty<object>();
-                for (var t = o.GetType(); t != null; t = t.BaseType)
-                    values = values.Concat(t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly).Select(f => f.GetValue(o)));
-                foreach (var v in values.Where(v => v != null && (v is System.Array || (v.GetType().Namespace ?? "").StartsWith("_") || (v.GetType().Namespace ?? "").StartsWith("VL.") || (v.GetType().Namespace ?? "").StartsWith("System.Collections"))))
-                    queue.Enqueue(v);
-            }
-            throw new KeyNotFoundException(path);
-        }
-
         [ImGuiFact]
         public void EditRenamesTheChannelOfTheRow()
         {
-            WithTitleRow(row => row.Helpers.Edit_Channel_Popup.Value = default(Stride.Core.Mathematics.Vector2), (click, type) =>
+            WithTitleRowMenu((click, type, window) =>
             {
-                click(180, 116);    // the popup's Path field
+                click(80, 227);     // Edit...
+                click(170, 106);    // the popup's Path field
                 type("Scene.Caption");
-                click(72, 160);     // Apply
-            }, (hub, row) =>
+                click(65, 150);     // Apply
+            }, (hub, window) =>
             {
                 Assert.NotNull(hub.TryGetChannel("Scene.Caption"));
                 Assert.Null(hub.TryGetChannel("Scene.Title"));
@@ -128,11 +101,18 @@ namespace Tests.Channels
         }
 
         [ImGuiFact]
-        public void ColourApplySetsTheColourChannelOfTheRow()
+        public void ColourApplySetsTheColourOfTheRow()
         {
-            WithTitleRow(row => row.Helpers.Color_Popup.Value = default(System.Reactive.Unit),
-                (click, type) => click(72, 280),    // Apply under the picker
-                (hub, row) => Assert.True(row.Color.Value.HasValue));
+            WithTitleRowMenu((click, type, window) =>
+            {
+                click(80, 103);     // Color...
+                click(107, 280);    // Apply under the picker
+            }, (hub, window) =>
+            {
+                // The row of Title gets its colour bar at the left, in the picker's colour (#428A8A).
+                using (var bitmap = window.RenderToBitmap())
+                    Assert.True(bitmap.GetPixel(10, 84).Green > 100);
+            });
         }
     }
 }

@@ -192,9 +192,9 @@ namespace Tests.Channels
             WithPresetColumn(click =>
             {
                 click(485, 66);     // the column's "..."
-                click(540, 80);     // Capture Advanced: its popup names the preset Untitled2
-                click(659, 151);    // All Visible
-                click(560, 199);    // OK
+                click(420, 74);     // Capture Advanced: its popup names the preset Untitled2
+                click(604, 137);    // All Visible
+                click(505, 185);    // OK
             }, folder =>
             {
                 var stored = Stored(folder, "Untitled2");
@@ -212,7 +212,7 @@ namespace Tests.Channels
                 click(666, 48);     // "+": a second column, Untitled2
                 click(666, 168);    // its cell of Title: the preset holds Scene.Title
                 click(485, 66);     // the first column's "..."
-                click(510, 132);    // Delete: Untitled1, the first of the presets
+                click(390, 126);    // Delete: Untitled1, the first of the presets
             }, folder =>
             {
                 Assert.False(System.IO.File.Exists(System.IO.Path.Combine(folder, "Presets", "Untitled1.json")));
@@ -228,7 +228,7 @@ namespace Tests.Channels
             WithPresetColumn(click =>
             {
                 click(485, 66);     // the column's "..."
-                click(510, 132);    // Delete: Untitled1, the only preset
+                click(390, 126);    // Delete: Untitled1, the only preset
             }, folder =>
             {
                 var layout = System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "MyApp.pcb"));

@@ -99,7 +99,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static VL.Lib.Text.Encodings __v_GuQWABpoTb7QJUa6HQBFHZ = VL.Lib.Text.Encodings.Default;
         public static VL.Lib.Text.Encodings __v_UXS29VPynjvPapR09dbDls = VL.Lib.Text.Encodings.Default;
         public static Stride.Core.Mathematics.Vector2 __slot_VWAcaO3FUUXPWFssytO2rq = new Stride.Core.Mathematics.Vector2(6f, 4f);
-        public static string __slot_FHckW2k2mWKMUwTCIaYSbo = "Channels.txt";
+        public static string __slot_FHckW2k2mWKMUwTCIaYSbo = "Channels";
         public static VL.Core.Reactive.ChannelHubFolder __slot_AyIZ2Ky5ibeNb0owB7tAuo = new VL.Core.Reactive.ChannelHubFolder();
 
         // start values of the channels created in __Create__ (Helpers_C.3.cs)

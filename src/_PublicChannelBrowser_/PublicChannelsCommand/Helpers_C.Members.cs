@@ -6,11 +6,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
     {
         /// <summary>
         /// Per-frame update from the channel browser. It takes the app host for the helper's node and channel
-        /// state, draws the add popup (region bsk) and runs the removal of unused channels (region bsn, on each push
-        /// into Remove Unused Channels). The other popups of the helper (actions, edit, colour,
-        /// bindings, file dialogs) are regions of the pieces that the Update of the patch drove; that part of the
-        /// patch is not among the pieces (which region goes with which Popup node, and their incoming links, are
-        /// not known), so they are not drawn from here. The context passes through unchanged.
+        /// state and drives the helper's nodes in the order of the patch: Save To File and Flush, the bindings
+        /// column's edit window, the add-channel, add-folder and edit-channel popups, Remove Channel, the add popup,
+        /// Remove Unused Channels, Remove Folder, the colour popup, the actions menu of a row's right click and the
+        /// values' save and open file dialogs. The context passes through unchanged.
         /// </summary>
         [VL.AppServices.CompilerServices.Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Update")]
         [return: VL.Core.Import.Pin(IsState = true)]
@@ -20,7 +19,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             var __closure = __addClosure ?? (__addClosure = new hu() { bpa = this, nc_123 = __GetContext__() });
             // The path of the row the actions menu was opened on (SetChannelProperties).
             Item.Path_(out string __itemPath);
-            // PART-C-1: Save To File (UlEOZ) and Flush (QwZr)
             // Save To File and Flush are the channels of the Channel nodes KZ27 and Hxxop: a push into Save To File
             // writes the hub's channel list to Channels.txt in the app's folder (WriteChannelList), a push into
             // Flush removes every channel of the hub (bqm).
@@ -49,7 +47,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __flushRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bqn);
             __flushRegion.PatchCreator = __closure.bqo_ ?? (__closure.bqo_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bqo));
             __p_QwZrArNbW5GLbcAiwGKTQj = __p_QwZrArNbW5GLbcAiwGKTQj.Update(__flushRegion, false, false);
-            // PART-D-1: bindings: ReactOnMainThread LVCQ, ForEach CawK, __if_B6Oz, Window RgOC, ReactOnMainThread PrH9
             // Remove Binding: each description pushed is removed from its module (bql), on the main thread.
             __p_LVCQhxNpMSNML3CAZnoIOm = __p_LVCQhxNpMSNML3CAZnoIOm.Update<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Remove_Binding, App_Host_In, __closure.bql_ ?? (__closure.bql_ = new System.Action<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R>(__closure.bql)));
             // Edit Binding: each description pushed (bqp) makes the binding window visible, its bounds centred on the mouse.
@@ -118,7 +115,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __p_RgOCPlqgPJZNZDrNjRvbY8 = __p_RgOCPlqgPJZNZDrNjRvbY8.Update(Context_In, __bindingRegion, "Edit Binding", __bindingVisible, __monadicValue_IoLpS7SpZzZMKKPSBdJx1Y, default(VL.Core.Optional<VL.Lib.Reactive.IChannel<System.Reactive.Unit>>), __bindingBounds, __frameStyle, ImGuiNET.ImGuiWindowFlags.NoTitleBar, VL.Lib.Primitive.ProcessLifespan.Short, out _, out _, out _);
             // Each binding producer pushed into the response channel is invoked (brj), on the main thread.
             __p_PrH959rlWNfOF5ST075K2j = __p_PrH959rlWNfOF5ST075K2j.Update<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Edit_Binding_Response_Channel, App_Host_In, __closure.brj_ ?? (__closure.brj_ = new System.Action<System.Action>(__closure.brj)));
-            // PART-B-1: ForEach HQsU (position of the next popups)
             // Each push into Add Channel Popup, Edit Channel Popup or Add Folder Popup runs the region (brk), which
             // hands on where the actions menu was opened (Actions Popup) as the position of the popup that opens next.
             var __positionRegion = __customRegion_HQsUwJlYH4yMQsl44J5xXo ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_HQsUwJlYH4yMQsl44J5xXo = __positionRegion;
@@ -136,7 +132,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __positionRegion.PatchCreator = __closure.brm_ ?? (__closure.brm_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brm));
             __p_HQsUwJlYH4yMQsl44J5xXo = __p_HQsUwJlYH4yMQsl44J5xXo.Update(__positionRegion, false, false);
             var __popupPosition = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>)__positionRegion.OutputValues[0];
-            // PART-C-2: add channel popup (Os7bv, MByI), add folder popup (GJBJ, Imeb)
             // A push of a parent path into Add Channel Popup (Add Folder Popup) opens the add-channel (add-folder)
             // dialog for that path on the channel hub.
             __p_Os7bvIbajnjLVWhj2Fzw3D = __p_Os7bvIbajnjLVWhj2Fzw3D.Update(Add_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __addChannelVisible);
@@ -163,7 +158,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addFolderRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.brr);
             __addFolderRegion.PatchCreator = __closure.brs_ ?? (__closure.brs_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brs));
             __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addFolderRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addFolderVisible, null, out _, out _);
-            // PART-B-2: edit channel popup (QNyv, TKjl)
             // The edit popup: a push into Edit Channel Popup makes it visible; its region (brt) edits the path and
             // the type of the channel of the row whose actions menu was opened (Item), on the channel hub.
             __p_QNyvjc40KjALGGDjl3Er4n = __p_QNyvjc40KjALGGDjl3Er4n.Update(Edit_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __editPopupVisible);
@@ -181,7 +175,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __editRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsc);
             __editRegion.PatchCreator = __closure.bsd_ ?? (__closure.bsd_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsd));
             __p_TKjlpSaMl5kQZ16opj3vOd = __p_TKjlpSaMl5kQZ16opj3vOd.Update((VL.Core.PublicAPI.ICustomRegion)__editRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __editPopupVisible, null, out _, out _);
-            // PART-A-1: remove channel (BSjJ)
             // Remove Channel: each push (the actions menu's remove item on a channel row) runs the region (bse)
             // that removes the channel of the row the menu was opened on from the hub.
             var __removeChannelRegion = __customRegion_BSjJZNDJioLLfRhTilR2bh ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_BSjJZNDJioLLfRhTilR2bh = __removeChannelRegion;
@@ -241,7 +234,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __removeRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bso);
             __removeRegion.PatchCreator = __closure.bsp_ ?? (__closure.bsp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsp));
             __p_SW202RH2svPNVuemTS0enp = __p_SW202RH2svPNVuemTS0enp.Update(__removeRegion, false, false);
-            // PART-A-2: remove folder (CE9u)
             // Remove Folder: each push (the actions menu's remove item on a folder row) runs the region (bsq)
             // that removes every channel under the folder of that row (source and target hub are the same hub).
             var __removeFolderRegion = __customRegion_CE9uM9KiU1wN60WasxKtzQ ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_CE9uM9KiU1wN60WasxKtzQ = __removeFolderRegion;
@@ -257,7 +249,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __removeFolderRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsr);
             __removeFolderRegion.PatchCreator = __closure.bss_ ?? (__closure.bss_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bss));
             __p_CE9uM9KiU1wN60WasxKtzQ = __p_CE9uM9KiU1wN60WasxKtzQ.Update(__removeFolderRegion, false, false);
-            // PART-B-3: colour popup (OkQ2, HA2T)
             // The colour popup: a push into Color Popup makes it visible; its region (bst) picks a colour for the
             // colour channel of the row whose actions menu was opened (Color): Apply writes it, Reset writes none.
             __p_OkQ2FeiEodeNey4sxl2fWe = __p_OkQ2FeiEodeNey4sxl2fWe.Update(Color_Popup, out VL.Lib.Reactive.IChannel<bool> __colorPopupVisible);
@@ -271,7 +262,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __colorRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsx);
             __colorRegion.PatchCreator = __closure.bsy_ ?? (__closure.bsy_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsy));
             __p_HA2TodeYTUeLzL2ZZSqYW3 = __p_HA2TodeYTUeLzL2ZZSqYW3.Update((VL.Core.PublicAPI.ICustomRegion)__colorRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __colorPopupVisible, null, out _, out _);
-            // PART-A-3: actions menu (BjvA, Nxhe, F6Gk)
             // The actions menu: a push into Actions Popup (the mouse position of a right click on a row, after
             // SetChannelProperties gave the row's colour channel and item) makes it visible there; its region (bsz)
             // draws the items for that item: jump to node, colour, copy path, copy and paste values, save and load
@@ -305,7 +295,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __actionsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.__Dispose__2);
             __actionsRegion.PatchCreator = __closure.__InitOrRestore__2_ ?? (__closure.__InitOrRestore__2_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.__InitOrRestore__2));
             __p_F6GkbRGSGgFMLjJywcyf6f = __p_F6GkbRGSGgFMLjJywcyf6f.Update((VL.Core.PublicAPI.ICustomRegion)__actionsRegion, __actionsSizedContext, "", __actionsPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __actionsVisible, null, out _, out _);
-            // PART-D-2: file dialogs (HoldLatest, FileDialogSave, __if_H1Qp, HoldLatest, FileDialogOpen, __if_OIAP)
             // Save values: the values text pushed into FileSaveDialog opens the save dialog; the chosen file gets the text
             // (btl, in a Try).
             _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<string>(__p_LcBrOLRls6HNmQuQN1Mpkm, FileSaveDialog, false, out __p_LcBrOLRls6HNmQuQN1Mpkm);
@@ -373,21 +362,18 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsm_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsn_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsp_;
-            // PART-A-FIELDS
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bse_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsg_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsq_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bss_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsz_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator __InitOrRestore__2_;
-            // PART-B-FIELDS
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator brk_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator brm_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator brt_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsd_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bst_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsy_;
-            // PART-C-FIELDS
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator WriteChannelList_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bqk_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bqm_;
@@ -398,7 +384,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator brs_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bsh_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bsj_;
-            // PART-D-FIELDS
             public System.Action<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R> bql_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator bqp_;
             public VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator bqr_;
