@@ -136,17 +136,14 @@ namespace VL.Lib.Reactive
             if (!ReferenceEquals(source, this.source) || reset)
             {
                 this.source = source;
-                // The start value a Channel node holds is no push (see ForEach_Channel_P): only values pushed later are data.
-                var held = source != null && global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.HeldStart.TryGetValue(source, out _);
-                // An error ends the stream but not the patch: the value stays (HoldLatestError is the node that reports it).
-                subscription.Disposable = source?.Subscribe(v =>
+                // Only values pushed are data, not the start value a Channel node holds. An error ends the stream but
+                // not the patch: the value stays (HoldLatestError is the node that reports it).
+                subscription.Disposable = source == null ? null : global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Pushes(source).Subscribe(v =>
                 {
-                    if (held) return;
                     value = v;
                     HasValue = true;
                     Interlocked.Increment(ref received);
                 }, _ => { });
-                held = false;
             }
             onData = Interlocked.Exchange(ref received, 0) > 0;
             return value;

@@ -161,9 +161,7 @@ namespace VL.Lib.IO
     {
         public string Filter { get; set; } = "All files (*.*)|*.*";
         public Path InitialDirectory { get; set; } = Path.Default;
-        // While the dialog is shown, and the path chosen in it until the node's next update hands it out.
-        internal bool Showing;
-        internal Path Chosen;
+        internal readonly FileDialogRun Run = new FileDialogRun();
     }
 
     /// <summary>The settings of an open file dialog (initial folder and filter).</summary>
@@ -171,9 +169,15 @@ namespace VL.Lib.IO
     {
         public string Filter { get; set; } = "All files (*.*)|*.*";
         public Path InitialDirectory { get; set; } = Path.Default;
-        // While the dialog is shown, and the path chosen in it until the node's next update hands it out.
-        internal bool Showing;
-        internal Path Chosen;
+        internal readonly FileDialogRun Run = new FileDialogRun();
+    }
+
+    /// <summary>A file dialog node's dialog: whether it is shown, and the path chosen in it until the node's next update
+    /// hands it out.</summary>
+    internal sealed class FileDialogRun
+    {
+        public bool Showing;
+        public Path Chosen;
     }
 
     /// <summary>Serializes values of type T to TSerialized.</summary>

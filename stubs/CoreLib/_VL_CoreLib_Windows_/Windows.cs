@@ -19,13 +19,8 @@ namespace _VL_CoreLib_Windows_.IO.FileDialog_Save
         public static void Update_H(FileDialogSave input, string title, object initialDirectory, string filter, bool addExtension, bool autoUpgradeEnabled, bool open,
             out FileDialogSave output, out VL.Lib.IO.Path path, out bool onSave)
         {
-            var node = output = input ?? new FileDialogSave();
-            path = node.Chosen ?? VL.Lib.IO.Path.Default;
-            onSave = node.Chosen != null;
-            node.Chosen = null;
-            if (!open || node.Showing) return;
-            node.Showing = true;
-            FileDialogs.Show(() => new SaveFileDialog { AddExtension = addExtension }, title, initialDirectory, filter, autoUpgradeEnabled, chosen => { node.Chosen = chosen; node.Showing = false; });
+            output = input ?? new FileDialogSave();
+            FileDialogs.Update(output.Run, open, () => new SaveFileDialog { AddExtension = addExtension }, title, initialDirectory, filter, autoUpgradeEnabled, out path, out onSave);
         }
     }
 }
@@ -40,13 +35,8 @@ namespace _VL_CoreLib_Windows_.IO.FileDialog_Open
         public static void Update_H(FileDialogOpen input, string title, object initialDirectory, string filter, bool autoUpgradeEnabled, bool open,
             out FileDialogOpen output, out VL.Lib.IO.Path path, out bool onOpen)
         {
-            var node = output = input ?? new FileDialogOpen();
-            path = node.Chosen ?? VL.Lib.IO.Path.Default;
-            onOpen = node.Chosen != null;
-            node.Chosen = null;
-            if (!open || node.Showing) return;
-            node.Showing = true;
-            FileDialogs.Show(() => new OpenFileDialog(), title, initialDirectory, filter, autoUpgradeEnabled, chosen => { node.Chosen = chosen; node.Showing = false; });
+            output = input ?? new FileDialogOpen();
+            FileDialogs.Update(output.Run, open, () => new OpenFileDialog(), title, initialDirectory, filter, autoUpgradeEnabled, out path, out onOpen);
         }
     }
 }
@@ -55,9 +45,22 @@ namespace _VL_CoreLib_Windows_.IO
 {
     static partial class FileDialogs
     {
+        /// <summary>Hands out the path chosen since the last update (and true), then shows the dialog when open is true and
+        /// it isn't shown yet.</summary>
+        public static void Update(FileDialogRun run, bool open, Func<FileDialog> make, string title, object initialDirectory, string filter, bool autoUpgradeEnabled,
+            out VL.Lib.IO.Path path, out bool chosen)
+        {
+            path = run.Chosen ?? VL.Lib.IO.Path.Default;
+            chosen = run.Chosen != null;
+            run.Chosen = null;
+            if (!open || run.Showing) return;
+            run.Showing = true;
+            Show(make, title, initialDirectory, filter, autoUpgradeEnabled, result => { run.Chosen = result; run.Showing = false; });
+        }
+
         /// <summary>Shows the dialog from the message loop, not from inside the caller (a window's paint, which the modal
         /// dialog's loop would paint again); the chosen path (null when cancelled) goes to done, for the next update.</summary>
-        public static void Show(Func<FileDialog> make, string title, object initialDirectory, string filter, bool autoUpgradeEnabled, Action<VL.Lib.IO.Path> done)
+        static void Show(Func<FileDialog> make, string title, object initialDirectory, string filter, bool autoUpgradeEnabled, Action<VL.Lib.IO.Path> done)
         {
             void Run()
             {

@@ -85,6 +85,11 @@ namespace _VL_Reactive_.Reactive.Channel
         bool subscribing;
         internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> HeldStart = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
 
+        /// <summary>What is pushed into the channel: a subscription's first value is left out while it is the start value
+        /// a Channel node holds (no push).</summary>
+        internal static IObservable<T> Pushes<T>(IObservable<T> channel)
+            => HeldStart.TryGetValue(channel, out _) ? System.Reactive.Linq.Observable.Skip(channel, 1) : channel;
+
         /// <summary>Runs the region's patch with the values of its input channels when one of them is pushed or changed (and
         /// once at the start); the patch's outputs are handed on as channels that keep their identity across frames.</summary>
         public ForEach_Channel_P Update(object region, bool isPatched = true, bool isRegionWithMultipleDrains = false)

@@ -347,12 +347,8 @@ namespace _VL_Reactive_.Reactive
         public ReactOnMainThread_P<T> Update<TAdaptive>(IObservable<T> input, AppHost appHost, Action<T> action)
         {
             if (Changed(input) && input != null)
-            {
-                // The start value a Channel node holds is no push (see ForEach_Channel_P): only values pushed later are handed on.
-                var held = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.HeldStart.TryGetValue(input, out _);
-                subscription = input.Subscribe(v => { if (!held) lock (queue) queue.Enqueue(v); });
-                held = false;
-            }
+                // Only values pushed are handed on, not the start value a Channel node holds.
+                subscription = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Pushes(input).Subscribe(v => { lock (queue) queue.Enqueue(v); });
             while (true)
             {
                 T v;
