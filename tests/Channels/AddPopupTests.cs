@@ -9,16 +9,16 @@ namespace Tests.Channels
         {
             using (var browser = new BrowserWindow(("Scene.Light.Intensity", typeof(float), 0f)))
             {
-                // The folder Light's actions menu, Add > Add Channel...: the add-channel popup opens at the mouse,
+                // The folder Light's actions menu, Add > Add Channel...: the add-channel popup opens where the menu was,
                 // its name field takes the keys, then Add.
                 browser.Click(45, 84, System.Windows.Forms.MouseButtons.Right);
                 browser.Click(80, 211);
                 browser.Click(270, 211);
                 browser.Frames(3);
                 browser.Type("Speed");
-                browser.Click(350, 209);
+                browser.Click(120, 128);
                 browser.Type("Float32");
-                browser.Click(292, 253);
+                browser.Click(60, 172);
                 Assert.NotNull(browser.Hub.TryGetChannel("Scene.Light.Speed"));
             }
         }

@@ -133,7 +133,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __p_HQsUwJlYH4yMQsl44J5xXo = __p_HQsUwJlYH4yMQsl44J5xXo.Update(__positionRegion, false, false);
             var __popupPosition = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>)__positionRegion.OutputValues[0];
             // A push of a parent path into Add Channel Popup (Add Folder Popup) opens the add-channel (add-folder)
-            // dialog for that path on the channel hub.
+            // dialog for that path on the channel hub, where the actions menu was opened.
             __p_Os7bvIbajnjLVWhj2Fzw3D = __p_Os7bvIbajnjLVWhj2Fzw3D.Update(Add_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __addChannelVisible);
             var __addChannelRegion = __customRegion_MByIHI9sFtjLtl1AkjyKnL ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_MByIHI9sFtjLtl1AkjyKnL = __addChannelRegion;
             __addChannelRegion.BeginChanges();
@@ -145,7 +145,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addChannelRegion.PatchUpdator = __closure.brn_ ?? (__closure.brn_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brn));
             __addChannelRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bro);
             __addChannelRegion.PatchCreator = __closure.brp_ ?? (__closure.brp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brp));
-            __p_MByIHI9sFtjLtl1AkjyKnL = __p_MByIHI9sFtjLtl1AkjyKnL.Update((VL.Core.PublicAPI.ICustomRegion)__addChannelRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addChannelVisible, null, out _, out _);
+            __p_MByIHI9sFtjLtl1AkjyKnL = __p_MByIHI9sFtjLtl1AkjyKnL.Update((VL.Core.PublicAPI.ICustomRegion)__addChannelRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addChannelVisible, null, out _, out _);
             __p_GJBJVsvYHLTOCiQCnInNTD = __p_GJBJVsvYHLTOCiQCnInNTD.Update(Add_Folder_Popup, out VL.Lib.Reactive.IChannel<bool> __addFolderVisible);
             var __addFolderRegion = __customRegion_Imeb9JaLdUVObZIfl7PIfk ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Imeb9JaLdUVObZIfl7PIfk = __addFolderRegion;
             __addFolderRegion.BeginChanges();
@@ -157,7 +157,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addFolderRegion.PatchUpdator = __closure.brq_ ?? (__closure.brq_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brq));
             __addFolderRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.brr);
             __addFolderRegion.PatchCreator = __closure.brs_ ?? (__closure.brs_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brs));
-            __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addFolderRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addFolderVisible, null, out _, out _);
+            __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addFolderRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addFolderVisible, null, out _, out _);
             // The edit popup: a push into Edit Channel Popup makes it visible; its region (brt) edits the path and
             // the type of the channel of the row whose actions menu was opened (Item), on the channel hub.
             __p_QNyvjc40KjALGGDjl3Er4n = __p_QNyvjc40KjALGGDjl3Er4n.Update(Edit_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __editPopupVisible);
@@ -219,7 +219,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addRegion.PatchUpdator = __closure.bsk_ ?? (__closure.bsk_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bsk));
             __addRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsl);
             __addRegion.PatchCreator = __closure.bsm_ ?? (__closure.bsm_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsm));
-            __p_TXDJ4tAPbSWPdpYwX4hkyd = __p_TXDJ4tAPbSWPdpYwX4hkyd.Update((VL.Core.PublicAPI.ICustomRegion)__addRegion, Context_In, "", __monadicValue_Q2wVTTo8FsIOQLe2jjW73y, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addPopupVisible, null, out var __addPopupContext, out _);
+            __p_TXDJ4tAPbSWPdpYwX4hkyd = __p_TXDJ4tAPbSWPdpYwX4hkyd.Update((VL.Core.PublicAPI.ICustomRegion)__addRegion, Context_In, "", __monadicValue_Q2wVTTo8FsIOQLe2jjW73y, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addPopupVisible, null, out _, out _);
             // Remove Unused Channels: each push runs the region (bsn) that drops the hub's channels no node
             // accesses (source and target hub are the same hub).
             var __removeRegion = __customRegion_SW202RH2svPNVuemTS0enp ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_SW202RH2svPNVuemTS0enp = __removeRegion;
