@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Tests.Channels
 {
-    // The channel browser as the editor opens it (Ctrl+F4) on the session's app "MyApp" with the given channels, and
-    // the mouse and keys as its window gets them under Mono.
+    // The channel browser as the editor opens it (Ctrl+F4) on the session's app "MyApp" with the given channels (a null
+    // value leaves the channel's own), and the mouse and keys as its window gets them under Mono.
     sealed class BrowserWindow : System.IDisposable
     {
         sealed class AppInstance : PatchedObject
@@ -16,7 +16,7 @@ namespace Tests.Channels
         }
 
         readonly VL.Lang.PublicAPI.SessionModel session = VL.Lang.PublicAPI.Session.Model;
-        readonly string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcb-" + System.Guid.NewGuid().ToString("N"));
+        public readonly string Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcb-" + System.Guid.NewGuid().ToString("N"));
         readonly AppHost appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
         readonly System.IDisposable current;
         _PublicChannelBrowser_.__auto.PublicChannelsCommand_C command;
@@ -24,15 +24,22 @@ namespace Tests.Channels
         public readonly IChannelHub Hub;
         public SkiaWindow Window;
 
-        public BrowserWindow(params (string Path, System.Type Type, object Value)[] channels)
+        public BrowserWindow(params (string Path, System.Type Type, object Value)[] channels) : this(null, channels) { }
+
+        // prepare gets the app before the browser opens (e.g. to register what a library would).
+        public BrowserWindow(System.Action<AppHost> prepare, params (string Path, System.Type Type, object Value)[] channels)
         {
             VL.Lang.PublicAPI.Session.Model = new VL.Lang.PublicAPI.SessionModel();
-            System.IO.Directory.CreateDirectory(folder);
-            var app = new AppHost("MyApp", folder);
+            System.IO.Directory.CreateDirectory(Folder);
+            var app = new AppHost("MyApp", Folder);
             Hub = app.Services.GetService<IChannelHub>();
             foreach (var c in channels)
-                Hub.TryAddChannel(c.Path, c.Type).Object = c.Value;
-            var canvas = new VL.Lang.PublicAPI.LiveCanvas(1001, "MyApp") { Element = new VL.Model.Document(System.IO.Path.Combine(folder, "MyApp.vl")).Canvas };
+            {
+                var channel = Hub.TryAddChannel(c.Path, c.Type);
+                if (c.Value != null) channel.Object = c.Value;
+            }
+            prepare?.Invoke(app);
+            var canvas = new VL.Lang.PublicAPI.LiveCanvas(1001, "MyApp") { Element = new VL.Model.Document(System.IO.Path.Combine(Folder, "MyApp.vl")).Canvas };
             VL.Lang.PublicAPI.Session.Model.SetActiveCanvas(canvas);
             app.App = new AppInstance(app.RootContext);
             canvas.Data.Value = app.App;
@@ -55,17 +62,31 @@ namespace Tests.Channels
             }
         }
 
+        public void Move(float x, float y)
+        {
+            Window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Stride.Core.Mathematics.Vector2(x, y), area));
+            Frames(2);
+        }
+
+        public void Down(float x, float y, System.Windows.Forms.MouseButtons button = System.Windows.Forms.MouseButtons.Left)
+        {
+            Window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(new Stride.Core.Mathematics.Vector2(x, y), area, button));
+            Frames(2);
+        }
+
+        public void Up(float x, float y, System.Windows.Forms.MouseButtons button = System.Windows.Forms.MouseButtons.Left)
+        {
+            Window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(new Stride.Core.Mathematics.Vector2(x, y), area, button));
+            Frames(2);
+        }
+
         // A click as the window gets it under Mono: down, click, up.
         public void Click(float x, float y, System.Windows.Forms.MouseButtons button = System.Windows.Forms.MouseButtons.Left)
         {
-            var at = new Stride.Core.Mathematics.Vector2(x, y);
-            Window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(at, area));
-            Frames(2);
-            Window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, button));
-            Frames(2);
-            Window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, button, 1));
-            Window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, button));
-            Frames(2);
+            Move(x, y);
+            Down(x, y, button);
+            Window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(new Stride.Core.Mathematics.Vector2(x, y), area, button, 1));
+            Up(x, y, button);
         }
 
         public void Type(string text)
@@ -88,7 +109,7 @@ namespace Tests.Channels
             command.Dispose();
             current.Dispose();
             VL.Lang.PublicAPI.Session.Model = session;
-            System.IO.Directory.Delete(folder, true);
+            System.IO.Directory.Delete(Folder, true);
         }
     }
 }

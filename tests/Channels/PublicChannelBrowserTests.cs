@@ -34,153 +34,41 @@ namespace Tests.Channels
             }
         }
 
-        sealed class AppInstance : PatchedObject
-        {
-            public AppInstance(NodeContext context) : base(context, NewIdentity()) { }
-        }
-
         [ImGuiFact]
         public void RemoveUnusedChannelsInTheMenuRemovesTheChannelsNoNodeUses()
         {
             // The session's app, running in the active canvas, with a channel that no node reads or writes.
-            var session = VL.Lang.PublicAPI.Session.Model;
-            VL.Lang.PublicAPI.Session.Model = new VL.Lang.PublicAPI.SessionModel();
-            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcb-" + System.Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(folder);
-            var app = new AppHost("MyApp", folder);
-            var hub = app.Services.GetService<IChannelHub>();
-            hub.TryAddChannel("Scene.Level", typeof(float));
-            var canvas = new VL.Lang.PublicAPI.LiveCanvas(1001, "MyApp") { Element = new VL.Model.Document(System.IO.Path.Combine(folder, "MyApp.vl")).Canvas };
-            VL.Lang.PublicAPI.Session.Model.SetActiveCanvas(canvas);
-            app.App = new AppInstance(app.RootContext);
-            canvas.Data.Value = app.App;
-
-            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
-            using (appHost.MakeCurrent())
+            using (var browser = new BrowserWindow(("Scene.Level", typeof(float), null)))
             {
-                var command = _PublicChannelBrowser_.__auto.PublicChannelsCommand_C.Create(appHost.RootContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "LEyrPDnWkwTK6jLrZjDBzE"));
-                void Frames(int count)
-                {
-                    for (var i = 0; i < count; i++)
-                    {
-                        VL.Lib.Animation.FrameClock.Of(appHost).Advance();
-                        command = command.Update();
-                        System.Windows.Forms.Application.DoEvents();
-                    }
-                }
-                try
-                {
-                    command = command.Update();
-                    Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F4));
-                    Frames(5);
-                    var window = command.__p_PIyOMmYG8XyQFlbdMyS3ct.Windows.OfType<SkiaWindow>().Single();
-                    var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
-                    // A click as the window gets it under Mono: down, click, up.
-                    void Click(float x, float y)
-                    {
-                        var at = new Stride.Core.Mathematics.Vector2(x, y);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(at, area));
-                        Frames(2);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, System.Windows.Forms.MouseButtons.Left));
-                        Frames(2);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, System.Windows.Forms.MouseButtons.Left, 1));
-                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, System.Windows.Forms.MouseButtons.Left));
-                        Frames(2);
-                    }
-                    // The main menu (the "..." button at the top right), then its Remove unused Channels item.
-                    Click(878, 18);
-                    Click(810, 152);
-                    Assert.Empty(hub.Channels);
-                }
-                finally
-                {
-                    command.Dispose();
-                    VL.Lang.PublicAPI.Session.Model = session;
-                    System.IO.Directory.Delete(folder, true);
-                }
+                // The main menu (the "..." button at the top right), then its Remove unused Channels item.
+                browser.Click(878, 18);
+                browser.Click(810, 152);
+                Assert.Empty(browser.Hub.Channels);
             }
         }
     }
 
     public class PresetColumnMenuTests
     {
-        sealed class AppInstance : PatchedObject
-        {
-            public AppInstance(NodeContext context) : base(context, NewIdentity()) { }
-        }
-
         // The browser (Ctrl+F4) on an app with the example session's channels; its Presets column shown, one preset
         // column added whose preset holds the Enabled channel, widened so that its "..." shows; then the test's clicks.
         // Gives the app's folder (presets, layout file) to the check after the clicks.
         static void WithPresetColumn(System.Action<System.Action<float, float>> clicks, System.Action<string> check)
         {
-            var session = VL.Lang.PublicAPI.Session.Model;
-            VL.Lang.PublicAPI.Session.Model = new VL.Lang.PublicAPI.SessionModel();
-            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcb-" + System.Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(folder);
-            var app = new AppHost("MyApp", folder);
-            var hub = app.Services.GetService<IChannelHub>();
-            hub.TryAddChannel("Scene.Light.Intensity", typeof(float)).Object = 0.8f;
-            hub.TryAddChannel("Scene.Title", typeof(string)).Object = "Intro";
-            hub.TryAddChannel("Enabled", typeof(bool)).Object = true;
-            var canvas = new VL.Lang.PublicAPI.LiveCanvas(1001, "MyApp") { Element = new VL.Model.Document(System.IO.Path.Combine(folder, "MyApp.vl")).Canvas };
-            VL.Lang.PublicAPI.Session.Model.SetActiveCanvas(canvas);
-            app.App = new AppInstance(app.RootContext);
-            canvas.Data.Value = app.App;
-
-            var appHost = new AppHost("Tests", System.AppDomain.CurrentDomain.BaseDirectory);
-            using (appHost.MakeCurrent())
+            using (var browser = new BrowserWindow(("Scene.Light.Intensity", typeof(float), 0.8f), ("Scene.Title", typeof(string), "Intro"), ("Enabled", typeof(bool), true)))
             {
-                var command = _PublicChannelBrowser_.__auto.PublicChannelsCommand_C.Create(appHost.RootContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "LEyrPDnWkwTK6jLrZjDBzE"));
-                void Frames(int count)
-                {
-                    for (var i = 0; i < count; i++)
-                    {
-                        VL.Lib.Animation.FrameClock.Of(appHost).Advance();
-                        command = command.Update();
-                        System.Windows.Forms.Application.DoEvents();
-                    }
-                }
-                try
-                {
-                    command = command.Update();
-                    Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F4));
-                    Frames(5);
-                    var window = command.__p_PIyOMmYG8XyQFlbdMyS3ct.Windows.OfType<SkiaWindow>().Single();
-                    var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
-                    void Move(float x, float y) { window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Stride.Core.Mathematics.Vector2(x, y), area)); Frames(2); }
-                    // A click as the window gets it under Mono: down, click, up.
-                    void Click(float x, float y)
-                    {
-                        var at = new Stride.Core.Mathematics.Vector2(x, y);
-                        Move(x, y);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(at, area, System.Windows.Forms.MouseButtons.Left));
-                        Frames(2);
-                        window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(at, area, System.Windows.Forms.MouseButtons.Left, 1));
-                        window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(at, area, System.Windows.Forms.MouseButtons.Left));
-                        Frames(2);
-                    }
-                    Click(390, 18);     // the column chooser's Presets button
-                    Click(371, 48);     // "+": a preset column, Untitled1
-                    Click(371, 88);     // its cell of Enabled: the preset holds Enabled
-                    // Drag the column's right border out, so that its header shows the "..." button.
-                    Move(466, 107);
-                    window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(new Stride.Core.Mathematics.Vector2(466, 107), area, System.Windows.Forms.MouseButtons.Left));
-                    Frames(2);
-                    foreach (var x in new[] { 500, 560, 620, 654 })
-                        Move(x, 107);
-                    window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(new Stride.Core.Mathematics.Vector2(654, 107), area, System.Windows.Forms.MouseButtons.Left));
-                    Frames(2);
-                    clicks(Click);
-                    Frames(5);
-                    check(folder);
-                }
-                finally
-                {
-                    command.Dispose();
-                    VL.Lang.PublicAPI.Session.Model = session;
-                    System.IO.Directory.Delete(folder, true);
-                }
+                browser.Click(390, 18);     // the column chooser's Presets button
+                browser.Click(371, 48);     // "+": a preset column, Untitled1
+                browser.Click(371, 88);     // its cell of Enabled: the preset holds Enabled
+                // Drag the column's right border out, so that its header shows the "..." button.
+                browser.Move(466, 107);
+                browser.Down(466, 107);
+                foreach (var x in new[] { 500, 560, 620, 654 })
+                    browser.Move(x, 107);
+                browser.Up(654, 107);
+                clicks((x, y) => browser.Click(x, y));
+                browser.Frames(5);
+                check(browser.Folder);
             }
         }
 
