@@ -35,7 +35,7 @@ namespace VL.Core
         /// <summary>The reflection view of a type.</summary>
         IVLTypeInfo GetTypeInfo(Type type);
 
-        /// <summary>A type by its full (or short) name among the loaded assemblies, or null.</summary>
+        /// <summary>A type by its name (e.g. Float32), or its full (or short) CLR name among the loaded assemblies, or null.</summary>
         IVLTypeInfo GetTypeByName(string name);
     }
 
@@ -89,6 +89,9 @@ namespace VL.Core
         {
             if (string.IsNullOrEmpty(name))
                 return null;
+            var primitive = VLTypeInfo.PrimitiveNames.FirstOrDefault(p => p.Value == name).Key;
+            if (primitive != null)
+                return GetTypeInfo(primitive);
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type[] types;
@@ -151,11 +154,20 @@ namespace VL.Core
 
         public Type ClrType { get; }
 
-        /// <summary>The node-browser name (from the Name attribute), else the CLR name without generic arity.</summary>
+        /// <summary>The primitive types the core library names by its categories; bool, string and char keep their CLR names.</summary>
+        internal static readonly Dictionary<Type, string> PrimitiveNames = new Dictionary<Type, string>
+        {
+            [typeof(float)] = "Float32", [typeof(double)] = "Float64", [typeof(int)] = "Integer32",
+        };
+
+        /// <summary>The core library's name of a primitive (Float32, Float64, Integer32), the node-browser name (from the
+        /// Name attribute), else the CLR name without generic arity.</summary>
         public string Name
         {
             get
             {
+                if (PrimitiveNames.TryGetValue(ClrType, out var primitive))
+                    return primitive;
                 var named = ClrType.GetCustomAttributes(typeof(VL.Core.Import.NameAttribute), false).OfType<VL.Core.Import.NameAttribute>().FirstOrDefault();
                 if (named?.Name != null)
                     return named.Name;

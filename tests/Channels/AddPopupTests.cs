@@ -22,5 +22,23 @@ namespace Tests.Channels
                 Assert.NotNull(browser.Hub.TryGetChannel("Scene.Light.Speed"));
             }
         }
+
+        [ImGuiFact]
+        public void TheAddChannelPopupFindsTheTypeFloat32AndAddsAFloatChannel()
+        {
+            using (var browser = new BrowserWindow(("Scene.Light.Intensity", typeof(float), 0f)))
+            {
+                // Light's actions menu, Add > Add Channel..., Channel Radius, Type Float32 (as the code names float), Add.
+                browser.Click(45, 84, System.Windows.Forms.MouseButtons.Right);
+                browser.Click(80, 211);
+                browser.Click(270, 211);
+                browser.Frames(3);
+                browser.Type("Radius");
+                browser.Click(120, 128);
+                browser.Type("Float32");
+                browser.Click(60, 172);
+                Assert.Equal(typeof(float), browser.Hub.TryGetChannel("Scene.Light.Radius")?.ClrTypeOfValues);
+            }
+        }
     }
 }
