@@ -83,7 +83,10 @@ namespace _VL_ImGui_.ImGui.Widgets
         }
     }
 
-    /// <summary>A popup: region, context, label, position, style, flags, open (channel), lifespan; outputs the context and whether it is open.</summary>
+    /// <summary>
+    /// A popup: region, context, label, position, style, flags, open (channel), lifespan; outputs the context and whether it is open.
+    /// With a Short lifespan its region's patch is disposed when it closes, so the next opening creates it anew; with none or Long it lives on.
+    /// </summary>
     public partial class Popup_P : ImGuiProcessNode
     {
         bool wasOpen;
@@ -123,6 +126,8 @@ namespace _VL_ImGui_.ImGui.Widgets
                     finally { ImGuiApi.EndPopup(); }
                 }
                 if (wasOpen && !isOpen && channel != null && channel.Value) channel.Value = false;
+                if (wasOpen && !isOpen && a.Has<VL.Lib.Primitive.ProcessLifespan>() && a.Get<VL.Lib.Primitive.ProcessLifespan>() == VL.Lib.Primitive.ProcessLifespan.Short)
+                    (a.Region as VL.AppServices.CompilerServices.CustomRegion.CustomRegion)?.DisposePatch();
                 wasOpen = isOpen;
             });
             Is_Open_Out = isOpen;

@@ -2,8 +2,8 @@ using Xunit;
 
 namespace Tests.Channels
 {
-    // The browser on an app with the channel Scene.Title: a right click on the row of Title opens its actions menu,
-    // then an item of it and the popup that item opens.
+    // The browser on an app with the channel Scene.Title (one test also Scene.Intensity, the row above it): a right click
+    // on a row opens its actions menu, then an item of it and the popup that item opens.
     public class EditAndColourTests
     {
         [ImGuiFact]
@@ -21,6 +21,33 @@ namespace Tests.Channels
                 Assert.NotNull(browser.Hub.TryGetChannel("Scene.Caption"));
                 Assert.Null(browser.Hub.TryGetChannel("Scene.Title"));
             }
+        }
+
+        [ImGuiFact]
+        public void EditOnAnotherRowAfterACancelShowsThatRowsPathAndType()
+        {
+            using (var browser = new BrowserWindow(("Scene.Intensity", typeof(float), 0.5f), ("Scene.Title", typeof(string), "Intro")))
+            {
+                browser.Click(45, 84, System.Windows.Forms.MouseButtons.Right);     // Intensity
+                browser.Click(80, 227);     // Edit...
+                browser.Click(113, 150);    // Cancel
+                browser.Click(45, 104, System.Windows.Forms.MouseButtons.Right);    // Title
+                browser.Click(80, 247);     // Edit...
+                Assert.Equal("Scene.Title", CopyField(browser, 170, 126));    // Path
+                Assert.Equal("String", CopyField(browser, 170, 148));         // Type
+            }
+        }
+
+        // The text of the field at x, y, as Ctrl+A and Ctrl+C in it put it on the clipboard.
+        static string CopyField(BrowserWindow browser, float x, float y)
+        {
+            browser.Click(x, y);
+            browser.SelectAll();
+            browser.Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.C, System.Windows.Forms.Keys.Control));
+            browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.C, System.Windows.Forms.Keys.Control));
+            browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.ControlKey));
+            browser.Frames(2);
+            return System.Windows.Forms.Clipboard.GetText();
         }
 
         [ImGuiFact]

@@ -295,8 +295,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 	                    // With no channel at the address, the type shown is empty text.
 	                    type = "";
 	                }
-	                // The type is found once here at creation; a channel added later at the
-	                // address does not change it until this state is rebuilt.
+	                // The type is found once here at creation, which is each opening of the edit
+	                // popup (its lifespan is Short); a channel added while it is open does not change it.
 	                state.type = type;
 	                VL.Core.IVLNode @__p_IKbUnwNPPUXK97ns2wX3pJ;
 	                @__p_IKbUnwNPPUXK97ns2wX3pJ = state.@__p_IKbUnwNPPUXK97ns2wX3pJ;

@@ -145,7 +145,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addChannelRegion.PatchUpdator = __closure.brn_ ?? (__closure.brn_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brn));
             __addChannelRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bro);
             __addChannelRegion.PatchCreator = __closure.brp_ ?? (__closure.brp_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brp));
-            __p_MByIHI9sFtjLtl1AkjyKnL = __p_MByIHI9sFtjLtl1AkjyKnL.Update((VL.Core.PublicAPI.ICustomRegion)__addChannelRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addChannelVisible, null, out _, out _);
+            __p_MByIHI9sFtjLtl1AkjyKnL = __p_MByIHI9sFtjLtl1AkjyKnL.Update((VL.Core.PublicAPI.ICustomRegion)__addChannelRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addChannelVisible, VL.Lib.Primitive.ProcessLifespan.Short, out _, out _);
             __p_GJBJVsvYHLTOCiQCnInNTD = __p_GJBJVsvYHLTOCiQCnInNTD.Update(Add_Folder_Popup, out VL.Lib.Reactive.IChannel<bool> __addFolderVisible);
             var __addFolderRegion = __customRegion_Imeb9JaLdUVObZIfl7PIfk ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_Imeb9JaLdUVObZIfl7PIfk = __addFolderRegion;
             __addFolderRegion.BeginChanges();
@@ -157,7 +157,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __addFolderRegion.PatchUpdator = __closure.brq_ ?? (__closure.brq_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brq));
             __addFolderRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.brr);
             __addFolderRegion.PatchCreator = __closure.brs_ ?? (__closure.brs_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.brs));
-            __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addFolderRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addFolderVisible, null, out _, out _);
+            __p_Imeb9JaLdUVObZIfl7PIfk = __p_Imeb9JaLdUVObZIfl7PIfk.Update((VL.Core.PublicAPI.ICustomRegion)__addFolderRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __addFolderVisible, VL.Lib.Primitive.ProcessLifespan.Short, out _, out _);
             // The edit popup: a push into Edit Channel Popup makes it visible; its region (brt) edits the path and
             // the type of the channel of the row whose actions menu was opened (Item), on the channel hub.
             __p_QNyvjc40KjALGGDjl3Er4n = __p_QNyvjc40KjALGGDjl3Er4n.Update(Edit_Channel_Popup, out VL.Lib.Reactive.IChannel<bool> __editPopupVisible);
@@ -174,7 +174,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __editRegion.PatchUpdator = __closure.brt_ ?? (__closure.brt_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.brt));
             __editRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsc);
             __editRegion.PatchCreator = __closure.bsd_ ?? (__closure.bsd_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsd));
-            __p_TKjlpSaMl5kQZ16opj3vOd = __p_TKjlpSaMl5kQZ16opj3vOd.Update((VL.Core.PublicAPI.ICustomRegion)__editRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __editPopupVisible, null, out _, out _);
+            __p_TKjlpSaMl5kQZ16opj3vOd = __p_TKjlpSaMl5kQZ16opj3vOd.Update((VL.Core.PublicAPI.ICustomRegion)__editRegion, Context_In, "", __popupPosition, (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __editPopupVisible, VL.Lib.Primitive.ProcessLifespan.Short, out _, out _);
             // Remove Channel: each push (the actions menu's remove item on a channel row) runs the region (bse)
             // that removes the channel of the row the menu was opened on from the hub.
             var __removeChannelRegion = __customRegion_BSjJZNDJioLLfRhTilR2bh ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); __customRegion_BSjJZNDJioLLfRhTilR2bh = __removeChannelRegion;
@@ -261,7 +261,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __colorRegion.PatchUpdator = __closure.bst_ ?? (__closure.bst_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure.bst));
             __colorRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure.bsx);
             __colorRegion.PatchCreator = __closure.bsy_ ?? (__closure.bsy_ = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure.bsy));
-            __p_HA2TodeYTUeLzL2ZZSqYW3 = __p_HA2TodeYTUeLzL2ZZSqYW3.Update((VL.Core.PublicAPI.ICustomRegion)__colorRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __colorPopupVisible, null, out _, out _);
+            __p_HA2TodeYTUeLzL2ZZSqYW3 = __p_HA2TodeYTUeLzL2ZZSqYW3.Update((VL.Core.PublicAPI.ICustomRegion)__colorRegion, Context_In, "", default(Stride.Core.Mathematics.Vector2), (VL.ImGui.IStyle)null, ImGuiNET.ImGuiWindowFlags.None, __colorPopupVisible, VL.Lib.Primitive.ProcessLifespan.Short, out _, out _);
             // The actions menu: a push into Actions Popup (the mouse position of a right click on a row, after
             // SetChannelProperties gave the row's colour channel and item) makes it visible there; its region (bsz)
             // draws the items for that item: jump to node, colour, copy path, copy and paste values, save and load
