@@ -9,7 +9,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         /// state and drives the helper's nodes in the order of the patch: Save To File and Flush, the bindings
         /// column's edit window, the add-channel, add-folder and edit-channel popups, Remove Channel, the add popup,
         /// Remove Unused Channels, Remove Folder, the colour popup, the actions menu of a row's right click and the
-        /// values' save and open file dialogs. The context passes through unchanged.
+        /// values' save and open file dialogs, then the undo and redo keys. The context passes through unchanged.
         /// </summary>
         [VL.AppServices.CompilerServices.Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KpLGFzdShXXLuFPNM5e9aw", Name = "Update")]
         [return: VL.Core.Import.Pin(IsState = true)]
@@ -350,6 +350,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 _PublicChannelBrowser_.PublicChannelsCommand.Helpers._Operations_.PasteValues((string)__loadRegion.OutputValues[0], __loadItem, UndoRedo);
             }
             __if_OIAP9bkgD8ONlPwDBXDfou = __loadIf;
+            // Undo and redo keys (UndoRedoControls OqvL): Ctrl+Z undoes, Ctrl+Shift+Z or Ctrl+Y redoes, the last step of
+            // UndoRedo, the history that value edits, presets and Paste/Load Values push into. The UndoRedo node SC0w is
+            // a second history that nothing pushes into, so it is not the one played back.
+            __p_OqvLMbmIPb6PB66mg6Dk6i = __p_OqvLMbmIPb6PB66mg6Dk6i.Update(Context_In, out _, out bool __undo, out bool __redo);
+            if (__undo) UndoRedo.Undo();
+            if (__redo) UndoRedo.Redo();
             Context_Out = Context_In;
             return this;
         }

@@ -531,14 +531,25 @@ namespace _VL_Reactive_.Reactive
     {
         readonly Stack<List<Tuple<IChannel, object>>> undo = new Stack<List<Tuple<IChannel, object>>>();
         readonly Stack<List<Tuple<IChannel, object>>> redo = new Stack<List<Tuple<IChannel, object>>>();
+        List<Tuple<IChannel, object>> lastStep;
+        DateTime lastPush;
 
         public static UndoRedo_C Create(NodeContext nodeContext) => new UndoRedo_C();
         public static UndoRedo_C CreateDefault() => new UndoRedo_C();
 
+        /// <summary>
+        /// A push within time (milliseconds) of the previous push joins that push's step, while it is still the last
+        /// step: the values typed or dragged into an editor, or pasted into several channels, undo as one.
+        /// </summary>
         public UndoRedo_C PushValue(object time, IChannel channel, object value, string author)
         {
             if (channel == null) return this;
-            undo.Push(new List<Tuple<IChannel, object>> { Tuple.Create(channel, Ch.Get(channel)) });
+            var now = DateTime.UtcNow;
+            if (undo.Count == 0 || undo.Peek() != lastStep || (now - lastPush).TotalMilliseconds > Convert.ToDouble(time ?? 0))
+                undo.Push(lastStep = new List<Tuple<IChannel, object>>());
+            if (!lastStep.Any(s => s.Item1 == channel))
+                lastStep.Add(Tuple.Create(channel, Ch.Get(channel)));
+            lastPush = now;
             redo.Clear();
             Ch.SetObject(channel, value, author);
             return this;

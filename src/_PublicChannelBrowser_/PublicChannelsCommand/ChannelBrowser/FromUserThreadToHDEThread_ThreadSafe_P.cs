@@ -180,7 +180,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     // user-to-copy direction below. Pushing it into undo/redo would send it
                     // straight back to the user channel and loop.
                     _CoreLibBasics_.Primitive.String._Operations_.NE(Author_46, __pad_HJzAOqsYV0YNavz856tkA3_0, out Tap_3_NotEqual_44);
-                    // Undo entries are merged within a 500-second window, so a rapid series of
+                    // Undo entries are merged within a 500-millisecond window, so a rapid series of
                     // edits from the environment becomes one undo step instead of one step per
                     // value.
                     double AddSeconds_48 = (500);
