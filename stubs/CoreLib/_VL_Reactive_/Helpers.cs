@@ -98,6 +98,7 @@ namespace _VL_Reactive_.Reactive
             public bool Enabled { get => inner.Enabled; set => inner.Enabled = value; }
             public string LatestAuthor => inner.LatestAuthor;
             public ChannelAccessorNodes AccessorNodes => inner.AccessorNodes;
+            public bool IsDisposed => Prop(inner, "IsDisposed") is bool disposed && disposed;
             public void SetObjectAndAuthor(object value, string author) => inner.SetObjectAndAuthor(value, author);
             public void SetValueAndAuthor(object value, string author) => inner.SetObjectAndAuthor(value, author);
             public IDisposable Subscribe(Action<object> onNext) => inner.Subscribe(onNext);

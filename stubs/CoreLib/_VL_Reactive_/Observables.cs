@@ -539,18 +539,22 @@ namespace _VL_Reactive_.Reactive
 
         /// <summary>
         /// A push within time (milliseconds) of the previous push joins that push's step, while it is still the last
-        /// step: the values typed or dragged into an editor, or pasted into several channels, undo as one.
+        /// step: the values typed or dragged into an editor, or pasted into several channels, undo as one. A push of the
+        /// value the channel holds already makes no step.
         /// </summary>
         public UndoRedo_C PushValue(object time, IChannel channel, object value, string author)
         {
             if (channel == null) return this;
-            var now = DateTime.UtcNow;
-            if (undo.Count == 0 || undo.Peek() != lastStep || (now - lastPush).TotalMilliseconds > Convert.ToDouble(time ?? 0))
-                undo.Push(lastStep = new List<Tuple<IChannel, object>>());
-            if (!lastStep.Any(s => s.Item1 == channel))
-                lastStep.Add(Tuple.Create(channel, Ch.Get(channel)));
-            lastPush = now;
-            redo.Clear();
+            if (!Equals(Ch.Get(channel), value))
+            {
+                var now = DateTime.UtcNow;
+                if (undo.Count == 0 || undo.Peek() != lastStep || (now - lastPush).TotalMilliseconds > Convert.ToDouble(time ?? 0))
+                    undo.Push(lastStep = new List<Tuple<IChannel, object>>());
+                if (!lastStep.Any(s => s.Item1 == channel))
+                    lastStep.Add(Tuple.Create(channel, Ch.Get(channel)));
+                lastPush = now;
+                redo.Clear();
+            }
             Ch.SetObject(channel, value, author);
             return this;
         }
@@ -573,10 +577,14 @@ namespace _VL_Reactive_.Reactive
         public void Undo() => Swap(undo, redo);
         public void Redo() => Swap(redo, undo);
 
+        // A step plays back the channels that still stand; a channel removed (disposed) since is left out, and a step
+        // left with none is passed over.
         static void Swap(Stack<List<Tuple<IChannel, object>>> from, Stack<List<Tuple<IChannel, object>>> to)
         {
-            if (from.Count == 0) return;
-            var step = from.Pop();
+            var step = new List<Tuple<IChannel, object>>();
+            while (step.Count == 0 && from.Count > 0)
+                step = from.Pop().Where(s => !(Ch.Prop(s.Item1, "IsDisposed") is bool disposed && disposed)).ToList();
+            if (step.Count == 0) return;
             var back = step.Select(s => Tuple.Create(s.Item1, Ch.Get(s.Item1))).ToList();
             foreach (var s in step) Ch.SetObject(s.Item1, s.Item2, "UndoRedo");
             to.Push(back);
