@@ -24,7 +24,7 @@ namespace Tests.Channels
         }
 
         [ImGuiFact]
-        public void EditOnAnotherRowAfterACancelShowsThatRowsPathAndType()
+        public void EditAfterACancelOpensWithTheRowsOwnPathAndType()
         {
             using (var browser = new BrowserWindow(("Scene.Intensity", typeof(float), 0.5f), ("Scene.Title", typeof(string), "Intro")))
             {
@@ -33,21 +33,17 @@ namespace Tests.Channels
                 browser.Click(113, 150);    // Cancel
                 browser.Click(45, 104, System.Windows.Forms.MouseButtons.Right);    // Title
                 browser.Click(80, 247);     // Edit...
-                Assert.Equal("Scene.Title", CopyField(browser, 170, 126));    // Path
-                Assert.Equal("String", CopyField(browser, 170, 148));         // Type
+                browser.Click(170, 126);    // the popup's Path field
+                browser.SelectAll();
+                browser.Type("Scene.Other");
+                browser.Click(113, 170);    // Cancel
+                browser.Click(45, 104, System.Windows.Forms.MouseButtons.Right);
+                browser.Click(80, 247);     // Edit... again
+                browser.Click(65, 170);     // Apply, as the popup opens: Title keeps its path and its type
+                browser.Frames(5);
+                Assert.Null(browser.Hub.TryGetChannel("Scene.Other"));
+                Assert.Equal(typeof(string), browser.Hub.TryGetChannel("Scene.Title").ClrTypeOfValues);
             }
-        }
-
-        // The text of the field at x, y, as Ctrl+A and Ctrl+C in it put it on the clipboard.
-        static string CopyField(BrowserWindow browser, float x, float y)
-        {
-            browser.Click(x, y);
-            browser.SelectAll();
-            browser.Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.C, System.Windows.Forms.Keys.Control));
-            browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.C, System.Windows.Forms.Keys.Control));
-            browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.ControlKey));
-            browser.Frames(2);
-            return System.Windows.Forms.Clipboard.GetText();
         }
 
         [ImGuiFact]
