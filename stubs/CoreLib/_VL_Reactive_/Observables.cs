@@ -545,13 +545,14 @@ namespace _VL_Reactive_.Reactive
         public UndoRedo_C PushValue(object time, IChannel channel, object value, string author)
         {
             if (channel == null) return this;
-            if (!Equals(Ch.Get(channel), value))
+            var held = Ch.Get(channel);
+            if (!Equals(held, value))
             {
                 var now = DateTime.UtcNow;
                 if (undo.Count == 0 || undo.Peek() != lastStep || (now - lastPush).TotalMilliseconds > Convert.ToDouble(time ?? 0))
                     undo.Push(lastStep = new List<Tuple<IChannel, object>>());
                 if (!lastStep.Any(s => s.Item1 == channel))
-                    lastStep.Add(Tuple.Create(channel, Ch.Get(channel)));
+                    lastStep.Add(Tuple.Create(channel, held));
                 lastPush = now;
                 redo.Clear();
             }
