@@ -51,7 +51,9 @@ namespace HDE.Platform
                 output = editors.Where(x =>
                 {
                     x.GetInfo(out var key, out var defaultValue, out var description, out var help, out var tags);
-                    // The key is not searched. An empty Filter matches every editor.
+                    // The key is not searched. A null or empty Filter matches every editor.
+                    if (Filter == null)
+                        return true;
                     return defaultValue.Contains(Filter, FilterStringComparison) || description.Contains(Filter, FilterStringComparison) || help.Contains(Filter, FilterStringComparison)
                     || tags.Any(tag => tag.Contains(Filter, FilterStringComparison));
                 });
