@@ -243,8 +243,8 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                 var dbj = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__NqmXK3XL56cPXn0pyBVgs5>(czz.__if_N3WNcOBCFBvQI6uYYyFO0K, @__node__);
                 var dho = dhn;
                 global::VL.UI.IWidget dbi;
-                // A constant value produces a "const: " label and a panel around the constant's
-                // own viewer widget. The panel is what takes the constant's slot in the column.
+                // A constant value produces a "const: " label and a panel around the row of that
+                // label and the constant's own viewer widget. The panel is what takes the constant's slot in the column.
                 if (dbd)
                 {
                     if (dbj is null)
@@ -285,7 +285,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                     var dei = false;
                     // The panel uses margin (0, 0.02) and padding (0.14, 0) with the default
                     // background and stroke paints.
-                    deb = deb.Update(ddq, dec, ded, dee, def, deg, deh, dei);
+                    deb = deb.Update(dea, dec, ded, dee, def, deg, deh, dei);
                     dbi = deb;
                     dbj.__p_VAK0WqBujDkMmenAxOuTor = ddo;
                     dbj.__p_P2FecuOAqrcON5KcIX1KYj = ddr;
