@@ -221,13 +221,24 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                 
                 _VL_Skia_.Graphics.Skia.SkiaPaint_R output;
                 __p_JtHwLVOLF8EP5VfXcJqRW3_15 = __p_JtHwLVOLF8EP5VfXcJqRW3_15.Update(Paint_DefaultPaint_2, scaledColor, out output);
+                _VL_Skia_.Graphics.Skia.Text.Paint.SetTextSize_P __p_VrPEi6R4SSMNeVqyK9YDVq_14 = __helper48150ea35dab46489e8720438ee3f448.__p_VrPEi6R4SSMNeVqyK9YDVq;
+                
+                _VL_Skia_.Graphics.Skia.SkiaPaint_R output2;
+                // The text size and line height are applied to the dimmed paint before the
+                // multi-line widget is updated with that paint.
+                __p_VrPEi6R4SSMNeVqyK9YDVq_14 = __p_VrPEi6R4SSMNeVqyK9YDVq_14.Update(output, size, out output2);
+                _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P __p_It7KV3perKzNBJ5HiaK5DL_15 = __helper48150ea35dab46489e8720438ee3f448.__p_It7KV3perKzNBJ5HiaK5DL;
+                float lineHeight = 0.12f;
+                
+                _VL_Skia_.Graphics.Skia.SkiaPaint_R output3;
+                __p_It7KV3perKzNBJ5HiaK5DL_15 = __p_It7KV3perKzNBJ5HiaK5DL_15.Update(output2, lineHeight, out output3);
                 _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R __p_PUJ1hubY0KcPwvk37n8Sg0_16 = __helper48150ea35dab46489e8720438ee3f448.__p_PUJ1hubY0KcPwvk37n8Sg0;
                 string text2 = joinedText;
                 int maxLines2 = 99;
                 bool autoWrap2 = true;
                 bool expanded2 = true;
                 
-                __p_PUJ1hubY0KcPwvk37n8Sg0_16 = __p_PUJ1hubY0KcPwvk37n8Sg0_16.Update(text2, maxLines2, autoWrap2, expanded2, output);
+                __p_PUJ1hubY0KcPwvk37n8Sg0_16 = __p_PUJ1hubY0KcPwvk37n8Sg0_16.Update(text2, maxLines2, autoWrap2, expanded2, output3);
                 VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> builder;
                 // The spread order fixes the layout: the headline goes on top and the extra lines
                 // below it in the column.
@@ -244,17 +255,6 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                 bool Debug_In = false;
                 __p_DGyxTjsV5m9OWo6zZh8JZS_16 = __p_DGyxTjsV5m9OWo6zZh8JZS_16.Update(Input_In, Debug_In);
                 widget = __p_DGyxTjsV5m9OWo6zZh8JZS_16;
-                _VL_Skia_.Graphics.Skia.Text.Paint.SetTextSize_P __p_VrPEi6R4SSMNeVqyK9YDVq_14 = __helper48150ea35dab46489e8720438ee3f448.__p_VrPEi6R4SSMNeVqyK9YDVq;
-                
-                _VL_Skia_.Graphics.Skia.SkiaPaint_R output2;
-                // The text size and line height are applied to the dimmed paint after the
-                // multi-line widget has already been updated with that paint.
-                __p_VrPEi6R4SSMNeVqyK9YDVq_14 = __p_VrPEi6R4SSMNeVqyK9YDVq_14.Update(output, size, out output2);
-                _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P __p_It7KV3perKzNBJ5HiaK5DL_15 = __helper48150ea35dab46489e8720438ee3f448.__p_It7KV3perKzNBJ5HiaK5DL;
-                float lineHeight = 0.12f;
-                
-                _VL_Skia_.Graphics.Skia.SkiaPaint_R output3;
-                __p_It7KV3perKzNBJ5HiaK5DL_15 = __p_It7KV3perKzNBJ5HiaK5DL_15.Update(output2, lineHeight, out output3);
                 __helper48150ea35dab46489e8720438ee3f448.__p_JtHwLVOLF8EP5VfXcJqRW3 = __p_JtHwLVOLF8EP5VfXcJqRW3_15;
                 __helper48150ea35dab46489e8720438ee3f448.__p_PUJ1hubY0KcPwvk37n8Sg0 = __p_PUJ1hubY0KcPwvk37n8Sg0_16;
                 __helper48150ea35dab46489e8720438ee3f448.__pin_group_Input_In_VPkck8oJ84QOuCjJbppGAm = input;
