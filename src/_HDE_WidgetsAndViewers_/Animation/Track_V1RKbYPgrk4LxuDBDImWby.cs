@@ -88,7 +88,8 @@ namespace _HDE_WidgetsAndViewers_.Animation
 
 
 
-                return __instanceBeingConstructed__ = Track_0_0.__CreateDefault__<AdM>();
+                __instanceBeingConstructed__ = Track_0_0;
+                return Track_0_0.__CreateDefault__<AdM>();
             }
             finally
             {
