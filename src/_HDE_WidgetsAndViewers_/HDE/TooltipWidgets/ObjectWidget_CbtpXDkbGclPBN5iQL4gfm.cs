@@ -91,8 +91,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             CultureInfo culture;
             _CoreLibBasics_.Control._Operations_.Switch<CultureInfo, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(cultureIndex, cultures, out culture);
             // This sets the culture on the calling thread, which affects the ToString call below.
-            // The setting is never restored, so it stays in effect for later code on the same
-            // thread.
+            // The previous culture is restored right after that call.
+            CultureInfo previousCulture = currentThread.CurrentCulture;
             currentThread.CurrentCulture = culture;
 
             if (__GetContext__().IsImmutable)
@@ -113,7 +113,14 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             string objectString;
             // The value is formatted after the thread culture is set, so numbers and dates follow
             // the chosen culture. The type string above was taken before the culture was set.
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString(Value_In, out objectString);
+            try
+            {
+                _CoreLibBasics_.Primitive.Object._Operations_.ToString(Value_In, out objectString);
+            }
+            finally
+            {
+                currentThread.CurrentCulture = previousCulture;
+            }
 
             // Compare strings
             bool valid;

@@ -120,6 +120,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // Culture state is restored from the stored field each call; when it is absent, a
             // fresh state starts with no cached spread.
             __NZcZj2E3KldOreeRKaum7q cultureState = AppServices.CompilationHelper.Restore<__NZcZj2E3KldOreeRKaum7q>(__if_OdhGVFTBqcMOsjCUfCfFZW, context1);
+            System.Globalization.CultureInfo previousCulture = Thread.CurrentThread.CurrentCulture;
             if (num != 0)
             {
                 if (cultureState == null)
@@ -145,8 +146,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                 VL.Lib.Collections.Spread<System.Globalization.CultureInfo> collection = builder.Commit();
                 System.Globalization.CultureInfo selectedCulture;
                 _CoreLibBasics_.Control._Operations_.Switch<System.Globalization.CultureInfo, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(cond, collection, out selectedCulture);
-                // This sets the culture of the whole current thread and never restores it, so code
-                // running later on the same thread also sees this culture.
+                // This sets the culture of the current thread for the ToString call below; the
+                // previous culture is restored right after that call.
                 currentThread.CurrentCulture = selectedCulture;
                 input2 = input;
                 __NZcZj2E3KldOreeRKaum7q newCultureState;
@@ -176,7 +177,14 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // Formatting happens after the thread culture is set, so numbers and dates follow the
             // selected culture; for example 1.5 reads "1,5" under a culture that uses a comma as
             // decimal separator and "1.5" under the invariant one.
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString(input2, out Input_Text);
+            try
+            {
+                _CoreLibBasics_.Primitive.Object._Operations_.ToString(input2, out Input_Text);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = previousCulture;
+            }
             string text = String_To_Avoid_In;
             bool flag2 = false;
             // Uses a plain string inequality, so only an exact match with String To Avoid hides
