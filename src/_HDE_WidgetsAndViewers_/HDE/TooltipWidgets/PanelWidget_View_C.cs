@@ -448,8 +448,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             __slot_AgmPqobTEdcLKV8QMElYYv = borderPaint;
             __slot_SeCtL5i7TOoLlbiu21z9e7 = borderEnabled;
             __slot_SdUzFtUItrIMqMDXDYGR88 = clip;
-            // Size_Out reports the unclamped sum. clampedSize is not what this node returns.
-            Size_Out = size;
+            // Size_Out reports the sum clamped to Min Size and Max Size.
+            Size_Out = clampedSize;
             return this;
         }
 
