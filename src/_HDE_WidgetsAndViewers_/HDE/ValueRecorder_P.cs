@@ -72,7 +72,8 @@ namespace _HDE_WidgetsAndViewers_.HDE
 
                 // The assignment marks the instance as under construction until the finally block
                 // clears the field.
-                return __instanceBeingConstructed__ = ValueRecorder_0_0.__CreateDefault__<AdM>();
+                __instanceBeingConstructed__ = ValueRecorder_0_0;
+                return ValueRecorder_0_0.__CreateDefault__<AdM>();
             }
             finally
             {
