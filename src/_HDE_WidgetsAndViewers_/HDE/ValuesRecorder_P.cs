@@ -82,12 +82,12 @@ namespace _HDE_WidgetsAndViewers_.HDE
         {
             var q = Queue;
             var value = Value_In;
-            // The check runs before the enqueue, so with Count 120 the queue settles at 121
-            // entries: at 121 one is dropped and the new value brings it back to 121.
-            if ((q.Count > Count_In))
+            // The check runs before the enqueue, so room is made for the new value and with
+            // Count 120 the queue settles at 120 entries.
+            while (q.Count > 0 && q.Count >= Count_In)
             {
-                // Only one entry is dropped per call, so lowering Count never shrinks the queue,
-                // because each call still adds one.
+                // Entries are dropped until there is room, so lowering Count shrinks the queue
+                // on the next call.
                 q.Dequeue();
             }
             // The queue is changed in place, so Values_Out is the live queue, not a snapshot.
