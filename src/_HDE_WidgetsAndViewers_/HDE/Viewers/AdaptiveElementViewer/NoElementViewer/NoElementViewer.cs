@@ -329,14 +329,16 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveElementViewer.NoElementVie
             }
         }
 
+        private ILayer __layoutLayer;
+
         void global::VL.UI.IWidgetView.Layout(global::Stride.Core.Mathematics.RectangleF bounds)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
                 ILayer layer;
-                // Layout_ builds the layer, but it is thrown away here; Update returns a separate
-                // default layer instead.
+                // Layout_ builds the layer, which is kept here for Update to return.
                 this.Layout_(bounds, out layer);
+                __layoutLayer = layer;
             }
         }
 
@@ -344,7 +346,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveElementViewer.NoElementVie
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
-                layer = global::_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
+                layer = __layoutLayer ?? global::_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
             }
         }
 
