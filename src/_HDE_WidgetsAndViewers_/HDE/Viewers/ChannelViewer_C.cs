@@ -399,8 +399,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                         outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[] { result });
                     }
                 };
-            // Only restores the state for this value. Disposal of the nested nodes is left to the
-            // state object's own Dispose.
+            // Restores the state for this value and disposes it. The state object's own Dispose
+            // releases the nested nodes.
             region.PatchDisposer = delegate (
                     object stateInput,
                     System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -408,7 +408,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                     using (var appCurrentFrame = this.__GetAppHost__().MakeCurrentIfNone())
                     {
                         _ = inputs[0];
-                        VL.AppServices.CompilationHelper.Restore<global::_HDE_WidgetsAndViewers_.HDE.Viewers.ChannelViewer_C.__RPNKydh35VXMSNoNN4qajF>(stateInput, nodeContext);
+                        global::_HDE_WidgetsAndViewers_.HDE.Viewers.ChannelViewer_C.__RPNKydh35VXMSNoNN4qajF state = VL.AppServices.CompilationHelper.Restore<global::_HDE_WidgetsAndViewers_.HDE.Viewers.ChannelViewer_C.__RPNKydh35VXMSNoNN4qajF>(stateInput, nodeContext);
+                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state);
                     }
                 };
             // Builds a fresh state for a new value with all always-used nodes. The title nodes are
