@@ -247,7 +247,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         {
             return this.__WITH__
             (
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_PsayBFowG8HNwaGnp3vuEf), ref __p_PsayBFowG8HNwaGnp3vuEf),
+                CompilationHelper.GetValueOrExisting(values, "__p_PsfgWJqnK6KEnmPay0dtIz", ref __p_PsayBFowG8HNwaGnp3vuEf),
                 CompilationHelper.GetValueOrExisting(values, nameof(__if_RoiqdDRTkFnMHifingRn1X), ref __if_RoiqdDRTkFnMHifingRn1X)
             );
         }
