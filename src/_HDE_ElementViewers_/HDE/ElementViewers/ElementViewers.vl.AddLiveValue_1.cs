@@ -224,7 +224,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
         __customRegion_DoTs6ZBkzEuO8odIsDIO1Z.PatchDisposer = (stateInput_33, inputs_34) => 
         {
           using var ____ = __GetAppHost__().MakeCurrentIfNone();
-          CompilationHelper.Restore<__ROC5yWfhNURNWA53XEpRv8>(stateInput_33, nc_10);
+          ((IDisposable)CompilationHelper.Restore<__ROC5yWfhNURNWA53XEpRv8>(stateInput_33, nc_10))?.Dispose();
         };
         // The creator is cached the same way as the updater. Each new message patch still gets its
         // own AdaptiveViewer and Changed from it.
@@ -374,7 +374,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
         __customRegion_MTGDdl2TDuzM66QYIHXF3d.PatchDisposer = (stateInput_111, inputs_112) => 
         {
           using var ____ = __GetAppHost__().MakeCurrentIfNone();
-          CompilationHelper.Restore<__VvOIscfyZEFMUKjd6K0BPh>(stateInput_111, nc_10);
+          ((IDisposable)CompilationHelper.Restore<__VvOIscfyZEFMUKjd6K0BPh>(stateInput_111, nc_10))?.Dispose();
         };
         __customRegion_MTGDdl2TDuzM66QYIHXF3d.PatchCreator = __patchCreator_2 ?? (__patchCreator_2 = (IReadOnlyList<object> initialInputs_114, out object stateOutput_115, out Spread<object> initialOutputs_116) => 
         {

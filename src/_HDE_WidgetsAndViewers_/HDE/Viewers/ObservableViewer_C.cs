@@ -245,12 +245,12 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             outputs_33 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{FixedWidthWidget_0_Out});
                         }
                     }));
-                    // Restores the state object when the region disposes it.
+                    // Restores and disposes the state object when the region disposes it.
                     tooltipRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_53, inputs_54) =>
                     {
                         using (var disposeFrame = this.__GetAppHost__().MakeCurrentIfNone())
                         {
-                            VL.AppServices.CompilationHelper.Restore<ObservableViewer_C<T,AdC>.__MeHduVH9CicM3PURgs5IVl>(stateInput_53, nodeContext);
+                            ((System.IDisposable)VL.AppServices.CompilationHelper.Restore<ObservableViewer_C<T,AdC>.__MeHduVH9CicM3PURgs5IVl>(stateInput_53, nodeContext))?.Dispose();
                         }
                     });
                     // Creates fresh state on first use or after a reset. Until the first update
@@ -357,7 +357,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                     {
                         using (var disposeFrame = this.__GetAppHost__().MakeCurrentIfNone())
                         {
-                            VL.AppServices.CompilationHelper.Restore<ObservableViewer_C<T,AdC>.__ISdsrP3L0KQOdSXSFPw5dA>(stateInput_113, nodeContext);
+                            ((System.IDisposable)VL.AppServices.CompilationHelper.Restore<ObservableViewer_C<T,AdC>.__ISdsrP3L0KQOdSXSFPw5dA>(stateInput_113, nodeContext))?.Dispose();
                         }
                     });
                     viewerRegion.PatchCreator = viewerRegionCreator ?? (viewerRegionCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> initialInputs_116, out object stateOutput_117, out VL.Lib.Collections.Spread<object> initialOutputs_118) =>
