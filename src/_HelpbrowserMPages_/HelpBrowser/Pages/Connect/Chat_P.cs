@@ -154,7 +154,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Connect
             // Width of the main button column, 1.13 by default.
             float __local_5__ = Chat_P.__slot_R3oBTc7BAs8PaF7FmBLjkM;
             
-            // Passed to every link button in the same argument position as the second main-button
+            // Passed to every link button as its Margin, the position of the first main-button
             // vector; (0.03, 0.04) by default.
             Stride.Core.Mathematics.Vector2 __local_6__ = Chat_P.__slot_UA0ToUBbvqsMWZKVYqNc18;
             
