@@ -134,9 +134,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
                 // All buttons share the top edge of Bounds_In as their y coordinate. Only x
                 // advances from button to button.
                 _CoreLibBasics_._2D.Rectangle._Operations_.Top(Bounds_In, out __pinr_Ao8la9WKyMRLutqUhZUqby);
-                // Running x position for the next button. It starts at 0, not at the left edge of
-                // Bounds_In, so the row begins at x = 0 whatever the rectangle's left value is.
-                float __pinr_QoLuMoiuEpEPObhByjVBPd_3 = 0f;
+                // Running x position for the next button. It starts at the left edge of
+                // Bounds_In, so the row begins at the rectangle's left value.
+                float __pinr_QoLuMoiuEpEPObhByjVBPd_3 = Bounds_In.Left;
                 var iteration_52_IteratorService_4 = iteration_52.__loop_Sm6Qn8NnOZvP2AY25uahSL ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
                 var iteration_52_Iterator_5 = iteration_52_IteratorService_4.GetIterator(ctx);
                 // The builder starts from the previous spread with a capacity hint of 16. If the
@@ -178,7 +178,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
                         float __pinr_F6kf4FQhWExKAEVJlO6IpB_14 = 0f;
                         float __pinr_QA2sSOaUaZzL3SOXOHko34_15;
                         // Next x = returned width + current x + a gap of 0. For example, widths of
-                        // 120 and 90 place buttons at x = 0, 120 and 210.
+                        // 120 and 90 place buttons at offsets 0, 120 and 210 from the left edge.
                         _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(__pinr_FcRFn3evOSdMtHdWWXAONL_13, __pinr_QoLuMoiuEpEPObhByjVBPd_3, out __pinr_QA2sSOaUaZzL3SOXOHko34_15);
                         _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(__pinr_QA2sSOaUaZzL3SOXOHko34_15, __pinr_F6kf4FQhWExKAEVJlO6IpB_14, out __pinr_QA2sSOaUaZzL3SOXOHko34_15);
                         // In an immutable context the iteration state is copied only when the
