@@ -198,9 +198,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
                 // Every button shares the top edge of Bounds as its Y coordinate. Only X changes
                 // from one button to the next.
                 _CoreLibBasics_._2D.Rectangle._Operations_.Top(Bounds_In, out var Start_Y_Out);
-                // The running X offset starts at 0, so the first button sits at the origin's X and
-                // not at the left edge of Bounds.
-                float Next_In = 0f;
+                // The running X offset starts at the left edge of Bounds, so the first button sits
+                // there.
+                float Next_In = Bounds_In.Left;
                 // Reuses the per-page loop states from the last run so each page keeps its own
                 // ButtonUnderline across rebuilds. A default manager means no earlier run, so an
                 // empty one is created.
@@ -247,8 +247,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
                         var __loopstate___Next_Out = Next_In;
                         var Margin_In = 0f;
                         // The next X is this button's reported height plus the current offset,
-                        // plus a margin of 0. For heights 0.10 and 0.12, buttons land at X 0, 0.10
-                        // and 0.22.
+                        // plus a margin of 0. For heights 0.10 and 0.12, buttons land at the left
+                        // edge plus 0, 0.10 and 0.22.
                         _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(Height_Out_1_2, __loopstate___Next_Out, out var Next_Out);
                         _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(Next_Out, Margin_In, out Next_Out);
                         var __loopstate___p_Mxwu2rXOqvlLO1FX8I1NJc_2 = __loopstate___p_Mxwu2rXOqvlLO1FX8I1NJc;
