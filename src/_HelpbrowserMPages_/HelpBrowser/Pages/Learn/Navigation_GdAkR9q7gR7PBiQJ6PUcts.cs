@@ -131,9 +131,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 // Every tab shares the top edge of Bounds as its y. Only x advances from tab to
                 // tab.
                 _CoreLibBasics_._2D.Rectangle._Operations_.Top(Bounds_In, out float top);
-                // x starts at 0, not at Bounds' left edge, so the row always begins at the
-                // origin's x whatever Bounds says.
-                float x = 0f;
+                // x starts at Bounds' left edge, so the row begins where Bounds begins.
+                float x = Bounds_In.Left;
                 var underlineLoop = cacheState.__loop_A0A4NiVta5oNRMDNx7A76r ?? new ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
                 var underlineIterator = underlineLoop.GetIterator(context);
                 // The builder is seeded with the previous spread. If the rebuilt spread matches
@@ -166,7 +165,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                         // tab starts.
                         var underline = underlineState.__p_NGepuFwAwZeNkD51HcJCF9.Update(position, paint0, label, offset, buttonSize, out float width);
                         // The next tab starts where this one ends, with no gap added here. For
-                        // example, widths 0.3 and 0.25 put the tabs at x = 0, 0.3 and 0.55.
+                        // example, widths 0.3 and 0.25 put the tabs at the left edge plus 0, 0.3
+                        // and 0.55.
                         _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(width, x, out float nextX);
                         // In an immutable context the state object is copied before it is changed.
                         // Otherwise it is changed in place. Both branches end with the same

@@ -132,7 +132,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
 				}
 				var underlineSize = global::_HelpbrowserMPages_.HelpBrowser.Pages.Learn.Navigation_P.__slot_DCHKlHAl8uAQdhGav8Elcb;
 				global::_CoreLibBasics_._2D.Rectangle._Operations_.Top(Bounds, out var top);
-				var offsetX = (global::System.Single)0f;
+				var offsetX = (global::System.Single)Bounds.Left;
 				var loop = !state.__loop_A0A4NiVta5oNRMDNx7A76r.IsDefault ? state.__loop_A0A4NiVta5oNRMDNx7A76r : new global::VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new global::System.Collections.Generic.List<global::System.Object>());
 				var iterator = loop.GetIterator(nodeContext);
 				var underlineBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder(state.__cp_SMVTChgB68HLU4SvIREpGT, 16);
@@ -153,9 +153,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
 							__p_NGepuFwAwZeNkD51HcJCF9 = global::_MiteBex_.HelpBrowser.Interaction.ButtonUnderline_C.Create(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "NGtaaCrEfDbRgJ55VbOXC2"));
 							itemState.__p_NGepuFwAwZeNkD51HcJCF9 = __p_NGepuFwAwZeNkD51HcJCF9;
 						}
-						// The x offset starts at 0 and is never shifted by Bounds.Left. Only the y
-						// position follows Bounds, so tabs start at x 0 whatever the horizontal
-						// position of the area.
+						// The x offset starts at Bounds.Left and the y position is the top of
+						// Bounds, so the tabs start at the area's top-left corner.
 						global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(offsetX, top, out var position);
 						var text = label;
 						var underline = itemState.__p_NGepuFwAwZeNkD51HcJCF9;
