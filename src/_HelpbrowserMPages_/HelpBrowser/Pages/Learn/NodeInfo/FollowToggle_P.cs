@@ -162,8 +162,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
             VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ToggleWidget_C> _o_53 = _o_53_builder.Commit();
             
             VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ToggleWidget_C> _o_54;
-            // FromValue wraps the already built spread into another spread, which is then seen as
-            // a sequence of widget views for the column.
+            // FromValue passes the already built spread on as it is, which is then seen as a
+            // sequence of widget views for the column.
             _VL_Collections_.Collections.Spread._Operations_.FromValue<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ToggleWidget_C>(_o_53, out _o_54);
             
             System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> _go_55 = _o_54;
