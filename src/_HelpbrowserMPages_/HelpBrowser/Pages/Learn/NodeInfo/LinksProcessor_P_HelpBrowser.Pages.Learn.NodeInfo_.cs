@@ -99,8 +99,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<global::_MiteBex_.HelpBrowser.MyLink_C>> ifValue13;
             LinksProcessor_P ifValue14;
             // When neither the link groups nor the loaded documents changed, the input passes
-            // straight through rather than the last processed result, so the loaded and loading
-            // marks from earlier calls are not carried onto this output.
+            // straight through rather than the last processed result. Its links already carry the
+            // loaded and loading marks, as those are set on the links themselves.
             if (or93)
             {
                 // The branch state is created lazily the first time a change occurs. Until then
@@ -171,8 +171,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
                                 // loaded-documents dictionary. The document id and the file path
                                 // are not consulted.
                                 bool loaded_3 = i382.ContainsKey(definitionId_1);
-                                // The link is rebuilt with the new loaded flag rather than
-                                // mutated, so the link in the input spread is left as it was.
+                                // SetLoaded sets the flag on the link itself, so the link in
+                                // the input spread carries it too.
                                 var loaded_4 = loaded_2.SetLoaded(loaded_3);
                                 
                                 // Only loaded links get the loading flag. A link that is not
