@@ -112,9 +112,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TopBar
                     state.__p_IfKRyXdkFWLOgRlXE4cJE8 = global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "IfHClNtcPUWEtRdGB0eTR6", 268025u));
                 }
                 
-                // The text is wrapped with a default paint, and the resulting line count is then
+                // The text is wrapped with Text_Paint_In, and the resulting line count is then
                 // measured with the line height of Text_Paint_In.
-                var breakAtWidthN0 = state.__p_I7TGURkmZIDQJlnynrBdGf.Update(Text_In, Width_In, false, true, global::_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault(), out var Text_Out, out var TextLines_Out, out var lastLine_Out);
+                var breakAtWidthN0 = state.__p_I7TGURkmZIDQJlnynrBdGf.Update(Text_In, Width_In, false, true, Text_Paint_In, out var Text_Out, out var TextLines_Out, out var lastLine_Out);
                 global::_VL_Collections_.Collections.Spread._Operations_.Count<string>(TextLines_Out, out int count_Out2);
                 float count_Out3 = count_Out2;
                 global::_VL_Skia_.Graphics.Skia.Text.Paint._Operations_.LineHeight(Text_Paint_In, out float height_Out);
