@@ -379,16 +379,15 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
 
         protected sealed override IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            // Each field takes the value under its name from the dictionary, or keeps its current
-            // value if the name is absent. The keys come from nameof, so renaming a field changes
-            // the expected key.
+            // Each field takes the value under its key from the dictionary, or keeps its current
+            // value if the key is absent. The keys are the ones __ReadProperty__ answers to.
             return __WITH__(
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_NPMf25HhF9lPG17ibl8oWB), ref __cache_NPMf25HhF9lPG17ibl8oWB),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_CqUatFnvMWxNInKDXPJ02j), ref __p_CqUatFnvMWxNInKDXPJ02j),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_ScTALIAcP6kOjKp5nllfxn), ref __p_ScTALIAcP6kOjKp5nllfxn),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_Ev4ZUB1Bbh6PtaDBDMYHIt), ref __p_Ev4ZUB1Bbh6PtaDBDMYHIt),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_AsHWx7ZHoGCMj8c0anoNw9), ref __p_AsHWx7ZHoGCMj8c0anoNw9),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_AsHWx7ZHoGCMj8c0anoNw9), ref __pin_group_Input_In_AsHWx7ZHoGCMj8c0anoNw9)
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_CqDhpFmhPHvKRpHJKZR89d", ref __p_CqUatFnvMWxNInKDXPJ02j),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_ScXCFAMkP7vAbUx1rbdzhw", ref __p_ScTALIAcP6kOjKp5nllfxn),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_Ev7OOB0Xgr9IluLULDKINj", ref __p_Ev4ZUB1Bbh6PtaDBDMYHIt),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_AsGIw3ECtVOQq1e4qmoUv2", ref __p_AsHWx7ZHoGCMj8c0anoNw9),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_AsGIw3ECtVOQq1e4qmoUv2", ref __pin_group_Input_In_AsHWx7ZHoGCMj8c0anoNw9)
             );
         }
 
@@ -425,7 +424,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         }
 
         /// <summary>
-        /// The keys must match the field names used in __With__. Any other key yields null rather
+        /// The keys must match the keys used in __With__. Any other key yields null rather
         /// than throwing.
         /// </summary>
         protected override sealed object __ReadProperty__(string key)
