@@ -206,8 +206,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             var float_1349 = 0.0f;
             var float_1350 = 0.0f;
             var float_1351 = __slot_FYBTWB616rYOWBLvIarXfD;
-            // Only the fourth inflate amount is set, to the slot value -0.21, so one side of the
-            // panel moves inward by 0.21 and the other three stay put. The background itself is
+            // Only the third inflate amount, the top, is set, to the slot value -0.21, so the
+            // panel's top edge moves down by 0.21 and the other three stay put. The background itself is
             // drawn from the uninflated rectangle. The inflated one is what the panel is placed
             // into.
             _CoreLibBasics_._2D.Rectangle._Operations_.Inflate(rectangleF_194, float_1348, float_1349, float_1351, float_1350, out rectangleF_195);
