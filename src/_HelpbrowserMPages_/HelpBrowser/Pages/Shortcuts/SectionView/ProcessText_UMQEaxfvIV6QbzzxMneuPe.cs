@@ -168,7 +168,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                             afg.__p_AlzrcUXXVh3PJOnmNg44BF = afq;
                         }
                     } else {
-                        aff = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>();
+                        aff = ael;
                     }
                     // Key state is restored whether or not keys are present this frame, for the
                     // same reason as the text state above.
