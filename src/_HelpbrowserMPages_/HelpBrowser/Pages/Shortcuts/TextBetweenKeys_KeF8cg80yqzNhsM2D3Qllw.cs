@@ -85,11 +85,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts {
             // would leave the drawn label in the unmodified style.
             var __Text1_State1__ = this.__p_IW5BRJ7TFGEOWZ0HRXSejm.Update(Position_In, __Text1_Size_Input1__, __Text1_Anchor_Input1__, Text_In, __SetHorizontalTextAlignment_Paint1__, __Text1_Enabled_Input1__, out __Text1_Output1__, out __Text1_BoundingBox1__);
             System.Single __MeasureText_Width1__ = default(System.Single);
-            // Width is measured with the key style's paint as it came out of Split, not with the
-            // bold, left-aligned paint the label is drawn with. A caller laying text out between
-            // keys gets the width of the text in the style's own typeface, so a bold label can
-            // come out wider than the reported Width.
-            var __MeasureText_State1__ = this.__p_LIVnHGAMR5QOcysyx8zmjU.Update(Text_In, __Paint3__, out __MeasureText_Width1__);
+            // Width is measured with the same bold, left-aligned paint the label is drawn with, so
+            // a caller laying text out between keys gets the width of the label as drawn.
+            var __MeasureText_State1__ = this.__p_LIVnHGAMR5QOcysyx8zmjU.Update(Text_In, __SetHorizontalTextAlignment_Paint1__, out __MeasureText_Width1__);
             
             Output_Out = __Text1_Output1__;
             Width_Out = __MeasureText_Width1__;
