@@ -123,7 +123,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         [return: Pin(IsState = true)]
         public GetBoundsWidget_C GetBounds_([Pin(Name = "Bounds")] out RectangleF Bounds_Out)
         {
-            Bounds_Out = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            Bounds_Out = Bounds;
             return this;
         }
         
