@@ -220,7 +220,8 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             }
             var scrollInputs = (charWidths, visibleEnd);
             var scrollOutputs = scrollCache.Outputs;
-            if (scrollCache.InputsChanged(scrollInputs))
+            var widthChanged = !(scrollCache.State is float lastWidth && lastWidth == width);
+            if (scrollCache.InputsChanged(scrollInputs) || widthChanged)
             {
                 // Only the characters before the visible end take part. Reversing the list lets
                 // the loop add widths from right to left.
@@ -275,7 +276,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                     IntegerOps.Dec(visibleCount, out newCount);
                 }
                 scrollOutputs = (newStart, newCount);
-                scrollCache = scrollCache.Update(scrollInputs, hostContext.IsImmutable, false, null, scrollOutputs);
+                scrollCache = scrollCache.Update(scrollInputs, hostContext.IsImmutable, false, width, scrollOutputs);
             }
             else
             {
