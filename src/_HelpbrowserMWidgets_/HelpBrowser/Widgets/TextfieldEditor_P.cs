@@ -298,12 +298,13 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             var forceWindowEvaluation = 0;
             var disposeWindowOutputs = false;
             var windowCache = __cache_AtYQ87jOI9EMkNFOMIvc0Y;
-            // Caches the fitted window (start, length) keyed on the widths and the window end. It
-            // starts at (0,0) so empty text shows nothing.
+            // Caches the fitted window (start, length) keyed on the widths, the window end and the
+            // box width, which is kept as the cache state. It starts at (0,0) so empty text shows
+            // nothing.
             if (windowCache == null) windowCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::VL.Lib.Collections.Spread<global::System.Tuple<int, float>>, int>, global::System.ValueTuple<int, int>>(new global::System.ValueTuple<int, int>(0, 0));
             var windowInputs = new global::System.ValueTuple<global::VL.Lib.Collections.Spread<global::System.Tuple<int, float>>, int>(charWidths, clampedEnd);
             var windowOutputs = windowCache.Outputs;
-            if (forceWindowEvaluation != 0 || windowCache.InputsChanged(windowInputs))
+            if (forceWindowEvaluation != 0 || !object.Equals(windowCache.State, boxWidth) || windowCache.InputsChanged(windowInputs))
             {
                 if (disposeWindowOutputs) windowCache.DisposeOutputs();
                 var sliceCount = clampedEnd;
@@ -356,7 +357,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                 var windowLength = fittingCount;
                 if (shrinkLength) _CoreLibBasics_.Primitive.Integer32._Operations_.Dec(windowLength, out windowLength);
                 windowOutputs = new global::System.ValueTuple<int, int>(windowStart, windowLength);
-                windowCache = windowCache.Update(windowInputs, nodeContext.IsImmutable, disposeWindowOutputs, null, windowOutputs);
+                windowCache = windowCache.Update(windowInputs, nodeContext.IsImmutable, disposeWindowOutputs, boxWidth, windowOutputs);
             }
             else windowCache.Update(windowInputs, nodeContext.IsImmutable, disposeWindowOutputs);
             var visibleWindow = windowOutputs;
