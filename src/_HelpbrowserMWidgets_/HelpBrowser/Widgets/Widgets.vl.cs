@@ -116,10 +116,9 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets {
                               
                               
                               _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(Bounds_In, out var __local_VjGCGPm44huPxZILD9xNqF_TopLeft_Out);
-                              // The TopLeft anchor placed here comes from a separate static
-                              // default; the anchor passed to DrawImage below is the explicit
-                              // TopLeft value instead.
-                              VL.Lib.Mathematics.RectangleAnchor __local_Sz71hFZvWTlLHrMlsXGolK_In = __v_LjhGenL7WSbOEuBM8FLF6g;
+                              // The anchor placed here is the explicit TopLeft value, the same
+                              // one passed to DrawImage below.
+                              VL.Lib.Mathematics.RectangleAnchor __local_Sz71hFZvWTlLHrMlsXGolK_In = __v_Sz71hFZvWTlLHrMlsXGolK;
                               // The layout rectangle gets height 0 here; its real height is left
                               // to DrawImage, whose size mode keeps AutoHeight so the image's
                               // aspect ratio sets the drawn height.
