@@ -863,7 +863,7 @@ namespace _Inspector_HDE_.Inspector.DataHubEditor
                 if (isAssigned)
                 {
                     _CoreLibBasics_.Primitive.String._Operations_.LF(out string lineFeed);
-                    _CoreLibBasics_.Primitive.String._Operations_.IndexOf(text, lineFeed, StringComparison.CurrentCulture, out int lineFeedIndex);
+                    _CoreLibBasics_.Primitive.String._Operations_.IndexOf(text, lineFeed, StringComparison.Ordinal, out int lineFeedIndex);
                     // A line feed at index 0 does not count, because the comparison is strictly
                     // greater than zero. Text such as "\nabc" is therefore kept whole, line feed
                     // included. For "abc\ndef" the index is 3, and Substring(0, 3) gives "abc".
@@ -1174,13 +1174,13 @@ namespace _Inspector_HDE_.Inspector.DataHubEditor
             }
 
             /// <summary>
-            /// Only restores the state under the app host. The LayerWidget in it is released
-            /// through the state's own Dispose.
+            /// Restores the state under the app host and disposes it. The LayerWidget in it is
+            /// released through the state's own Dispose.
             /// </summary>
             internal void DisposeChildWindowContent(object stateInput, IReadOnlyList<object> inputs)
             {
                 using var appHost = Owner.__GetAppHost__().MakeCurrentIfNone();
-                CompilationHelper.Restore<__EZ8MtJ2ZCfLPtuBPhhWbX5>(stateInput, NodeContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__EZ8MtJ2ZCfLPtuBPhhWbX5>(stateInput, NodeContext));
             }
 
             internal void CreateChildWindowContent(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
@@ -1193,13 +1193,13 @@ namespace _Inspector_HDE_.Inspector.DataHubEditor
             }
 
             /// <summary>
-            /// Only restores the state under the app host. The nodes it holds are released through
-            /// the state's own Dispose.
+            /// Restores the state under the app host and disposes it. The nodes it holds are
+            /// released through the state's own Dispose.
             /// </summary>
             internal void DisposeHeaderContent(object stateInput, IReadOnlyList<object> inputs)
             {
                 using var appHost = Owner.__GetAppHost__().MakeCurrentIfNone();
-                CompilationHelper.Restore<__O9NBNlZmYBqQUdqC31zR9c>(stateInput, NodeContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__O9NBNlZmYBqQUdqC31zR9c>(stateInput, NodeContext));
             }
 
             /// <summary>
