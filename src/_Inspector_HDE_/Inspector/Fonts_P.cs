@@ -346,14 +346,15 @@ namespace _Inspector_HDE_.Inspector
                 outputs_12 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{OutputList});
                 }
             });
-            // Restores the state only so the managed font configs are reachable; their disposal is
-            // left to the state's own Dispose.
+            // Restores the state so the managed font configs are reachable, then disposes it; the
+            // state's own Dispose releases the font configs.
             customRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput_58, IReadOnlyList<object> inputs_59) =>
             {
                 using (var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                 var inputValue = (int)inputs_59[0];
                 var customState = VL.AppServices.CompilationHelper.Restore<__HHn7C2hy1HAQMwCayjdfkv>(stateInput_58, nc_3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(customState);
                 }
             });
             customRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> initialInputs_62, out object stateOutput_63, out VL.Lib.Collections.Spread<object> initialOutputs_64) =>

@@ -172,7 +172,7 @@ namespace _UIMHelper_.UI
             {
                 using (var _disposeFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae>(stateInput_36, nc_35);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae>(stateInput_36, nc_35));
                     VL.HDE.API.HideTooltip();
                 }
             };

@@ -990,13 +990,13 @@ namespace _UIMHelper_.UI
           }
           
           /// <summary>
-          /// Only restores the state. The nodes it holds are not disposed here.
+          /// Restores the state and disposes it, which releases the nodes it holds.
           /// </summary>
           internal void __Dispose__(object stateInput_249, System.Collections.Generic.IReadOnlyList<object> inputs_250)
           {
             using (VL.Core.AppHost.Frame __frame__ = __this__.__GetAppHost__().MakeCurrentIfNone())
             {
-              VL.AppServices.CompilationHelper.Restore<__LjqnVUdZ7IoOotXaO90ofS>(stateInput_249, nc_34);
+              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__LjqnVUdZ7IoOotXaO90ofS>(stateInput_249, nc_34));
             }
           }
           

@@ -650,13 +650,13 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             }
 
             /// <summary>
-            /// Only restores the state; the restore helper decides what happens to the children.
+            /// Restores the state and disposes it, which releases the children.
             /// </summary>
             internal void DisposeAdvanced(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__SsS24HsXl78NahyTKTFrsl>(stateInput, PatchContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__SsS24HsXl78NahyTKTFrsl>(stateInput, PatchContext));
                 }
             }
 
@@ -678,7 +678,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__LqLBNTlhPJ6O2Q0bwtQjHZ>(stateInput, PatchContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__LqLBNTlhPJ6O2Q0bwtQjHZ>(stateInput, PatchContext));
                 }
             }
 
@@ -707,7 +707,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     // Reads the context input only through the cast, which throws if inputs[0]
                     // holds a value of another type.
                     _ = (VL.ImGui.Context)inputs[0];
-                    CompilationHelper.Restore<__GJh2H2l6QSsNnRWHGaxo3u>(stateInput, PatchContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__GJh2H2l6QSsNnRWHGaxo3u>(stateInput, PatchContext));
                 }
             }
 

@@ -324,9 +324,9 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restore is called only for its effect on the state. Nothing in these lines
-                    // disposes it here.
-                    CompilationHelper.Restore<__H3YbJREqmZPMlcHMtVR4hG>(stateInput, nc_55);
+                    // Restores the state and disposes it, which releases the controller and the
+                    // UI.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__H3YbJREqmZPMlcHMtVR4hG>(stateInput, nc_55));
                 }
             }
 
@@ -334,7 +334,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__NZfk0TIuC8NPsFUihGc4GZ>(stateInput, nc_55);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__NZfk0TIuC8NPsFUihGc4GZ>(stateInput, nc_55));
                 }
             }
 
@@ -475,7 +475,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (int)inputs[0];
-                    CompilationHelper.Restore<__LpudWXudVszOJNPNpkeOIQ>(stateInput, nc_7);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__LpudWXudVszOJNPNpkeOIQ>(stateInput, nc_7));
                 }
             }
 

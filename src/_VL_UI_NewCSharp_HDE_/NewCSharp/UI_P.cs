@@ -286,12 +286,13 @@ __region_UyVfsVysRaRLO2A75jHuHi.PatchUpdator = new VL.AppServices.CompilerServic
 	stateOutput = __state;
 	outputs = System.Array.Empty<object>().CreateSpreadOfObjects();
 }));
-// The disposer only restores the state. Disposal of the list field is done by the state class's
-// own Dispose through ShieldedDisposeForManagedFields.
+// The disposer restores the state and disposes it; the state class's own Dispose releases the
+// list field.
 __region_UyVfsVysRaRLO2A75jHuHi.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(((stateInput,inputs) =>
 {
 	using var frame__ = __GetAppHost__().MakeCurrentIfNone();
 	__ADK8LilRNDUMHBrouFHoi1 __state = VL.AppServices.CompilationHelper.Restore<__ADK8LilRNDUMHBrouFHoi1>(stateInput, __nodeContext_39__);
+	VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__state);
 }));
 // Runs once when the region's state is first created. It sets the title and builds the templates
 // list under its own sub-context, so the updator can assume both are set.
@@ -380,6 +381,7 @@ __region_NI7vZqjWh9FOE6Rewtus6Y.PatchDisposer = new VL.AppServices.CompilerServi
 {
 	using var frame__ = __GetAppHost__().MakeCurrentIfNone();
 	__OsvIOzhGV9rPlrNJM5qU3G __state = VL.AppServices.CompilationHelper.Restore<__OsvIOzhGV9rPlrNJM5qU3G>(stateInput, __nodeContext_39__);
+	VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__state);
 }));
 // Builds the Config instance once under its own sub-context before the first update runs.
 __region_NI7vZqjWh9FOE6Rewtus6Y.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(((IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>

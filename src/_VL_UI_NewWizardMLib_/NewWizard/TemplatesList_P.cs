@@ -529,9 +529,9 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             {
                 using (var appFrame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // The stored state is restored against the node context and nothing else is
-                    // done with it here.
-                    global::VL.AppServices.CompilationHelper.Restore<__HZ9hIsglUZONr2utrHuBwc>(stateInput, NodeContext);
+                    // The stored state is restored against the node context and disposed, which
+                    // releases its loop's iteration states.
+                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__HZ9hIsglUZONr2utrHuBwc>(stateInput, NodeContext));
                 }
             }
             
