@@ -724,9 +724,9 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (var appHost_70 = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Only restores the state against this context. No explicit dispose call is
-                    // made here.
-                    CompilationHelper.Restore<__VztgoWg5wppN7T3slEpY9l>(stateInput_142, Context);
+                    // Restores the state against this context and then disposes it.
+                    var __state__142 = CompilationHelper.Restore<__VztgoWg5wppN7T3slEpY9l>(stateInput_142, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(__state__142);
                 }
             }
 

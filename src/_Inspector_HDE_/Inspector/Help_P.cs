@@ -1252,8 +1252,8 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // State is only restored here; nothing is released explicitly.
-                    CompilationHelper.Restore<MostRelevantRegionState>(stateInput, OwnerContext);
+                    // The restored state is disposed here, which releases its nodes.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<MostRelevantRegionState>(stateInput, OwnerContext));
                 }
             }
 
@@ -1332,7 +1332,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<AlsoFoundLoopState>(stateInput, OwnerContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<AlsoFoundLoopState>(stateInput, OwnerContext));
                 }
             }
 
