@@ -353,7 +353,7 @@ namespace _Inspector_HDE_.Inspector
 							{
 								using (__GetAppHost__().MakeCurrentIfNone())
 								{
-									CompilationHelper.Restore<__R97pKCQN2MxNNHPySXI27C>(liveState, context);
+									ShieldedDisposeForManagedFields(CompilationHelper.Restore<__R97pKCQN2MxNNHPySXI27C>(liveState, context));
 								}
 							};
 							liveElementRegion.PatchCreator = (IReadOnlyList<object> liveInitialInputs, out object liveStateOut, out Spread<object> liveInitialOutputs) =>
@@ -423,7 +423,7 @@ namespace _Inspector_HDE_.Inspector
 							{
 								using (__GetAppHost__().MakeCurrentIfNone())
 								{
-									CompilationHelper.Restore<__Noy6US1dfG2QC6RBuOb7R9>(editorState, context);
+									ShieldedDisposeForManagedFields(CompilationHelper.Restore<__Noy6US1dfG2QC6RBuOb7R9>(editorState, context));
 								}
 							};
 							channelRegion.PatchCreator = (IReadOnlyList<object> editorInitialInputs, out object editorStateOut, out Spread<object> editorInitialOutputs) =>
@@ -479,7 +479,7 @@ namespace _Inspector_HDE_.Inspector
 						{
 							_ = bodyInputs[0];
 							_ = (_VL_Themes_.Graphics.Themes.ColorTheme_R)bodyInputs[1];
-							CompilationHelper.Restore<__T641wJI9IJEMb2vXSjYuCU>(bodyState, context);
+							ShieldedDisposeForManagedFields(CompilationHelper.Restore<__T641wJI9IJEMb2vXSjYuCU>(bodyState, context));
 						}
 					};
 					bodyRegion.PatchCreator = (IReadOnlyList<object> bodyInitialInputs, out object bodyStateOut, out Spread<object> bodyInitialOutputs) =>
@@ -524,7 +524,7 @@ namespace _Inspector_HDE_.Inspector
 			{
 				using (__GetAppHost__().MakeCurrentIfNone())
 				{
-					CompilationHelper.Restore<__PgYXe27B4rdLHzPAA0ZIPY>(sendState, context);
+					ShieldedDisposeForManagedFields(CompilationHelper.Restore<__PgYXe27B4rdLHzPAA0ZIPY>(sendState, context));
 				}
 			};
 			region.PatchCreator = (IReadOnlyList<object> sendInitialInputs, out object sendStateOut, out Spread<object> sendInitialOutputs) =>

@@ -770,13 +770,14 @@ namespace _Inspector_HDE_.Inspector
             }
 
             /// <summary>
-            /// Restoring the state is the only step here.
+            /// Restores the region state and disposes it.
             /// </summary>
             internal void DisposePatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (var _frame_ = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<LiveElementInspector_P.__ULqEM00zqSgLwXbYPKUL4m>(stateInput, RegionContext);
+                    var state = VL.AppServices.CompilationHelper.Restore<LiveElementInspector_P.__ULqEM00zqSgLwXbYPKUL4m>(stateInput, RegionContext);
+                    ((System.IDisposable)state)?.Dispose();
                 }
             }
 
