@@ -474,13 +474,13 @@ namespace _Inspector_HDE_.Inspector
                     stateOutput_81 = state; outputs_82 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
-            // Disposing only restores the typed state. The restore step is what lets the state's
-            // own Dispose reach its nested nodes.
+            // Disposing restores the typed state and disposes it; the state's own Dispose reaches
+            // its nested nodes.
             customRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput_186, IReadOnlyList<object> inputs_187) =>
             {
                 using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<HeaderButtons_P.__U6iiVRTsF22PLGfbuw87RP>(stateInput_186, nc_45);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<HeaderButtons_P.__U6iiVRTsF22PLGfbuw87RP>(stateInput_186, nc_45));
                 }
             });
             // The creator builds every button, tooltip and SameLine node except the help group,

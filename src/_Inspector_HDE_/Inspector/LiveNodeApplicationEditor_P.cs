@@ -422,12 +422,12 @@ namespace _Inspector_HDE_.Inspector
                 outputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
             }
             );
-            // The state is restored here only so that it can be disposed with its child nodes when
-            // the region drops this patch.
+            // The state is restored here and disposed with its child nodes when the region drops
+            // this patch.
             titleRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) =>
             {
                 using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
-                global::VL.AppServices.CompilationHelper.Restore<__MxkKTvRvEoRPlJYZ6uDPXN>(stateInput, FNCTX_4);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__MxkKTvRvEoRPlJYZ6uDPXN>(stateInput, FNCTX_4));
             }
             );
             titleRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
@@ -720,9 +720,9 @@ namespace _Inspector_HDE_.Inspector
             pinsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) =>
             {
                 using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
-                // The state is restored only so that it can be disposed with the sections, spacer
-                // and menu when the region drops this patch.
-                global::VL.AppServices.CompilationHelper.Restore<__R7AKoL4J4rfLXMwqdS95Sd>(stateInput, FNCTX_4);
+                // The state is restored and disposed with the sections, spacer and menu when the
+                // region drops this patch.
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__R7AKoL4J4rfLXMwqdS95Sd>(stateInput, FNCTX_4));
             }
             );
             pinsRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>

@@ -577,9 +577,9 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restore is called for its handling of the stored state; nothing else here
-                    // disposes it.
-                    CompilationHelper.Restore<GroupPatchState>(stateInput, NodeContext);
+                    // The stored state is restored and then disposed, which releases its command
+                    // nodes.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<GroupPatchState>(stateInput, NodeContext));
                 }
             }
 
