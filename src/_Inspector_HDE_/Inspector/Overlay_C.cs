@@ -146,14 +146,15 @@ namespace _Inspector_HDE_.Inspector
             }
 
             /// <summary>
-            /// Restoring the state with the node context is the only step taken when the region is
+            /// The state is restored with the node context and then disposed when the region is
             /// torn down. The state type's own Dispose releases both query nodes.
             /// </summary>
             internal void DisposePatch(object stateInput_71, IReadOnlyList<object> inputs_72)
             {
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__PVng6DzkuSEPi8ncK4B10Z>(stateInput_71, nc_70);
+                    var state = CompilationHelper.Restore<__PVng6DzkuSEPi8ncK4B10Z>(stateInput_71, nc_70);
+                    CompilationHelper.ShieldedDisposeForManagedFields(state);
                 }
             }
 
