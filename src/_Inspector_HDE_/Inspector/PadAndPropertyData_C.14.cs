@@ -352,14 +352,14 @@ namespace _Inspector_HDE_.Inspector
             }
 
             /// <summary>
-            /// The child nodes created in CreateFileFilter stay in the state and are not disposed
-            /// here.
+            /// The child nodes created in CreateFileFilter stay in the state and are disposed
+            /// here, through the state's own Dispose.
             /// </summary>
             internal void DisposeFileFilter(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__HmDMva60cy3OpY8gRHzvz6>(stateInput, nodeContext);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__HmDMva60cy3OpY8gRHzvz6>(stateInput, nodeContext));
                 }
             }
 

@@ -146,6 +146,7 @@ namespace _Inspector_HDE_.Inspector
                 using (var frame_357 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var state_358 = CompilationHelper.Restore<__F0GqpbL2xPEPKX4Zt9tFfG>(stateInput_355, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(state_358);
                 }
             }
 
@@ -265,6 +266,7 @@ namespace _Inspector_HDE_.Inspector
                 using (var frame_64 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var state_60 = CompilationHelper.Restore<__OmV95GTPJq4PFltImWybom>(stateInput_62, nc_61);
+                    CompilationHelper.ShieldedDisposeForManagedFields(state_60);
                 }
             }
 
@@ -289,6 +291,7 @@ namespace _Inspector_HDE_.Inspector
                 using (var frame_74 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var state_71 = CompilationHelper.Restore<__DSGtlZqvskTM8cW3AEwLYQ>(stateInput_72, nc_61);
+                    CompilationHelper.ShieldedDisposeForManagedFields(state_71);
                 }
             }
 
@@ -334,6 +337,7 @@ namespace _Inspector_HDE_.Inspector
                 using (var frame_113 = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var state_109 = CompilationHelper.Restore<__DDXVcmvZPVPMIfhGLcBpkK>(stateInput_111, nc_61);
+                    CompilationHelper.ShieldedDisposeForManagedFields(state_109);
                 }
             }
         }
