@@ -430,9 +430,9 @@ namespace _Inspector_HDE_.Inspector {
                 
                 string isDirectoryLabel = __slot_EAIiqFNHsZZLXgYYFqDqi4;
                 global::VL.Core.IVLNode pathTextNode = pathState.__p_KpSvZOnUVhmQPOyyMwi5n5;
-                // The path rows start from a null context instead of the shared context, and
-                // pathContext is then threaded through its own text, column and checkbox nodes.
-                global::VL.ImGui.Context pathContext = null;
+                // The path rows start from the shared context, and pathContext is then threaded
+                // through its own text, column and checkbox nodes.
+                global::VL.ImGui.Context pathContext = context;
                 bool pathTextWrapped = false;
                 global::VL.ImGui.IStyle pathTextStyle = null;
                 global::VL.Core.IVLPin[] pathTextInputs = pathTextNode.Inputs;
