@@ -1368,7 +1368,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (VL.Core.AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__JnzKBnulvahMU8DvjGEEJ0>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__JnzKBnulvahMU8DvjGEEJ0>(stateInput, NodeContext));
                 }
             }
 
@@ -1464,7 +1464,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (VL.Core.AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__Dx3md2aXEw0LM8Yf2XauBn>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__Dx3md2aXEw0LM8Yf2XauBn>(stateInput, NodeContext));
                 }
             }
 
@@ -1557,7 +1557,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (VL.Core.AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__NU5SzPnOo9DNHWCfrzRmd1>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__NU5SzPnOo9DNHWCfrzRmd1>(stateInput, NodeContext));
                 }
             }
 

@@ -891,13 +891,13 @@ namespace _Inspector_HDE_.Inspector
             }
 
             /// <summary>
-            /// Only restores the state; nothing else is released here.
+            /// Restores the state and disposes it, which releases the title node.
             /// </summary>
             internal void DisposeTitleRegion(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<TitleRegionState>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<TitleRegionState>(stateInput, NodeContext));
                 }
             }
 
@@ -920,7 +920,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<HeaderRegionState>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<HeaderRegionState>(stateInput, NodeContext));
                 }
             }
 
@@ -982,7 +982,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<EditorRegionState>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<EditorRegionState>(stateInput, NodeContext));
                 }
             }
 

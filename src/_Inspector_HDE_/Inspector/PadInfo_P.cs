@@ -608,13 +608,14 @@ public sealed class PadInfo_P : global::VL.Core.PatchedObject<PadInfo_P>, global
 						outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
 					}
 				};
-			// The disposer only restores the state; it releases nothing itself.
+			// The disposer restores the state and releases its per-row nodes.
 			region.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
 				{
 					using (var frame = __GetAppHost__().MakeCurrentIfNone())
 					{
 						var rowContext = (global::VL.ImGui.Context)inputs[0];
 						var state = global::VL.AppServices.CompilationHelper.Restore<PadInfo_P.__A32zuHkHIILPVlsj0NW0oU>(stateInput, nodeContext);
+						((global::System.IDisposable)state).Dispose();
 					}
 				};
 			// Creates the per-row state once, building the font size query and the three table

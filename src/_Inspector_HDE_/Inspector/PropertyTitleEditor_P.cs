@@ -791,7 +791,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__SOAvc0SqktJPpy9t5V6qfr>(stateInput_267, nc_30);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__SOAvc0SqktJPpy9t5V6qfr>(stateInput_267, nc_30));
                 }
             };
             groupRegion.PatchCreator = (IReadOnlyList<object> initialInputs_270, out object stateOutput_271, out Spread<object> initialOutputs_272) =>
