@@ -496,6 +496,7 @@ namespace _Inspector_HDE_.Inspector
                     // type: VL.Lang.PublicAPI.ILiveDataHub
                     var _pinValue_d8ac19e5d7324ba69b05b2ca55f93786_ = ((VL.Lang.PublicAPI.ILiveDataHub)inputs[0]);
                     var _localZ_02d52c28a5374b52b4e3de899f2bfc79_ = VL.AppServices.CompilationHelper.Restore<__ATHGGYKcebNPniAxfA1osT>(stateInput, _nodeContext_4a2d9d49db8f4ec38c5a63234297c35b_);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(_localZ_02d52c28a5374b52b4e3de899f2bfc79_);
                 });
             // Builds the body state the first time a hub value arrives. The initial outputs are
             // defaults: null object, empty name, zero position and false.
@@ -966,6 +967,7 @@ namespace _Inspector_HDE_.Inspector
                         {
                             using var _appHostFrame_7d22d27efa22484a8b942ecebccceadd_ = __GetAppHost__().MakeCurrentIfNone();
                             var _localZ_8d5f4ff565eb4ed0afafe7771c210ef5_ = VL.AppServices.CompilationHelper.Restore<__NP9x6LdfCHXPmeH9mENSo3>(stateInput, _nodeContext_4a2d9d49db8f4ec38c5a63234297c35b_);
+                            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(_localZ_8d5f4ff565eb4ed0afafe7771c210ef5_);
                         });
                     _customRegion_e751648f8e4448258ed8a5bff4b0746d_.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
                         delegate(global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
@@ -1015,6 +1017,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     using var _appHostFrame_6ea34ab864ff483f8f6a3edb77f58df5_ = __GetAppHost__().MakeCurrentIfNone();
                     var _localZ_527e5a6df58d4d46ac8502af74f25c8c_ = VL.AppServices.CompilationHelper.Restore<__LnkEoTPxKEYMUUNQI6uEpk>(stateInput, _nodeContext_4a2d9d49db8f4ec38c5a63234297c35b_);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(_localZ_527e5a6df58d4d46ac8502af74f25c8c_);
                 });
             // Creates the popup body state: ValueCopierer, child window and style node, each under
             // its own sub context id.

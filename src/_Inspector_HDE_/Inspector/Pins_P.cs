@@ -916,7 +916,7 @@ namespace _Inspector_HDE_.Inspector
                             itemWidthRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object editorDisposeState, IReadOnlyList<object> editorDisposeInputs) =>
                             {
                                 using VL.Core.AppHost.Frame editorDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                                VL.AppServices.CompilationHelper.Restore<__RwPtIAANE2LQMJmVsSb0eo>(editorDisposeState, nc_185);
+                                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__RwPtIAANE2LQMJmVsSb0eo>(editorDisposeState, nc_185));
                             });
                             itemWidthRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> editorInitialInputs, out object editorInitialState, out VL.Lib.Collections.Spread<object> editorInitialOutputs) =>
                             {
@@ -948,7 +948,7 @@ namespace _Inspector_HDE_.Inspector
                         groupRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object groupDisposeState, IReadOnlyList<object> groupDisposeInputs) =>
                         {
                             using VL.Core.AppHost.Frame groupDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                            VL.AppServices.CompilationHelper.Restore<__Mr0qiJqzmRsOJMXJz3yfJo>(groupDisposeState, nc_185);
+                            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Mr0qiJqzmRsOJMXJz3yfJo>(groupDisposeState, nc_185));
                         });
                         groupRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> groupInitialInputs, out object groupInitialState, out VL.Lib.Collections.Spread<object> groupInitialOutputs) =>
                         {
@@ -1179,7 +1179,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using VL.Core.AppHost.Frame tableDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
                 _ = (VL.ImGui.Context)tableDisposeInputs[0];
-                VL.AppServices.CompilationHelper.Restore<__HgF9T759pAVOXL6pS5qhQF>(tableDisposeState, nc_185);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__HgF9T759pAVOXL6pS5qhQF>(tableDisposeState, nc_185));
             });
             tableRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> tableInitialInputs, out object tableInitialState, out VL.Lib.Collections.Spread<object> tableInitialOutputs) =>
             {

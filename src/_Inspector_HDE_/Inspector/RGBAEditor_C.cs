@@ -934,7 +934,7 @@ namespace _Inspector_HDE_.Inspector
                     innerRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object radioDisposedState, global::System.Collections.Generic.IReadOnlyList<object> radioDisposedInputs) =>
                     {
                         using var radioDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                        global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr>(radioDisposedState, nc_179);
+                        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr>(radioDisposedState, nc_179));
                     });
                     // Runs once when the inner region has no state yet. It creates the mode
                     // buttons and the close node. The separator and range nodes are created lazily
@@ -965,7 +965,7 @@ namespace _Inspector_HDE_.Inspector
                 region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object disposedState, global::System.Collections.Generic.IReadOnlyList<object> disposedInputs) =>
                 {
                     using var disposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                    global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT>(disposedState, nc_179);
+                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT>(disposedState, nc_179));
                 }
                 );
                 

@@ -718,9 +718,9 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restoring the state here only rebuilds it for the context; disposal of its
-                    // children is left to the region state's own Dispose.
-                    CompilationHelper.Restore<RegionState>(stateInput, NodeContext);
+                    // The state is restored for the context and then disposed, which disposes its
+                    // children through the region state's own Dispose.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<RegionState>(stateInput, NodeContext));
                 }
             }
 

@@ -447,13 +447,13 @@ namespace _Inspector_HDE_.Inspector.PinNameContextMenu
             }
             
             /// <summary>
-            /// Restoring without keeping the result only reconnects the state to Context. This
-            /// closure holds no other resource to release.
+            /// Restores the state and disposes it, which releases the menu items, their channels
+            /// and the copy nodes. This closure holds no other resource to release.
             /// </summary>
             internal void DisposePatch(System.Object stateInput_100, IReadOnlyList<System.Object> inputs_101)
             {
                 using var _ = Owner.__GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<__T9HtDKQjmwqNf5XCgHTtdT>(stateInput_100, Context);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__T9HtDKQjmwqNf5XCgHTtdT>(stateInput_100, Context));
             }
             
             /// <summary>
