@@ -331,6 +331,7 @@ namespace _Inspector_HDE_.Inspector
                 // Cursor equal to the -1 sentinel means there is no entry to select.
                 _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(def_Switch_Boolean_0, increment, out def_ComputeChanged);
                 _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(__unchanged_DefaultEmpty, out NOT_OUT);
+                NOT_OUT = !NOT_OUT;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(def_ComputeChanged, NOT_OUT, out AND_OUT);
                 // The selection is cleared only when Field Value still holds text, which avoids
                 // writing an empty value over an empty value every frame.
