@@ -862,6 +862,7 @@ namespace _Inspector_HDE_.Inspector
                 using (var __frame__ = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var stateOutput = VL.AppServices.CompilationHelper.Restore<__GSzPzYtF0nZQGweaTwlVEB>(stateInput_115, nc_114);
+                    (stateOutput as System.IDisposable)?.Dispose();
                 }
             }
             
