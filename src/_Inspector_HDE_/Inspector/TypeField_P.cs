@@ -285,9 +285,9 @@ namespace _Inspector_HDE_.Inspector
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.ImGuiInputTextFlags>(inputInputs[4], ref __localvar_136_Flags_In_1);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.CreateHandler>(inputInputs[5], ref createState);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.CharFilterHandler>(inputInputs[6], ref charFilter);
-            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[7], ref searchFromCursor);
+            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[7], ref insertPending);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[8], ref textEdited);
-            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[9], ref insertPending);
+            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[9], ref searchFromCursor);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[10], ref keepState);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(inputInputs[11], ref __cv_Style_1_3);
             inputNode.Update();
