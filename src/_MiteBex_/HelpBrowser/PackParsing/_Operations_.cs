@@ -263,7 +263,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing
         /// </summary>
         public static void FirstCap([VL.Core.Import.Pin(Name = "Input")] string Input_In, [VL.Core.Import.Pin(Name = "Output")] out string Output_Out)
         {
-            var return_vl = Input_In.Length > 1 ? Input_In.Substring(0, 1).ToUpper() + Input_In.Substring(1) : "";
+            var return_vl = Input_In.Length > 0 ? Input_In.Substring(0, 1).ToUpper() + Input_In.Substring(1) : "";
             Output_Out = return_vl;
         }
         #endregion "VL.Document() VL ViewOn:Both VL.Document.Settings: VL.Document.Cluster;"
