@@ -74,6 +74,7 @@ namespace _MiteBex_.HelpBrowser
             // Read before any branch so that a frame without a trigger can pass on the same
             // response stream unchanged.
             var lastResponses = Get;
+            var requestUri = Trigger_In ? Request_Uri_In : __requestUri;
             var __pad_NUTN7m6xH4BOb7ACn8LeK1_1 = __slot_NUTN7m6xH4BOb7ACn8LeK1;
             System.IObservable<System.Net.Http.HttpResponseMessage> responses;
             // Restore yields null on the first triggered frame, or after the state was dropped.
@@ -224,10 +225,10 @@ namespace _MiteBex_.HelpBrowser
                             // The decoder expects a mutable array, so the bytes are wrapped first.
                             _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<System.Byte>(Input_1_In_41, out var bytes);
                             _VL_Skia_.Graphics.Skia.Imaging._Operations_.ImageDecoder(bytes, out var __pad_B5Bkf2U6cIDOVLplbYuoqw_34);
-                            // The address attached is Request_Uri_In as it was on the Update call
-                            // that built this delegate. If the input changed while a download was
-                            // running, the pair carries the newer value.
-                            _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Create<SkiaSharp.SKImage, System.String>(__pad_B5Bkf2U6cIDOVLplbYuoqw_34, Request_Uri_In, out var imageWithUri);
+                            // The address attached is Request_Uri_In as it was on the last
+                            // triggered Update call, the one whose request produced these bytes.
+                            // Later changes of the input do not alter it.
+                            _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Create<SkiaSharp.SKImage, System.String>(__pad_B5Bkf2U6cIDOVLplbYuoqw_34, requestUri, out var imageWithUri);
                             
                                     return System.Tuple.Create(decodeState, imageWithUri);
                                 
@@ -240,7 +241,7 @@ namespace _MiteBex_.HelpBrowser
             // Otherwise it returns this, so unchanged frames allocate nothing.
             if (base.__GetContext__().IsImmutable)
             {
-                if (System.Collections.Generic.EqualityComparer<object>.Default.Equals(tryCatchState, __if_S6efNOTQ88YOwbo4q8fnx4) && System.Collections.Generic.EqualityComparer<System.IObservable<System.Net.Http.HttpResponseMessage>>.Default.Equals(responses, Get) && System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEachKeep<object, System.Net.Http.HttpResponseMessage, System.IObservable<byte[]>>>.Default.Equals(__pad_JK50eFhTqNpOxMRocgM8vj_24, __p_JK50eFhTqNpOxMRocgM8vj) && System.Collections.Generic.EqualityComparer<_VL_Reactive_.Reactive.Switch_M9sbDTDlF27NjjkngIh8VW<System.IObservable<System.IObservable<byte[]>>, byte[]>>.Default.Equals(__pad_VzFiZlbaOrjOQD3sg5P1Q8_25, __p_VzFiZlbaOrjOQD3sg5P1Q8) && System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEach<object, byte[], System.Tuple<SkiaSharp.SKImage, string>>>.Default.Equals(__pad_HKj2fr7RADMNqf5US5mDMd_40, __p_HKj2fr7RADMNqf5US5mDMd))
+                if (string.Equals(requestUri, __requestUri) && System.Collections.Generic.EqualityComparer<object>.Default.Equals(tryCatchState, __if_S6efNOTQ88YOwbo4q8fnx4) && System.Collections.Generic.EqualityComparer<System.IObservable<System.Net.Http.HttpResponseMessage>>.Default.Equals(responses, Get) && System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEachKeep<object, System.Net.Http.HttpResponseMessage, System.IObservable<byte[]>>>.Default.Equals(__pad_JK50eFhTqNpOxMRocgM8vj_24, __p_JK50eFhTqNpOxMRocgM8vj) && System.Collections.Generic.EqualityComparer<_VL_Reactive_.Reactive.Switch_M9sbDTDlF27NjjkngIh8VW<System.IObservable<System.IObservable<byte[]>>, byte[]>>.Default.Equals(__pad_VzFiZlbaOrjOQD3sg5P1Q8_25, __p_VzFiZlbaOrjOQD3sg5P1Q8) && System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEach<object, byte[], System.Tuple<SkiaSharp.SKImage, string>>>.Default.Equals(__pad_HKj2fr7RADMNqf5US5mDMd_40, __p_HKj2fr7RADMNqf5US5mDMd))
                 {
                     
                 }
@@ -251,6 +252,7 @@ namespace _MiteBex_.HelpBrowser
                     result = new ImageDownloader_DaBML74vjJoOs6KGPwNxUx(this);
                     result.__if_S6efNOTQ88YOwbo4q8fnx4 = tryCatchState;
                     result.Get = responses;
+                    result.__requestUri = requestUri;
                     result.__p_JK50eFhTqNpOxMRocgM8vj = __pad_JK50eFhTqNpOxMRocgM8vj_24;
                     result.__p_VzFiZlbaOrjOQD3sg5P1Q8 = __pad_VzFiZlbaOrjOQD3sg5P1Q8_25;
                     result.__p_HKj2fr7RADMNqf5US5mDMd = __pad_HKj2fr7RADMNqf5US5mDMd_40;
@@ -260,6 +262,7 @@ namespace _MiteBex_.HelpBrowser
             {
                 __if_S6efNOTQ88YOwbo4q8fnx4 = tryCatchState;
                 Get = responses;
+                __requestUri = requestUri;
                 __p_JK50eFhTqNpOxMRocgM8vj = __pad_JK50eFhTqNpOxMRocgM8vj_24;
                 __p_VzFiZlbaOrjOQD3sg5P1Q8 = __pad_VzFiZlbaOrjOQD3sg5P1Q8_25;
                 __p_HKj2fr7RADMNqf5US5mDMd = __pad_HKj2fr7RADMNqf5US5mDMd_40;
@@ -276,6 +279,11 @@ namespace _MiteBex_.HelpBrowser
         /// </summary>
         [VL.AppServices.CompilerServices.Element(TracingId = 269263u, DocumentId = "NKT2aKS5GGhPSMobW0ncsC", PersistentId = "HSkIKnKLcIBQEl20eX9aHz", Name = "Get")]
         public System.IObservable<System.Net.Http.HttpResponseMessage> Get;
+
+        /// <summary>
+        /// Address used by the last triggered request.
+        /// </summary>
+        private string __requestUri;
 
         /// <summary>
         /// Boxed state of the TryCatch region. It stays null until the first trigger.
@@ -489,6 +497,7 @@ namespace _MiteBex_.HelpBrowser
         {
             __slot_NUTN7m6xH4BOb7ACn8LeK1 = other.__slot_NUTN7m6xH4BOb7ACn8LeK1;
             Get = other.Get;
+            __requestUri = other.__requestUri;
             __if_S6efNOTQ88YOwbo4q8fnx4 = other.__if_S6efNOTQ88YOwbo4q8fnx4;
             __p_JK50eFhTqNpOxMRocgM8vj = other.__p_JK50eFhTqNpOxMRocgM8vj;
             __p_VzFiZlbaOrjOQD3sg5P1Q8 = other.__p_VzFiZlbaOrjOQD3sg5P1Q8;
