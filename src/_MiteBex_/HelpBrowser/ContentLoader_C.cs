@@ -204,7 +204,7 @@ namespace _MiteBex_.HelpBrowser
             {
                 using (VL.Core.AppHost.Frame frame_2 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__B8e2d1M0dlaNrrZEFatEiX>(stateInput_17, nc);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__B8e2d1M0dlaNrrZEFatEiX>(stateInput_17, nc));
                 }
             };
             auto_7.PatchCreator = (IReadOnlyList<object> initialInputs_20, out object stateOutput_21, out global::VL.Lib.Collections.Spread<object> initialOutputs_22) =>
@@ -363,7 +363,7 @@ namespace _MiteBex_.HelpBrowser
             {
                 using (VL.Core.AppHost.Frame frame_2 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__DSDRDUxVQYILgyGEr1opu4>(stateInput_16, nc);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__DSDRDUxVQYILgyGEr1opu4>(stateInput_16, nc));
                 }
             };
             auto_7.PatchCreator = (IReadOnlyList<object> initialInputs_19, out object stateOutput_20, out global::VL.Lib.Collections.Spread<object> initialOutputs_21) =>
@@ -487,7 +487,7 @@ namespace _MiteBex_.HelpBrowser
                         {
                             using (VL.Core.AppHost.Frame frame_9 = __GetAppHost__().MakeCurrentIfNone())
                             {
-                                VL.AppServices.CompilationHelper.Restore<__BkI37f8t5bjN8kPalIvgl7>(stateInput_42, nc);
+                                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__BkI37f8t5bjN8kPalIvgl7>(stateInput_42, nc));
                             }
                         };
                         auto_34.PatchCreator = writerCreator ??= (IReadOnlyList<object> initialInputs_45, out object stateOutput_46, out global::VL.Lib.Collections.Spread<object> initialOutputs_47) =>

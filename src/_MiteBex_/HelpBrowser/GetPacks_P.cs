@@ -221,14 +221,13 @@ namespace _MiteBex_.HelpBrowser
                                         outputs_55 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { readerLinks, readerMultiLinks, readerMultiMultiLinks });
                                     }
                                 });
-                                // The disposer only restores the state so that the region can
-                                // dispose it. The reader it holds is released through the disposal
-                                // of the state class.
+                                // The disposer restores the state and disposes it, which releases
+                                // the reader it holds.
                                 tryRegion.PatchDisposer = (stateInput_63, inputs_64) =>
                                 {
                                     using (__GetAppHost__().MakeCurrentIfNone())
                                     {
-                                        VL.AppServices.CompilationHelper.Restore<__G4sSQwVkBVEQRfedtniWHR>(stateInput_63, nc_40);
+                                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__G4sSQwVkBVEQRfedtniWHR>(stateInput_63, nc_40));
                                     }
                                 };
                                 // The creator supplies empty outputs so that the region has values
@@ -406,7 +405,7 @@ namespace _MiteBex_.HelpBrowser
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (Spread<PackageDescription>)inputs_127[0];
-                    VL.AppServices.CompilationHelper.Restore<__MOGmkHAFZ9lPiUfCaKC7cK>(stateInput_126, nc_40);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__MOGmkHAFZ9lPiUfCaKC7cK>(stateInput_126, nc_40));
                 }
             };
             // The creator starts the output channel with a default PacksData record until the

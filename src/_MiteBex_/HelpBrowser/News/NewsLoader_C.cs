@@ -516,14 +516,14 @@ namespace _MiteBex_.HelpBrowser.News
           }
 
           /// <summary>
-          /// Only restores the state; disposal of the reader happens through the state object's own
-          /// Dispose.
+          /// Restores the state and disposes it; the state object's own Dispose releases the
+          /// reader.
           /// </summary>
           internal void DisposeReaderPatch(object stateInput_26, IReadOnlyList<object> inputs_27)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3>(stateInput_26, nc_25);
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3>(stateInput_26, nc_25));
             }
           }
 
@@ -634,7 +634,7 @@ namespace _MiteBex_.HelpBrowser.News
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T>(stateInput_25, nc_24);
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T>(stateInput_25, nc_24));
             }
           }
 
@@ -753,7 +753,7 @@ namespace _MiteBex_.HelpBrowser.News
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze>(stateInput_79, nc_24);
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze>(stateInput_79, nc_24));
             }
           }
 

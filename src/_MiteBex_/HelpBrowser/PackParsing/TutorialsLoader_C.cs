@@ -315,7 +315,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing
 								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_43, inputs_44) => 
 									{
 										using var _disposerFrame_ = this.__GetAppHost__().MakeCurrentIfNone();
-										VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo>(stateInput_43, nc_13);
+										VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo>(stateInput_43, nc_13));
 									});
 								// Creates the XML parser the first time the region runs. The
 								// initial outputs are empty spreads and an empty builder, so the

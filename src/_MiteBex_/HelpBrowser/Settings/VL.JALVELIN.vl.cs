@@ -153,13 +153,12 @@ namespace _MiteBex_.HelpBrowser.Settings {
                     outputs_20 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Output_Out_34 });
                 }
             });
-            // The disposer only restores the state. This lets the restore helper handle disposal
-            // of the reader held by that state.
+            // The disposer restores the state and then disposes the reader held by that state.
             customRegionLocal_13.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_27, inputs_28) =>
             {
                 using(var appHost = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo>(stateInput_27, nc_26);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo>(stateInput_27, nc_26));
                 }
             });
             // The creator builds the region's first reader, and starts its output with a default
@@ -185,10 +184,10 @@ namespace _MiteBex_.HelpBrowser.Settings {
             // XElement there.
             System.Xml.Linq.XElement result_41 = (System.Xml.Linq.XElement)(customRegionLocal_13. OutputValues[0]);
             SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y fallback_36 = VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y>(this.__if_BUIG3B7AOwaMQSzoJzPkM6, nc_26);
-            // InitialAll is taken as the Try region's signal that the guarded read did not
+            // A false Success is taken as the Try region's signal that the guarded read did not
             // succeed. In that case a second reader reads the shipped file directly, and its
             // output replaces the region's output.
-            if (InitialAll_Out_D4ezwLBugQgQWvKHMagT8y_38)
+            if (!Success_Out_D4ezwLBugQgQWvKHMagT8y_37)
             {
                 // The fallback reader state is created lazily, the first time it is needed, and
                 // then kept in the field so later fallbacks reuse the same reader.

@@ -971,13 +971,13 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
             }
 
             /// <summary>
-            /// Restoring the state is the only action shown here. No field is disposed explicitly.
+            /// Restores the state and disposes it, which releases its image reader.
             /// </summary>
             internal void DisposeRegionPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (VL.Core.AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__FqhOqul1MTdLVDAqz6FpYW>(stateInput, NodeContext);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__FqhOqul1MTdLVDAqz6FpYW>(stateInput, NodeContext));
                 }
             }
 

@@ -632,7 +632,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
             {
                 using (var appFrame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__Kx838zP0lujMgqHKYT1jwD>(stateInput, NodeContext);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Kx838zP0lujMgqHKYT1jwD>(stateInput, NodeContext));
                 }
             }
 
@@ -799,7 +799,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
             {
                 using (var appFrame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__Odr9SnrCBjLQKCru6U0EFT>(stateInput, NodeContext);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Odr9SnrCBjLQKCru6U0EFT>(stateInput, NodeContext));
                 }
             }
 
