@@ -107,7 +107,12 @@ namespace _MiteBex_.HelpBrowser.Utils
             {
                 // Each folder is hit-tested in turn and rebuilt with its links' new selection
                 // state.
-                FolderHitTest(f, p, out var folder, out s);
+                FolderHitTest(f, p, out var folder, out var sel);
+                foreach (var l in f.Links)
+                {
+                    _CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(l.Rect, p, out var hit);
+                    if (hit) { s = sel; break; }
+                }
                 folders.Add(folder);
             }
             var input = Input_In.SetFolders(folders.Commit());
