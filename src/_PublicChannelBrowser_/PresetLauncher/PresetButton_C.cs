@@ -677,9 +677,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
             {
                 using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restoring the state hands it to the helper. Which nodes get disposed is
-                    // decided there.
-                    VL.AppServices.CompilationHelper.Restore<__HquM4bDiwwgMQBbG0A4Cnz>(stateInput, nc);
+                    // The state is restored and disposed, which releases its nodes and channel.
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__HquM4bDiwwgMQBbG0A4Cnz>(stateInput, nc));
                 }
             });
             
@@ -882,7 +881,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             {
                 using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__Jiv9utAb55PMuWXr6TZDsP>(stateInput, nc);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Jiv9utAb55PMuWXr6TZDsP>(stateInput, nc));
                 }
             });
             
@@ -1002,9 +1001,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
         {
             var nc = __GetContext__();
             
-            // The colour before this call is captured first and goes to the first colour pin of
-            // SetButtonStyle. The lerped shades are computed from the new colour.
-            var Previous_Color = Color;
+            // The new colour goes to the first colour pin of SetButtonStyle, and the lerped shades
+            // are computed from it.
             var Set_Value_3 = Changed;
             
             Color = Color_In;
@@ -1053,7 +1051,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                 var Input_Vector = default(Optional<Stride.Core.Mathematics.Vector2>);
                 var SetButtonStyle_Inputs = __p_PahBeJt06qcNS0WiSVWMC2_SetButtonStyle.Inputs;
                 VL.AppServices.CompilationHelper.WritePin<IStyle>(SetButtonStyle_Inputs[0], ref Input_Style);
-                VL.AppServices.CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(SetButtonStyle_Inputs[1], ref Previous_Color);
+                VL.AppServices.CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(SetButtonStyle_Inputs[1], ref Color_In);
                 VL.AppServices.CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(SetButtonStyle_Inputs[2], ref Lerp_Color);
                 VL.AppServices.CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(SetButtonStyle_Inputs[3], ref Lerp_Color1);
                 VL.AppServices.CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Vector2>>(SetButtonStyle_Inputs[4], ref Input_Vector);
