@@ -815,7 +815,7 @@ namespace _PublicChannelBrowser_.PresetLauncher {
                     // These channels are per region instance, created in ListRegionCreate, so
                     // deleting or previewing in one instance does not affect another.
                     VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>> presetsToDelete = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>, VL.Lib.Collections.Spread<string>>(PresetLauncher_C.__v_PjMWjFdnnYnNAbUhAER8ev, state.__monadicValue_PjMWjFdnnYnNAbUhAER8ev);
-                    _AppControl_.Application.Presets_C presets = _AppControl_.Application.Presets._Operations_.CreateDefault();
+                    _AppControl_.Application.Presets_C presets = this.Presets;
                     VL.Lib.Reactive.IChannel<string> presetToPreview = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<string>, string>(PresetLauncher_C.__v_MAQSx0yht0kMSezZrx54S3, state.__monadicValue_MAQSx0yht0kMSezZrx54S3);
                     VL.ImGui.Context contextOut;
                     launcherList = launcherList.Update(context, presetsToDelete, presets, duration, presetToTrigger, presetToPreview, launcherGrid, out contextOut);
@@ -826,11 +826,11 @@ namespace _PublicChannelBrowser_.PresetLauncher {
             }
             
             /// <summary>
-            /// Restore is called here only to bring back the stored state.
+            /// The stored state is restored and disposed, releasing the list node and its channels.
             /// </summary>
             internal void ListRegionDispose(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) {
                 using (VL.Core.AppHost.Frame frame = this.Owner.__GetAppHost__().MakeCurrentIfNone()) {
-                    VL.AppServices.CompilationHelper.Restore<__Oyk5v6uc7BYLgR6gRgFlV7>(stateInput, this.NodeContext);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Oyk5v6uc7BYLgR6gRgFlV7>(stateInput, this.NodeContext));
                 }
             }
             
