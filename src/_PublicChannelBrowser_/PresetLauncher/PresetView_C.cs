@@ -1735,7 +1735,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             {
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__KUQHUqKJ1cOPqFJtZ5BrW1>(stateInput, OwnerContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__KUQHUqKJ1cOPqFJtZ5BrW1>(stateInput, OwnerContext));
                 }
             }
 

@@ -610,8 +610,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
             {
                 using (var __appFrame_dwixTL09gPUMlNIRoZj9AyInternal = vl_StatefulRegionInstance.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // The disposer restores the edit state for this node context.
-                    global::VL.AppServices.CompilationHelper.Restore<__IYPebM9B7aBPPzAbLEJ2N9>(__stateInput_LhP2WPWSh4pQHC7q2xrRRqInternal, nodeContext);
+                    // The disposer restores the edit state for this node context and disposes it.
+                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__IYPebM9B7aBPPzAbLEJ2N9>(__stateInput_LhP2WPWSh4pQHC7q2xrRRqInternal, nodeContext));
                 }
             });
             customObject.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> __initialInputs_haYYr1gcJUCKKDJwYKxNcOInternal, out object __initialStateOutput_closoK6C8VSPaXb3lZkvznInternal, out global::VL.Lib.Collections.Spread<object> __initialOutputs_SpgyZJLVXgZQIX0g2mS7O7Internal) =>
