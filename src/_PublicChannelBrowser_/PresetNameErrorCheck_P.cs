@@ -181,7 +181,7 @@ namespace _PublicChannelBrowser_
                             // on the next line and used as an index into the two-element Messages
                             // spread, so only a match can replace the text with the underscore
                             // error.
-                            global::_CoreLibBasics_.Primitive.String._Operations_.StartsWith(Switch_boolean_4_out, PresetNameErrorCheck_P.__slot_GVKGG4CdsP5ORFJf23Sj1p, global::System.StringComparison.CurrentCulture, out StartsWith_out);
+                            global::_CoreLibBasics_.Primitive.String._Operations_.StartsWith(__sync_H2sHDm8YHUST57840qBJL1_pinValue_0, PresetNameErrorCheck_P.__slot_GVKGG4CdsP5ORFJf23Sj1p, global::System.StringComparison.CurrentCulture, out StartsWith_out);
                             var ToInt_out = global::System.Convert.ToInt32(StartsWith_out);
                             global::System.String Append_out = Switch_boolean_4_out;
                             global::System.String ERR_Underscore_out;
@@ -241,14 +241,14 @@ namespace _PublicChannelBrowser_
                         outputs_12 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[]{Output_3_out});
                     }
                 );
-                // The disposer only restores the state. Disposing the managed branch state is done
-                // by the state class's own Dispose.
+                // The disposer restores the state and disposes it. Disposing the managed branch state
+                // is done by the state class's own Dispose.
                 on.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
                     (global::System.Object stateInput_54, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs_55) =>
                     {
                         using var frame56__8 = this.__GetAppHost__().MakeCurrentIfNone();
                         global::System.String __sync_H2sHDm8YHUST57840qBJL1_pinValue_1 = (global::System.String)inputs_55[0];
-                        global::VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw>(stateInput_54, nc_53);
+                        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw>(stateInput_54, nc_53));
                     }
                 );
                 // On creation the region publishes an empty string before any name is evaluated,
