@@ -409,7 +409,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
             {
                 using var mcin = __GetAppHost__().MakeCurrentIfNone();
                 
-                CompilationHelper.Restore<__LE3kwVCxNMuM3ZgtaCstF1>(StateInput2, nodeContext);
+                ((IDisposable)CompilationHelper.Restore<__LE3kwVCxNMuM3ZgtaCstF1>(StateInput2, nodeContext)).Dispose();
             };
             region.PatchCreator = (
             IReadOnlyList<object?> InitialInputs1
