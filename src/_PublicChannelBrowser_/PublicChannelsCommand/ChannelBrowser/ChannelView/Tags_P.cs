@@ -325,12 +325,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                     return;
                 }
             };
-            // This restores the state box but releases nothing itself.
+            // This restores the state box and disposes it, releasing the lifetime manager it holds.
             __data__.PatchDisposer = (object state_input, System.Collections.Generic.IReadOnlyList<object> inputs) =>
             {
                 using(refThis.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var state_42 = VL.AppServices.CompilationHelper.Restore<__IzZkOKoNEL3PR4rwPxXOri>(state_input, nc_12);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state_42);
                     return;
                 }
             };

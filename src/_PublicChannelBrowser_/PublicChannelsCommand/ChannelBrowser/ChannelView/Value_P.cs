@@ -397,13 +397,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                 }
             }
 
-            // Disposal only restores the state object; releasing the state's resources is left to
-            // its own Dispose.
+            // Disposal restores the state object and disposes it, which releases the Try node and
+            // its inner region.
             void TryRegionDispose(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (var @frame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__B7FURi0PYAnQVLTWZgZMUA>(stateInput, __nc_10__);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__B7FURi0PYAnQVLTWZgZMUA>(stateInput, __nc_10__));
                 }
             }
 
@@ -465,7 +465,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
             {
                 using (var @frame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__Gbelnc8TvjkPbNL85NRpXb>(stateInput, __nc_10__);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__Gbelnc8TvjkPbNL85NRpXb>(stateInput, __nc_10__));
                 }
             }
 
