@@ -408,7 +408,7 @@ namespace _PublicChannelBrowser_
 				public void DisposeApplyButton(object stateInput_863, IReadOnlyList<object> inputs_864)
 				{
 					using var frame = bpa.__GetAppHost__().MakeCurrentIfNone();
-					CompilationHelper.Restore<__PlpuvkEFx6lQHTavVMXiLX>(stateInput_863, nc_123);
+					CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__PlpuvkEFx6lQHTavVMXiLX>(stateInput_863, nc_123));
 				}
 
 				public void CreateApplyButton(IReadOnlyList<object> initialInputs_866, out object stateOutput_867, out Spread<object> initialOutputs_868)

@@ -667,13 +667,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             }
 
             /// <summary>
-            /// Restore is called for its side effect on the stored state and does nothing else.
+            /// The stored state is restored and then disposed.
             /// </summary>
             internal void DisposeRow(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__SfRyS4URsy9MeftLQABPQz>(stateInput, OwnerContext);
+                    ((IDisposable)CompilationHelper.Restore<__SfRyS4URsy9MeftLQABPQz>(stateInput, OwnerContext))?.Dispose();
                 }
             }
 
@@ -698,7 +698,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__FV7bsegXcLtQThCrT245dQ>(stateInput, OwnerContext);
+                    ((IDisposable)CompilationHelper.Restore<__FV7bsegXcLtQThCrT245dQ>(stateInput, OwnerContext))?.Dispose();
                 }
             }
 

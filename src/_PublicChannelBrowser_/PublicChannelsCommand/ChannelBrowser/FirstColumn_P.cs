@@ -883,7 +883,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    AppServices.CompilationHelper.Restore<__PfxqnznWI97NBSJh2fL2Lc>(stateInput_140, nc_53);
+                    AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AppServices.CompilationHelper.Restore<__PfxqnznWI97NBSJh2fL2Lc>(stateInput_140, nc_53));
                 }
             }
 

@@ -243,15 +243,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             }
 
             /// <summary>
-            /// Releases the close-popup patch. Only the state is restored; no node is disposed
-            /// here.
+            /// Releases the close-popup patch: the state is restored and disposed, which releases
+            /// its node.
             /// </summary>
             internal void DisposeSaveClosePopup(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (var frame = ccd.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (bool)inputs[0];
-                    CompilationHelper.Restore<PresetsManager_C.__FLL6LCjxdCoMiqKpE9FEgP>(stateInput, nc_52);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetsManager_C.__FLL6LCjxdCoMiqKpE9FEgP>(stateInput, nc_52));
                 }
             }
 
@@ -272,14 +272,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             }
 
             /// <summary>
-            /// Disposal hook for the save action; it only restores the state.
+            /// Disposal hook for the save action; it restores the state and disposes it.
             /// </summary>
             internal void cdo(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (var frame = ccd.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (SaveParams)inputs[0];
-                    CompilationHelper.Restore<PresetsManager_C.__UTl5f128Ap8Mn1u7kNHZO8>(stateInput, nc_52);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetsManager_C.__UTl5f128Ap8Mn1u7kNHZO8>(stateInput, nc_52));
                 }
             }
 
@@ -399,7 +399,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 using (var frame = ccd.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (AppPresets)inputs[0];
-                    CompilationHelper.Restore<PresetsManager_C.__Pjyqpi2UYRKQE24MOrewqL>(stateInput, nc_52);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetsManager_C.__Pjyqpi2UYRKQE24MOrewqL>(stateInput, nc_52));
                 }
             }
 
@@ -424,7 +424,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 using (var frame = ccd.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (System.Reactive.Unit)inputs[0];
-                    CompilationHelper.Restore<PresetsManager_C.__LI0oKlAgsoAMPnm1jRyquS>(stateInput, nc_52);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetsManager_C.__LI0oKlAgsoAMPnm1jRyquS>(stateInput, nc_52));
                 }
             }
 

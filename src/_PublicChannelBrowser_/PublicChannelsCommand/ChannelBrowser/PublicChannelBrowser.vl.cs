@@ -1612,7 +1612,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__A4OQACf3ckjMgbt6cAbnm1>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__A4OQACf3ckjMgbt6cAbnm1>(stateInput, NodeContext));
                 }
             }
 
@@ -1671,7 +1671,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__J9YkXhtYt9iNbvTrVxvwFk>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__J9YkXhtYt9iNbvTrVxvwFk>(stateInput, NodeContext));
                 }
             }
 

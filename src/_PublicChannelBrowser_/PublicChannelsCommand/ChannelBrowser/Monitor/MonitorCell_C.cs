@@ -758,7 +758,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
             rangeRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
             {
                 using var frame = __GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<MonitorCell_C.__TfKkiiylGECLPLKb9DXmnf>(stateInput, nc_2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<MonitorCell_C.__TfKkiiylGECLPLKb9DXmnf>(stateInput, nc_2));
             }
             ;
             // Each damper gets its own default clock and node context, so min and max animate on
@@ -860,7 +860,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
             trackRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
             {
                 using var frame = __GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<MonitorCell_C.__EL0qk0SLdGYLztLJzFZNL0>(stateInput, nc_2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<MonitorCell_C.__EL0qk0SLdGYLztLJzFZNL0>(stateInput, nc_2));
             }
             ;
             trackRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
@@ -951,7 +951,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
             rendererRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
             {
                 using var frame = __GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<MonitorCell_C.__Sd4kFXfKG2ZPvjQ3ATlBmW>(stateInput, nc_2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<MonitorCell_C.__Sd4kFXfKG2ZPvjQ3ATlBmW>(stateInput, nc_2));
             }
             ;
             rendererRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
