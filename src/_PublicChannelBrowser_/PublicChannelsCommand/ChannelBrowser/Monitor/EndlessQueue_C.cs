@@ -99,9 +99,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             T item_In = Item_In;
             bool flag;
             // The queue is full only when Count equals Capacity; values are queued until then, so
-            // the first Capacity reports never reach the coarser level. A Capacity of 0 makes this
-            // true on an empty queue, and the Dequeue below then throws.
+            // the first Capacity reports never reach the coarser level. An empty queue is never
+            // treated as full, so with a Capacity of 0 values are only queued.
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(currentCapacity, queue.Count, out flag);
+            flag = flag && queue.Count > 0;
             // The toggle's state lives in a managed field so that it carries over between calls
             // and keeps the every-second pattern across reports.
             ToggleState state = CompilationHelper.Restore<ToggleState>(this.__if_AqNLRS6WNPJOhzCKyI6FkO, context);
@@ -188,8 +189,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         [return: Pin(IsState = true)]
         public EndlessQueue_C<T> __CreateDefault__()
         {
-            // The default instance has Capacity 0, so ReportValue on it dequeues from an empty
-            // queue.
+            // The default instance has Capacity 0, so ReportValue on it only queues values.
             this.Capacity = 0;
             this.Low_Resolution_Queue = null;
             this.our_items = _VL_Collections_.Collections.Mutable.MutableQueue._Operations_.CreateDefault<T>();
