@@ -29,12 +29,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Mo
             float param_3;
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(param_1, minLambdaScalar_0, out param_3);
             float param_4;
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(param_3, minLambdaScalar_0, out param_4);
+            _CoreLibBasics_.Math.Generic._Operations_.Abs<float, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(param_3, out param_4);
             float param_5;
-            _CoreLibBasics_.Math.Generic._Operations_.Abs<float, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(param_4, out param_5);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(param_4, minLambdaScalar_0, out param_5);
             float param_6;
-            // The width is the larger of the input width and |max(center times 0.000122,
-            // 0.000122)|. For example, a center of 1000 keeps a width of at least about 0.122.
+            // The width is the larger of the input width and max(|center times 0.000122|,
+            // 0.000122). For example, a center of 1000 keeps a width of at least about 0.122.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(param_2, param_5, out param_6);
             float param_7;
             // The scalar is applied after the clamp, so a scalar below 1 can still shrink the
