@@ -149,7 +149,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(local_Ob2XxuMgxH6LaOI62efT8g, local_CouYE10f3XvPqcVEPMpECE, out local_LiRFy5rte2yMFhyUlEMAOG);
         VL.Core.Optional<Stride.Core.Mathematics.Color4> local_LFdAMkz8N2xLSS51ez6Elq2 = local_LFdAMkz8N2xLSS51ez6Elq;
         var local_frKJy7YGsa7OwrQBw5AFXO = Enabled_In;
-        VL.Core.Optional<Stride.Core.Mathematics.Color4> local_NkiEfQ5tPt6MKNYF17Fk0y2 = local_LFdAMkz8N2xLSS51ez6Elq;
+        VL.Core.Optional<Stride.Core.Mathematics.Color4> local_NkiEfQ5tPt6MKNYF17Fk0y2 = local_NkiEfQ5tPt6MKNYF17Fk0y;
         var local_H1zQEFse3yaPz8r6RHUIfD = __p_H1zQEFse3yaPz8r6RHUIfD;
         var local_nu0XGlry2VaLGpnNRkwnHJ = (bool)(true);
         var local_w5u60ZyJ6kGNn28hF3trnN = (float)(0.04);
