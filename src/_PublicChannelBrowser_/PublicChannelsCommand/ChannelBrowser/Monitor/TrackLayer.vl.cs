@@ -576,7 +576,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var input9 = input;
             
             #line 102 "_PublicChannelBrowser_/PublicChannelsCommand/ChannelBrowser/Monitor/TrackLayer.vl"
-            var input10 = Show_Handles_In;
+            var input10 = true;
             
             #line 102 "_PublicChannelBrowser_/PublicChannelsCommand/ChannelBrowser/Monitor/TrackLayer.vl"
             var _out101 = input8.Update(input9, out100, input10, out var out101);
@@ -994,7 +994,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             this.__pin_group_Input_In_FcdTfFsaGGkNd1CQ4GqWxW = out1;
             
             #line 165 "_PublicChannelBrowser_/PublicChannelsCommand/ChannelBrowser/Monitor/TrackLayer.vl"
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<global::Stride.Core.Mathematics.Vector2>>(out1, out var out2);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<global::_VL_Bezier_Cubic_.Math.BezierSegment_R<global::Stride.Core.Mathematics.Vector2>>(out1, out var out2);
             
             #line 166 "_PublicChannelBrowser_/PublicChannelsCommand/ChannelBrowser/Monitor/TrackLayer.vl"
             var input2 = out2;
