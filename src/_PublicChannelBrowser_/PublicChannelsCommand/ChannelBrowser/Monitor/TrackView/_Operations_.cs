@@ -207,9 +207,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Tr
                     _CoreLibBasics_._2D.Vector2._Operations_.Transform(sp_33, param_1, out wsp_34);
 
                     SKPath path_35;
-                    // The marker goes into the past layer's value path even though the curves go
-                    // into the selected layer.
-                    param_26.ForValue(out path_35);
+                    // The marker goes into the current layer's value path, the same layer the
+                    // curves of the active transition go into.
+                    current_17.ForValue(out path_35);
                     Vector2 size_36 = __v_EUQI0E9p9V5OVU7hXduHTp;
                     RectangleAnchor anchor_37 = __v_OvzZmtqUs2ePqAfMHat1zh;
 
