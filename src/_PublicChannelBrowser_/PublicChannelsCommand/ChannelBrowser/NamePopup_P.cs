@@ -289,10 +289,6 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     // Message is the error text while an error is set and the help text otherwise,
                     // so one line of the popup serves both.
                     _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(HasError_104, Help_Text_93, ErrorValue_102, out Message_105);
-                    bool HasError_106;
-                    // Same value as HasError_104; this copy is the one combined with the Enter key
-                    // further down.
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Is_Null_Or_Empty_103, out HasError_106);
                     var Text_109 = partitionState.__p_BQmpMFfU2ymLy37QmBeW1S;
                     VL.ImGui.Context nodeInput_113_0 = default;
                     // Passed false to the Text node's third pin; the message line below passes
@@ -463,16 +459,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var nodeOutput_414_1 = default(bool);
                     VL.AppServices.CompilationHelper.ReadPin<bool>(IsKeyReleased_PinGroup_412[1], out nodeOutput_414_1);
                     VL.ImGui.Context out_415 = nodeOutput_413_0;
-                    bool AND_417;
-                    // AND_417 is true only in a frame where Enter is released while HasError_106
-                    // is true; it is the trigger for the SetValue on OK_90 below.
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(nodeOutput_414_1, HasError_106, out AND_417);
                     bool Is_Null_Or_Empty_418;
                     _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(out_395, out Is_Null_Or_Empty_418);
                     bool OR_419;
                     // The OK button is disabled while the typed name is null or empty or while an
                     // error is shown; the name used is the widget's output from this frame.
                     _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Is_Null_Or_Empty_418, HasError_104, out OR_419);
+                    bool AND_417;
+                    // AND_417 is true only in a frame where Enter is released while the OK button
+                    // is enabled (OR_419 false); it is the trigger for the SetValue on OK_90 below.
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(nodeOutput_414_1, !OR_419, out AND_417);
                     var Separator_421 = partitionState.__p_GavqaQAPeTuO7zvOkRy2hQ;
                     VL.ImGui.IStyle nodeInput_422_1 = default;
                     var Separator_PinGroup_423 = Separator_421.Inputs;
@@ -548,7 +544,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         // dispose partition
                         using (VL.Core.AppHost.Frame __buttonFrame__ = __GetAppHost__().MakeCurrentIfNone())
                         {
-                            VL.AppServices.CompilationHelper.Restore<__RHcNj6GTEajO5jsgyWjYGy>(__buttonStateInput, nc_12);
+                            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__RHcNj6GTEajO5jsgyWjYGy>(__buttonStateInput, nc_12));
                         }
                     };
                     // Called when the region first runs; creates the OK button node in the
@@ -687,7 +683,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 // dispose partition
                 using (VL.Core.AppHost.Frame __frame__ = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__QTrodW1KOGiM1TZkNU0bBv>(__stateInput, nc_12);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__QTrodW1KOGiM1TZkNU0bBv>(__stateInput, nc_12));
                 }
             };
             // Runs once when the popup content is first evaluated; builds every node the partition
