@@ -743,7 +743,7 @@ public sealed class NewPresetPopup_P : PatchedObject<NewPresetPopup_P>, IDisposa
         {
             using (Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                CompilationHelper.Restore<ShowRegionState>(stateInput, PatchContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<ShowRegionState>(stateInput, PatchContext));
             }
         }
 
@@ -1045,10 +1045,10 @@ public sealed class NewPresetPopup_P : PatchedObject<NewPresetPopup_P>, IDisposa
                 // channel does not fire.
                 ChannelOps.SetValue<IChannel<Unit>, Unit>(cancelChannel, default(Unit), "", closeRequested, out _);
 
-                // Enter confirms when the name has no error
-                BooleanOps.NOT(hasError, out var nameValid);
-                // The confirm key is gated only by the error check result, not by disableOk. An
-                // empty name that the check does not flag still confirms on key release.
+                // Enter confirms when the name is non-empty and has no error
+                BooleanOps.NOT(disableOk, out var nameValid);
+                // The confirm key is gated by disableOk, the same condition as the OK button. An
+                // empty or invalid name does not confirm on key release.
                 BooleanOps.AND(confirmKeyReleased, nameValid, out var confirm);
                 // okTrigger is the channel the okRegion ForEach listens to. Pushing here makes the
                 // current save parameters come out of Ok.
@@ -1159,7 +1159,7 @@ public sealed class NewPresetPopup_P : PatchedObject<NewPresetPopup_P>, IDisposa
         {
             using (Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                CompilationHelper.Restore<OkButtonRegionState>(stateInput, PatchContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<OkButtonRegionState>(stateInput, PatchContext));
             }
         }
 
@@ -1180,7 +1180,7 @@ public sealed class NewPresetPopup_P : PatchedObject<NewPresetPopup_P>, IDisposa
         {
             using (Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                CompilationHelper.Restore<PopupRegionState>(stateInput, PatchContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PopupRegionState>(stateInput, PatchContext));
             }
         }
 
