@@ -445,9 +445,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             
             internal void DisposePatch(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs) {
                 using (global::VL.Core.AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone()) {
-                    // The state is only restored here. Disposal of the managed fields is left to
+                    // The state is restored and then disposed. Its managed fields are released by
                     // the state classes' own Dispose.
-                    global::VL.AppServices.CompilationHelper.Restore<@PresetsManager.PresetCell_P.__BQmuBiFnnGaLURS6zG91Me>(stateInput, NodeContext);
+                    @PresetsManager.PresetCell_P.__BQmuBiFnnGaLURS6zG91Me regionState = global::VL.AppServices.CompilationHelper.Restore<@PresetsManager.PresetCell_P.__BQmuBiFnnGaLURS6zG91Me>(stateInput, NodeContext);
+                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(regionState);
                 }
             }
             

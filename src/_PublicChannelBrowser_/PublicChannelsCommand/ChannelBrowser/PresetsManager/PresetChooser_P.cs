@@ -1183,7 +1183,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
         {
             using (AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                CompilationHelper.Restore<VisibleState>(stateInput, nodeContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<VisibleState>(stateInput, nodeContext));
             }
         }
 
@@ -1201,7 +1201,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
         {
             using (AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                CompilationHelper.Restore<ChildWindowRegionState>(stateInput, nodeContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<ChildWindowRegionState>(stateInput, nodeContext));
             }
         }
 

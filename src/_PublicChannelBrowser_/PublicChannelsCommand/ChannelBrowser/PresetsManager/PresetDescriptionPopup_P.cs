@@ -841,7 +841,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (Unit)inputs[0];
-                    CompilationHelper.Restore<MousePositionQueriesDisablableByServerSetting>(stateInput, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<MousePositionQueriesDisablableByServerSetting>(stateInput, nodeContext));
                 }
             }
 
@@ -1160,7 +1160,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             {
                 using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<ClosePopup>(stateInput, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<ClosePopup>(stateInput, nodeContext));
                 }
             }
 
@@ -1179,7 +1179,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             {
                 using (owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<PresetDescriptionMultilineInputWidget>(stateInput, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetDescriptionMultilineInputWidget>(stateInput, nodeContext));
                 }
             }
 

@@ -473,9 +473,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (Unit)inputs[0];
-                    // Restoring the state here is what disposes the query node held in it. The
-                    // Show input is only type-checked.
-                    CompilationHelper.Restore<RegionState>(stateInput, OwnerContext);
+                    // The state is restored and disposed, which releases the query node held in it.
+                    // The Show input is only type-checked.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<RegionState>(stateInput, OwnerContext));
                 }
             }
             
