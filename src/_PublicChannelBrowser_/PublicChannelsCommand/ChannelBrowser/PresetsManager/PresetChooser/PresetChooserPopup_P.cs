@@ -891,13 +891,13 @@ VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServi
 			}
 
 			/// <summary>
-			/// Restoring the state with the owner context is the only step here; any disposing of
-			/// the inner nodes is left to that helper.
+			/// Restores the state with the owner context and then disposes its inner nodes.
 			/// </summary>
 			internal void DisposePatch(object stateInput, IReadOnlyList<object> inputs)
 			{
 				using var appFrame = Owner.__GetAppHost__().MakeCurrentIfNone();
-				VL.AppServices.CompilationHelper.Restore<__FgNyaSdSOzyOQqzNxEcuTY>(stateInput, OwnerContext);
+				var state = VL.AppServices.CompilationHelper.Restore<__FgNyaSdSOzyOQqzNxEcuTY>(stateInput, OwnerContext);
+				((System.IDisposable)state).Dispose();
 			}
 
 			internal void CreatePatch(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
