@@ -807,6 +807,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                         bool closeEditor;
                         // closeEditor is true when either OK or Cancel was clicked on this frame.
                         global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(okClicked, cancelClicked, out closeEditor);
+                        VL.Lib.Reactive.IChannel<bool> editorChannelClosed;
+                        // SetValue writes false to the editor channel only when closeEditor is
+                        // true, which hides the editor on the next frame.
+                        global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<bool>, bool>(editorChannel, false, "", closeEditor, out editorChannelClosed);
 
                         if (this.owner.__GetContext__().IsImmutable)
                         {
