@@ -673,7 +673,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
 			moreButton = moreButton.Update(sameLine7Context, moreChannel, moreText, moreIcon, default(Optional<Color4>), default(Optional<Color4>), true, false, true, out VL.ImGui.Context moreContext, out bool morePressed, out _);
 			
 			// Mark this column as the active one
-			bool anyButtonUsed = playPressed || captureIncludedPressed || captureAsNewPressed || morePressed || captureAsNewPressed || syncViewPressed || previewHovered;
+			bool anyButtonUsed = playPressed || captureIncludedPressed || captureAsNewPressed || morePressed || fastForwardPressed || syncViewPressed || previewHovered;
 			IChannel<ActiveColumn_R> activeColumn;
 			if (anyButtonUsed)
 			{
