@@ -459,9 +459,9 @@ public sealed partial class TableTop_P : VL.Core.PatchedObject<TableTop_P>, IDis
         // scroll target is pushed far beyond any real cell position. When the column is visible,
         // the X of the cursor captured just before the monitor cell is used instead.
         var hiddenScrollX = 999999f;
-        // Switch_Boolean picks the second argument when the flag is true and the third when it is
-        // false. Visible yields 999999; hidden yields cursorX. Swapping the two operands would
-        // invert which case scrolls to the cursor.
+        // Switch_Boolean picks the value after the flag when the flag is false and the last one
+        // when it is true. Visible yields cursorX; hidden yields 999999. Swapping the two operands
+        // would invert which case scrolls to the cursor.
         _CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(monitorColumnVisible, hiddenScrollX, cursorX, out float scrollX);
         var scrolling = Scrolling_In;
         // SetX returns a value that is kept in a local and not passed on. Only whatever SetX does
