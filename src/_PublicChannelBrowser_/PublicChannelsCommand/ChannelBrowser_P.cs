@@ -1102,7 +1102,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     _ = (VL.Core.Reactive.IChannelHub)inputs_96[2];
                     _ = (string)inputs_96[3];
                     _ = (string)inputs_96[4];
-                    VL.AppServices.CompilationHelper.Restore<__GztDcdmlLIaOHK1RWXY77S>(stateInput_95, nc_94);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__GztDcdmlLIaOHK1RWXY77S>(stateInput_95, nc_94));
                 }
             }
 
@@ -1313,8 +1313,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (VL.Core.AppHost.Frame __frame__ = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Only restores the state. Child disposal follows the state type's Dispose.
-                    VL.AppServices.CompilationHelper.Restore<__RJOpIfa2BoCPpa67LAkpjk>(stateInput_227, nc_94);
+                    // Restores and disposes the state; its Dispose releases the children.
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__RJOpIfa2BoCPpa67LAkpjk>(stateInput_227, nc_94));
                 }
             }
 

@@ -1197,7 +1197,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<SendLocalState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<SendLocalState>(stateInput, Context));
                 }
             }
 
@@ -1251,7 +1251,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<WindowProcessState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<WindowProcessState>(stateInput, Context));
                 }
             }
 
@@ -1329,7 +1329,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<WindowState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<WindowState>(stateInput, Context));
                 }
             }
 
@@ -1422,7 +1422,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<WindowContentState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<WindowContentState>(stateInput, Context));
                 }
             }
 
@@ -1465,7 +1465,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<ChannelBrowserState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<ChannelBrowserState>(stateInput, Context));
                 }
             }
 
@@ -1515,7 +1515,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<PresetProcessState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetProcessState>(stateInput, Context));
                 }
             }
 
@@ -1562,7 +1562,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<PresetPaneState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetPaneState>(stateInput, Context));
                 }
             }
 
@@ -1597,7 +1597,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<PresetLauncherState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<PresetLauncherState>(stateInput, Context));
                 }
             }
 
@@ -1668,7 +1668,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<FontsState>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<FontsState>(stateInput, Context));
                 }
             }
 

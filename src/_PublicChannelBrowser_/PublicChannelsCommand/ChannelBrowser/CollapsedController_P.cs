@@ -392,6 +392,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     {
                         var ipin_139 = (global::VL.Lib.Reactive.IChannel<System.Boolean>)inputs_138[0];
                         var state = VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.CollapsedController_P.__LM4rTkpuOyTNvk0ELwfXhr>(stateInput_137, localNodeContext);
+                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state);
                     } });
                 customRegion_PHiWaTvoESPMHp4qYm5bNk.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((System.Collections.Generic.IReadOnlyList<object> initialInputs_141, out object stateOutput_142, out VL.Lib.Collections.Spread<object> initialOutputs_143) => 
                     { using (VL.Core.AppHost.Frame appHost = __GetAppHost__().MakeCurrentIfNone())

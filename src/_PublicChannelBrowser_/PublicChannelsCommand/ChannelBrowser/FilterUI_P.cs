@@ -303,15 +303,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(clicked_Out);
                 }
             };
-            // Only restores the state. Disposing the clear button is left to the nested state
-            // type's own Dispose.
+            // Restores the state and disposes it; the nested state type's own Dispose releases
+            // the clear button.
             node_2_28a.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
             {
                 using (var frame___58 = __GetAppHost__().MakeCurrentIfNone())
                 {
                     var nc_58 = nc_61;
                     var stateData_58 = VL.AppServices.CompilationHelper.Restore<__N3yIdMl9nznM3AyB8mFMXD>(stateInput, nc_58);
-                    
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(stateData_58);
                 }
             };
             // Builds the nested state the first time the region runs. It creates the clear button

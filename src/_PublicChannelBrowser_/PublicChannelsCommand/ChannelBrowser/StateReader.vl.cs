@@ -235,6 +235,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 using (VL.Core.AppHost.Frame frame = self.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var __s521__ = VL.AppServices.CompilationHelper.Restore<__EQYbM7GAMjfNvhMifwihZD>(stateInput_20, nc_2);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__s521__);
                 }
             };
             // Sets up a fresh XMLReader for the region. The initial output is a default state so

@@ -368,9 +368,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                             (System.Object writerDisposeState, IReadOnlyList<System.Object> writerDisposeInputs) =>
                             {
                                 using var writerDisposeFrame = self.__GetAppHost__().MakeCurrentIfNone();
-                                // Restore is called only so that the stored writer state is
-                                // brought back for disposal handling. Its result is not used.
-                                CompilationHelper.Restore<StateWriter_P.__K5j9KmmxLxqPXnQk6JFXn1>(writerDisposeState, context);
+                                // The stored writer state is restored and disposed, which
+                                // releases its XMLWriter.
+                                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<StateWriter_P.__K5j9KmmxLxqPXnQk6JFXn1>(writerDisposeState, context));
                             }
                             ;
                         tryRegion.PatchCreator = writerCreator ?? (writerCreator = 
@@ -472,7 +472,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (View_R) disposeInputs[1];
                     _ = (Spread<PresetsManager.PresetColumn_R>) disposeInputs[2];
                     _ = (ChannelBrowserState_R) disposeInputs[3];
-                    CompilationHelper.Restore<StateWriter_P.__G7noIWn2ShDP0Xgjdua5h7>(disposeState, context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<StateWriter_P.__G7noIWn2ShDP0Xgjdua5h7>(disposeState, context));
                 }
                 ;
             region.PatchCreator = 

@@ -992,9 +992,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (var currentApp = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restore is called only to resolve the state for this context. It releases
-                    // nothing itself.
-                    VL.AppServices.CompilationHelper.Restore<__HYAxPRQcpvHLvJhqm3EEYW>(stateInput, nc_11);
+                    // Restore resolves the state for this context. It releases nothing itself, so
+                    // the resolved state is disposed afterwards.
+                    var state = VL.AppServices.CompilationHelper.Restore<__HYAxPRQcpvHLvJhqm3EEYW>(stateInput, nc_11);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state);
                 }
             }
 

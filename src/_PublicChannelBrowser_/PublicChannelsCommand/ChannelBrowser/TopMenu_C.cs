@@ -808,14 +808,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             }
 
             /// <summary>
-            /// Restoring the state is all that is done here. Disposing it is left to the runtime's
-            /// handling of the restored object.
+            /// The state is restored and disposed, which releases its seven nodes.
             /// </summary>
             internal void DisposePatch(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__SH7DfdXb0FJPNBy13fIiZw>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__SH7DfdXb0FJPNBy13fIiZw>(stateInput, NodeContext));
                 }
             }
 
@@ -906,7 +905,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__KIP6TpUO8k0MQFFJkdLJUh>(stateInput, NodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__KIP6TpUO8k0MQFFJkdLJUh>(stateInput, NodeContext));
                 }
             }
 

@@ -805,7 +805,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             internal void DisposeTopMenuPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using var frame = Owner.__GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<__GJoxDZ6UUwzOwmUYgjV6ui>(stateInput, NodeContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__GJoxDZ6UUwzOwmUYgjV6ui>(stateInput, NodeContext));
             }
             
             /// <summary>
@@ -870,7 +870,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             internal void DisposeTreePatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using var frame = Owner.__GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<__T1JXY6R0OBaQc9M6DJZ3y9>(stateInput, NodeContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__T1JXY6R0OBaQc9M6DJZ3y9>(stateInput, NodeContext));
             }
             
             internal void CreateTreePatch(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
@@ -957,7 +957,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             internal void DisposeAddButtonPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using var frame = Owner.__GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<__RmwWz2n6TmmLr95qpUpuFK>(stateInput, NodeContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__RmwWz2n6TmmLr95qpUpuFK>(stateInput, NodeContext));
             }
             
             internal void CreateAddButtonPatch(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
@@ -972,7 +972,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             internal void DisposeChildWindowPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using var frame = Owner.__GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<__EXTfEYAyZMLNAgkcKxzbvE>(stateInput, NodeContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__EXTfEYAyZMLNAgkcKxzbvE>(stateInput, NodeContext));
             }
             
             /// <summary>

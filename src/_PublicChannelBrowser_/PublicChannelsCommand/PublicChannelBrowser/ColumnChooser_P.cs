@@ -219,9 +219,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             {
                 using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Only the state is restored here. Its fields are released through the
+                    // The state is restored and disposed; its fields are released through the
                     // holder's IDisposable implementation.
-                    VL.AppServices.CompilationHelper.Restore<__Dju3dHdeiYvOeTLkSp5Vkt>(stateInput, nc_27);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Dju3dHdeiYvOeTLkSp5Vkt>(stateInput, nc_27));
                 }
             }
 
@@ -371,7 +371,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             {
                 using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__AHf8YxBBhgbL8JpQO2gKup>(stateInput, nc_27);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__AHf8YxBBhgbL8JpQO2gKup>(stateInput, nc_27));
                 }
             }
 
