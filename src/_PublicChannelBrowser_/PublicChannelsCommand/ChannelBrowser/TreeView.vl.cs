@@ -536,10 +536,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 
                 var isMouseClicked = if_FiA0fSpDesuPeQLxqBpLvY.__p_HF6OTM3n4xVOP3LzF9uDX3;
                 var mouseButton = __v_KSJILeHOobhMuOOeuPiNpt;
-                // The mouse query is given repeat = true, so a held button can report a click
-                // again on repeat frames. Each reported click passes through the toggle logic
+                // The mouse query is given repeat = false, so a held button reports a click only
+                // once. Each reported click passes through the toggle logic
                 // below.
-                var repeat = true;
+                var repeat = false;
                 VL.ImGui.IStyle? clickedStyle = null;
                 var clickedInputs = isMouseClicked.Inputs;
                 VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context?>(clickedInputs[0], ref hoveredContext);
