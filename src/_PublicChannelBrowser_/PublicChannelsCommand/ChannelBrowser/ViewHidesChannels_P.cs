@@ -537,8 +537,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             internal void DisposeRegion(object stateInput_85, IReadOnlyList<object> inputs_86)
             {
                 using var appHostFrame = owner.__GetAppHost__().MakeCurrentIfNone();
-                // Restores the region state so that it can be released. Nothing else is done here.
-                VL.AppServices.CompilationHelper.Restore<__NRIpjoQCsBqNCaainMCubT>(stateInput_85, nc_3);
+                // Restores the region state and releases its child nodes.
+                var regionState = VL.AppServices.CompilationHelper.Restore<__NRIpjoQCsBqNCaainMCubT>(stateInput_85, nc_3);
+                ((System.IDisposable)regionState)?.Dispose();
             }
 
             /// <summary>
