@@ -838,7 +838,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         using (var innerAppHostFrame = __GetAppHost__().MakeCurrentIfNone())
                         {
                             _ = (ViewManager_C)innerInputs[0];
-                            VL.AppServices.CompilationHelper.Restore<__Pbltiuwe2RFMfXEUjKVDNI>(innerStateInput, nc_29);
+                            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Pbltiuwe2RFMfXEUjKVDNI>(innerStateInput, nc_29));
                         }
                     });
                     __doRegion.PatchCreator = __closeRenamePopupCreator ?? (__closeRenamePopupCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
@@ -866,7 +866,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (System.Reactive.Unit)inputs[0];
-                    VL.AppServices.CompilationHelper.Restore<__R31WXdKOEDoNYHRU9QsmzU>(stateInput, nc_29);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__R31WXdKOEDoNYHRU9QsmzU>(stateInput, nc_29));
                 }
             });
             __renameConfirmRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
@@ -1054,7 +1054,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         using (var innerAppHostFrame = __GetAppHost__().MakeCurrentIfNone())
                         {
                             _ = (ViewManager_C)innerInputs[0];
-                            VL.AppServices.CompilationHelper.Restore<__LnSxBhAJyE3MTar4bPLgHi>(innerStateInput, nc_29);
+                            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__LnSxBhAJyE3MTar4bPLgHi>(innerStateInput, nc_29));
                         }
                     });
                     __doRegion.PatchCreator = __closeSaveAsPopupCreator ?? (__closeSaveAsPopupCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
@@ -1082,7 +1082,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (System.Reactive.Unit)inputs[0];
-                    VL.AppServices.CompilationHelper.Restore<__GiWRbuD3UUvQHwrbSYscCp>(stateInput, nc_29);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__GiWRbuD3UUvQHwrbSYscCp>(stateInput, nc_29));
                 }
             });
             __saveAsConfirmRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
@@ -1175,7 +1175,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __p_Jp68VcBjfZINyu7MP2si7Q = __p1;
 
             View_R __v5_Current_View;
-            Views_In.TryGetValue(Current_View_In, out __v5_Current_View);
+            if (!Views_In.TryGetValue(Current_View_In, out __v5_Current_View))
+                Views_In.TryGetValue(__v1_Adhoc_View_Name, out __v5_Current_View);
             var __p2 = __p_PT6PNdZIcFrP9i0dvbm1aj;
             __p2 = _VL_Reactive_.Reactive.Channel_P<View_R>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nc_0.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PT9JAqWLgPeQ3t1bugs2it"), __v_VNLIs9ZFw0gNPrZNaUruBF);
             __p_PT6PNdZIcFrP9i0dvbm1aj = __p2;
