@@ -237,7 +237,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__K9yOPLfskXyPeGlON5Odwf>(stateInput, patchContext);
+                    ((IDisposable)VL.AppServices.CompilationHelper.Restore<__K9yOPLfskXyPeGlON5Odwf>(stateInput, patchContext)).Dispose();
                 }
             };
             popupRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs) =>
