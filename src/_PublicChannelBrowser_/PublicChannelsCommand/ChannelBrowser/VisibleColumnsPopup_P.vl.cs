@@ -470,13 +470,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 		}
 
 		/// <summary>
-		/// Restoring the state here lets the runtime dispose the row's nodes.
+		/// The state is restored here and then disposed, which releases the row's nodes.
 		/// </summary>
 		internal void DisposePatch(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs)
 		{
 			using (global::VL.Core.AppHost.Frame __frame__ = Owner.__GetAppHost__().MakeCurrentIfNone())
 			{
-				VL.AppServices.CompilationHelper.Restore<__VQW2cUcQGKKLwa1UJCM50p>(stateInput, nc_12);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__VQW2cUcQGKKLwa1UJCM50p>(stateInput, nc_12));
 			}
 		}
 
