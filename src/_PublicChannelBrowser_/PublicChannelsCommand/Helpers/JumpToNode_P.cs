@@ -587,12 +587,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                         _OUTPUTS_Output_606 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 });
-                // The disposer only restores the loop state. Disposal of the items is left to the
-                // state object's own Dispose.
+                // The disposer restores the loop state and disposes it. Disposal of the items is
+                // left to the state object's own Dispose.
                 __region_NO9CirNNFjqMf72aOUPiMd_601.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((_STATE_In_639, _INPUTS_In_640) => {
                     using (__node__.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        VL.AppServices.CompilationHelper.Restore<__ATqyZNLuVVBQNezKgTXaQN>(_STATE_In_639, nc_26);
+                        var __loopState_639 = VL.AppServices.CompilationHelper.Restore<__ATqyZNLuVVBQNezKgTXaQN>(_STATE_In_639, nc_26);
+                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loopState_639);
                     }
                 });
                 // The creator seeds the region with an empty loop-state holder, which makes the
