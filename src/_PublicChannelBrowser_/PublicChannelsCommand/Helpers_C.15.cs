@@ -200,14 +200,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 }
             }
             /// <summary>
-            /// Disposal for the region body only restores its state; nothing is released explicitly
-            /// here.
+            /// Disposal for the region body restores its state and disposes it, which releases the
+            /// two items and their channels.
             /// </summary>
             internal void __Dispose__(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (VL.Core.AppHost.Frame frame = bpa.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__LvY9hwEblnePeVUDa1E0nE>(stateInput, nc_123);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__LvY9hwEblnePeVUDa1E0nE>(stateInput, nc_123));
                 }
             }
             /// <summary>
@@ -237,13 +237,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 }
             }
             /// <summary>
-            /// Disposal for the outer patch state, restoring it without further cleanup.
+            /// Disposal for the outer patch state: restores it and disposes it.
             /// </summary>
             internal void __Dispose__1(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (VL.Core.AppHost.Frame frame = bpa.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__LxeLtOzXBTvNXpEAHeQqZf>(stateInput, nc_123);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__LxeLtOzXBTvNXpEAHeQqZf>(stateInput, nc_123));
                 }
             }
             /// <summary>
@@ -273,7 +273,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (VL.Core.AppHost.Frame frame = bpa.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__GKX6z61ni6bPzx8Oz5T01B>(stateInput, nc_123);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__GKX6z61ni6bPzx8Oz5T01B>(stateInput, nc_123));
                 }
             }
             /// <summary>

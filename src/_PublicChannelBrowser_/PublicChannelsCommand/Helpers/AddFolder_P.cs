@@ -288,12 +288,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     outputs_49 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { nl_e972d1fa9fd1d443af16b5fc3b609d77 });
                 });
                 
-                // The disposer restores the state only so that the region runtime can dispose it.
-                // The nested nodes and channel are released through the state's IDisposable.
+                // The disposer restores the state and disposes it. The nested nodes and channel are
+                // released through the state's IDisposable.
                 nl_5bf27824_109.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput_98, global::System.Collections.Generic.IReadOnlyList<object> inputs_99) =>
                 {
                     using var itemFrame_156 = __GetAppHost__().MakeCurrentIfNone();
-                    VL.AppServices.CompilationHelper.Restore<__MQ1O0TZfcnpOKcVLIfb0Ry>(stateInput_98, nc_97);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__MQ1O0TZfcnpOKcVLIfb0Ry>(stateInput_98, nc_97));
                 });
                 
                 // Runs once, when the nested region is first instantiated. It creates the Add
@@ -424,7 +424,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             inline_108.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput_144, global::System.Collections.Generic.IReadOnlyList<object> inputs_145) =>
             {
                 using var itemFrame_42 = __GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<__OnwPtX5RqLSLXiDTeFfN2t>(stateInput_144, nc_97);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__OnwPtX5RqLSLXiDTeFfN2t>(stateInput_144, nc_97));
             });
             
             // Runs once per region instance. It creates every node used in the body and the two

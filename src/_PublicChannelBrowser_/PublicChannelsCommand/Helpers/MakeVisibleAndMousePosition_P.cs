@@ -172,8 +172,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
               }
             };
             
-            // The disposer only restores the state; disposing the GetMousePos node is handled by
-            // the state class's own Dispose.
+            // The disposer restores the state and disposes it; disposing the GetMousePos node is
+            // handled by the state class's own Dispose.
             region_1.PatchDisposer = (global::System.Object state, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs) =>
             {
               using (var appHost_35 = this.__GetAppHost__().MakeCurrentIfNone())
@@ -181,6 +181,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 T call_5 = (T)inputs[0];
                 
                 var state_37 = VL.AppServices.CompilationHelper.Restore<__Cid3PB2nomoLC4oAYlxvx8>(state, nc_25);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state_37);
               }
             };
             

@@ -152,8 +152,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 			{
 				using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
 				{
-					// Restoring the state is the only work done on dispose.
-					CompilationHelper.Restore<__NFJmWAoCfokQcpfOLovhQt>(stateInput, nc_16);
+					// The state is restored and disposed, which releases its node.
+					CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__NFJmWAoCfokQcpfOLovhQt>(stateInput, nc_16));
 				}
 			}
 
