@@ -151,9 +151,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
     	var channel = __p_PorBbH83MwNPQYNdAo6x1j;
     	var channelValue = false;
     	var valueAuthor = "";
-    	// The channel is reset to false on every update, so before any message has arrived the
-    	// output reads false; the empty author string marks the write as coming from no named
-    	// source.
+    	// The Channel node pushes this false into the channel only when it differs from the
+    	// previous update's input, that is once, at the first update. So before any message has
+    	// arrived the output reads false, and a true that a message set stays until the popup
+    	// writes false back on closing. The empty author string marks the write as coming from no
+    	// named source.
     	channel = channel.SetValue(channelValue, valueAuthor);
     
     	channel = channel.Channel_(out var channelOut);
