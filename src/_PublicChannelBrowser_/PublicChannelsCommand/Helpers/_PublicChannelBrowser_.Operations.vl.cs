@@ -45,7 +45,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 				string Result_7 = Path;
 				if(StartsWith_6)
 				{
-					global::_CoreLibBasics_.Primitive.String._Operations_.Replace(Result_7, Parent_In, "", out Result_7);
+					Result_7 = Result_7.Substring(Parent_In.Length);
 				}
 				global::VL.Lib.Reactive.IChannel<object> Split_23;
 				object Convert_Value_24;
@@ -286,7 +286,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 			global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(Length_250, Node_254, out var Subtract_253);
 			int Node_256 = 0;
 			// The last character, the trailing ">", is cut off, so the example becomes "C>B>A".
-			global::_CoreLibBasics_.Primitive.String._Operations_.Substring_Length(Node_251, Node_256, Subtract_253, out var Node_257);
+			global::_CoreLibBasics_.Primitive.String._Operations_.Substring_Length(Node_251, Node_256, global::System.Math.Max(Subtract_253, 0), out var Node_257);
 			int Node_258 = Auto_628;
 			int Node_260 = 5;
 			// PadLeft takes a total width, not an indent. With 3 nodes the width is 10, so a
@@ -295,7 +295,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 			global::VL.Model.Node Auto_630 = null;
 			// The label uses the first node's name, while Path lists the nodes in reverse order.
 			global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<global::System.Collections.Generic.IEnumerable<global::VL.Model.Node>, global::VL.Model.Node>(Result_633, Auto_630, out var Result_629, out var Default_630);
-			global::_CoreLibBasics_.Primitive.String._Operations_.PadLeft((( object )Default_630.Name).ToString(), Multiply_259, out var Result_661);
+			global::_CoreLibBasics_.Primitive.String._Operations_.PadLeft((( object )Default_630?.Name)?.ToString() ?? "", Multiply_259, out var Result_661);
 			string Auto_631 = Result_661;
 			Path_Out = Node_257;
 			Label_Out = Auto_631;
