@@ -164,10 +164,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 			// vector.
 			var d = isAssigned ? first.PositionInWorldSpace : default(Stride.Core.Mathematics.Vector2);
 			_CoreLibBasics_.Primitive.Object._Operations_.CastAs<VL.Lib.IO.Notifications.NotificationWithPosition>(Notifications_In, default(VL.Lib.IO.Notifications.NotificationWithPosition), out var current, out var success_11);
-			// A current notification without a position (for example a key event) also counts as
-			// zero. The delta then equals the start position itself and can exceed the threshold
-			// without any pointer movement.
-			var p = success_11 ? current.PositionInWorldSpace : default(Stride.Core.Mathematics.Vector2);
+			// A current notification without a position (for example a key event) counts as the
+			// start point, so the delta is zero and no state change follows.
+			var p = success_11 ? current.PositionInWorldSpace : d;
 			// The delta runs from the start to the current point, reversed. The sign is dropped
 			// below, so only its magnitude per axis matters.
 			var delta = d - p;
