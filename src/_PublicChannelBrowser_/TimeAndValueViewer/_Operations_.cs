@@ -49,9 +49,9 @@ namespace _PublicChannelBrowser_.TimeAndValueViewer
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(isLargeDelta, fineDelta, coarseDelta, out selectedDelta);
             
             System.TimeSpan result;
-            // The TimeSpan is built from the whole-second value, so a delta of 1.3 yields one
-            // second.
-            _CoreLibBasics_.System.TimeSpan._Operations_.FromSeconds(wholeSeconds, out result);
+            // The TimeSpan is built from the selected value, so a delta of 1.3 yields 1.25
+            // seconds.
+            _CoreLibBasics_.System.TimeSpan._Operations_.FromSeconds(selectedDelta, out result);
             
             Result_Out = result;
         }
