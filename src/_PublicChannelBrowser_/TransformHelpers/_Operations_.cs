@@ -165,11 +165,6 @@ namespace _PublicChannelBrowser_.TransformHelpers
             Stride.Core.Mathematics.Vector2 targetTopLeft;
             _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(Input_2_In, out targetTopLeft);
             
-            Stride.Core.Mathematics.Vector2 translation;
-            // The translation is taken between top-left corners before scaling; with the scale
-            // applied first in SRT, non-unit scales also scale the source origin.
-            _CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus(targetTopLeft, sourceTopLeft, out translation);
-            
             Stride.Core.Mathematics.Vector2 targetSize;
             _CoreLibBasics_._2D.Rectangle._Operations_.Size(Input_2_In, out targetSize);
             
@@ -177,6 +172,11 @@ namespace _PublicChannelBrowser_.TransformHelpers
             // Componentwise division; a source with zero width or height gives an infinite or NaN
             // scale.
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(targetSize, sourceSize, out scaling);
+            
+            Stride.Core.Mathematics.Vector2 translation;
+            // The translation is taken between the target top-left and the scaled source top-left,
+            // since the scale is applied first in SRT.
+            _CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus(targetTopLeft, Stride.Core.Mathematics.Vector2.Modulate(sourceTopLeft, scaling), out translation);
             
             Stride.Core.Mathematics.Matrix input = __v_B8Mrksz0wQcOHboSjmmmVD;
             Stride.Core.Mathematics.Matrix Output_Out_Out;
