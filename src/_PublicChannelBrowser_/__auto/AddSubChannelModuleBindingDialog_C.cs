@@ -133,8 +133,8 @@ namespace _PublicChannelBrowser_.__auto
             var initialBinding = this.Initial_Binding;
 
             global::_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)bindingType, out var bindingTypeText);
-            // The combo's string channel is set to the stored binding type's text on every update
-            // before the combo runs.
+            // The combo's string channel is set to the stored binding type's text when that text
+            // changes (at the first update), so a type picked in the combo is not overwritten.
             var bindingTypeChannel = global::VL.AppServices.CompilationHelper.SetAndReturn<global::VL.Lib.Reactive.IChannel<string>, string>(__monadicValue_N9P9NJF0zyOP14cwOJWu4y, bindingTypeText);
 
             // Widgets are drawn in a fixed chain: label, then combo, then button. Each takes the
