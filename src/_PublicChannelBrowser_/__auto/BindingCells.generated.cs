@@ -979,7 +979,7 @@ namespace _PublicChannelBrowser_.__auto
             }
             internal void DisposeRegion(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
 {
- using (VL.Core.AppHost.Frame frame=Owner.__GetAppHost__().MakeCurrentIfNone()){var state=VL.AppServices.CompilationHelper.Restore<__M4syb9QwAj0LqiSFMt4fkU>(stateInput, PatchContext);} }
+ using (VL.Core.AppHost.Frame frame=Owner.__GetAppHost__().MakeCurrentIfNone()){var state=VL.AppServices.CompilationHelper.Restore<__M4syb9QwAj0LqiSFMt4fkU>(stateInput, PatchContext); VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state);} }
             internal void CreateRegion(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
                 using (VL.Core.AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())

@@ -327,6 +327,7 @@ namespace _PublicChannelBrowser_.__auto
                     using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                     {
                         var @__v_As9tUE2QqHtNzMw5ZX7PtF = global::VL.AppServices.CompilationHelper.Restore<__CiFcWJW0iXPMZxsp3s3UEn>(stateInput_79, nc_21);
+                        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@__v_As9tUE2QqHtNzMw5ZX7PtF);
                     }
                 });
                 @__v_SAeNvRxq03QNcbaE9q1hh9.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(

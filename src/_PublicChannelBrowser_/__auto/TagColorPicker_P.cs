@@ -1238,7 +1238,7 @@ namespace _PublicChannelBrowser_.__auto
                 using (var appFrame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (VL.Lib.Reactive.IChannel<ImmutableSortedDictionary<string, Stride.Core.Mathematics.Color4>>)inputs[0];
-                    VL.AppServices.CompilationHelper.Restore<__TQie2OpMRY8Oz3sVzysxN2>(stateInput, context);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__TQie2OpMRY8Oz3sVzysxN2>(stateInput, context));
                 }
             }
 
@@ -1261,7 +1261,7 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (var appFrame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__AfM8rruECM0PNE6poba75I>(stateInput, context);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__AfM8rruECM0PNE6poba75I>(stateInput, context));
                 }
             }
 
@@ -1284,7 +1284,7 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (var appFrame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__Uw0pHECkHOFLiaKNiiTYlO>(stateInput, context);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Uw0pHECkHOFLiaKNiiTYlO>(stateInput, context));
                 }
             }
 
@@ -1309,7 +1309,7 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (var appFrame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__EBW1iS1xAbvP8Q6JEtdWU2>(stateInput, context);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__EBW1iS1xAbvP8Q6JEtdWU2>(stateInput, context));
                 }
             }
 
