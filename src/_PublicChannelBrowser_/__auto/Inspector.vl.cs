@@ -337,13 +337,14 @@ namespace _PublicChannelBrowser_.__auto
         }
         
         /// <summary>
-        /// Disposer: the state is restored but the sizer in it is not disposed here.
+        /// Disposer: the state is restored and disposed, which disposes the sizer in it.
         /// </summary>
         private void __BP_w2HEYX6VHrtkrB5518qyGx(object __vl_stateInput, global::System.Collections.Generic.IReadOnlyList<object> __vl_inputs)
         {
             using (var vl_app_frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 var __l_UsmKWwg0C6MBA2dgr5hBk = global::VL.AppServices.CompilationHelper.Restore<__BUsmKWwg0C6MBA2dgr5hBk>((__vl_stateInput), this.__GetContext__());
+                ((global::System.IDisposable)__l_UsmKWwg0C6MBA2dgr5hBk).Dispose();
             }
         }
         
