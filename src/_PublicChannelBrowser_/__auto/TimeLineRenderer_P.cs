@@ -212,8 +212,9 @@ namespace _PublicChannelBrowser_.__auto
             float __v_Seconds_Count_Float = __v_Seconds_Count;
             float __v_View_Width;
             global::_CoreLibBasics_._2D.Rectangle._Operations_.Width(View_Bounds_In, out __v_View_Width);
-            // The density limit is the view width times 30, and each level is shown only while its
-            // line count stays below it. Example: an 800 wide view allows fewer than 24000 lines.
+            // The density limit is the view width (in layer units) times 30, and each level is shown
+            // only while its line count stays below it. Example: a view 8 units (800 px) wide allows
+            // fewer than 240 lines.
             float __v_Walk_Range_2_Width_PixelThreshold = 30f;
             float __v_Max_Lines;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(__v_View_Width, __v_Walk_Range_2_Width_PixelThreshold, out __v_Max_Lines);
