@@ -445,7 +445,7 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (VL.Core.AppHost.Frame frame = this.this_.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__T4wSGceaC2hOMASSvkcHZC>(stateInput_36,this.nc_35);
+                    ((IDisposable)VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__T4wSGceaC2hOMASSvkcHZC>(stateInput_36,this.nc_35))?.Dispose();
                     // Hiding is tied to process disposal, so clearing the value, changing it, or
                     // disposing this node all close the tooltip.
                     VL.HDE.API.HideTooltip();

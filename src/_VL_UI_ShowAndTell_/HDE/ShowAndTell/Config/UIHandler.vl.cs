@@ -610,7 +610,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
       {
         using (AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
         {
-          CompilationHelper.Restore<__RWNMny0txZkNaPasZvmREb>(stateInput, nc_29);
+          CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__RWNMny0txZkNaPasZvmREb>(stateInput, nc_29));
         }
       };
       region.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs) =>
