@@ -570,9 +570,9 @@ namespace _SettingsMPages_.Settings.StylesheetList
                         _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(fileName, separator, out shortName);
                         _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(shortName, extension, out shortName);
                         // Custom folders identify a theme by its full path, and built-in folders
-                        // by file name plus extension only. The first choice holds when
-                        // Custom_Folder_In is true, shortName when it is false. Current_Value_In
-                        // must use the same form, or no switch turns on.
+                        // by file name plus extension only. The switch gives its second input,
+                        // fullPath, when Custom_Folder_In is true and shortName when it is false.
+                        // Current_Value_In must use the same form, or no switch turns on.
                         _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(Custom_Folder_In, shortName, fullPath, out themeValue);
 
                         // The label shows the bare file name without extension. The value sent on
