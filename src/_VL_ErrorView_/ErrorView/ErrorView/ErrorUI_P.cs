@@ -110,8 +110,10 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             _CoreLibBasics_.Primitive.Object._Operations_.NULL<MessageView_C>(out noView);
             _VL_Reactive_.Reactive.Channel_P<MessageView_C> selectionNode = __p_U6PrTbxuZ3VPLW1AUHlbIG;
             string author = "";
-            // The selection channel's value is written with null, with an empty author string, on
-            // every call before its value is read back. hasSelection is derived from that read.
+            // The selection node's value input is null, with an empty author string, on every
+            // call. The node pushes its input only when it changes, so only the first call
+            // clears the selection and a row picked later stays. hasSelection comes from the
+            // value read below.
             selectionNode = selectionNode.SetValue(noView, author);
             VL.Lib.Reactive.IChannel<MessageView_C> selectionChannel;
             selectionNode = selectionNode.Channel_(out selectionChannel);
@@ -655,13 +657,13 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             }
             
             /// <summary>
-            /// Disposing the region's patch only restores the stored state here.
+            /// Disposing the region's patch restores the stored state and disposes it.
             /// </summary>
             internal void DisposePatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (var frame = this.owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<ErrorUI_P.__JEI0BtR1QlKNrX06OA8LWq>(stateInput, this.nodeContext);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<ErrorUI_P.__JEI0BtR1QlKNrX06OA8LWq>(stateInput, this.nodeContext));
                 }
             }
             
