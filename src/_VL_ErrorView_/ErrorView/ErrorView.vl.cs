@@ -300,10 +300,10 @@ namespace _VL_ErrorView_.ErrorView
       __customRegion_C17CP4rLb46PjwxM5uwB2I_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_71, inputs_72) =>
       {
         using var frame_71 = this.__GetAppHost__().MakeCurrentIfNone();
-        // The input is cast only to keep the region's signature. Disposal needs only the restored
-        // state.
+        // The input is cast only to keep the region's signature. Disposal restores the state and
+        // disposes it.
         _ = (int)inputs_72[0];
-        global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__B5L6j7CzNEsMTXGMD8J7K0>(stateInput_71, nc_4);
+        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__B5L6j7CzNEsMTXGMD8J7K0>(stateInput_71, nc_4));
       });
       __customRegion_C17CP4rLb46PjwxM5uwB2I_temp.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_75, out object stateOutput_76, out global::VL.Lib.Collections.Spread<object> initialOutputs_77) =>
       {
@@ -741,7 +741,7 @@ namespace _VL_ErrorView_.ErrorView
               __customRegion_Ft1udb23UOHOce95b7z12e_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_171, inputs_172) =>
               {
                 using var frame_171 = this.__GetAppHost__().MakeCurrentIfNone();
-                global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__Iop70zzNBFpPlaXRGqmXid>(stateInput_171, nc_170);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__Iop70zzNBFpPlaXRGqmXid>(stateInput_171, nc_170));
               });
               __customRegion_Ft1udb23UOHOce95b7z12e_temp.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_174, out object stateOutput_175, out global::VL.Lib.Collections.Spread<object> initialOutputs_176) =>
               {
@@ -806,7 +806,7 @@ namespace _VL_ErrorView_.ErrorView
               __customRegion_DIAga1FSCGyLjwXj4LnQm1_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_208, inputs_209) =>
               {
                 using var frame_208 = this.__GetAppHost__().MakeCurrentIfNone();
-                global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__QZy7Z8ZFJOaLkD6IE5iFwe>(stateInput_208, nc_170);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__QZy7Z8ZFJOaLkD6IE5iFwe>(stateInput_208, nc_170));
               });
               __customRegion_DIAga1FSCGyLjwXj4LnQm1_temp.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_211, out object stateOutput_212, out global::VL.Lib.Collections.Spread<object> initialOutputs_213) =>
               {
@@ -851,7 +851,7 @@ namespace _VL_ErrorView_.ErrorView
             {
               using var frame_220 = this.__GetAppHost__().MakeCurrentIfNone();
               _ = (global::_VL_Themes_.Graphics.Themes.ColorTheme_R)inputs_221[0];
-              global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__OMuARCT9PDKPLnrsZKhTFX>(stateInput_220, nc_170);
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__OMuARCT9PDKPLnrsZKhTFX>(stateInput_220, nc_170));
             });
             __customRegion_SXuLcLq8lcLNT9r71uZZQ5_temp.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_224, out object stateOutput_225, out global::VL.Lib.Collections.Spread<object> initialOutputs_226) =>
             {
@@ -930,7 +930,7 @@ namespace _VL_ErrorView_.ErrorView
             __customRegion_TAS8DHrM2BGOcwrhk2NO4c_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_259, inputs_260) =>
             {
               using var frame_259 = this.__GetAppHost__().MakeCurrentIfNone();
-              global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__N19Wtozir2qOulHEGME7zK>(stateInput_259, nc_170);
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__N19Wtozir2qOulHEGME7zK>(stateInput_259, nc_170));
             });
             __customRegion_TAS8DHrM2BGOcwrhk2NO4c_temp.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_262, out object stateOutput_263, out global::VL.Lib.Collections.Spread<object> initialOutputs_264) =>
             {
@@ -979,7 +979,7 @@ namespace _VL_ErrorView_.ErrorView
           __customRegion_NEv7vF9BBkqNJRCZYHFw26_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_272, inputs_273) =>
           {
             using var frame_272 = this.__GetAppHost__().MakeCurrentIfNone();
-            global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__SjJlxTLa1uWPBtTEyoO7qr>(stateInput_272, nc_170);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__SjJlxTLa1uWPBtTEyoO7qr>(stateInput_272, nc_170));
           });
           __customRegion_NEv7vF9BBkqNJRCZYHFw26_temp.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_275, out object stateOutput_276, out global::VL.Lib.Collections.Spread<object> initialOutputs_277) =>
           {
@@ -1025,7 +1025,7 @@ namespace _VL_ErrorView_.ErrorView
         __customRegion_HGxVqfpQ8ZYPUkEgoKht66_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_288, inputs_289) =>
         {
           using var frame_288 = this.__GetAppHost__().MakeCurrentIfNone();
-          global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__FZ0KHMntXbfPEtOWcns0df>(stateInput_288, nc_170);
+          global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<ErrorView_P.__FZ0KHMntXbfPEtOWcns0df>(stateInput_288, nc_170));
         });
         __customRegion_HGxVqfpQ8ZYPUkEgoKht66_temp.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_291, out object stateOutput_292, out global::VL.Lib.Collections.Spread<object> initialOutputs_293) =>
         {

@@ -312,6 +312,7 @@ namespace _VL_ErrorView_.ErrorView
     			{
     				var Value = (_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R)inputs_83[0];
     				var subStateInput = VL.AppServices.CompilationHelper.Restore<__JZL36gmobsNNJ5YSvwY5hB>(stateInput_82, nc_3);
+    				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(subStateInput);
     			}
     		});
     		__customRegion_MH4dNyLwd6TLofpFtrMV0E.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((initialInputs_86, out stateOutput_87, out initialOutputs_88) =>

@@ -758,8 +758,8 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             internal void DisposePatch(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (var __frame__ = Owner.__GetAppHost__().MakeCurrentIfNone()) {
-                    // Restoring the state here lets it be released. Nothing else is kept.
-                    global::VL.AppServices.CompilationHelper.Restore<TopRow_P.__UVnpTLhAIqQM4AOQmtRAiT>(stateInput, RegionNodeContext);
+                    // Restoring the state here lets its nodes be disposed. Nothing else is kept.
+                    ((System.IDisposable)global::VL.AppServices.CompilationHelper.Restore<TopRow_P.__UVnpTLhAIqQM4AOQmtRAiT>(stateInput, RegionNodeContext))?.Dispose();
                 }
             }
 
