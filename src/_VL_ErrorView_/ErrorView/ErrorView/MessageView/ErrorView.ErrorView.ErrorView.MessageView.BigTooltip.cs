@@ -677,7 +677,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView.MessageView
             {
                 using (var f = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<BigTooltip_P.__B26VYZ4uGkGMHW4H9hpfW0>(stateInput, nc_16);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<BigTooltip_P.__B26VYZ4uGkGMHW4H9hpfW0>(stateInput, nc_16));
                 }
             }
 
