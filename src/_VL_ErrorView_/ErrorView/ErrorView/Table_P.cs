@@ -738,14 +738,15 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     outputs_78 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { firstSortSpec });
                 }
             };
-            // Disposal callback. It only restores the state under the right app host; the actual
-            // release is left to the runtime's handling of the managed fields.
+            // Disposal callback. It restores the state under the right app host and releases it,
+            // including its nodes and per-row states.
             customRegion.PatchDisposer = (object stateInput_246, IReadOnlyList<object> inputs_247) =>
             {
                 using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (VL.ImGui.Context)inputs_247[0];
-                    VL.AppServices.CompilationHelper.Restore<__HTpC0enlqEdNGZTAlLWAuX>(stateInput_246, @__context__);
+                    var disposedState = VL.AppServices.CompilationHelper.Restore<__HTpC0enlqEdNGZTAlLWAuX>(stateInput_246, @__context__);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(disposedState);
                 }
             };
             // Builds the region state on first use: the column-setup, freeze, header, scroll and
