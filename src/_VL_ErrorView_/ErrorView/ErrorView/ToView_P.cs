@@ -251,8 +251,9 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
         using(VL.Core.AppHost.Frame __AppHostFrame__ = this.Owner.__GetAppHost__().MakeCurrentIfNone())
         {
           _ = (VL.Lib.Collections.Spread<MyMessageModel_R>) inputs_33[0];
-          // Only the state is restored here; the holder is not disposed directly.
-          VL.AppServices.CompilationHelper.Restore<__GNC4F74sqfdOBi0dzRHtEf>(stateInput_32, this.Context);
+          // The state is restored and the holder disposed, which releases the synchronizer and its views.
+          var __GET__ = VL.AppServices.CompilationHelper.Restore<__GNC4F74sqfdOBi0dzRHtEf>(stateInput_32, this.Context);
+          VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__GET__);
         }
       }
 
