@@ -329,13 +329,13 @@ namespace _VL_HDE_.HDE
         }
 
         /// <summary>
-        /// Disposal only restores the state, and leaves releasing it to the Restore helper and the
-        /// state's IDisposable.
+        /// Disposal restores the state and then releases its nodes through the state's
+        /// IDisposable.
         /// </summary>
         private void DisposeArrowPatch(NodeContext nodeContext, object stateInput)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
-                VL.AppServices.CompilationHelper.Restore<__JxHuFn2oIr5NwEBJxL29Lr>(stateInput, nodeContext);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__JxHuFn2oIr5NwEBJxL29Lr>(stateInput, nodeContext));
         }
 
         /// <summary>
@@ -419,7 +419,7 @@ namespace _VL_HDE_.HDE
         private void DisposeBackgroundPatch(NodeContext nodeContext, object stateInput)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
-                VL.AppServices.CompilationHelper.Restore<__FkamDx90G3HLXVW8zQDEU2>(stateInput, nodeContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__FkamDx90G3HLXVW8zQDEU2>(stateInput, nodeContext));
         }
 
         /// <summary>
