@@ -154,15 +154,15 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             System.IObservable<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>> home;
             System.IObservable<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>> homeSource;
             // A request is issued only on the frame the client becomes assigned or while Update is
-            // true; holding Update true starts a new request every frame.
-            if ((fetch)) {
+            // true with a client assigned; holding Update true starts a new request every frame.
+            if ((fetch) && (isAssigned)) {
                 // Default ArrayOptions set no paging limits, so the server decides how many posts
                 // the page holds.
                 var options = (new Mastonet.ArrayOptions());
                 Mastonet.MastodonClient requestClient = (client);
                 var requestOptions = (options);
-                // Called only when fetch is true; if Update is true while no client is assigned,
-                // requestClient is null here.
+                // Called only when fetch is true and a client is assigned, so requestClient is
+                // not null here.
                 System.Threading.Tasks.Task<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>> request = (requestClient.GetHomeTimeline(requestOptions));
                 System.IObservable<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>> requestObservable;
                 _VL_Reactive_.Reactive.Task._Operations_.ToObservable<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>>((System.Threading.Tasks.Task<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>>)request, out requestObservable);
