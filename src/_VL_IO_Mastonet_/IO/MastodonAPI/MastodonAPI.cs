@@ -223,8 +223,9 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         {
             var v = this;
             Search = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<List<Mastonet.Entities.Account>>();
-            // The default instance has no ForEach or HoldLatest. Update calls them only after
-            // Create has filled them in.
+            // The default instance has no ForEach or HoldLatest. It is meant as a placeholder
+            // value; an Update on it would hand null to them, so only instances made by Create
+            // are updated.
             __p_BMFB1blwtBmOSkKs1b3Lc4 = null;
             __p_LmVZdY0QzIQLSVt3gLya5z = null;
             return v;
