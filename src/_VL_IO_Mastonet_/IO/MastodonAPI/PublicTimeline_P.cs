@@ -170,9 +170,9 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(outputToggle_bT2s4nQZtE3MS4evab5kEW, Update_In, out or_28XWDP1FXzJMwuKI38ZSIk);
             #line 65 "VL.IO.Mastonet.MastodonAPI.vl"
             System.IObservable<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>> @if;
-            // A new timeline request is made only on a trigger frame. Each request creates a fresh
-            // observable, and ForEach and HoldLatest switch to it.
-            if (or_28XWDP1FXzJMwuKI38ZSIk)
+            // A new timeline request is made only on a trigger frame with a client assigned. Each
+            // request creates a fresh observable, and ForEach and HoldLatest switch to it.
+            if (or_28XWDP1FXzJMwuKI38ZSIk && hasValue_htCtG2zVqRhNT6MXbItFYG)
             {
                 System.IObservable<Mastonet.Entities.MastodonList<Mastonet.Entities.Status>> observable;
                 // Uses default paging options. Local restricts the request to posts of the
