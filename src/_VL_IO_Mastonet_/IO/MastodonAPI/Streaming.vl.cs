@@ -87,9 +87,9 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                 streaming = previousStreaming;
             }
             _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)streaming, out var streamingAssigned, out var streamingUnassigned);
-            // The stream should run only while Enabled is true and a stream exists. With no
-            // stream, Enabled alone never starts anything.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Enabled_In, streamingAssigned, out var shouldRun);
+            // The stream should run only while Enabled is true, the input is assigned and a stream
+            // exists. With no stream, Enabled alone never starts anything.
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Enabled_In && inputAssigned, streamingAssigned, out var shouldRun);
             // The second edge detector reports when the run condition switches. Start and Stop are
             // therefore each called once per transition, not on every frame.
             var runEdge = __p_Vq0wTrJZQDoNcFfNqVGHJT.Update(shouldRun, out var started, out var stoppedRunning);

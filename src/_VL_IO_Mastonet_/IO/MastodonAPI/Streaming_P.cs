@@ -107,12 +107,12 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 			var _D8_ = Enabled_In;
 			global::System.Boolean _oE_isAssigned;
 			global::System.Boolean _oE_isIdenticallyAssigned;
-			// The stream may be started only when Enabled is true and a streaming object is
-			// actually held. For example, Enabled true with Input never assigned gives AND(true,
-			// false) = false, so Start is never reached with a null stream.
+			// The stream may be started only when Enabled is true, Input is assigned and a
+			// streaming object is actually held. For example, Enabled true with Input never
+			// assigned gives false, so Start is never reached with a null stream.
 			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(_6T_, out _oE_isAssigned, out _oE_isIdenticallyAssigned);
 			global::System.Boolean _Ec_;
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(_D8_, _oE_isAssigned, out _Ec_);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(_D8_ && _5h_isAssigned, _oE_isAssigned, out _Ec_);
 			var _4j_ = this.__p_Vq0wTrJZQDoNcFfNqVGHJT;
 			global::System.Boolean _Qv_disposed;
 			global::System.Boolean _sj_somethingChanged;
