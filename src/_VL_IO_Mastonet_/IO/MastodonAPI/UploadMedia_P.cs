@@ -98,10 +98,12 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 				// smaller PNG would leave trailing bytes from the previous, larger one.
 				__slot_O3eHMSx52QHMQp3Bipup2R.SetLength(0);
 				buffer.Save(__slot_O3eHMSx52QHMQp3Bipup2R, ImageFormat.Png);
-				// Saving leaves the position at the end of the PNG data, so it must be rewound or
-				// the upload would read zero bytes.
+				// Saving leaves the position at the end of the PNG data; it is reset so the stream
+				// is left rewound.
 				__slot_O3eHMSx52QHMQp3Bipup2R.Position = 0;
-				var upload = Input_In.UploadMedia(__slot_O3eHMSx52QHMQp3Bipup2R, File_Name_In, null, null);
+				// The upload gets its own copy of the bytes, so the next trigger can truncate the
+				// reused stream without touching data an earlier upload is still sending.
+				var upload = Input_In.UploadMedia(new System.IO.MemoryStream(__slot_O3eHMSx52QHMQp3Bipup2R.ToArray()), File_Name_In, null, null);
 				_VL_Reactive_.Reactive.Task._Operations_.ToObservable<Mastonet.Entities.Attachment>(upload, out var qo);
 				@in = qo;
 			}
