@@ -94,13 +94,12 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             	// smaller PNG would leave trailing bytes of the previous image in the stream.
             	originalSlot.SetLength(0);
             	image.Save(originalSlot, System.Drawing.Imaging.ImageFormat.Png);
-            	// Saving leaves the position at the end of the data; rewinding is required or the
-            	// upload would read zero bytes.
+            	// Saving leaves the position at the end of the data; it is reset so the stream is
+            	// left rewound.
             	originalSlot.Position = 0;
-            	// The same stream instance is handed to the upload task and is truncated again by
-            	// the next trigger. A new trigger while an earlier upload is still reading would
-            	// overwrite the bytes it is sending.
-            	System.Threading.Tasks.Task<Mastonet.Entities.Attachment> upload = Input_In.UploadMedia(originalSlot, File_Name_In, "", null);
+            	// The upload task gets its own copy of the bytes, so the next trigger can truncate
+            	// the reused stream without touching data an earlier upload is still sending.
+            	System.Threading.Tasks.Task<Mastonet.Entities.Attachment> upload = Input_In.UploadMedia(new System.IO.MemoryStream(originalSlot.ToArray(), false), File_Name_In, "", null);
             	System.IObservable<Mastonet.Entities.Attachment> output;
             	// The task is wrapped as an observable so the ForEach below can react to its
             	// completion. A failed upload surfaces as an error on this observable rather than
