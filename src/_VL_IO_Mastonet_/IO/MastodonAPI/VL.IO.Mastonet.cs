@@ -160,7 +160,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 				using(var appHostFrame = fallbackAppHost.MakeCurrentIfNone())
 				{ // Teacup Block
 					System.Threading.Tasks.Task<Mastonet.Entities.Status> task = completedTask;
-					bool isFaulted = task.IsFaulted;
+					bool isFaulted = task.IsFaulted || task.IsCanceled;
 					System.Threading.Tasks.Task plainTask = task;
 					Response_R errorResponse;
 					bool isSuccessful;
@@ -172,7 +172,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 						int errorId = __slot_L0PNJsaQG5BO1su3zKpEv9;
 						
 						System.Exception innerException;
-						_CoreLibBasics_.Primitive.Exception._Operations_.InnerException((System.Exception)plainTask.Exception, out outerException, out innerException);
+						_CoreLibBasics_.Primitive.Exception._Operations_.InnerException((System.Exception)plainTask.Exception ?? new System.AggregateException(new System.Threading.Tasks.TaskCanceledException(plainTask)), out outerException, out innerException);
 						System.Exception exceptionOutput;
 						string message;
 						_CoreLibBasics_.Primitive.Exception._Operations_.Message(innerException, out exceptionOutput, out message);
@@ -184,8 +184,8 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 						// task did not fault.
 						errorResponse = Response_R.CreateDefault();
 					} // End of Teacup Block
-					// A cancelled task is not faulted, so it takes the success path and reading
-					// Result there will throw.
+					// A cancelled task is handled like a faulted one above, so Result is only
+					// read after a successful completion.
 					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isFaulted, out isSuccessful);
 					statusTask = completedTask;
 					if (isSuccessful)
