@@ -343,10 +343,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TopBar
                 var BubbleScale_ = __slot_AIxQjyooLJqNytN79ytGcp;
                 var NoseScale_ = __slot_OdmULN0wE3HLdLMuBAX4Ao;
                 var reader_ = @__state__.__p_I7TGURkmZIDQJlnynrBdGf;
-                // Wrapping is measured with the static default paint, not with Text Paint. The
-                // line height below comes from Text Paint, so both paints decide the bubble's
-                // final size.
-                reader_ = reader_.Update(@__v_String__, @__v_Width__, false, true, __v_HaqsaMEJgkXMBVxZD40Ovp, out var @__v_brokenText__, out var @__v_lines__, out var @__v_text__);
+                // Wrapping is measured with Text Paint. The line height below also comes from
+                // Text Paint, so that one paint decides the bubble's final size.
+                reader_ = reader_.Update(@__v_String__, @__v_Width__, false, true, @__v_TextPaint__, out var @__v_brokenText__, out var @__v_lines__, out var @__v_text__);
                 _VL_Collections_.Collections.Spread._Operations_.Count<string>(@__v_lines__, out var @__v_lineCount__);
                 float @__v_lineCountFloat__ = @__v_lineCount__;
                 _VL_Skia_.Graphics.Skia.Text.Paint._Operations_.LineHeight(@__v_TextPaint__, out var @__v_lineHeight__);
