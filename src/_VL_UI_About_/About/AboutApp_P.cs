@@ -990,8 +990,8 @@ namespace _VL_UI_About_.About
             {
                 using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Only restores the state. The node disposal calls are not made here.
-                    CompilationHelper.Restore<__BiTNRUBTm1eLCvxrvgtSwf>(stateInput, nodeContext);
+                    // Restores the state and disposes it, which releases the TopNavi node.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__BiTNRUBTm1eLCvxrvgtSwf>(stateInput, nodeContext));
                 }
             }
 
@@ -1013,7 +1013,7 @@ namespace _VL_UI_About_.About
             {
                 using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__G6xSCF9cswkQLhd6l1znJf>(stateInput, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__G6xSCF9cswkQLhd6l1znJf>(stateInput, nodeContext));
                 }
             }
 
@@ -1133,7 +1133,7 @@ namespace _VL_UI_About_.About
             {
                 using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__PC3fl3q6uYSOZbbWry5rsa>(stateInput, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__PC3fl3q6uYSOZbbWry5rsa>(stateInput, nodeContext));
                 }
             }
 
@@ -1153,7 +1153,7 @@ namespace _VL_UI_About_.About
                 using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (_VL_Themes_.Graphics.Themes.ColorTheme_R)inputs[0];
-                    CompilationHelper.Restore<__PpBax0M37GjPosc76cQYxq>(stateInput, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__PpBax0M37GjPosc76cQYxq>(stateInput, nodeContext));
                 }
             }
 
@@ -1180,7 +1180,7 @@ namespace _VL_UI_About_.About
             {
                 using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__Eerwia0wIqCQEuQwsvoq1j>(stateInput, nodeContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__Eerwia0wIqCQEuQwsvoq1j>(stateInput, nodeContext));
                 }
             }
 

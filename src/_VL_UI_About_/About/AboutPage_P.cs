@@ -189,14 +189,13 @@ public sealed class AboutPage_P : VL.Core.PatchedObject<AboutPage_P>, IDisposabl
         }
 
         /// <summary>
-        /// Only restores the state; disposal of the children is left to the region through the
-        /// state's IDisposable.
+        /// Restores the state and disposes it; the state's IDisposable releases the children.
         /// </summary>
         internal void DisposeHeader(object stateInput, IReadOnlyList<object> inputs)
         {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                VL.AppServices.CompilationHelper.Restore<__EICvOsAo3hwNKSozxDozzi>(stateInput, OwnerContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__EICvOsAo3hwNKSozxDozzi>(stateInput, OwnerContext));
             }
         }
 
@@ -349,7 +348,7 @@ public sealed class AboutPage_P : VL.Core.PatchedObject<AboutPage_P>, IDisposabl
         {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                VL.AppServices.CompilationHelper.Restore<__QV9vKoHIqelLadBZvCd04M>(stateInput, OwnerContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__QV9vKoHIqelLadBZvCd04M>(stateInput, OwnerContext));
             }
         }
 
@@ -410,7 +409,7 @@ public sealed class AboutPage_P : VL.Core.PatchedObject<AboutPage_P>, IDisposabl
         {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-                VL.AppServices.CompilationHelper.Restore<__L5GI31ICFXNNUo8lPF28id>(stateInput, OwnerContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__L5GI31ICFXNNUo8lPF28id>(stateInput, OwnerContext));
             }
         }
 

@@ -637,9 +637,8 @@ namespace _VL_UI_Settings_.Settings
 			{
 				using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
 				{
-					// Only restores the state; the node inside is released when the state object
-					// is disposed.
-					VL.AppServices.CompilationHelper.Restore<__K2so6NaF1hYM7JzHdTO2Du>(stateInput, Context);
+					// Restores the state and disposes it, which releases the node inside.
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__K2so6NaF1hYM7JzHdTO2Du>(stateInput, Context));
 				}
 			}
 			

@@ -836,9 +836,9 @@ namespace _VL_UI_Settings_.Settings
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restoring the state is the only work done at disposal; the state holds no
-                    // other cleanup here.
-                    CompilationHelper.Restore<__EFp8smbar7rOTrZsnER0IC>(stateInput, PatchContext);
+                    // Restores the state and disposes it, which releases both buttons and their
+                    // press channels.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__EFp8smbar7rOTrZsnER0IC>(stateInput, PatchContext));
                 }
             }
 

@@ -542,8 +542,8 @@ namespace _VL_UI_Settings_.Settings
             {
                 using (var __currentAppHost__ = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restoring the state is the only disposal step here.
-                    CompilationHelper.Restore<__Enqp0Qk4i80O8Ch3BR9Iv0>(stateInput, nc_84);
+                    // Restores the state and disposes it, which releases its nodes and channel.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__Enqp0Qk4i80O8Ch3BR9Iv0>(stateInput, nc_84));
                 }
             }
 

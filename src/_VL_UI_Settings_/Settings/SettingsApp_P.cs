@@ -598,7 +598,7 @@ namespace _VL_UI_Settings_.Settings {
             {
                 using (VL.Core.AppHost.Frame f = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__VMgA9QapZNfO4E2LfUcEg1>(stateInput, nc_14);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__VMgA9QapZNfO4E2LfUcEg1>(stateInput, nc_14));
                 }
             }
 
@@ -620,7 +620,7 @@ namespace _VL_UI_Settings_.Settings {
             {
                 using (VL.Core.AppHost.Frame f = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__Uy6NMk5Iwd0MnhsLZf7Sbf>(stateInput, nc_14);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Uy6NMk5Iwd0MnhsLZf7Sbf>(stateInput, nc_14));
                 }
             }
 
@@ -804,7 +804,7 @@ namespace _VL_UI_Settings_.Settings {
             {
                 using (VL.Core.AppHost.Frame f = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__Jzf1AfQtvNtNNPxzwKXAHw>(stateInput, nc_14);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Jzf1AfQtvNtNNPxzwKXAHw>(stateInput, nc_14));
                 }
             }
 
@@ -823,7 +823,7 @@ namespace _VL_UI_Settings_.Settings {
             {
                 using (VL.Core.AppHost.Frame f = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__F9rSBhlS7SdL029heaR3yB>(stateInput, nc_14);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__F9rSBhlS7SdL029heaR3yB>(stateInput, nc_14));
                 }
             }
 
@@ -842,7 +842,7 @@ namespace _VL_UI_Settings_.Settings {
                 using (VL.Core.AppHost.Frame f = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (_VL_Themes_.Graphics.Themes.ColorTheme_R)inputs[0];
-                    VL.AppServices.CompilationHelper.Restore<__Jkrh2kL0mVOLB83LhHdAP1>(stateInput, nc_14);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Jkrh2kL0mVOLB83LhHdAP1>(stateInput, nc_14));
                 }
             }
 
@@ -870,7 +870,7 @@ namespace _VL_UI_Settings_.Settings {
             {
                 using (VL.Core.AppHost.Frame f = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__CFOquI8WeBFMFVK8YdWPgZ>(stateInput, nc_14);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__CFOquI8WeBFMFVK8YdWPgZ>(stateInput, nc_14));
                 }
             }
 

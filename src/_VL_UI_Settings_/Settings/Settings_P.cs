@@ -748,13 +748,13 @@ namespace _VL_UI_Settings_.Settings
             }
 
             /// <summary>
-            /// Restoring the stored state is the only work done when the region is disposed.
+            /// Restores the stored state and disposes it when the region is disposed.
             /// </summary>
             internal void DisposePatch(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.Restore<__I6LnuNIeXISNJZPNoHad8R>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__I6LnuNIeXISNJZPNoHad8R>(stateInput, Context));
                 }
             }
 

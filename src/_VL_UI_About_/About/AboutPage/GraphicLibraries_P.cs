@@ -813,7 +813,8 @@ namespace _VL_UI_About_.About.AboutPage
                 using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)inputs[0];
-                    CompilationHelper.Restore<__QmAMntGSBzBPqjyr5vH3sr>(stateInput, NodeContext);
+                    // The state is disposed, which releases its LinkOpener.
+                    (CompilationHelper.Restore<__QmAMntGSBzBPqjyr5vH3sr>(stateInput, NodeContext) as IDisposable)?.Dispose();
                 }
             }
 

@@ -1017,14 +1017,15 @@ namespace _VL_UI_About_.About.AboutPage
             
             /// <summary>
             /// The input is cast to string so a value of the wrong type fails here as well. The
-            /// state is restored through the node context and is not used further.
+            /// state is restored through the node context and disposed, which releases its
+            /// LinkOpener.
             /// </summary>
             internal void DisposePatch(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (var aotScope = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)inputs[0];
-                    CompilationHelper.Restore<__G1ieay4aZk4Lf751PezGgM>(stateInput, nc_2);
+                    (CompilationHelper.Restore<__G1ieay4aZk4Lf751PezGgM>(stateInput, nc_2) as IDisposable)?.Dispose();
                 }
             }
             

@@ -681,8 +681,8 @@ namespace _VL_UI_About_.About.AboutPage
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
-                // Only the state is restored here. Its opener is not disposed by this method.
-                CompilationHelper.Restore<__CBGj11mXm9kLJ99rbhVYWs>(stateInput, __GetContext__());
+                // The state is restored and disposed, which releases its opener.
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__CBGj11mXm9kLJ99rbhVYWs>(stateInput, __GetContext__()));
             }
         }
         

@@ -580,7 +580,8 @@ namespace _VL_UI_About_.About.AboutPage
             {
                 using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__QUiJy7Mel62M3zjvoY1Ddr>(stateInput, nodeContext);
+                    // The state is disposed, which releases its four ImGui nodes.
+                    (VL.AppServices.CompilationHelper.Restore<__QUiJy7Mel62M3zjvoY1Ddr>(stateInput, nodeContext) as IDisposable)?.Dispose();
                 }
             }
 

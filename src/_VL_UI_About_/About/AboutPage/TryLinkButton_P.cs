@@ -388,9 +388,9 @@ namespace _VL_UI_About_.About.AboutPage
             )
             {
                 using var frame = element.__GetAppHost__().MakeCurrentIfNone();
-                // Restoring the stored state lets the framework dispose the inner state it owns.
-                // Nothing else is released here.
-                VL.AppServices.CompilationHelper.Restore<__IAbnCrvZ4jpPpZKtxsEv1n>(stateInput_59, nc_11);
+                // The stored state is restored and disposed, which releases the inner button node
+                // and its channel.
+                (VL.AppServices.CompilationHelper.Restore<__IAbnCrvZ4jpPpZKtxsEv1n>(stateInput_59, nc_11) as IDisposable)?.Dispose();
             }
 
             /// <summary>

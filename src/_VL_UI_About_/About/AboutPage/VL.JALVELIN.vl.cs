@@ -566,13 +566,13 @@ namespace _VL_UI_About_.About.AboutPage
             stateOutput = state;
             outputs = (global::VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
           };
-          // The disposer only restores the state object for this input. It adds nothing beyond
-          // what the restore does.
+          // The disposer restores the state object for this input and disposes it, which
+          // releases its link opener.
           customRegion.PatchDisposer = (object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) =>
           {
             using var frame = this.__GetAppHost__().MakeCurrentIfNone();
             _ = (System.String) inputs[0];
-            VL.AppServices.CompilationHelper.Restore<__IxWsgeVKPsjPmOL7LSanxw>(stateInput, nc);
+            (VL.AppServices.CompilationHelper.Restore<__IxWsgeVKPsjPmOL7LSanxw>(stateInput, nc) as global::System.IDisposable)?.Dispose();
           };
           // Each new region instance creates its own link opener under a fixed sub-context, so
           // every instance keeps one opener.

@@ -503,15 +503,14 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
         }
 
         /// <summary>
-        /// This only restores the state object. Any cleanup is left to the disposal of the owning
-        /// state classes.
+        /// This restores the state object and disposes it, which releases its tokens view.
         /// </summary>
         private void DisposeDescriptionPatch(object stateInput, IReadOnlyList<object> inputs)
         {
             var nodeContext = __GetContext__();
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
-                VL.AppServices.CompilationHelper.Restore<__PP6KYvyd511LfEGmjtlNjQ>(stateInput, nodeContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__PP6KYvyd511LfEGmjtlNjQ>(stateInput, nodeContext));
             }
         }
 
@@ -796,7 +795,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             var nodeContext = __GetContext__();
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
-                VL.AppServices.CompilationHelper.Restore<__SpPuLTpKGnWMauEAq34OtJ>(stateInput, nodeContext);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__SpPuLTpKGnWMauEAq34OtJ>(stateInput, nodeContext));
             }
         }
 
