@@ -134,12 +134,12 @@ namespace _VL_UI_About_.About
             // at default. Its initial output is the default RGBA colour until the first
             // computation runs.
             de ??= new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Color4>, global::System.ValueTuple<global::Stride.Core.Mathematics.Color4>>(global::System.ValueTuple.Create(global::_CoreLibBasics_.Color.RGBA._Operations_.CreateDefault()));
-            global::System.ValueTuple<global::Stride.Core.Mathematics.Color4> df = global::System.ValueTuple.Create(db);
+            global::System.ValueTuple<global::Stride.Core.Mathematics.Color4> df = global::System.ValueTuple.Create(global::Stride.Core.Mathematics.Color4.Lerp(cr, cs, __slot_PeVJBlu2aKoNFJu5OBCjQt));
             global::System.ValueTuple<global::Stride.Core.Mathematics.Color4> dg = de.Outputs;
             {
                 // The lerp below runs again only when the cached input tuple changes. That tuple
-                // holds only db, the last theme colour. dc and dd are never set in this method, so
-                // their branches are never taken here.
+                // holds the blend of cr and cs, so it follows both colours. dc and dd are never
+                // set in this method, so their branches are never taken here.
                 if ((dc != 0) || de.InputsChanged(df))
                 {
                     if (dd)
