@@ -199,7 +199,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp {
         /// The check is syntactic only; keywords are not rejected.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 187836u, DocumentId = "RRnRdKKZ1VILHmqfYK9tGn", PersistentId = "L53KHnOs2UzPZKDXWjIjdr", Name = "__slot_L53KHnOs2UzPZKDXWjIjdr")]
-        public static string __slot_L53KHnOs2UzPZKDXWjIjdr = "(@?[a-z_A-Z]\\w*(?:\\.@?[a-z_A-Z]\\w*)*)$";
+        public static string __slot_L53KHnOs2UzPZKDXWjIjdr = "^(@?[a-z_A-Z]\\w*(?:\\.@?[a-z_A-Z]\\w*)*)$";
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 187867u, DocumentId = "RRnRdKKZ1VILHmqfYK9tGn", PersistentId = "VP73IXGGGinOdAU6UGXll3", Name = "__slot_VP73IXGGGinOdAU6UGXll3")]
         public static string __slot_VP73IXGGGinOdAU6UGXll3 = "-";
