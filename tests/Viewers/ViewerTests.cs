@@ -167,6 +167,23 @@ namespace Tests.Viewers
         }
 
         [Fact]
+        public void APlainObjectIsShownWithoutChangingTheCultureOfTheThread()
+        {
+            var appHost = Host.Create();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Contains("1.2", Host.Shown(appHost, new Version(1, 2)));
+                Assert.Equal("1,5", 1.5.ToString());
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void AChannelIsShownByTheChannelViewerWithItsPath()
         {
             var appHost = Host.Create();
