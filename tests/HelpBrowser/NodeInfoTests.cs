@@ -55,4 +55,22 @@ namespace Tests.HelpBrowser
             }
         }
     }
+
+    public class PacksButtonTests
+    {
+        [Fact]
+        public void LearnsShowPacksLabelStartsRightOfItsCircle()
+        {
+            // The arrow button of Learn's top bar ("Show Packs"), with a radius of 0.1 and a padding of 0.05.
+            var paint = new _VL_Skia_.Graphics.Skia.SkiaPaint_R(new Stride.Core.Mathematics.Color4(1, 1, 1, 1), SkiaSharp.SKPaintStyle.Fill, 0, 0.14f, "Arial");
+            var button = _HelpbrowserMWidgets_.HelpBrowser.Widgets.ArrowButton_C<string>.Create<_HelpbrowserMWidgets_.__AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(NodeContext.Default);
+            button.Update("Packs", paint, 0.1f, 0.05f, "Show Packs", paint);
+            button.Layout_(new Stride.Core.Mathematics.RectangleF(0, 0, 2, 0.4f));
+
+            // The circle sits at the left edge; the label starts past its right edge, after the padding.
+            Assert.Equal(new Stride.Core.Mathematics.Vector2(0.1f, 0.2f), button.Center);
+            Assert.Equal(0.25f, button.Text_Position.X, 4);
+            Assert.Equal(0.2f, button.Text_Position.Y, 4);
+        }
+    }
 }
