@@ -73,4 +73,22 @@ namespace Tests.HelpBrowser
             Assert.Equal(0.2f, button.Text_Position.Y, 4);
         }
     }
+
+    public class NewsletterFieldTests
+    {
+        [Fact]
+        public void TheNewsletterFieldShowsMoreOfItsTextWhenItsBoxGrows()
+        {
+            // The text editor of the newsletter's email field (Home), first 0.3 wide, then 3 wide.
+            var paint = new _VL_Skia_.Graphics.Skia.SkiaPaint_R(new Stride.Core.Mathematics.Color4(1, 1, 1, 1), SkiaSharp.SKPaintStyle.Fill, 0, 0.14f, "Arial");
+            var editor = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldEditor_P.Create(NodeContext.Default);
+            const string text = "someone@example.org";
+            editor.Update(new Stride.Core.Mathematics.RectangleF(0, 0, 0.3f, 0.2f), text, true, null, null, false, false, -1, paint, paint, paint, true, false, false, out _, out _);
+            Assert.True(editor.Count < text.Length);
+
+            editor.Update(new Stride.Core.Mathematics.RectangleF(0, 0, 3f, 0.2f), text, false, null, null, false, false, -1, paint, paint, paint, true, false, false, out _, out _);
+            Assert.Equal(0, editor.Start);
+            Assert.Equal(text.Length, editor.Count);
+        }
+    }
 }
