@@ -54,6 +54,10 @@ namespace Tests.Channels
         // column added whose preset holds the Enabled channel, widened so that its "..." shows; then the test's clicks.
         // Gives the app's folder (presets, layout file) to the check after the clicks.
         static void WithPresetColumn(System.Action<System.Action<float, float>> clicks, System.Action<string> check)
+            => WithPresetColumn((browser, click) => clicks(click), check);
+
+        // The same, with the browser itself for the steps (typing, keys).
+        static void WithPresetColumn(System.Action<BrowserWindow, System.Action<float, float>> steps, System.Action<string> check)
         {
             using (var browser = new BrowserWindow(("Scene.Light.Intensity", typeof(float), 0.8f), ("Scene.Title", typeof(string), "Intro"), ("Enabled", typeof(bool), true)))
             {
@@ -66,7 +70,7 @@ namespace Tests.Channels
                 foreach (var x in new[] { 500, 560, 620, 654 })
                     browser.Move(x, 107);
                 browser.Up(654, 107);
-                clicks((x, y) => browser.Click(x, y));
+                steps(browser, (x, y) => browser.Click(x, y));
                 browser.Frames(5);
                 check(browser.Folder);
             }
@@ -77,10 +81,17 @@ namespace Tests.Channels
         [ImGuiFact]
         public void CaptureAdvancedAllVisibleStoresEveryVisibleChannel()
         {
-            WithPresetColumn(click =>
+            WithPresetColumn((browser, click) =>
             {
                 click(485, 66);     // the column's "..."
                 click(420, 74);     // Capture Advanced: its popup names the preset Untitled2
+                browser.Type("__a");    // a name starting with an underscore: OK stores nothing
+                click(505, 185);
+                browser.Frames(5);
+                Assert.False(System.IO.File.Exists(System.IO.Path.Combine(browser.Folder, "Presets", "__a.json")));
+                click(606, 99);     // the name field again
+                browser.SelectAll();
+                browser.Type("Untitled2");
                 click(604, 137);    // All Visible
                 click(505, 185);    // OK
             }, folder =>
@@ -89,6 +100,25 @@ namespace Tests.Channels
                 Assert.Contains("\"Enabled\"", stored);
                 Assert.Contains("\"Scene.Light.Intensity\"", stored);
                 Assert.Contains("\"Scene.Title\"", stored);
+            });
+        }
+
+        [ImGuiFact]
+        public void RenameTakesTheTypedNameOnEnter()
+        {
+            WithPresetColumn((browser, click) =>
+            {
+                click(485, 66);     // the column's "..."
+                click(394, 106);    // Rename: its popup holds Untitled1, selected
+                browser.Type("Intro");
+                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.Enter));
+                browser.Frames(2);
+                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.Enter));
+                browser.Frames(2);
+            }, folder =>
+            {
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(folder, "Presets", "Intro.json")));
+                Assert.False(System.IO.File.Exists(System.IO.Path.Combine(folder, "Presets", "Untitled1.json")));
             });
         }
 
@@ -123,6 +153,27 @@ namespace Tests.Channels
                 Assert.DoesNotContain("Untitled1", layout);
                 Assert.Contains("\"Index\":0,\"Preset\":\"Untitled2\"", layout);
             });
+        }
+    }
+
+    public class ViewsPanelTests
+    {
+        [ImGuiFact]
+        public void SaveViewAsTakesNoEnterWithoutAName()
+        {
+            using (var browser = new BrowserWindow(("Scene.Title", typeof(string), "Intro"), ("Enabled", typeof(bool), true)))
+            {
+                browser.Click(20, 18);      // the views panel
+                browser.Click(194, 54);     // its "..."
+                browser.Click(224, 58);     // Save View As: its popup opens with an empty name, OK disabled
+                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.Enter));
+                browser.Frames(2);
+                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.Enter));
+                browser.Frames(5);
+                var layout = System.IO.File.ReadAllText(System.IO.Path.Combine(browser.Folder, "MyApp.pcb"));
+                Assert.Contains("\"Current_View\":\"Default\"", layout);
+                Assert.DoesNotContain("\"Name\":\"\"", layout);
+            }
         }
     }
 
