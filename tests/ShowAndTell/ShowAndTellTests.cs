@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Threading;
 using System.Xml.Linq;
@@ -360,6 +361,20 @@ namespace Tests.ShowAndTell
             var status = File.ReadAllText(statusFile);
             Assert.Contains("#fenrolio from the test", status);
             Assert.Single(Directory.GetFiles(Path.Combine(Mastonet.LocalServer.Folder, "social.example", "media"), "*.png"));
+        }
+
+        [Fact]
+        public void APostThatIsCancelledAnswersWithAnErrorResponse()
+        {
+            // e.g. a post whose request timed out
+            var post = new System.Threading.Tasks.TaskCompletionSource<Mastonet.Entities.Status>();
+            post.SetCanceled();
+
+            _VL_IO_Mastonet_.IO.MastodonAPI._Operations_.ToUriResponse(post.Task, out var responses);
+
+            responses.FirstAsync().Timeout(TimeSpan.FromSeconds(15)).Wait().Split(out var code, out var message);
+            Assert.Equal(400, code);
+            Assert.False(string.IsNullOrEmpty(message));
         }
     }
 }
