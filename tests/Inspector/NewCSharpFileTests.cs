@@ -76,6 +76,11 @@ namespace Tests.Inspector
                     Assert.True(File.Exists(Path.Combine(project, "NuGet.config")));
 
                     Assert.Contains(document.Dependencies, d => Path.GetFullPath(d.FilePath) == Path.GetFullPath(csproj));
+
+                    // a category that is no C# namespace (it begins with a digit) gives the default namespace
+                    var staticOperations = templates.First(t => { t.Split(out _, out _, out var name, out _, out _); return name == "StaticOperations"; });
+                    CreateFile_P.Create(NodeContext.Default).Update(staticOperations, "Shapes", new VL.Lib.IO.Path(project), "3D.Shapes", out _);
+                    Assert.Contains("namespace DefaultNamespace;", File.ReadAllText(Path.Combine(project, "Shapes.cs")));
                 }
             }
             finally
