@@ -120,5 +120,15 @@ namespace Tests.Inspector
             Assert.True(property.Browsable);
             Assert.False(property.DontSerialize);
         }
+
+        [Fact]
+        public void FirstCapUpperCasesTheFirstLetterOfANameAsShortAsOneLetter()
+        {
+            // The help's HowTo titles go through FirstCap: "HowTo X" gives the title "X".
+            _Inspector_HDE_.Inspector._Operations_.FirstCap("x", out var title);
+            Assert.Equal("X", title);
+            _Inspector_HDE_.Inspector._Operations_.FirstCap("draw a circle", out title);
+            Assert.Equal("Draw a circle", title);
+        }
     }
 }
