@@ -96,6 +96,14 @@ namespace Tests.Channels
             Frames(2);
         }
 
+        public void Enter()
+        {
+            Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.Enter));
+            Frames(2);
+            Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.Enter));
+            Frames(2);
+        }
+
         public void SelectAll()
         {
             Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.A, System.Windows.Forms.Keys.Control));

@@ -111,10 +111,7 @@ namespace Tests.Channels
                 click(485, 66);     // the column's "..."
                 click(394, 106);    // Rename: its popup holds Untitled1, selected
                 browser.Type("Intro");
-                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.Enter));
-                browser.Frames(2);
-                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.Enter));
-                browser.Frames(2);
+                browser.Enter();
             }, folder =>
             {
                 Assert.True(System.IO.File.Exists(System.IO.Path.Combine(folder, "Presets", "Intro.json")));
@@ -166,10 +163,8 @@ namespace Tests.Channels
                 browser.Click(20, 18);      // the views panel
                 browser.Click(194, 54);     // its "..."
                 browser.Click(224, 58);     // Save View As: its popup opens with an empty name, OK disabled
-                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(System.Windows.Forms.Keys.Enter));
-                browser.Frames(2);
-                browser.Window.Notify(new VL.Lib.IO.Notifications.KeyUpNotification(System.Windows.Forms.Keys.Enter));
-                browser.Frames(5);
+                browser.Enter();
+                browser.Frames(3);
                 var layout = System.IO.File.ReadAllText(System.IO.Path.Combine(browser.Folder, "MyApp.pcb"));
                 Assert.Contains("\"Current_View\":\"Default\"", layout);
                 Assert.DoesNotContain("\"Name\":\"\"", layout);
