@@ -190,9 +190,9 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restoring the state is all the disposer does. Disposal of the held nodes and
-                    // the channel is left to the state class's Dispose.
-                    CompilationHelper.Restore<__VnkrkpL8NUKOgrkU8hnM8R>(__stateInput_Disabled_omlZYZRf7UyNL3JxFEouyn, __nc_34);
+                    // The disposer restores the state and then disposes it, which disposes the held
+                    // nodes and the channel through the state class's Dispose.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__VnkrkpL8NUKOgrkU8hnM8R>(__stateInput_Disabled_omlZYZRf7UyNL3JxFEouyn, __nc_34));
                 }
             });
             __newRegion_Disabled_omlZYZRf7UyNL3JxFEouyn.PatchCreator = new RegionPatchCreator((IReadOnlyList<object> __initialInputs_Disabled_omlZYZRf7UyNL3JxFEouyn, out object __stateOutput_Disabled_omlZYZRf7UyNL3JxFEouyn, out Spread<object> __initialOutputs_Disabled_omlZYZRf7UyNL3JxFEouyn) =>

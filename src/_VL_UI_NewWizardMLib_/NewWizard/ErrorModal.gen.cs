@@ -1029,8 +1029,8 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             {
                 using (var __frame__ = __owner__.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // Restores the state so the region's sub-nodes can be released along with it.
-                    VL.AppServices.CompilationHelper.Restore<b8admC4fkqLoYsgBzD7fr_D>(stateInput_117, nc_31);
+                    // Restores the state and disposes it, which releases the region's sub-nodes.
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<b8admC4fkqLoYsgBzD7fr_D>(stateInput_117, nc_31));
                 }
             }
             
