@@ -236,7 +236,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
             // Each value is taken from the dictionary if its key is present, and the current field
-            // is kept otherwise. The key strings must match the field names exactly.
+            // is kept otherwise. Each key is "__p_" and the PersistentId of the field's element.
             return this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<OnOpen_FuW9Q3o4A1QLNwSJwTBGFz>(values, "__p_AgbNajzztmsOhXPtbGgkKp", ref this.__p_AgbNajzztmsOhXPtbGgkKp),
                          VL.AppServices.CompilationHelper.GetValueOrExisting<MonoFlop_FrameBased_MOvFgvcWss4OfcgJRMKKqX>(values, "__p_VLQvLoAFSHSJjG7zfTMc60", ref this.__p_VLOpCjDWOMKLbI0lwFAy84),
                          VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_GeK910VCUzeMJMXRxOqVQ6", ref this.__if_GeK910VCUzeMJMXRxOqVQ6));
