@@ -254,8 +254,8 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         }
         
         /// <summary>
-        /// Takes replacement values by field name and keeps the existing value for any name not
-        /// present in the dictionary.
+        /// Takes replacement values keyed by "__p_" and each field's PersistentId, and keeps the
+        /// existing value for any key not present in the dictionary.
         /// </summary>
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
