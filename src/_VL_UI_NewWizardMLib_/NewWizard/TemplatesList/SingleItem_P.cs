@@ -379,6 +379,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
             __v_lrvJ8UCQi7NLnjqLXymttO.PatchDisposer = delegate(object stateInput_112, IReadOnlyList<object> inputs_113)
             { using (var frame = __GetAppHost__().MakeCurrentIfNone()) { __JWPSr5X9a4lO00ZlvsD2Ok restored_137;
                     restored_137 = VL.AppServices.CompilationHelper.Restore<__JWPSr5X9a4lO00ZlvsD2Ok>(stateInput_112,nc_111);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)restored_137);
                 }
             };
             __v_lrvJ8UCQi7NLnjqLXymttO.PatchCreator = delegate(IReadOnlyList<object> initialInputs_115, out object stateOutput_116, out VL.Lib.Collections.Spread<object> initialOutputs_117)
