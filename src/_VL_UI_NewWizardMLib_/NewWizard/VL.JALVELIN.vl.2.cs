@@ -510,8 +510,8 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         }
         
         /// <summary>
-        /// Field names are looked up as strings. Renaming a field without updating the matching key
-        /// here means that value is silently kept instead of replaced.
+        /// Each value is looked up by "__p_" and the PersistentId of the field's element, which is
+        /// not always the field's name.
         /// </summary>
         protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object?> values)
         => __WITH__(
