@@ -78,9 +78,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
                 out visibleColor, out _, out _, out styleColorB, out slashedColor, out _);
 
             Color4 iconColor;
-            // The colour argument order is the reverse of the icon switch on purpose: a false flag
-            // takes visibleColor and a true flag takes slashedColor, so the icon and its colour
-            // always agree.
+            // As in EyeButton_P: a false flag (open eye) takes slashedColor (the divider colour)
+            // and a true flag (slashed eye) takes visibleColor (the default text colour).
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<Color4>(IsSlashed_In, slashedColor, visibleColor, out iconColor);
 
             InteractivePanelWidget_C output;
