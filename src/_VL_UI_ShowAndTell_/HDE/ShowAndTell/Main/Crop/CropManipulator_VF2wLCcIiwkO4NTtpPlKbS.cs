@@ -232,7 +232,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
             {
                 // Inputs are unchanged, so the previous layer and rectangle are returned as they
                 // are and DrawRect is not updated.
-                cacheManager.Update(cacheManager_Inputs, ctx.IsImmutable, __retained__);
+                cacheManager = cacheManager.Update(cacheManager_Inputs, ctx.IsImmutable, __retained__);
             }
             Output_Out = cacheManager_Outputs.Item1;
             Rectangle_Out = cacheManager_Outputs.Item2;
