@@ -160,18 +160,14 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
                 {
                     if (disposeCropRectOutputs) cropRectCache.DisposeOutputs();
                     
-                    global::System.Boolean cropRectDiffers;
-                    // A rectangle equal to the actual image bounds means "no crop". It is not
-                    // pushed to the handler, so dragging the frame back to the full image after a
-                    // change sends no further update from here.
-                    _CoreLibBasics_._2D.Rectangle._Operations_.NE(CropRect_Out, Actual_Image_Bounds_In2, out cropRectDiffers);
-                    
+                    // Every changed rectangle is pushed, the whole image (0, 0, 1, 1) too, so
+                    // dragging the frame back to the full image clears the crop.
                     global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.UIHandler_C uiHandler;
                     
                     uiHandler = UI_Handler_In1;
                     // The handler returned by SetCropRect is kept only in this local; the handler
                     // passed in is what later steps use.
-                    if (cropRectDiffers) { uiHandler = uiHandler.SetCropRect(CropRect_Out); }
+                    uiHandler = uiHandler.SetCropRect(CropRect_Out);
                     
                     cropRectOutputs = global::System.ValueTuple.Create();
                     
