@@ -95,7 +95,10 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             public OpenLinkState(TopRow_P.OpenLinkState other)
             {
                 this.__p_QNOoUg0dfvSPcpFvICRzfI = other.__p_QNOoUg0dfvSPcpFvICRzfI;
+                this.InfoUrl = other.InfoUrl;
             }
+            
+            public System.String InfoUrl;
             
             /// <summary>
             /// Disposes the URIs node that was created when this region state was created.
@@ -590,11 +593,12 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                 using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     var region = VL.AppServices.CompilationHelper.Restore<OpenLinkState>(state, nodeContext);
+                    openLinkHandler.OpenLink(region.InfoUrl);
                     return Tuple.Create<object, System.Boolean>(region, input);
                 }
             };
-            // The help URL comes from the URIs node, and OpenLink is called inside this create
-            // delegate rather than in the update delegate.
+            // The help URL comes from the URIs node created in this create delegate, and OpenLink
+            // is called in the update delegate on every click.
             Func<object> openLinkCreate = () =>
             {
                 using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
@@ -603,7 +607,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                     // Only infoUrl is used from the URIs outputs. The created node is kept in the
                     // region state so that it is disposed with it.
                     region.__p_QNOoUg0dfvSPcpFvICRzfI = URIs_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "QNZmYp0wmfORkuDwYSWsxY"), out VL.Lib.IO.Path path1, out System.String text1, out VL.Lib.IO.Path path2, out System.String text2, out System.String text3, out System.String infoUrl, out System.String text4);
-                    openLinkHandler.OpenLink(infoUrl);
+                    region.InfoUrl = infoUrl;
                     return region;
                 }
             };
