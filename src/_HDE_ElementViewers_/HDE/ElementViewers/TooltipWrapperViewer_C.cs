@@ -220,13 +220,13 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
         
         protected override object __ReadProperty__(string key)
         {
-            if (key == nameof(__p_EN5LWgk0flzORyEj7G4cVT))
+            if (key == "__p_EN0MCjc9pjlTNgZn3L2bHP")
                 return __p_EN5LWgk0flzORyEj7G4cVT;
-            if (key == nameof(__p_NUI5lma1VtOP3qlC6ffYri))
+            if (key == "__p_NUF5xrm5RsPL3jkN9tqCfg")
                 return __p_NUI5lma1VtOP3qlC6ffYri;
-            if (key == nameof(__p_EIZoQa1rMJqLC3R5RjDxqa))
+            if (key == "__p_EIOjIe3rGRtTV0K1KhTjya")
                 return __p_EIZoQa1rMJqLC3R5RjDxqa;
-            if (key == nameof(__p_ANqztpyVfC5OHcR1hG7Ah1))
+            if (key == "__p_ANgrjghNuE4DUeI8iY7Ei9")
                 return __p_ANqztpyVfC5OHcR1hG7Ah1;
             // An unknown key yields null instead of throwing.
             return default;

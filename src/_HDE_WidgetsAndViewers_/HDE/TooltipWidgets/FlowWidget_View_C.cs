@@ -431,9 +431,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Overflow), ref Overflow), 
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Model), ref Model), 
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Positions), ref Positions), 
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_Pe07f9161RuLNUsUQP7STm), ref __p_Pe07f9161RuLNUsUQP7STm), 
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_Pe34h8621SsQLRoCLN0POd", ref __p_Pe07f9161RuLNUsUQP7STm), 
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cp_FdhL5lfSWrNLDEvnze2yI7), ref __cp_FdhL5lfSWrNLDEvnze2yI7), 
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_L9ye3EyNxCTLqUvvcD9s1B), ref __p_L9ye3EyNxCTLqUvvcD9s1B));
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_L9uc3FfXvIUTlDboaN2h6V", ref __p_L9ye3EyNxCTLqUvvcD9s1B));
         }
         
         internal FlowWidget_View_C __WITH__(VL.Lib.Collections.Spread<VL.UI.IWidgetView> Widgets, SpreadBuilder<Vector2> Sizes, float Min_Size, bool Overflow, VL.UI.IWidget Model, SpreadBuilder<Vector2> Positions, ToWidgetViews_P __p_Pe07f9161RuLNUsUQP7STm, VL.Lib.Collections.Spread<VL.Skia.ILayer> __cp_FdhL5lfSWrNLDEvnze2yI7, _VL_Skia_.Graphics.Skia.Group_Spectral_P __p_L9ye3EyNxCTLqUvvcD9s1B)

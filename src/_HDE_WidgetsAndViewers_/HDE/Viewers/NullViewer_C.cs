@@ -178,8 +178,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         {
             return this.__WITH__
             (
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_GfDft0STQd4OgN3L5jXKoF), ref __p_GfDft0STQd4OgN3L5jXKoF),
-                CompilationHelper.GetValueOrExisting(values, nameof(__p_DTueSqao3PuOEY7PArrQGG), ref __p_DTueSqao3PuOEY7PArrQGG)
+                CompilationHelper.GetValueOrExisting(values, "__p_GfRse1BPUp0WdQ8B3cLIhP", ref __p_GfDft0STQd4OgN3L5jXKoF),
+                CompilationHelper.GetValueOrExisting(values, "__p_DTptRxdt0PbHVS2WPtzVMV", ref __p_DTueSqao3PuOEY7PArrQGG)
             );
         }
 

@@ -278,11 +278,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
         protected override IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
              return __WITH__(CompilationHelper.GetValueOrExisting(values, nameof(__slot_T3FlsBtcF1JLj9yTVxsFzW), ref this.__slot_T3FlsBtcF1JLj9yTVxsFzW),
-                             CompilationHelper.GetValueOrExisting(values, nameof(__p_OclnUf3VE03O2ZgWz0Ljzg), ref this.__p_OclnUf3VE03O2ZgWz0Ljzg),
-                             CompilationHelper.GetValueOrExisting(values, nameof(__customRegion_OclnUf3VE03O2ZgWz0Ljzg), ref this.__customRegion_OclnUf3VE03O2ZgWz0Ljzg),
-                             CompilationHelper.GetValueOrExisting(values, nameof(__p_BDxbv0QrDsyP40MYnONa1E), ref this.__p_BDxbv0QrDsyP40MYnONa1E),
-                             CompilationHelper.GetValueOrExisting(values, nameof(__customRegion_BDxbv0QrDsyP40MYnONa1E), ref this.__customRegion_BDxbv0QrDsyP40MYnONa1E),
-                             CompilationHelper.GetValueOrExisting(values, nameof(__p_PgwWS5JeMIlNOQ1sOvEl7O), ref this.__p_PgwWS5JeMIlNOQ1sOvEl7O));
+                             CompilationHelper.GetValueOrExisting(values, "__p_OcpaGg6RZ03Y5PpYf8Zhnm", ref this.__p_OclnUf3VE03O2ZgWz0Ljzg),
+                             CompilationHelper.GetValueOrExisting(values, "__customRegion_OcpaGg6RZ03Y5PpYf8Zhnm", ref this.__customRegion_OclnUf3VE03O2ZgWz0Ljzg),
+                             CompilationHelper.GetValueOrExisting(values, "__p_BDnwu1GaEcbC01DPdCBg2K", ref this.__p_BDxbv0QrDsyP40MYnONa1E),
+                             CompilationHelper.GetValueOrExisting(values, "__customRegion_BDnwu1GaEcbC01DPdCBg2K", ref this.__customRegion_BDxbv0QrDsyP40MYnONa1E),
+                             CompilationHelper.GetValueOrExisting(values, "__p_PgcWO5CyLXrNVS7sKyAc9P", ref this.__p_PgwWS5JeMIlNOQ1sOvEl7O));
         }
         internal ColorController_P<T> __WITH__(IChannel<Optional<Color4>> __slot_T3FlsBtcF1JLj9yTVxsFzW,
                                                ForEach_Channel_P __p_OclnUf3VE03O2ZgWz0Ljzg,

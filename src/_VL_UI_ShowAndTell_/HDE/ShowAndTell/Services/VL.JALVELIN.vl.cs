@@ -161,7 +161,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services
 		
 		protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
 		{
-			return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_QNkWHAwUXLcOSD4OcvQCta), __p_QNkWHAwUXLcOSD4OcvQCta));
+			return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_QNqAHYiMHDmXVR0ThdQSkx", __p_QNkWHAwUXLcOSD4OcvQCta));
 		}
 		
 		internal LinkOpener_P __WITH__(_CoreLibBasics_.System.Executor_C __p_QNkWHAwUXLcOSD4OcvQCta)
