@@ -155,8 +155,8 @@ public global::_CoreLibBasics_.Control.OnOpen_P __p_HbFNHC679GTLeJ2zBceS37;
         var @__v_R3A6glFe0l7MNk46mKk4c4 = @__v_dUGjZsDFMUjOwdw1oHgLev.Commit();
       
   global::VL.Skia.ILayer __v_SWHheUEl7FbRCQ2guPOFv7;
-        // The enabled pin is passed as false and reset-on-disable as true to the group, exactly as
-        // written; changing either changes whether the group renders the combined layer.
+        // The group's last pin enables it and is passed as true, so it always renders the combined
+        // layer; the pin before it is passed as false, as at the other groups.
         @__state_REEcbR9vDqWPtNa9nfTeHJ = @__state_REEcbR9vDqWPtNa9nfTeHJ.Update(@__v_R3A6glFe0l7MNk46mKk4c4, @__pin_In_REEcbR9vDqWPtNa9nfTeHJ, @__pin_ResetOnDisable_REEcbR9vDqWPtNa9nfTeHJ, out __v_SWHheUEl7FbRCQ2guPOFv7);
         var @__state_Da9vR5DRr24Lqm4Xl9iPAJ = this.__p_Da9vR5DRr24Lqm4Xl9iPAJ;
         var @__v_H3HSmKfqLd4QFpnrSbV507 = ShowAndTellApp_P.__v_H3HSmKfqLd4QFpnrSbV507;
