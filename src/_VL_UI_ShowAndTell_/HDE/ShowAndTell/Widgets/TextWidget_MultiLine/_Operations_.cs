@@ -62,8 +62,8 @@ var __output__2 = __output__1;
                  var __merge__result1 = Paint_In;
                  var __merge__result2 = Cursor_Position_In;
                  var __merge__result3 = Cursor_Position_In;
-                 // Running count of characters in the lines already passed; line breaks add
-                 // nothing to it.
+                 // Running count of characters in the lines already passed; each line break
+                 // counts one, as in the text the cursor indexes.
                  var __merge__thread_sum = 0;
                  var __output__3 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
                  var __merge__break = false;
@@ -78,14 +78,13 @@ var __output__2 = __output__1;
                         {
                             _CoreLibBasics_.Primitive.String._Operations_.Length((string?)aggregated, out var __output__5);
                             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus((int)__output__5, (int)__merge__thread_sum, out var __output__6);
-                            // A line holds the cursor when the running total passes the cursor
-                            // index. For lines "abc", "de" and cursor 4, the totals are 3 and then
-                            // 5, so row 1 is chosen with 1 character before the cursor.
-                            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan((int)__output__6, (int)__merge__result3, out var __output__7);
+                            // A line holds the cursor when the cursor is at most at the line's
+                            // end. For lines "abc", "de" and cursor 4, the ends are 3 and then 6,
+                            // so row 1 is chosen with 0 characters before the cursor.
+                            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan((int)__output__6 + 1, (int)__merge__result3, out var __output__7);
                             var __result__loop = __output__7;
-                            // The test is strictly greater, so a cursor exactly at the end of the
-                            // last line, or past it, matches no line; the output then stays the
-                            // zero vector and Break is false.
+                            // A cursor past the end of the last line matches no line; the output
+                            // then stays the zero vector and Break is false.
                             if (__result__loop)
                             {
                                 _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus((int)__merge__result2, (int)__merge__thread_sum, out var __output__8);
@@ -109,7 +108,7 @@ var __output__2 = __output__1;
                                 __output__3 = (Stride.Core.Mathematics.Vector2)_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
                             }
                             var __output__14 = __result__loop;
-                            __merge__thread_sum = (int)__output__6;
+                            __merge__thread_sum = (int)__output__6 + 1;
                             if (__output__14)
                             {
                                 __merge__break = __output__14;
