@@ -116,6 +116,66 @@ namespace Tests.ShowAndTell
                 VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = userData;
             }
         }
+
+        [Fact]
+        public void EachClickOnTheInfoButtonOpensTheHelpLink()
+        {
+            // links open with "cmd /c start <link>": a cmd first on PATH that writes down its arguments
+            var folder = Given.TempFolder();
+            var log = Path.Combine(folder, "cmd.log");
+            var cmd = Path.Combine(folder, "cmd");
+            File.WriteAllText(cmd, "#!/bin/sh\necho \"$@\" >> \"" + log + "\"\n");
+            Process.Start("chmod", "+x \"" + cmd + "\"").WaitForExit();
+            var path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            var userData = VL.Lang.PublicAPI.Session.Model.UserAppDataFolder;
+            VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = folder;
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            try
+            {
+                var command = _VL_HDE_.HDE.ShowAndTellCommand_P.Create(appHost.RootContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "RdDWEvepLasI3uYzhZzIfD"));
+                command = command.Update();
+                Assert.True(Command.HandleKey(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D3));
+                Action frames = () =>
+                {
+                    for (var frame = 0; frame < 3; frame++)
+                    {
+                        command = command.Update();
+                        System.Windows.Forms.Application.DoEvents();
+                    }
+                };
+                frames();
+                var window = (SkiaWindow)command.__p_DxOuLSywpCDO5wxQlgPBBF.Windows.Single();
+                var area = new Stride.Core.Mathematics.Vector2(window.ClientSize.Width, window.ClientSize.Height);
+                // the info button "..." at the right end of the row above the text
+                var info = new Stride.Core.Mathematics.Vector2(375, 348);
+
+                for (var click = 1; click <= 2; click++)
+                {
+                    window.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(info, area));
+                    frames();
+                    window.Notify(new VL.Lib.IO.Notifications.MouseDownNotification(info, area, System.Windows.Forms.MouseButtons.Left));
+                    frames();
+                    window.Notify(new VL.Lib.IO.Notifications.MouseClickNotification(info, area, System.Windows.Forms.MouseButtons.Left, 1));
+                    window.Notify(new VL.Lib.IO.Notifications.MouseUpNotification(info, area, System.Windows.Forms.MouseButtons.Left));
+                    frames();
+                    var clock = Stopwatch.StartNew();
+                    while ((!File.Exists(log) || File.ReadAllLines(log).Length < click) && clock.Elapsed < TimeSpan.FromSeconds(5))
+                        Thread.Sleep(50);
+                    Thread.Sleep(500); // the cmd has ended
+                }
+
+                Assert.Equal(new[] { "/c start https://docs.example/reference/hde/showandtell.html", "/c start https://docs.example/reference/hde/showandtell.html" },
+                    File.ReadAllLines(log));
+                command.Dispose();
+            }
+            finally
+            {
+                VL.Lang.PublicAPI.Session.Model.UserAppDataFolder = userData;
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
     }
 
     [Collection("ShowAndTell")] // the relay address is one setting for the process
