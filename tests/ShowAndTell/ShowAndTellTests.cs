@@ -437,4 +437,32 @@ namespace Tests.ShowAndTell
             Assert.False(string.IsNullOrEmpty(message));
         }
     }
+
+    public class CaptionCaretTests
+    {
+        [Fact]
+        public void TheCaretOfATwoLineCaptionSitsWhereTheCursorIs()
+        {
+            // the caption "ab", Return, "cd" as the widget hands it on unwrapped: one entry holding the line break
+            var lines = Spread.Create("ab\ncd");
+            var paint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+            _VL_Skia_.Graphics.Skia.Text.Paint._Operations_.LineHeight(paint, out var lineHeight);
+            _VL_Skia_.Graphics.Skia.Text._Operations_.MeasureText_UnCached("c", paint, out var oneChar);
+            _VL_Skia_.Graphics.Skia.Text._Operations_.MeasureText_UnCached("cd", paint, out var twoChars);
+            _VL_Skia_.Graphics.Skia.Text._Operations_.MeasureText_UnCached("ab", paint, out var firstLine);
+            var find = new Func<int, (bool, Stride.Core.Mathematics.Vector2)>(cursor =>
+            {
+                _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.TextWidget_MultiLine._Operations_.FindCursorPosition(lines, cursor, paint, out var found, out var position);
+                return (found, position);
+            });
+
+            // after typing the last character, at the end of the text
+            Assert.Equal((true, new Stride.Core.Mathematics.Vector2(twoChars, lineHeight)), find(5));
+            // one step left: between "c" and "d"
+            Assert.Equal((true, new Stride.Core.Mathematics.Vector2(oneChar, lineHeight)), find(4));
+            // at the start of the second line, and at the end of the first
+            Assert.Equal((true, new Stride.Core.Mathematics.Vector2(0, lineHeight)), find(3));
+            Assert.Equal((true, new Stride.Core.Mathematics.Vector2(firstLine, 0)), find(2));
+        }
+    }
 }
