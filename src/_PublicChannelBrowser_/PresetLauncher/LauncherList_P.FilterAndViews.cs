@@ -23,100 +23,100 @@ namespace _PublicChannelBrowser_.PresetLauncher
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
                     __GfGud7Ka8G3MQCUhw5APPv __state__ = new __GfGud7Ka8G3MQCUhw5APPv();
-                    VL.Core.IVLNode ooo_236_mSA; ooo_236_mSA = __state__.__p_C74QOvHfHIhOESesGWjZvI;
+                    VL.Core.IVLNode setupColumn; setupColumn = __state__.__p_C74QOvHfHIhOESesGWjZvI;
 
                     // Every node below is created once and stored in state under its own
                     // sub-context id. Updates and restores find the nodes through these fields, so
                     // an id must not be reused for two nodes.
-                    ooo_236_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C70PLlExCLjPHLeuKTyOpK"), "TableSetupColumn", "ImGui.Commands");
-                    __state__.__p_C74QOvHfHIhOESesGWjZvI = ooo_236_mSA;
-                    VL.Core.IVLNode oo1_236_aLA; oo1_236_aLA = __state__.__p_L5sJDIGYCmuLpWK6XdDTe4;
+                    setupColumn = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C70PLlExCLjPHLeuKTyOpK"), "TableSetupColumn", "ImGui.Commands");
+                    __state__.__p_C74QOvHfHIhOESesGWjZvI = setupColumn;
+                    VL.Core.IVLNode setupColumn_1; setupColumn_1 = __state__.__p_L5sJDIGYCmuLpWK6XdDTe4;
 
-                    oo1_236_aLA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "L5dUVDTUQdsJvNM6RxXTt9"), "TableSetupColumn", "ImGui.Commands");
-                    __state__.__p_L5sJDIGYCmuLpWK6XdDTe4 = oo1_236_aLA;
-                    VL.Core.IVLNode ooo_256_mSA; ooo_256_mSA = __state__.__p_VsGf8gTh8bsLUG0q0xCuCx;
+                    setupColumn_1 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "L5dUVDTUQdsJvNM6RxXTt9"), "TableSetupColumn", "ImGui.Commands");
+                    __state__.__p_L5sJDIGYCmuLpWK6XdDTe4 = setupColumn_1;
+                    VL.Core.IVLNode nextColumn; nextColumn = __state__.__p_VsGf8gTh8bsLUG0q0xCuCx;
 
-                    ooo_256_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VsRa2zKg7aqCHB1x2aHwBt"), "TableNextColumn", "ImGui.Commands");
-                    __state__.__p_VsGf8gTh8bsLUG0q0xCuCx = ooo_256_mSA;
-                    VL.Core.IVLNode ooo_273_mSA; ooo_273_mSA = __state__.__p_D2jegrfj3gzNJbqRt4pOM2;
+                    nextColumn = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VsRa2zKg7aqCHB1x2aHwBt"), "TableNextColumn", "ImGui.Commands");
+                    __state__.__p_VsGf8gTh8bsLUG0q0xCuCx = nextColumn;
+                    VL.Core.IVLNode setColumnEnabled; setColumnEnabled = __state__.__p_D2jegrfj3gzNJbqRt4pOM2;
 
-                    ooo_273_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "D2lyylpe3saDBsmEp6fAY9"), "TableSetColumnEnabled", "ImGui.Commands");
-                    __state__.__p_D2jegrfj3gzNJbqRt4pOM2 = ooo_273_mSA;
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FilterUI_P ooo_297_mSA; ooo_297_mSA = __state__.__p_CM4PxDWBQePQN010RvMuIA;
+                    setColumnEnabled = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "D2lyylpe3saDBsmEp6fAY9"), "TableSetColumnEnabled", "ImGui.Commands");
+                    __state__.__p_D2jegrfj3gzNJbqRt4pOM2 = setColumnEnabled;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FilterUI_P filterUI; filterUI = __state__.__p_CM4PxDWBQePQN010RvMuIA;
 
-                    ooo_297_mSA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FilterUI_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CM2OpUUQJmXIA222LhBaJO"));
-                    __state__.__p_CM4PxDWBQePQN010RvMuIA = ooo_297_mSA;
-                    VL.Core.IVLNode ooo_347_mSA; ooo_347_mSA = __state__.__p_QiOW7Lnns5sL4LVzYDYgNq;
+                    filterUI = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FilterUI_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CM2OpUUQJmXIA222LhBaJO"));
+                    __state__.__p_CM4PxDWBQePQN010RvMuIA = filterUI;
+                    VL.Core.IVLNode setFrameStyle; setFrameStyle = __state__.__p_QiOW7Lnns5sL4LVzYDYgNq;
 
-                    ooo_347_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QiJF0Ztis2dL9EXgFYFaNw"), "SetFrameStyle", "ImGui.Styling");
-                    __state__.__p_QiOW7Lnns5sL4LVzYDYgNq = ooo_347_mSA;
-                    VL.Core.IVLNode ooo_353_mSA; ooo_353_mSA = __state__.__p_Ol6HiOWee6OMCqSyRTfmyp;
+                    setFrameStyle = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QiJF0Ztis2dL9EXgFYFaNw"), "SetFrameStyle", "ImGui.Styling");
+                    __state__.__p_QiOW7Lnns5sL4LVzYDYgNq = setFrameStyle;
+                    VL.Core.IVLNode sameLine; sameLine = __state__.__p_Ol6HiOWee6OMCqSyRTfmyp;
 
-                    ooo_353_mSA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ol8ZbMBmi6REDjBqTAizfl"), "SameLine", "ImGui.Commands");
-                    __state__.__p_Ol6HiOWee6OMCqSyRTfmyp = ooo_353_mSA;
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FlatListButton_P ooo_362_mSA; ooo_362_mSA = __state__.__p_C1yJVDHdFy2L6BnYWb7tn4;
+                    sameLine = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ol8ZbMBmi6REDjBqTAizfl"), "SameLine", "ImGui.Commands");
+                    __state__.__p_Ol6HiOWee6OMCqSyRTfmyp = sameLine;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FlatListButton_P flatListButton; flatListButton = __state__.__p_C1yJVDHdFy2L6BnYWb7tn4;
 
-                    ooo_362_mSA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FlatListButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C1oGNMXrPq4J3PhRZb8xs8"));
-                    __state__.__p_C1yJVDHdFy2L6BnYWb7tn4 = ooo_362_mSA;
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P ooo_397_mSA; ooo_397_mSA = __state__.__p_IzUWfNnVC3LLo2mXhJUP9X;
+                    flatListButton = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FlatListButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C1oGNMXrPq4J3PhRZb8xs8"));
+                    __state__.__p_C1yJVDHdFy2L6BnYWb7tn4 = flatListButton;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P iconButton; iconButton = __state__.__p_IzUWfNnVC3LLo2mXhJUP9X;
 
                     // Three UnderlinedIconButton_P instances are created. Each is followed by a
                     // SameLine, an IsItemHovered and a ShowTooltip_P, giving each button its own
                     // hover state and tooltip.
-                    ooo_397_mSA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IzCBjSiIE9XSf9pNhNUI6D"));
-                    __state__.__p_IzUWfNnVC3LLo2mXhJUP9X = ooo_397_mSA;
-                    VL.Core.IVLNode ooo_425_qeA; ooo_425_qeA = __state__.__p_JcpcPxDtZOVMGWuou9B1Or;
+                    iconButton = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IzCBjSiIE9XSf9pNhNUI6D"));
+                    __state__.__p_IzUWfNnVC3LLo2mXhJUP9X = iconButton;
+                    VL.Core.IVLNode sameLine_1; sameLine_1 = __state__.__p_JcpcPxDtZOVMGWuou9B1Or;
 
-                    ooo_425_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JctgVsOoPCFVKZigc6J1Tl"), "SameLine", "ImGui.Commands");
-                    __state__.__p_JcpcPxDtZOVMGWuou9B1Or = ooo_425_qeA;
-                    VL.Core.IVLNode ooo_431_qeA; ooo_431_qeA = __state__.__p_FSbsNcSodqDQVPqgZ2MEAe;
+                    sameLine_1 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JctgVsOoPCFVKZigc6J1Tl"), "SameLine", "ImGui.Commands");
+                    __state__.__p_JcpcPxDtZOVMGWuou9B1Or = sameLine_1;
+                    VL.Core.IVLNode getFontSize; getFontSize = __state__.__p_FSbsNcSodqDQVPqgZ2MEAe;
 
-                    ooo_431_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FShsNiLcbmVGHOgvN1MIAg"), "GetFontSize", "ImGui.Queries");
-                    __state__.__p_FSbsNcSodqDQVPqgZ2MEAe = ooo_431_qeA;
-                    VL.Core.IVLNode ooo_437_qeA; ooo_437_qeA = __state__.__p_MP9c9DQysBRMo9fCG60Crd;
+                    getFontSize = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FShsNiLcbmVGHOgvN1MIAg"), "GetFontSize", "ImGui.Queries");
+                    __state__.__p_FSbsNcSodqDQVPqgZ2MEAe = getFontSize;
+                    VL.Core.IVLNode isItemHovered; isItemHovered = __state__.__p_MP9c9DQysBRMo9fCG60Crd;
 
-                    ooo_437_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MP1r6SJshYUIf6mZB92Lvg"), "IsItemHovered", "ImGui.Queries");
-                    __state__.__p_MP9c9DQysBRMo9fCG60Crd = ooo_437_qeA;
-                    _PublicChannelBrowser_.__auto.ShowTooltip_P ooo_455_qeA; ooo_455_qeA = __state__.__p_CWYIf9QHSIjP2g0U02wYUY;
+                    isItemHovered = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MP1r6SJshYUIf6mZB92Lvg"), "IsItemHovered", "ImGui.Queries");
+                    __state__.__p_MP9c9DQysBRMo9fCG60Crd = isItemHovered;
+                    _PublicChannelBrowser_.__auto.ShowTooltip_P showTooltip; showTooltip = __state__.__p_CWYIf9QHSIjP2g0U02wYUY;
 
-                    ooo_455_qeA = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CWKIw6NQZLkR3u3V72hZWK"));
-                    __state__.__p_CWYIf9QHSIjP2g0U02wYUY = ooo_455_qeA;
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P ooo_473_qeA; ooo_473_qeA = __state__.__p_EfM7kdQFYuJPVGglRHvy8Y;
+                    showTooltip = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CWKIw6NQZLkR3u3V72hZWK"));
+                    __state__.__p_CWYIf9QHSIjP2g0U02wYUY = showTooltip;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P iconButton_1; iconButton_1 = __state__.__p_EfM7kdQFYuJPVGglRHvy8Y;
 
-                    ooo_473_qeA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EfC3lwKGZvDJIFweSVmz2P"));
-                    __state__.__p_EfM7kdQFYuJPVGglRHvy8Y = ooo_473_qeA;
-                    VL.Core.IVLNode ooo_479_qeA; ooo_479_qeA = __state__.__p_ISKbibi2UchOGWUx1OS9mq;
+                    iconButton_1 = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EfC3lwKGZvDJIFweSVmz2P"));
+                    __state__.__p_EfM7kdQFYuJPVGglRHvy8Y = iconButton_1;
+                    VL.Core.IVLNode sameLine_2; sameLine_2 = __state__.__p_ISKbibi2UchOGWUx1OS9mq;
 
-                    ooo_479_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ISRbwor2RabRLUKn0GF0gt"), "SameLine", "ImGui.Commands");
-                    __state__.__p_ISKbibi2UchOGWUx1OS9mq = ooo_479_qeA;
-                    VL.Core.IVLNode ooo_496_qeA; ooo_496_qeA = __state__.__p_QQ7kyJBFAlGNsa00nmpfNP;
+                    sameLine_2 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ISRbwor2RabRLUKn0GF0gt"), "SameLine", "ImGui.Commands");
+                    __state__.__p_ISKbibi2UchOGWUx1OS9mq = sameLine_2;
+                    VL.Core.IVLNode isItemHovered_1; isItemHovered_1 = __state__.__p_QQ7kyJBFAlGNsa00nmpfNP;
 
-                    ooo_496_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QQ4rdYACNkTAse47ckafTX"), "IsItemHovered", "ImGui.Queries");
-                    __state__.__p_QQ7kyJBFAlGNsa00nmpfNP = ooo_496_qeA;
-                    _PublicChannelBrowser_.__auto.ShowTooltip_P ooo_514_qeA; ooo_514_qeA = __state__.__p_JFa3LmLOp1MOKeVu500j9f;
+                    isItemHovered_1 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QQ4rdYACNkTAse47ckafTX"), "IsItemHovered", "ImGui.Queries");
+                    __state__.__p_QQ7kyJBFAlGNsa00nmpfNP = isItemHovered_1;
+                    _PublicChannelBrowser_.__auto.ShowTooltip_P showTooltip_1; showTooltip_1 = __state__.__p_JFa3LmLOp1MOKeVu500j9f;
 
-                    ooo_514_qeA = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JFd0FnCAq8IWWxKe519e3g"));
-                    __state__.__p_JFa3LmLOp1MOKeVu500j9f = ooo_514_qeA;
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P ooo_532_qeA; ooo_532_qeA = __state__.__p_OLq3LI2OirhLgMWt8EBkah;
+                    showTooltip_1 = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JFd0FnCAq8IWWxKe519e3g"));
+                    __state__.__p_JFa3LmLOp1MOKeVu500j9f = showTooltip_1;
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P iconButton_2; iconButton_2 = __state__.__p_OLq3LI2OirhLgMWt8EBkah;
 
-                    ooo_532_qeA = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "OLb5OC6KpfqKoMXe6SPzll"));
-                    __state__.__p_OLq3LI2OirhLgMWt8EBkah = ooo_532_qeA;
-                    VL.Core.IVLNode ooo_538_qeA; ooo_538_qeA = __state__.__p_Jib3yXnm0Q9Lriu6587wXZ;
+                    iconButton_2 = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "OLb5OC6KpfqKoMXe6SPzll"));
+                    __state__.__p_OLq3LI2OirhLgMWt8EBkah = iconButton_2;
+                    VL.Core.IVLNode sameLine_3; sameLine_3 = __state__.__p_Jib3yXnm0Q9Lriu6587wXZ;
 
-                    ooo_538_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Jij9vOxm0C1Ltqd8154pNW"), "SameLine", "ImGui.Commands");
-                    __state__.__p_Jib3yXnm0Q9Lriu6587wXZ = ooo_538_qeA;
-                    VL.Core.IVLNode ooo_555_qeA; ooo_555_qeA = __state__.__p_GpbhwV2RfVFOauvUXDBYfR;
+                    sameLine_3 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Jij9vOxm0C1Ltqd8154pNW"), "SameLine", "ImGui.Commands");
+                    __state__.__p_Jib3yXnm0Q9Lriu6587wXZ = sameLine_3;
+                    VL.Core.IVLNode isItemHovered_2; isItemHovered_2 = __state__.__p_GpbhwV2RfVFOauvUXDBYfR;
 
-                    ooo_555_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GpgikL9UnVDNripBUWIWeV"), "IsItemHovered", "ImGui.Queries");
-                    __state__.__p_GpbhwV2RfVFOauvUXDBYfR = ooo_555_qeA;
-                    _PublicChannelBrowser_.__auto.ShowTooltip_P ooo_573_qeA; ooo_573_qeA = __state__.__p_B8L3hTh23r8MsnhVc1Zgdn;
+                    isItemHovered_2 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GpgikL9UnVDNripBUWIWeV"), "IsItemHovered", "ImGui.Queries");
+                    __state__.__p_GpbhwV2RfVFOauvUXDBYfR = isItemHovered_2;
+                    _PublicChannelBrowser_.__auto.ShowTooltip_P showTooltip_2; showTooltip_2 = __state__.__p_B8L3hTh23r8MsnhVc1Zgdn;
 
-                    ooo_573_qeA = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "B8M3cAl06l3DwzzKo8Esuw"));
-                    __state__.__p_B8L3hTh23r8MsnhVc1Zgdn = ooo_573_qeA;
-                    VL.Core.IVLNode ooo_581_qeA; ooo_581_qeA = __state__.__p_CIUuwTLrCRkNZoaoMDWCdQ;
+                    showTooltip_2 = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "B8M3cAl06l3DwzzKo8Esuw"));
+                    __state__.__p_B8L3hTh23r8MsnhVc1Zgdn = showTooltip_2;
+                    VL.Core.IVLNode nextColumn_1; nextColumn_1 = __state__.__p_CIUuwTLrCRkNZoaoMDWCdQ;
 
-                    ooo_581_qeA = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CIUuwTLrCRkNZoaoMDWCdQ"), "TableNextColumn", "ImGui.Commands");
-                    __state__.__p_CIUuwTLrCRkNZoaoMDWCdQ = ooo_581_qeA;
+                    nextColumn_1 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CIUuwTLrCRkNZoaoMDWCdQ"), "TableNextColumn", "ImGui.Commands");
+                    __state__.__p_CIUuwTLrCRkNZoaoMDWCdQ = nextColumn_1;
                     stateOutput_334 = __state__;
                     // Before the first update the output is a default string channel, never null.
                     initialOutputs_335 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<string>());

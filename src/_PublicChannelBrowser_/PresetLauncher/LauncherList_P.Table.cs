@@ -22,7 +22,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                 {
                     // The initial input at index 0 is expected to be a spread of PresetItem_C. Any
                     // other type throws an InvalidCastException here.
-                    var presetViews = (global::VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)initialInputs_495[0];
+                    var presetItems = (global::VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)initialInputs_495[0];
                     __AK2xThB11YVQDeWoxT0c7E __patchState = new();
                     Send_Local_P __p = __patchState.__p_CNT1ro4ugnFN0Uzx9JobjP;
                     __p = Send_Local_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CNX5gv0dssHY1Ngw9EvtjK"));
