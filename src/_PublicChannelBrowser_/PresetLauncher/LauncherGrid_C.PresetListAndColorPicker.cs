@@ -69,8 +69,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // context rather than the button's context.
                     if (titleHasLength)
                     {
-                        // The button state is created lazily the first time the branch runs. Line
-                        // 124 writes it back even on frames where the branch is skipped, so the
+                        // The button state is created lazily the first time the branch runs. It is
+                        // written back to state even on frames where the branch is skipped, so the
                         // same button node and channel survive a title that is empty for a while.
                         if (clearState == null)
                         {
@@ -248,14 +248,14 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     ImGuiColorEditFlags thirdFlags = LauncherGrid_C.__slot_SAE74tvdsbfNAciY6jnQIU;
                     ImGuiColorEditFlags noFlags = ImGuiColorEditFlags.None;
                     // The three stored flag slots are OR-combined; adding None leaves the result
-                    // unchanged. The combined flags are written to the colour picker at line 340.
+                    // unchanged. The combined flags are written to the colour picker below.
                     ImGuiColorEditFlags colorFlags = firstFlags | secondFlags;
                     colorFlags |= thirdFlags;
                     colorFlags |= noFlags;
                     IChannel<PresetButton_C> currentChannel;
                     PresetButton_C currentButton;
                     // The button is read through its channel here, while the incoming button value
-                    // at line 198 is what gets cleared. Both are taken from the same frame's
+                    // (incoming link 1) is what gets cleared. Both are taken from the same frame's
                     // inputs.
                     global::_VL_Reactive_.Reactive.Channel._Operations_.Value<PresetButton_C>(buttonChannel, out currentChannel, out currentButton);
                     int buttonIndex;
@@ -383,7 +383,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                         customRegion.PatchCreator = csx ?? (csx = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(cug));
                         doRegion = doRegion.Update((global::VL.Core.PublicAPI.ICustomRegion)customRegion);
                         // The nodes and region are written back into the remove-colour state,
-                        // which is itself stored at line 364.
+                        // which is itself stored back into state further down.
                         removeColorState.__p_DKXGsRvvyVNN92V63zvlgS = buttonNode;
                         removeColorState.__p_U73cl9Y0ohtNevavZ267zD = separatorNode;
                         removeColorState.__customRegion_Dke0cLXnJeMPaSoibkqU6J = customRegion;

@@ -155,8 +155,8 @@ namespace _PublicChannelBrowser_.__auto
             @__v_DXnV79rqgDLOYt6JwInk54.newPatchSymbol = 50619023;
             @__v_DXnV79rqgDLOYt6JwInk54.BeginChanges();
             // The single region input is the selected module. The two outputs are a visibility
-            // flag and that module's NodeContext, at output indices 0 and 1, which lines 200 and
-            // 201 read by position.
+            // flag and that module's NodeContext, at output indices 0 and 1, which are read by
+            // position below.
             @__v_DXnV79rqgDLOYt6JwInk54.AddInput("", typeof(VL.Core.Reactive.IModule), 0, true);
             @__v_DXnV79rqgDLOYt6JwInk54.AddOutput("", typeof(bool), 0, true);
             @__v_DXnV79rqgDLOYt6JwInk54.AddOutput("", typeof(VL.Core.NodeContext), 1, true);
@@ -197,7 +197,7 @@ namespace _PublicChannelBrowser_.__auto
                 }
             });
             // Before the first update the region reports false and a default NodeContext. The
-            // popup therefore stays hidden, and IsAssigned on line 203 gates it off until a module
+            // popup therefore stays hidden, and IsAssigned below gates it off until a module
             // is chosen.
             @__v_DXnV79rqgDLOYt6JwInk54.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
             (global::System.Collections.Generic.IReadOnlyList<object> initialInputs_26, out object stateOutput_27, out global::VL.Lib.Collections.Spread<object> initialOutputs_28) =>
@@ -218,7 +218,7 @@ namespace _PublicChannelBrowser_.__auto
             var @__v_DYPwoeaxZ3obuDyIm7oXnh = @__v_Lk4OrXW3P6LiGRdmQh4yTf.Update(@__v_DXnV79rqgDLOYt6JwInk54, @__v_Pt71bWf2BFoOPDkBJPa6tb, @__v_RijqxMqPwWUPJgzeMZKYq4);
             __p_Bq4skTX4TPLORoW0sjMab4 = @__v_DYPwoeaxZ3obuDyIm7oXnh;
             // This is the same boolean channel that the ForEach region drives. It is passed to the
-            // Popup as its visibility channel on line 300, so the popup opens whenever a module is
+            // Popup as its visibility channel further down, so the popup opens whenever a module is
             // selected.
             var @__v_PjBgvjNjqe1L6fXQGSXsKP = (VL.Lib.Reactive.IChannel<bool>)@__v_DXnV79rqgDLOYt6JwInk54.OutputValues[0];
             _VL_Reactive_.Reactive.Channel._Operations_.Value<global::VL.Core.NodeContext>((VL.Lib.Reactive.IChannel<global::VL.Core.NodeContext>)@__v_DXnV79rqgDLOYt6JwInk54.OutputValues[1]
@@ -589,7 +589,7 @@ namespace _PublicChannelBrowser_.__auto
                         var @__v_NhKVB9BBjlKOLW9ZJ3Zch3 = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_HaQNlD6Fg1WOJF6O4SgbtZ;
                         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_NhKVB9BBjlKOLW9ZJ3Zch3.Inputs[0], ref fittingContext_156);
                         // The cursor position is captured before the invisible button is drawn.
-                        // SetCursorPosition on line 569 rewinds to it so the texts are laid over
+                        // SetCursorPosition further down rewinds to it so the texts are laid over
                         // the button rather than below it.
                         @__v_NhKVB9BBjlKOLW9ZJ3Zch3.Update();
                         var @__v_NhKVB9BBjlKOLW9ZJ3Zch3_outputs = @__v_NhKVB9BBjlKOLW9ZJ3Zch3.Outputs;
