@@ -297,7 +297,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             void System.IDisposable.Dispose()
             {
                 // Only the Log pin is disposed. The argument spread has no dispose call here.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IXLOmV6ZNq0N9Q1kmpA3ZE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IXLOmV6ZNq0N9Q1kmpA3ZE);
             }
         }
 
@@ -334,7 +334,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_COHSLdqznzkOkOBOOt29Ls);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_COHSLdqznzkOkOBOOt29Ls);
             }
         }
 
@@ -365,8 +365,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
             {
                 // The custom region is disposed before the Try pin it belongs to, so the region is
                 // torn down while its owning pin still exists.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_QB40Qe9L2DENC06Lwdmp6G);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QB40Qe9L2DENC06Lwdmp6G);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_QB40Qe9L2DENC06Lwdmp6G);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QB40Qe9L2DENC06Lwdmp6G);
             }
         }
         #endregion

@@ -180,7 +180,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault_Predicate<Spread<PresetButton_C>, PresetButton_C>(allButtons, noButton, isEmpty, out var buttons, out PresetButton_C freeButton);
             // When every button already holds a preset, FirstOrDefault returns the null fallback
             // and the new preset is dropped without any signal to the caller.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)freeButton, out bool isAssigned, out bool isNotAssigned);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(freeButton, out bool isAssigned, out bool isNotAssigned);
             if (isAssigned)
             {
                 // Only the first free button is changed; calling this again with the same preset

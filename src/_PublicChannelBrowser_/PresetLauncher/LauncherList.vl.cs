@@ -213,26 +213,26 @@ namespace _PublicChannelBrowser_.PresetLauncher
             finally
             {
                 // The table style is released first because it was created last.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_GXW6VCfPRnXLcev2NGNa9T);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_RQVhwFcp6MjPg9eBiqCCqK);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_FdZiOdD0HXmLuRawfRVjJa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Qr6AiviCnMaLSRdRM6HDmR);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_MjUPgVu0yirOSPSEfg33Pf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_KKqi7jd8JogNaTzVwVSYzz);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_I8Dz1DWzWTuLryvmOl86H9);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Sv98S6pJUaqLnpyLVde5D8);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Sw0iggIPFdfMqQaIwGEOFq);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_FMXQawWKBfrOd76opOpOEm);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NIl3AXCLiBXMZNQ2EhRE9l);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_LWezLIxxUE0N08MSPY5Wvj);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_PG50c7DVTgMQcBkpCH9lac);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CXtM0vx3RbFOm9A8S35kbp);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_GXW6VCfPRnXLcev2NGNa9T);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_RQVhwFcp6MjPg9eBiqCCqK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_FdZiOdD0HXmLuRawfRVjJa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Qr6AiviCnMaLSRdRM6HDmR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_MjUPgVu0yirOSPSEfg33Pf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_KKqi7jd8JogNaTzVwVSYzz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_I8Dz1DWzWTuLryvmOl86H9);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Sv98S6pJUaqLnpyLVde5D8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Sw0iggIPFdfMqQaIwGEOFq);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_FMXQawWKBfrOd76opOpOEm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NIl3AXCLiBXMZNQ2EhRE9l);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_LWezLIxxUE0N08MSPY5Wvj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_PG50c7DVTgMQcBkpCH9lac);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CXtM0vx3RbFOm9A8S35kbp);
                 // Regions are disposed after their owning nodes. A region that never ran is still
                 // null at this point.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__customRegion_RQVhwFcp6MjPg9eBiqCCqK);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__customRegion_FdZiOdD0HXmLuRawfRVjJa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__customRegion_Qr6AiviCnMaLSRdRM6HDmR);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__customRegion_Sv98S6pJUaqLnpyLVde5D8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__customRegion_RQVhwFcp6MjPg9eBiqCCqK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__customRegion_FdZiOdD0HXmLuRawfRVjJa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__customRegion_Qr6AiviCnMaLSRdRM6HDmR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__customRegion_Sv98S6pJUaqLnpyLVde5D8);
             }
         }
         

@@ -46,13 +46,13 @@ namespace _PublicChannelBrowser_.PresetLauncher
                 // Fields are disposed in a different order than they are copied; keep this order
                 // when adding fields. Each call is shielded, so a failure in one field's disposal
                 // does not stop the remaining fields from being disposed.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_TmHL9nt1L6CMqPH632qF6u);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_P3x0yHxLlqtLavHxtCravV);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_AzoPk9o5BfwN9TsMxzcIsQ);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Q6VESmSAapUPKO5NIri69f);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_AHTniz5pUEbN0Cd03PpN6r);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_IGhHJDvcH4kNzXa8x26dGe);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Ur0naCwTX0wNLyQyGu9K7s);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_TmHL9nt1L6CMqPH632qF6u);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_P3x0yHxLlqtLavHxtCravV);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_AzoPk9o5BfwN9TsMxzcIsQ);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Q6VESmSAapUPKO5NIri69f);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_AHTniz5pUEbN0Cd03PpN6r);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_IGhHJDvcH4kNzXa8x26dGe);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Ur0naCwTX0wNLyQyGu9K7s);
             }
         }
     }

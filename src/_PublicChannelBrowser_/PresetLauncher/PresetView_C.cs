@@ -1064,31 +1064,31 @@ namespace _PublicChannelBrowser_.PresetLauncher
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_APcZ3f3JDHJM0iYb0Naz7u);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NCkE6KzTCacPByaRJvpFKG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_N2W3u3P165rLx7vbboRUOj);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_HCYrzcdhInrPHRaSIQSAel);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_C9Psomd9DppPhtEe7QWlBx);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_J6yadfTlpuUM1ZfCfyJmko);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Nv7XirFOjRlLNBEYFzyf5Y);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CD5y0yOUFFCQJJn3Zujigp);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_PDSCNmzPrBiOeiDamaIAaj);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BTumsiV8vu4MUYGH0Ybo9p);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Rp95w97h01hOmauxDkZAI9);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_J9sLv0glRegPChSMKLqpjZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JsRtYCsjpwaMdwT7Xqm4i4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DkRaej4oLXnMbf06LCzowI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_HAcldaqkhXwQA2xfEedgTM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_ISa3X4HcRZoNuEiNX9TESU);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Pm303Z7gPbsM2qElx9O4im);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Ps0wc1YjlD4QcgCcCus2DM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CzTiyGG6peOOoxsGBlB3Jx);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_O2dRnHqoFjANVxfajiYfi7);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__monadicValue_V0gU5LV3X3mNO8BXhdCIvV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__customRegion_NCkE6KzTCacPByaRJvpFKG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__monadicValue_SP53x9eiY9xOrfNLMaYPHl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__monadicValue_RtQm3knkdeCLvdxifdRdfY);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__monadicValue_CUhmTbMltbNMbVC7M2SfbW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_APcZ3f3JDHJM0iYb0Naz7u);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NCkE6KzTCacPByaRJvpFKG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_N2W3u3P165rLx7vbboRUOj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_HCYrzcdhInrPHRaSIQSAel);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_C9Psomd9DppPhtEe7QWlBx);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_J6yadfTlpuUM1ZfCfyJmko);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Nv7XirFOjRlLNBEYFzyf5Y);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CD5y0yOUFFCQJJn3Zujigp);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_PDSCNmzPrBiOeiDamaIAaj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BTumsiV8vu4MUYGH0Ybo9p);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Rp95w97h01hOmauxDkZAI9);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_J9sLv0glRegPChSMKLqpjZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JsRtYCsjpwaMdwT7Xqm4i4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DkRaej4oLXnMbf06LCzowI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_HAcldaqkhXwQA2xfEedgTM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_ISa3X4HcRZoNuEiNX9TESU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Pm303Z7gPbsM2qElx9O4im);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Ps0wc1YjlD4QcgCcCus2DM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CzTiyGG6peOOoxsGBlB3Jx);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_O2dRnHqoFjANVxfajiYfi7);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_V0gU5LV3X3mNO8BXhdCIvV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__customRegion_NCkE6KzTCacPByaRJvpFKG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_SP53x9eiY9xOrfNLMaYPHl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_RtQm3knkdeCLvdxifdRdfY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_CUhmTbMltbNMbVC7M2SfbW);
                 // Branch states are disposed even when a branch never ran. Their fields may be
                 // null in that case.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__if_QjvA1GneCZ3PwMaLWKoG79);
@@ -1528,9 +1528,9 @@ namespace _PublicChannelBrowser_.PresetLauncher
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__customRegion_DeIyaTmcp1tMOUMQwFBgQZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DeIyaTmcp1tMOUMQwFBgQZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CxS2CUHciI4MgYNPeDSbR6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__customRegion_DeIyaTmcp1tMOUMQwFBgQZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DeIyaTmcp1tMOUMQwFBgQZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CxS2CUHciI4MgYNPeDSbR6);
             }
 
         }
@@ -1577,10 +1577,10 @@ namespace _PublicChannelBrowser_.PresetLauncher
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_MzPQeJAvhDlPcX9M0aVVGe);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_GSzLMN9zyF3L1MlPffZCKA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DTOJ4a8lf1kPXyZK7RwZoH);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NztcygBmHHeMIYr4xJSyNr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_MzPQeJAvhDlPcX9M0aVVGe);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_GSzLMN9zyF3L1MlPffZCKA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DTOJ4a8lf1kPXyZK7RwZoH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NztcygBmHHeMIYr4xJSyNr);
             }
 
         }
@@ -1614,10 +1614,10 @@ namespace _PublicChannelBrowser_.PresetLauncher
             }
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BWZn8BFXBFTO2C7WvDzzcm);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NljFLSBDJqFO1pnxsUJG6e);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_KXQInLBBxIsPUBbSqaerfH);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__monadicValue_SoFH3IMUCULOYM8OZCCPfi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BWZn8BFXBFTO2C7WvDzzcm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NljFLSBDJqFO1pnxsUJG6e);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_KXQInLBBxIsPUBbSqaerfH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_SoFH3IMUCULOYM8OZCCPfi);
             }
         }
 

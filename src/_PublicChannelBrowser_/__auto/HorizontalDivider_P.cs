@@ -246,10 +246,10 @@ namespace _PublicChannelBrowser_.__auto
                 // Each child is disposed through the shielded helper, so one failing dispose does
                 // not stop the remaining ones. Null fields from a default instance go through the
                 // same call.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AJzOwEw5JivM18ZyEPeomi);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Jo2X20F8mTfP766UMfyeaw);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CmZKJ4VeXJgPT7TqwIo9hG);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_G3qwOMbbiHzQOp4817JEAs);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_AJzOwEw5JivM18ZyEPeomi);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Jo2X20F8mTfP766UMfyeaw);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_CmZKJ4VeXJgPT7TqwIo9hG);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_G3qwOMbbiHzQOp4817JEAs);
             }
         }
 

@@ -704,21 +704,21 @@ namespace _PublicChannelBrowser_.__auto
             }
             finally
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_SUEpr9pTVJnL8ngkvgYxfZ);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_UWZizAJk6RMMoHOSw8VOuY);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_BhmD6YN26NaMc1oQn6Xsgo);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_Lqsy3ILrKY3OIh7Vo80Sqc);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_HLn1XihZJ9dMDXWnZjoduV);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_IvbbxL6Vl3ONdwqi3HOWXG);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_SETHxlOpTqcM3fgkZsPkYD);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_UjKsE33GCQBQXrLSPg52Yo);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_GYxXfJp9DOJNPMq0URwEm8);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_MiWyVuezfMjPb8JaQh3K2O);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_LtcQ2dn4oMxMTmkdaPcT14);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_ABhNVaCYVIgLxdPSQMG5PK);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_FXWL6kKplLwPQYV4bZgzKa);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_APzVN1XEliHM7ZHPz4DQKZ);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_VUfw5hSEUgZM2nrQx7rhbZ);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_SUEpr9pTVJnL8ngkvgYxfZ);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_UWZizAJk6RMMoHOSw8VOuY);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BhmD6YN26NaMc1oQn6Xsgo);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Lqsy3ILrKY3OIh7Vo80Sqc);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_HLn1XihZJ9dMDXWnZjoduV);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_IvbbxL6Vl3ONdwqi3HOWXG);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_SETHxlOpTqcM3fgkZsPkYD);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_UjKsE33GCQBQXrLSPg52Yo);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_GYxXfJp9DOJNPMq0URwEm8);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_MiWyVuezfMjPb8JaQh3K2O);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_LtcQ2dn4oMxMTmkdaPcT14);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_ABhNVaCYVIgLxdPSQMG5PK);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_FXWL6kKplLwPQYV4bZgzKa);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_APzVN1XEliHM7ZHPz4DQKZ);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_VUfw5hSEUgZM2nrQx7rhbZ);
             }
         }
 
