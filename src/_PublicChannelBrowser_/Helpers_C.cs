@@ -24,13 +24,12 @@ namespace _PublicChannelBrowser_
 					var typeHub = (IChannelHub)incomingLinks_768[1];
 					_ = (IChannelHub)incomingLinks_768[2];
 					_ = (string)incomingLinks_768[3];
-					var incomingPath = (string)incomingLinks_768[4];
+					var path = (string)incomingLinks_768[4];
 					// Restores this popup's persisted state. Incoming link 4 is the channel path
 					// shown in the Path field, and links 2 and 3 are read only to check their
 					// types.
 					var __state = CompilationHelper.Restore<__FO4GfWLNGQFL0JlGHbuqq5>(stateInput_766, nc_123);
 					var title = Helpers_C.__slot_R2uHpieF0JKQKIRPbwu7DY;
-					var path = incomingPath;
 					var type = __state.type;
 					var cancelLabel = Helpers_C.__slot_Ru706Ltxg3IMFQa6NDJ5o1;
 					var cancelKey = Helpers_C.__slot_SjWMlVs7zcpM8Cu0keRZpa;
@@ -123,11 +122,9 @@ namespace _PublicChannelBrowser_
 					CompilationHelper.ReadPin(__outputPins_5[1], out System.Boolean typeEdited);
 					CompilationHelper.ReadPin(__outputPins_5[2], out System.String newType);
 					var disabledContextIn = typeInputContext;
-					var typeText = newType;
 					// Emptiness of the Type field text as returned this frame.
-					_CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(typeText, out var typeEmpty);
-					var pathText = newPath;
-					_CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(pathText, out var pathEmpty);
+					_CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(newType, out var typeEmpty);
+					_CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(newPath, out var pathEmpty);
 					// True when either field is empty. It drives the disabled wrapper around the
 					// apply region, which keeps the confirm action disabled until both fields hold
 					// text.
