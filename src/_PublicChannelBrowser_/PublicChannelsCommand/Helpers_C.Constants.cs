@@ -26,7 +26,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static Stride.Core.Mathematics.Vector2 __v_JKIQVZZGlJKOb5eoVRX7ro = new Stride.Core.Mathematics.Vector2(0f, 0f);
         public static Stride.Core.Mathematics.Vector2 __v_G9j0swNzPUAN1oz5Lu17QP = new Stride.Core.Mathematics.Vector2(0f, 0f);
 
-        // binding and actions regions (Helpers_C.10.cs)
+        // binding and actions regions (Helpers_C.SaveFlushAndBindingRegions.cs)
         public static Stride.Core.Mathematics.Vector2 __slot_O96B66jAn84L2DJ0uhw0V2 = new Stride.Core.Mathematics.Vector2(20f, 10f);
         public static VL.Lib.Mathematics.RectangleAnchor __v_EJJziyey5mdMw56QEW9rI9 = VL.Lib.Mathematics.RectangleAnchor.Center;
         public static ImGuiNET.ImGuiHoveredFlags __slot_EG4Fd2xQmEgO4CIunWZ460 = ImGuiNET.ImGuiHoveredFlags.None;
@@ -39,13 +39,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static VL.Lib.Primitive.ProcessLifespan __slot_IoxQKVdMrFYPBVfBca4FHz = VL.Lib.Primitive.ProcessLifespan.Short;
         public static ImGuiNET.ImGuiMouseButton __v_JyiDrhkQQuILu1Xd9pd8qp = ImGuiNET.ImGuiMouseButton.Right;
 
-        // layout of the popups (Helpers_C.11.cs)
+        // layout of the popups (Helpers_C.BindingDialogRegions.cs)
         public static VL.Lib.Mathematics.RectangleAnchor __v_Og9AB51rkTEPTssfh1743N = VL.Lib.Mathematics.RectangleAnchor.TopLeft;
         public static VL.Lib.Mathematics.RectangleAnchor __v_EP7858FhrjUNDz1Y3korcS = VL.Lib.Mathematics.RectangleAnchor.TopLeft;
         public static bool __slot_CSPvjYPWj6rO8nS8B3G0rJ = true;
         public static Stride.Core.Mathematics.Vector2 __slot_LEHnE05uakCMFO37sbfj29 = new Stride.Core.Mathematics.Vector2(0.2f, 0.2f);
 
-        // add popup (Helpers_C.12.cs, Helpers_C.13.cs)
+        // add popup (Helpers_C.AddAndEditPopupRegions.cs, Helpers_C.AddPopupAndRemoveRegions.cs)
         public static Stride.Core.Mathematics.Vector2 __slot_JTLgjA99qxgO61BzxxyJUz = new Stride.Core.Mathematics.Vector2(3f, 0f);
         public static ImGuiNET.ImGuiChildFlags __v_UCT48gUpW5jOeVBEZAdUgF = ImGuiNET.ImGuiChildFlags.AutoResizeY;
         public static ImGuiNET.ImGuiWindowFlags __v_ErSwAn4GJfxL7nuSlLm26H = ImGuiNET.ImGuiWindowFlags.None;
@@ -65,7 +65,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static string __slot_CYYYpDGwZ6TPXgVy0pIijX = ".";
         public static System.StringComparison __v_VECOhHaR7xMOrkKM7h3q3l = System.StringComparison.Ordinal;
 
-        // actions menu (Helpers_C.14.cs)
+        // actions menu (Helpers_C.ActionsMenu.cs)
         public static string __slot_JyBDGsMrWAAOI03B3H3UzM = "Color...";
         public static string __slot_U0zqZei9qgqPmTB6FcgnYY = "Copy Path";
         public static string __slot_AHtVcDMMYvDNTaMD5GMDJf = "Copy Values";
@@ -84,7 +84,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static VL.Lib.Reactive.IChannel<bool> __v_SZv95fBEWAYMeZXAwI773D = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
         public static VL.Lib.Reactive.IChannel<bool> __v_AGvKns6yc8GMMsVdeQNiaj = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
 
-        // actions menu: its Add menu and Edit item (Helpers_C.15.cs)
+        // actions menu: its Add menu and Edit item (Helpers_C.ActionsMenuAddAndEditItems.cs)
         public static string __slot_IlKZXcMxX5oMKM4ygj5jdq = "Add";
         public static string __slot_ILFKUA7mOz6MWKfiueg0Od = "Edit...";
         public static string __slot_NeldzRrW7Z1NBzkV9MXXss = "Add Channel...";
@@ -94,7 +94,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static VL.Lib.Reactive.IChannel<bool> __v_MINIAo0dwJEPdWcK6sj47Z = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
         public static VL.Lib.Reactive.IChannel<bool> __v_K31qcOfnfodQUsRHve6Dwf = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
 
-        // file load/save and the binding dialog (Helpers_C.16.cs, Helpers_C.9.cs)
+        // file load/save and the binding dialog (Helpers_C.LoadSaveAndDialogCreation.cs, Helpers_C.MenuFileStatesAndWriteChannelList.cs)
         public static VL.Lib.Text.Encodings __v_F9S4y2lUVjGPiUSetJJIfk = VL.Lib.Text.Encodings.Default;
         public static VL.Lib.Text.Encodings __v_GuQWABpoTb7QJUa6HQBFHZ = VL.Lib.Text.Encodings.Default;
         public static VL.Lib.Text.Encodings __v_UXS29VPynjvPapR09dbDls = VL.Lib.Text.Encodings.Default;
@@ -102,7 +102,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static string __slot_FHckW2k2mWKMUwTCIaYSbo = "Channels";
         public static VL.Core.Reactive.ChannelHubFolder __slot_AyIZ2Ky5ibeNb0owB7tAuo = new VL.Core.Reactive.ChannelHubFolder();
 
-        // start values of the channels created in __Create__ (Helpers_C.3.cs)
+        // start values of the channels created in __Create__ (Helpers_C.CreateState.cs)
         public static _PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R __v_LDM1rhqPJDbNB678kKt9JH = null;
         public static _PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R __v_OSniUxQnZVlL98ADEWW6qA = null;
         public static Stride.Core.Mathematics.Vector2 __v_H3f8A7Grsg2NzqQRiMpIXB = new Stride.Core.Mathematics.Vector2(0f, 0f);
