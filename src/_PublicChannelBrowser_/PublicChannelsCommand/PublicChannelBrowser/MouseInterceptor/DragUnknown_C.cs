@@ -80,7 +80,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 		public DragUnknown_C Do_([VL.Core.Import.PinAttribute(Name="Channel")] VL.Lib.Reactive.IChannel<IState> Channel_In, [VL.Core.Import.PinAttribute(Name="Notifications")] VL.Lib.IO.Notifications.INotification Notifications_In, [VL.Core.Import.PinAttribute(Name="Stack")] System.Collections.Generic.List<VL.Lib.IO.Notifications.INotification> Stack_In, [VL.Core.Import.PinAttribute(Name="Threshold")] [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.01", false)] float Threshold_In, [VL.Core.Import.PinAttribute(Name="Scroll")] VL.Lib.Reactive.IChannel<ScrollData_R> Scroll_In, [VL.Core.Import.PinAttribute(Name="Filter Mouse")] [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Filter_Mouse_In) 
 		{
 			var nc_14 = __GetContext__();
-			var stateInput_1 = Channel_In;
+			var stateChannel = Channel_In;
 			var inputs_2 = Notifications_In;
 			var incomingLinks_3 = Stack_In;
 			var @__p_Fi2QobMuShTQAXPoVCsxZI = this.__p_Fi2QobMuShTQAXPoVCsxZI;
@@ -152,7 +152,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 				// A release hands the channel back to Idle. The code does not return here, so the
 				// movement checks below still run in the same call and may set the channel again.
 				IState __state__ = Idle_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ThEgRChnHK6KRjUPJoCzwk"));
-				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateInput_1, __state__, "", true, out var _);
+				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateChannel, __state__, "", true, out var _);
 			}
 			// Stack_In is the same list the region appended to above, so the current notification
 			// is already in it. If it was empty before this call, the first positioned entry is
@@ -162,14 +162,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(first, out var isAssigned, out var _);
 			// With no positioned notification on the stack, the start point falls back to the zero
 			// vector.
-			var d = isAssigned ? first.PositionInWorldSpace : default(Stride.Core.Mathematics.Vector2);
+			var startPoint = isAssigned ? first.PositionInWorldSpace : default(Stride.Core.Mathematics.Vector2);
 			_CoreLibBasics_.Primitive.Object._Operations_.CastAs<VL.Lib.IO.Notifications.NotificationWithPosition>(Notifications_In, default(VL.Lib.IO.Notifications.NotificationWithPosition), out var current, out var success_11);
 			// A current notification without a position (for example a key event) counts as the
 			// start point, so the delta is zero and no state change follows.
-			var p = success_11 ? current.PositionInWorldSpace : d;
+			var currentPoint = success_11 ? current.PositionInWorldSpace : startPoint;
 			// The delta runs from the start to the current point, reversed. The sign is dropped
 			// below, so only its magnitude per axis matters.
-			var delta = d - p;
+			var delta = startPoint - currentPoint;
 			_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(delta, out var deltaX, out var deltaY);
 			var absX = System.Math.Abs(deltaX);
 			// The slot is refreshed from the pin on every call, so both comparisons below always
@@ -184,7 +184,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 				// Horizontal movement past the threshold leaves this state for Idle rather than a
 				// horizontal drag state.
 				IState __state__ = Idle_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EOmfA9IefOxOzukB43fkH4"));
-				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateInput_1, __state__, "", true, out var _);
+				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateChannel, __state__, "", true, out var _);
 			}
 			var absY = System.Math.Abs(deltaY);
 			var gt_1 = absY > __slot_Ia6VhtOLugpL39CzSW7rrv;

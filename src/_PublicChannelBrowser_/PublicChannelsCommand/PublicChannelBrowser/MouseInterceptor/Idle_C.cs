@@ -61,7 +61,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
         public Idle_C Do_([global::VL.Core.Import.Pin(Name = "Channel")] global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> Channel_In, [global::VL.Core.Import.Pin(Name = "Notifications")] global::VL.Lib.IO.Notifications.INotification Notifications_In, [global::VL.Core.Import.Pin(Name = "Stack")] global::System.Collections.Generic.List<global::VL.Lib.IO.Notifications.INotification> Stack_In, [global::VL.Core.Import.Pin(Name = "Threshold")] float Threshold_In, [global::VL.Core.Import.Pin(Name = "Scroll")] global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> Scroll_In, [global::VL.Core.Import.Pin(Name = "Filter Mouse"), global::VL.AppServices.CompilerServices.SerializedDefaultValue("True")] bool Filter_Mouse_In)
         {
             global::VL.Core.NodeContext nodeContext = __GetContext__();
-            global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> state = Channel_In;
+            global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> stateChannel = Channel_In;
             global::VL.Lib.IO.Notifications.INotification notification = Notifications_In;
             global::VL.Lib.IO.Notifications.INotification inotification = null;
             global::VL.Lib.IO.Notifications.INotification AsMouseDown = default(global::VL.Lib.IO.Notifications.INotification);
@@ -114,7 +114,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
                 global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState> channelOut = default(global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>);
                 // Publishing the next state through the channel is the transition; Idle itself
                 // stays unchanged and is still returned.
-                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>, global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>(state, NextState, Id, safe, out channelOut);
+                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>, global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>(stateChannel, NextState, Id, safe, out channelOut);
                 // The stack is reset to hold only the pressing notification, so the next state
                 // starts from the press event alone. The caller's list is changed in place.
                 Stack_In.Clear();
