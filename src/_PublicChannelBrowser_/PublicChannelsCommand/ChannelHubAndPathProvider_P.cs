@@ -120,7 +120,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     // service.
                     _CoreLibBasics_.System.Application.IServiceProvider._Operations_.GetService<VL.Core.Reactive.IChannelHub>((System.IServiceProvider)__fromPatch__.Services, out VL.Core.Reactive.IChannelHub __fromClosure__);
                     stateOutput = __restore__;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __fromClosure__ });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __fromClosure__ });
                 }
             };
 
@@ -144,7 +144,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     _ = (VL.Core.AppHost)initialInputs[0];
                     var __close__ = new __LbVSNJWw2WbQaiRnCn78ix();
                     stateOutput = __close__;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             };
 

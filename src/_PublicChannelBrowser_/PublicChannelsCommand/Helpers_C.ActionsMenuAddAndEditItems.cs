@@ -114,7 +114,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__p_PMA0lNew9uvOL0uJKL04He = item;
                     stateOutput = state;
                     // This patch produces no outputs, so an empty spread is returned.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             /// <summary>
@@ -196,7 +196,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__p_GYv1Tuu1P3CL788puel1Ks = firstItem;
                     state.__p_Rg0udokpSLWNQXhfq7kens = secondItem;
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             /// <summary>
@@ -233,7 +233,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     secondItem = VL.AppServices.CompilationHelper.CreateNodeById(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Rg0udokpSLWNQXhfq7kens"), "MenuItem", "ImGui.Widgets");
                     state.__p_Rg0udokpSLWNQXhfq7kens = secondItem;
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             /// <summary>
@@ -266,7 +266,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     item = VL.AppServices.CompilationHelper.CreateNodeById(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PMM1zXan1wsUW7tSUC16Va"), "MenuItem", "ImGui.Widgets");
                     state.__p_PMA0lNew9uvOL0uJKL04He = item;
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             internal void __Dispose__2(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -333,7 +333,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     comment = _CoreLibBasics_.Control.Comment_P.Create(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JthlFXystDZNQ4mmm0rgBc"));
                     state.__p_JtzbQOmtjEHOJ7ctq9vkPg = comment;
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

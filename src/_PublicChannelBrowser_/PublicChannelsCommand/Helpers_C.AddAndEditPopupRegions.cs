@@ -46,7 +46,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     stateOutput_514 = restored;
                     // This returns an empty output spread, because the state has no initial
                     // outputs.
-                    initialOutputs_515 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    initialOutputs_515 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }
@@ -84,7 +84,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __p_T4RfxXyU0ZRLiBGpKwGWS7 = _CoreLibBasics_.Control.OnOpen_P.Create(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "T4VokQuO3DPNnDOfOaYTF2"));
                     restored.__p_T4RfxXyU0ZRLiBGpKwGWS7 = __p_T4RfxXyU0ZRLiBGpKwGWS7;
                     stateOutput_581 = restored;
-                    initialOutputs_582 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    initialOutputs_582 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }
@@ -122,7 +122,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __p_I9KGPjDInR5NKNhg133sEH = _CoreLibBasics_.Control.Changed_P<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(on, if_I9KGPjDInR5NKNhg133sEH);
                     restored.__p_I9KGPjDInR5NKNhg133sEH = __p_I9KGPjDInR5NKNhg133sEH;
                     stateOutput_612 = restored;
-                    initialOutputs_613 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    initialOutputs_613 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }
@@ -158,7 +158,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     // not seen until the next call.
                     _VL_Reactive_.Reactive.Channel._Operations_.Value<Stride.Core.Mathematics.Vector2>(link_pfpe6gFLDtkN5Ak3b7rD7L, out __latest__, out latestValue);
                     stateOutput_643 = restored;
-                    outputs_644 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {latestValue});
+                    outputs_644 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {latestValue});
                 }
             }
             
@@ -187,7 +187,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     stateOutput_659 = restored;
                     // The initial output is a default Vector2, so downstream readers have a value
                     // before the first update reads the channel.
-                    initialOutputs_660 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()});
+                    initialOutputs_660 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()});
                 }
             }
             
@@ -208,7 +208,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     var calculateValue = restored.__p_SeA0a6fgHxjOs11PNjebH2.Update((VL.ImGui.Context)null, latestValue, link_cV4zJWPjJNZMb9BCpcbYOW, out var args);
                     restored.__p_SeA0a6fgHxjOs11PNjebH2 = calculateValue;
                     stateOutput_679 = restored;
-                    outputs_680 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    outputs_680 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }
@@ -231,7 +231,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __p_SeA0a6fgHxjOs11PNjebH2 = _PublicChannelBrowser_.PublicChannelsCommand.Helpers.AddChannel_P.Create(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "SeW6a5tfXqpZp98BGpsgJ6"));
                     restored.__p_SeA0a6fgHxjOs11PNjebH2 = __p_SeA0a6fgHxjOs11PNjebH2;
                     stateOutput_693 = restored;
-                    initialOutputs_694 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    initialOutputs_694 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }
@@ -253,7 +253,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     var calculateValue = restored.__p_P98G72VhdW3M6AaaWl2d0W.Update((VL.ImGui.Context)null, latestValue, link_cV4zJWPjJNZMb9BCpcbYOW, out var args);
                     restored.__p_P98G72VhdW3M6AaaWl2d0W = calculateValue;
                     stateOutput_713 = restored;
-                    outputs_714 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    outputs_714 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }
@@ -276,7 +276,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __p_P98G72VhdW3M6AaaWl2d0W = _PublicChannelBrowser_.PublicChannelsCommand.Helpers.AddFolder_P.Create(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "P99N48SzuI6R9SkiXk1a7T"));
                     restored.__p_P98G72VhdW3M6AaaWl2d0W = __p_P98G72VhdW3M6AaaWl2d0W;
                     stateOutput_727 = restored;
-                    initialOutputs_728 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    initialOutputs_728 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }
@@ -335,7 +335,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     // next call would start from the old state.
                     restored.__p_E9hBCxHsgsoLq8dBBBiXAe = calculateValue;
                     stateOutput_749 = restored;
-                    outputs_750 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
+                    outputs_750 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
                 }
             }

@@ -229,7 +229,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__if_FSWBi4Q7kjbLkaY3vqGWRV = __if_Reposition__;
                     
                     stateOutput_381 = state;
-                    outputs_382 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs_382 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
@@ -319,7 +319,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__p_LfCHDE6vNyRNN96iSr6tKV = __link_Group_Scrollable__Node__;
                     
                     stateOutput_404 = state;
-                    outputs_405 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs_405 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
@@ -379,7 +379,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__p_SCbtS9p1cvsLBbvXyTRfqm = __input_Do__;
                     
                     stateOutput_424 = state;
-                    outputs_425 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs_425 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
@@ -404,7 +404,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<bool>, bool>(IN_incomingLinks_2, __Constructor_StringInput__, __Var_Bool_StringInput__, __local_isCachingChannel__, out var __OutputVar_1__);
                     
                     stateOutput_446 = state;
-                    outputs_447 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs_447 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
@@ -433,7 +433,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     var state = new Helpers_C.__QDnJ1K7GHZXMGsEGoQAlk3();
                     
                     stateOutput_460 = state;
-                    initialOutputs_461 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    initialOutputs_461 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
@@ -467,7 +467,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__p_SCbtS9p1cvsLBbvXyTRfqm = __input_Do__;
                     
                     stateOutput_469 = state;
-                    initialOutputs_470 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    initialOutputs_470 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
@@ -507,7 +507,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__p_QnQ3YwChE8UQOSvr8qewyR = __input_Dialog__;
                     
                     stateOutput_483 = state;
-                    outputs_484 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs_484 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
         }

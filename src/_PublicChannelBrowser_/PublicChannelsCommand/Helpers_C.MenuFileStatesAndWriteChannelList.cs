@@ -541,7 +541,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
           stateOutput_67 = state;
           // The region produces no outputs. Its only effect is the file write and the state
           // update.
-          outputs_68 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+          outputs_68 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
         }
       }
     }

@@ -35,7 +35,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     wu = _VL_CoreLib_IO_.IO.FileWriter_P.Create(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Bi7Ij3TkpeRJ45nXTaBXLs"));
                     dd.__p_Bi9Gm6DgbzSM16wDXbKCDp = wu;
                     stateOutput_129 = dd;
-                    initialOutputs_130 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs_130 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -109,7 +109,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                         im = im + 1;
                     }
                     stateOutput_170 = ij;
-                    outputs_171 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs_171 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -129,7 +129,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     _ = (System.Reactive.Unit)initialInputs_192[0];
                     Helpers_C.__UPorTCBt19JMuTVP5mM2so dd = new Helpers_C.__UPorTCBt19JMuTVP5mM2so();
                     stateOutput_193 = dd;
-                    initialOutputs_194 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs_194 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -182,7 +182,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     dy.__p_UgDMcZRuPCJPHTCjrGjxYm = ro;
                     dy.__p_AIe3G2tuvYcNq6SviICNMi = rw;
                     stateOutput_206 = dy;
-                    outputs_207 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{(object)rm, (object)se});
+                    outputs_207 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{(object)rm, (object)se});
                 }
             }
             
@@ -212,7 +212,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     wj = VL.AppServices.CompilationHelper.CreateNodeById(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AIy2F7ugrQhPm5QxcIWYDw"), "GetFontSize", "ImGui.Queries");
                     dd.__p_AIe3G2tuvYcNq6SviICNMi = wj;
                     stateOutput_236 = dd;
-                    initialOutputs_237 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{(object)false, (object)_CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault()});
+                    initialOutputs_237 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{(object)false, (object)_CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault()});
                 }
             }
             
@@ -401,7 +401,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     ss.__p_S1orjDwymJ4QVrf7n0tQmf = uq;
                     ss.__if_AMT3yMFlDKpL8dW1sjzzRC = vb;
                     stateOutput_311 = ss;
-                    outputs_312 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs_312 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -505,7 +505,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         /// </summary>
         private static Spread<object> NoOutputs()
         {
-            return (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+            return VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
         }
 
         /// <summary>
@@ -1660,7 +1660,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     stateOutput = state.With(Owner.__GetContext__().IsImmutable, regularFont, boldFont, headerFont, fonts);
                     // The region was declared with one output of type Spread<FontConfig> at index
                     // 0, so this spread holds exactly one element.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { output });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { output });
                 }
             }
 
@@ -1684,7 +1684,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     // Before the first update runs, the output is an empty font spread. The ImGui
                     // layer can then start with no custom fonts instead of reading a missing
                     // value.
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<FontConfig>() });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<FontConfig>() });
                 }
             }
         }

@@ -418,7 +418,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 										_System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeByName(factory, requestedTypeName, out factory, out System.Type channelType);
 										_VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateChannelOfType(channelType, out VL.Lib.Reactive.IChannel<object> newChannel);
 										tryStateOutput = tryBodyState;
-										tryOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { newChannel });
+										tryOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { newChannel });
 									}
 								}
 							);
@@ -441,7 +441,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 									{
 										var tryBodyState = new __JDFc9NXDbDoPzQPJnVd1b9();
 										tryCreateStateOutput = tryBodyState;
-										tryInitialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<object>() });
+										tryInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<object>() });
 									}
 								}
 							);
@@ -677,7 +677,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 										addState.__p_KmefNTKH34OLMAFGJresAk = addKeyNode;
 									}
 									addStateOutput = addState;
-									addOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)addTriggered });
+									addOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)addTriggered });
 								}
 							}
 						);
@@ -707,7 +707,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 									createdAddKey = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KmefNTKH34OLMAFGJresAk"), "IsKeyPressed", "ImGui.Queries");
 									newAddState.__p_KmefNTKH34OLMAFGJresAk = createdAddKey;
 									addCreateStateOutput = newAddState;
-									addInitialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)(false) });
+									addInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)(false) });
 								}
 							}
 						);
@@ -841,7 +841,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 						}
 						stateOutput = state;
 						// The body has no outputs.
-						outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+						outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
 					}
 				}
 			);
@@ -909,7 +909,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 						createdCancelKey = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NWRbdZaLz5cAoEEl2lHPXP"), "IsKeyPressed", "ImGui.Queries");
 						newState.__p_NWSkmFqGf7yLeROu1rTPLB = createdCancelKey;
 						createStateOutput = newState;
-						initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+						initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
 					}
 				}
 			);

@@ -285,7 +285,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                         restoredState_50.__p_IrmweJJZLgzPXYfDgvsHkm = nl_fs_132;
                     }
                     stateOutput_48 = restoredState_50;
-                    outputs_49 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { nl_e972d1fa9fd1d443af16b5fc3b609d77 });
+                    outputs_49 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { nl_e972d1fa9fd1d443af16b5fc3b609d77 });
                 });
                 
                 // The disposer restores the state and disposes it. The nested nodes and channel are
@@ -313,7 +313,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     nl_7211dd6e_203 = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IrmweJJZLgzPXYfDgvsHkm"), "IsKeyPressed", "ImGui.Queries");
                     restoredState_191.__p_IrmweJJZLgzPXYfDgvsHkm = nl_7211dd6e_203;
                     stateOutput_189 = restoredState_191;
-                    initialOutputs_190 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                    initialOutputs_190 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 });
                 
                 // The disabled flag is the result of the empty check. The context that comes out
@@ -418,7 +418,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 }
                 stateOutput_14 = restoredState_100;
                 // The outer region declares no outputs, so this spread is always empty.
-                outputs_15 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                outputs_15 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
             });
             
             inline_108.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput_144, global::System.Collections.Generic.IReadOnlyList<object> inputs_145) =>
@@ -450,7 +450,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 state_63.__p_VG1RXrLHvZkNCtgo8pyiYN = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VG3SLsVMwLkWPqzp9uekGI"), "CloseCurrentPopup", "ImGui.Commands");
                 state_63.__p_COsSVTAWwuvLcSPZjpdDRi = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "COsSVTAWwuvLcSPZjpdDRi"), "IsKeyPressed", "ImGui.Queries");
                 stateOutput_65 = state_63;
-                initialOutputs_66 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                initialOutputs_66 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
             });
             
             // The region is passed as the body of the child window. The child window's size comes

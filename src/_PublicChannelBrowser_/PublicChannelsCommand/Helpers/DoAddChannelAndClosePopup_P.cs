@@ -288,7 +288,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     stateOutput = __regionState__;
                     // The one output slot is left empty here. The region's declared context output
                     // is read from the custom region in Update, not from this spread.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             }
 
@@ -314,7 +314,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 {
                     var __regionState__ = new __S26EGqwwHvRMgCdsdUFLWm();
                     stateOutput = __regionState__;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             }
         }

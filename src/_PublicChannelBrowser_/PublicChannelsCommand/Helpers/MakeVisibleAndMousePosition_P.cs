@@ -168,7 +168,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 }
                 
                 stateOut = state_37;
-                outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[] { call_76, call_38 });
+                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[] { call_76, call_38 });
               }
             };
             
@@ -204,7 +204,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 initialState = state_37;
                 // Until the first message arrives, the outputs hold a default vector and false, so
                 // the popup stays hidden before any message.
-                initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[] { _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false });
+                initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[] { _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false });
               }
             };
             call_2 = call_2.Update(region_1, call_0, call_4);

@@ -101,7 +101,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     var computeState = VL.AppServices.CompilationHelper.Restore<__VypMkd73GxAMPEg18C9EQE>(stateInput, vs);
                     var Visibility = __slot_T9UX5GP3grrOsXR0Xl6tYv;
                     stateOutput = computeState;
-                    outputs = ((VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{Visibility, Messages}));
+                    outputs = (VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{Visibility, Messages}));
                 }
             };
             // The disposer has nothing to release because the state holds no resources.
@@ -124,7 +124,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     var Messages = ((Stride.Core.Mathematics.Vector2)initialInputs[0]);
                     var computeState = new __VypMkd73GxAMPEg18C9EQE();
                     stateOutput = computeState;
-                    initialOutputs = ((VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{false, _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()}));
+                    initialOutputs = (VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{false, _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()}));
                     return;
                 }
             };

@@ -144,7 +144,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 					}
 					stateOutput = state;
 					// The region produces no outputs, so an empty spread is returned.
-					outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+					outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
 				}
 			}
 
@@ -168,7 +168,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 					textNode = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UJGvN7Ot10rBIiHkQadw6c"), "Text (Wrapped)", "ImGui.Widgets");
 					state.__p_UJHmR1Sx32fLThXqSpxe5j = textNode;
 					stateOutput = state;
-					initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+					initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
 				}
 			}
 		}

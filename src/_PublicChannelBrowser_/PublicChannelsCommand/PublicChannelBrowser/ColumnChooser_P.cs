@@ -211,7 +211,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
 
                     stateOutput = state;
                     // This region exposes no outputs, so an empty spread is returned.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -235,7 +235,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                     state.__p_Dc9gS7hrn9ONE0sCHdK2my = _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.ColumnChooser.Buttons_Multiple_P.Create(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Dc1tU7iug6KQM9kXPeO9ta"), Label_3);
 
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -363,7 +363,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                     }
 
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -404,7 +404,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                     state.__p_FLWJkDxwdt3ObwOfUVjHsw = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FLTHxPlpfv6CnrHdYHrDug"));
 
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -98,7 +98,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 					// item and it is kept across calls until someone clears it.
 					stack_4.Add(notifications_5);
 					stateOutput_9 = state_11;
-					outputs_10 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { notifications_5 });
+					outputs_10 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { notifications_5 });
 				}
 			};
 			void @DisposePatch_Fi2QobMuShTQAXPoVCsxZI(object stateInput_15, System.Collections.Generic.IReadOnlyList<object> inputs_16)
@@ -118,7 +118,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 					stateOutput_20 = state_23;
 					// On creation the region output holds a single null slot until the first
 					// update runs.
-					initialOutputs_21 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+					initialOutputs_21 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
 				}
 			};
 			__customRegion_Fi2QobMuShTQAXPoVCsxZI.newPatchSymbol = 55116161;
