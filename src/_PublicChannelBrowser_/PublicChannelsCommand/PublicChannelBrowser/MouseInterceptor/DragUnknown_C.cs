@@ -188,14 +188,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
 			}
 			var absY = System.Math.Abs(deltaY);
 			var gt_1 = absY > __slot_Ia6VhtOLugpL39CzSW7rrv;
-			var stateInput_2 = Channel_In;
 			// The vertical check runs last. When both axes exceed the threshold, or a release and
 			// a vertical move arrive together, DragY is the last value written to the channel in
 			// this call.
 			if (gt_1)
 			{
 				IState __state__ = DragY_C.Create(nc_14.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EyIb2Mp5cuWQb3DgrRkKzv"));
-				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateInput_2, __state__, "", true, out var _);
+				_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<IState>, IState>(stateChannel, __state__, "", true, out var _);
 			}
 			// The instance is always returned unchanged. State transitions happen only through the
 			// channel, never through the return value.

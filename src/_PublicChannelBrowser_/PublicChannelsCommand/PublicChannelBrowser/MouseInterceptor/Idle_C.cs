@@ -69,11 +69,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
             // The cast to INotification succeeds for any non-null notification, so Is is false
             // only for null input.
             _CoreLibBasics_.Primitive.Object._Operations_.CastAs<global::VL.Lib.IO.Notifications.INotification>((object)notification, inotification, out AsMouseDown, out Is);
-            bool filterMouse = Filter_Mouse_In;
             bool And = default(bool);
             // With Filter Mouse false, mouse presses are ignored entirely and only touch presses
             // can start a drag.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Is, filterMouse, out And);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Is, Filter_Mouse_In, out And);
             bool IsMouseDown = default(bool);
             if (And)
             {
@@ -98,11 +97,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Mous
             {
                 IsTouchDown = false;
             }
-            bool mouseDown = IsMouseDown;
-            bool touchDown = IsTouchDown;
             // A non-short-circuit or is used, but both flags have already been computed, so the
             // order does not matter.
-            bool pressed = (mouseDown | touchDown);
+            bool pressed = (IsMouseDown | IsTouchDown);
             global::VL.Lib.IO.Notifications.INotification Value = Notifications_In;
             if (pressed)
             {
