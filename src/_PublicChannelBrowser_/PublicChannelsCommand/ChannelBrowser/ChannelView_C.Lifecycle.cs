@@ -8,7 +8,7 @@ using VL.Lib.Reactive;
 
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser;
 
-// The constructors, Dispose and __With__ of ChannelView_C, and the node-state classes its Update (ChannelView_C.2.cs)
+// The constructors, Dispose and __With__ of ChannelView_C, and the node-state classes its Update (ChannelView_C.Update.cs)
 // keeps between frames; no piece held them.
 public sealed partial class ChannelView_C
 {
