@@ -257,10 +257,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __p_LCZRSO6VjWtPdMTjuunZUC = outPin_54;
             var context_56 = context_57;
             var view_manager_59 = View_Manager_In;
-            bool isClear_67;
-            global::VL.Lib.Reactive.IChannel<Vector2> pan_68;
-            global::VL.Lib.Reactive.IChannel<Vector2> zoom_69;
-            View_Manager_In.Split(out isClear_67, out pan_68, out zoom_69);
+            bool viewChanged_67;
+            global::VL.Lib.Reactive.IChannel<Vector2> renamePopup_68;
+            global::VL.Lib.Reactive.IChannel<Vector2> saveAsPopup_69;
+            View_Manager_In.Split(out viewChanged_67, out renamePopup_68, out saveAsPopup_69);
             bool isAdhoc_70;
             View_Manager_In.IsAdhocView(out isAdhoc_70);
             var outPin_60 = __p_E4UPdMNju8MMSVZvMyHREA;
@@ -297,21 +297,21 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             colorTheme_73.Split(out Background_regular_77, out Background_Hinted_78, out Background_Inactive_79, out Background_Hightlight_80, out Background_Warning_81, out Background_Error_82, out Backround_NoData_83, out Accent_84, out Icon_Color_85, out IconSelected_Color_86, out IconMarked_Color_87);
             var x_74 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Inactive_79;
             var x_89 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_regular_77;
-            bool context_92;
-            // The save button's enabled state hinges on this: isClear AND NOT isAdhoc, ORed with
-            // isAdhoc on the next line. With isClear=false and isAdhoc=false the result is false,
+            bool changedNotAdhoc_92;
+            // The save button's enabled state hinges on this: viewChanged AND NOT isAdhoc, ORed with
+            // isAdhoc on the next line. With viewChanged=false and isAdhoc=false the result is false,
             // so its NOT is true and goes to the save region's Disabled node.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.ANDNOT(isClear_67, isAdhoc_70, out context_92);
-            bool view_manager_93;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(context_92, isAdhoc_70, out view_manager_93);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.ANDNOT(viewChanged_67, isAdhoc_70, out changedNotAdhoc_92);
+            bool changedOrAdhoc_93;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(changedNotAdhoc_92, isAdhoc_70, out changedOrAdhoc_93);
             // Icon_Idle is stored as the theme's marked color and passed as the idle color to
             // every button.
             Icon_Idle = IconMarked_Color_87;
             var icon_idle_90 = IconMarked_Color_87;
-            bool isClear_94;
+            bool saveDisabled_94;
             // This is the flag handed to the first Disabled region. It is true only when the view
-            // is neither clear nor ad hoc.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(view_manager_93, out isClear_94);
+            // is neither changed nor ad hoc.
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(changedOrAdhoc_93, out saveDisabled_94);
             var y_95 = __p_LDhYhe42eSgM5h6dzCXoDv;
             VL.ImGui.IStyle style_91 = null;
             // The region object persists across frames. It is rebuilt only after __Create__ or
@@ -337,16 +337,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             newCustomRegion.AddIncomingLink(typeof(Stride.Core.Mathematics.Color4), 14);
             newCustomRegion.SetInputValues(System.Array.Empty<object>());
             // The order of this array must match the AddIncomingLink indices above and the casts
-            // in SaveRegionUpdate. Slots 8 and 9 both carry context_92, and slot 11 carries
-            // view_manager_93.
-            newCustomRegion.SetIncomingLinkValues(new object[] { view_manager_59, zoom_69, isAdhoc_70, IconDim_63, x_74, colorTheme_73, picture_40, x_89, context_92, context_92, Background_Warning_81, view_manager_93, icon_idle_90, Background_Hinted_78, Background_Hightlight_80 });
+            // in SaveRegionUpdate. Slots 8 and 9 both carry changedNotAdhoc_92, and slot 11 carries
+            // changedOrAdhoc_93.
+            newCustomRegion.SetIncomingLinkValues(new object[] { view_manager_59, saveAsPopup_69, isAdhoc_70, IconDim_63, x_74, colorTheme_73, picture_40, x_89, changedNotAdhoc_92, changedNotAdhoc_92, Background_Warning_81, changedOrAdhoc_93, icon_idle_90, Background_Hinted_78, Background_Hightlight_80 });
             newCustomRegion.EndChanges();
             // The delegates are reassigned every frame so that they point at this frame's closure,
             // which carries the current Owner and NodeContext.
             newCustomRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.SaveRegionUpdate);
             newCustomRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.SaveRegionDispose);
             newCustomRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.SaveRegionCreate);
-            y_95 = y_95.Update(newCustomRegion, context_56, style_91, isClear_94, out var ctx_65);
+            y_95 = y_95.Update(newCustomRegion, context_56, style_91, saveDisabled_94, out var ctx_65);
             __p_LDhYhe42eSgM5h6dzCXoDv = y_95;
             var x_114 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Inactive_79;
             var x_115 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_regular_77;
@@ -378,9 +378,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             CompilationHelper.ReadPin<Context>(outputs_109[0], out context_105);
             __p_JiUssIN4o8WLa1dNVtk4Iz = outPin_103;
             var context_104 = context_105;
-            bool isClear_110;
-            // The revert region is disabled whenever the view is not clear.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isClear_67, out isClear_110);
+            bool revertDisabled_110;
+            // The revert region is disabled whenever the view has not changed.
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(viewChanged_67, out revertDisabled_110);
             var y_111 = __p_TxAdURbfrvlP5l0S2EzsOa;
             VL.ImGui.IStyle style_116 = null;
             var newCustomRegion2 = __customRegion_TxAdURbfrvlP5l0S2EzsOa ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
@@ -398,14 +398,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             newCustomRegion2.AddIncomingLink(typeof(global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewManager_C), 8);
             newCustomRegion2.AddIncomingLink(typeof(Stride.Core.Mathematics.Color4), 9);
             newCustomRegion2.SetInputValues(System.Array.Empty<object>());
-            // The order must match the casts in RevertRegionUpdate. Slot 7 (context_92) gates the
-            // revert, so revert only acts when isClear is set and isAdhoc is not.
-            newCustomRegion2.SetIncomingLinkValues(new object[] { IconDim_63, x_114, x_115, icon_idle_90, context_92, Background_Hinted_78, picture_46, context_92, view_manager_47, Background_Warning_81 });
+            // The order must match the casts in RevertRegionUpdate. Slot 7 (changedNotAdhoc_92) gates the
+            // revert, so revert only acts when viewChanged is set and isAdhoc is not.
+            newCustomRegion2.SetIncomingLinkValues(new object[] { IconDim_63, x_114, x_115, icon_idle_90, changedNotAdhoc_92, Background_Hinted_78, picture_46, changedNotAdhoc_92, view_manager_47, Background_Warning_81 });
             newCustomRegion2.EndChanges();
             newCustomRegion2.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.RevertRegionUpdate);
             newCustomRegion2.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.RevertRegionDispose);
             newCustomRegion2.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.RevertRegionCreate);
-            y_111 = y_111.Update(newCustomRegion2, context_104, style_116, isClear_110, out var ctx_118);
+            y_111 = y_111.Update(newCustomRegion2, context_104, style_116, revertDisabled_110, out var ctx_118);
             __p_TxAdURbfrvlP5l0S2EzsOa = y_111;
             var min_119 = __p_OfkrCkLFZcYL6SY6pFxGfq;
             var flags_120 = __v_SzwKj0HncirOgI7MgPNx9o;
@@ -1643,7 +1643,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var warningColor = (Color4)incomingLinks[9];
                     var state = CompilationHelper.Restore<__J9YkXhtYt9iNbvTrVxvwFk>(stateInput, NodeContext);
                     Color4 iconColor;
-                    // highlightIcon (context_92) chooses between the warning color and the idle
+                    // highlightIcon (changedNotAdhoc_92) chooses between the warning color and the idle
                     // color for the revert icon.
                     _CoreLibBasics_.Control._Operations_.Switch_Boolean<Color4>(highlightIcon, warningColor, idleColor, out iconColor);
                     var button = state.__p_PmbD6eT6IbEMW3c42v2vRZ;
