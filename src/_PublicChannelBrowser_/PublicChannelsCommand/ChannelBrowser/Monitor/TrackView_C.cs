@@ -285,27 +285,27 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var atotransitions = transitions;
             // Both layers are reset before the loop, so transitions from the previous frame never
             // carry over into this frame's drawing.
-            var nextTransitions = past_Layer.Reset();
-            var nextCurrentLayer = current_Layer.Reset();
+            var resetPastLayer = past_Layer.Reset();
+            var resetCurrentLayer = current_Layer.Reset();
             var transform = Transform_In;
-            var itransitionLayers = nextTransitions;
-            var itransitionLayers_1 = nextCurrentLayer;
+            var loopPastLayer = resetPastLayer;
+            var loopCurrentLayer = resetCurrentLayer;
             var index = 0;
             // Each transition is appended to both layers. The active transition at the current
             // time is passed along with it, and the time window, both time values and the
             // transform are passed too.
             foreach (var td in atotransitions)
             {
-                var @out = itransitionLayers;
-                var current_Layer_1 = itransitionLayers_1;
-                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TrackView._Operations_.AppendTransition(timeWindow, td, @out, current_Layer_1, transitionAtTime, value, time, transform);
-                var atoutput = itransitionLayers;
-                var atcurrent_Layer_1 = itransitionLayers_1;
-                itransitionLayers = (atoutput);
-                itransitionLayers_1 = (atcurrent_Layer_1);
+                var past_Layer_0 = loopPastLayer;
+                var current_Layer_1 = loopCurrentLayer;
+                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TrackView._Operations_.AppendTransition(timeWindow, td, past_Layer_0, current_Layer_1, transitionAtTime, value, time, transform);
+                var atpast_Layer_0 = loopPastLayer;
+                var atcurrent_Layer_1 = loopCurrentLayer;
+                loopPastLayer = (atpast_Layer_0);
+                loopCurrentLayer = (atcurrent_Layer_1);
                 index += 1;
             }
-            var combined = itransitionLayers;
+            var appendedPastLayer = loopPastLayer;
             // The past colour keeps the hue and saturation of the fixed grey. Its brightness goes
             // halfway to the theme's secondary brightness and it takes the secondary alpha. With
             // grey brightness 0.76 and secondary brightness 0.2, the result is 0.48.
@@ -342,17 +342,17 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var show_Handles_In = Show_Handles_In;
             // The past-layer object is given the fill colours and the current-layer object the
             // base colours. The two outputs go into the main group one after the other.
-            combined.Update(pastFillColor, currentFillColor, handleFillColor, show_Handles_In, out var layer_00);
+            appendedPastLayer.Update(pastFillColor, currentFillColor, handleFillColor, show_Handles_In, out var layer_00);
             var show_Handles_In_1 = Show_Handles_In;
-            itransitionLayers_1.Update(pastBaseColor, currentBaseColor, handleBaseColor, show_Handles_In_1, out var layer_03);
-            var past_Layer_1 = itransitionLayers_1;
-            var current_Layer_2 = itransitionLayers;
+            loopCurrentLayer.Update(pastBaseColor, currentBaseColor, handleBaseColor, show_Handles_In_1, out var layer_03);
+            var current_Layer_2 = loopCurrentLayer;
+            var past_Layer_1 = loopPastLayer;
             var track_1 = Track_In;
             var transform_1 = Transform_In;
             var view_Rectangle = View_Rectangle_In;
             // Config comes before Update and GetValueRange, so the value range is computed from
             // this frame's layers, window, time and track.
-            __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.Config(past_Layer_1, current_Layer_2, window, time, track_1, transform_1, view_Rectangle));
+            __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.Config(current_Layer_2, past_Layer_1, window, time, track_1, transform_1, view_Rectangle));
             __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.Update());
             __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.GetValueRange(out var valueRange));
             var value_20 = Transform_In;
