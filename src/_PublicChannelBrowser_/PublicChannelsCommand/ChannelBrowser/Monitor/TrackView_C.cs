@@ -296,13 +296,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // transform are passed too.
             foreach (var td in atotransitions)
             {
-                var past_Layer_0 = loopPastLayer;
-                var current_Layer_1 = loopCurrentLayer;
-                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TrackView._Operations_.AppendTransition(timeWindow, td, past_Layer_0, current_Layer_1, transitionAtTime, value, time, transform);
-                var atpast_Layer_0 = loopPastLayer;
-                var atcurrent_Layer_1 = loopCurrentLayer;
-                loopPastLayer = (atpast_Layer_0);
-                loopCurrentLayer = (atcurrent_Layer_1);
+                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TrackView._Operations_.AppendTransition(timeWindow, td, loopPastLayer, loopCurrentLayer, transitionAtTime, value, time, transform);
                 index += 1;
             }
             var appendedPastLayer = loopPastLayer;
@@ -339,25 +333,19 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             __slot_IZ5VLDiI1wSL5gDguXhbec = handleColor;
             var handleBaseColor = handleColor;
             _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(handleBaseColor, alpha_02, out var handleFillColor);
-            var show_Handles_In = Show_Handles_In;
             // The past-layer object is given the fill colours and the current-layer object the
             // base colours. The two outputs go into the main group one after the other.
-            appendedPastLayer.Update(pastFillColor, currentFillColor, handleFillColor, show_Handles_In, out var layer_00);
-            var show_Handles_In_1 = Show_Handles_In;
-            loopCurrentLayer.Update(pastBaseColor, currentBaseColor, handleBaseColor, show_Handles_In_1, out var layer_03);
+            appendedPastLayer.Update(pastFillColor, currentFillColor, handleFillColor, Show_Handles_In, out var layer_00);
+            loopCurrentLayer.Update(pastBaseColor, currentBaseColor, handleBaseColor, Show_Handles_In, out var layer_03);
             var current_Layer_2 = loopCurrentLayer;
             var past_Layer_1 = loopPastLayer;
-            var track_1 = Track_In;
-            var transform_1 = Transform_In;
-            var view_Rectangle = View_Rectangle_In;
             // Config comes before Update and GetValueRange, so the value range is computed from
             // this frame's layers, window, time and track.
-            __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.Config(current_Layer_2, past_Layer_1, window, time, track_1, transform_1, view_Rectangle));
+            __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.Config(current_Layer_2, past_Layer_1, window, time, Track_In, Transform_In, View_Rectangle_In));
             __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.Update());
             __p_EtLx52bvSsePdNZnEn3aV8 = (__p_EtLx52bvSsePdNZnEn3aV8.GetValueRange(out var valueRange));
-            var value_20 = Transform_In;
             // The inverse transform maps the cursor from pixels into track space, where x is time.
-            _CoreLibBasics_._3D.Matrix._Operations_.Invert(value_20, out var invertedMatrix);
+            _CoreLibBasics_._3D.Matrix._Operations_.Invert(Transform_In, out var invertedMatrix);
             var nextDevice = __p_CYfAdwWESnPMkCfTQyopqb;
             var mouseLayer = default(VL.Skia.ILayer);
             var cursorPixelPos = default(Stride.Core.Mathematics.Vector2);
