@@ -367,7 +367,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var offsetX_106 = default(float);
             // SameLine with offset 0 and spacing -1 places the next widget on the same row with
             // the default spacing. Each button is followed by this same hover-then-SameLine pair.
-            var keepDistance_107 = (float)-1;
+            var keepDistance_107 = -1f;
             var inputs_108 = outPin_103.Inputs;
             CompilationHelper.WritePin<Context>(inputs_108[0], ref context_102);
             CompilationHelper.WritePin<float>(inputs_108[1], ref offsetX_106);
@@ -422,7 +422,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var context_125 = context_123;
             var outPin_126 = __p_Cg12QxaYtLtNQ5tddt0hku;
             var offsetX_129 = default(float);
-            var keepDistance_130 = (float)-1;
+            var keepDistance_130 = -1f;
             var inputs_131 = outPin_126.Inputs;
             CompilationHelper.WritePin<Context>(inputs_131[0], ref context_125);
             CompilationHelper.WritePin<float>(inputs_131[1], ref offsetX_129);
@@ -459,7 +459,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var context_150 = context_148;
             var outPin_151 = __p_BUeI0ak0xp7OSh7bfMQYWT;
             var offsetX_154 = default(float);
-            var keepDistance_155 = (float)-1;
+            var keepDistance_155 = -1f;
             var inputs_156 = outPin_151.Inputs;
             CompilationHelper.WritePin<Context>(inputs_156[0], ref context_150);
             CompilationHelper.WritePin<float>(inputs_156[1], ref offsetX_154);
@@ -496,7 +496,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var context_175 = context_173;
             var outPin_176 = __p_RSunKuZWKMXLASnmeApGiM;
             var offsetX_179 = default(float);
-            var keepDistance_180 = (float)-1;
+            var keepDistance_180 = -1f;
             var inputs_181 = outPin_176.Inputs;
             CompilationHelper.WritePin<Context>(inputs_181[0], ref context_175);
             CompilationHelper.WritePin<float>(inputs_181[1], ref offsetX_179);
@@ -540,7 +540,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var context_203 = context_201;
             var outPin_204 = __p_HcBjq94MwMlLXArJ0RPBoR;
             var offsetX_207 = default(float);
-            var keepDistance_208 = (float)-1;
+            var keepDistance_208 = -1f;
             var inputs_209 = outPin_204.Inputs;
             CompilationHelper.WritePin<Context>(inputs_209[0], ref context_203);
             CompilationHelper.WritePin<float>(inputs_209[1], ref offsetX_207);
@@ -595,7 +595,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var context_238 = context_236;
             var outPin_239 = __p_OTTVBBb59DPO7dinmlC6eT;
             var offsetX_242 = default(float);
-            var keepDistance_243 = (float)-1;
+            var keepDistance_243 = -1f;
             var inputs_244 = outPin_239.Inputs;
             CompilationHelper.WritePin<Context>(inputs_244[0], ref context_238);
             CompilationHelper.WritePin<float>(inputs_244[1], ref offsetX_242);

@@ -366,11 +366,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             double query3;
             double query4;
             query1.Split(out query3, out query4);
-            double query5 = (double)2;
+            double query5 = 2d;
             double query6;
             _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(query3, query5, out query6);
             VL.Lib.Mathematics.Range<double> query7 = new VL.Lib.Mathematics.Range<double>(query6, query3);
-            double query8 = (double)2;
+            double query8 = 2d;
             double query9;
             _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(query2, query8, out query9);
             // Builds the next coarser level: the window is moved to start at twice the current
@@ -515,7 +515,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // If the count is 0 the division gives infinity or NaN; the only shown caller reaches
             // this only when the queue has a head.
             global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(query4, query6, out query7);
-            int query8 = (int)1;
+            int query8 = 1;
             int query9;
             // This count plus one is computed but not used by the comparison below.
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(query5, query8, out query9);
@@ -707,7 +707,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // The minimum duration is the inverse of the rate, so 100 values per second gives 0.01
             // seconds. A rate of 0 makes this infinity, and then only the TryAgain path can accept
             // a value.
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide((double)1, query4, out query5);
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(1d, query4, out query5);
             this.Min_Duration_Of_Value = query5;
             this.Max_Values_Per_Second = Max_Values_Per_Second_In;
             int query6;
@@ -718,7 +718,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             #pragma warning disable 618
             // The queue starts with room for 4 items instead of Capacity. Values that rarely
             // change would otherwise reserve memory they never fill.
-            Queue<VL.HDE.TimedValue<T>> query8 = new Queue<VL.HDE.TimedValue<T>>((int)4);
+            Queue<VL.HDE.TimedValue<T>> query8 = new Queue<VL.HDE.TimedValue<T>>(4);
             this.our_items = query8;
             global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query9;
             // A new level has no coarser level yet. Update creates one only when a value leaves
@@ -730,7 +730,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // HalfDurationOfCombinedTimeSpan with a null partner.
             global::_CoreLibBasics_.Primitive.Object._Operations_.NULL<VL.HDE.TimedValue<T>>(out query10);
             this.Previous = query10;
-            int query11 = (int)4;
+            int query11 = 4;
             int query12;
             // This quarter of Capacity is computed but not assigned.
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.DIV(query7, query11, out query12);

@@ -71,7 +71,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             var context = this.__GetContext__();
             var input = Input_In;
       var width = Width_In;
-      int forceUpdate = (int)0;
+      int forceUpdate = 0;
       bool disposeOutputs = (bool)false;
       var cache = __cache_Vi4FDKx47lYOY9BJlVEjZq;
       if (cache is null)
