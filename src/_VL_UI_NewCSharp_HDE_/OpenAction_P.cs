@@ -174,11 +174,11 @@ namespace _VL_UI_NewCSharp_HDE_
                     var command = __slot_KfRdFXbxg88MfkODPYOvwn;
                     // Only the folders part of the split is used, so explorer is pointed at the
                     // containing directory. For a cs of C:\a\b\x.cs it receives "C:\a\b\".
-                    _CoreLibBasics_.IO.Path._Operations_.Filename_Split(filename_In, out var filename_IO, out var extension_IO, out var folders_IO);
+                    _CoreLibBasics_.IO.Path._Operations_.Filename_Split(filename_In, out var directory_IO, out var name_IO, out var extension_IO);
                     var quote__IO = "\"";
                     // Quoting keeps a folder path with spaces together as one argument; without it
                     // explorer would get the path split at each space.
-                    _CoreLibBasics_.Primitive.String._Operations_.Quote(filename_IO, quote__IO, out var filename_Result);
+                    _CoreLibBasics_.Primitive.String._Operations_.Quote(directory_IO, quote__IO, out var quotedDirectory);
                     var executor = __if_RWLAKsQ3DpGNDqhBAYHrTX.__p_JCwX4OcINkiLueiala3JtK;
                     var restart_In = "";
                     var options_In = "";
@@ -186,7 +186,7 @@ namespace _VL_UI_NewCSharp_HDE_
                     // always is true, so the runner is updated every frame the action stays
                     // selected, not only when the arguments change.
                     var always_In = true;
-                    executor = executor.Update(command, filename_Result, restart_In, options_In, del_In, always_In, out var process_Out, out var processstart_Out, out var exitcode_Out, out var starttime_Out, out var exittime_Out, out var delta_Out);
+                    executor = executor.Update(command, quotedDirectory, restart_In, options_In, del_In, always_In, out var process_Out, out var processstart_Out, out var exitcode_Out, out var starttime_Out, out var exittime_Out, out var delta_Out);
                     // In an immutable context the state is copied instead of written in place, so
                     // earlier snapshots keep the old runner reference; a new box is made only if
                     // the runner object changed.
