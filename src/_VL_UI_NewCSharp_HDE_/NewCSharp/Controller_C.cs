@@ -1366,11 +1366,11 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					// The C# folder, category and document name are derived from the active canvas
 					// id. This region re-runs whenever ActiveCanvasStream pushes a new id, so
 					// project suggestions follow the canvas that is currently focused.
-					_VL_UI_NewCSharp_HDE_.NewCSharp.Controller._Operations_.CsharpFolderAndCategory(canvasId, out VL.Lib.IO.Path folder, out string category, out string docName);
-					// All spaces are removed before the suffix is added. Example: category "My
-					// Lib" becomes "MyLib", then "MyLibUtils". Other whitespace is left as is.
-					_CoreLibBasics_.Primitive.String._Operations_.Replace(category, space, "", out string trimmedCategory);
-					_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(trimmedCategory, utilsSuffix, out string utilsProjectName);
+					_VL_UI_NewCSharp_HDE_.NewCSharp.Controller._Operations_.CsharpFolderAndCategory(canvasId, out VL.Lib.IO.Path folder, out string docName, out string category);
+					// All spaces are removed before the suffix is added. Example: document name
+					// "My Lib" becomes "MyLib", then "MyLibUtils". Other whitespace is left as is.
+					_CoreLibBasics_.Primitive.String._Operations_.Replace(docName, space, "", out string trimmedDocName);
+					_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(trimmedDocName, utilsSuffix, out string utilsProjectName);
 					// The expected utils name is passed in too, so the project list can include or
 					// mark it even before that folder exists.
 					_VL_UI_NewCSharp_HDE_.NewCSharp.Controller._Operations_.GetProjects(folder, utilsProjectName, out VL.Lib.Collections.Spread<string> projects);
@@ -1378,7 +1378,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(containsUtils, out bool noUtilsProject);
 					
 					string projectName;
-					// The "<Category>Utils" project is preferred. Failing that, the first listed
+					// The "<DocumentName>Utils" project is preferred. Failing that, the first listed
 					// project is used. With no projects at all, the name is "", which
 					// IsCreateEnabled then treats as "no project name".
 					if (noUtilsProject)
@@ -1391,10 +1391,10 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 						projectName = utilsProjectName;
 					}
 					stateOutput_52 = state;
-					// The output order is projects, name, folder, category, docName. __Create__
+					// The output order is projects, name, folder, docName, category. __Create__
 					// reads these by index 0 to 4 and casts each one, so a reorder here must be
 					// mirrored there.
-					outputs_53 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { projects, projectName, folder, category, docName });
+					outputs_53 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { projects, projectName, folder, docName, category });
 				}
 			}
 			
