@@ -763,13 +763,13 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 		[return: VL.Core.Import.PinAttribute(IsState = true)]
 		public Controller_C Info([VL.Core.Import.PinAttribute(Name = "Title")] out string Title_Out)
 		{
-			VL.Lib.Reactive.IChannel<Template_R> VL_IVLNode_71_0;
-			Template_R VL_IVLNode_71_0Value;
-			_VL_Reactive_.Reactive.Channel._Operations_.Value<Template_R>(Template, out VL_IVLNode_71_0, out VL_IVLNode_71_0Value);
+			VL.Lib.Reactive.IChannel<Template_R> templateChannel;
+			Template_R template;
+			_VL_Reactive_.Reactive.Channel._Operations_.Value<Template_R>(Template, out templateChannel, out template);
 			// Only the title of the selected template is shown. The other parts are split off and
 			// discarded.
-			VL_IVLNode_71_0Value.Split(out string VL_IVLNode_71_2Title, out string VL_IVLNode_71_2Tags, out string VL_IVLNode_71_2Category, out string VL_IVLNode_71_2Description, out VL.Lib.IO.Path VL_IVLNode_71_2Info);
-			Title_Out = VL_IVLNode_71_2Title;
+			template.Split(out string title, out string description, out string titleCamel, out string content, out VL.Lib.IO.Path path);
+			Title_Out = title;
 			return this;
 		}
 		
@@ -799,13 +799,13 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 			{
 				foreach (Template_R templateItem in Templates_In)
 				{
-					templateItem.Split(out string title, out string tags, out string templateCategory, out string description, out VL.Lib.IO.Path info);
+					templateItem.Split(out string title, out string description, out string titleCamel, out string content, out VL.Lib.IO.Path path);
 					// All items share one sub-context id, so items are told apart by title and
-					// tags, not by context.
-					var item = _VL_UI_NewWizardMLib_.NewWizard.TemplatesList.SingleItemModel_R.Create(scope.NodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "OOupgQPVNFaBnNvmBJ9goI"), title, tags);
-					// Each entry is keyed by the template's category, so the chooser can group by
-					// it. Duplicate categories are allowed.
-					templatesBuilder.Add(new System.Collections.Generic.KeyValuePair<string, _VL_UI_NewWizardMLib_.NewWizard.TemplatesList.SingleItemModel_R>(templateCategory, item));
+					// description, not by context.
+					var item = _VL_UI_NewWizardMLib_.NewWizard.TemplatesList.SingleItemModel_R.Create(scope.NodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "OOupgQPVNFaBnNvmBJ9goI"), title, description);
+					// Each entry is keyed by the template's TitleCamel name, which the chooser
+					// writes into the template channel when the entry is picked.
+					templatesBuilder.Add(new System.Collections.Generic.KeyValuePair<string, _VL_UI_NewWizardMLib_.NewWizard.TemplatesList.SingleItemModel_R>(titleCamel, item));
 				}
 			}
 			finally
@@ -819,14 +819,14 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 			// The default template is found by its title. If no title matches, the first template
 			// is used. With an empty Templates_In the result depends on PickByTitleOrFirst.
 			_Operations_.PickByTitleOrFirst(Templates_In, defaultTemplateTitle, out Template_R defaultTemplate);
-			defaultTemplate.Split(out string defaultTitle, out string defaultTags, out string defaultCategory, out string defaultDescription, out VL.Lib.IO.Path defaultInfo);
+			defaultTemplate.Split(out string defaultTitle, out string defaultDescription, out string defaultTitleCamel, out string defaultContent, out VL.Lib.IO.Path defaultPath);
 			
 			var templateChannelNode = __p_KC6nWGAGtGMLPZGuedwPFK;
 			templateChannelNode = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__RRnRdKKZ1VILHmqfYK9tGn>(scope.NodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "KC6nWGAGtGMLPZGuedwPFK"), "");
 			__p_KC6nWGAGtGMLPZGuedwPFK = templateChannelNode;
 			// The template channel is seeded from the default template before the template region
 			// is wired. TemplateUpdate reads this channel's value as the lookup title.
-			templateChannelNode = templateChannelNode.SetValue(defaultCategory, "");
+			templateChannelNode = templateChannelNode.SetValue(defaultTitleCamel, "");
 			__p_KC6nWGAGtGMLPZGuedwPFK = templateChannelNode;
 			templateChannelNode = templateChannelNode.Channel_(out VL.Lib.Reactive.IChannel<string> templateChannel);
 			__p_KC6nWGAGtGMLPZGuedwPFK = templateChannelNode;
@@ -1440,12 +1440,12 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					VL.Lib.Collections.Spread<string> projectSegments = projectSegmentsBuilder.Commit();
 					_CoreLibBasics_.IO._Operations_.MakePath(projectFolder, projectSegments, out VL.Lib.IO.Path projectPath);
 					// Templates are looked up by the title coming from the template channel,
-					// falling back to the first template. Only the selected template's category
-					// feeds FindDefaultName, so the suggested filename depends on both the
+					// falling back to the first template. Only the selected template's TitleCamel
+					// name feeds FindDefaultName, so the suggested filename depends on both the
 					// template and the project folder.
 					_Operations_.PickByTitleOrFirst(templates, templateTitle, out Template_R template);
-					template.Split(out string _, out string _, out string category, out string _, out VL.Lib.IO.Path _);
-					_VL_UI_NewCSharp_HDE_.NewCSharp.Controller._Operations_.FindDefaultName(projectPath, category, out string defaultName);
+					template.Split(out string _, out string _, out string titleCamel, out string _, out VL.Lib.IO.Path _);
+					_VL_UI_NewCSharp_HDE_.NewCSharp.Controller._Operations_.FindDefaultName(projectPath, titleCamel, out string defaultName);
 					state.__pin_group_Input_In_ULuVe0CxnS3LsFXMo0EKYC = projectSegments;
 					stateOutput_90 = state;
 					// Output 0 is the suggested filename and output 1 is the chosen template.

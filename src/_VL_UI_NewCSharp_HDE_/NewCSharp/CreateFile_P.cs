@@ -67,7 +67,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             var @semicolon = __slot_K6du3bfgandPspkQaOwsLi;
             var @extension = __slot_FwguVbRivn3P5EQ4y7L4Rm;
 
-            Template_In.Split(out global::System.String @templateName, out global::System.String @templateCategory, out global::System.String @templatePrefix, out global::System.String @templateText, out global::VL.Lib.IO.Path @templateFile);
+            Template_In.Split(out global::System.String @templateName, out global::System.String @templateDescription, out global::System.String @templatePrefix, out global::System.String @templateText, out global::VL.Lib.IO.Path @templateFile);
             // The class name inside the template text is the template prefix plus "Template". Line
             // 90 looks for this exact text, so it has to match how templates spell their class.
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(@templatePrefix, @templateSuffix, out global::System.String @className);
