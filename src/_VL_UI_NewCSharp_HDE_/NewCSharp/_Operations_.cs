@@ -37,17 +37,17 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             Template_R candidate;
             foreach (Template_R template in templates)
             {
-                string part1;
-                string part2;
                 string templateTitle;
-                string part4;
+                string templateDescription;
+                string templateTitleCamel;
+                string templateContent;
                 VL.Lib.IO.Path templatePath;
-                // Only the third part of the split, the title, takes part in the match; the other
-                // parts are ignored here.
-                template.Split(out part1, out part2, out templateTitle, out part4, out templatePath);
+                // Only the third part of the split, the TitleCamel name, takes part in the match;
+                // the other parts are ignored here.
+                template.Split(out templateTitle, out templateDescription, out templateTitleCamel, out templateContent, out templatePath);
                 
                 bool isMatch;
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(templateTitle, title, out isMatch);
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(templateTitleCamel, title, out isMatch);
                 var matches = isMatch;
                 
                 // current always ends as the last template visited, so it is only used when a
