@@ -118,7 +118,7 @@ namespace _Inspector_HDE_.Inspector
             /// </summary>
             private static VL.Lib.Collections.Spread<object> NoOutputs()
             {
-                return (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                return VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
 
             /// <summary>

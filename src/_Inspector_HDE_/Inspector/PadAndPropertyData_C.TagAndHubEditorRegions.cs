@@ -49,7 +49,7 @@ namespace _Inspector_HDE_.Inspector
                     stateOutput_278 = (object)(state_283);
                     // The output order is fixed: index 0 holds the new tags and index 1 holds the
                     // empty flag. Consumers read the outputs by position.
-                    outputs_279 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { newTags_288, isEmpty_289 }));
+                    outputs_279 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { newTags_288, isEmpty_289 });
                 }
             }
 
@@ -74,7 +74,7 @@ namespace _Inspector_HDE_.Inspector
                     // Before the first update the filter reports an empty spread and a false empty
                     // flag. The flag only reflects the real filter result once UpdateTagFilter has
                     // run.
-                    initialOutputs_297 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), false }));
+                    initialOutputs_297 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), false });
                 }
             }
 
@@ -137,7 +137,7 @@ namespace _Inspector_HDE_.Inspector
                     // ImGui identity, survives to the next frame.
                     state_326.__p_IbPq8FQsMVFL1r2pkT0ERA = button_328;
                     stateOutput_319 = (object)(state_326);
-                    outputs_320 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));
+                    outputs_320 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
 
@@ -164,7 +164,7 @@ namespace _Inspector_HDE_.Inspector
                     button_363 = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IbVl6YTmHKOD2j0ywV0CEA"), "Button", "ImGui.Widgets");
                     state_362.__p_IbPq8FQsMVFL1r2pkT0ERA = button_363;
                     stateOutput_359 = (object)(state_362);
-                    initialOutputs_360 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));
+                    initialOutputs_360 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
         }
@@ -231,7 +231,7 @@ namespace _Inspector_HDE_.Inspector
                         state_42.__customRegion_D7Zywe6Nd3CNmde9W5aMdp = __customRegion_45;
                         state_42.__p_D7Zywe6Nd3CNmde9W5aMdp = p_46;
                         stateOutput_38 = (object)(state_42);
-                        outputs_39 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));
+                        outputs_39 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                         return;
                     }
                 }
@@ -255,7 +255,7 @@ namespace _Inspector_HDE_.Inspector
                         p_54 = p_54.Update(dataHub_41, enabled_40, ctx_55, labelWidth_56, expanded_57, out ctx_0);
                         state_53.__p_IrgUKbCp7J7OEC0I2TDGAP = p_54;
                         stateOutput_51 = (object)(state_53);
-                        outputs_52 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));
+                        outputs_52 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                         return;
                     }
                 }
@@ -281,7 +281,7 @@ namespace _Inspector_HDE_.Inspector
                     p_70 = DataHubEditor_P.Create(nc_61.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IroRIoRl7L2LEH6P4JBAUK"));
                     state_69.__p_IrgUKbCp7J7OEC0I2TDGAP = p_70;
                     stateOutput_66 = (object)(state_69);
-                    initialOutputs_67 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));
+                    initialOutputs_67 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                     return;
                 }
             }
@@ -306,7 +306,7 @@ namespace _Inspector_HDE_.Inspector
                     p_80 = global::_VL_ImGui_.ImGui.Commands.SetItemWidth_P.Create(nc_61.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "D7Lcyw2Vh6GElso1U4rCxe"));
                     state_79.__p_D7Zywe6Nd3CNmde9W5aMdp = p_80;
                     stateOutput_76 = (object)(state_79);
-                    initialOutputs_77 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));
+                    initialOutputs_77 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                     return;
                 }
             }
@@ -327,7 +327,7 @@ namespace _Inspector_HDE_.Inspector
                     var node_name_text_95 = (IChannel<string>)(incomingLinks_101[5]);
                     var state_104 = CompilationHelper.Restore<__DDXVcmvZPVPMIfhGLcBpkK>(stateInput_99, nc_61);
                     stateOutput_102 = (object)(state_104);
-                    outputs_103 = (VL.Lib.Collections.Spread<object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>()));
+                    outputs_103 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                     return;
                 }
             }

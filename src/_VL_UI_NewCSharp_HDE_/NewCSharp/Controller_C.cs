@@ -1394,7 +1394,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					// The output order is projects, name, folder, docName, category. __Create__
 					// reads these by index 0 to 4 and casts each one, so a reorder here must be
 					// mirrored there.
-					outputs_53 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { projects, projectName, folder, docName, category });
+					outputs_53 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { projects, projectName, folder, docName, category });
 				}
 			}
 			
@@ -1417,7 +1417,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					// These are placeholder outputs with the same count and types as
 					// ProjectsUpdate. The casts in __Create__ run before any update, so the types
 					// must match here too.
-					initialOutputs_77 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), "", _CoreLibBasics_.IO.Path._Operations_.CreateDefault(), "", "" });
+					initialOutputs_77 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), "", _CoreLibBasics_.IO.Path._Operations_.CreateDefault(), "", "" });
 				}
 			}
 			
@@ -1450,7 +1450,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					stateOutput_90 = state;
 					// Output 0 is the suggested filename and output 1 is the chosen template.
 					// __Create__ casts them by index into Filename and Template.
-					outputs_91 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { defaultName, template });
+					outputs_91 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { defaultName, template });
 				}
 			}
 			
@@ -1476,7 +1476,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					stateOutput_115 = state;
 					// Output 1 must be a Template_R and not null, because __Create__ casts it
 					// immediately after the region is set up.
-					initialOutputs_116 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", Template_R.CreateDefault() });
+					initialOutputs_116 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", Template_R.CreateDefault() });
 				}
 			}
 			
@@ -1654,7 +1654,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					state.__if_UOXe3PBdI6UOQGg9wLybPD = projectCheckState;
 					state.__if_FsWVokA39tnOThx77c0iJN = fileCheckState;
 					stateOutput_178 = state;
-					outputs_179 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { projectWarning, filenameWarning });
+					outputs_179 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { projectWarning, filenameWarning });
 				}
 			}
 			
@@ -1684,7 +1684,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					_ = (string)initialInputs_237[5];
 					var state = new __VWxAnKQYuwsOwNdHDTjzTH();
 					stateOutput_238 = state;
-					initialOutputs_239 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", "" });
+					initialOutputs_239 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", "" });
 				}
 			}
 		}
@@ -1721,7 +1721,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					// The close flag comes from a constant set to true. Any run of this region
 					// therefore asks the wizard to close, while OpenActionCreate starts it at
 					// false.
-					outputs_60 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { close });
+					outputs_60 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { close });
 				}
 			}
 			
@@ -1746,7 +1746,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 					stateOutput_79 = state;
 					// The initial output is false so that Update does not report Close before
 					// CreateFile has run.
-					initialOutputs_80 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+					initialOutputs_80 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
 				}
 			}
 		}
