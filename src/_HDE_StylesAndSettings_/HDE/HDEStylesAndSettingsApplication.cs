@@ -172,23 +172,17 @@ namespace _HDE_StylesAndSettings_
             /// </summary>
             public static void CreateDefault(out VL.Core.Viewer.Styles Output_Out)
             {
-            var would_result_in_pad_or_ignore_3 = _HDE_StylesAndSettings_.HDE.Styles.Styles._Operations_.CreateDefault();
-            var @as = would_result_in_pad_or_ignore_3;
-            Output_Out = @as;
+            Output_Out = _HDE_StylesAndSettings_.HDE.Styles.Styles._Operations_.CreateDefault();
             }
             
             public static void CreateDefault(out _HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C Output_Out)
             {
-            var would_result_in_pad_or_ignore_5 = _HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.CreateDefault();
-            var @as = would_result_in_pad_or_ignore_5;
-            Output_Out = @as;
+            Output_Out = _HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.CreateDefault();
             }
             
             public static void CreateDefault(out _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C Output_Out)
             {
-            var would_result_in_pad_or_ignore_7 = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.CreateDefault();
-            var @as = would_result_in_pad_or_ignore_7;
-            Output_Out = @as;
+            Output_Out = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.CreateDefault();
             }
             
             /// <summary>
@@ -196,9 +190,7 @@ namespace _HDE_StylesAndSettings_
             /// </summary>
             public static void CreateDefault(out _HDE_StylesAndSettings_.HDE.Styles.VVVVTheme_C Output_Out)
             {
-            var would_result_in_pad_or_ignore_9 = _HDE_StylesAndSettings_.HDE.Styles.VVVVTheme_C.CreateDefault();
-            var @as = would_result_in_pad_or_ignore_9;
-            Output_Out = @as;
+            Output_Out = _HDE_StylesAndSettings_.HDE.Styles.VVVVTheme_C.CreateDefault();
             }
             
             /// <summary>
@@ -207,9 +199,7 @@ namespace _HDE_StylesAndSettings_
             /// </summary>
             public static void CreateDefault(out VL.UI.Core.Settings Output_Out)
             {
-            var would_result_in_pad_or_ignore_11 = _HDE_StylesAndSettings_.HDE.Settings.Settings._Operations_.CreateDefault();
-            var @as = would_result_in_pad_or_ignore_11;
-            Output_Out = @as;
+            Output_Out = _HDE_StylesAndSettings_.HDE.Settings.Settings._Operations_.CreateDefault();
             }
             
             /// <summary>
@@ -218,10 +208,7 @@ namespace _HDE_StylesAndSettings_
             /// </summary>
             public static void CreateDefault(out VL.UI.Core.DIPHelpers Output_Out)
             {
-            VL.UI.Core.DIPHelpers would_result_in_pad_or_ignore_13;
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<VL.UI.Core.DIPHelpers>(out would_result_in_pad_or_ignore_13);
-            var @as = would_result_in_pad_or_ignore_13;
-            Output_Out = @as;
+            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<VL.UI.Core.DIPHelpers>(out Output_Out);
             }
     }
 }
