@@ -8,14 +8,12 @@ namespace _VL_UI_About_
     {
         public static void CreateDefault(out _VL_UI_About_.About.AboutCommand_C Output_Out)
         {
-            var Output__0__ = _VL_UI_About_.About.AboutCommand_C.CreateDefault();
-            Output_Out = Output__0__;
+            Output_Out = _VL_UI_About_.About.AboutCommand_C.CreateDefault();
         }
 
         public static void CreateDefault(out _VL_UI_About_.About.AboutContent_C Output_Out)
         {
-            var Output__0__ = _VL_UI_About_.About.AboutContent_C.CreateDefault();
-            Output_Out = Output__0__;
+            Output_Out = _VL_UI_About_.About.AboutContent_C.CreateDefault();
         }
 
         /// <summary>
@@ -24,14 +22,12 @@ namespace _VL_UI_About_
         /// </summary>
         public static void CreateDefault(out _VL_UI_About_.About.AboutContent.License_R Output_Out)
         {
-            var Output__0__ = _VL_UI_About_.About.AboutContent.License_R.CreateDefault();
-            Output_Out = Output__0__;
+            Output_Out = _VL_UI_About_.About.AboutContent.License_R.CreateDefault();
         }
 
         public static void CreateDefault(out _VL_UI_About_.About.AboutContent.AboutPack_R Output_Out)
         {
-            var Output__0__ = _VL_UI_About_.About.AboutContent.AboutPack_R.CreateDefault();
-            Output_Out = Output__0__;
+            Output_Out = _VL_UI_About_.About.AboutContent.AboutPack_R.CreateDefault();
         }
     }
 }
