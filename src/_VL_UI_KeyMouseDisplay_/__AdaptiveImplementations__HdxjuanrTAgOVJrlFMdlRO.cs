@@ -24,9 +24,7 @@ namespace _VL_UI_KeyMouseDisplay_
     {
         public static void CreateDefault(out System.String Output_Out)
         {
-            System.String var__Create_Default__Out_Out = _CoreLibBasics_.Primitive.String._Operations_.CreateDefault();
-            
-            Output_Out = var__Create_Default__Out_Out;
+            Output_Out = _CoreLibBasics_.Primitive.String._Operations_.CreateDefault();
         }
         
         /// <summary>
@@ -35,33 +33,22 @@ namespace _VL_UI_KeyMouseDisplay_
         /// </summary>
         public static void CreateDefault(out System.Windows.Forms.KeyEventArgs Output_Out)
         {
-            System.Windows.Forms.KeyEventArgs var__Create_Default__Out_Out;
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Windows.Forms.KeyEventArgs>(out var__Create_Default__Out_Out);
-            
-            Output_Out = var__Create_Default__Out_Out;
+            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Windows.Forms.KeyEventArgs>(out Output_Out);
         }
         
         public static void CreateDefault(out VL.Skia.ILayer Output_Out)
         {
-            VL.Skia.ILayer var__Create_Default__Out_Out = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
-            
-            Output_Out = var__Create_Default__Out_Out;
+            Output_Out = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
         }
         
         public static void CreateDefault(out System.Single Output_Out)
         {
-            System.Single var__Create_Default__Out_Out;
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Single>(out var__Create_Default__Out_Out);
-            
-            Output_Out = var__Create_Default__Out_Out;
+            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Single>(out Output_Out);
         }
         
         public static void CreateDefault(out System.Windows.Forms.MouseEventArgs Output_Out)
         {
-            System.Windows.Forms.MouseEventArgs var__Create_Default__Out_Out;
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Windows.Forms.MouseEventArgs>(out var__Create_Default__Out_Out);
-            
-            Output_Out = var__Create_Default__Out_Out;
+            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Windows.Forms.MouseEventArgs>(out Output_Out);
         }
         
         /// <summary>
@@ -70,24 +57,17 @@ namespace _VL_UI_KeyMouseDisplay_
         /// </summary>
         public static void CreateDefault(out System.IObservable<System.ValueTuple<VL.Skia.ILayer, System.Single>> Output_Out)
         {
-            System.IObservable<System.ValueTuple<VL.Skia.ILayer, System.Single>> var__Create_Default__Out_Out = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.ValueTuple<VL.Skia.ILayer, System.Single>>();
-            
-            Output_Out = var__Create_Default__Out_Out;
+            Output_Out = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.ValueTuple<VL.Skia.ILayer, System.Single>>();
         }
         
         public static void CreateDefault(out Stride.Core.Mathematics.Vector2 Output_Out)
         {
-            Stride.Core.Mathematics.Vector2 var__Create_Default__Out_Out = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            
-            Output_Out = var__Create_Default__Out_Out;
+            Output_Out = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
         }
         
         public static void CreateDefault(out System.Windows.Forms.MouseButtons Output_Out)
         {
-            System.Windows.Forms.MouseButtons var__Create_Default__Out_Out;
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Windows.Forms.MouseButtons>(out var__Create_Default__Out_Out);
-            
-            Output_Out = var__Create_Default__Out_Out;
+            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<System.Windows.Forms.MouseButtons>(out Output_Out);
         }
         
         /// <summary>
@@ -99,14 +79,7 @@ namespace _VL_UI_KeyMouseDisplay_
             Stride.Core.Mathematics.Vector2 Input_2_In, 
             out Stride.Core.Mathematics.Vector2 Output_Out)
         {
-            Stride.Core.Mathematics.Vector2 var_Input_In = Input_In;
-            
-            Stride.Core.Mathematics.Vector2 var_Input_2_In = Input_2_In;
-            
-            Stride.Core.Mathematics.Vector2 var__Operator__Sub___Output;
-            _CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus(var_Input_In, var_Input_2_In, out var__Operator__Sub___Output);
-            
-            Output_Out = var__Operator__Sub___Output;
+            _CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus(Input_In, Input_2_In, out Output_Out);
         }
     }
 }
