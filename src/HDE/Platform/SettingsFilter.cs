@@ -43,12 +43,10 @@ namespace HDE.Platform
                 hasFilter = true;
                 lastFilter = Filter;
 
-                var editors = Input;
-
                 // The query is deferred: it captures this Input and Filter, and runs again each
                 // time Output is enumerated. A different Input instance is only picked up on a
                 // rebuild.
-                output = editors.Where(x =>
+                output = Input.Where(x =>
                 {
                     x.GetInfo(out var key, out var defaultValue, out var description, out var help, out var tags);
                     // The key is not searched. A null or empty Filter matches every editor.
