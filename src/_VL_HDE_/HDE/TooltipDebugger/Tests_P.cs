@@ -98,7 +98,7 @@ namespace _VL_HDE_.HDE.TooltipDebugger
 				var _Lbt6JzMrYO9Lw01fgrpa46_input_pin = (float)4;
 				// Reset is held false so the oscillator runs freely; its period of 4 gives one
 				// cycle, and so one trigger, every 4 seconds of clock time.
-				var _Lbt6JzMrYO9Lw01fgrpa46_input_pin_1 = (bool)false;
+				var _Lbt6JzMrYO9Lw01fgrpa46_input_pin_1 = false;
 				_Lbt6JzMrYO9Lw01fgrpa46 = _Lbt6JzMrYO9Lw01fgrpa46.Update(_Lbt6JzMrYO9Lw01fgrpa46_input_pin, _Lbt6JzMrYO9Lw01fgrpa46_input_pin_1);
 				
 				_Lbt6JzMrYO9Lw01fgrpa46 = _Lbt6JzMrYO9Lw01fgrpa46.GetValues(out _Lbt6JzMrYO9Lw01fgrpa46_output_pin, out _Lbt6JzMrYO9Lw01fgrpa46_output_pin_1, out _Lbt6JzMrYO9Lw01fgrpa46_output_pin_2);
@@ -107,12 +107,12 @@ namespace _VL_HDE_.HDE.TooltipDebugger
 			var _SM0Z4H8tMpzMqffZAOCLGI = __p_SM0Z4H8tMpzMqffZAOCLGI;
 			{
 				// Call MonoFlop.Update (CoreLibBasics.Control)
-				var _SM0Z4H8tMpzMqffZAOCLGI_input_pin = (bool)_Lbt6JzMrYO9Lw01fgrpa46_output_pin_1;
+				var _SM0Z4H8tMpzMqffZAOCLGI_input_pin = _Lbt6JzMrYO9Lw01fgrpa46_output_pin_1;
 				// Pulse length in seconds. With the period of 4 above, the inner oscillator runs
 				// for about 1 of every 4 seconds.
 				var _SM0Z4H8tMpzMqffZAOCLGI_input_pin_1 = (float)1;
-				var _SM0Z4H8tMpzMqffZAOCLGI_input_pin_2 = (bool)true;
-				var _SM0Z4H8tMpzMqffZAOCLGI_input_pin_3 = (bool)false;
+				var _SM0Z4H8tMpzMqffZAOCLGI_input_pin_2 = true;
+				var _SM0Z4H8tMpzMqffZAOCLGI_input_pin_3 = false;
 				_SM0Z4H8tMpzMqffZAOCLGI = _SM0Z4H8tMpzMqffZAOCLGI.Update(_SM0Z4H8tMpzMqffZAOCLGI_input_pin, _SM0Z4H8tMpzMqffZAOCLGI_input_pin_1, _SM0Z4H8tMpzMqffZAOCLGI_input_pin_2, _SM0Z4H8tMpzMqffZAOCLGI_input_pin_3, out var _SM0Z4H8tMpzMqffZAOCLGI_output_pin, out var _SM0Z4H8tMpzMqffZAOCLGI_output_pin_1);
 				
 				// The inner state is restored on every call, even when the pulse is low, so a
@@ -145,7 +145,7 @@ namespace _VL_HDE_.HDE.TooltipDebugger
 						{
 							// Call LFO.Update (CoreLibBasics.Animation)
 							var _VzLqYVrFt0YP34RCwPNC54_input_pin = (float)1;
-							var _VzLqYVrFt0YP34RCwPNC54_input_pin_1 = (bool)false;
+							var _VzLqYVrFt0YP34RCwPNC54_input_pin_1 = false;
 							_VzLqYVrFt0YP34RCwPNC54 = _VzLqYVrFt0YP34RCwPNC54.Update(_VzLqYVrFt0YP34RCwPNC54_input_pin, _VzLqYVrFt0YP34RCwPNC54_input_pin_1);
 							
 							float _VzLqYVrFt0YP34RCwPNC54_output_pin;
