@@ -211,7 +211,8 @@ namespace _VL_UI_Settings_.Settings
 
         
         /// <summary>
-        /// Keys are the exact field names; any other key yields null, including the static slots.
+        /// Keys are the element ids of the fields, which are not always the field names; any other
+        /// key yields null, including the static slots.
         /// </summary>
         protected override System.Object __ReadProperty__(string key)
         {
