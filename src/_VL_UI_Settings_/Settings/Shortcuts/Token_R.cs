@@ -75,33 +75,28 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
         [ShowCategory]
         public Token_R Split([Pin(Name="String")] out string String_Out, [Pin(Name="IsKey")] out bool IsKey_Out)
         {
-            var xString = String;
-            var xIsKey = IsKey;
-            var xThis = this;
-            String_Out = xString;
-            IsKey_Out = xIsKey;
-            return xThis;
+            String_Out = String;
+            IsKey_Out = IsKey;
+            return this;
         }
 
         [return: Pin(IsState = true)]
         public Token_R __Create__([Pin(Name="Node Context", Visibility=VL.Model.PinVisibility.Optional)] NodeContext Node_Context, [Pin(Name="String")] string String_In, [Pin(Name="IsKey")] bool IsKey_In)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var xThis = this;
             String = String_In;
             IsKey = IsKey_In;
-            return xThis;
+            return this;
         }
 
         [Smell(SymbolSmell.ImportOnly)]
         [return: Pin(IsState = true)]
         public Token_R __CreateDefault__()
         {
-            var xThis = this;
             // The default token is an empty string that is not a key.
             String = "";
             IsKey = false;
-            return xThis;
+            return this;
         }
 
         public void Dispose()
