@@ -131,17 +131,17 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
 
         internal Token_R __WITH__(string String, bool IsKey)
         {
-            var xThis = this;
+            var result = this;
             
             // A copy is made only when a value differs; with equal values the same instance comes
             // back, so callers can compare by reference to see whether anything changed.
             if (String != this.String || IsKey != this.IsKey)
             {
-                xThis = new Token_R(this);
-            	xThis.String = String;
-                xThis.IsKey = IsKey;
+                result = new Token_R(this);
+            	result.String = String;
+                result.IsKey = IsKey;
             }
-            return xThis;
+            return result;
         }
 
         protected override object __ReadProperty__(string key)
