@@ -170,7 +170,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
     	    var __24__ = Horizontal_In;
     	    var __25__ = (global::VL.UI.IWidget)__18__;
     	    var __26__ = __p_Ri3piDsnx3OMYHiEQdBg9q;
-    	    // The width factor given to each FixedWidthWidget. It must stay equal for both
+    	    // The fixed width (X) given to each FixedWidthWidget. It must stay equal for both
     	    // wrappers, or the two fields would no longer line up.
     	    var __27__ = (float)0.8;
     	    __26__ = __26__.Update(__25__, __27__);
