@@ -38,7 +38,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
         {
             // The root context and the app host are captured now, when registering, because the
             // viewer factories run later, when a viewer is needed.
-            var nc_4 = NodeContext.CurrentRoot;
+            var rootContext = NodeContext.CurrentRoot;
             var as_2 = Factory_In;
             var __fallback___1 = AppHost.Current;
             Func<VL.UI.IElementViewer<VL.Lang.PublicAPI.ILiveNodeApplication>> passToCreate_4 = (() =>
@@ -46,7 +46,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                 // Each factory makes the captured host current only if no host is current already,
                 // so a host already in place is kept.
                 using (__fallback___1.MakeCurrentIfNone())
-                    return LiveNodeViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PPRtMdwAqscMyxZOCHAMqu"));
+                    return LiveNodeViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PPRtMdwAqscMyxZOCHAMqu"));
             });
             // The node info viewer is registered on CIN_4, the factory returned after adding the
             // live node viewer, not on Factory_In.
@@ -54,7 +54,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             Func<VL.UI.IValueViewer<VL.Lang.PublicAPI.INodeInfo>> passToCreate_5 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return NodeInfoViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HXJJ6aNHuLmZb2bRVwsHkm"));
+                    return NodeInfoViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HXJJ6aNHuLmZb2bRVwsHkm"));
             });
             // The factory coming out of this registration (as_4) is not used; the data hub chain
             // starts again from Factory_In.
@@ -63,7 +63,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             Func<VL.UI.IElementViewer<VL.Lang.PublicAPI.ILiveDataHub>> passToCreate_6 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return LiveDataHubViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Hp4K4jycOFxFKdR4yX9Ux5"));
+                    return LiveDataHubViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Hp4K4jycOFxFKdR4yX9Ux5"));
             });
             // Each live element type starts its own chain from Factory_In, and its info viewer is
             // then chained onto the result.
@@ -71,20 +71,20 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             Func<VL.UI.IValueViewer<VL.Lang.PublicAPI.IDataHubInfo>> passToCreate_7 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return DataHubInfoViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VPhLUl0CJfpYyaORLfrdxT"));
+                    return DataHubInfoViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VPhLUl0CJfpYyaORLfrdxT"));
             });
             _HDE_WidgetsAndViewers_.HDE.Viewers._Operations_.RegisterViewer(datahubCIN_1, passToCreate_7, out IVLFactory as_7);
             var as_8 = Factory_In;
             Func<VL.UI.IElementViewer<VL.Lang.PublicAPI.ILiveLink>> passToCreate_8 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return LiveLinkViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Lhp3H16YoqKLWYJnuTzbiC"));
+                    return LiveLinkViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Lhp3H16YoqKLWYJnuTzbiC"));
             });
             IVLFactory linkCIN_1 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<VL.Lang.PublicAPI.ILiveLink>(as_8, passToCreate_8);
             Func<VL.UI.IValueViewer<VL.Lang.PublicAPI.ILinkInfo>> passToCreate_9 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return LinkInfoViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "MiE2KfRoJkgCSUbtEorR5a"));
+                    return LinkInfoViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "MiE2KfRoJkgCSUbtEorR5a"));
             });
             _HDE_WidgetsAndViewers_.HDE.Viewers._Operations_.RegisterViewer(linkCIN_1, passToCreate_9, out IVLFactory as_10);
             var as_11 = Factory_In;
@@ -93,25 +93,25 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             Func<VL.UI.IElementViewer<VL.UI.Core.ITooltipInfo>> passToCreate_10 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return TooltipInfoViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "V0t5jQhV6r3ZTeHC03dqga"));
+                    return TooltipInfoViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "V0t5jQhV6r3ZTeHC03dqga"));
             });
             IVLFactory CIN_6 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<ITooltipInfo>(as_11, passToCreate_10);
             Func<VL.UI.IElementViewer<VL.UI.Core.TooltipWrapper>> passToCreate_11 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return TooltipWrapperViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NXkTNv3CmUgXTUnWnYcqj8"));
+                    return TooltipWrapperViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NXkTNv3CmUgXTUnWnYcqj8"));
             });
             IVLFactory CIN_5 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<TooltipWrapper>(CIN_6, passToCreate_11);
             Func<VL.UI.IElementViewer<VL.UI.Core.TabsTooltipWrapper>> passToCreate_12 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return TooltipTabWrapperViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PgGTOLQY5BgFUan21zR5lt"));
+                    return TooltipTabWrapperViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PgGTOLQY5BgFUan21zR5lt"));
             });
             IVLFactory CIN_7 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<TabsTooltipWrapper>(CIN_5, passToCreate_12);
             Func<VL.UI.IValueViewer<VL.Lang.PublicAPI.PackageDescription>> passToCreate_13 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
-                    return PackageViewer_C.Create(nc_4.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PIRizoOl6fAYOr6crPspEQ"));
+                    return PackageViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PIRizoOl6fAYOr6crPspEQ"));
             });
             // The final factory (as_15) is discarded as well, so only side effects of registering
             // on shared factories persist.
