@@ -39,7 +39,6 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             // The root context and the app host are captured now, when registering, because the
             // viewer factories run later, when a viewer is needed.
             var rootContext = NodeContext.CurrentRoot;
-            var as_2 = Factory_In;
             var __fallback___1 = AppHost.Current;
             Func<VL.UI.IElementViewer<VL.Lang.PublicAPI.ILiveNodeApplication>> passToCreate_4 = (() =>
             {
@@ -50,7 +49,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             });
             // The node info viewer is registered on CIN_4, the factory returned after adding the
             // live node viewer, not on Factory_In.
-            IVLFactory CIN_4 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<VL.Lang.PublicAPI.ILiveNodeApplication>(as_2, passToCreate_4);
+            IVLFactory CIN_4 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<VL.Lang.PublicAPI.ILiveNodeApplication>(Factory_In, passToCreate_4);
             Func<VL.UI.IValueViewer<VL.Lang.PublicAPI.INodeInfo>> passToCreate_5 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
@@ -59,7 +58,6 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             // The factory coming out of this registration (as_4) is not used; the data hub chain
             // starts again from Factory_In.
             _HDE_WidgetsAndViewers_.HDE.Viewers._Operations_.RegisterViewer(CIN_4, passToCreate_5, out IVLFactory as_4);
-            var as_5 = Factory_In;
             Func<VL.UI.IElementViewer<VL.Lang.PublicAPI.ILiveDataHub>> passToCreate_6 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
@@ -67,27 +65,25 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             });
             // Each live element type starts its own chain from Factory_In, and its info viewer is
             // then chained onto the result.
-            IVLFactory datahubCIN_1 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<VL.Lang.PublicAPI.ILiveDataHub>(as_5, passToCreate_6);
+            IVLFactory datahubCIN_1 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<VL.Lang.PublicAPI.ILiveDataHub>(Factory_In, passToCreate_6);
             Func<VL.UI.IValueViewer<VL.Lang.PublicAPI.IDataHubInfo>> passToCreate_7 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
                     return DataHubInfoViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VPhLUl0CJfpYyaORLfrdxT"));
             });
             _HDE_WidgetsAndViewers_.HDE.Viewers._Operations_.RegisterViewer(datahubCIN_1, passToCreate_7, out IVLFactory as_7);
-            var as_8 = Factory_In;
             Func<VL.UI.IElementViewer<VL.Lang.PublicAPI.ILiveLink>> passToCreate_8 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
                     return LiveLinkViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Lhp3H16YoqKLWYJnuTzbiC"));
             });
-            IVLFactory linkCIN_1 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<VL.Lang.PublicAPI.ILiveLink>(as_8, passToCreate_8);
+            IVLFactory linkCIN_1 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<VL.Lang.PublicAPI.ILiveLink>(Factory_In, passToCreate_8);
             Func<VL.UI.IValueViewer<VL.Lang.PublicAPI.ILinkInfo>> passToCreate_9 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
                     return LinkInfoViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "MiE2KfRoJkgCSUbtEorR5a"));
             });
             _HDE_WidgetsAndViewers_.HDE.Viewers._Operations_.RegisterViewer(linkCIN_1, passToCreate_9, out IVLFactory as_10);
-            var as_11 = Factory_In;
             // The tooltip viewers chain onto each other: ITooltipInfo, then TooltipWrapper on
             // CIN_6, then TabsTooltipWrapper on CIN_5, and finally the package viewer on CIN_7.
             Func<VL.UI.IElementViewer<VL.UI.Core.ITooltipInfo>> passToCreate_10 = (() =>
@@ -95,7 +91,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                 using (__fallback___1.MakeCurrentIfNone())
                     return TooltipInfoViewer_C.Create(rootContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "V0t5jQhV6r3ZTeHC03dqga"));
             });
-            IVLFactory CIN_6 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<ITooltipInfo>(as_11, passToCreate_10);
+            IVLFactory CIN_6 = VL.UI.ViewerFactoryHelpers.RegisterElementViewer<ITooltipInfo>(Factory_In, passToCreate_10);
             Func<VL.UI.IElementViewer<VL.UI.Core.TooltipWrapper>> passToCreate_11 = (() =>
             {
                 using (__fallback___1.MakeCurrentIfNone())
