@@ -112,8 +112,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         {
             // Fixed lower bound for the shared digit count, so small values keep the same cell
             // width from frame to frame instead of jumping as the digit count changes.
-            var horizontalDigits = __slot_IPk1jWwwDyhNgChcWyRQg8;
-            var text = __slot_H26PZ8NHtPeQUcpi3rastc;
+            var minDigits = __slot_IPk1jWwwDyhNgChcWyRQg8;
+            var minDigitsNote = __slot_H26PZ8NHtPeQUcpi3rastc;
             var horizontal = Horizontal_In;
             global::_CoreLibBasics_.Primitive.Int4._Operations_.Split(Value_In, out var x, out var y, out var z, out var w);
             global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(x, out var xText);
@@ -125,17 +125,17 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // fixed minimum of five. For example, x = 7 and y = 12 give counts of 1 and 2, so the
             // value 5 is used. A y with 7 digits raises it to 7. The digit counts of z and w do
             // not enter this value.
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(maxDigits, horizontalDigits, out var digits);
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(maxDigits, minDigits, out var digits);
             // Each component is formatted against the shared digit count rather than its own, so
             // all four cells share one layout and their digits line up.
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(false, xDigits, digits, out var xFormat);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(x, xFormat, out var xFormatted);
             var xPaint = Paint_In;
             var xTextWidget = __p_EGOU0FF9gQmMRfK4jta50d;
-            bool xFlag = false;
+            bool xCenterEllipsis = false;
             global::SkiaSharp.SKTextAlign xAlign = __v_HKAFrg3Me3oLt3Z3FP6I1j;
 
-            xTextWidget = xTextWidget.Update(xFormatted, xFlag, xPaint, xAlign);
+            xTextWidget = xTextWidget.Update(xFormatted, xCenterEllipsis, xPaint, xAlign);
 
             var xWidget = xTextWidget;
             var xFixed = __p_NXUGPspuIobM3kEuCaqjmL;
@@ -150,10 +150,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(y, yFormat, out var yFormatted);
             var yPaint = Paint_In;
             var yTextWidget = __p_H5szyGFnuRgMzHBsdXmGtv;
-            bool yFlag = false;
+            bool yCenterEllipsis = false;
             global::SkiaSharp.SKTextAlign yAlign = __v_HCFb3092U6LPAQrvVDCFOc;
 
-            yTextWidget = yTextWidget.Update(yFormatted, yFlag, yPaint, yAlign);
+            yTextWidget = yTextWidget.Update(yFormatted, yCenterEllipsis, yPaint, yAlign);
 
             var yWidget = yTextWidget;
             var yFixed = __p_H97Izd2gbaROQmtoT2wz1X;
@@ -168,10 +168,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(z, zFormat, out var zFormatted);
             var zPaint = Paint_In;
             var zTextWidget = __p_E0mgCnUtWm8L5nsB2BIlGd;
-            bool zFlag = false;
+            bool zCenterEllipsis = false;
             global::SkiaSharp.SKTextAlign zAlign = __v_EQIui1iak38PSi6r5ucHN0;
 
-            zTextWidget = zTextWidget.Update(zFormatted, zFlag, zPaint, zAlign);
+            zTextWidget = zTextWidget.Update(zFormatted, zCenterEllipsis, zPaint, zAlign);
 
             var zWidget = zTextWidget;
             var zFixed = __p_StdXbLvkZd1NpgNxTz9PIA;
@@ -186,10 +186,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToString_Format(w, wFormat, out var wFormatted);
             var wPaint = Paint_In;
             var wTextWidget = __p_DqmVb9RxFIjP1rpxadPUrN;
-            bool wFlag = false;
+            bool wCenterEllipsis = false;
             global::SkiaSharp.SKTextAlign wAlign = __v_QaPkSuHtmHzM4Cyur29pOU;
 
-            wTextWidget = wTextWidget.Update(wFormatted, wFlag, wPaint, wAlign);
+            wTextWidget = wTextWidget.Update(wFormatted, wCenterEllipsis, wPaint, wAlign);
 
             var wWidget = wTextWidget;
             var wFixed = __p_QZrYDoIY8LzQJQT2fjdpAi;
@@ -213,9 +213,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_VL_Collections_.Collections.Spread._Operations_.Cons(cells, out var joinedCells);
             System.Collections.Generic.IEnumerable<global::VL.UI.IWidget> columnChildren = joinedCells;
             var column = __p_QBTLIuy9ZYYNFg5LDI4A4u;
-            bool columnFlag = false;
+            bool keepOriginalWidth = false;
 
-            column = column.Update(columnChildren, columnFlag);
+            column = column.Update(columnChildren, keepOriginalWidth);
 
             var columnWidget = column;
             System.Collections.Generic.IEnumerable<global::VL.UI.IWidget> rowChildren = joinedCells;
