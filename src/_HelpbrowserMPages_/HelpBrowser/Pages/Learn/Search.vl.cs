@@ -271,97 +271,97 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             #endregion
             #region Aufruf Console
             float height;
-            var aufrufReset = __p_AcbzRAJYNzkNoQHM1rciHR;
-            VL.Skia.ILayer tRANSPARENT;
+            var updatedConsole = __p_AcbzRAJYNzkNoQHM1rciHR;
+            VL.Skia.ILayer consoleLayer;
             VL.Lib.IO.IMouse mouse_Out;
             VL.Lib.IO.IKeyboard keyboard_Out;
             VL.Lib.IO.ITouchDevice touchDevice_Out;
             System.IObservable<VL.Lib.IO.Notifications.INotification> notification_Out;
             
-            _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(aufrufReset, out aufrufReset, out tRANSPARENT, out mouse_Out, out keyboard_Out, out touchDevice_Out, out notification_Out);
+            _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(updatedConsole, out updatedConsole, out consoleLayer, out mouse_Out, out keyboard_Out, out touchDevice_Out, out notification_Out);
             #endregion
             #region Aufruf Rectangle.Join*1
-            Stride.Core.Mathematics.RectangleF reduktion;
+            Stride.Core.Mathematics.RectangleF clearArea;
             
             // Builds the clear area from the slot at position (-0.21, 0) and size (0.07, 0.07),
             // using the default anchor. It is rebuilt every frame even though all of its inputs
             // are static.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(__slot_L4z0i9Sj0bMNPD3GaA8X44, __slot_EjI5PtHrUd4OmT9nN7jlEY, __v_OWRhoQbjEljMXSYHMEbxDH, out reduktion);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(__slot_L4z0i9Sj0bMNPD3GaA8X44, __slot_EjI5PtHrUd4OmT9nN7jlEY, __v_OWRhoQbjEljMXSYHMEbxDH, out clearArea);
             #endregion
             
             #region Aufruf Cache(SearchLayout)
             Stride.Core.Mathematics.RectangleF inputRectangle;
             
             inputRectangle = Bounds_In;
-            var aufrufCachedesSearchLayout_IO_Inputs = System.ValueTuple.Create(inputRectangle);
-            System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2> aufrufCachedesSearchLayout_IO_Outputs;
-            bool aufrufCachedesSearchLayout_IO_CachingStateChanged = false;
-            bool aufrufCachedesSearchLayout_IO_OutputsInitialized = false;
-            var aufrufCache = __cache_Au6SqjQjfXxLWezP9zqKV9;
+            var searchLayoutInputs = System.ValueTuple.Create(inputRectangle);
+            System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2> searchLayoutOutputs;
+            bool searchLayoutCachingStateChanged = false;
+            bool searchLayoutOutputsInitialized = false;
+            var searchLayoutCache = __cache_Au6SqjQjfXxLWezP9zqKV9;
             
-            if (aufrufCache == null)
-                aufrufCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2>>(new System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2>(_CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault(), _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()));
-            aufrufCachedesSearchLayout_IO_Outputs = aufrufCache.Outputs;
+            if (searchLayoutCache == null)
+                searchLayoutCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2>>(new System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2>(_CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault(), _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()));
+            searchLayoutOutputs = searchLayoutCache.Outputs;
             // The layout is recomputed only when Bounds differs from the cached input. On
             // unchanged frames the cached search field rectangle and control offset are reused.
-            if (aufrufCachedesSearchLayout_IO_CachingStateChanged || aufrufCache.InputsChanged(aufrufCachedesSearchLayout_IO_Inputs))
+            if (searchLayoutCachingStateChanged || searchLayoutCache.InputsChanged(searchLayoutInputs))
             {
-                if (aufrufCachedesSearchLayout_IO_OutputsInitialized)
-                    aufrufCache.DisposeOutputs();
+                if (searchLayoutOutputsInitialized)
+                    searchLayoutCache.DisposeOutputs();
                 
                 #region Aufruf Rectangle.Split
                 Stride.Core.Mathematics.Vector2 position;
-                Stride.Core.Mathematics.Vector2 groesse;
+                Stride.Core.Mathematics.Vector2 size;
                 
-                _CoreLibBasics_._2D.Rectangle._Operations_.Split(inputRectangle, __v_Iwdi6war4nwNZQPu7w4rkU, out position, out groesse);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Split(inputRectangle, __v_Iwdi6war4nwNZQPu7w4rkU, out position, out size);
                 #endregion
                 #region Aufruf Vector2.X
-                float ergebnisskalar;
+                float width;
                 
-                _CoreLibBasics_._2D.Vector2._Operations_.X(groesse, out ergebnisskalar);
+                _CoreLibBasics_._2D.Vector2._Operations_.X(size, out width);
                 #endregion
                 #region Aufruf Vector.Join*1
-                Stride.Core.Mathematics.Vector2 ergebnisHeight;
+                Stride.Core.Mathematics.Vector2 textfieldSize;
                 
                 // The text field keeps the width of Bounds but always uses the fixed height 0.76.
                 // For example, Bounds of size (4, 1) gives a text field size of (4, 0.76).
-                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(ergebnisskalar, __slot_Sz6jGyTjSAoN9a4DG0p8wE, out ergebnisHeight);
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(width, __slot_Sz6jGyTjSAoN9a4DG0p8wE, out textfieldSize);
                 #endregion
                 #region Aufruf Rectangle.Join*1
                 Stride.Core.Mathematics.RectangleF textfieldBounds;
                 
-                _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(position, ergebnisHeight, __v_GKggAwg9ZPuQQTcXuSjLG7, out textfieldBounds);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(position, textfieldSize, __v_GKggAwg9ZPuQQTcXuSjLG7, out textfieldBounds);
                 #endregion
                 #region Aufruf Rectangle.TopLeft
-                Stride.Core.Mathematics.Vector2 richtungsvektortopleft;
+                Stride.Core.Mathematics.Vector2 textfieldTopLeft;
                 
-                _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(textfieldBounds, out richtungsvektortopleft);
+                _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(textfieldBounds, out textfieldTopLeft);
                 #endregion
                 #region Aufruf Vector2.+
-                Stride.Core.Mathematics.Vector2 plusvektor;
+                Stride.Core.Mathematics.Vector2 newControlOffset;
                 
                 // The control offset is the top-left of the text field plus (0.47, 0.52). A
                 // top-left of (1, 2) gives an offset of (1.47, 2.52).
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(richtungsvektortopleft, __slot_FE6khDyamCGN2u6rYqjqTD, out plusvektor);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(textfieldTopLeft, __slot_FE6khDyamCGN2u6rYqjqTD, out newControlOffset);
                 #endregion
                 
-                aufrufCachedesSearchLayout_IO_Outputs = (textfieldBounds, plusvektor);
-                aufrufCache = aufrufCache.Update(aufrufCachedesSearchLayout_IO_Inputs, nodeContext.IsImmutable, aufrufCachedesSearchLayout_IO_OutputsInitialized, null, aufrufCachedesSearchLayout_IO_Outputs);
+                searchLayoutOutputs = (textfieldBounds, newControlOffset);
+                searchLayoutCache = searchLayoutCache.Update(searchLayoutInputs, nodeContext.IsImmutable, searchLayoutOutputsInitialized, null, searchLayoutOutputs);
             }
             else
             {
-                aufrufCache.Update(aufrufCachedesSearchLayout_IO_Inputs, nodeContext.IsImmutable, aufrufCachedesSearchLayout_IO_OutputsInitialized);
+                searchLayoutCache.Update(searchLayoutInputs, nodeContext.IsImmutable, searchLayoutOutputsInitialized);
             }
-            (Stride.Core.Mathematics.RectangleF searchFieldBounds, Stride.Core.Mathematics.Vector2 controlOffset) cachedesSearchLayout = aufrufCachedesSearchLayout_IO_Outputs;
+            (Stride.Core.Mathematics.RectangleF searchFieldBounds, Stride.Core.Mathematics.Vector2 controlOffset) searchLayout = searchLayoutOutputs;
             #endregion
-            var ausgabe = cachedesSearchLayout.searchFieldBounds;
-            var _verschiebungsvector = cachedesSearchLayout.controlOffset;
+            var cachedSearchFieldBounds = searchLayout.searchFieldBounds;
+            var cachedControlOffset = searchLayout.controlOffset;
             Stride.Core.Mathematics.RectangleF searchFieldBounds;
             Stride.Core.Mathematics.Vector2 controlOffset;
             
             
-            searchFieldBounds = ausgabe;
-            controlOffset = _verschiebungsvector;
+            searchFieldBounds = cachedSearchFieldBounds;
+            controlOffset = cachedControlOffset;
             
             #region Branch
             bool convert;
@@ -408,31 +408,31 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 #endregion
                 
                 #region Aufruf Rectangle.Center
-                Stride.Core.Mathematics.Vector2 zentrierung;
+                Stride.Core.Mathematics.Vector2 clearAreaCenter;
                 
-                _CoreLibBasics_._2D.Rectangle._Operations_.Center(reduktion, out zentrierung);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Center(clearArea, out clearAreaCenter);
                 #endregion
                 #region Aufruf Vector2.+*1
                 Stride.Core.Mathematics.Vector2 textInputCenter;
                 
                 // The clear area's centre is moved by the same offset that is later applied to the
                 // rendered view. Without that, hit testing would not line up with what is drawn.
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(zentrierung, controlOffset, out textInputCenter);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(clearAreaCenter, controlOffset, out textInputCenter);
                 #endregion
                 #region Aufruf Rectangle.Width
-                float kantenlaenge;
+                float clearAreaWidth;
                 
-                _CoreLibBasics_._2D.Rectangle._Operations_.Width(reduktion, out kantenlaenge);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Width(clearArea, out clearAreaWidth);
                 #endregion
                 #region Aufruf Circle
                 VL.Lib.Mathematics.Circle circle;
                 
                 // The hit circle is sized from the clear area's width, 0.07.
-                _CoreLibBasics_._2D.Circle._Operations_.Circle_Join(textInputCenter, kantenlaenge, out circle);
+                _CoreLibBasics_._2D.Circle._Operations_.Circle_Join(textInputCenter, clearAreaWidth, out circle);
                 #endregion
                 
                 #region Aufruf MouseState.Update
-                var aufrufMouseState = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_HahvLh2NrKWQADW2QgNQU4;
+                var updatedMouseState = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_HahvLh2NrKWQADW2QgNQU4;
                 Stride.Core.Mathematics.Vector2 position_Out = default, positionB_Out = default, positionC_Out = default;
                 bool left_Out = default, middle_Out = default, right_Out = default;
                 Stride.Core.Mathematics.Vector2 vectorD_Out = default;
@@ -440,7 +440,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 Stride.Core.Mathematics.Vector2 vectorE_Out = default;
                 object lastEvent_Out = default;
                 
-                aufrufMouseState = aufrufMouseState.Update(mouse_Out, ref position_Out, ref positionB_Out, ref positionC_Out, ref left_Out, ref middle_Out, ref right_Out, ref vectorD_Out, ref wheel_Out, ref vectorE_Out, ref lastEvent_Out);
+                updatedMouseState = updatedMouseState.Update(mouse_Out, ref position_Out, ref positionB_Out, ref positionC_Out, ref left_Out, ref middle_Out, ref right_Out, ref vectorD_Out, ref wheel_Out, ref vectorE_Out, ref lastEvent_Out);
                 #endregion
                 #region Aufruf CircleContainsPoint
                 bool containsPoint;
@@ -448,11 +448,11 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 _CoreLibBasics_._2D.Collision._Operations_.CircleContainsPoint(circle, position_Out, out containsPoint);
                 #endregion
                 #region Aufruf TogEdge*1
-                var aufrufTogEdgeMaus = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_BQvRZYRCMeOPhu27xOpnf1;
+                var updatedLeftEdge = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_BQvRZYRCMeOPhu27xOpnf1;
                 
                 // Uses its own edge detector for the left button, kept apart from the Escape one
                 // so that each has its own previous value.
-                aufrufTogEdgeMaus = aufrufTogEdgeMaus.Update(left_Out, out var leftRising_Out, out var leftFalling_Out);
+                updatedLeftEdge = updatedLeftEdge.Update(left_Out, out var leftRising_Out, out var leftFalling_Out);
                 #endregion
                 #region Aufruf AND
                 
@@ -463,33 +463,33 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 // Hovering over the circle, not clicking it, drives the value passed to the view.
                 convert = containsPoint;
                 #region Aufruf KeyboardState
-                var aufrufKeyboardState = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_EYFD6XjXoEQPyCBXXI9rj1;
+                var updatedKeyboardState = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_EYFD6XjXoEQPyCBXXI9rj1;
                 
-                aufrufKeyboardState = aufrufKeyboardState.Update(keyboard_Out, out var pressedKeys_Out);
+                updatedKeyboardState = updatedKeyboardState.Update(keyboard_Out, out var pressedKeys_Out);
                 #endregion
                 #region Aufruf KeyMatch*1
-                var aufrufKeyMatch2 = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_NIjXLbtOG1ZOIhBX20leDv;
-                aufrufKeyMatch2 = aufrufKeyMatch2.Update(pressedKeys_Out, __slot_M0qGEtmR5JBO7whq6Pps57, out var escape_Out);
+                var updatedEscapeMatch = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_NIjXLbtOG1ZOIhBX20leDv;
+                updatedEscapeMatch = updatedEscapeMatch.Update(pressedKeys_Out, __slot_M0qGEtmR5JBO7whq6Pps57, out var escape_Out);
                 #endregion
                 #region Aufruf TogEdge
-                var aufrufTogEdge = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_OfeMGaIqWvZMG0lrJ461FM;
+                var updatedEscapeEdge = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_OfeMGaIqWvZMG0lrJ461FM;
                 // Only the rising edge of Escape resets, so holding the key does not keep clearing
                 // on every frame.
-                aufrufTogEdge = aufrufTogEdge.Update(escape_Out, out var rising_Out, out var falling_Out);
+                updatedEscapeEdge = updatedEscapeEdge.Update(escape_Out, out var rising_Out, out var falling_Out);
                 #endregion
                 #region Aufruf DoubleClickOnRect
-                var aufrufDoubleClickOnRect = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_CSryS2gDJGLObZbCLQD5aI;
+                var updatedDoubleClickOnRect = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_CSryS2gDJGLObZbCLQD5aI;
                 
-                aufrufDoubleClickOnRect = aufrufDoubleClickOnRect.Update(mouse_Out, searchFieldBounds, out var doubleClick_Out);
+                updatedDoubleClickOnRect = updatedDoubleClickOnRect.Update(mouse_Out, searchFieldBounds, out var doubleClick_Out);
                 #endregion
                 #region Aufruf HoldLatest(Bool)
-                var aufrufHoldLatestBool = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_GGfg9LnLLZWPDoREgoNE8k;
+                var updatedHoldLatest = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_GGfg9LnLLZWPDoREgoNE8k;
                 bool holdLatestReset = false;
                 
                 // The reset input is held at false, so the latest double-click value is kept and
                 // ORed into the reset condition below.
-                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(aufrufHoldLatestBool, doubleClick_Out, holdLatestReset, out aufrufHoldLatestBool);
-                _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(aufrufHoldLatestBool, out aufrufHoldLatestBool, out var hasData_Out, out var data_Out);
+                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(updatedHoldLatest, doubleClick_Out, holdLatestReset, out updatedHoldLatest);
+                _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(updatedHoldLatest, out updatedHoldLatest, out var hasData_Out, out var data_Out);
                 #endregion
                 #region Aufruf OR
                 bool resetCondition;
@@ -508,30 +508,30 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 if (node.__GetContext__().IsImmutable)
                 {
                     __MGMHV3jfVs0Li2Sspid3wn newState;
-                    if (Equals(aufrufMouseState, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_HahvLh2NrKWQADW2QgNQU4) && Equals(aufrufTogEdgeMaus, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_BQvRZYRCMeOPhu27xOpnf1) && Equals(aufrufKeyboardState, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_EYFD6XjXoEQPyCBXXI9rj1) && Equals(aufrufKeyMatch2, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_NIjXLbtOG1ZOIhBX20leDv) && Equals(aufrufTogEdge, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_OfeMGaIqWvZMG0lrJ461FM) && Equals(aufrufDoubleClickOnRect, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_CSryS2gDJGLObZbCLQD5aI) && Equals(aufrufHoldLatestBool, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_GGfg9LnLLZWPDoREgoNE8k))
+                    if (Equals(updatedMouseState, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_HahvLh2NrKWQADW2QgNQU4) && Equals(updatedLeftEdge, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_BQvRZYRCMeOPhu27xOpnf1) && Equals(updatedKeyboardState, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_EYFD6XjXoEQPyCBXXI9rj1) && Equals(updatedEscapeMatch, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_NIjXLbtOG1ZOIhBX20leDv) && Equals(updatedEscapeEdge, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_OfeMGaIqWvZMG0lrJ461FM) && Equals(updatedDoubleClickOnRect, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_CSryS2gDJGLObZbCLQD5aI) && Equals(updatedHoldLatest, __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_GGfg9LnLLZWPDoREgoNE8k))
                         newState = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance;
                     else
                     {
                         newState = new __MGMHV3jfVs0Li2Sspid3wn(__if_MmLEizC9g7hNxkHVtrKX74_IO_Instance);
-                        newState.__p_HahvLh2NrKWQADW2QgNQU4 = aufrufMouseState;
-                        newState.__p_BQvRZYRCMeOPhu27xOpnf1 = aufrufTogEdgeMaus;
-                        newState.__p_EYFD6XjXoEQPyCBXXI9rj1 = aufrufKeyboardState;
-                        newState.__p_NIjXLbtOG1ZOIhBX20leDv = aufrufKeyMatch2;
-                        newState.__p_OfeMGaIqWvZMG0lrJ461FM = aufrufTogEdge;
-                        newState.__p_CSryS2gDJGLObZbCLQD5aI = aufrufDoubleClickOnRect;
-                        newState.__p_GGfg9LnLLZWPDoREgoNE8k = aufrufHoldLatestBool;
+                        newState.__p_HahvLh2NrKWQADW2QgNQU4 = updatedMouseState;
+                        newState.__p_BQvRZYRCMeOPhu27xOpnf1 = updatedLeftEdge;
+                        newState.__p_EYFD6XjXoEQPyCBXXI9rj1 = updatedKeyboardState;
+                        newState.__p_NIjXLbtOG1ZOIhBX20leDv = updatedEscapeMatch;
+                        newState.__p_OfeMGaIqWvZMG0lrJ461FM = updatedEscapeEdge;
+                        newState.__p_CSryS2gDJGLObZbCLQD5aI = updatedDoubleClickOnRect;
+                        newState.__p_GGfg9LnLLZWPDoREgoNE8k = updatedHoldLatest;
                     }
                     __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance = newState;
                 }
                 else
                 {
-                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_HahvLh2NrKWQADW2QgNQU4 = aufrufMouseState;
-                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_BQvRZYRCMeOPhu27xOpnf1 = aufrufTogEdgeMaus;
-                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_EYFD6XjXoEQPyCBXXI9rj1 = aufrufKeyboardState;
-                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_NIjXLbtOG1ZOIhBX20leDv = aufrufKeyMatch2;
-                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_OfeMGaIqWvZMG0lrJ461FM = aufrufTogEdge;
-                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_CSryS2gDJGLObZbCLQD5aI = aufrufDoubleClickOnRect;
-                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_GGfg9LnLLZWPDoREgoNE8k = aufrufHoldLatestBool;
+                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_HahvLh2NrKWQADW2QgNQU4 = updatedMouseState;
+                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_BQvRZYRCMeOPhu27xOpnf1 = updatedLeftEdge;
+                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_EYFD6XjXoEQPyCBXXI9rj1 = updatedKeyboardState;
+                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_NIjXLbtOG1ZOIhBX20leDv = updatedEscapeMatch;
+                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_OfeMGaIqWvZMG0lrJ461FM = updatedEscapeEdge;
+                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_CSryS2gDJGLObZbCLQD5aI = updatedDoubleClickOnRect;
+                    __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_GGfg9LnLLZWPDoREgoNE8k = updatedHoldLatest;
                 }
             }
             else
@@ -545,11 +545,11 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             
             #region Aufruf Convert
             // Hover becomes 1 or 0 for the view.
-            var aufrufConvert = System.Convert.ToInt32(convert);
+            var hoverValue = System.Convert.ToInt32(convert);
             #endregion
             
             #region Aufruf TypeWriter.*1
-            var aufrufTypewriter_Xw = __p_AIPP13QJmEYQZlWqrqZJiQ;
+            var updatedTypeWriter = __p_AIPP13QJmEYQZlWqrqZJiQ;
             // The TypeWriter gets no preset text and reads only keyboard input. A line index of -1
             // and false flags leave its optional behaviour unused.
             string input_text = "";
@@ -559,29 +559,29 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             bool checkControlKeys_Strg_Shift_Reset = false;
             
             // The builder output feeds the view, and the plain text is returned as Text.
-            aufrufTypewriter_Xw = aufrufTypewriter_Xw.Update(keyboard_Out, input_text, newLine_Clear, lineIndex_Wrap, charFilter_Wrap, checkControlKeys_Strg_Shift_Reset, resetTypeWriter, out var text_builder, out var text, out var lineCount, out var newLineCount, out var wrapCount, out var cursorIndex, out var selected_text, out var selection, out var lines);
+            updatedTypeWriter = updatedTypeWriter.Update(keyboard_Out, input_text, newLine_Clear, lineIndex_Wrap, charFilter_Wrap, checkControlKeys_Strg_Shift_Reset, resetTypeWriter, out var text_builder, out var text, out var lineCount, out var newLineCount, out var wrapCount, out var cursorIndex, out var selected_text, out var selection, out var lines);
             #endregion
             #region Aufruf SearchView
             var cursorEnable = Cursor_Enable_In;
-            var aufrufSearchView = __p_NJy96yAHpVLPBeRfFgy4el;
+            var updatedSearchView = __p_NJy96yAHpVLPBeRfFgy4el;
             
             // The view draws into the fixed clear area rectangle. The offset is applied afterwards
             // through the transform.
-            aufrufSearchView = aufrufSearchView.Update(text_builder, cursorEnable, reduktion, aufrufConvert, out var output_Out_v2);
+            updatedSearchView = updatedSearchView.Update(text_builder, cursorEnable, clearArea, hoverValue, out var output_Out_v2);
             #endregion
             #region Aufruf GroupTransform
-            var translationsvektor = controlOffset;
+            var translation = controlOffset;
             
             #region Aufruf Transform.Translate
-            Stride.Core.Mathematics.Matrix ergebnismatrix;
+            Stride.Core.Mathematics.Matrix translationMatrix;
             
             // Translates the default matrix by the control offset from the cached layout.
-            _CoreLibBasics_._2D.Transform._Operations_.Translate(__v_RX0yGANPH7IMvB6xaD2aXt, translationsvektor, out ergebnismatrix);
+            _CoreLibBasics_._2D.Transform._Operations_.Translate(__v_RX0yGANPH7IMvB6xaD2aXt, translation, out translationMatrix);
             #endregion
             
-            var aufrufTransform = __p_LNa9fF3eszhNZH9vHUAfB5;
+            var updatedTransform = __p_LNa9fF3eszhNZH9vHUAfB5;
             
-            aufrufTransform = aufrufTransform.Update(output_Out_v2, ergebnismatrix, out var output_Out_v3);
+            updatedTransform = updatedTransform.Update(output_Out_v2, translationMatrix, out var output_Out_v3);
             #endregion
             #region Aufruf Group
             bool scopeChildren_In = false;
@@ -594,12 +594,12 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             groupBuilder.Add(output_Out_v3);
             // The console's layer is added after the view, so it is drawn on top and its input
             // devices cover the whole group.
-            groupBuilder.Add(tRANSPARENT);
+            groupBuilder.Add(consoleLayer);
             group = groupBuilder.Commit();
             
-            var aufrufGroup = __p_Qna4WelPJW3LAgWdjhWjJ8;
+            var updatedGroup = __p_Qna4WelPJW3LAgWdjhWjJ8;
             
-            aufrufGroup = aufrufGroup.Update(group, scopeChildren_In, flatten_In, out var groupOutput);
+            updatedGroup = updatedGroup.Update(group, scopeChildren_In, flatten_In, out var groupOutput);
             #endregion
             
             #region Output variables
@@ -619,31 +619,31 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             if (node.__GetContext__().IsImmutable)
             {
                 Search_P newState;
-                if (Equals(aufrufReset, __p_AcbzRAJYNzkNoQHM1rciHR) && Equals(aufrufCache, __cache_Au6SqjQjfXxLWezP9zqKV9) && Equals(__if_MmLEizC9g7hNxkHVtrKX74_IO_Instance, __if_MmLEizC9g7hNxkHVtrKX74) && Equals(aufrufTypewriter_Xw, __p_AIPP13QJmEYQZlWqrqZJiQ) && Equals(aufrufSearchView, __p_NJy96yAHpVLPBeRfFgy4el) && Equals(aufrufTransform, __p_LNa9fF3eszhNZH9vHUAfB5) && Equals(group, __pin_group_Input_In_Qna4WelPJW3LAgWdjhWjJ8) && Equals(aufrufGroup, __p_Qna4WelPJW3LAgWdjhWjJ8))
+                if (Equals(updatedConsole, __p_AcbzRAJYNzkNoQHM1rciHR) && Equals(searchLayoutCache, __cache_Au6SqjQjfXxLWezP9zqKV9) && Equals(__if_MmLEizC9g7hNxkHVtrKX74_IO_Instance, __if_MmLEizC9g7hNxkHVtrKX74) && Equals(updatedTypeWriter, __p_AIPP13QJmEYQZlWqrqZJiQ) && Equals(updatedSearchView, __p_NJy96yAHpVLPBeRfFgy4el) && Equals(updatedTransform, __p_LNa9fF3eszhNZH9vHUAfB5) && Equals(group, __pin_group_Input_In_Qna4WelPJW3LAgWdjhWjJ8) && Equals(updatedGroup, __p_Qna4WelPJW3LAgWdjhWjJ8))
                     newState = node;
                 else
                 {
                     newState = new Search_P(node);
-                    newState.__p_AcbzRAJYNzkNoQHM1rciHR = aufrufReset;
-                    newState.__cache_Au6SqjQjfXxLWezP9zqKV9 = aufrufCache;
+                    newState.__p_AcbzRAJYNzkNoQHM1rciHR = updatedConsole;
+                    newState.__cache_Au6SqjQjfXxLWezP9zqKV9 = searchLayoutCache;
                     newState.__if_MmLEizC9g7hNxkHVtrKX74 = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance;
-                    newState.__p_AIPP13QJmEYQZlWqrqZJiQ = aufrufTypewriter_Xw;
-                    newState.__p_NJy96yAHpVLPBeRfFgy4el = aufrufSearchView;
-                    newState.__p_LNa9fF3eszhNZH9vHUAfB5 = aufrufTransform;
-                    newState.__p_Qna4WelPJW3LAgWdjhWjJ8 = aufrufGroup;
+                    newState.__p_AIPP13QJmEYQZlWqrqZJiQ = updatedTypeWriter;
+                    newState.__p_NJy96yAHpVLPBeRfFgy4el = updatedSearchView;
+                    newState.__p_LNa9fF3eszhNZH9vHUAfB5 = updatedTransform;
+                    newState.__p_Qna4WelPJW3LAgWdjhWjJ8 = updatedGroup;
                     newState.__pin_group_Input_In_Qna4WelPJW3LAgWdjhWjJ8 = group;
                 }
                 return newState;
             }
             else
             {
-                __p_AcbzRAJYNzkNoQHM1rciHR = aufrufReset;
-                __cache_Au6SqjQjfXxLWezP9zqKV9 = aufrufCache;
+                __p_AcbzRAJYNzkNoQHM1rciHR = updatedConsole;
+                __cache_Au6SqjQjfXxLWezP9zqKV9 = searchLayoutCache;
                 __if_MmLEizC9g7hNxkHVtrKX74 = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance;
-                __p_AIPP13QJmEYQZlWqrqZJiQ = aufrufTypewriter_Xw;
-                __p_NJy96yAHpVLPBeRfFgy4el = aufrufSearchView;
-                __p_LNa9fF3eszhNZH9vHUAfB5 = aufrufTransform;
-                __p_Qna4WelPJW3LAgWdjhWjJ8 = aufrufGroup;
+                __p_AIPP13QJmEYQZlWqrqZJiQ = updatedTypeWriter;
+                __p_NJy96yAHpVLPBeRfFgy4el = updatedSearchView;
+                __p_LNa9fF3eszhNZH9vHUAfB5 = updatedTransform;
+                __p_Qna4WelPJW3LAgWdjhWjJ8 = updatedGroup;
                 __pin_group_Input_In_Qna4WelPJW3LAgWdjhWjJ8 = group;
                 return node;
             }
