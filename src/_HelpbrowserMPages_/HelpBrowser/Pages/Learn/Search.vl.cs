@@ -261,7 +261,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             var node = this;
             
             
-            #region Aufruf String.!=
+            #region Call String.!=
             bool hasSearchString;
             
             // Only a non-empty search string enables the clear area, Escape and double-click
@@ -269,7 +269,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             // Reset.
             _CoreLibBasics_.Primitive.String._Operations_.NE(Search_String_In, "", out hasSearchString);
             #endregion
-            #region Aufruf Console
+            #region Call Console
             float height;
             var updatedConsole = __p_AcbzRAJYNzkNoQHM1rciHR;
             VL.Skia.ILayer consoleLayer;
@@ -280,7 +280,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             
             _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(updatedConsole, out updatedConsole, out consoleLayer, out mouse_Out, out keyboard_Out, out touchDevice_Out, out notification_Out);
             #endregion
-            #region Aufruf Rectangle.Join*1
+            #region Call Rectangle.Join*1
             Stride.Core.Mathematics.RectangleF clearArea;
             
             // Builds the clear area from the slot at position (-0.21, 0) and size (0.07, 0.07),
@@ -289,7 +289,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(__slot_L4z0i9Sj0bMNPD3GaA8X44, __slot_EjI5PtHrUd4OmT9nN7jlEY, __v_OWRhoQbjEljMXSYHMEbxDH, out clearArea);
             #endregion
             
-            #region Aufruf Cache(SearchLayout)
+            #region Call Cache(SearchLayout)
             Stride.Core.Mathematics.RectangleF inputRectangle;
             
             inputRectangle = Bounds_In;
@@ -309,35 +309,35 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 if (searchLayoutOutputsInitialized)
                     searchLayoutCache.DisposeOutputs();
                 
-                #region Aufruf Rectangle.Split
+                #region Call Rectangle.Split
                 Stride.Core.Mathematics.Vector2 position;
                 Stride.Core.Mathematics.Vector2 size;
                 
                 _CoreLibBasics_._2D.Rectangle._Operations_.Split(inputRectangle, __v_Iwdi6war4nwNZQPu7w4rkU, out position, out size);
                 #endregion
-                #region Aufruf Vector2.X
+                #region Call Vector2.X
                 float width;
                 
                 _CoreLibBasics_._2D.Vector2._Operations_.X(size, out width);
                 #endregion
-                #region Aufruf Vector.Join*1
+                #region Call Vector.Join*1
                 Stride.Core.Mathematics.Vector2 textfieldSize;
                 
                 // The text field keeps the width of Bounds but always uses the fixed height 0.76.
                 // For example, Bounds of size (4, 1) gives a text field size of (4, 0.76).
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(width, __slot_Sz6jGyTjSAoN9a4DG0p8wE, out textfieldSize);
                 #endregion
-                #region Aufruf Rectangle.Join*1
+                #region Call Rectangle.Join*1
                 Stride.Core.Mathematics.RectangleF textfieldBounds;
                 
                 _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(position, textfieldSize, __v_GKggAwg9ZPuQQTcXuSjLG7, out textfieldBounds);
                 #endregion
-                #region Aufruf Rectangle.TopLeft
+                #region Call Rectangle.TopLeft
                 Stride.Core.Mathematics.Vector2 textfieldTopLeft;
                 
                 _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(textfieldBounds, out textfieldTopLeft);
                 #endregion
-                #region Aufruf Vector2.+
+                #region Call Vector2.+
                 Stride.Core.Mathematics.Vector2 newControlOffset;
                 
                 // The control offset is the top-left of the text field plus (0.47, 0.52). A
@@ -407,31 +407,31 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 }
                 #endregion
                 
-                #region Aufruf Rectangle.Center
+                #region Call Rectangle.Center
                 Stride.Core.Mathematics.Vector2 clearAreaCenter;
                 
                 _CoreLibBasics_._2D.Rectangle._Operations_.Center(clearArea, out clearAreaCenter);
                 #endregion
-                #region Aufruf Vector2.+*1
+                #region Call Vector2.+*1
                 Stride.Core.Mathematics.Vector2 textInputCenter;
                 
                 // The clear area's centre is moved by the same offset that is later applied to the
                 // rendered view. Without that, hit testing would not line up with what is drawn.
                 _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(clearAreaCenter, controlOffset, out textInputCenter);
                 #endregion
-                #region Aufruf Rectangle.Width
+                #region Call Rectangle.Width
                 float clearAreaWidth;
                 
                 _CoreLibBasics_._2D.Rectangle._Operations_.Width(clearArea, out clearAreaWidth);
                 #endregion
-                #region Aufruf Circle
+                #region Call Circle
                 VL.Lib.Mathematics.Circle circle;
                 
                 // The hit circle is sized from the clear area's width, 0.07.
                 _CoreLibBasics_._2D.Circle._Operations_.Circle_Join(textInputCenter, clearAreaWidth, out circle);
                 #endregion
                 
-                #region Aufruf MouseState.Update
+                #region Call MouseState.Update
                 var updatedMouseState = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_HahvLh2NrKWQADW2QgNQU4;
                 Stride.Core.Mathematics.Vector2 position_Out = default, positionB_Out = default, positionC_Out = default;
                 bool left_Out = default, middle_Out = default, right_Out = default;
@@ -442,19 +442,19 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 
                 updatedMouseState = updatedMouseState.Update(mouse_Out, ref position_Out, ref positionB_Out, ref positionC_Out, ref left_Out, ref middle_Out, ref right_Out, ref vectorD_Out, ref wheel_Out, ref vectorE_Out, ref lastEvent_Out);
                 #endregion
-                #region Aufruf CircleContainsPoint
+                #region Call CircleContainsPoint
                 bool containsPoint;
                 
                 _CoreLibBasics_._2D.Collision._Operations_.CircleContainsPoint(circle, position_Out, out containsPoint);
                 #endregion
-                #region Aufruf TogEdge*1
+                #region Call TogEdge*1
                 var updatedLeftEdge = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_BQvRZYRCMeOPhu27xOpnf1;
                 
                 // Uses its own edge detector for the left button, kept apart from the Escape one
                 // so that each has its own previous value.
                 updatedLeftEdge = updatedLeftEdge.Update(left_Out, out var leftRising_Out, out var leftFalling_Out);
                 #endregion
-                #region Aufruf AND
+                #region Call AND
                 
                 // A clear counts only on the frame the left button goes down inside the circle.
                 // Pressing outside and dragging in does not clear.
@@ -462,27 +462,27 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 #endregion
                 // Hovering over the circle, not clicking it, drives the value passed to the view.
                 convert = containsPoint;
-                #region Aufruf KeyboardState
+                #region Call KeyboardState
                 var updatedKeyboardState = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_EYFD6XjXoEQPyCBXXI9rj1;
                 
                 updatedKeyboardState = updatedKeyboardState.Update(keyboard_Out, out var pressedKeys_Out);
                 #endregion
-                #region Aufruf KeyMatch*1
+                #region Call KeyMatch*1
                 var updatedEscapeMatch = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_NIjXLbtOG1ZOIhBX20leDv;
                 updatedEscapeMatch = updatedEscapeMatch.Update(pressedKeys_Out, __slot_M0qGEtmR5JBO7whq6Pps57, out var escape_Out);
                 #endregion
-                #region Aufruf TogEdge
+                #region Call TogEdge
                 var updatedEscapeEdge = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_OfeMGaIqWvZMG0lrJ461FM;
                 // Only the rising edge of Escape resets, so holding the key does not keep clearing
                 // on every frame.
                 updatedEscapeEdge = updatedEscapeEdge.Update(escape_Out, out var rising_Out, out var falling_Out);
                 #endregion
-                #region Aufruf DoubleClickOnRect
+                #region Call DoubleClickOnRect
                 var updatedDoubleClickOnRect = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_CSryS2gDJGLObZbCLQD5aI;
                 
                 updatedDoubleClickOnRect = updatedDoubleClickOnRect.Update(mouse_Out, searchFieldBounds, out var doubleClick_Out);
                 #endregion
-                #region Aufruf HoldLatest(Bool)
+                #region Call HoldLatest(Bool)
                 var updatedHoldLatest = __if_MmLEizC9g7hNxkHVtrKX74_IO_Instance.__p_GGfg9LnLLZWPDoREgoNE8k;
                 bool holdLatestReset = false;
                 
@@ -491,7 +491,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(updatedHoldLatest, doubleClick_Out, holdLatestReset, out updatedHoldLatest);
                 _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(updatedHoldLatest, out updatedHoldLatest, out var hasData_Out, out var data_Out);
                 #endregion
-                #region Aufruf OR
+                #region Call OR
                 bool resetCondition;
                 
                 // Any of four sources clears the field: a click on the clear area, Escape, the
@@ -543,12 +543,12 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             }
             #endregion
             
-            #region Aufruf Convert
+            #region Call Convert
             // Hover becomes 1 or 0 for the view.
             var hoverValue = System.Convert.ToInt32(convert);
             #endregion
             
-            #region Aufruf TypeWriter.*1
+            #region Call TypeWriter.*1
             var updatedTypeWriter = __p_AIPP13QJmEYQZlWqrqZJiQ;
             // The TypeWriter gets no preset text and reads only keyboard input. A line index of -1
             // and false flags leave its optional behaviour unused.
@@ -561,7 +561,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             // The builder output feeds the view, and the plain text is returned as Text.
             updatedTypeWriter = updatedTypeWriter.Update(keyboard_Out, input_text, newLine_Clear, lineIndex_Wrap, charFilter_Wrap, checkControlKeys_Strg_Shift_Reset, resetTypeWriter, out var text_builder, out var text, out var lineCount, out var newLineCount, out var wrapCount, out var cursorIndex, out var selected_text, out var selection, out var lines);
             #endregion
-            #region Aufruf SearchView
+            #region Call SearchView
             var cursorEnable = Cursor_Enable_In;
             var updatedSearchView = __p_NJy96yAHpVLPBeRfFgy4el;
             
@@ -569,10 +569,10 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             // through the transform.
             updatedSearchView = updatedSearchView.Update(text_builder, cursorEnable, clearArea, hoverValue, out var output_Out_v2);
             #endregion
-            #region Aufruf GroupTransform
+            #region Call GroupTransform
             var translation = controlOffset;
             
-            #region Aufruf Transform.Translate
+            #region Call Transform.Translate
             Stride.Core.Mathematics.Matrix translationMatrix;
             
             // Translates the default matrix by the control offset from the cached layout.
@@ -583,7 +583,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             
             updatedTransform = updatedTransform.Update(output_Out_v2, translationMatrix, out var output_Out_v3);
             #endregion
-            #region Aufruf Group
+            #region Call Group
             bool scopeChildren_In = false;
             bool flatten_In = true;
             VL.Lib.Collections.Spread<VL.Skia.ILayer> group;
