@@ -104,7 +104,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC
         {
             var node = this.__GetContext__();
             VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.TOCPack_R> packs = Packs_In;
-            bool dhn = Is_Active_In;
+            bool isActive = Is_Active_In;
             _CoreLibBasics_.Primitive.Reference_C<_MiteBex_.HelpBrowser.BrowserState_R> state = State_In;
             bool force = Force_In;
             VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> widgets;
@@ -113,177 +113,177 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC
             VL.Lib.IO.IMouse mouse = Mouse_Device_In;
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractionOperator_C interaction;
             System.Reactive.Subjects.Subject<object> clickSubject, otherSubject;
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I czq;
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C czr;
-            bool czs;
-            System.Reactive.Subjects.Subject<object> czt;
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C czu;
-            TOCLayout_P czv;
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I columnOperator;
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C column;
+            bool keepOriginalWidth;
+            System.Reactive.Subjects.Subject<object> clickOutput;
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C output;
+            TOCLayout_P self;
             {
                 // When the column is inactive no pack is read and the column gets an empty child
                 // list, but the mouse interaction and the column below are still updated every
                 // call. That way the output and the click subject stay valid.
-                if (dhn)
+                if (isActive)
                 {
                     if (__if_RZkeqXdhm65Os4JwtvjDcY == null)
                     {
                         __if_RZkeqXdhm65Os4JwtvjDcY = new TOCLayout_P.__SGGSHf4qg8vP7CLkcLt2Vl();
                     }
-                    bool czw = __slot_EGPqOocguVzNvZ7IE04xN5;
-                    bool czx = false;
-                    var czy = __if_RZkeqXdhm65Os4JwtvjDcY.__cache_FZpbkjswiqwO28NEaUR9Wv;
-                    if (czy is null)
+                    bool forceWidgetsSlot = __slot_EGPqOocguVzNvZ7IE04xN5;
+                    bool groupingOutputsInitialized = false;
+                    var groupingCache = __if_RZkeqXdhm65Os4JwtvjDcY.__cache_FZpbkjswiqwO28NEaUR9Wv;
+                    if (groupingCache is null)
                     {
-                        czy = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.TOCPack_R>>, (VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>>, VL.Lib.Collections.SpreadBuilder<string>, VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>>)>((_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>(), _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>()));
+                        groupingCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.TOCPack_R>>, (VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>>, VL.Lib.Collections.SpreadBuilder<string>, VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>>)>((_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>(), _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>()));
                     }
                     
-                    var czz = System.ValueTuple.Create(packs);
-                    var daa = czy.Outputs;
+                    var groupingInputs = System.ValueTuple.Create(packs);
+                    var groupingOutputs = groupingCache.Outputs;
                     // The grouping is recomputed only when Force is set or the Packs spread
                     // differs from the cached one. Settings are read inside this branch, so a
                     // change to the marked set alone takes effect only on the next Force or pack
                     // change.
-                    bool dab = (force || czy.InputsChanged(czz));
-                    VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> dac;
-                    VL.Lib.Collections.SpreadBuilder<string> dad;
-                    bool dae;
+                    bool groupingChanged = (force || groupingCache.InputsChanged(groupingInputs));
+                    VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> documentedUnmarked;
+                    VL.Lib.Collections.SpreadBuilder<string> undocumentedNames;
+                    bool rebuildWidgets;
                     VL.Lib.Collections.SpreadBuilder<string> daf;
                     System.Collections.Generic.IEnumerable<System.Tuple<string, string, bool>> dag, dah, dai, daj;
                     System.Collections.Generic.IEnumerable<string> dak;
-                    bool dal;
-                    var dam = __if_RZkeqXdhm65Os4JwtvjDcY.__cache_UL3ATi68seUQRDfpXYpvdb;
-                    if (dam is null)
+                    bool widgetOutputsInitialized;
+                    var widgetCache = __if_RZkeqXdhm65Os4JwtvjDcY.__cache_UL3ATi68seUQRDfpXYpvdb;
+                    if (widgetCache is null)
                     {
-                        dam = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>>(System.ValueTuple.Create<VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>()));
+                        widgetCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>>(System.ValueTuple.Create<VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>()));
                     }
                     
-                    var dan = System.ValueTuple.Create();
-                    var dao = dam.Outputs;
-                    if (dab)
+                    var widgetInputs = System.ValueTuple.Create();
+                    var widgetOutputs = widgetCache.Outputs;
+                    if (groupingChanged)
                     {
                         // The flag is always false here, so earlier outputs are replaced without
                         // being disposed.
-                        if (czx) czy.DisposeOutputs();
+                        if (groupingOutputsInitialized) groupingCache.DisposeOutputs();
                         
-                        _MiteBex_.HelpBrowser.Settings.Settings_R dap;
-                        _MiteBex_.HelpBrowser.Settings._Operations_.GetSettings(state, out dap);
-                        System.Collections.Immutable.ImmutableHashSet<string> daq;
-                        dap.Split(out daq);
-                        VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> dar = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>();
-                        VL.Lib.Collections.SpreadBuilder<string> das = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<string>();
-                        VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> dat = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>();
-                        int dau = 0;
-                        VL.Lib.Collections.SpreadBuilder<string> dav;
-                        VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> daw;
+                        _MiteBex_.HelpBrowser.Settings.Settings_R settings;
+                        _MiteBex_.HelpBrowser.Settings._Operations_.GetSettings(state, out settings);
+                        System.Collections.Immutable.ImmutableHashSet<string> markedPacks;
+                        settings.Split(out markedPacks);
+                        VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> documentedUnmarkedBuilder = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>();
+                        VL.Lib.Collections.SpreadBuilder<string> undocumentedNamesBuilder = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<string>();
+                        VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> documentedMarkedBuilder = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<System.Tuple<string, string, bool>>();
+                        int packCounter = 0;
+                        VL.Lib.Collections.SpreadBuilder<string> undocumentedNamesResult;
+                        VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> documentedMarkedResult;
                         // Each pack goes into exactly one of three groups. Undocumented packs go
                         // to the name list, whether or not they are marked. Documented marked
                         // packs go to the first list. Documented unmarked packs go to the second
                         // list. Input order is kept within each group.
-                        var dax = packs.AsSpan();
-                        for (int day = 0; day < dax.Length; day++)
+                        var packSpan = packs.AsSpan();
+                        for (int packIndex = 0; packIndex < packSpan.Length; packIndex++)
                         {
-                            string daz;
-                            int dba;
-                            bool dbb;
-                            dax[day].Split(out daz, out dba, out dbb);
-                            int dbc = 0;
-                            bool dbd;
+                            string packTitle;
+                            int itemsCount;
+                            bool hasHelp;
+                            packSpan[packIndex].Split(out packTitle, out itemsCount, out hasHelp);
+                            int zero = 0;
+                            bool hasItems;
                             // A zero count gives an empty label rather than " (0)". For example,
                             // 12 pages gives " (12)" and 0 gives "".
-                            _CoreLibBasics_.Primitive.Integer32._Operations_.NE(dba, dbc, out dbd);
-                            object dbe = dba;
-                            string dbf;
-                            bool dbg;
-                            System.Tuple<string, string, bool> dbh;
-                            bool dbi, dbj, dbk;
-                            VL.Lib.Collections.SpreadBuilder<string> dbl;
-                            bool dbm;
-                            VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> dbn, dbo;
-                            if (dbd)
+                            _CoreLibBasics_.Primitive.Integer32._Operations_.NE(itemsCount, zero, out hasItems);
+                            object itemsCountObject = itemsCount;
+                            string countLabel;
+                            bool isMarked;
+                            System.Tuple<string, string, bool> packEntry;
+                            bool isUnmarked, isDocumentedUnmarked, isUndocumented;
+                            VL.Lib.Collections.SpreadBuilder<string> nextUndocumentedNames;
+                            bool isDocumentedMarked;
+                            VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> nextDocumentedMarked, nextDocumentedUnmarked;
+                            if (hasItems)
                             {
-                                string dbp = __slot_UvHril9asVlLvNFxGGsv8f;
-                                string dbq = __slot_NX2oLH3fRjtOck0whALVxY;
-                                string dbr;
-                                _CoreLibBasics_.Primitive.Object._Operations_.ToString(dbe, out dbr);
-                                string dbs;
-                                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("", dbp, out dbs);
-                                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(dbs, dbr, out dbs);
-                                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(dbs, dbq, out dbs);
-                                dbf = dbs;
+                                string countPrefix = __slot_UvHril9asVlLvNFxGGsv8f;
+                                string countSuffix = __slot_NX2oLH3fRjtOck0whALVxY;
+                                string itemsCountText;
+                                _CoreLibBasics_.Primitive.Object._Operations_.ToString(itemsCountObject, out itemsCountText);
+                                string countLabelText;
+                                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("", countPrefix, out countLabelText);
+                                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(countLabelText, itemsCountText, out countLabelText);
+                                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(countLabelText, countSuffix, out countLabelText);
+                                countLabel = countLabelText;
                             }
                             else
                             {
-                                dbf = "";
+                                countLabel = "";
                             }
                             
                             // The lookup matches the pack name exactly against the set from the
                             // settings. Duplicate names in Packs each produce their own entry.
-                            dbg = daq.Contains(daz);
-                            _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create(daz, dbf, dbg, out dbh);
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dbg, out dbi);
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(dbb, dbi, out dbj);
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dbb, out dbk);
-                            dbl = das;
+                            isMarked = markedPacks.Contains(packTitle);
+                            _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create(packTitle, countLabel, isMarked, out packEntry);
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isMarked, out isUnmarked);
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(hasHelp, isUnmarked, out isDocumentedUnmarked);
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(hasHelp, out isUndocumented);
+                            nextUndocumentedNames = undocumentedNamesBuilder;
                             // Only the plain name is kept for undocumented packs. They get no
                             // count label and no marked flag.
-                            if (dbk)
+                            if (isUndocumented)
                             {
-                                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add(dbl, daz, out dbl);
+                                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add(nextUndocumentedNames, packTitle, out nextUndocumentedNames);
                             }
                             
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(dbb, dbg, out dbm);
-                            dbn = dat;
-                            if (dbm)
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(hasHelp, isMarked, out isDocumentedMarked);
+                            nextDocumentedMarked = documentedMarkedBuilder;
+                            if (isDocumentedMarked)
                             {
-                                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add(dbn, dbh, out dbn);
+                                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add(nextDocumentedMarked, packEntry, out nextDocumentedMarked);
                             }
                             
-                            dbo = dar;
-                            if (dbj)
+                            nextDocumentedUnmarked = documentedUnmarkedBuilder;
+                            if (isDocumentedUnmarked)
                             {
-                                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add(dbo, dbh, out dbo);
+                                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add(nextDocumentedUnmarked, packEntry, out nextDocumentedUnmarked);
                             }
                             
-                            dar = dbo;
-                            das = dbl;
-                            dat = dbn;
-                            dau++;
+                            documentedUnmarkedBuilder = nextDocumentedUnmarked;
+                            undocumentedNamesBuilder = nextUndocumentedNames;
+                            documentedMarkedBuilder = nextDocumentedMarked;
+                            packCounter++;
                         }
                         
-                        var dhp = dar;
-                        dav = das;
-                        daw = dat;
-                        daa = (dhp, dav, daw);
-                        czy = czy.Update(czz, node.IsImmutable, czx, null, daa);
+                        var documentedUnmarkedResult = documentedUnmarkedBuilder;
+                        undocumentedNamesResult = undocumentedNamesBuilder;
+                        documentedMarkedResult = documentedMarkedBuilder;
+                        groupingOutputs = (documentedUnmarkedResult, undocumentedNamesResult, documentedMarkedResult);
+                        groupingCache = groupingCache.Update(groupingInputs, node.IsImmutable, groupingOutputsInitialized, null, groupingOutputs);
                     }
                     else
                     {
-                        czy.Update(czz, node.IsImmutable, czx);
+                        groupingCache.Update(groupingInputs, node.IsImmutable, groupingOutputsInitialized);
                     }
                     
-                    var dhq = daa;
+                    var grouping = groupingOutputs;
                     // Item1 holds the documented unmarked packs, Item2 the undocumented names, and
                     // Item3 the documented marked packs. The aliases below only rename these three
                     // groups.
-                    dac = dhq.@Item1;
-                    dad = dhq.@Item2;
-                    var dhr = dhq.@Item3;
+                    documentedUnmarked = grouping.@Item1;
+                    undocumentedNames = grouping.@Item2;
+                    var documentedMarked = grouping.@Item3;
                     // The widget cache has no inputs of its own, so it is rebuilt only when the
                     // pack grouping above was recomputed. The static slot is false, so it cannot
                     // force a rebuild by itself.
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.OR(dab, czw, out dae);
-                    daf = dad;
-                    dag = dhr;
-                    dah = dac;
-                    dai = dhr;
-                    daj = dac;
-                    dak = dad;
-                    dal = false;
-                    if (dae || dam.InputsChanged(dan))
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.OR(groupingChanged, forceWidgetsSlot, out rebuildWidgets);
+                    daf = undocumentedNames;
+                    dag = documentedMarked;
+                    dah = documentedUnmarked;
+                    dai = documentedMarked;
+                    daj = documentedUnmarked;
+                    dak = undocumentedNames;
+                    widgetOutputsInitialized = false;
+                    if (rebuildWidgets || widgetCache.InputsChanged(widgetInputs))
                     {
-                        if (dal) dam.DisposeOutputs();
+                        if (widgetOutputsInitialized) widgetCache.DisposeOutputs();
                         
-                        var dbt = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__FV50srmADVrMZ3YTfyfm16>(dam.State, node);
+                        var dbt = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__FV50srmADVrMZ3YTfyfm16>(widgetCache.State, node);
                         if (dbt == null)
                         {
                             dbt = new TOCLayout_P.__FV50srmADVrMZ3YTfyfm16();
@@ -730,35 +730,35 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC
                         
                         // Only this stored output is used when neither cache recomputes. The
                         // previous widget spread is therefore reused as is.
-                        dao = System.ValueTuple.Create(ddk);
-                        dam = dam.Update(dan, node.IsImmutable, dal, dbt, dao);
+                        widgetOutputs = System.ValueTuple.Create(ddk);
+                        widgetCache = widgetCache.Update(widgetInputs, node.IsImmutable, widgetOutputsInitialized, dbt, widgetOutputs);
                     }
                     else
                     {
-                        dam.Update(dan, node.IsImmutable, dal);
+                        widgetCache.Update(widgetInputs, node.IsImmutable, widgetOutputsInitialized);
                     }
                     
-                    widgets = dao.@Item1;
+                    widgets = widgetOutputs.@Item1;
                     if (this.__GetContext__().IsImmutable)
                     {
-                        TOCLayout_P.__SGGSHf4qg8vP7CLkcLt2Vl did;
-                        if (object.Equals(czy, __if_RZkeqXdhm65Os4JwtvjDcY.__cache_FZpbkjswiqwO28NEaUR9Wv) && object.Equals(dam, __if_RZkeqXdhm65Os4JwtvjDcY.__cache_UL3ATi68seUQRDfpXYpvdb))
+                        TOCLayout_P.__SGGSHf4qg8vP7CLkcLt2Vl newIfState;
+                        if (object.Equals(groupingCache, __if_RZkeqXdhm65Os4JwtvjDcY.__cache_FZpbkjswiqwO28NEaUR9Wv) && object.Equals(widgetCache, __if_RZkeqXdhm65Os4JwtvjDcY.__cache_UL3ATi68seUQRDfpXYpvdb))
                         {
-                            did = __if_RZkeqXdhm65Os4JwtvjDcY;
+                            newIfState = __if_RZkeqXdhm65Os4JwtvjDcY;
                         }
                         else
                         {
-                            did = new TOCLayout_P.__SGGSHf4qg8vP7CLkcLt2Vl(__if_RZkeqXdhm65Os4JwtvjDcY);
-                            did.__cache_FZpbkjswiqwO28NEaUR9Wv = czy;
-                            did.__cache_UL3ATi68seUQRDfpXYpvdb = dam;
+                            newIfState = new TOCLayout_P.__SGGSHf4qg8vP7CLkcLt2Vl(__if_RZkeqXdhm65Os4JwtvjDcY);
+                            newIfState.__cache_FZpbkjswiqwO28NEaUR9Wv = groupingCache;
+                            newIfState.__cache_UL3ATi68seUQRDfpXYpvdb = widgetCache;
                         }
                         
-                        __if_RZkeqXdhm65Os4JwtvjDcY = did;
+                        __if_RZkeqXdhm65Os4JwtvjDcY = newIfState;
                     }
                     else
                     {
-                        __if_RZkeqXdhm65Os4JwtvjDcY.__cache_FZpbkjswiqwO28NEaUR9Wv = czy;
-                        __if_RZkeqXdhm65Os4JwtvjDcY.__cache_UL3ATi68seUQRDfpXYpvdb = dam;
+                        __if_RZkeqXdhm65Os4JwtvjDcY.__cache_FZpbkjswiqwO28NEaUR9Wv = groupingCache;
+                        __if_RZkeqXdhm65Os4JwtvjDcY.__cache_UL3ATi68seUQRDfpXYpvdb = widgetCache;
                     }
                     
                 }
@@ -773,47 +773,47 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC
                 // Click and other events come from the same mouse device. Only the click subject
                 // is passed out.
                 interaction = interaction.Update(mouse, out clickSubject, out otherSubject);
-                czq = interaction;
-                czr = __p_MBLPbaRRWilMbsml3InCfp;
-                czs = false;
+                columnOperator = interaction;
+                column = __p_MBLPbaRRWilMbsml3InCfp;
+                keepOriginalWidth = false;
                 // The column is always updated with the interaction operator, whatever Is Active
                 // is, so hit testing follows the current children.
-                czr = czr.Update(children, czs, czq);
-                czt = clickSubject;
-                czu = czr;
-                Output_Out = czu;
-                Subject_Click_Out = czt;
-                czv = this;
+                column = column.Update(children, keepOriginalWidth, columnOperator);
+                clickOutput = clickSubject;
+                output = column;
+                Output_Out = output;
+                Subject_Click_Out = clickOutput;
+                self = this;
                 // In an immutable context, a changed field yields a copy and this instance is left
                 // untouched. Otherwise the fields are written in place and this instance is
                 // returned.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    TOCLayout_P die;
-                    if (object.Equals(__if_RZkeqXdhm65Os4JwtvjDcY, this.__if_RZkeqXdhm65Os4JwtvjDcY) && object.Equals(interaction, this.__p_JusTQHlcbkQOFXwVSsOp7P) && object.Equals(czr, this.__p_MBLPbaRRWilMbsml3InCfp))
+                    TOCLayout_P newState;
+                    if (object.Equals(__if_RZkeqXdhm65Os4JwtvjDcY, this.__if_RZkeqXdhm65Os4JwtvjDcY) && object.Equals(interaction, this.__p_JusTQHlcbkQOFXwVSsOp7P) && object.Equals(column, this.__p_MBLPbaRRWilMbsml3InCfp))
                     {
-                        die = czv;
+                        newState = self;
                     }
                     else
                     {
-                        die = new TOCLayout_P(this);
-                        die.__if_RZkeqXdhm65Os4JwtvjDcY = __if_RZkeqXdhm65Os4JwtvjDcY;
-                        die.__p_JusTQHlcbkQOFXwVSsOp7P = interaction;
-                        die.__p_MBLPbaRRWilMbsml3InCfp = czr;
+                        newState = new TOCLayout_P(this);
+                        newState.__if_RZkeqXdhm65Os4JwtvjDcY = __if_RZkeqXdhm65Os4JwtvjDcY;
+                        newState.__p_JusTQHlcbkQOFXwVSsOp7P = interaction;
+                        newState.__p_MBLPbaRRWilMbsml3InCfp = column;
                     }
                     
-                    czv = die;
+                    self = newState;
                 }
                 else
                 {
                     this.__if_RZkeqXdhm65Os4JwtvjDcY = __if_RZkeqXdhm65Os4JwtvjDcY;
                     this.__p_JusTQHlcbkQOFXwVSsOp7P = interaction;
-                    this.__p_MBLPbaRRWilMbsml3InCfp = czr;
+                    this.__p_MBLPbaRRWilMbsml3InCfp = column;
                 }
                 
             }
             
-            return czv;
+            return self;
         }
         
         [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Internal)]
