@@ -97,38 +97,38 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         var vector_163 = __slot_QFKx3FdDfrJLQr9VNJpmlP;
         var vector_164 = __slot_LPH1LEG4IgPQCKzqLrmlWI;
         float scale_163 = __slot_NgaMCopJM25OFINXAa5RhW;
-        var cund = Needs_Update;
+        var needsUpdate = Needs_Update;
         var rectangleF_173 = Bounds_In;
-        var tOCSettings_R_167 = Width_In;
+        var width = Width_In;
         var mainPaint_P_164 = this.__p_TDIRmozxF3zMiHs8eX8gBn;
-        var bang = false;
+        var reload = false;
         
-        _VL_Skia_.Graphics.Skia.SkiaPaint_R bang_51;
+        _VL_Skia_.Graphics.Skia.SkiaPaint_R windowBackground;
         
-        Stride.Core.Mathematics.Color4 bang_52;
+        Stride.Core.Mathematics.Color4 backgroundColor;
         
-        _VL_Skia_.Graphics.Skia.SkiaPaint_R bang_53;
+        _VL_Skia_.Graphics.Skia.SkiaPaint_R textPaint;
         
-        Stride.Core.Mathematics.Color4 bang_54;
+        Stride.Core.Mathematics.Color4 defaultColor;
         
-        Stride.Core.Mathematics.Color4 bang_55;
+        Stride.Core.Mathematics.Color4 hoverColor;
         
-        Stride.Core.Mathematics.Color4 bang_56;
+        Stride.Core.Mathematics.Color4 activeColor;
         
-        Stride.Core.Mathematics.Color4 bang_57;
+        Stride.Core.Mathematics.Color4 buttonDefaultColor;
         
-        Stride.Core.Mathematics.Color4 bang_58;
+        Stride.Core.Mathematics.Color4 secondaryButtonDefaultColor;
         
-        Stride.Core.Mathematics.Color4 bang_59;
+        Stride.Core.Mathematics.Color4 buttonHoverColor;
         
-        _VL_Skia_.Graphics.Skia.SkiaPaint_R bang_60;
+        _VL_Skia_.Graphics.Skia.SkiaPaint_R buttonText;
         
-        _VL_Skia_.Graphics.Skia.SkiaPaint_R bang_61;
+        _VL_Skia_.Graphics.Skia.SkiaPaint_R secondaryButtonText;
         
-        _VL_Skia_.Graphics.Skia.SkiaPaint_R bang_62;
+        _VL_Skia_.Graphics.Skia.SkiaPaint_R scrollColor;
         // MainPaint runs every frame with a false reset. Only its second output (a fill colour)
         // and its last output (a paint for the scroll panel) are used here.
-        mainPaint_P_164 = mainPaint_P_164.Update(bang, out bang_51, out bang_52, out bang_53, out bang_54, out bang_55, out bang_56, out bang_57, out bang_58, out bang_59, out bang_60, out bang_61, out bang_62);
+        mainPaint_P_164 = mainPaint_P_164.Update(reload, out windowBackground, out backgroundColor, out textPaint, out defaultColor, out hoverColor, out activeColor, out buttonDefaultColor, out secondaryButtonDefaultColor, out buttonHoverColor, out buttonText, out secondaryButtonText, out scrollColor);
         var tOCPaint_P_165 = this.__p_SLTaHKqnWIRMFsHOy7Ok6u;
         Stride.Core.Mathematics.Color4 color4_313;
         
@@ -153,7 +153,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             // rectangle. These are what a caller sees if the cache never runs its build branch.
             cacheManager_281 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF, float>, System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>>(new System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>(_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault(), _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault()));
         }
-        var tuple_194 = new System.ValueTuple<Stride.Core.Mathematics.RectangleF, float>(rectangleF_173, tOCSettings_R_167);
+        var tuple_194 = new System.ValueTuple<Stride.Core.Mathematics.RectangleF, float>(rectangleF_173, width);
         var tuple_195 = cacheManager_281.Outputs;
         // The build branch runs when the (Bounds, Width) key differs from the last stored key. A
         // first call always counts as changed.
@@ -199,7 +199,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             // The second edge is replaced by the Width input, so the panel width comes from Width
             // and not from the bounds. For example, with bounds edges (0, 5, 0, 3) and Width 2,
             // the joined rectangle is (0, 2, 0, 3).
-            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges(float_1344, tOCSettings_R_167, float_1346, float_1347, out rectangleF_194);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges(float_1344, width, float_1346, float_1347, out rectangleF_194);
             Stride.Core.Mathematics.RectangleF rectangleF_195;
             
             var float_1348 = 0.0f;
@@ -217,7 +217,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             
             var shader_37 = default(SkiaSharp.SKShader);
             // The fill takes the colour from MainPaint's second output and no shader.
-            halfOpen_80 = halfOpen_80.Update(skiaPaint_R_354, bang_52, shader_37, out var skiaPaint_R_349);
+            halfOpen_80 = halfOpen_80.Update(skiaPaint_R_354, backgroundColor, shader_37, out var skiaPaint_R_349);
             
             var dropShadow_P_88 = state_30.__p_TNAJKtqQUzbPetXPVFpqY1;
             
@@ -308,7 +308,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         var reference_437 = State_In;
         var iMouse_34 = iMouse_33;
         var bool_223 = Force_Update_In;
-        bool compositeBoolean_389 = cund;
+        bool compositeBoolean_389 = needsUpdate;
         bool compositeBoolean_390 = bool_223;
         // The layout is told to rebuild when either the stored Needs_Update flag or the Force
         // Update input is true.
@@ -346,7 +346,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         // The scroll panel wraps the layout widget. It uses zero vectors and a scale of 1 from the
         // slots, MainPaint's last paint, a default scroll position and an empty overlay
         // dictionary.
-        scrollablePanelWidget_C_170 = scrollablePanelWidget_C_170.Update(widgetView_IWidget_185, vector_164, vector_163, skiaPaint_R_352, compositeBoolean_391, skiaPaint_R_353, compositeBoolean_392, bang_62, scale_163, vector2_167, widgetViewOperator_IWidget_34, compositeBoolean_393, float_1352, iMouse_33, imMap_R_R_137, out rectangleF_198, out vector2_169);
+        scrollablePanelWidget_C_170 = scrollablePanelWidget_C_170.Update(widgetView_IWidget_185, vector_164, vector_163, skiaPaint_R_352, compositeBoolean_391, skiaPaint_R_353, compositeBoolean_392, scrollColor, scale_163, vector2_167, widgetViewOperator_IWidget_34, compositeBoolean_393, float_1352, iMouse_33, imMap_R_R_137, out rectangleF_198, out vector2_169);
         Stride.Core.Mathematics.Vector2 vector2_170;
         // The panel is placed at the top-left corner of the inflated cached rectangle. Its size is
         // passed twice, for both size inputs of PlaceWidget.
