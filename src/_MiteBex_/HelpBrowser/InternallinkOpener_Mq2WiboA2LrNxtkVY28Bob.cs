@@ -78,85 +78,85 @@ public InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob Update(_CoreLibBasics_.Primitiv
 {
 // Parsing happens only in the static slots and locals below; this node carries no per-instance
 // state between calls.
-var aec = this.__GetContext__();
+var context = this.__GetContext__();
 
-var aed = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_SnyG072bxaIPS7y0s4LsRo;
+var pathSeparator = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_SnyG072bxaIPS7y0s4LsRo;
 
-var aee = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_LSUD7RvkeP8PsumxRDHQ6f;
+var submenuSliceIndex = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_LSUD7RvkeP8PsumxRDHQ6f;
 
-var aef = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_UsKwZWdbZWSL0kXSSy6nmC;
+var commandSeparator = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_UsKwZWdbZWSL0kXSSy6nmC;
 
-var aeg = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_SGoxCpzIGaXNUDaJJ9SAdT;
+var singlePartCount = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_SGoxCpzIGaXNUDaJJ9SAdT;
 
 
-_MiteBex_.HelpBrowser.BrowserState_R aeh;
-var aei = Reference_In.Data_(out aeh);
+_MiteBex_.HelpBrowser.BrowserState_R state;
+var stateReference = Reference_In.Data_(out state);
 
-var aej = System.StringSplitOptions.None;
+var pathSplitOptions = System.StringSplitOptions.None;
 
-VL.Lib.Collections.Spread<System.String> aek;
+VL.Lib.Collections.Spread<System.String> linkParts;
 // Splitting on "/" with StringSplitOptions.None keeps empty parts, so "a//b" yields three slices
 // and the indices below stay positional.
-_CoreLibBasics_.Primitive.String._Operations_.Split_String(Link_In, aed, aej, out aek);
+_CoreLibBasics_.Primitive.String._Operations_.Split_String(Link_In, pathSeparator, pathSplitOptions, out linkParts);
 
-var aem = "";
+var defaultMainMenu = "";
 
-int aen = 0;
-System.String aeo;
+int mainMenuIndex = 0;
+System.String mainMenu;
 // Slice 0 is the main menu. For "Nodes/Math?Add" this is "Nodes".
-_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(aek, aem, aen, out aeo);
+_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(linkParts, defaultMainMenu, mainMenuIndex, out mainMenu);
 
-_MiteBex_.HelpBrowser.BrowserState_R aeq = aeh.SetMainMenu(aeo);
+_MiteBex_.HelpBrowser.BrowserState_R withMainMenu = state.SetMainMenu(mainMenu);
 
-var aer = "";
+var defaultSubmenuAndCommand = "";
 
-System.String aes;
+System.String submenuAndCommand;
 // Slice 1 holds "submenu?command". A link without "/" has only one slice, and the command part is
 // then read from whatever GetSlice returns for index 1.
-_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(aek, aer, aee, out aes);
+_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(linkParts, defaultSubmenuAndCommand, submenuSliceIndex, out submenuAndCommand);
 
-var aeu = System.StringSplitOptions.None;
+var commandSplitOptions = System.StringSplitOptions.None;
 
-VL.Lib.Collections.Spread<System.String> aev;
+VL.Lib.Collections.Spread<System.String> submenuParts;
 // The second split on "?" separates the submenu from an optional command. "Math?Add" gives
 // ["Math", "Add"], and "Math" alone gives ["Math"].
-_CoreLibBasics_.Primitive.String._Operations_.Split_String(aes, aef, aeu, out aev);
-var aex = "";
+_CoreLibBasics_.Primitive.String._Operations_.Split_String(submenuAndCommand, commandSeparator, commandSplitOptions, out submenuParts);
+var defaultSubmenu = "";
 
-int aey = 0;
+int submenuIndex = 0;
 
-System.String aez;
-_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(aev, aex, aey, out aez);
+System.String submenu;
+_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(submenuParts, defaultSubmenu, submenuIndex, out submenu);
 // Submenu is always set, even when it is empty, so a link without one clears the previous submenu.
-_MiteBex_.HelpBrowser.BrowserState_R afb = aeq.SetSubmenu(aez);
+_MiteBex_.HelpBrowser.BrowserState_R withSubmenu = withMainMenu.SetSubmenu(submenu);
 
-int afc;
-_VL_Collections_.Collections.Spread._Operations_.Count<System.String>(aev, out afc);
+int submenuPartCount;
+_VL_Collections_.Collections.Spread._Operations_.Count<System.String>(submenuParts, out submenuPartCount);
 
-bool afe;
+bool hasCommand;
 // The command is applied only when the "?" split produced more than one part. Without this check,
 // a link with no "?" would also set a command.
-_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(afc, aeg, out afe);
-_MiteBex_.HelpBrowser.BrowserState_R afh;
-if(afe)
+_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(submenuPartCount, singlePartCount, out hasCommand);
+_MiteBex_.HelpBrowser.BrowserState_R newState;
+if(hasCommand)
 {
-var afi = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_Ps6o9FlAwO1MjZeP5tyFVN;
+var commandIndex = InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob.__slot_Ps6o9FlAwO1MjZeP5tyFVN;
 
-var afj = "";
+var defaultCommand = "";
 
-System.String afk;
-_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(aev, afj, afi, out afk);
-afh = afb.SetCommand(afk);
+System.String command;
+_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.String>(submenuParts, defaultCommand, commandIndex, out command);
+newState = withSubmenu.SetCommand(command);
 }
 else
 {
 // With no command in the link, the state keeps whatever command it held before; that command is
 // not cleared.
-afh = afb;
+newState = withSubmenu;
 }
 // The state is written back once, after all three setters have run. Observers of the reference
 // therefore see a single change per link instead of intermediate states.
-aei.SetData(afh);
+stateReference.SetData(newState);
 
 return this;
 }
@@ -170,14 +170,14 @@ return this;
 
 public InternallinkOpener_Mq2WiboA2LrNxtkVY28Bob __CreateDefault__()
 {
-var aaa = VL.Core.NodeContext.Default;
+var defaultContext = VL.Core.NodeContext.Default;
 
 return this;
 }
 
 public void Dispose()
 {
-var aec = this.__GetContext__();
+var context = this.__GetContext__();
 }
 
 void System.IDisposable.Dispose()
