@@ -41,83 +41,83 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         [return: VL.Core.CompilerServices.PinAttribute("Output", (VL.Model.PinVisibility)0, true, (VL.Model.PinGroupKind)0, 0)]
         public ProcessText_UMQEaxfvIV6QbzzxMneuPe Update([VL.Core.CompilerServices.PinAttribute("Input", (VL.Model.PinVisibility)0, false, (VL.Model.PinGroupKind)0, 0)] string Input_In, [VL.Core.CompilerServices.PinAttribute("Text Paint", (VL.Model.PinVisibility)0, false, (VL.Model.PinGroupKind)0, 0)] _VL_Skia_.Graphics.Skia.SkiaPaint_R Text_Paint_In, _VL_Skia_.Graphics.Skia.SkiaPaint_R Key_Paint_In, _VL_Skia_.Graphics.Skia.SkiaPaint_R KeyText_Paint_In, [VL.Core.CompilerServices.PinAttribute("Result", (VL.Model.PinVisibility)0, false, (VL.Model.PinGroupKind)0, 0)] out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Result_Out) {
-            VL.Core.NodeContext @as = base.__GetContext__();
-            string by = __slot_MOJitn0y77HQVvEmNRxkPA;
-            System.Text.RegularExpressions.RegexOptions @do = __c_L2s6Rwj9MKlPSh3J5bDAFQ;
-            _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW @if;
-            VL.Lib.Collections.Spread<string> @in;
+            VL.Core.NodeContext context = base.__GetContext__();
+            string keyseqPattern = __slot_MOJitn0y77HQVvEmNRxkPA;
+            System.Text.RegularExpressions.RegexOptions keyseqOptions = __c_L2s6Rwj9MKlPSh3J5bDAFQ;
+            _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW updatedKeyseqSplit;
+            VL.Lib.Collections.Spread<string> pieces;
             // Pieces of text outside keyseq spans alternate with span contents. For example,
             // "a<span class="keyseq">x</span>b" gives "a", "x", "b".
-            @if = __p_N2hqPh1ZXPmOJFgdHHzeUN.Update(Input_In, by, @do, out @in);
-            VL.Lib.Collections.Spread<string> @is;
+            updatedKeyseqSplit = __p_N2hqPh1ZXPmOJFgdHHzeUN.Update(Input_In, keyseqPattern, keyseqOptions, out pieces);
+            VL.Lib.Collections.Spread<string> cleanedPieces;
             // Every piece goes through Clean before it is processed further.
-            _CoreLibBasics_.Primitive.String._Operations_.Clean(@in, out @is);
+            _CoreLibBasics_.Primitive.String._Operations_.Clean(pieces, out cleanedPieces);
             // The spacer gets a zero Vector2 as its input.
-            Stride.Core.Mathematics.Vector2 on = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Stride.Core.Mathematics.Vector2 spacerSize = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             int aia = 1;
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C @or = __p_T4kMIqHl3itO1n8U2enNIz;
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C spacer = __p_T4kMIqHl3itO1n8U2enNIz;
             if (aia != 0) {
-                @or = __p_T4kMIqHl3itO1n8U2enNIz.Update(on);
+                spacer = __p_T4kMIqHl3itO1n8U2enNIz.Update(spacerSize);
             }
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I @add = @or;
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I spacerView = spacer;
             VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aek;
             // The spacer goes in first, so it always sits at index 0 of the result, even when the
             // input produces no other widgets.
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(), @add, out aek);
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(), spacerView, out aek);
             VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ael = aek;
             // On the first call the manager is null, and a new one is started empty.
             VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager aem = __loop_RWJuh7uoJn2PcBnUhwq877 ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
             // The iterator hands back last frame's state for each position. When there are fewer
             // pieces than before, Commit drops the state left over at the end.
-            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator aen = aem.GetIterator(@as);
+            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator aen = aem.GetIterator(context);
             VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aeo;
             VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aep;
             ProcessText_UMQEaxfvIV6QbzzxMneuPe aeq;
             try {
                 int aer = 0;
-                System.ReadOnlySpan<string> aes = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(@is);
+                System.ReadOnlySpan<string> pieceSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(cleanedPieces);
                 // Each piece is classified by how many parts it splits into on kbd tags. Exactly 1
                 // part means plain text. More than 1 means the piece holds keys.
-                for (int aet = 0; aet < aes.Length; aet++) {
-                    string aeu = aes[aet];
-                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ aev;
-                    string aew;
-                    int aex, aey;
-                    System.Text.RegularExpressions.RegexOptions aez;
-                    _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW afa;
-                    VL.Lib.Collections.Spread<string> afb;
-                    int afc;
-                    bool afd, afe;
+                for (int pieceIndex = 0; pieceIndex < pieceSpan.Length; pieceIndex++) {
+                    string piece = pieceSpan[pieceIndex];
+                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ pieceState;
+                    string kbdPattern;
+                    int keysAbovePartCount, plainTextPartCount;
+                    System.Text.RegularExpressions.RegexOptions kbdOptions;
+                    _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW updatedKbdSplit;
+                    VL.Lib.Collections.Spread<string> parts;
+                    int partCount;
+                    bool hasKeys, isPlainText;
                     VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aff;
                     ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW afg;
                     VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> afh;
                     ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH afi;
                     // A new position, beyond last frame's count, gets fresh state with its own kbd
                     // splitter.
-                    if (!aen.MoveNext<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ>(out aev)) {
-                        aen.Add((object)(aev = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ()));
-                        _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW afj = _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW.Create(@as.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "L9yE1jA71O3Dml61eHPvdT", 274458u));
-                        aev.__p_L9zC5bC22M1Lxe36jUWmkA = afj;
+                    if (!aen.MoveNext<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ>(out pieceState)) {
+                        aen.Add((object)(pieceState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ()));
+                        _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW afj = _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "L9yE1jA71O3Dml61eHPvdT", 274458u));
+                        pieceState.__p_L9zC5bC22M1Lxe36jUWmkA = afj;
                     }
                     // This uses the same lazy, capturing pattern style as the outer split, but on
                     // kbd tags. A kbd tag's inner text becomes its own part.
-                    aew = __slot_CPZEXqPY0LcPC0CaGtcGAZ;
-                    aex = __slot_PHUnWjMyvoLPBE0AcW2eAI;
-                    aey = __slot_IUT9Q8PdPIZLgVgQxxte7i;
-                    aez = __c_GfU8ELdoWTrMnJZE7Rb5Ft;
-                    afa = aev.__p_L9zC5bC22M1Lxe36jUWmkA.Update(aeu, aew, aez, out afb);
-                    _VL_Collections_.Collections.Spread._Operations_.Count<string>(afb, out afc);
-                    // afd: the piece contains at least one kbd tag. For example, "<kbd>A</kbd>"
+                    kbdPattern = __slot_CPZEXqPY0LcPC0CaGtcGAZ;
+                    keysAbovePartCount = __slot_PHUnWjMyvoLPBE0AcW2eAI;
+                    plainTextPartCount = __slot_IUT9Q8PdPIZLgVgQxxte7i;
+                    kbdOptions = __c_GfU8ELdoWTrMnJZE7Rb5Ft;
+                    updatedKbdSplit = pieceState.__p_L9zC5bC22M1Lxe36jUWmkA.Update(piece, kbdPattern, kbdOptions, out parts);
+                    _VL_Collections_.Collections.Spread._Operations_.Count<string>(parts, out partCount);
+                    // hasKeys: the piece contains at least one kbd tag. For example, "<kbd>A</kbd>"
                     // splits to "", "A", "" and gives a count of 3.
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(afc, aex, out afd);
-                    // afe: no kbd tag was found, so the piece is a single part and is shown as
+                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(partCount, keysAbovePartCount, out hasKeys);
+                    // isPlainText: no kbd tag was found, so the piece is a single part and is shown as
                     // plain text.
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(afc, aey, out afe);
+                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(partCount, plainTextPartCount, out isPlainText);
                     // Text-widget state is restored even when it will not be used this frame. This
                     // way it survives frames where the piece is not plain text.
-                    afg = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW>(aev.__if_ENvVJyk1GVEO0dWI5Yp0Ff, @as);
+                    afg = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW>(pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff, context);
                     // Plain-text branch. The piece becomes one multi-line text widget.
-                    if (afe) {
+                    if (isPlainText) {
                         string afk;
                         VL.Lib.Collections.Spread<string> afl;
                         string afm;
@@ -130,13 +130,13 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                         // then reused afterwards.
                         if (afg == null) {
                             afg = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW();
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C aft = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C.Create(@as.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AlowfCZNUe4PORoxPp41FI", 274607u));
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C aft = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AlowfCZNUe4PORoxPp41FI", 274607u));
                             afg.__p_AlzrcUXXVh3PJOnmNg44BF = aft;
                         }
                         afk = "";
                         // With a count of exactly 1 there is always a first element. The ""
                         // default only guards the call.
-                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<string>, string>(afb, afk, out afl, out afm);
+                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<string>, string>(parts, afk, out afl, out afm);
                         // The 10 and the two true flags are passed through to the multi-line text
                         // widget unchanged.
                         afn = 10;
@@ -172,9 +172,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                     }
                     // Key state is restored whether or not keys are present this frame, for the
                     // same reason as the text state above.
-                    afi = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH>(aev.__if_SQymG39VUA1NrBmqLoVjw8, @as);
+                    afi = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH>(pieceState.__if_SQymG39VUA1NrBmqLoVjw8, context);
                     // Key branch. The piece holds at least one kbd tag.
-                    if (afd) {
+                    if (hasKeys) {
                         if (afi == null) {
                             afi = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH();
                         }
@@ -183,7 +183,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                         string afw;
                         // Looks at the first part only. Index 0 always exists here because count >
                         // 1.
-                        _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(afb, afu, afv, out afw);
+                        _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(parts, afu, afv, out afw);
                         string afx = "";
                         bool afy;
                         // afy is true when the piece starts directly with a kbd tag. Regex.Split
@@ -193,7 +193,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                         bool afz;
                         _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(afy, out afz);
                         _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C aga;
-                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q agb = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q>(afi.__if_HQOWVwohQRsPf0DjrQFrjx, @as);
+                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q agb = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q>(afi.__if_HQOWVwohQRsPf0DjrQFrjx, context);
                         _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I agc, agd;
                         ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k age;
                         VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> agf;
@@ -215,9 +215,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                         if (afy) {
                             if (agb == null) {
                                 agb = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q(){__cp_JxOPaxY5rpZMfqAf3w4dxk = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>()};
-                                ago = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(@as.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "T64iZAxge82Iake04jTewX", 274511u));
+                                ago = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "T64iZAxge82Iake04jTewX", 274511u));
                                 agb.__p_T62mOZafh82Oqyu72iDgcY = ago;
-                                agp = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(@as.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "Kw79WIKFASHD5IFG9EnuTK", 274516u));
+                                agp = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "Kw79WIKFASHD5IFG9EnuTK", 274516u));
                                 agb.__p_Kw68CKWVOZHL1EDU9CzzZC = agp;
                             }
                             // Reuses last frame's spread as a starting point for the builder. The
@@ -225,7 +225,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                             agg = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(agb.__cp_JxOPaxY5rpZMfqAf3w4dxk, 16);
                             try {
                                 agq = 0;
-                                agr = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(afb);
+                                agr = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(parts);
                                 ags = 0;
                                 for (; ags < agr.Length; ags++) {
                                     string agt = agr[ags];
@@ -285,7 +285,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                             aga = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.CreateDefault();
                         }
                         agc = aga;
-                        age = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k>(afi.__if_Dz3iAZptH2LQPwmdhILaAr, @as);
+                        age = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k>(afi.__if_Dz3iAZptH2LQPwmdhILaAr, context);
                         // Starts with text: text and keys are interleaved into a flowing
                         // paragraph. For example, "Press <kbd>F1</kbd> for help" gives "Press ", a
                         // key row for F1, then " for help".
@@ -299,17 +299,17 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                             _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C ahe;
                             if (age == null) {
                                 age = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k(){__cp_UZFqi4ZWfm2ONofV281ITu = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<object>()};
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C ahf = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C.Create(@as.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "UMJJOAm8gn7TK72t3WzHgS", 274587u));
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C ahf = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "UMJJOAm8gn7TK72t3WzHgS", 274587u));
                                 age.__p_UMRLVQt2wr9MC98n4VeIlD = ahf;
                             }
                             // Inner per-part state, kept separately for each piece. On the first
                             // pass it starts empty.
                             agy = age.__loop_U9lEfDeZOjWNQzlNd50JEi ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
-                            agz = agy.GetIterator(@as);
+                            agz = agy.GetIterator(context);
                             aha = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(age.__cp_UZFqi4ZWfm2ONofV281ITu, 16);
                             try {
                                 int ahg = 0;
-                                agr = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(afb);
+                                agr = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(parts);
                                 ags = 0;
                                 for (; ags < agr.Length; ags++) {
                                     string ahh = agr[ags];
@@ -340,7 +340,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                                     bool aho;
                                     _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(ahm, out aho);
                                     object ahp;
-                                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo ahq = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo>(ahi.__if_DRgZ2HZzzvIPRvyGyDbLd3, @as);
+                                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo ahq = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo>(ahi.__if_DRgZ2HZzzvIPRvyGyDbLd3, context);
                                     if (aho) {
                                         string ahr;
                                         System.Collections.Generic.IEnumerable<string> ahs;
@@ -351,9 +351,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                                         _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C ahx;
                                         if (ahq == null) {
                                             ahq = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo();
-                                            KeySequence_DBXdxG9m80bOPaOLt2bGid ahy = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(@as.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "E4bo6oOLs1rFEOUmu3i5eg", 274575u));
+                                            KeySequence_DBXdxG9m80bOPaOLt2bGid ahy = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "E4bo6oOLs1rFEOUmu3i5eg", 274575u));
                                             ahq.__p_E4ii8xMDz5sOZMUne7i4yj = ahy;
-                                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C ahz = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(@as.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AvW3ctG5Z3eBOYHFMRnLMO", 274580u));
+                                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C ahz = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AvW3ctG5Z3eBOYHFMRnLMO", 274580u));
                                             ahq.__p_AvC2okR4N2uPYNFXVMaJFT = ahz;
                                         }
                                         // Whitespace is trimmed so that "<kbd> Ctrl </kbd>" draws
@@ -470,23 +470,23 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                     // identity. Otherwise the same object is reused.
                     if (base.__GetContext__().IsImmutable) {
                         ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ ait;
-                        if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(afa, aev.__p_L9zC5bC22M1Lxe36jUWmkA) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)afg, aev.__if_ENvVJyk1GVEO0dWI5Yp0Ff) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)afi, aev.__if_SQymG39VUA1NrBmqLoVjw8)) {
-                            ait = aev;
+                        if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(updatedKbdSplit, pieceState.__p_L9zC5bC22M1Lxe36jUWmkA) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)afg, pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)afi, pieceState.__if_SQymG39VUA1NrBmqLoVjw8)) {
+                            ait = pieceState;
                         } else {
-                            ait = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ(aev);
-                            ait.__p_L9zC5bC22M1Lxe36jUWmkA = afa;
+                            ait = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ(pieceState);
+                            ait.__p_L9zC5bC22M1Lxe36jUWmkA = updatedKbdSplit;
                             ait.__if_ENvVJyk1GVEO0dWI5Yp0Ff = afg;
                             ait.__if_SQymG39VUA1NrBmqLoVjw8 = afi;
                         }
-                        aev = ait;
+                        pieceState = ait;
                     } else {
-                        aev.__p_L9zC5bC22M1Lxe36jUWmkA = afa;
-                        aev.__if_ENvVJyk1GVEO0dWI5Yp0Ff = afg;
-                        aev.__if_SQymG39VUA1NrBmqLoVjw8 = afi;
+                        pieceState.__p_L9zC5bC22M1Lxe36jUWmkA = updatedKbdSplit;
+                        pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff = afg;
+                        pieceState.__if_SQymG39VUA1NrBmqLoVjw8 = afi;
                     }
                     // Must run exactly once per piece, in order, so that the next frame gets
                     // matching state.
-                    aen.Update((object)aev);
+                    aen.Update((object)pieceState);
                     ael = afh;
                     aer++;
                 }
@@ -504,18 +504,18 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
             // use the return value. Otherwise the fields are updated in place.
             if (base.__GetContext__().IsImmutable) {
                 ProcessText_UMQEaxfvIV6QbzzxMneuPe aiu;
-                if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(@if, __p_N2hqPh1ZXPmOJFgdHHzeUN) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C>.Default.Equals(@or, __p_T4kMIqHl3itO1n8U2enNIz) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(aem, __loop_RWJuh7uoJn2PcBnUhwq877)) {
+                if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(updatedKeyseqSplit, __p_N2hqPh1ZXPmOJFgdHHzeUN) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C>.Default.Equals(spacer, __p_T4kMIqHl3itO1n8U2enNIz) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(aem, __loop_RWJuh7uoJn2PcBnUhwq877)) {
                     aiu = aeq;
                 } else {
                     aiu = new ProcessText_UMQEaxfvIV6QbzzxMneuPe(this);
-                    aiu.__p_N2hqPh1ZXPmOJFgdHHzeUN = @if;
-                    aiu.__p_T4kMIqHl3itO1n8U2enNIz = @or;
+                    aiu.__p_N2hqPh1ZXPmOJFgdHHzeUN = updatedKeyseqSplit;
+                    aiu.__p_T4kMIqHl3itO1n8U2enNIz = spacer;
                     aiu.__loop_RWJuh7uoJn2PcBnUhwq877 = aem;
                 }
                 aeq = aiu;
             } else {
-                __p_N2hqPh1ZXPmOJFgdHHzeUN = @if;
-                __p_T4kMIqHl3itO1n8U2enNIz = @or;
+                __p_N2hqPh1ZXPmOJFgdHHzeUN = updatedKeyseqSplit;
+                __p_T4kMIqHl3itO1n8U2enNIz = spacer;
                 __loop_RWJuh7uoJn2PcBnUhwq877 = aem;
             }
             return aeq;
