@@ -42,8 +42,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.LearnBottomBar
         [return: VL.Core.CompilerServices.PinAttribute("Output", VL.Model.PinVisibility.Visible, true, VL.Model.PinGroupKind.None, 0)]
         public static LearnIsDefault_K2ctV5lUKLlNLfzP2UPHEJ Create([VL.Core.CompilerServices.PinAttribute("Node Context", VL.Model.PinVisibility.Hidden, false, VL.Model.PinGroupKind.None, 0)] NodeContext Node_Context)
         {
-            var myobj = new LearnIsDefault_K2ctV5lUKLlNLfzP2UPHEJ(Node_Context, PatchedObject.NewIdentity());
-            return myobj.__Create__(Node_Context);
+            var instance = new LearnIsDefault_K2ctV5lUKLlNLfzP2UPHEJ(Node_Context, PatchedObject.NewIdentity());
+            return instance.__Create__(Node_Context);
         }
 
         [VL.Core.CompilerServices.CreateDefaultAttribute]
@@ -51,8 +51,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.LearnBottomBar
         [return: VL.Core.CompilerServices.PinAttribute("Output", VL.Model.PinVisibility.Visible, true, VL.Model.PinGroupKind.None, 0)]
         public static LearnIsDefault_K2ctV5lUKLlNLfzP2UPHEJ CreateDefault()
         {
-            var myobj = new LearnIsDefault_K2ctV5lUKLlNLfzP2UPHEJ(NodeContext.Default, PatchedObject.NewIdentity());
-            return myobj.__CreateDefault__();
+            var instance = new LearnIsDefault_K2ctV5lUKLlNLfzP2UPHEJ(NodeContext.Default, PatchedObject.NewIdentity());
+            return instance.__CreateDefault__();
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "SwRMugWmGOgPlbOs3yGZ9Y", Name = "Update")]
