@@ -127,11 +127,11 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
         public Example_R __CreateDefault__()
         {
             var     __unique_object__ = this;
-            Title = (string)""  ;
-            Link = (string)""  ;
+            Title = ""  ;
+            Link = ""  ;
             // Uses the library's default SKImage, so the thumbnail field is not left unset.
             Thumbnail = _VL_Skia_.Graphics.Skia.Unwrapped.SKImage._Operations_.CreateDefault() ;
-            Description = (string)""  ;
+            Description = ""  ;
             return __unique_object__;
         }
      

@@ -225,14 +225,14 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
             var     __unique_object__ = this;
             // Every field is given a non-null value, so the default record carries empty strings,
             // an empty tag spread and a default observable rather than nulls.
-            Title = (string)""  ;
-            Link = (string)""  ;
-            Thumbnail_Link = (string)""  ;
-            Description = (string)""  ;
-            Length = (string)""  ;
+            Title = ""  ;
+            Link = ""  ;
+            Thumbnail_Link = ""  ;
+            Description = ""  ;
+            Length = ""  ;
             Tags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>() ;
             Thumbnail = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<_SkiaSharp_.SKImage>() ;
-            MediaType = (string)""  ;
+            MediaType = ""  ;
             FileIsMissing = (bool)false  ;
             return __unique_object__;
         }

@@ -220,15 +220,15 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
           return ____result;
       }
       [VL.AppServices.CompilerServices.Element(TracingId = 269442, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "O0dqUUJ6OLeQJcTlv1DVdF", Name = "__slot_O0dqUUJ6OLeQJcTlv1DVdF")]
-      public static string __slot_O0dqUUJ6OLeQJcTlv1DVdF = (string)":";
+      public static string __slot_O0dqUUJ6OLeQJcTlv1DVdF = ":";
       [VL.AppServices.CompilerServices.Element(TracingId = 269448, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "MHaUrAxvnBRMecPpJ5DgnL", Name = "__slot_MHaUrAxvnBRMecPpJ5DgnL")]
-      public static int __slot_MHaUrAxvnBRMecPpJ5DgnL = (int)1;
+      public static int __slot_MHaUrAxvnBRMecPpJ5DgnL = 1;
       [VL.AppServices.CompilerServices.Element(TracingId = 269474, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "HECQ1y517KOLH74KstodB9", Name = "__slot_HECQ1y517KOLH74KstodB9")]
-      public static string __slot_HECQ1y517KOLH74KstodB9 = (string)"1";
+      public static string __slot_HECQ1y517KOLH74KstodB9 = "1";
       [VL.AppServices.CompilerServices.Element(TracingId = 269457, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "U1CW1QljLfnQVLUca8Z8uO", Name = "__slot_U1CW1QljLfnQVLUca8Z8uO")]
-      public static int __slot_U1CW1QljLfnQVLUca8Z8uO = (int)0;
+      public static int __slot_U1CW1QljLfnQVLUca8Z8uO = 0;
       [VL.AppServices.CompilerServices.Element(TracingId = 269466, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "KOT0G5g3Ge9OG1NeOW17xU", Name = "__slot_KOT0G5g3Ge9OG1NeOW17xU")]
-      public static string __slot_KOT0G5g3Ge9OG1NeOW17xU = (string)"FollowMode";
+      public static string __slot_KOT0G5g3Ge9OG1NeOW17xU = "FollowMode";
       [VL.AppServices.CompilerServices.Element(TracingId = 269530, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "GOy37E0cNclMsmIsL21Iat", Name = "__slot_GOy37E0cNclMsmIsL21Iat")]
       public static bool __slot_GOy37E0cNclMsmIsL21Iat = (bool)true;
   }

@@ -38,19 +38,19 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TopBar
         /// inflation in X, inflation in Y, tail width, tail width divisor, and tip Y offset.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=267866u, DocumentId="Peg8lhjGcPWMrVJ0HzxhOA", PersistentId="NUJApxnpu67LzEqJpcuqHG", Name="__slot_NUJApxnpu67LzEqJpcuqHG")]
-        public static global::System.Single __slot_NUJApxnpu67LzEqJpcuqHG = (float)0.09f;
+        public static global::System.Single __slot_NUJApxnpu67LzEqJpcuqHG = 0.09f;
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=267867u, DocumentId="Peg8lhjGcPWMrVJ0HzxhOA", PersistentId="J3z17Fzel9VMKIEmHZE1hE", Name="__slot_J3z17Fzel9VMKIEmHZE1hE")]
-        public static global::System.Single __slot_J3z17Fzel9VMKIEmHZE1hE = (float)0.05f;
+        public static global::System.Single __slot_J3z17Fzel9VMKIEmHZE1hE = 0.05f;
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=268003u, DocumentId="Peg8lhjGcPWMrVJ0HzxhOA", PersistentId="IHMZDuMCUgALjTdf2S2U5v", Name="__slot_IHMZDuMCUgALjTdf2S2U5v")]
-        public static global::System.Single __slot_IHMZDuMCUgALjTdf2S2U5v = (float)0.21f;
+        public static global::System.Single __slot_IHMZDuMCUgALjTdf2S2U5v = 0.21f;
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=268018u, DocumentId="Peg8lhjGcPWMrVJ0HzxhOA", PersistentId="AIxQjyooLJqNytN79ytGcp", Name="__slot_AIxQjyooLJqNytN79ytGcp")]
-        public static global::System.Single __slot_AIxQjyooLJqNytN79ytGcp = (float)2f;
+        public static global::System.Single __slot_AIxQjyooLJqNytN79ytGcp = 2f;
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=268021u, DocumentId="Peg8lhjGcPWMrVJ0HzxhOA", PersistentId="OdmULN0wE3HLdLMuBAX4Ao", Name="__slot_OdmULN0wE3HLdLMuBAX4Ao")]
-        public static global::System.Single __slot_OdmULN0wE3HLdLMuBAX4Ao = (float)-0.11f;
+        public static global::System.Single __slot_OdmULN0wE3HLdLMuBAX4Ao = -0.11f;
         
         [global::VL.Core.CompilerServices.CreateNewAttribute()]
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Code)]
