@@ -83,8 +83,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             [VL.Core.Import.Pin(Name = "Observable")] out global::System.Reactive.Subjects.Subject<bool> Observable_Out)
         {
             VL.Lib.IO.Path __local__0;
-            // When IsSlashed is true the first icon path (eye-fill.svg) is chosen, and when false
-            // the slashed one; Switch_Boolean picks its first value input on true.
+            // When IsSlashed is true the second icon path (eye-slash-fill.svg) is chosen, and when
+            // false the first (eye-fill.svg); Switch_Boolean picks its second value input on true.
             global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Lib.IO.Path>(IsSlashed_In, __slot_VVvH56HNRrMNQpuIDuCcre, __slot_HczEv0X3vCRNM171jalBsD, out __local__0);
             var __local__1 = IsSlashed_In;
             Styles_R __local__2 = __p_NUrC4uH3SU1OKVRFLvDAQR;
@@ -95,7 +95,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             __local__2 = __local__2.Split(out Pin_Out_, out createRGBAHexString1_Out, out createRGBAHexString_Out, out __local__3, out __local__4, out MouseOverBorderColor, out MouseOverBackgroundColor, out __local__5, out __local__6, out __local__7, out __local__8, out __local__9, out __local__10, out __local__11, out BackgroundColor, out __local__12, out __local__13, out __local__14);
             Stride.Core.Mathematics.Color4 __local__15;
             // The background colour follows the same flag as the icon: the thirteenth colour
-            // output of the style set on true, the tenth on false, so icon and colour always
+            // output of the style set on true, the seventeenth on false, so icon and colour always
             // change together.
             global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(__local__1, __local__13, __local__10, out __local__15);
             global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.SVGButtonWidget_P __local__16 = __p_OLnHjfWs6QYOOTJNlE0ukg;
