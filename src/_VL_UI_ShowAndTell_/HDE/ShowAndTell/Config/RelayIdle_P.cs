@@ -117,7 +117,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config {
         		return new RelayIdle_P.__EuKcSIg6ss8MfAdNzA0jWx();
         	}}, (s_54, Input_1_In_55) => {
         		using (var _frame = base.__GetAppHost__().MakeCurrentIfNone()) {
-        		// The per-click state is restored from the stored object using this frame's node
+        		// The ForEach state, made at the first click, is restored using this frame's node
         		// context. That state type holds no data, so the body only passes the click value
         		// through as its result.
         		var Add_Control_197 = VL.AppServices.CompilationHelper.Restore<RelayIdle_P.__EuKcSIg6ss8MfAdNzA0jWx>(s_54, nc_57);

@@ -921,8 +921,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         }
 
         /// <summary>
-        /// This is the empty per-click state for the open ForEach. There is nothing to copy or
-        /// dispose.
+        /// This is the empty state of the open ForEach, made at its first click and kept for the
+        /// later ones. There is nothing to copy or dispose.
         /// </summary>
         [System.Serializable]
         private sealed class __UPXfjTWsmsgQXqlHEr4sgc : System.IDisposable
@@ -939,7 +939,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         }
 
         /// <summary>
-        /// This is the empty per-click state for the copy ForEach.
+        /// This is the empty state of the copy ForEach, made and kept alike.
         /// </summary>
         [System.Serializable]
         private sealed class __QQzdyeJrvATNSvRgAXlmbt : System.IDisposable

@@ -885,7 +885,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         }
         
         /// <summary>
-        /// Per-click state for the settings ForEach. It holds nothing and disposes nothing.
+        /// State of the settings ForEach, made at its first click and kept for the later ones. It
+        /// holds nothing and disposes nothing.
         /// </summary>
         [System.Serializable]
         sealed class __Oqrj5pBAvQDNrFO3PzAPL3 : System.IDisposable
@@ -900,7 +901,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         }
         
         /// <summary>
-        /// Per-click state for the View Feed ForEach, likewise empty.
+        /// State of the View Feed ForEach, made and kept alike, and likewise empty.
         /// </summary>
         [System.Serializable]
         sealed class __NeGQJPRyPyOL3APZx6i4yX : System.IDisposable
