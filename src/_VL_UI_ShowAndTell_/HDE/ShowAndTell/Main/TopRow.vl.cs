@@ -541,9 +541,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             // The handler's operator is always queried, even when the bar is disabled.
             View_Handler_In.Operator_(out var p_Operator_Out);
             var defaultOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractionOperator_C.CreateDefault();
-            // When Enabled is false the row gets a freshly created default operator instead of the
-            // handler's one. The buttons are still updated, but interaction goes through the
-            // default operator.
+            // When Enabled is true the row gets a freshly created default operator instead of the
+            // handler's one (Switch_Boolean picks its second value on true). The buttons are still
+            // updated, but interaction goes through the default operator.
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractionOperator_C>(
                 Enabled_In, 
                 p_Operator_Out, 

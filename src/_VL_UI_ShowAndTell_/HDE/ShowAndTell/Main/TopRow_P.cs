@@ -613,7 +613,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             };
             _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(openLinkForEach, infoClicked, false, openLinkCreate, openLinkUpdate, out openLinkForEach, out var openLinkResult);
             
-            // The row only reacts to interaction when enabled
+            // On Enabled true the row gets a fresh default operator, on false the handler's one
             View_Handler_In.Operator_(out var handlerOperator);
             var defaultOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractionOperator_C.CreateDefault();
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractionOperator_C>(Enabled_In, handlerOperator, defaultOperator, out var activeOperator);
