@@ -124,8 +124,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             var __wg_MultiplyFloat32_In_A = __slot_UEVnIE5hrU3PaWWz3Odacj;
             var __w_QC1f9I63YFPLxsxlcaKwg6 = __slot_QC1f9I63YFPLxsxlcaKwg6;
             var __w_OtBs1Oimh28MkjbWTxZU7S = Value;
-            var __wg_IfElse_IfTrue = __slot_Q41HO3baXYiPCuaIv1eaWx;
-            var __wg_IfElse_IfFalse_ = __slot_Pe5QGp9BKc3M1ue4onlzoq;
+            var rotationWhenFalse = __slot_Q41HO3baXYiPCuaIv1eaWx;
+            var rotationWhenTrue = __slot_Pe5QGp9BKc3M1ue4onlzoq;
             global::_CoreLibBasics_._2D.Rectangle._Operations_.Center(Bounds_In, out global::Stride.Core.Mathematics.Vector2 __wg_CSharpRectangle_Center_Rectangle_Out_Center);
             var wg_CSharpTransform_Translate_In_Translation_V2 = __wg_CSharpRectangle_Center_Rectangle_Out_Center;
             global::_CoreLibBasics_._2D.Transform._Operations_.Translate(wg_CSharpTransform_Translate_In_Matrix, wg_CSharpTransform_Translate_In_Translation_V2, out global::Stride.Core.Mathematics.Matrix wg_CSharpTransform_Translate_Out_Matrix);
@@ -149,9 +149,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             // of Bounds. With bounds at x=10, y=0, width 40, height 20, the center is (30,10).
             __wg_Transform_Transform = __wg_Transform_Transform.Update(__wg_Transform_Layer, wg_CSharpTransform_Translate_Out_Matrix, out ILayer __transformedLayer__);
             this.__p_Mw4OxxGY30RObjYtOe3IAS = __wg_Transform_Transform;
-            // The Value flag picks one of two opposite rotation amounts, 0.25 when true and -0.25
+            // The Value flag picks one of two opposite rotation amounts, -0.25 when true and 0.25
             // when false, so the two states of the arrow point opposite ways.
-            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(__w_OtBs1Oimh28MkjbWTxZU7S, __wg_IfElse_IfTrue, __wg_IfElse_IfFalse_, out float __wg_IfElse_Out);
+            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<float>(__w_OtBs1Oimh28MkjbWTxZU7S, rotationWhenFalse, rotationWhenTrue, out float __wg_IfElse_Out);
             // The pivot is the center of Bounds, which is where the previous transform moved the
             // arrow, so the arrow turns in place instead of swinging around the origin.
             global::_CoreLibBasics_._2D.Transform._Operations_.Rotate_Center(__v_KIC36OLgAmdNy6Kgnnpm3Z, __wg_IfElse_Out, __wg_CSharpRectangle_Center_Rectangle_Out_Center, out global::Stride.Core.Mathematics.Matrix __wg_CSharpTransform_Rotate_Center_Out_Transform);
