@@ -380,9 +380,9 @@ public sealed class FederationIdle_P : VL.Core.PatchedObject<FederationIdle_P>, 
                 __if218.__p_CKQHb6blhuSPRLJ9OswsK5 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "CKGUj7ekwjKFSCM4MrllZ0"));
             }
 
-            var Path_13 = __slot_ABQ8SNFJjHhOblhsiatUJO;
-            var Index_14 = __slot_G5gfmNTd3sgNWQzAqJiJM2;
-            var Type_12 = __slot_PvQhsiTWHesPgqGVmPYyS6;
+            var Show_13 = __slot_ABQ8SNFJjHhOblhsiatUJO;
+            var Hide_14 = __slot_G5gfmNTd3sgNWQzAqJiJM2;
+            var GapSize_12 = __slot_PvQhsiTWHesPgqGVmPYyS6;
             var RemoveButton_19 = __if218.__p_V4J0FpEdeWFMWZ0nrKai1c;
             RemoveButton_19 = RemoveButton_19.Update(out var Widget_16, out var Clicked_17);
             var ForEach_20 = __if218.__p_HriS6n8F9EdQYLq5hNSDJ5;
@@ -393,13 +393,13 @@ public sealed class FederationIdle_P : VL.Core.PatchedObject<FederationIdle_P>, 
             var WidgetView_37 = Widget_16;
             var On_True_9 = Nodes_50;
             // The button label is picked from "Show" and "Hide" by whether this connection's name
-            // equals the selected item.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<String>(IsSelected_217, Path_13, Index_14, out var Result_21);
+            // equals the selected item: "Hide" when it does, "Show" otherwise.
+            _CoreLibBasics_.Control._Operations_.Switch_Boolean<String>(IsSelected_217, Show_13, Hide_14, out var Result_21);
             var DefaultButton_22 = __if218.__p_MAqoPDZ1MgVO16rHdI7Im9;
             DefaultButton_22 = DefaultButton_22.Update(Result_21, "", true, out var Widget_34, out var Clicked_35);
             var WidgetView_38 = Widget_34;
             var EmptyWidget_23 = __if218.__p_CKQHb6blhuSPRLJ9OswsK5;
-            EmptyWidget_23 = EmptyWidget_23.Update(Type_12);
+            EmptyWidget_23 = EmptyWidget_23.Update(GapSize_12);
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Empty_42 = EmptyWidget_23;
             _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(On_True_9, WidgetView_38, out On_True_9);
             _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(On_True_9, Empty_42, out On_True_9);
