@@ -93,10 +93,10 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             global::System.IObservable<global::VL.Lib.IO.Notifications.INotification> _Change;
             _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(__p_ImW9YOg7lslPseaAyvOix0, out console, out _SkiaLayer, out _Mouse, out _Keyboard, out _TouchDevice, out _Change);
             global::VL.Skia.ILayer _SkiaLayer_1 = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
-            global::VL.Skia.ILayer Else;
+            global::VL.Skia.ILayer consoleOrEmptyLayer;
             // The console layer or an empty layer is chosen by _ShowConsole. The result is used
             // only inside the shown branch below.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Skia.ILayer>(_ShowConsole, _SkiaLayer_1, _SkiaLayer, out Else);
+            _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Skia.ILayer>(_ShowConsole, _SkiaLayer_1, _SkiaLayer, out consoleOrEmptyLayer);
             UIHandler_C _Update;
             var _switch = 1;
             if (_switch != 0)
@@ -203,7 +203,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
                 // adds would hide the panel under its own shadow.
                 VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> builder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(ifRegion.__pin_group_Input_In_CP2PnXbB3zQOupUHNU8Luo, 3);
                 builder.Add(Out_6);
-                builder.Add(Else);
+                builder.Add(consoleOrEmptyLayer);
                 builder.Add(placedLayer);
                 VL.Lib.Collections.Spread<VL.Skia.ILayer> Group_Input_In_3 = builder.Commit();
                 _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy group = ifRegion.__p_CP2PnXbB3zQOupUHNU8Luo.Update(Group_Input_In_3, PreviousParent, CurrentParent, out var Out);
