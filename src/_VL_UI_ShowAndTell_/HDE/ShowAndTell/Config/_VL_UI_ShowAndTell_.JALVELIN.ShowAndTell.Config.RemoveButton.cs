@@ -66,9 +66,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
         	[VL.Core.Import.Pin(Name="Output")] out _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C Output_Out,
         	[VL.Core.Import.Pin(Name="Observable")] out System.Reactive.Subjects.Subject<bool> Observable_Out)
         {
-            // Position, icon path and padding come from static slots shared by all instances, so
+            // Size, icon path and padding come from static slots shared by all instances, so
             // writing to a slot changes every remove button at once.
-            var Position_In = __slot_Qj8Wc2qnfluNIqnGDIMK9l;
+            var Size = __slot_Qj8Wc2qnfluNIqnGDIMK9l;
             var Svg_In = __slot_FZ5riCr07OqP3C6nG2eRu6;
             var Padding_In = __slot_Kfsr93fFoUrPXI8d3zKrlh;
             
@@ -81,17 +81,17 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             var __p_TWDrSw7crHWPqKCStWjxeS = this.__p_TWDrSw7crHWPqKCStWjxeS;
             var Size_Mode = __v_DDYvHJcavWmQUWpXFDcp64;
             var Anchor = __v_Nn8GtmKgyqtPu48DvlZ1xt;
-            // Fixed inputs: the button frame is always shown, no text label is drawn and the
-            // rendered image is cached between frames.
-            var Show_Button_None_ = true;
-            var Label = "";
-            var CacheImage = (bool)(true);
+            // Fixed inputs: the button background is always shown, the ID is empty and the button
+            // is always enabled.
+            var Background_Enabled = true;
+            var ID = "";
+            var Enabled = (bool)(true);
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C Output;
             System.Reactive.Subjects.Subject<bool> Observable;
             // Colours 10, 8 and 9 of the palette feed the three colour inputs of the button;
             // changing which Split outputs are wired here recolours the button without any other
             // change, so keep the order in step with the palette.
-            __p_TWDrSw7crHWPqKCStWjxeS = __p_TWDrSw7crHWPqKCStWjxeS.Update(Position_In, (VL.Lib.IO.Path)(Svg_In), (VL.Lib.Mathematics.SizeMode)(Size_Mode), (VL.Lib.Mathematics.RectangleAnchor)(Anchor), Padding_In, (Stride.Core.Mathematics.Color4)(Color_10), (Stride.Core.Mathematics.Color4)(Color_8), (Stride.Core.Mathematics.Color4)(Color_9), (bool)(Show_Button_None_), (string)(Label), (bool)(CacheImage), out Output, out Observable);
+            __p_TWDrSw7crHWPqKCStWjxeS = __p_TWDrSw7crHWPqKCStWjxeS.Update(Size, (VL.Lib.IO.Path)(Svg_In), (VL.Lib.Mathematics.SizeMode)(Size_Mode), (VL.Lib.Mathematics.RectangleAnchor)(Anchor), Padding_In, (Stride.Core.Mathematics.Color4)(Color_10), (Stride.Core.Mathematics.Color4)(Color_8), (Stride.Core.Mathematics.Color4)(Color_9), (bool)(Background_Enabled), (string)(ID), (bool)(Enabled), out Output, out Observable);
             var Output_Out_ = Output;
             var Observable_Out_ = Observable;
             Output_Out = Output_Out_;
