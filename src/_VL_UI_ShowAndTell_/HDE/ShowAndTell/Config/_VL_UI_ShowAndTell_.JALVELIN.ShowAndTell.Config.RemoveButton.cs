@@ -85,13 +85,13 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             // is always enabled.
             var Background_Enabled = true;
             var ID = "";
-            var Enabled = (bool)(true);
+            var Enabled = true;
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C Output;
             System.Reactive.Subjects.Subject<bool> Observable;
             // Colours 10, 8 and 9 of the palette feed the three colour inputs of the button;
             // changing which Split outputs are wired here recolours the button without any other
             // change, so keep the order in step with the palette.
-            __p_TWDrSw7crHWPqKCStWjxeS = __p_TWDrSw7crHWPqKCStWjxeS.Update(Size, (VL.Lib.IO.Path)(Svg_In), (VL.Lib.Mathematics.SizeMode)(Size_Mode), (VL.Lib.Mathematics.RectangleAnchor)(Anchor), Padding_In, (Stride.Core.Mathematics.Color4)(Color_10), (Stride.Core.Mathematics.Color4)(Color_8), (Stride.Core.Mathematics.Color4)(Color_9), (bool)(Background_Enabled), (string)(ID), (bool)(Enabled), out Output, out Observable);
+            __p_TWDrSw7crHWPqKCStWjxeS = __p_TWDrSw7crHWPqKCStWjxeS.Update(Size, Svg_In, Size_Mode, Anchor, Padding_In, Color_10, Color_8, Color_9, Background_Enabled, ID, Enabled, out Output, out Observable);
             var Output_Out_ = Output;
             var Observable_Out_ = Observable;
             Output_Out = Output_Out_;
