@@ -387,8 +387,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JyOfE0yfg4OMdykOdm3Gh7", PersistentId = "Gpxr2edCgPkQXkdbbMjpUF", Name = "Create")]
         [VL.Core.CompilerServices.CreateNewAttribute]
-        [VL.Core.CompilerServices.ShowCategoryAttribute((System.Boolean)(true))]
-        [return: VL.Core.Import.PinAttribute(IsState = (System.Boolean)(true))]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         public static TopRow_P Create([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (VL.Model.PinVisibility)(2))] VL.Core.NodeContext Node_Context)
         {
@@ -399,8 +399,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [VL.Core.CompilerServices.CreateDefaultAttribute]
-        [VL.Core.CompilerServices.ShowCategoryAttribute((System.Boolean)(true))]
-        [return: VL.Core.Import.PinAttribute(IsState = (System.Boolean)(true))]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         public static TopRow_P CreateDefault()
         {
@@ -424,9 +424,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JyOfE0yfg4OMdykOdm3Gh7", PersistentId = "KZ2pCYnalEjPIvKh5Z5EfY", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute((System.Boolean)(true))]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
-        [return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = (System.Boolean)(true))]
+        [return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
         public TopRow_P Update(
             [VL.Core.Import.PinAttribute(Name = "IsChooserOpened")] System.Boolean IsChooserOpened_In, 
             [VL.Core.Import.PinAttribute(Name = "Connections")] System.Collections.Generic.IEnumerable<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.IConnection_I> Connections_In, 
@@ -697,7 +697,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         }
         
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
-        [return: VL.Core.Import.PinAttribute(IsState = (System.Boolean)(true))]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
         public TopRow_P __Create__([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (VL.Model.PinVisibility)(2))] VL.Core.NodeContext Node_Context)
         {
             // Throws InsufficientExecutionStackException before deep nesting of node creation can
@@ -767,7 +767,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         /// the widget spread are left null.
         /// </summary>
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
-        [return: VL.Core.Import.PinAttribute(IsState = (System.Boolean)(true))]
+        [return: VL.Core.Import.PinAttribute(IsState = true)]
         public TopRow_P __CreateDefault__()
         {
             TopRow_P instance = this;
