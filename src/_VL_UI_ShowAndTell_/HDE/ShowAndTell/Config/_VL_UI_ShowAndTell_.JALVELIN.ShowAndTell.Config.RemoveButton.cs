@@ -92,10 +92,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             // changing which Split outputs are wired here recolours the button without any other
             // change, so keep the order in step with the palette.
             __p_TWDrSw7crHWPqKCStWjxeS = __p_TWDrSw7crHWPqKCStWjxeS.Update(Size, Svg_In, Size_Mode, Anchor, Padding_In, Color_10, Color_8, Color_9, Background_Enabled, ID, Enabled, out Output, out Observable);
-            var Output_Out_ = Output;
-            var Observable_Out_ = Observable;
-            Output_Out = Output_Out_;
-            Observable_Out = Observable_Out_;
+            Output_Out = Output;
+            Observable_Out = Observable;
             
             var result = this;
             if (this.__GetContext__().IsImmutable)
