@@ -136,7 +136,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             var __wg_NewPath2D_Path = _VL_Skia_.Graphics.Skia.SKPath._Operations_.CreateDefault();
             var __wg_NewPath_ClosePath_ = false;
             // The same offset vector is passed for both point arguments of AddArrow. The path is
-            // left open, but line 136 still fills it with Paint.
+            // left open, but the DrawPath update below still fills it with Paint.
             global::_VL_Skia_.Graphics.Skia.Paths._Operations_.AddArrow(__wg_NewPath2D_Path, __w_LXHGTVZ4k9CNF7VYCEQ1Pf, __w_LXHGTVZ4k9CNF7VYCEQ1Pf, __wg_MultiplyFloat32_Out, __w_QC1f9I63YFPLxsxlcaKwg6, __wg_NewPath_ClosePath_, out SKPath __wg_AddArrow_Path_Out_Path);
             var __p_MW33Oi4pJVTPS9GUNgx9Ca = this.__p_MW33Oi4pJVTPS9GUNgx9Ca;
             var __wg_DrawPath_Specification = hDE_Material_Bundle;
