@@ -181,50 +181,50 @@ using VL.Lib.Animation; using VL.Lib.Basics.Resources; using static VL.Core.Oper
         {
             // The closure object carries this instance, its context and the Buttons channel into
             // the region delegates, which run later from inside the ForEach regions.
-            var d = new GridRegions();
-            d.cry = this;
-            d.nc_35 = __GetContext__(); 
-            var @as = this.Buttons;
-            var by = this.Count;
-            var @do = this.Preset_To_Trigger;
-            var @if = this.OnChange;
+            var regions = new GridRegions();
+            regions.cry = this;
+            regions.nc_35 = __GetContext__(); 
+            var buttons = this.Buttons;
+            var count = this.Count;
+            var presetToTrigger = this.Preset_To_Trigger;
+            var onChange = this.OnChange;
             // The throttle interval is read from a static slot, so every LauncherGrid shares one
             // value; it is in seconds and becomes a TimeSpan before it reaches Throttle.
-            var @in = __slot_EYhS9QKlj1xMpk775JQaEv;
+            var throttleSeconds = __slot_EYhS9QKlj1xMpk775JQaEv;
 			// Buttons is captured separately for the closure so the region bodies write to the
 			// same channel that the first ForEach region receives as an incoming link.
-			d.__auto_5 = this.Buttons;
-            var @is = Presets_In;
+			regions.__auto_5 = this.Buttons;
+            var presets = Presets_In;
             // The first ForEach region iterates the preset names and is linked to the Buttons
             // channel, so the button spreads are rebuilt from the Presets input and pushed into
             // Buttons.
-            var on = __p_ILKDfwupbtgNrF0QGomIqm; var or = (bool)true; var add = (bool)false; { var and = __customRegion_ILKDfwupbtgNrF0QGomIqm ?? (__customRegion_ILKDfwupbtgNrF0QGomIqm = new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion()); __customRegion_ILKDfwupbtgNrF0QGomIqm = and; and.newPatchSymbol = 19937387; and.BeginChanges(); and.AddInput("", typeof(System.Collections.Generic.IEnumerable<string>), 0, true); and.AddIncomingLink(typeof(IChannel<Spread<Spread<PresetButton_C>>>), 0); and.SetInputValues(new object[] { @is, }); and.SetIncomingLinkValues(new object[] { @as,}); and.EndChanges(); and.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(d.UpdateClearMissingPresets); and.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(d.DisposeClearMissingPresets); and.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(d.CreateClearMissingPresets); 
+            var presetsForEach = __p_ILKDfwupbtgNrF0QGomIqm; var presetsIsPatched = (bool)true; var presetsHasMultipleDrains = (bool)false; { var region = __customRegion_ILKDfwupbtgNrF0QGomIqm ?? (__customRegion_ILKDfwupbtgNrF0QGomIqm = new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion()); __customRegion_ILKDfwupbtgNrF0QGomIqm = region; region.newPatchSymbol = 19937387; region.BeginChanges(); region.AddInput("", typeof(System.Collections.Generic.IEnumerable<string>), 0, true); region.AddIncomingLink(typeof(IChannel<Spread<Spread<PresetButton_C>>>), 0); region.SetInputValues(new object[] { presets, }); region.SetIncomingLinkValues(new object[] { buttons,}); region.EndChanges(); region.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regions.UpdateClearMissingPresets); region.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regions.DisposeClearMissingPresets); region.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regions.CreateClearMissingPresets); 
             // The region object is created once and stored in its field; later calls only update
             // its inputs and links, so the state inside the region lives across frames.
-            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __1632; __1632 = on.Update((global::VL.Core.PublicAPI.ICustomRegion)and, or, add); __p_ILKDfwupbtgNrF0QGomIqm = __1632; } var __23060 = __p_KoFwbPLqcXKPtPmpKAbRD8 /* This */; {
+            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P updatedPresetsForEach; updatedPresetsForEach = presetsForEach.Update((global::VL.Core.PublicAPI.ICustomRegion)region, presetsIsPatched, presetsHasMultipleDrains); __p_ILKDfwupbtgNrF0QGomIqm = updatedPresetsForEach; } var __23060 = __p_KoFwbPLqcXKPtPmpKAbRD8 /* This */; {
             // The second ForEach region is driven by Count, the column and row pair, and also
             // receives this instance and Preset To Trigger, so laying out and clicking buttons can
             // open popups and hand a preset on.
-            var __1635 = this; var __1636 = __p_QeJhMPTNz6INgBCIAtADUU; var __1637 = true; var __1638 = false; { var and = __customRegion_QeJhMPTNz6INgBCIAtADUU ?? (__customRegion_QeJhMPTNz6INgBCIAtADUU = new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion()); __customRegion_QeJhMPTNz6INgBCIAtADUU = and; and.newPatchSymbol = 58868780; and.BeginChanges(); and.AddInput("", typeof(Stride.Core.Mathematics.Int2), 0, true); and.AddIncomingLink(typeof(LauncherGrid_C), 0); and.AddIncomingLink(typeof(IChannel<PresetToTrigger_R>), 1); and.SetInputValues(new object[] { by, }); and.SetIncomingLinkValues(new object[] { __1635,@do}); and.EndChanges(); and.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(d.UpdateMakeButtons); and.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(d.DisposeMakeButtons); and.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(d.CreateMakeButtons); 
-            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __1639; __1639 = __1636.Update((global::VL.Core.PublicAPI.ICustomRegion)and, __1637, __1638); __p_QeJhMPTNz6INgBCIAtADUU = __1639; } }
+            var owner = this; var countForEach = __p_QeJhMPTNz6INgBCIAtADUU; var countIsPatched = true; var countHasMultipleDrains = false; { var region = __customRegion_QeJhMPTNz6INgBCIAtADUU ?? (__customRegion_QeJhMPTNz6INgBCIAtADUU = new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion()); __customRegion_QeJhMPTNz6INgBCIAtADUU = region; region.newPatchSymbol = 58868780; region.BeginChanges(); region.AddInput("", typeof(Stride.Core.Mathematics.Int2), 0, true); region.AddIncomingLink(typeof(LauncherGrid_C), 0); region.AddIncomingLink(typeof(IChannel<PresetToTrigger_R>), 1); region.SetInputValues(new object[] { count, }); region.SetIncomingLinkValues(new object[] { owner,presetToTrigger}); region.EndChanges(); region.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regions.UpdateMakeButtons); region.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regions.DisposeMakeButtons); region.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regions.CreateMakeButtons); 
+            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P updatedCountForEach; updatedCountForEach = countForEach.Update((global::VL.Core.PublicAPI.ICustomRegion)region, countIsPatched, countHasMultipleDrains); __p_QeJhMPTNz6INgBCIAtADUU = updatedCountForEach; } }
             // The shared slot value is taken as seconds, so 0.5 gives a throttle window of 500
             // milliseconds.
-            TimeSpan __2909; global::_CoreLibBasics_.System.TimeSpan._Operations_.FromSeconds(@in, out __2909);
-            var __3656 = __p_GGu5MG4xhxoQH7caBj9QFL /* Throttle */;
+            TimeSpan throttleInterval; global::_CoreLibBasics_.System.TimeSpan._Operations_.FromSeconds(throttleSeconds, out throttleInterval);
+            var throttle = __p_GGu5MG4xhxoQH7caBj9QFL /* Throttle */;
             // Change notices from OnChange pass through Throttle first, so a burst of changes
             // inside one window comes out as fewer notices on the throttled stream that the
             // ForEach below consumes.
-            global::System.IObservable<Unit> __1641;
-            {var __1640 = __3656;__1640 = __1640.Update<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(@if, __2909, out __1641, out var __1642);__3656 = __p_GGu5MG4xhxoQH7caBj9QFL = __1640;}
-            {var __1643 = __p_MuIyQnqS2yrMckZp1xFrGM /* ForEach */;
+            global::System.IObservable<Unit> throttledChanges;
+            {var throttleNode = throttle;throttleNode = throttleNode.Update<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(onChange, throttleInterval, out throttledChanges, out var hasChange);throttle = __p_GGu5MG4xhxoQH7caBj9QFL = throttleNode;}
+            {var logForEach = __p_MuIyQnqS2yrMckZp1xFrGM /* ForEach */;
             // The false passed here is the ForEach reset flag, so the subscription built on an
             // earlier frame is kept rather than rebuilt on every Update.
-            var __1644 = (bool)false;
+            var reset = (bool)false;
             // The state and body delegates point into the per-call closure, so the ForEach runs
             // against the values captured on this Update.
-            global::System.Func<object, Unit, global::System.Tuple<object, Unit>> __3151 = new global::System.Func<object, Unit, global::System.Tuple<object, Unit>>(d.LogChanged);
-                global::System.Func<object> __3149 = new global::System.Func<object>(d.CreateLogState);
-                global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, Unit, Unit>(__1643, __1641, __1644, __3149, __3151, out __1643, out var __3657); __p_MuIyQnqS2yrMckZp1xFrGM = __1643;}
+            global::System.Func<object, Unit, global::System.Tuple<object, Unit>> logChanged = new global::System.Func<object, Unit, global::System.Tuple<object, Unit>>(regions.LogChanged);
+                global::System.Func<object> createLogState = new global::System.Func<object>(regions.CreateLogState);
+                global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, Unit, Unit>(logForEach, throttledChanges, reset, createLogState, logChanged, out logForEach, out var logResult); __p_MuIyQnqS2yrMckZp1xFrGM = logForEach;}
             
             
             // Update returns the same instance so the state output stays identical from frame to
