@@ -12,19 +12,19 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// incoming link is true; a false link makes the CloseCurrentPopup node do nothing this
             /// frame. The button input is cast only to check its type and is otherwise unused.
             /// </summary>
-            internal void cue(object stateInput_528, IReadOnlyList<object> inputs_529, IReadOnlyList<object> incomingLinks_530, out object stateOutput_531, out VL.Lib.Collections.Spread<object> outputs_532)
+            internal void cue(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
                 // The region returns no outputs, so an empty spread is handed back every frame.
-                outputs_532 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_378 = cso.__GetAppHost__().MakeCurrentIfNone())
+                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)inputs_529[0];
+                    _ = (PresetButton_C)inputs[0];
                     // Incoming link 0 is the close flag. Its position must match the
                     // AddIncomingLink call made by the region's owner.
-                    var closeRequested = (bool)incomingLinks_530[0];
+                    var closeRequested = (bool)incomingLinks[0];
                     // The state is restored each frame so that the node instance created by cug
                     // stays the same across frames.
-                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__Eh9otLsRgTQMRqrFK0gkZJ>(stateInput_528, nc_36);
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__Eh9otLsRgTQMRqrFK0gkZJ>(stateInput, nc_36);
                     var closePopupNode = state.__p_TWdrrdV7b42OSjRrtKWMeo;
                     VL.ImGui.Context context = null;
                     var pins = closePopupNode.Inputs;
@@ -37,7 +37,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // Write the node back into the state so that the next frame keeps the same
                     // instance.
                     state.__p_TWdrrdV7b42OSjRrtKWMeo = closePopupNode;
-                    stateOutput_531 = state;
+                    stateOutput = state;
                 }
             }
 
@@ -45,12 +45,12 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Disposer for the close region. It only restores the state, and no extra cleanup runs
             /// here.
             /// </summary>
-            internal void cuf(object stateInput_541, IReadOnlyList<object> inputs_542)
+            internal void cuf(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (VL.Core.AppHost.Frame frame_534 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)inputs_542[0];
-                    var state_539 = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__Eh9otLsRgTQMRqrFK0gkZJ>(stateInput_541, nc_36);
+                    _ = (PresetButton_C)inputs[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__Eh9otLsRgTQMRqrFK0gkZJ>(stateInput, nc_36);
                 }
             }
 
@@ -58,24 +58,24 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Creator for the close region. It builds the CloseCurrentPopup node once, and cue
             /// reuses it on every frame that follows.
             /// </summary>
-            internal void cug(IReadOnlyList<object> initialInputs_545, out object stateOutput_546, out VL.Lib.Collections.Spread<object> initialOutputs_547)
+            internal void cug(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs_547 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_536 = cso.__GetAppHost__().MakeCurrentIfNone())
+                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)initialInputs_545[0];
-                    stateOutput_546 = new LauncherGrid_C.__Eh9otLsRgTQMRqrFK0gkZJ() { __p_TWdrrdV7b42OSjRrtKWMeo = VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TWigekD6k80DNzZkzYBUld"), "CloseCurrentPopup", "ImGui.Commands") };
+                    _ = (PresetButton_C)initialInputs[0];
+                    stateOutput = new LauncherGrid_C.__Eh9otLsRgTQMRqrFK0gkZJ() { __p_TWdrrdV7b42OSjRrtKWMeo = VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TWigekD6k80DNzZkzYBUld"), "CloseCurrentPopup", "ImGui.Commands") };
                 }
             }
 
             /// <summary>
             /// Disposer for the colour-picker state. It only restores that state.
             /// </summary>
-            internal void cuh(object stateInput_574, IReadOnlyList<object> inputs_575)
+            internal void cuh(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (VL.Core.AppHost.Frame frame_571 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state_576 = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__TCVDLsS37yWODbOfLu3hHQ>(stateInput_574, nc_36);
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__TCVDLsS37yWODbOfLu3hHQ>(stateInput, nc_36);
                 }
             }
 
@@ -83,12 +83,12 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Creator for the colour-picker state: a Color4 channel, the picker widget, its item
             /// width, a bool holder that starts false, and an IsWindowAppearing query.
             /// </summary>
-            internal void cui(IReadOnlyList<object> initialInputs_577, out object stateOutput_578, out VL.Lib.Collections.Spread<object> initialOutputs_579)
+            internal void cui(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs_579 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_569 = cso.__GetAppHost__().MakeCurrentIfNone())
+                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    stateOutput_578 = new LauncherGrid_C.__TCVDLsS37yWODbOfLu3hHQ()
+                    stateOutput = new LauncherGrid_C.__TCVDLsS37yWODbOfLu3hHQ()
                     {
                         __monadicValue_KHwdPeCC2DiPZ8QNEsx5mm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KHbdVkMW9ReKG0OAYmo4on")),
                         __p_Qv5GdfL7zJOLgbj4zqv6ND = VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Qv2CuxK6yDPAnbf0eyr4IR"), "ColorPicker", "ImGui.Widgets"),
@@ -104,14 +104,14 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// the same line. The title is applied when the text is confirmed or when OK is
             /// clicked, and the popup then closes.
             /// </summary>
-            internal void cuj(object stateInput_593, IReadOnlyList<object> inputs_594, IReadOnlyList<object> incomingLinks_595, out object stateOutput_596, out VL.Lib.Collections.Spread<object> outputs_597)
+            internal void cuj(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs_597 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_591 = cso.__GetAppHost__().MakeCurrentIfNone())
+                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The button comes in as incoming link 0, not as an input.
-                    var button = (PresetButton_C)incomingLinks_595[0];
-                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__An0bPWEd4jTNI3w9nG81ej>(stateInput_593, nc_36);
+                    var button = (PresetButton_C)incomingLinks[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__An0bPWEd4jTNI3w9nG81ej>(stateInput, nc_36);
                     float itemWidth = LauncherGrid_C.__slot_OWpuXswz2wmOzzeAVKNqb9;
                     VL.ImGui.ImGuiInputTextFlags textFlags = LauncherGrid_C.__slot_Nel2ffzRj6vLjsA3E5Z9b1;
 
@@ -200,7 +200,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                         renamedButton = renamedButton.SetTitle(editedTitle);
                     }
 
-                    _CoreLibBasics_.Control.Do_P state_645 = state.__p_Ikkp9LGEIGYQNTOTaYE1ve;
+                    _CoreLibBasics_.Control.Do_P doNode = state.__p_Ikkp9LGEIGYQNTOTaYE1ve;
                     // The region object is kept in the state and reused across frames, and it is
                     // created only on the first frame.
                     var region = state.__customRegion_Ikkp9LGEIGYQNTOTaYE1ve ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
@@ -221,7 +221,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     region.PatchUpdator = ctb ?? (ctb = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(cuk));
                     region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(cul);
                     region.PatchCreator = ctd ?? (ctd = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(cum));
-                    state_645 = state_645.Update((VL.Core.PublicAPI.ICustomRegion)region);
+                    doNode = doNode.Update((VL.Core.PublicAPI.ICustomRegion)region);
 
                     // Store every node back into the state so that the widgets keep their identity
                     // from frame to frame.
@@ -230,8 +230,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     state.__p_DB0Hd2y3bF3MScYqWz0daH = sameLineNode;
                     state.__p_BHxhYPO9dFIP6l8XicWG0w = okButtonNode;
                     state.__customRegion_Ikkp9LGEIGYQNTOTaYE1ve = region;
-                    state.__p_Ikkp9LGEIGYQNTOTaYE1ve = state_645;
-                    stateOutput_596 = state;
+                    state.__p_Ikkp9LGEIGYQNTOTaYE1ve = doNode;
+                    stateOutput = state;
                 }
             }
 
@@ -239,15 +239,15 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Region body for the rename row. It closes the current popup when the incoming apply
             /// flag is true. The button input is only type-checked.
             /// </summary>
-            internal void cuk(object stateInput_645, IReadOnlyList<object> inputs_646, IReadOnlyList<object> incomingLinks_647, out object stateOutput_648, out VL.Lib.Collections.Spread<object> outputs_649)
+            internal void cuk(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs_649 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_643 = cso.__GetAppHost__().MakeCurrentIfNone())
+                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)inputs_646[0];
+                    _ = (PresetButton_C)inputs[0];
                     // incomingLinks[0] is the apply flag that cuj declared with AddIncomingLink.
-                    var closeRequested = (bool)incomingLinks_647[0];
-                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__BdWBQ4Lo7WQMROkNX505Gb>(stateInput_645, nc_36);
+                    var closeRequested = (bool)incomingLinks[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__BdWBQ4Lo7WQMROkNX505Gb>(stateInput, nc_36);
                     var closePopupNode = state.__p_IHd0gRLj8YJMaVYwugvKEz;
                     VL.ImGui.Context context = null;
                     var pins = closePopupNode.Inputs;
@@ -256,19 +256,19 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     closePopupNode.Update();
                     VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(closePopupNode.Outputs[0], out _);
                     state.__p_IHd0gRLj8YJMaVYwugvKEz = closePopupNode;
-                    stateOutput_648 = state;
+                    stateOutput = state;
                 }
             }
 
             /// <summary>
             /// Disposer for the rename close region. It only restores the state.
             /// </summary>
-            internal void cul(object stateInput_658, IReadOnlyList<object> inputs_659)
+            internal void cul(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (VL.Core.AppHost.Frame frame_651 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)inputs_659[0];
-                    var state_660 = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__BdWBQ4Lo7WQMROkNX505Gb>(stateInput_658, nc_36);
+                    _ = (PresetButton_C)inputs[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__BdWBQ4Lo7WQMROkNX505Gb>(stateInput, nc_36);
                 }
             }
 
@@ -276,24 +276,24 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Creator for the rename close region. It makes the CloseCurrentPopup node that cuk
             /// reuses.
             /// </summary>
-            internal void cum(IReadOnlyList<object> initialInputs_662, out object stateOutput_663, out VL.Lib.Collections.Spread<object> initialOutputs_664)
+            internal void cum(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs_664 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_649 = cso.__GetAppHost__().MakeCurrentIfNone())
+                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)initialInputs_662[0];
-                    stateOutput_663 = new LauncherGrid_C.__BdWBQ4Lo7WQMROkNX505Gb() { __p_IHd0gRLj8YJMaVYwugvKEz = VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IHy4aCDj3GUSzJQkxcwXFs"), "CloseCurrentPopup", "ImGui.Commands") };
+                    _ = (PresetButton_C)initialInputs[0];
+                    stateOutput = new LauncherGrid_C.__BdWBQ4Lo7WQMROkNX505Gb() { __p_IHd0gRLj8YJMaVYwugvKEz = VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IHy4aCDj3GUSzJQkxcwXFs"), "CloseCurrentPopup", "ImGui.Commands") };
                 }
             }
 
             /// <summary>
             /// Disposer for the rename-row state. It only restores the state.
             /// </summary>
-            internal void cun(object stateInput_668, IReadOnlyList<object> inputs_669)
+            internal void cun(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (VL.Core.AppHost.Frame frame_665 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state_670 = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__An0bPWEd4jTNI3w9nG81ej>(stateInput_668, nc_36);
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__An0bPWEd4jTNI3w9nG81ej>(stateInput, nc_36);
                 }
             }
 
@@ -301,12 +301,12 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Creator for the rename-row state: the title and OK channels, the text input, the
             /// width command, SameLine, the OK button, and the Do region that closes the popup.
             /// </summary>
-            internal void cuo(IReadOnlyList<object> initialInputs_671, out object stateOutput_672, out VL.Lib.Collections.Spread<object> initialOutputs_673)
+            internal void cuo(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs_673 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_663 = cso.__GetAppHost__().MakeCurrentIfNone())
+                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    stateOutput_672 = new LauncherGrid_C.__An0bPWEd4jTNI3w9nG81ej()
+                    stateOutput = new LauncherGrid_C.__An0bPWEd4jTNI3w9nG81ej()
                     {
                         __monadicValue_M2mA3AtONcpMZUqbNqWrIx = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<string>, string>(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "M2oM9IcDJjxKHEkhWjFgYd")),
                         __monadicValue_HkFzW9SCanCLNjdDLV3fgu = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HkNmE8FSjhCHAnqDTP6zkv")),
@@ -323,16 +323,16 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Binds a button to its preset by setting the preset's file path on the button. It
             /// then runs a region that closes the current popup.
             /// </summary>
-            internal void cup(object stateInput_687, IReadOnlyList<object> inputs_688, IReadOnlyList<object> incomingLinks_689, out object stateOutput_690, out VL.Lib.Collections.Spread<object> outputs_691)
+            internal void cup(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs_691 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_685 = cso.__GetAppHost__().MakeCurrentIfNone())
+                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var presetItem = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)inputs_688[0];
+                    var presetItem = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)inputs[0];
                     // The button arrives as incoming link 0 and the preset item arrives as input
                     // 0.
-                    var button = (PresetButton_C)incomingLinks_689[0];
-                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__JI4pJhi1RD1M1v0zX47wxq>(stateInput_687, nc_36);
+                    var button = (PresetButton_C)incomingLinks[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__JI4pJhi1RD1M1v0zX47wxq>(stateInput, nc_36);
                     string presetPath;
                     presetItem.Path_(out presetPath);
                     // presetButton is only passed into the region below and is not returned from
@@ -358,20 +358,20 @@ namespace _PublicChannelBrowser_.PresetLauncher
 
                     state.__customRegion_MB70tLeDvtELiYKwl26qCq = region;
                     state.__p_MB70tLeDvtELiYKwl26qCq = doRegion;
-                    stateOutput_690 = state;
+                    stateOutput = state;
                 }
             }
 
             /// <summary>
             /// Region body that closes the current popup on every frame in which it runs.
             /// </summary>
-            internal void cuq(object stateInput_702, IReadOnlyList<object> inputs_703, IReadOnlyList<object> incomingLinks_704, out object stateOutput_705, out VL.Lib.Collections.Spread<object> outputs_706)
+            internal void cuq(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs_706 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_698 = cso.__GetAppHost__().MakeCurrentIfNone())
+                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)inputs_703[0];
-                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__VCNlOgdmscoOPoTmjjuI0L>(stateInput_702, nc_36);
+                    _ = (PresetButton_C)inputs[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__VCNlOgdmscoOPoTmjjuI0L>(stateInput, nc_36);
                     var closePopupNode = state.__p_EX7wQ0EdWVBQUjLLc7SaFn;
                     VL.ImGui.Context context = null;
                     // Close is always true in this method, so the popup closes whenever this body
@@ -383,19 +383,19 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     closePopupNode.Update();
                     VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(closePopupNode.Outputs[0], out _);
                     state.__p_EX7wQ0EdWVBQUjLLc7SaFn = closePopupNode;
-                    stateOutput_705 = state;
+                    stateOutput = state;
                 }
             }
 
             /// <summary>
             /// Disposer for the preset close region. It only restores the state.
             /// </summary>
-            internal void cur(object stateInput_715, IReadOnlyList<object> inputs_716)
+            internal void cur(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (VL.Core.AppHost.Frame frame_708 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)inputs_716[0];
-                    var state_717 = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__VCNlOgdmscoOPoTmjjuI0L>(stateInput_715, nc_36);
+                    _ = (PresetButton_C)inputs[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__VCNlOgdmscoOPoTmjjuI0L>(stateInput, nc_36);
                 }
             }
 
@@ -403,13 +403,13 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Creator for the preset close region. It builds the CloseCurrentPopup node used by
             /// cuq.
             /// </summary>
-            internal void cus(IReadOnlyList<object> initialInputs_719, out object stateOutput_720, out VL.Lib.Collections.Spread<object> initialOutputs_721)
+            internal void cus(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs_721 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_706 = cso.__GetAppHost__().MakeCurrentIfNone())
+                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (PresetButton_C)initialInputs_719[0];
-                    stateOutput_720 = new LauncherGrid_C.__VCNlOgdmscoOPoTmjjuI0L() { __p_EX7wQ0EdWVBQUjLLc7SaFn = VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EX4qD4FbSWIEVkIJg1FeOs"), "CloseCurrentPopup", "ImGui.Commands") };
+                    _ = (PresetButton_C)initialInputs[0];
+                    stateOutput = new LauncherGrid_C.__VCNlOgdmscoOPoTmjjuI0L() { __p_EX7wQ0EdWVBQUjLLc7SaFn = VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EX4qD4FbSWIEVkIJg1FeOs"), "CloseCurrentPopup", "ImGui.Commands") };
                 }
             }
 
@@ -417,36 +417,36 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Disposer for the preset-binding state. It only type-checks the preset item and
             /// restores the state.
             /// </summary>
-            internal void cut(object stateInput_725, IReadOnlyList<object> inputs_726)
+            internal void cut(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (VL.Core.AppHost.Frame frame_722 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)inputs_726[0];
-                    var state_727 = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__JI4pJhi1RD1M1v0zX47wxq>(stateInput_725, nc_36);
+                    _ = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)inputs[0];
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__JI4pJhi1RD1M1v0zX47wxq>(stateInput, nc_36);
                 }
             }
 
             /// <summary>
             /// Creator for the preset-binding state. It holds only the Do region that cup updates.
             /// </summary>
-            internal void cuu(IReadOnlyList<object> initialInputs_729, out object stateOutput_730, out VL.Lib.Collections.Spread<object> initialOutputs_731)
+            internal void cuu(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs_731 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
-                using (VL.Core.AppHost.Frame frame_720 = cso.__GetAppHost__().MakeCurrentIfNone())
+                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)initialInputs_729[0];
-                    stateOutput_730 = new LauncherGrid_C.__JI4pJhi1RD1M1v0zX47wxq() { __p_MB70tLeDvtELiYKwl26qCq = _CoreLibBasics_.Control.Do_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MB01zQnJjgIXgJCie61uIb")) };
+                    _ = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)initialInputs[0];
+                    stateOutput = new LauncherGrid_C.__JI4pJhi1RD1M1v0zX47wxq() { __p_MB70tLeDvtELiYKwl26qCq = _CoreLibBasics_.Control.Do_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MB01zQnJjgIXgJCie61uIb")) };
                 }
             }
 
             /// <summary>
             /// Disposer that only restores its state. No nodes are released here.
             /// </summary>
-            internal void cuv(object stateInput_737, IReadOnlyList<object> inputs_738)
+            internal void cuv(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (VL.Core.AppHost.Frame frame_734 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state_739 = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__Dcp6Ge37WjdMhrPRA5uKCh>(stateInput_737, nc_36);
+                    var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__Dcp6Ge37WjdMhrPRA5uKCh>(stateInput, nc_36);
                 }
             }
         }

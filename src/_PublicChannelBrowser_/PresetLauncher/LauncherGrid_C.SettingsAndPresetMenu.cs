@@ -22,12 +22,12 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Restores the state object for this region but changes nothing in it, so re-entering
             /// the region leaves its nodes exactly as they were saved.
             /// </summary>
-            internal void ctr(object stateInput_282, IReadOnlyList<object> inputs_283)
+            internal void ctr(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (var frame_284 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     {
-                        var nodeApi_285 = global::VL.AppServices.CompilationHelper.Restore<__OWimLCQoUf3No2bY4G7VZq>(stateInput_282, nc_36);
+                        var nodeApi_285 = global::VL.AppServices.CompilationHelper.Restore<__OWimLCQoUf3No2bY4G7VZq>(stateInput, nc_36);
                         
                     }
                 }
@@ -38,9 +38,9 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// in the state object, so later frames reuse the same node instances instead of making
             /// new ones.
             /// </summary>
-            internal void cts(IReadOnlyList<object> initialInputs_285, out object stateOutput_286, out VL.Lib.Collections.Spread<object> initialOutputs_287)
+            internal void cts(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                using (var frame_288 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // Three channels are created up front, two of Unit and one of float. Each gets
                     // a sub-context keyed by its own id, so each keeps its own identity across
@@ -153,9 +153,9 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     iVLNodeDescription_313 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UlY9grKPKCgKjrjNxy3LCn"), "CloseCurrentPopup", "ImGui.Commands");
                     stateValue_289.__p_UlJ5flUMSKaQajlHrv6XCv = iVLNodeDescription_313;
                     
-                    stateOutput_286 = stateValue_289;
+                    stateOutput = stateValue_289;
                     // This region has no outputs, so the initial spread is empty.
-                    initialOutputs_287 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                 }
             }
             
@@ -163,14 +163,14 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Runs each frame for one grid cell. It reads the mouse position from ImGui and
             /// reports whether the cell holds a preset button.
             /// </summary>
-            internal void ctt(object stateInput_326, IReadOnlyList<object> inputs_327, IReadOnlyList<object> incomingLinks_328, out object stateOutput_329, out VL.Lib.Collections.Spread<object> outputs_330)
+            internal void ctt(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                using (var frame_331 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The cast fails if input 0 holds anything other than a PresetButton_C or
                     // null. A null still gets through and is reported as unassigned further down.
-                    var presetButton_332 = (global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C)inputs_327[0];
-                    var stateValue_333 = global::VL.AppServices.CompilationHelper.Restore<__ImfxNEWT9qmOlsaUdXKSk2>(stateInput_326, nc_36);
+                    var presetButton_332 = (global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C)inputs[0];
+                    var stateValue_333 = global::VL.AppServices.CompilationHelper.Restore<__ImfxNEWT9qmOlsaUdXKSk2>(stateInput, nc_36);
                     {
                         var mousePos_335 = stateValue_333.__p_Dt6wEP1DPsINOYL1wiaM4E;
                         
@@ -198,11 +198,11 @@ namespace _PublicChannelBrowser_.PresetLauncher
                         global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(presetButton_332, out var assigned_343, out var _);
                         
                         stateValue_333.__p_Dt6wEP1DPsINOYL1wiaM4E = mousePos_335;
-                        stateOutput_329 = stateValue_333;
+                        stateOutput = stateValue_333;
                         // The output order is mouse position first, then the assigned flag. It
                         // must stay the same as in ctv, because the initial outputs there follow
                         // the same layout.
-                        outputs_330 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(mousePos_342, (bool)(assigned_343));
+                        outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(mousePos_342, (bool)(assigned_343));
                     }
                 }
             }
@@ -210,12 +210,12 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// <summary>
             /// Restores the state for this cell without running the query. No output is produced.
             /// </summary>
-            internal void ctu(object stateInput_343, IReadOnlyList<object> inputs_344)
+            internal void ctu(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (var frame_345 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var presetButton_346 = (global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C)inputs_344[0];
-                    var stateValue_333 = global::VL.AppServices.CompilationHelper.Restore<__ImfxNEWT9qmOlsaUdXKSk2>(stateInput_343, nc_36);
+                    var presetButton_346 = (global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C)inputs[0];
+                    var stateValue_333 = global::VL.AppServices.CompilationHelper.Restore<__ImfxNEWT9qmOlsaUdXKSk2>(stateInput, nc_36);
                     
                 }
             }
@@ -224,18 +224,18 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Creates the GetMousePos node once for each cell. The first outputs are a default
             /// Vector2 and false, so before the first update a cell counts as empty.
             /// </summary>
-            internal void ctv(IReadOnlyList<object> initialInputs_347, out object stateOutput_348, out VL.Lib.Collections.Spread<object> initialOutputs_349)
+            internal void ctv(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                using (var frame_350 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var presetButton_351 = (global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C)initialInputs_347[0];
+                    var presetButton_351 = (global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C)initialInputs[0];
                     var stateValue_333 = new __ImfxNEWT9qmOlsaUdXKSk2();
                     {
                         var iVLNodeDescription_352 = stateValue_333.__p_Dt6wEP1DPsINOYL1wiaM4E;
                         iVLNodeDescription_352 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Dt4tJU0TZhCYTIN0fnrS5J"), "GetMousePos", "ImGui.Queries");
                         stateValue_333.__p_Dt6wEP1DPsINOYL1wiaM4E = iVLNodeDescription_352;
-                        stateOutput_348 = stateValue_333;
-                        initialOutputs_349 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), (bool)(false));
+                        stateOutput = stateValue_333;
+                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), (bool)(false));
                     }
                 }
             }
@@ -245,16 +245,16 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// through the ImGui context, and a ForEach over the preset channel pushes a chosen
             /// item on.
             /// </summary>
-            internal void ctw(object stateInput_362, IReadOnlyList<object> inputs_363, IReadOnlyList<object> incomingLinks_364, out object stateOutput_365, out VL.Lib.Collections.Spread<object> outputs_366)
+            internal void ctw(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                using (var frame_367 = cso.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // Incoming link 0 carries the button that is currently selected. Link 1 is the
                     // channel the second menu writes back into, and the code treats both as
                     // PresetButton_C channels.
-                    var channelChannel_368 = (VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C>)incomingLinks_364[0];
-                    var channelChannel_369 = (VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C>)incomingLinks_364[1];
-                    var stateValue_370 = global::VL.AppServices.CompilationHelper.Restore<__Dcp6Ge37WjdMhrPRA5uKCh>(stateInput_362, nc_36);
+                    var channelChannel_368 = (VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C>)incomingLinks[0];
+                    var channelChannel_369 = (VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C>)incomingLinks[1];
+                    var stateValue_370 = global::VL.AppServices.CompilationHelper.Restore<__Dcp6Ge37WjdMhrPRA5uKCh>(stateInput, nc_36);
                     
                     var slotValue_371 = __slot_PWSRFw8T67qPF2b5a64hKd;
                     var slotValue_372 = __slot_LKAaeMIbCv3M5jHNvyaI9L;
@@ -368,8 +368,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     stateValue_370.__p_TxGpV51zSbgMHmaRPGaIA6 = node_400;
                     stateValue_370.__customRegion_FlCdjGcBJgqQXWMwow4H1a = customRegion_412;
                     stateValue_370.__p_FlCdjGcBJgqQXWMwow4H1a = node_407;
-                    stateOutput_365 = stateValue_370;
-                    outputs_366 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+                    stateOutput = stateValue_370;
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                 }
             }
         }
