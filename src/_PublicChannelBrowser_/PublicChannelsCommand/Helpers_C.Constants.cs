@@ -15,7 +15,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         public static ImGuiNET.ImGuiKey __slot_R0A0FDvy0yjPxQqSPylKNv = ImGuiNET.ImGuiKey.Enter;
         public static Stride.Core.Mathematics.Vector2 __v_Apy2vgun5pSL3SoEVoHsPo = new Stride.Core.Mathematics.Vector2(0f, 0f);
 
-        // colour popup (Helpers_C_49de331e_Group.cs)
+        // colour popup (Helpers_C.ColorPopupRegions.cs)
         public static ImGuiNET.ImGuiColorEditFlags __slot_IRsyaluOtJXMzyGp1XOb5P = ImGuiNET.ImGuiColorEditFlags.NoSidePreview;
         public static ImGuiNET.ImGuiColorEditFlags __slot_LhQOM2VvJQrMstSUAfqS2c = ImGuiNET.ImGuiColorEditFlags.NoAlpha;
         public static ImGuiNET.ImGuiColorEditFlags __slot_GL2ev2nBdrEOYEFb8dJ8QP = ImGuiNET.ImGuiColorEditFlags.PickerHueWheel;
