@@ -64,7 +64,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             __p_CawKppKW3idOpMFpl43MwL = __p_CawKppKW3idOpMFpl43MwL.Update(__editBindingRegion, false, false);
             var __bindingVisible = (VL.Lib.Reactive.IChannel<bool>)__editBindingRegion.OutputValues[0];
             var __bindingBounds = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.RectangleF>)__editBindingRegion.OutputValues[1];
-            // While the binding window is visible, the size of the window the helper draws in keeps it inside (bqs L8).
+            // While the binding window is visible, the size of the window the helper draws in keeps it inside (incoming link 8 of bqs).
             var __windowSizeIf = VL.AppServices.CompilationHelper.Restore<__R1a1zmjInmILfaqIUB9Qy5>(__if_B6OzpXL7WqLNOZy0tD1MsE, __closure.nc_123);
             var __windowSize = default(Stride.Core.Mathematics.Vector2);
             if (__bindingVisible.Value)

@@ -217,7 +217,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             }
             
             /// <summary>
-            /// Each frame this reports clicks made outside the hovered area, runs the per-module
+            /// Each frame this hides the binding window on a click outside it, runs the per-module
             /// process for the selected entry, and shows a notice when no module is found.
             /// </summary>
             internal void bqs(object stateInput_308, System.Collections.Generic.IReadOnlyList<object> inputs_309, System.Collections.Generic.IReadOnlyList<object> incomingLinks_310, out object stateOutput_311, out VL.Lib.Collections.Spread<object> outputs_312)
@@ -244,8 +244,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     ImGuiNET.ImGuiHoveredFlags hoveredFlags6 = Helpers_C.__slot_GUAX0QrwX2tMurs0LfWjV2;
                     ImGuiNET.ImGuiHoveredFlags hoveredFlags7 = Helpers_C.__slot_Q0u1ffzakMPMHd2D1pCpbp;
                     VL.Lib.Primitive.ProcessLifespan lifespan = Helpers_C.__slot_IoxQKVdMrFYPBVfBca4FHz;
-                    // All seven hovered flags are OR-ed into one mask, and the hover query at line
-                    // 217 receives only this combined value.
+                    // All seven hovered flags are OR-ed into one mask, and the IsWindowHovered query
+                    // below receives only this combined value.
                     ImGuiNET.ImGuiHoveredFlags hoveredFlags = hoveredFlags1 | hoveredFlags2;
                     hoveredFlags |= hoveredFlags3;
                     hoveredFlags |= hoveredFlags4;
@@ -288,8 +288,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     bool hiddenValue = false;
                     string author = "";
                     VL.Lib.Reactive.IChannel<bool> visibleOut;
-                    // The result is written into the channel on every update, including false, so
-                    // a later frame clears a flag that an earlier click set.
+                    // False is written into the visible channel only on a frame with an outside
+                    // click, so such a click hides the window; on other frames the channel is left
+                    // as it is.
                     _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<bool>, bool>(visible, hiddenValue, author, clickedOutside, out visibleOut);
                     VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R> editBindingOut;
                     _PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R description;
@@ -354,15 +355,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     moduleRegion.PatchUpdator = bpn ?? (bpn = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__Create1__));
                     moduleRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(brf);
                     moduleRegion.PatchCreator = bpp ?? (bpp = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(brg));
-                    // The managed process is driven by the module check at line 271, and the
-                    // change flag from line 257 is passed alongside it.
+                    // The managed process is driven by the IsAssigned check of the selected module,
+                    // and the description's change flag is passed alongside it.
                     manageProcess = manageProcess.Update(moduleRegion, selectedModuleAssigned, lifespan, descriptionChanged);
                     _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)binding, out bool bindingAssigned, out bool bindingNotAssigned);
                     _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)descriptionModule, out bool descriptionModuleAssigned, out bool descriptionModuleNotAssigned);
                     _CoreLibBasics_.Primitive.Boolean._Operations_.OR(bindingAssigned, descriptionModuleAssigned, out bool hasBindingOrModule);
                     // The notice is shown when the entry has a binding or a module of its own but
-                    // SelectModule returned nothing. The second flag from line 271 is used here as
-                    // the unassigned case.
+                    // SelectModule returned nothing. The not-assigned flag of the selected module's
+                    // IsAssigned check is used here.
                     _CoreLibBasics_.Primitive.Boolean._Operations_.AND(selectedModuleNotAssigned, hasBindingOrModule, out bool showNoModule);
                     Helpers_C.__HVvFtkpuNj4MfAfljRirQv noModuleState = VL.AppServices.CompilationHelper.Restore<Helpers_C.__HVvFtkpuNj4MfAfljRirQv>(state.__if_AMT3yMFlDKpL8dW1sjzzRC, nc_123);
                     if (showNoModule)
