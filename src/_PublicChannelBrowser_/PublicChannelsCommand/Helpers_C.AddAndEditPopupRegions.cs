@@ -149,14 +149,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     _ = (System.String)inputs_641[2];
                     // The first incoming link must be a Vector2 channel. A different type makes
                     // this cast throw.
-                    var link_pfpe6gFLDtkN5Ak3b7rD7L = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>)incomingLinks_642[0];
+                    var actionsPopup = (VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>)incomingLinks_642[0];
                     var restored = VL.AppServices.CompilationHelper.Restore<Helpers_C.__K6P601WVfDAM15rhIEF5s8>(stateInput_640, nc_123);
                     VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2> __latest__;;
                     Stride.Core.Mathematics.Vector2 latestValue;
                     // This reads the channel's current value on every call, and that value becomes
                     // the only output. The channel is not subscribed, so changes between calls are
                     // not seen until the next call.
-                    _VL_Reactive_.Reactive.Channel._Operations_.Value<Stride.Core.Mathematics.Vector2>(link_pfpe6gFLDtkN5Ak3b7rD7L, out __latest__, out latestValue);
+                    _VL_Reactive_.Reactive.Channel._Operations_.Value<Stride.Core.Mathematics.Vector2>(actionsPopup, out __latest__, out latestValue);
                     stateOutput_643 = restored;
                     outputs_644 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {latestValue});
                 }
@@ -197,16 +197,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 {
                     // Link 0 is the string channel whose current value is passed on. Link 1 is the
                     // channel hub handed to the node unchanged.
-                    var link_ajDQljYMNdoPGQGOgZSCzl = (VL.Lib.Reactive.IChannel<System.String>)incomingLinks_678[0];
-                    var link_cV4zJWPjJNZMb9BCpcbYOW = (VL.Core.Reactive.IChannelHub)incomingLinks_678[1];
+                    var addChannelPopup = (VL.Lib.Reactive.IChannel<System.String>)incomingLinks_678[0];
+                    var channelHub = (VL.Core.Reactive.IChannelHub)incomingLinks_678[1];
                     var restored = VL.AppServices.CompilationHelper.Restore<Helpers_C.__Hect5a9KyOjOCXan0LQbKz>(stateInput_676, nc_123);
                     VL.Lib.Reactive.IChannel<System.String> __latest__;;
-                    System.String latestValue;
-                    _VL_Reactive_.Reactive.Channel._Operations_.Value<System.String>(link_ajDQljYMNdoPGQGOgZSCzl, out __latest__, out latestValue);
+                    System.String parent;
+                    _VL_Reactive_.Reactive.Channel._Operations_.Value<System.String>(addChannelPopup, out __latest__, out parent);
                     // The node runs with a null ImGui context. Its returned state replaces the
                     // stored one on the next line.
-                    var calculateValue = restored.__p_SeA0a6fgHxjOs11PNjebH2.Update((VL.ImGui.Context)null, latestValue, link_cV4zJWPjJNZMb9BCpcbYOW, out var args);
-                    restored.__p_SeA0a6fgHxjOs11PNjebH2 = calculateValue;
+                    var updatedAddChannel = restored.__p_SeA0a6fgHxjOs11PNjebH2.Update((VL.ImGui.Context)null, parent, channelHub, out var contextOut);
+                    restored.__p_SeA0a6fgHxjOs11PNjebH2 = updatedAddChannel;
                     stateOutput_679 = restored;
                     outputs_680 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
@@ -242,16 +242,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 {
                     // This mirrors brn, for the folder node instead of the channel node: link 0 is
                     // the string channel and link 1 is the hub.
-                    var link_ajDQljYMNdoPGQGOgZSCzl = (VL.Lib.Reactive.IChannel<System.String>)incomingLinks_712[0];
-                    var link_cV4zJWPjJNZMb9BCpcbYOW = (VL.Core.Reactive.IChannelHub)incomingLinks_712[1];
+                    var addFolderPopup = (VL.Lib.Reactive.IChannel<System.String>)incomingLinks_712[0];
+                    var channelHub = (VL.Core.Reactive.IChannelHub)incomingLinks_712[1];
                     var restored = VL.AppServices.CompilationHelper.Restore<Helpers_C.__Jx8SKiIsQCkMdPLEfyk5fB>(stateInput_710, nc_123);
                     VL.Lib.Reactive.IChannel<System.String> __latest__;;
-                    System.String latestValue;
-                    _VL_Reactive_.Reactive.Channel._Operations_.Value<System.String>(link_ajDQljYMNdoPGQGOgZSCzl, out __latest__, out latestValue);
+                    System.String parent;
+                    _VL_Reactive_.Reactive.Channel._Operations_.Value<System.String>(addFolderPopup, out __latest__, out parent);
                     // This passes a null ImGui context, and the state returned here is written
                     // back so the next call continues from it.
-                    var calculateValue = restored.__p_P98G72VhdW3M6AaaWl2d0W.Update((VL.ImGui.Context)null, latestValue, link_cV4zJWPjJNZMb9BCpcbYOW, out var args);
-                    restored.__p_P98G72VhdW3M6AaaWl2d0W = calculateValue;
+                    var updatedAddFolder = restored.__p_P98G72VhdW3M6AaaWl2d0W.Update((VL.ImGui.Context)null, parent, channelHub, out var contextOut);
+                    restored.__p_P98G72VhdW3M6AaaWl2d0W = updatedAddFolder;
                     stateOutput_713 = restored;
                     outputs_714 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
@@ -290,50 +290,50 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 closure.btq = this;
                 using (var frame = bpa.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var link_aRaLdZAy3EVNwOHME2TMLB = (VL.Core.Reactive.IChannelHub)incomingLinks_748[0];
-                    var link_fRLj2pldwIWA5FpOuhL9dL = (VL.Core.Reactive.IChannelHub)incomingLinks_748[1];
+                    var renameHub = (VL.Core.Reactive.IChannelHub)incomingLinks_748[0];
+                    var typeHub = (VL.Core.Reactive.IChannelHub)incomingLinks_748[1];
                     closure.link_HmHQgQYwX5dPhTsQhqwth9_754 = (VL.Core.Reactive.IChannelHub)incomingLinks_748[2];
                     closure.link_NR4h4tA9btEK95kurX2DIS_755 = (System.String)incomingLinks_748[3];
-                    var link_tFQEX0B3IQ3MLIG4rHDJlb = (System.String)incomingLinks_748[4];
+                    var path = (System.String)incomingLinks_748[4];
                     // State is restored before the region is wired up, so the stored region and
                     // node are available for reuse.
                     var restored = VL.AppServices.CompilationHelper.Restore<Helpers_C.__NVgvUDZeMFmNZHY0mJFMQL>(stateInput_746, nc_123);
-                    Stride.Core.Mathematics.Vector2 __input__pin__23__pin__slot_JTLgjA99qxgO61BzxxyJUz_756 = Helpers_C.__slot_JTLgjA99qxgO61BzxxyJUz;
+                    Stride.Core.Mathematics.Vector2 childWindowSize = Helpers_C.__slot_JTLgjA99qxgO61BzxxyJUz;
                     // The region object is reused from the restored state when one exists, so
                     // patches created on earlier calls survive. It is only built new on the first
                     // call, and it is stored back into the state after Update.
-                    var __customRegion_469__ = restored.__customRegion_E9hBCxHsgsoLq8dBBBiXAe ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-                    __customRegion_469__.newPatchSymbol = 1791527;
+                    var childWindowRegion = restored.__customRegion_E9hBCxHsgsoLq8dBBBiXAe ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                    childWindowRegion.newPatchSymbol = 1791527;
                     // BeginChanges and EndChanges bracket the link declarations and values, so the
                     // region sees one complete set of links per call rather than a half-updated
                     // set.
-                    __customRegion_469__.BeginChanges();
+                    childWindowRegion.BeginChanges();
                     // Incoming links are declared by index 0 to 4, and their types must match the
                     // casts above. The value array passed to SetIncomingLinkValues below must keep
                     // this same order, or a patch reads the wrong link.
-                    __customRegion_469__.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
-                    __customRegion_469__.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
-                    __customRegion_469__.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 2);
-                    __customRegion_469__.AddIncomingLink(typeof(System.String), 3);
-                    __customRegion_469__.AddIncomingLink(typeof(System.String), 4);
-                    __customRegion_469__.SetInputValues(System.Array.Empty<object>());
-                    __customRegion_469__.SetIncomingLinkValues(new object[] {link_aRaLdZAy3EVNwOHME2TMLB, link_fRLj2pldwIWA5FpOuhL9dL, closure.link_HmHQgQYwX5dPhTsQhqwth9_754, closure.link_NR4h4tA9btEK95kurX2DIS_755, link_tFQEX0B3IQ3MLIG4rHDJlb});
-                    __customRegion_469__.EndChanges();
+                    childWindowRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+                    childWindowRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 1);
+                    childWindowRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 2);
+                    childWindowRegion.AddIncomingLink(typeof(System.String), 3);
+                    childWindowRegion.AddIncomingLink(typeof(System.String), 4);
+                    childWindowRegion.SetInputValues(System.Array.Empty<object>());
+                    childWindowRegion.SetIncomingLinkValues(new object[] {renameHub, typeHub, closure.link_HmHQgQYwX5dPhTsQhqwth9_754, closure.link_NR4h4tA9btEK95kurX2DIS_755, path});
+                    childWindowRegion.EndChanges();
                     // The updater delegate is cached in bpw, so every call hands the region the
                     // same instance. The disposer and creator are allocated fresh on each call.
-                    __customRegion_469__.PatchUpdator = this.bpw ?? (this.bpw = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateEditPopup));
-                    __customRegion_469__.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(bsb);
+                    childWindowRegion.PatchUpdator = this.bpw ?? (this.bpw = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateEditPopup));
+                    childWindowRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(bsb);
                     // The creator is bound to this call's closure, so patches created now capture
                     // the current values of links 2 and 3, not those of an earlier call.
-                    __customRegion_469__.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.btr);
+                    childWindowRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.btr);
                     // The widget gets a null ImGui context and a null style here, and an empty
                     // string as its label. The size comes from a shared static slot rather than
                     // from an input.
-                    var calculateValue = restored.__p_E9hBCxHsgsoLq8dBBBiXAe.Update((VL.ImGui.Context)null, (VL.Core.PublicAPI.ICustomRegion)__customRegion_469__, "", __input__pin__23__pin__slot_JTLgjA99qxgO61BzxxyJUz_756, Helpers_C.__v_UCT48gUpW5jOeVBEZAdUgF, Helpers_C.__v_ErSwAn4GJfxL7nuSlLm26H, (VL.ImGui.IStyle)null, out var args__, out var patchApply);
-                    restored.__customRegion_E9hBCxHsgsoLq8dBBBiXAe = __customRegion_469__;
+                    var updatedChildWindow = restored.__p_E9hBCxHsgsoLq8dBBBiXAe.Update((VL.ImGui.Context)null, (VL.Core.PublicAPI.ICustomRegion)childWindowRegion, "", childWindowSize, Helpers_C.__v_UCT48gUpW5jOeVBEZAdUgF, Helpers_C.__v_ErSwAn4GJfxL7nuSlLm26H, (VL.ImGui.IStyle)null, out var contextOut, out var childWindowVisible);
+                    restored.__customRegion_E9hBCxHsgsoLq8dBBBiXAe = childWindowRegion;
                     // Update returns the node state to keep, so it must be written back, or the
                     // next call would start from the old state.
-                    restored.__p_E9hBCxHsgsoLq8dBBBiXAe = calculateValue;
+                    restored.__p_E9hBCxHsgsoLq8dBBBiXAe = updatedChildWindow;
                     stateOutput_749 = restored;
                     outputs_750 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {
                     });
