@@ -200,9 +200,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 				using(var frame = bto.bpa.@__GetAppHost__().MakeCurrentIfNone())
 				{
 					var state = new __G4Uihg0AWOEPl4PxGWiHFX();
-					// The link slot position is read from a field and passed to the dialog at
+					// The expected size is read from a static slot and passed to the dialog at
 					// creation, not per update.
-					var PublicChannelsCommand_Helpers_Apply_linkSlotWorldPosition_In = __slot_VWAcaO3FUUXPWFssytO2rq;
+					var expectedSize = __slot_VWAcaO3FUUXPWFssytO2rq;
 					
 					
 					#region Create __G4Uihg0AWOEPl4PxGWiHFX
@@ -212,7 +212,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 	                __p_QnQ3YwChE8UQOSvr8qewyR = state.@__p_QnQ3YwChE8UQOSvr8qewyR;
 	                // The dialog receives both linked channels; if either field is still unset, it
 	                // gets null.
-	                __p_QnQ3YwChE8UQOSvr8qewyR = _PublicChannelBrowser_.PublicChannelsCommand.Helpers.AddOrEditBindingDialog_P.Create(bto.nc_123.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"QnQ3YwChE8UQOSvr8qewyR"), link_KwhYz7kpw6fNnWQ4htYvqf_410, link_UTlBUHSbWc5L0Dt7K79gGL_408, PublicChannelsCommand_Helpers_Apply_linkSlotWorldPosition_In);
+	                __p_QnQ3YwChE8UQOSvr8qewyR = _PublicChannelBrowser_.PublicChannelsCommand.Helpers.AddOrEditBindingDialog_P.Create(bto.nc_123.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"QnQ3YwChE8UQOSvr8qewyR"), link_KwhYz7kpw6fNnWQ4htYvqf_410, link_UTlBUHSbWc5L0Dt7K79gGL_408, expectedSize);
 	                state.@__p_QnQ3YwChE8UQOSvr8qewyR = __p_QnQ3YwChE8UQOSvr8qewyR;
 	                // </.ApplicationState<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.AddOrEditBindingDialog_P>>
 					
@@ -235,8 +235,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 		#region Nested Node Instance Types
 		
 		/// <summary>
-		/// Creation state for one row of the binding dialog; the channel hub and the address must
-		/// be set before the create step.
+		/// Closure for the edit popup's child window region; the channel hub and the channel path
+		/// must be set before the create step.
 		/// </summary>
 		private sealed class hw
 		{
@@ -249,15 +249,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 			}
 			
 			/// <summary>
-			/// Builds the row's state: looks up the channel for the address in the hub, stores its
-			/// value type name, and creates the ImGui nodes the row draws.
+			/// Builds the edit popup's state: looks up the channel for the path in the hub, stores its
+			/// value type name, and creates the ImGui nodes the popup draws.
 			/// </summary>
 			internal void @btr(IReadOnlyList<object> initialInputs_956, out object stateOutput_957, out Spread<object> initialOutputs_958)
 			{
 				using(var frame = btq.bpa.@__GetAppHost__().MakeCurrentIfNone())
 				{
-					var _InputText_ImGui_P_EditorValue_In = link_HmHQgQYwX5dPhTsQhqwth9_754;
-					var _InputText_ImGui_P_Address_In = link_NR4h4tA9btEK95kurX2DIS_755;
+					var channelHub = link_HmHQgQYwX5dPhTsQhqwth9_754;
+					var channelPath = link_NR4h4tA9btEK95kurX2DIS_755;
 					
 					
 					#region Create __FO4GfWLNGQFL0JlGHbuqq5
@@ -271,26 +271,26 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 	                VL.AppServices.CompilerServices.MonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit> __monadicValue_A2nbTfGX3u6NoDAmPI608D;
 	                __monadicValue_A2nbTfGX3u6NoDAmPI608D = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(btq.nc_123.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"A2nbTfGX3u6NoDAmPI608D"));
 	                var state = new __FO4GfWLNGQFL0JlGHbuqq5() { @__monadicValue_SlZKAQg23IyNryVVdXZGNr = __monadicValue_SlZKAQg23IyNryVVdXZGNr, @__monadicValue_UdS9scrCOKFOXm6T5LLMlB = __monadicValue_UdS9scrCOKFOXm6T5LLMlB, @__monadicValue_A2nbTfGX3u6NoDAmPI608D = __monadicValue_A2nbTfGX3u6NoDAmPI608D };
-	                VL.Lib.Reactive.IChannel<object> ValueChannel_40344_1;
-	                bool ValueExists_40344_1;
+	                VL.Lib.Reactive.IChannel<object> foundChannel;
+	                bool channelExists;
 	                // The lookup reports whether a channel exists at the address; the type name is
 	                // resolved only when it does.
-	                _AppControl_.Application.ChannelHub._Operations_.TryGetChannel(_InputText_ImGui_P_EditorValue_In, _InputText_ImGui_P_Address_In, out ValueChannel_40344_1, out ValueExists_40344_1);
-	                VL.Lib.Reactive.IChannel channel = ValueChannel_40344_1;
+	                _AppControl_.Application.ChannelHub._Operations_.TryGetChannel(channelHub, channelPath, out foundChannel, out channelExists);
+	                VL.Lib.Reactive.IChannel channel = foundChannel;
 	                string type;
-	                if(ValueExists_40344_1) {
-	                    VL.Lib.Reactive.IChannel GenericChannel_40348_80954;
-	                    System.Type type_40349_80954;
+	                if(channelExists) {
+	                    VL.Lib.Reactive.IChannel genericChannel;
+	                    System.Type clrType;
 	                    // The type shown comes from the channel's CLR value type, not from the
 	                    // value it currently holds.
-	                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(channel, out GenericChannel_40348_80954, out type_40349_80954);
-	                    VL.Core.IVLFactory TypeRegistry_40350_80797;
-	                    VL.Core.IVLTypeInfo TypeInfo_40351_80797;
-	                    _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), type_40349_80954, out TypeRegistry_40350_80797, out TypeInfo_40351_80797);
-	                    bool ShowNamespace_40353_80793 = false;
+	                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(channel, out genericChannel, out clrType);
+	                    VL.Core.IVLFactory typeRegistry;
+	                    VL.Core.IVLTypeInfo typeInfo;
+	                    _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), clrType, out typeRegistry, out typeInfo);
+	                    bool showNamespace = false;
 	                    // The name is shown without its namespace, so types with the same short
 	                    // name look alike.
-	                    type = TypeInfo_40351_80797.ToString(ShowNamespace_40353_80793);
+	                    type = typeInfo.ToString(showNamespace);
 	                } else { 
 	                    // With no channel at the address, the type shown is empty text.
 	                    type = "";
@@ -345,7 +345,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 					#endregion create new __FO4GfWLNGQFL0JlGHbuqq5
 					
 					stateOutput_957 = state;
-					// No outputs; the row works through its state.
+					// No outputs; the popup works through its state.
 					initialOutputs_958 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
 				}
 			}
