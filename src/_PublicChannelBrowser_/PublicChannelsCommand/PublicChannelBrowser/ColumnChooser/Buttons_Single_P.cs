@@ -97,36 +97,36 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Colu
 		[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "ONmnohz60kBLMCZQ1n4Qd2", Name = "Update")]
 		public Buttons_Single_P Update([VL.Core.Import.PinAttribute(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name = "Label")] IEnumerable<String> Label_In, [VL.Core.Import.PinAttribute(Name = "Selected")] VL.Lib.Reactive.IChannel<String> Selected_In, [VL.Core.Import.PinAttribute(Name = "Context")] out VL.ImGui.Context Context_Out)
 		{
-			var c = __GetContext__();
-			var t73 = Context_In;
-			var t74 = Label_In;
-			var t76 = c.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PHiJUC6Il1aSaOhmxxmJsj");
-			string r79_0 = "";
-			bool r79_2 = true;
-			_VL_Themes_.Graphics.Themes.ColorTheme_R r79_1;
+			var nodeContext = __GetContext__();
+			var contextIn = Context_In;
+			var labels = Label_In;
+			var themeContext = nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PHiJUC6Il1aSaOhmxxmJsj");
+			string themeName = "";
+			bool receiveEnabled = true;
+			_VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme;
 			// The colour theme is received from the node's sub-context. Only two of the eleven
 			// colours split out below are used.
-			_CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(t76, r79_0, r79_2, out r79_1);
-			Stride.Core.Mathematics.Color4 r80_0; Stride.Core.Mathematics.Color4 r80_1; Stride.Core.Mathematics.Color4 r80_2; Stride.Core.Mathematics.Color4 r80_3; Stride.Core.Mathematics.Color4 r80_4; Stride.Core.Mathematics.Color4 r80_5; Stride.Core.Mathematics.Color4 r80_6; Stride.Core.Mathematics.Color4 r80_7; Stride.Core.Mathematics.Color4 r80_8; Stride.Core.Mathematics.Color4 r80_9; Stride.Core.Mathematics.Color4 r80_10;
-			r79_1.Split(out r80_0, out r80_1, out r80_2, out r80_3, out r80_4, out r80_5, out r80_6, out r80_7, out r80_8, out r80_9, out r80_10);
-			VL.Lib.Reactive.IChannel<System.String> t370; System.String t371;
+			_CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(themeContext, themeName, receiveEnabled, out colorTheme);
+			Stride.Core.Mathematics.Color4 background; Stride.Core.Mathematics.Color4 complemented; Stride.Core.Mathematics.Color4 light; Stride.Core.Mathematics.Color4 dark; Stride.Core.Mathematics.Color4 selectionColor; Stride.Core.Mathematics.Color4 fillColor; Stride.Core.Mathematics.Color4 selectedFillColor; Stride.Core.Mathematics.Color4 fontColor; Stride.Core.Mathematics.Color4 fillColorHighContrast; Stride.Core.Mathematics.Color4 highContrastFillColorComplemented; Stride.Core.Mathematics.Color4 fontColorHighContrast;
+			colorTheme.Split(out background, out complemented, out light, out dark, out selectionColor, out fillColor, out selectedFillColor, out fontColor, out fillColorHighContrast, out highContrastFillColorComplemented, out fontColorHighContrast);
+			VL.Lib.Reactive.IChannel<System.String> selectedChannel; System.String selected;
 			// The selection is read once before the loop, so every button in this call is compared
 			// against the same value. A click that sets a new selection further down only changes
 			// the tint on the next update.
-			_VL_Reactive_.Reactive.Channel._Operations_.Value<System.String>(Selected_In, out t370, out t371);
+			_VL_Reactive_.Reactive.Channel._Operations_.Value<System.String>(Selected_In, out selectedChannel, out selected);
 			
-			var t85 = t73;
+			var currentContext = contextIn;
 			
 			// A default LifetimeManager means no loop has run yet. Only then is a fresh one built
 			// over an empty list.
 			var loopState = !__loop_FdMXOrbWWBWN7Q16Op1wyr.IsDefault
 			                ? __loop_FdMXOrbWWBWN7Q16Op1wyr
 			                : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>());
-			var __loop_FdMXOrbWWBWN7Q16Op1wyr_Iterator = loopState.GetIterator(c);
+			var __loop_FdMXOrbWWBWN7Q16Op1wyr_Iterator = loopState.GetIterator(nodeContext);
 			try
 			{
 				var loopIndex = 0;
-				foreach (var t75 in t74)
+				foreach (var label in labels)
 				{
 					__CKdgf2WoChpQdOazgDlHqM __CKdgf2WoChpQdOazgDlHqM;
 					// Per-label state is reused by position: the n-th label always gets the n-th
@@ -137,113 +137,113 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Colu
 					{
 						__CKdgf2WoChpQdOazgDlHqM = new __CKdgf2WoChpQdOazgDlHqM 
 						{
-							__monadicValue_GaoIptkb9BJPeX3Nzw0RMm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(c.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GanWkene6HCBwJ1Soy6UKz")),
+							__monadicValue_GaoIptkb9BJPeX3Nzw0RMm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GanWkene6HCBwJ1Soy6UKz")),
 						};
 						__loop_FdMXOrbWWBWN7Q16Op1wyr_Iterator.Add(
 						 __CKdgf2WoChpQdOazgDlHqM);
 						
-						var t78__CKdgf2WoChpQdOazgDlHqM = __CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn;
-						t78__CKdgf2WoChpQdOazgDlHqM = 
+						var newButton = __CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn;
+						newButton = 
 						
 						//spread builder
-						VL.AppServices.CompilationHelper.CreateNodeById(c.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IjcfAuInc2UP3viTch3oOg"), "Button", "ImGui.Widgets");
-						__CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn = t78__CKdgf2WoChpQdOazgDlHqM;
+						VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IjcfAuInc2UP3viTch3oOg"), "Button", "ImGui.Widgets");
+						__CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn = newButton;
 						
-						var t79__CKdgf2WoChpQdOazgDlHqM = __CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE;
-						t79__CKdgf2WoChpQdOazgDlHqM = 
-						
-						//spread builder
-						VL.AppServices.CompilationHelper.CreateNodeById(c.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HLVec6nALrkRk3ZrbPt5JO"), "SetButtonStyle", "ImGui.Styling");
-						__CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE = t79__CKdgf2WoChpQdOazgDlHqM;
-						
-						var t96__CKdgf2WoChpQdOazgDlHqM = __CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM;
-						t96__CKdgf2WoChpQdOazgDlHqM = 
+						var newSetButtonStyle = __CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE;
+						newSetButtonStyle = 
 						
 						//spread builder
-						VL.AppServices.CompilationHelper.CreateNodeById(c.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Iq9ALxnMnTdOOx2RPDB7FK"), "SameLine", "ImGui.Commands");
-						__CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM = t96__CKdgf2WoChpQdOazgDlHqM;
+						VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HLVec6nALrkRk3ZrbPt5JO"), "SetButtonStyle", "ImGui.Styling");
+						__CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE = newSetButtonStyle;
+						
+						var newSameLine = __CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM;
+						newSameLine = 
+						
+						//spread builder
+						VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Iq9ALxnMnTdOOx2RPDB7FK"), "SameLine", "ImGui.Commands");
+						__CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM = newSameLine;
 					}
 					
-					var t77 = t75;
-					var t80 = t85;
+					var buttonLabel = label;
+					var buttonContextIn = currentContext;
 					
-					System.Boolean r81_0;
+					System.Boolean isSelected;
 					// The comparison is plain string equality on each label against the selection
 					// read above.
-					_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(t75, t371, out r81_0);
-					Stride.Core.Mathematics.Color4 r82_1;
-					// A button whose label equals the current selection gets theme colour r80_2
-					// and every other button gets r80_4. Duplicate labels that match the selection
-					// are all tinted.
-					_CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(r81_0, r80_2, r80_4, out r82_1);
-					var t81 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)r82_1;
-					var t82__CKdgf2WoChpQdOazgDlHqM = __CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE;
-					VL.ImGui.IStyle t83__CKdgf2WoChpQdOazgDlHqM = null;
-					VL.Core.Optional<Stride.Core.Mathematics.Color4> t84__CKdgf2WoChpQdOazgDlHqM = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-					VL.Core.Optional<Stride.Core.Mathematics.Color4> t85__CKdgf2WoChpQdOazgDlHqM = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-					VL.Core.Optional<Stride.Core.Mathematics.Vector2> t86__CKdgf2WoChpQdOazgDlHqM = default(VL.Core.Optional<Stride.Core.Mathematics.Vector2>);
-					var inputs = t82__CKdgf2WoChpQdOazgDlHqM.Inputs;
-					VL.AppServices.CompilationHelper.WritePin(inputs[0], ref t83__CKdgf2WoChpQdOazgDlHqM);
+					_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(label, selected, out isSelected);
+					Stride.Core.Mathematics.Color4 buttonColorValue;
+					// A button whose label equals the current selection gets the theme's selection
+					// colour and every other button its light colour. Duplicate labels that match
+					// the selection are all tinted.
+					_CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(isSelected, light, selectionColor, out buttonColorValue);
+					var buttonColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)buttonColorValue;
+					var setButtonStyle = __CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE;
+					VL.ImGui.IStyle styleIn = null;
+					VL.Core.Optional<Stride.Core.Mathematics.Color4> hoveredColor = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+					VL.Core.Optional<Stride.Core.Mathematics.Color4> activeColor = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+					VL.Core.Optional<Stride.Core.Mathematics.Vector2> textAlign = default(VL.Core.Optional<Stride.Core.Mathematics.Vector2>);
+					var inputs = setButtonStyle.Inputs;
+					VL.AppServices.CompilationHelper.WritePin(inputs[0], ref styleIn);
 					// The style colour is the only input set from data. The other four style
 					// inputs are passed as null or empty Optionals each frame.
-					VL.AppServices.CompilationHelper.WritePin(inputs[1], ref t81);
-					VL.AppServices.CompilationHelper.WritePin(inputs[2], ref t84__CKdgf2WoChpQdOazgDlHqM);
-					VL.AppServices.CompilationHelper.WritePin(inputs[3], ref t85__CKdgf2WoChpQdOazgDlHqM);
-					VL.AppServices.CompilationHelper.WritePin(inputs[4], ref t86__CKdgf2WoChpQdOazgDlHqM);
-					t82__CKdgf2WoChpQdOazgDlHqM.Update();
-					VL.ImGui.IStyle t112__CKdgf2WoChpQdOazgDlHqM;
-					VL.AppServices.CompilationHelper.ReadPin(t82__CKdgf2WoChpQdOazgDlHqM.Outputs[0], out t112__CKdgf2WoChpQdOazgDlHqM);
-					var t87__CKdgf2WoChpQdOazgDlHqM = __CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn;
-					VL.ImGui.Context t88__CKdgf2WoChpQdOazgDlHqM;
+					VL.AppServices.CompilationHelper.WritePin(inputs[1], ref buttonColor);
+					VL.AppServices.CompilationHelper.WritePin(inputs[2], ref hoveredColor);
+					VL.AppServices.CompilationHelper.WritePin(inputs[3], ref activeColor);
+					VL.AppServices.CompilationHelper.WritePin(inputs[4], ref textAlign);
+					setButtonStyle.Update();
+					VL.ImGui.IStyle buttonStyle;
+					VL.AppServices.CompilationHelper.ReadPin(setButtonStyle.Outputs[0], out buttonStyle);
+					var button = __CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn;
+					VL.ImGui.Context buttonContext;
 					// The button's channel input is refreshed each frame from a default Unit
 					// channel into the element's stored channel, which keeps the same channel
 					// instance across frames.
-					var t89__CKdgf2WoChpQdOazgDlHqM = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __CKdgf2WoChpQdOazgDlHqM.__monadicValue_GaoIptkb9BJPeX3Nzw0RMm);
-					var t90__CKdgf2WoChpQdOazgDlHqM = __v_UYOXUWBm7sbNYRQM8NfTaV;
-					var t94__CKdgf2WoChpQdOazgDlHqM = default(System.Boolean);
-					inputs = t87__CKdgf2WoChpQdOazgDlHqM.Inputs;
-					VL.AppServices.CompilationHelper.WritePin(inputs[0], ref t80);
-					VL.AppServices.CompilationHelper.WritePin(inputs[1], ref t89__CKdgf2WoChpQdOazgDlHqM);
-					VL.AppServices.CompilationHelper.WritePin(inputs[2], ref t77);
-					VL.AppServices.CompilationHelper.WritePin(inputs[3], ref t90__CKdgf2WoChpQdOazgDlHqM);
+					var pressChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __CKdgf2WoChpQdOazgDlHqM.__monadicValue_GaoIptkb9BJPeX3Nzw0RMm);
+					var buttonSize = __v_UYOXUWBm7sbNYRQM8NfTaV;
+					var pressed = default(System.Boolean);
+					inputs = button.Inputs;
+					VL.AppServices.CompilationHelper.WritePin(inputs[0], ref buttonContextIn);
+					VL.AppServices.CompilationHelper.WritePin(inputs[1], ref pressChannel);
+					VL.AppServices.CompilationHelper.WritePin(inputs[2], ref buttonLabel);
+					VL.AppServices.CompilationHelper.WritePin(inputs[3], ref buttonSize);
 					// The style built above goes into the button, so SetButtonStyle must be
 					// updated before the button.
-					VL.AppServices.CompilationHelper.WritePin(inputs[4], ref t112__CKdgf2WoChpQdOazgDlHqM);
-					t87__CKdgf2WoChpQdOazgDlHqM.Update();
-					var outputs = t87__CKdgf2WoChpQdOazgDlHqM.Outputs;
-					VL.AppServices.CompilationHelper.ReadPin(outputs[0], out t88__CKdgf2WoChpQdOazgDlHqM);
-					VL.AppServices.CompilationHelper.ReadPin(outputs[1], out t94__CKdgf2WoChpQdOazgDlHqM);
-					var t113__CKdgf2WoChpQdOazgDlHqM = t88__CKdgf2WoChpQdOazgDlHqM;
-					var t95__CKdgf2WoChpQdOazgDlHqM = __CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM;
-					VL.ImGui.Context t97__CKdgf2WoChpQdOazgDlHqM;
-					float t98__CKdgf2WoChpQdOazgDlHqM = 0f;
-					float t99__CKdgf2WoChpQdOazgDlHqM = -1f;
-					inputs = t95__CKdgf2WoChpQdOazgDlHqM.Inputs;
+					VL.AppServices.CompilationHelper.WritePin(inputs[4], ref buttonStyle);
+					button.Update();
+					var outputs = button.Outputs;
+					VL.AppServices.CompilationHelper.ReadPin(outputs[0], out buttonContext);
+					VL.AppServices.CompilationHelper.ReadPin(outputs[1], out pressed);
+					var sameLineContextIn = buttonContext;
+					var sameLine = __CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM;
+					VL.ImGui.Context sameLineContext;
+					float offsetFromStartX = 0f;
+					float spacing = -1f;
+					inputs = sameLine.Inputs;
 					// SameLine is applied after the button, so each button is followed by a
 					// same-line request and the next one sits to its right.
-					VL.AppServices.CompilationHelper.WritePin(inputs[0], ref t113__CKdgf2WoChpQdOazgDlHqM);
-					VL.AppServices.CompilationHelper.WritePin(inputs[1], ref t98__CKdgf2WoChpQdOazgDlHqM);
-					VL.AppServices.CompilationHelper.WritePin(inputs[2], ref t99__CKdgf2WoChpQdOazgDlHqM);
-					t95__CKdgf2WoChpQdOazgDlHqM.Update();
-					VL.AppServices.CompilationHelper.ReadPin(t95__CKdgf2WoChpQdOazgDlHqM.Outputs[0], out t97__CKdgf2WoChpQdOazgDlHqM);
-					var t114__CKdgf2WoChpQdOazgDlHqM = t97__CKdgf2WoChpQdOazgDlHqM;
-					var t100 = t114__CKdgf2WoChpQdOazgDlHqM;
+					VL.AppServices.CompilationHelper.WritePin(inputs[0], ref sameLineContextIn);
+					VL.AppServices.CompilationHelper.WritePin(inputs[1], ref offsetFromStartX);
+					VL.AppServices.CompilationHelper.WritePin(inputs[2], ref spacing);
+					sameLine.Update();
+					VL.AppServices.CompilationHelper.ReadPin(sameLine.Outputs[0], out sameLineContext);
+					var sameLineContextOut = sameLineContext;
+					var nextContext = sameLineContextOut;
 					
-					var t278 = t75;
-					var t279 = t94__CKdgf2WoChpQdOazgDlHqM;
-					var t280 = "";
-					VL.Lib.Reactive.IChannel<System.String> t281;
+					var newSelection = label;
+					var applySelection = pressed;
+					var author = "";
+					VL.Lib.Reactive.IChannel<System.String> selectedChannelOut;
 					// The label is written to the selection channel only when the button reports a
-					// click (t279). On frames without a click the channel is left as it is, so the
+					// click (applySelection). On frames without a click the channel is left as it is, so the
 					// row never clears the selection by itself.
-					_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.String>, System.String>(t370, t278, t280, t279, out t281);
+					_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.String>, System.String>(selectedChannel, newSelection, author, applySelection, out selectedChannelOut);
 					
 					// In an immutable context the element is copied only when one of its three
 					// nodes was replaced. Otherwise the existing element is kept so identity is
 					// unchanged.
-					if (c.IsImmutable)
+					if (nodeContext.IsImmutable)
 					{
-						if (object.Equals(t82__CKdgf2WoChpQdOazgDlHqM, __CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE) && object.Equals(t87__CKdgf2WoChpQdOazgDlHqM, __CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn) && object.Equals(t95__CKdgf2WoChpQdOazgDlHqM, __CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM))
+						if (object.Equals(setButtonStyle, __CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE) && object.Equals(button, __CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn) && object.Equals(sameLine, __CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM))
 						{
 						    // nothing changed in this spread / loop element
 						}
@@ -253,9 +253,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Colu
 						    var __CKdgf2WoChpQdOazgDlHqM2 = new __CKdgf2WoChpQdOazgDlHqM(
 						      __CKdgf2WoChpQdOazgDlHqM)
 						    {
-						__p_HLLcb4gCAnnPi8OvqXi3CE = t82__CKdgf2WoChpQdOazgDlHqM,
-						__p_IjktWxOuz2UO7mxDyq2dEn = t87__CKdgf2WoChpQdOazgDlHqM,
-						__p_Iq9FPzkWyEaLXt8LVJA9VM = t95__CKdgf2WoChpQdOazgDlHqM,
+						__p_HLLcb4gCAnnPi8OvqXi3CE = setButtonStyle,
+						__p_IjktWxOuz2UO7mxDyq2dEn = button,
+						__p_Iq9FPzkWyEaLXt8LVJA9VM = sameLine,
 						
 						    };
 						    __CKdgf2WoChpQdOazgDlHqM = __CKdgf2WoChpQdOazgDlHqM2;
@@ -263,16 +263,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Colu
 					}
 					else
 					{
-						__CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE = t82__CKdgf2WoChpQdOazgDlHqM;
-						__CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn = t87__CKdgf2WoChpQdOazgDlHqM;
-						__CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM = t95__CKdgf2WoChpQdOazgDlHqM;
+						__CKdgf2WoChpQdOazgDlHqM.__p_HLLcb4gCAnnPi8OvqXi3CE = setButtonStyle;
+						__CKdgf2WoChpQdOazgDlHqM.__p_IjktWxOuz2UO7mxDyq2dEn = button;
+						__CKdgf2WoChpQdOazgDlHqM.__p_Iq9FPzkWyEaLXt8LVJA9VM = sameLine;
 					}
 					__loop_FdMXOrbWWBWN7Q16Op1wyr_Iterator.Update(__CKdgf2WoChpQdOazgDlHqM);
 					
 					// The context returned by SameLine feeds the next button, so the buttons are
 					// chained in label order. Context_Out is the context after the last one, or
 					// Context_In unchanged when Label is empty and the loop never runs.
-					t85 = t100;
+					currentContext = nextContext;
 					
 					loopIndex++;
 				}
@@ -284,8 +284,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.Colu
 				loopState = __loop_FdMXOrbWWBWN7Q16Op1wyr_Iterator.Commit();
 			}
 			
-			var t101 = t85;
-			Context_Out = t101;
+			var contextOut = currentContext;
+			Context_Out = contextOut;
 			
 			var @this = this;
 			if (@this.__GetContext__().IsImmutable)
