@@ -246,280 +246,280 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 			// Both flags are combined. The hover test then reports true even when another item
 			// overlaps, and uses the tooltip variant of the hover rule.
 			ImGuiHoveredFlags hoveredFlags = (TooltipText_P.__slot_LKNfOs3OSKWP54vNpBgDkM | TooltipText_P.__slot_PnhDdwkA87IMmVMazYf4nw);
-			var on = Context_In;
-			var if_5m = this.__p_D8sugqvEU3OPR9RUsAqYnW;
-			var result_8Q = if_5m.Inputs;
-			CompilationHelper.WritePin<VL.ImGui.Context>(result_8Q[0], ref on);
-			CompilationHelper.WritePin<ImGuiHoveredFlags>(result_8Q[1], ref hoveredFlags);
-			if_5m.Update();
-			var result_8o = if_5m.Outputs;
-			VL.ImGui.Context rC;
-			CompilationHelper.ReadPin<VL.ImGui.Context>(result_8o[0], out rC);
+			var hoverContextIn = Context_In;
+			var isItemHovered = this.__p_D8sugqvEU3OPR9RUsAqYnW;
+			var hoverInputs = isItemHovered.Inputs;
+			CompilationHelper.WritePin<VL.ImGui.Context>(hoverInputs[0], ref hoverContextIn);
+			CompilationHelper.WritePin<ImGuiHoveredFlags>(hoverInputs[1], ref hoveredFlags);
+			isItemHovered.Update();
+			var hoverOutputs = isItemHovered.Outputs;
+			VL.ImGui.Context hoverContext;
+			CompilationHelper.ReadPin<VL.ImGui.Context>(hoverOutputs[0], out hoverContext);
 			bool itemHovered;
-			CompilationHelper.ReadPin<bool>(result_8o[1], out itemHovered);
-			var displayContext = rC;
+			CompilationHelper.ReadPin<bool>(hoverOutputs[1], out itemHovered);
+			var displayContext = hoverContext;
 			var text = Text_In;
-			VL.ImGui.Context context42;
+			VL.ImGui.Context resultContext;
 			// The tooltip state is restored on every frame, whether hovered or not. Frames without
 			// hover leave it unchanged, so the nodes built on the first hover live on.
-			var fb = CompilationHelper.Restore<__SNTHrhLhSdyPCDRXtB39Oq>(this.__if_CsAbZUfDSYXNKHoZpNogr8, nc_16);
+			var tooltipState = CompilationHelper.Restore<__SNTHrhLhSdyPCDRXtB39Oq>(this.__if_CsAbZUfDSYXNKHoZpNogr8, nc_16);
 			if (itemHovered) {
 				// The tooltip nodes are created lazily on the first hovered frame only. Items
 				// never hovered never allocate them.
-				if (fb == null) {
-					fb = new __SNTHrhLhSdyPCDRXtB39Oq();
-					var context43 = fb.__p_VTbCeh5KrQUOnWKo0D3qqY;
-					context43 = _VL_ImGui_.ImGui.Widgets.Tooltip_Widget_P.Create(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VTuXmt3DiICBmMIh1V4fzN"));
-					fb.__p_VTbCeh5KrQUOnWKo0D3qqY = context43;
-					var context44 = fb.__p_FtB7dHZGRHTMK9m66WD5n2;
-					context44 = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FtP8uMUQCFFDB9f82XH3v3"), "SetNextWindowSize", "ImGui.Commands");
-					fb.__p_FtB7dHZGRHTMK9m66WD5n2 = context44;
-					var context45 = fb.__p_FYLxUAuvTpsMLWpHjQeRFE;
-					context45 = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FYLxUAuvTpsMLWpHjQeRFE"), "GetStyle", "ImGui.Queries");
-					fb.__p_FYLxUAuvTpsMLWpHjQeRFE = context45;
-					var context46 = fb.__p_PoodlKLMDamNybNWfNvpD7;
-					context46 = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PovnmZESFtfHhjKAlMslF6"), "CalcTextSize", "ImGui.Queries");
-					fb.__p_PoodlKLMDamNybNWfNvpD7 = context46;
-					var context47 = fb.__p_PEYXq7wGgJsPYTJ919W9D6;
-					context47 = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PEQDa7pNxXxGNWC846N1K8"), "SetWindowStyle", "ImGui.Styling");
-					fb.__p_PEYXq7wGgJsPYTJ919W9D6 = context47;
-					var context48 = fb.__p_AkyWLF6Ufj2LvA0QXWgGW8;
-					context48 = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AkyTOS2Iiw7RwO3XFZrJG8"), "SetTextStyle", "ImGui.Styling");
-					fb.__p_AkyWLF6Ufj2LvA0QXWgGW8 = context48;
-					var context49 = fb.__p_HF1wABhp7oCPhBMdcE19Mn;
-					context49 = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HF3jZYly2qXHgKIglK68Gj"), "SetPopupStyle", "ImGui.Styling");
-					fb.__p_HF1wABhp7oCPhBMdcE19Mn = context49;
-					var context50 = fb.__p_R7fi4INW2V5NR6Ofjw2IO8;
-					context50 = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "R7xx2EAL6C2GU2Vupv7HR2"));
-					fb.__p_R7fi4INW2V5NR6Ofjw2IO8 = context50;
+				if (tooltipState == null) {
+					tooltipState = new __SNTHrhLhSdyPCDRXtB39Oq();
+					var newTooltip = tooltipState.__p_VTbCeh5KrQUOnWKo0D3qqY;
+					newTooltip = _VL_ImGui_.ImGui.Widgets.Tooltip_Widget_P.Create(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VTuXmt3DiICBmMIh1V4fzN"));
+					tooltipState.__p_VTbCeh5KrQUOnWKo0D3qqY = newTooltip;
+					var newSetNextWindowSize = tooltipState.__p_FtB7dHZGRHTMK9m66WD5n2;
+					newSetNextWindowSize = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FtP8uMUQCFFDB9f82XH3v3"), "SetNextWindowSize", "ImGui.Commands");
+					tooltipState.__p_FtB7dHZGRHTMK9m66WD5n2 = newSetNextWindowSize;
+					var newGetStyle = tooltipState.__p_FYLxUAuvTpsMLWpHjQeRFE;
+					newGetStyle = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FYLxUAuvTpsMLWpHjQeRFE"), "GetStyle", "ImGui.Queries");
+					tooltipState.__p_FYLxUAuvTpsMLWpHjQeRFE = newGetStyle;
+					var newCalcTextSize = tooltipState.__p_PoodlKLMDamNybNWfNvpD7;
+					newCalcTextSize = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PovnmZESFtfHhjKAlMslF6"), "CalcTextSize", "ImGui.Queries");
+					tooltipState.__p_PoodlKLMDamNybNWfNvpD7 = newCalcTextSize;
+					var newSetWindowStyle = tooltipState.__p_PEYXq7wGgJsPYTJ919W9D6;
+					newSetWindowStyle = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PEQDa7pNxXxGNWC846N1K8"), "SetWindowStyle", "ImGui.Styling");
+					tooltipState.__p_PEYXq7wGgJsPYTJ919W9D6 = newSetWindowStyle;
+					var newSetTextStyle = tooltipState.__p_AkyWLF6Ufj2LvA0QXWgGW8;
+					newSetTextStyle = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AkyTOS2Iiw7RwO3XFZrJG8"), "SetTextStyle", "ImGui.Styling");
+					tooltipState.__p_AkyWLF6Ufj2LvA0QXWgGW8 = newSetTextStyle;
+					var newSetPopupStyle = tooltipState.__p_HF1wABhp7oCPhBMdcE19Mn;
+					newSetPopupStyle = CompilationHelper.CreateNodeById(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HF3jZYly2qXHgKIglK68Gj"), "SetPopupStyle", "ImGui.Styling");
+					tooltipState.__p_HF1wABhp7oCPhBMdcE19Mn = newSetPopupStyle;
+					var newThemeReader = tooltipState.__p_R7fi4INW2V5NR6Ofjw2IO8;
+					newThemeReader = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nc_16.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "R7xx2EAL6C2GU2Vupv7HR2"));
+					tooltipState.__p_R7fi4INW2V5NR6Ofjw2IO8 = newThemeReader;
 				}
-				var color = TooltipText_P.__slot_RkVx2OW1Y1gLbif04kQXmU;
-				var vector = TooltipText_P.__slot_H9wGTX4l0ZrMg2wZcwb5SA;
-				var single = TooltipText_P.__slot_BD5gNS5TCqYN2pxCz3bxEk;
-				var single2 = TooltipText_P.__slot_CInt59WJ96OLPJucgdpFYB;
-				var single3 = TooltipText_P.__slot_EjWqr4ZoUYROaI8ZVRfs0Z;
-				var nodes = fb.__p_PoodlKLMDamNybNWfNvpD7;
-				var ic = nodes.Inputs;
-				var on2 = displayContext;
-				CompilationHelper.WritePin<VL.ImGui.Context>(ic[0], ref on2);
-				var text2 = text;
-				CompilationHelper.WritePin<string>(ic[1], ref text2);
-				nodes.Update();
-				var oc = nodes.Outputs;
-				VL.ImGui.Context rC2;
-				CompilationHelper.ReadPin<VL.ImGui.Context>(oc[0], out rC2);
-				Vector2 rT;
-				CompilationHelper.ReadPin<Vector2>(oc[1], out rT);
-				Vector2 vector2 = rT;
-				VL.ImGui.Context lT = rC2;
-				var nodes2 = fb.__p_FYLxUAuvTpsMLWpHjQeRFE;
-				VL.ImGui.IStyle rP = null;
-				var ic2 = nodes2.Inputs;
-				CompilationHelper.WritePin<VL.ImGui.Context>(ic2[0], ref lT);
-				CompilationHelper.WritePin<VL.ImGui.IStyle>(ic2[1], ref rP);
-				nodes2.Update();
-				var oc2 = nodes2.Outputs;
-				VL.ImGui.Context lT2;
-				CompilationHelper.ReadPin<VL.ImGui.Context>(oc2[0], out lT2);
-				VL.ImGui.Widgets.StyleSnapshot rP2;
-				CompilationHelper.ReadPin<VL.ImGui.Widgets.StyleSnapshot>(oc2[1], out rP2);
-				VL.ImGui.Context lT3 = lT2;
-				float single4;
-				_CoreLibBasics_._2D.Vector2._Operations_.X(vector2, out single4);
+				var backgroundGrey = TooltipText_P.__slot_RkVx2OW1Y1gLbif04kQXmU;
+				var tooltipPadding = TooltipText_P.__slot_H9wGTX4l0ZrMg2wZcwb5SA;
+				var widthMargin = TooltipText_P.__slot_BD5gNS5TCqYN2pxCz3bxEk;
+				var maxWidth = TooltipText_P.__slot_CInt59WJ96OLPJucgdpFYB;
+				var height = TooltipText_P.__slot_EjWqr4ZoUYROaI8ZVRfs0Z;
+				var calcTextSize = tooltipState.__p_PoodlKLMDamNybNWfNvpD7;
+				var calcTextSizeInputs = calcTextSize.Inputs;
+				var calcTextSizeContextIn = displayContext;
+				CompilationHelper.WritePin<VL.ImGui.Context>(calcTextSizeInputs[0], ref calcTextSizeContextIn);
+				var calcTextSizeText = text;
+				CompilationHelper.WritePin<string>(calcTextSizeInputs[1], ref calcTextSizeText);
+				calcTextSize.Update();
+				var calcTextSizeOutputs = calcTextSize.Outputs;
+				VL.ImGui.Context calcTextSizeContext;
+				CompilationHelper.ReadPin<VL.ImGui.Context>(calcTextSizeOutputs[0], out calcTextSizeContext);
+				Vector2 textSizeOut;
+				CompilationHelper.ReadPin<Vector2>(calcTextSizeOutputs[1], out textSizeOut);
+				Vector2 textSize = textSizeOut;
+				VL.ImGui.Context getStyleContextIn = calcTextSizeContext;
+				var getStyle = tooltipState.__p_FYLxUAuvTpsMLWpHjQeRFE;
+				VL.ImGui.IStyle getStyleStyleIn = null;
+				var getStyleInputs = getStyle.Inputs;
+				CompilationHelper.WritePin<VL.ImGui.Context>(getStyleInputs[0], ref getStyleContextIn);
+				CompilationHelper.WritePin<VL.ImGui.IStyle>(getStyleInputs[1], ref getStyleStyleIn);
+				getStyle.Update();
+				var getStyleOutputs = getStyle.Outputs;
+				VL.ImGui.Context getStyleContext;
+				CompilationHelper.ReadPin<VL.ImGui.Context>(getStyleOutputs[0], out getStyleContext);
+				VL.ImGui.Widgets.StyleSnapshot styleSnapshot;
+				CompilationHelper.ReadPin<VL.ImGui.Widgets.StyleSnapshot>(getStyleOutputs[1], out styleSnapshot);
+				VL.ImGui.Context windowSizeContextIn = getStyleContext;
+				float textWidth;
+				_CoreLibBasics_._2D.Vector2._Operations_.X(textSize, out textWidth);
 				float windowPadding;
-				_CoreLibBasics_._2D.Vector2._Operations_.X(rP2.WindowPadding, out windowPadding);
-				float singlePlus = 2f;
-				float num;
-				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(windowPadding, singlePlus, out num);
-				float num2;
+				_CoreLibBasics_._2D.Vector2._Operations_.X(styleSnapshot.WindowPadding, out windowPadding);
+				float sides = 2f;
+				float paddingWidth;
+				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(windowPadding, sides, out paddingWidth);
+				float paddedWidth;
 				// The width is the text width plus padding on both sides. That is why the padding
 				// is doubled before it is added.
-				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(single4, num, out num2);
-				float num3;
+				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(textWidth, paddingWidth, out paddedWidth);
+				float widthWithMargin;
 				// A small fixed margin of 0.01 is added on top of text width plus padding.
-				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(num2, single, out num3);
-				float num4;
+				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(paddedWidth, widthMargin, out widthWithMargin);
+				float tooltipWidth;
 				// Worked example. Text 1.5 wide, WindowPadding.X 0.1: 1.5 + 0.1 * 2 + 0.01 = 1.71,
 				// and Min with 4 keeps 1.71. Text 5 wide: 5.21 is capped to 4. Longer text is then
 				// wrapped inside the capped width.
-				_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<float, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(num3, single2, out num4);
-				Vector2 vector23;
+				_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<float, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(widthWithMargin, maxWidth, out tooltipWidth);
+				Vector2 tooltipSize;
 				// The height is the fixed value -0.01 and does not depend on the text. Only the
 				// width is computed.
-				_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(num4, single3, out vector23);
-				var nodes3 = fb.__p_FtB7dHZGRHTMK9m66WD5n2;
+				_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(tooltipWidth, height, out tooltipSize);
+				var setNextWindowSize = tooltipState.__p_FtB7dHZGRHTMK9m66WD5n2;
 				var isActive = true;
-				var ic3 = nodes3.Inputs;
-				CompilationHelper.WritePin<VL.ImGui.Context>(ic3[0], ref lT3);
-				CompilationHelper.WritePin<Vector2>(ic3[1], ref vector23);
-				CompilationHelper.WritePin<bool>(ic3[2], ref isActive);
+				var windowSizeInputs = setNextWindowSize.Inputs;
+				CompilationHelper.WritePin<VL.ImGui.Context>(windowSizeInputs[0], ref windowSizeContextIn);
+				CompilationHelper.WritePin<Vector2>(windowSizeInputs[1], ref tooltipSize);
+				CompilationHelper.WritePin<bool>(windowSizeInputs[2], ref isActive);
 				// SetNextWindowSize must update before the tooltip widget below, because the size
 				// applies to the next window ImGui begins. Moving it after the tooltip update
 				// would size some other window.
-				nodes3.Update();
-				CompilationHelper.ReadPin<VL.ImGui.Context>(nodes3.Outputs[0], out VL.ImGui.Context rC3);
-				VL.ImGui.Context dE = rC3;
-				var themeReader = fb.__p_R7fi4INW2V5NR6Ofjw2IO8;
-				themeReader = themeReader.Split(out var colorTheme3);
-				colorTheme3.Split(out var color14, out var color2, out var color3, out var color4, out var color5, out var color6, out var color7, out var color8, out var color9, out var color10, out var color11);
-				Color4 rT2;
+				setNextWindowSize.Update();
+				CompilationHelper.ReadPin<VL.ImGui.Context>(setNextWindowSize.Outputs[0], out VL.ImGui.Context windowSizeContext);
+				VL.ImGui.Context tooltipContextIn = windowSizeContext;
+				var themeReader = tooltipState.__p_R7fi4INW2V5NR6Ofjw2IO8;
+				themeReader = themeReader.Split(out var colorTheme);
+				colorTheme.Split(out var background, out var complemented, out var light, out var dark, out var selectionColor, out var fillColor, out var selectedFillColor, out var fontColor, out var fillColorHighContrast, out var highContrastFillColorComplemented, out var fontColorHighContrast);
+				Color4 popupBackgroundValue;
 				// The tooltip background is the theme colour plus a fixed grey, added per channel.
 				// For example, a channel of 0.2 becomes 0.2 + 0.19 = 0.39. The fixed grey has
 				// alpha 1, which is added to the theme alpha as well.
-				_CoreLibBasics_.Color.RGBA._Operations_.OperatorPlus(color3, color, out rT2);
-				Optional<Color4> color15 = rT2;
-				var nodes4 = fb.__p_HF1wABhp7oCPhBMdcE19Mn;
-				VL.ImGui.IStyle sY = null;
-				var color16 = default(Optional<Color4>);
-				var single5 = default(Optional<float>);
-				var single6 = default(Optional<float>);
-				var ic4 = nodes4.Inputs;
-				CompilationHelper.WritePin<VL.ImGui.IStyle>(ic4[0], ref sY);
-				CompilationHelper.WritePin<Optional<Color4>>(ic4[1], ref color15);
-				CompilationHelper.WritePin<Optional<Color4>>(ic4[2], ref color16);
-				CompilationHelper.WritePin<Optional<float>>(ic4[3], ref single5);
-				CompilationHelper.WritePin<Optional<float>>(ic4[4], ref single6);
-				nodes4.Update();
-				VL.ImGui.IStyle sY2;
-				CompilationHelper.ReadPin<VL.ImGui.IStyle>(nodes4.Outputs[0], out sY2);
+				_CoreLibBasics_.Color.RGBA._Operations_.OperatorPlus(light, backgroundGrey, out popupBackgroundValue);
+				Optional<Color4> popupBackground = popupBackgroundValue;
+				var setPopupStyle = tooltipState.__p_HF1wABhp7oCPhBMdcE19Mn;
+				VL.ImGui.IStyle popupStyleIn = null;
+				var modalDimBackground = default(Optional<Color4>);
+				var popupRounding = default(Optional<float>);
+				var popupBorderSize = default(Optional<float>);
+				var popupStyleInputs = setPopupStyle.Inputs;
+				CompilationHelper.WritePin<VL.ImGui.IStyle>(popupStyleInputs[0], ref popupStyleIn);
+				CompilationHelper.WritePin<Optional<Color4>>(popupStyleInputs[1], ref popupBackground);
+				CompilationHelper.WritePin<Optional<Color4>>(popupStyleInputs[2], ref modalDimBackground);
+				CompilationHelper.WritePin<Optional<float>>(popupStyleInputs[3], ref popupRounding);
+				CompilationHelper.WritePin<Optional<float>>(popupStyleInputs[4], ref popupBorderSize);
+				setPopupStyle.Update();
+				VL.ImGui.IStyle popupStyleOut;
+				CompilationHelper.ReadPin<VL.ImGui.IStyle>(setPopupStyle.Outputs[0], out popupStyleOut);
 				// The styles are chained: the popup style feeds SetTextStyle, and that result
 				// feeds SetWindowStyle. Only the final windowStyle reaches the tooltip, so it
 				// carries all three settings.
-				VL.ImGui.IStyle popupStyle = sY2;
+				VL.ImGui.IStyle popupStyle = popupStyleOut;
 				// This is the second colour of the theme. It is passed as the text colour. The
 				// other colour pins stay unset, so they keep their defaults.
-				Optional<Color4> color18 = color2;
-				var nodes5 = fb.__p_AkyWLF6Ufj2LvA0QXWgGW8;
-				var colorTL = default(Optional<Color4>);
-				var colorTR = default(Optional<Color4>);
-				var str = "";
-				var ic5 = nodes5.Inputs;
-				CompilationHelper.WritePin<VL.ImGui.IStyle>(ic5[0], ref popupStyle);
-				CompilationHelper.WritePin<Optional<Color4>>(ic5[1], ref color18);
-				CompilationHelper.WritePin<Optional<Color4>>(ic5[2], ref colorTL);
-				CompilationHelper.WritePin<Optional<Color4>>(ic5[3], ref colorTR);
-				CompilationHelper.WritePin<string>(ic5[4], ref str);
-				nodes5.Update();
-				VL.ImGui.IStyle reference;
-				CompilationHelper.ReadPin<VL.ImGui.IStyle>(nodes5.Outputs[0], out reference);
-				VL.ImGui.IStyle textStyle = reference;
-				Optional<Vector2> vector3 = vector;
-				var nodes6 = fb.__p_PEYXq7wGgJsPYTJ919W9D6;
-				var vector4 = default(Optional<Vector2>);
-				var color19 = default(Optional<Color4>);
-				var color20 = default(Optional<Color4>);
-				var color21 = default(Optional<Color4>);
-				var color22 = default(Optional<Color4>);
-				var color23 = default(Optional<Color4>);
-				var color24 = default(Optional<Color4>);
-				var color25 = default(Optional<Color4>);
-				var color26 = default(Optional<Color4>);
-				var vector5 = default(Optional<Vector2>);
-				var single7 = default(Optional<float>);
-				var single8 = default(Optional<float>);
-				var ic6 = nodes6.Inputs;
-				CompilationHelper.WritePin<VL.ImGui.IStyle>(ic6[0], ref textStyle);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[1], ref color19);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[2], ref color20);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[3], ref color21);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[4], ref color22);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[5], ref color23);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[6], ref color24);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[7], ref color25);
-				CompilationHelper.WritePin<Optional<Color4>>(ic6[8], ref color26);
-				CompilationHelper.WritePin<Optional<Vector2>>(ic6[9], ref vector4);
-				CompilationHelper.WritePin<Optional<Vector2>>(ic6[10], ref vector5);
+				Optional<Color4> textColor = complemented;
+				var setTextStyle = tooltipState.__p_AkyWLF6Ufj2LvA0QXWgGW8;
+				var textDisabledColor = default(Optional<Color4>);
+				var textSelectedBackground = default(Optional<Color4>);
+				var fontName = "";
+				var textStyleInputs = setTextStyle.Inputs;
+				CompilationHelper.WritePin<VL.ImGui.IStyle>(textStyleInputs[0], ref popupStyle);
+				CompilationHelper.WritePin<Optional<Color4>>(textStyleInputs[1], ref textColor);
+				CompilationHelper.WritePin<Optional<Color4>>(textStyleInputs[2], ref textDisabledColor);
+				CompilationHelper.WritePin<Optional<Color4>>(textStyleInputs[3], ref textSelectedBackground);
+				CompilationHelper.WritePin<string>(textStyleInputs[4], ref fontName);
+				setTextStyle.Update();
+				VL.ImGui.IStyle textStyleOut;
+				CompilationHelper.ReadPin<VL.ImGui.IStyle>(setTextStyle.Outputs[0], out textStyleOut);
+				VL.ImGui.IStyle textStyle = textStyleOut;
+				Optional<Vector2> padding = tooltipPadding;
+				var setWindowStyle = tooltipState.__p_PEYXq7wGgJsPYTJ919W9D6;
+				var windowMinSize = default(Optional<Vector2>);
+				var windowBackground = default(Optional<Color4>);
+				var titleBackground = default(Optional<Color4>);
+				var titleBackgroundActive = default(Optional<Color4>);
+				var titleBackgroundCollapsed = default(Optional<Color4>);
+				var menuBarBackground = default(Optional<Color4>);
+				var resizeGrip = default(Optional<Color4>);
+				var resizeGripHovered = default(Optional<Color4>);
+				var resizeGripActive = default(Optional<Color4>);
+				var windowTitleAlign = default(Optional<Vector2>);
+				var windowRounding = default(Optional<float>);
+				var windowBorderSize = default(Optional<float>);
+				var windowStyleInputs = setWindowStyle.Inputs;
+				CompilationHelper.WritePin<VL.ImGui.IStyle>(windowStyleInputs[0], ref textStyle);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[1], ref windowBackground);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[2], ref titleBackground);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[3], ref titleBackgroundActive);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[4], ref titleBackgroundCollapsed);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[5], ref menuBarBackground);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[6], ref resizeGrip);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[7], ref resizeGripHovered);
+				CompilationHelper.WritePin<Optional<Color4>>(windowStyleInputs[8], ref resizeGripActive);
+				CompilationHelper.WritePin<Optional<Vector2>>(windowStyleInputs[9], ref windowMinSize);
+				CompilationHelper.WritePin<Optional<Vector2>>(windowStyleInputs[10], ref windowTitleAlign);
 				// The fixed padding vector is written to input 11. All other window style inputs
 				// stay empty Optionals.
-				CompilationHelper.WritePin<Optional<Vector2>>(ic6[11], ref vector3);
-				CompilationHelper.WritePin<Optional<float>>(ic6[12], ref single7);
-				CompilationHelper.WritePin<Optional<float>>(ic6[13], ref single8);
-				nodes6.Update();
-				VL.ImGui.IStyle reference3;
-				CompilationHelper.ReadPin<VL.ImGui.IStyle>(nodes6.Outputs[0], out reference3);
-				VL.ImGui.IStyle windowStyle = reference3;
-				var nodes7 = fb.__p_VTbCeh5KrQUOnWKo0D3qqY;
-				_VL_ImGui_.ImGui.Widgets.Tooltip_Widget_P cB = nodes7;
+				CompilationHelper.WritePin<Optional<Vector2>>(windowStyleInputs[11], ref padding);
+				CompilationHelper.WritePin<Optional<float>>(windowStyleInputs[12], ref windowRounding);
+				CompilationHelper.WritePin<Optional<float>>(windowStyleInputs[13], ref windowBorderSize);
+				setWindowStyle.Update();
+				VL.ImGui.IStyle windowStyleOut;
+				CompilationHelper.ReadPin<VL.ImGui.IStyle>(setWindowStyle.Outputs[0], out windowStyleOut);
+				VL.ImGui.IStyle windowStyle = windowStyleOut;
+				var storedTooltip = tooltipState.__p_VTbCeh5KrQUOnWKo0D3qqY;
+				_VL_ImGui_.ImGui.Widgets.Tooltip_Widget_P tooltip = storedTooltip;
 				// The tooltip body runs as a custom region. The region is reused from the stored
 				// state when there is one. Its one incoming link, index 0 of type string, carries
 				// Text_In. RegionClosure.PatchUpdate reads that same index, so the link index and
 				// type here must stay in step with that cast.
-				var fmQ = fb.__customRegion_VTbCeh5KrQUOnWKo0D3qqY ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-				fmQ.newPatchSymbol = 21593489;
-				fmQ.BeginChanges();
-				fmQ.AddIncomingLink(typeof(string), 0);
-				fmQ.SetInputValues(Array.Empty<object>());
-				fmQ.SetIncomingLinkValues(new object[] {Text_In});
-				fmQ.EndChanges();
-				fmQ.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.PatchUpdate);
-				fmQ.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.PatchDispose);
-				fmQ.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.PatchCreate);
+				var tooltipRegion = tooltipState.__customRegion_VTbCeh5KrQUOnWKo0D3qqY ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+				tooltipRegion.newPatchSymbol = 21593489;
+				tooltipRegion.BeginChanges();
+				tooltipRegion.AddIncomingLink(typeof(string), 0);
+				tooltipRegion.SetInputValues(Array.Empty<object>());
+				tooltipRegion.SetIncomingLinkValues(new object[] {Text_In});
+				tooltipRegion.EndChanges();
+				tooltipRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.PatchUpdate);
+				tooltipRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.PatchDispose);
+				tooltipRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.PatchCreate);
 				// The tooltip receives the context that has passed through CalcTextSize, GetStyle
 				// and SetNextWindowSize, in that order. Its output context becomes this node's
 				// output context.
-				cB = cB.Update(dE, windowStyle, fmQ, out VL.ImGui.Context tooltipContext);
-				context42 = tooltipContext;
+				tooltip = tooltip.Update(tooltipContextIn, windowStyle, tooltipRegion, out VL.ImGui.Context tooltipContext);
+				resultContext = tooltipContext;
 				// With an immutable context, the stored state object is never changed in place. A
 				// copy is made only when some node reference differs, and otherwise the same
 				// instance is reused.
 				if (base.__GetContext__().IsImmutable) {
-					__SNTHrhLhSdyPCDRXtB39Oq tooltipText_P;
-					if (((((((((Equals(nodes, fb.__p_PoodlKLMDamNybNWfNvpD7)) && (Equals(nodes2, fb.__p_FYLxUAuvTpsMLWpHjQeRFE))) && (Equals(nodes3, fb.__p_FtB7dHZGRHTMK9m66WD5n2))) && (Equals(themeReader, fb.__p_R7fi4INW2V5NR6Ofjw2IO8))) && (Equals(nodes4, fb.__p_HF1wABhp7oCPhBMdcE19Mn))) && (Equals(nodes5, fb.__p_AkyWLF6Ufj2LvA0QXWgGW8))) && (Equals(nodes6, fb.__p_PEYXq7wGgJsPYTJ919W9D6))) && (Equals(fmQ, fb.__customRegion_VTbCeh5KrQUOnWKo0D3qqY))) && (Equals(cB, fb.__p_VTbCeh5KrQUOnWKo0D3qqY))) {
-						tooltipText_P = fb;
+					__SNTHrhLhSdyPCDRXtB39Oq updatedState;
+					if (((((((((Equals(calcTextSize, tooltipState.__p_PoodlKLMDamNybNWfNvpD7)) && (Equals(getStyle, tooltipState.__p_FYLxUAuvTpsMLWpHjQeRFE))) && (Equals(setNextWindowSize, tooltipState.__p_FtB7dHZGRHTMK9m66WD5n2))) && (Equals(themeReader, tooltipState.__p_R7fi4INW2V5NR6Ofjw2IO8))) && (Equals(setPopupStyle, tooltipState.__p_HF1wABhp7oCPhBMdcE19Mn))) && (Equals(setTextStyle, tooltipState.__p_AkyWLF6Ufj2LvA0QXWgGW8))) && (Equals(setWindowStyle, tooltipState.__p_PEYXq7wGgJsPYTJ919W9D6))) && (Equals(tooltipRegion, tooltipState.__customRegion_VTbCeh5KrQUOnWKo0D3qqY))) && (Equals(tooltip, tooltipState.__p_VTbCeh5KrQUOnWKo0D3qqY))) {
+						updatedState = tooltipState;
 					}
 					else {
-						tooltipText_P = new __SNTHrhLhSdyPCDRXtB39Oq(fb);
-						tooltipText_P.__p_PoodlKLMDamNybNWfNvpD7 = nodes;
-						tooltipText_P.__p_FYLxUAuvTpsMLWpHjQeRFE = nodes2;
-						tooltipText_P.__p_FtB7dHZGRHTMK9m66WD5n2 = nodes3;
-						tooltipText_P.__p_R7fi4INW2V5NR6Ofjw2IO8 = themeReader;
-						tooltipText_P.__p_HF1wABhp7oCPhBMdcE19Mn = nodes4;
-						tooltipText_P.__p_AkyWLF6Ufj2LvA0QXWgGW8 = nodes5;
-						tooltipText_P.__p_PEYXq7wGgJsPYTJ919W9D6 = nodes6;
-						tooltipText_P.__customRegion_VTbCeh5KrQUOnWKo0D3qqY = fmQ;
-						tooltipText_P.__p_VTbCeh5KrQUOnWKo0D3qqY = cB;
+						updatedState = new __SNTHrhLhSdyPCDRXtB39Oq(tooltipState);
+						updatedState.__p_PoodlKLMDamNybNWfNvpD7 = calcTextSize;
+						updatedState.__p_FYLxUAuvTpsMLWpHjQeRFE = getStyle;
+						updatedState.__p_FtB7dHZGRHTMK9m66WD5n2 = setNextWindowSize;
+						updatedState.__p_R7fi4INW2V5NR6Ofjw2IO8 = themeReader;
+						updatedState.__p_HF1wABhp7oCPhBMdcE19Mn = setPopupStyle;
+						updatedState.__p_AkyWLF6Ufj2LvA0QXWgGW8 = setTextStyle;
+						updatedState.__p_PEYXq7wGgJsPYTJ919W9D6 = setWindowStyle;
+						updatedState.__customRegion_VTbCeh5KrQUOnWKo0D3qqY = tooltipRegion;
+						updatedState.__p_VTbCeh5KrQUOnWKo0D3qqY = tooltip;
 					}
-					fb = tooltipText_P;
+					tooltipState = updatedState;
 				}
 				else {
-					fb.__p_PoodlKLMDamNybNWfNvpD7 = nodes;
-					fb.__p_FYLxUAuvTpsMLWpHjQeRFE = nodes2;
-					fb.__p_FtB7dHZGRHTMK9m66WD5n2 = nodes3;
-					fb.__p_R7fi4INW2V5NR6Ofjw2IO8 = themeReader;
-					fb.__p_HF1wABhp7oCPhBMdcE19Mn = nodes4;
-					fb.__p_AkyWLF6Ufj2LvA0QXWgGW8 = nodes5;
-					fb.__p_PEYXq7wGgJsPYTJ919W9D6 = nodes6;
-					fb.__customRegion_VTbCeh5KrQUOnWKo0D3qqY = fmQ;
-					fb.__p_VTbCeh5KrQUOnWKo0D3qqY = cB;
+					tooltipState.__p_PoodlKLMDamNybNWfNvpD7 = calcTextSize;
+					tooltipState.__p_FYLxUAuvTpsMLWpHjQeRFE = getStyle;
+					tooltipState.__p_FtB7dHZGRHTMK9m66WD5n2 = setNextWindowSize;
+					tooltipState.__p_R7fi4INW2V5NR6Ofjw2IO8 = themeReader;
+					tooltipState.__p_HF1wABhp7oCPhBMdcE19Mn = setPopupStyle;
+					tooltipState.__p_AkyWLF6Ufj2LvA0QXWgGW8 = setTextStyle;
+					tooltipState.__p_PEYXq7wGgJsPYTJ919W9D6 = setWindowStyle;
+					tooltipState.__customRegion_VTbCeh5KrQUOnWKo0D3qqY = tooltipRegion;
+					tooltipState.__p_VTbCeh5KrQUOnWKo0D3qqY = tooltip;
 				}
 			}
 			else {
 				// When the item is not hovered, the context from the hover query passes straight
 				// through and no tooltip is drawn.
-				context42 = displayContext;
+				resultContext = displayContext;
 			}
-			var fO = context42;
-			Context_Out = fO;
-			var q8 = this;
+			var contextOut = resultContext;
+			Context_Out = contextOut;
+			var instance = this;
 			// This follows the same copy-on-change rule for the node itself. The result is a new
 			// TooltipText_P only if the hover node or the tooltip state changed.
 			if (base.__GetContext__().IsImmutable) {
-				TooltipText_P tooltipText_P2;
-				if (Equals(if_5m, this.__p_D8sugqvEU3OPR9RUsAqYnW) && (Equals(fb, this.__if_CsAbZUfDSYXNKHoZpNogr8))) {
-					tooltipText_P2 = q8;
+				TooltipText_P updatedInstance;
+				if (Equals(isItemHovered, this.__p_D8sugqvEU3OPR9RUsAqYnW) && (Equals(tooltipState, this.__if_CsAbZUfDSYXNKHoZpNogr8))) {
+					updatedInstance = instance;
 				}
 				else {
-					tooltipText_P2 = new TooltipText_P(this);
-					tooltipText_P2.__p_D8sugqvEU3OPR9RUsAqYnW = if_5m;
-					tooltipText_P2.__if_CsAbZUfDSYXNKHoZpNogr8 = fb;
+					updatedInstance = new TooltipText_P(this);
+					updatedInstance.__p_D8sugqvEU3OPR9RUsAqYnW = isItemHovered;
+					updatedInstance.__if_CsAbZUfDSYXNKHoZpNogr8 = tooltipState;
 				}
-				q8 = tooltipText_P2;
+				instance = updatedInstance;
 			}
 			else {
-				this.__p_D8sugqvEU3OPR9RUsAqYnW = if_5m;
-				this.__if_CsAbZUfDSYXNKHoZpNogr8 = fb;
+				this.__p_D8sugqvEU3OPR9RUsAqYnW = isItemHovered;
+				this.__if_CsAbZUfDSYXNKHoZpNogr8 = tooltipState;
 			}
-			return q8;
+			return instance;
 		}
 		
 		[SmellAttribute((SymbolSmell)8)]
