@@ -1,6 +1,6 @@
 namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 {
-    // The fields of PresetsManager_C, one per parameter of its __WITH__ (PresetsManager_NodeContext.xml.cs), which
+    // The fields of PresetsManager_C, one per parameter of its __WITH__ (PresetsManager_C.With.cs), which
     // the other pieces of the class fill and read.
     public sealed partial class PresetsManager_C
     {
