@@ -1,1 +1,0 @@
-namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager;

@@ -1,4 +1,0 @@
-using Stride.Core.Mathematics;
-using System.Numerics;
-
-namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager;
