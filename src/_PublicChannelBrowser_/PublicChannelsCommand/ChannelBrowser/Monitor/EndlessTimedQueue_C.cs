@@ -306,33 +306,33 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public EndlessTimedQueue_C<T> CollectValues([VL.Core.Import.PinAttribute(Name="Items")] out IEnumerable<VL.HDE.TimedValue<T>> Items_Out)
         {
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query;
-            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> query1;
-            query = this.Low_Resolution_Queue;
-            query1 = this.our_items;
-            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> query2;
-            bool query3;
-            bool query4;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> lowResQueue;
+            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> items;
+            lowResQueue = this.Low_Resolution_Queue;
+            items = this.our_items;
+            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> values;
+            bool hasLowResQueue;
+            bool noLowResQueue;
             // The values are ordered from coarsest to finest: the older values from the coarser
             // levels come first, then this level's queue. Together they form one time-ordered
             // sequence, given that each level holds older data than the one below it.
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(query), out query3, out query4);
-            if (query3)
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(lowResQueue), out hasLowResQueue, out noLowResQueue);
+            if (hasLowResQueue)
             {
-                System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> query5;
-                query.CollectValues(out query5);
-                System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> query6;
+                System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> coarserValues;
+                lowResQueue.CollectValues(out coarserValues);
+                System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> combinedValues;
                 // Concat is lazy, so the result reflects the queues as they are when it is
                 // enumerated, not when this call ran.
-                _VL_Collections_.Collections.Sequence._Operations_.Concat<VL.HDE.TimedValue<T>>(query5, query1, out query6);
-                query2 = query6;
+                _VL_Collections_.Collections.Sequence._Operations_.Concat<VL.HDE.TimedValue<T>>(coarserValues, items, out combinedValues);
+                values = combinedValues;
             }
             else
             {
-                query2 = query1;
+                values = items;
             }
-            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> query7 = query2;
-            Items_Out = query7;
+            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> collectedValues = values;
+            Items_Out = collectedValues;
             return this;
         }
         
@@ -343,12 +343,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         public EndlessTimedQueue_C<T> DoEnqueue([VL.Core.Import.PinAttribute(Name="Item")] VL.HDE.TimedValue<T> Item_In)
         {
             #pragma warning disable 618
-            Queue<VL.HDE.TimedValue<T>> query = this.our_items;
+            Queue<VL.HDE.TimedValue<T>> items = this.our_items;
             // Previous is updated only on enqueue, so skipped items never become the reference for
             // the next rate check or the fallback in Sample.
             this.Previous = Item_In;
-            VL.HDE.TimedValue<T> query1 = Item_In;
-            query.Enqueue(query1);
+            VL.HDE.TimedValue<T> item = Item_In;
+            items.Enqueue(item);
             #pragma warning restore 618
             return this;
         }
@@ -360,26 +360,26 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         public EndlessTimedQueue_C<T> CreateLowResQueue([VL.Core.Import.PinAttribute(Name="Output")] out _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> Output_Out)
         {
             #pragma warning disable 618
-            global::VL.Core.NodeContext query = base.__GetContext__();
-            VL.Lib.Mathematics.Range<double> query1 = this.Time_Span;
-            double query2 = this.Max_Values_Per_Second;
-            double query3;
-            double query4;
-            query1.Split(out query3, out query4);
-            double query5 = 2d;
-            double query6;
-            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(query3, query5, out query6);
-            VL.Lib.Mathematics.Range<double> query7 = new VL.Lib.Mathematics.Range<double>(query6, query3);
-            double query8 = 2d;
-            double query9;
-            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(query2, query8, out query9);
+            global::VL.Core.NodeContext nodeContext = base.__GetContext__();
+            VL.Lib.Mathematics.Range<double> timeSpan = this.Time_Span;
+            double maxValuesPerSecond = this.Max_Values_Per_Second;
+            double from;
+            double to;
+            timeSpan.Split(out from, out to);
+            double factor = 2d;
+            double doubledFrom;
+            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(from, factor, out doubledFrom);
+            VL.Lib.Mathematics.Range<double> coarserTimeSpan = new VL.Lib.Mathematics.Range<double>(doubledFrom, from);
+            double divisor = 2d;
+            double halvedRate;
+            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(maxValuesPerSecond, divisor, out halvedRate);
             // Builds the next coarser level: the window is moved to start at twice the current
             // start and end at the current start, and the rate is halved. Example: Time Span (-10,
             // 0) at 100 values per second gives a child with (-20, -10) at 50 values per second.
             // The child is created under this node's context, and Update stores it in
             // Low_Resolution_Queue.
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query10 = global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T>.Create(query.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QzDQcIiMBgSTJDP2FMFHi6"), query7, query9);
-            Output_Out = query10;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> lowResQueue = global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T>.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QzDQcIiMBgSTJDP2FMFHi6"), coarserTimeSpan, halvedRate);
+            Output_Out = lowResQueue;
             #pragma warning restore 618
             return this;
         }
@@ -390,44 +390,44 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         public EndlessTimedQueue_C<T> AllQueues([VL.Core.Import.PinAttribute(Name="Queues")] out global::VL.Lib.Collections.Spread<object> Queues_Out)
         {
             #pragma warning disable 618
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query = this.Low_Resolution_Queue;
-            object query1 = this.__p_HS6XbsIr8KIQYd3yctMjhj;
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query2 = this;
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> query3 = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(__pin_group_Input_In_RKTWcruloyzNBnbtmev1Z6, 1);
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> lowResQueue = this.Low_Resolution_Queue;
+            object node = this.__p_HS6XbsIr8KIQYd3yctMjhj;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> thisLevel = this;
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> builder = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(__pin_group_Input_In_RKTWcruloyzNBnbtmev1Z6, 1);
             // This level is wrapped as one entry, and the coarser levels' entries come first when
             // the chain is walked below.
-            query3.Add((object)(query2));
-            global::VL.Lib.Collections.Spread<object> query4 = query3.Commit();
-            __pin_group_Input_In_RKTWcruloyzNBnbtmev1Z6 = query4;
-            global::VL.Lib.Collections.Spread<object> query5;
+            builder.Add((object)(thisLevel));
+            global::VL.Lib.Collections.Spread<object> thisLevelSpread = builder.Commit();
+            __pin_group_Input_In_RKTWcruloyzNBnbtmev1Z6 = thisLevelSpread;
+            global::VL.Lib.Collections.Spread<object> thisLevelQueues;
             #pragma warning disable 618
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<object>(query4, out query5);
+            _VL_Collections_.Collections.Spread._Operations_.FromValue<object>(thisLevelSpread, out thisLevelQueues);
             #pragma warning restore 618
             #pragma warning restore 618
             #pragma warning restore 618
-            bool query6;
-            bool query7;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(query), out query6, out query7);
-            global::VL.Lib.Collections.Spread<object> query8;
-            if (query6)
+            bool hasLowResQueue;
+            bool noLowResQueue;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(lowResQueue), out hasLowResQueue, out noLowResQueue);
+            global::VL.Lib.Collections.Spread<object> queues;
+            if (hasLowResQueue)
             {
-                global::VL.Lib.Collections.Spread<object> query9;
-                query.AllQueues(out query9);
-                object query10 = query5;
-                global::VL.Lib.Collections.Spread<object> query11;
+                global::VL.Lib.Collections.Spread<object> coarserQueues;
+                lowResQueue.AllQueues(out coarserQueues);
+                object thisLevelEntry = thisLevelQueues;
+                global::VL.Lib.Collections.Spread<object> combinedQueues;
                 #pragma warning disable 618
                 // The list is built coarsest first, ending with this level. A chain of n levels
                 // yields n entries.
-                _VL_Collections_.Collections.Spread._Operations_.Add<object>(query9, query10, out query11);
+                _VL_Collections_.Collections.Spread._Operations_.Add<object>(coarserQueues, thisLevelEntry, out combinedQueues);
                 #pragma warning restore 618
-                query8 = query11;
+                queues = combinedQueues;
             }
             else
             {
-                query8 = query5;
+                queues = thisLevelQueues;
             }
-            global::VL.Lib.Collections.Spread<object> query12 = query8;
-            Queues_Out = query12;
+            global::VL.Lib.Collections.Spread<object> allQueues = queues;
+            Queues_Out = allQueues;
             #pragma warning restore 618
             return this;
         }
@@ -438,56 +438,56 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         public EndlessTimedQueue_C<T> ReportYetAnotherValue([VL.Core.Import.PinAttribute(Name="Item")] VL.HDE.TimedValue<T> Item_In)
         {
             #pragma warning disable 618
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query = this;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> thisQueue = this;
             global::VL.Core.NodeContext context = this.__GetContext__();
-            VL.HDE.TimedValue<T> query1 = this.Previous;
-            double query2 = this.Min_Duration_Of_Value;
-            Queue<VL.HDE.TimedValue<T>> query3 = this.our_items;
-            VL.HDE.TimedValue<T> query5 = Item_In;
-            VL.HDE.TimedValue<T> query6 = Item_In;
-            double query7;
+            VL.HDE.TimedValue<T> previous = this.Previous;
+            double minDuration = this.Min_Duration_Of_Value;
+            Queue<VL.HDE.TimedValue<T>> items = this.our_items;
+            VL.HDE.TimedValue<T> itemToEnqueue = Item_In;
+            VL.HDE.TimedValue<T> itemToRetry = Item_In;
+            double halfDuration;
             // The half duration of the span covered by the new item and Previous is compared with
             // Min_Duration_Of_Value. If it is greater, the item is enqueued directly. Otherwise it
             // goes to TryAgain, which can still accept it, but only when the queue has a head.
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TimedValue._Operations_.HalfDurationOfCombinedTimeSpan<T, T>(Item_In, query1, out query7);
-            bool query8;
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(query7, query2, out query8);
-            bool query9;
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(query8, out query9);
-            VL.HDE.TimedValue<T> query10;
-            query3.TryPeek(out query10);
-            bool query11;
-            bool query12;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(query10), out query11, out query12);
-            bool query13;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TimedValue._Operations_.HalfDurationOfCombinedTimeSpan<T, T>(Item_In, previous, out halfDuration);
+            bool slowEnough;
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(halfDuration, minDuration, out slowEnough);
+            bool tooSoon;
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(slowEnough, out tooSoon);
+            VL.HDE.TimedValue<T> head;
+            items.TryPeek(out head);
+            bool hasHead;
+            bool noHead;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(head), out hasHead, out noHead);
+            bool retry;
             // Both conditions are needed for TryAgain: the item arrived too soon, and the queue
             // has a head to measure against. With an empty queue and a value arriving too soon,
             // neither branch runs and the item is dropped.
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(query9, query11, out query13);
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(tooSoon, hasHead, out retry);
             __BUqbgIL2xdDOabIZUswQ3p __local50Scope = VL.AppServices.CompilationHelper.Restore<__BUqbgIL2xdDOabIZUswQ3p>(this.__if_G0FZeiCGRiULp4AaT9aQQs, context);
-            if (query13)
+            if (retry)
             {
                 if ((__local50Scope is null))
                 {
                     __local50Scope = new __BUqbgIL2xdDOabIZUswQ3p();
                 }
                 _ = __local50Scope.__p_R9lSot7Bk4kPWHAWEp9vdp;
-                query.TryAgain(query6, query10);
+                thisQueue.TryAgain(itemToRetry, head);
                 this.__if_G0FZeiCGRiULp4AaT9aQQs = __local50Scope;
             }
             
             __RDTEzUB4JO1LJgWndbu2iR __local73Scope = VL.AppServices.CompilationHelper.Restore<__RDTEzUB4JO1LJgWndbu2iR>(this.__if_R9Ac0mRqVMSOLWlQ3Sgmgt, context);
             // This branch does not depend on the TryAgain branch above, so a fast item can be
-            // enqueued at most once per call: by TryAgain or here, never both, since query8 and
-            // query9 are opposites.
-            if (query8)
+            // enqueued at most once per call: by TryAgain or here, never both, since slowEnough and
+            // tooSoon are opposites.
+            if (slowEnough)
             {
                 if ((__local73Scope is null))
                 {
                     __local73Scope = new __RDTEzUB4JO1LJgWndbu2iR();
                 }
                 _ = __local73Scope.__p_EXjMucCnMNJQH7jjLzULiL;
-                query.DoEnqueue(query5);
+                thisQueue.DoEnqueue(itemToEnqueue);
                 this.__if_R9Ac0mRqVMSOLWlQ3Sgmgt = __local73Scope;
             }
             #pragma warning restore 618
@@ -500,36 +500,36 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         public EndlessTimedQueue_C<T> TryAgain([VL.Core.Import.PinAttribute(Name="Item")] VL.HDE.TimedValue<T> Item_In, [VL.Core.Import.PinAttribute(Name="First Item In Queue")] VL.HDE.TimedValue<T> First_Item_In_Queue_In)
         {
             #pragma warning disable 618
-            Queue<VL.HDE.TimedValue<T>> query = this.our_items;
-            double query1 = this.Min_Duration_Of_Value;
-            double query2 = Item_In.To;
-            double query3 = First_Item_In_Queue_In.From;
-            double query4;
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(query2, query3, out query4);
-            int query5 = query.Count;
-            double query6 = (double)query5;
-            double query7;
+            Queue<VL.HDE.TimedValue<T>> items = this.our_items;
+            double minDuration = this.Min_Duration_Of_Value;
+            double itemTo = Item_In.To;
+            double headFrom = First_Item_In_Queue_In.From;
+            double span;
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(itemTo, headFrom, out span);
+            int count = items.Count;
+            double countAsDouble = (double)count;
+            double averageSpacing;
             // This is the average spacing if the item were added: the span from the head's From to
             // the item's To, divided by the current count. Example: head From = 0, item To = 0.05,
             // and 4 items queued give 0.0125. With Min_Duration_Of_Value = 0.01 the item is kept.
             // If the count is 0 the division gives infinity or NaN; the only shown caller reaches
             // this only when the queue has a head.
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(query4, query6, out query7);
-            int query8 = 1;
-            int query9;
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(span, countAsDouble, out averageSpacing);
+            int one = 1;
+            int countPlusOne;
             // This count plus one is computed but not used by the comparison below.
-            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(query5, query8, out query9);
-            bool query10;
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(query7, query1, out query10);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(count, one, out countPlusOne);
+            bool keep;
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(averageSpacing, minDuration, out keep);
             _ = this.__p_IGfvUXQKpNuNtjh6QMLH7l;
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query11 = this;
-            VL.HDE.TimedValue<T> query12 = Item_In;
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query13 = query11;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> thisQueue = this;
+            VL.HDE.TimedValue<T> item = Item_In;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> queue = thisQueue;
             // The item is enqueued only if the average spacing stays above the minimum duration.
             // Otherwise it is discarded, and Previous stays unchanged.
-            if (query10)
+            if (keep)
             {
-                query13 = query13.DoEnqueue(query12);
+                queue = queue.DoEnqueue(item);
             }
             #pragma warning restore 618
             return this;
@@ -542,105 +542,105 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         where AdM : struct, _CoreLibBasics_.Math.IAdaptiveOperatorEquals<T>
         {
             #pragma warning disable 618
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query = this;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> thisQueue = this;
             global::VL.Core.NodeContext context = this.__GetContext__();
-            Queue<VL.HDE.TimedValue<T>> query1 = this.our_items;
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query2 = this.Low_Resolution_Queue;
-            VL.Lib.Mathematics.Range<double> query3 = this.Time_Span;
-            object query4 = EndlessTimedQueue_C<T>.__slot_TvnKVBzs43sLMWLFSjsrok;
-            double query5 = Time_In;
-            bool query6;
-            VL.HDE.TimedValue<T> query7;
+            Queue<VL.HDE.TimedValue<T>> items = this.our_items;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> lowResQueue = this.Low_Resolution_Queue;
+            VL.Lib.Mathematics.Range<double> timeSpan = this.Time_Span;
+            object capacityNote = EndlessTimedQueue_C<T>.__slot_TvnKVBzs43sLMWLFSjsrok;
+            double time = Time_In;
+            bool hasHead;
+            VL.HDE.TimedValue<T> head;
             // The head is peeked first so that at most one item moves to the coarser level per
             // Update call. The queue drains one value per frame, not all overdue values at once.
-            query6 = query1.TryPeek(out query7);
-            Queue<VL.HDE.TimedValue<T>> query8 = query1;
-            double query9 = Time_In;
-            bool query10;
-            bool query11;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(query2), out query10, out query11);
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query12;
-            if (query10)
+            hasHead = items.TryPeek(out head);
+            Queue<VL.HDE.TimedValue<T>> queue = items;
+            double childTime = Time_In;
+            bool hasLowResQueue;
+            bool noLowResQueue;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(lowResQueue), out hasLowResQueue, out noLowResQueue);
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> updatedLowResQueue;
+            if (hasLowResQueue)
             {
                 // The coarser levels are updated before this level pushes anything down. A value
                 // handed over in this call is therefore not aged by the child in the same call.
-                query12 = query2.Update<AdM>(query9);
+                updatedLowResQueue = lowResQueue.Update<AdM>(childTime);
             }
             else
             {
-                query12 = query2;
+                updatedLowResQueue = lowResQueue;
             }
-            double query13 = query3.From;
+            double windowFrom = timeSpan.From;
             __CMd0HH3qS5zOg9lrSYRIZq __local175Scope = VL.AppServices.CompilationHelper.Restore<__CMd0HH3qS5zOg9lrSYRIZq>(this.__if_Il0EQ0jhEvtNgeH5nAlpcq, context);
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query14;
-            if (query6)
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> newLowResQueue;
+            if (hasHead)
             {
                 if ((__local175Scope is null))
                 {
                     __local175Scope = new __CMd0HH3qS5zOg9lrSYRIZq();
                 }
-                double query15 = query7.To;
-                double query16;
-                global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(query5, query13, out query16);
-                bool query17;
+                double headTo = head.To;
+                double windowStart;
+                global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(time, windowFrom, out windowStart);
+                bool headLeftWindow;
                 // The head has left the window when its To is before Time + Time_Span.From. With
                 // From negative, for example -10 at Time 100, heads ending before 90 are moved
                 // out.
-                global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorLess(query15, query16, out query17);
-                global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query18 = query12;
-                global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query19;
+                global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorLess(headTo, windowStart, out headLeftWindow);
+                global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> currentLowResQueue = updatedLowResQueue;
+                global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> reportedLowResQueue;
                 
                 __Powk1gno4QZLSrBKnvHawa __local237Scope = VL.AppServices.CompilationHelper.Restore<__Powk1gno4QZLSrBKnvHawa>(__local175Scope.__if_HUYQDKeg3pXLJsTwcqMz6c, context);
-                if (query17)
+                if (headLeftWindow)
                 {
                     if ((__local237Scope is null))
                     {
                         __local237Scope = new __Powk1gno4QZLSrBKnvHawa();
                     }
-                    VL.HDE.TimedValue<T> query20 = query8.Dequeue();
-                    bool query21;
-                    bool query22;
-                    global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(query18), out query21, out query22);
-                    global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query23;
+                    VL.HDE.TimedValue<T> dequeued = queue.Dequeue();
+                    bool lowResQueueAssigned;
+                    bool lowResQueueMissing;
+                    global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(currentLowResQueue), out lowResQueueAssigned, out lowResQueueMissing);
+                    global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> targetQueue;
                     
                     __NxIepXAxRAkM3CuwFqLQ4P __local252Scope = VL.AppServices.CompilationHelper.Restore<__NxIepXAxRAkM3CuwFqLQ4P>(__local237Scope.__if_SF9jLGQlu2eOgG2XDKGxm9, context);
                     // The coarser queue is created lazily, only when the first value actually
                     // leaves this window. This keeps the chain of levels as short as the data
                     // needs.
-                    if (query22)
+                    if (lowResQueueMissing)
                     {
                         if ((__local252Scope is null))
                         {
                             __local252Scope = new __NxIepXAxRAkM3CuwFqLQ4P();
                         }
                         _ = __local252Scope.__p_NVXY8OwkIMhLDRla1DUjhZ;
-                        global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query24;
-                        query.CreateLowResQueue(out query24);
-                        query23 = query24;
+                        global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> createdQueue;
+                        thisQueue.CreateLowResQueue(out createdQueue);
+                        targetQueue = createdQueue;
                     }
                     else
                     {
-                        query23 = query18;
+                        targetQueue = currentLowResQueue;
                     }
                     // The dequeued value is handed to the child's ReportValue, so the child's own
                     // rate limit thins it again. The child is stored back into
                     // Low_Resolution_Queue below, even when it was just created.
-                    query19 = query23.ReportValue<AdM>(query20);
+                    reportedLowResQueue = targetQueue.ReportValue<AdM>(dequeued);
                     __local237Scope.__if_SF9jLGQlu2eOgG2XDKGxm9 = __local252Scope;
                 }
                 else
                 {
-                    query19 = query18;
+                    reportedLowResQueue = currentLowResQueue;
                 }
-                query14 = query19;
+                newLowResQueue = reportedLowResQueue;
                 __local175Scope.__if_HUYQDKeg3pXLJsTwcqMz6c = __local237Scope;
                 this.__if_Il0EQ0jhEvtNgeH5nAlpcq = __local175Scope;
             }
             else
             {
-                query14 = query12;
+                newLowResQueue = updatedLowResQueue;
             }
-            this.Low_Resolution_Queue = query14;
+            this.Low_Resolution_Queue = newLowResQueue;
             #pragma warning restore 618
             return this;
         }
@@ -651,32 +651,32 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         public EndlessTimedQueue_C<T> Sample([VL.Core.Import.PinAttribute(Name="Time")] double Time_In, [VL.Core.Import.PinAttribute(Name="Result")] out VL.HDE.TimedValue<T> Result_Out)
         {
             #pragma warning disable 618
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query = this;
-            VL.HDE.TimedValue<T> query1 = this.Previous;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> thisQueue = this;
+            VL.HDE.TimedValue<T> previous = this.Previous;
             double Input_2_1 = Time_In;
             _ = this.__p_TIq2cDCkAr8MHpaMY6xvyo;
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query2 = query;
-            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> query3;
-            query2.CollectValues(out query3);
-            System.Func<VL.HDE.TimedValue<T>, bool> query4 = new System.Func<VL.HDE.TimedValue<T>, bool>(Input_In_7 =>
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> queue = thisQueue;
+            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> values;
+            queue.CollectValues(out values);
+            System.Func<VL.HDE.TimedValue<T>, bool> isAfterTime = new System.Func<VL.HDE.TimedValue<T>, bool>(Input_In_7 =>
             {
                 using (VL.Core.AppHost.Frame __local318Frame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    bool query5;
+                    bool toIsAfterTime;
                     // The comparison is strict: a value whose To equals the time is skipped, and
                     // the next value is chosen.
-                    global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(Input_In_7.To, Input_2_1, out query5);
-                    return query5;
+                    global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(Input_In_7.To, Input_2_1, out toIsAfterTime);
+                    return toIsAfterTime;
                 }
             });
-            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> query5;
-            VL.HDE.TimedValue<T> query6;
+            System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> passedValues;
+            VL.HDE.TimedValue<T> first;
             // This returns the first collected value whose To is after the given time. The list is
             // ordered oldest first, so this is the value that covers that time. If none matches,
             // Previous, the latest reported value, is the fallback.
-            _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault_Predicate<System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>>, VL.HDE.TimedValue<T>>(query3, query1, query4, out query5, out query6);
-            VL.HDE.TimedValue<T> query7 = query6;
-            Result_Out = query7;
+            _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault_Predicate<System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>>, VL.HDE.TimedValue<T>>(values, previous, isAfterTime, out passedValues, out first);
+            VL.HDE.TimedValue<T> result = first;
+            Result_Out = result;
             #pragma warning restore 618
             return this;
         }
@@ -695,45 +695,45 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             this.__pin_group_Input_In_RKTWcruloyzNBnbtmev1Z6 = null;
             #pragma warning disable 618
-            double query1;
+            double width;
             // The width of the window times the rate gives the expected number of values. Example:
             // a width of 10 seconds at 100 per second rounds to a Capacity of 1000.
-            _CoreLibBasics_.Math.Ranges.Range._Operations_.GetWidth<double, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Time_Span_In, out query1);
-            double query2 = Max_Values_Per_Second_In;
-            double query3;
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(query1, query2, out query3);
-            double query4 = Max_Values_Per_Second_In;
-            double query5;
+            _CoreLibBasics_.Math.Ranges.Range._Operations_.GetWidth<double, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Time_Span_In, out width);
+            double rate = Max_Values_Per_Second_In;
+            double expectedCount;
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(width, rate, out expectedCount);
+            double rateForDuration = Max_Values_Per_Second_In;
+            double minDuration;
             // The minimum duration is the inverse of the rate, so 100 values per second gives 0.01
             // seconds. A rate of 0 makes this infinity, and then only the TryAgain path can accept
             // a value.
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(1d, query4, out query5);
-            this.Min_Duration_Of_Value = query5;
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(1d, rateForDuration, out minDuration);
+            this.Min_Duration_Of_Value = minDuration;
             this.Max_Values_Per_Second = Max_Values_Per_Second_In;
-            int query6;
-            global::_CoreLibBasics_.Primitive.Float64._Operations_.Round(query3, out query6);
-            this.Capacity = query6;
-            int query7 = query6;
+            int capacity;
+            global::_CoreLibBasics_.Primitive.Float64._Operations_.Round(expectedCount, out capacity);
+            this.Capacity = capacity;
+            int roundedCapacity = capacity;
             this.Time_Span = Time_Span_In;
             #pragma warning disable 618
             // The queue starts with room for 4 items instead of Capacity. Values that rarely
             // change would otherwise reserve memory they never fill.
-            Queue<VL.HDE.TimedValue<T>> query8 = new Queue<VL.HDE.TimedValue<T>>(4);
-            this.our_items = query8;
-            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> query9;
+            Queue<VL.HDE.TimedValue<T>> items = new Queue<VL.HDE.TimedValue<T>>(4);
+            this.our_items = items;
+            global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> noLowResQueue;
             // A new level has no coarser level yet. Update creates one only when a value leaves
             // this level's window.
-            global::_CoreLibBasics_.Primitive.Object._Operations_.NULL<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T>>(out query9);
-            this.Low_Resolution_Queue = query9;
-            VL.HDE.TimedValue<T> query10;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.NULL<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T>>(out noLowResQueue);
+            this.Low_Resolution_Queue = noLowResQueue;
+            VL.HDE.TimedValue<T> noPrevious;
             // Previous starts as null. The first item's rate check therefore goes through
             // HalfDurationOfCombinedTimeSpan with a null partner.
-            global::_CoreLibBasics_.Primitive.Object._Operations_.NULL<VL.HDE.TimedValue<T>>(out query10);
-            this.Previous = query10;
-            int query11 = 4;
-            int query12;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.NULL<VL.HDE.TimedValue<T>>(out noPrevious);
+            this.Previous = noPrevious;
+            int four = 4;
+            int quarterCapacity;
             // This quarter of Capacity is computed but not assigned.
-            global::_CoreLibBasics_.Primitive.Integer32._Operations_.DIV(query7, query11, out query12);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.DIV(roundedCapacity, four, out quarterCapacity);
             #pragma warning restore 618
             #pragma warning restore 618
             return this;
