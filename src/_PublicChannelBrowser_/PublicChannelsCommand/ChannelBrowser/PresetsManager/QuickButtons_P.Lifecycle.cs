@@ -62,9 +62,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_G3qfzDz00ELPU7178ZKzpD);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OzJl0EYEWKcPtxklDD0UZy);
                 // The custom region of the ForEach channel node is disposed immediately before the
-                // node that owns it, and the Do node's region on line 67 follows that node a
-                // little later, so the order here does not follow the field order of the copy
-                // constructor.
+                // node that owns it, and the Do node's region (the last of the four lines below)
+                // comes well after the Do node itself, so the order here does not follow the field
+                // order of the copy constructor.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_RJojjUvLzAoPm5j0cY5bHB);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RJojjUvLzAoPm5j0cY5bHB);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CHGo7YPSUYLOy94lw1sUNB);
