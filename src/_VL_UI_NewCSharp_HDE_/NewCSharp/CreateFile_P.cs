@@ -68,8 +68,9 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             var @extension = __slot_FwguVbRivn3P5EQ4y7L4Rm;
 
             Template_In.Split(out global::System.String @templateName, out global::System.String @templateDescription, out global::System.String @templatePrefix, out global::System.String @templateText, out global::VL.Lib.IO.Path @templateFile);
-            // The class name inside the template text is the template prefix plus "Template". Line
-            // 90 looks for this exact text, so it has to match how templates spell their class.
+            // The class name inside the template text is the template prefix plus "Template". The
+            // Replace that renames the class to the file name looks for this exact text, so it has
+            // to match how templates spell their class.
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(@templatePrefix, @templateSuffix, out global::System.String @className);
             // Dashes are not word characters in the namespace pattern, so they become underscores
             // before the test. For example "My-Lib.Nodes" turns into "My_Lib.Nodes", which
@@ -86,8 +87,8 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             // index 1 the category, so the two Add calls cannot be swapped.
             var @namespaceIndex = global::System.Convert.ToInt32(@isValidNamespace);
             // The builder is seeded with the spread from the last call and a capacity of 2. The
-            // equality check on line 114 can then see an unchanged spread when both entries are
-            // the same.
+            // object.Equals check at the end of Update can then see an unchanged spread when both
+            // entries are the same.
             var @spreadBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.String>(this.__pin_group_Input_In_LypXG0gNJlTOL8ORvUnyLW, 2);
             // Index 0 is the fallback namespace used when the pattern finds no match, so an empty
             // category or one like "1.2" ends up as "namespace DefaultNamespace;".
@@ -113,8 +114,8 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             _CoreLibBasics_.Primitive.String._Operations_.Replace(@textWithNamespace, @className, Filename_In, out global::System.String @content);
             _CoreLibBasics_.IO.Path._Operations_.ToString(Path_In, out global::System.String @directory);
             // The extension is passed without a dot, and Filename_Join combines directory, name
-            // and extension. The file name is used unchanged both here and as the class name on
-            // line 90.
+            // and extension. The file name is used unchanged both here and as the class name in
+            // the Replace above.
             _CoreLibBasics_.IO._Operations_.Filename_Join(@directory, Filename_In, @extension, out global::VL.Lib.IO.Path @filePath);
 
             var @doRegion = this.__p_A3Psv38RBE1LfBvEzsTizh;
