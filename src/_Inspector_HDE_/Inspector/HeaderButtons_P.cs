@@ -362,8 +362,8 @@ namespace _Inspector_HDE_.Inspector
                         var helpTooltip = helpState.__p_UtdwQ8AfHbWLhQ1NagL3lc;
                         helpTooltip = helpTooltip.Update(helpContext, helpForm, ShowHelp, 0.1f, false, out VL.ImGui.Context helpTooltipContext);
                         // The jump button links to whichever chain ran last. With help on, it
-                        // comes after the help tooltip, and with help off (line 304), after the
-                        // expand tooltip.
+                        // comes after the help tooltip, and with help off (the else branch
+                        // below), after the expand tooltip.
                         beforeJumpContext = helpTooltipContext;
                         // In an immutable context, a new help state is allocated only when one of
                         // its nodes returned a different instance. Otherwise the existing object

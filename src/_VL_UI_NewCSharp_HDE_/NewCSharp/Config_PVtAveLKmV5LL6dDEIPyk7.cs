@@ -187,8 +187,9 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator __treeNodeCreator = null;
             VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator __itemWidthUpdator = null;
             VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator __itemWidthCreator = null;
-            // The outer region is wrapped in SetItemWidth with this width; the inner region at
-            // line 299 overrides it with its own width for the controls below the info line.
+            // The outer region is wrapped in SetItemWidth with this width; the inner SetItemWidth
+            // region (itemWidthRegion) overrides it with its own width for the controls below the
+            // info line.
             float __stateInput_6 = __slot_C9gm3Lg81MHLdIEiPtSX4l;
             VL.ImGui.Context __Context_In = default(VL.ImGui.Context);
             VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_G4OgpbgBpobNVJHb8ReoAR = this.__customRegion_G4OgpbgBpobNVJHb8ReoAR;

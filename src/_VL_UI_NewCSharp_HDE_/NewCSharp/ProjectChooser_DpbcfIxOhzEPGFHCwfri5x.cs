@@ -146,8 +146,8 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             else
             {
                 // Nothing is drawn in this branch, and the context passed on is null. Restore
-                // above still returns any earlier holder, and line 241 stores it back, so hidden
-                // nodes are kept and not dropped.
+                // above still returns any earlier holder, and the end of Update stores it back, so
+                // hidden nodes are kept and not dropped.
                 comboContext = null;
             }
             bool createNew;
