@@ -182,7 +182,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     }
                     __stateOutput_Disabled_omlZYZRf7UyNL3JxFEouyn = __state_Disabled_omlZYZRf7UyNL3JxFEouyn;
                     // The spread has exactly one element, the Button's On value, which matches the
-                    // single boolean output declared on line 114.
+                    // single boolean output declared by the region's AddOutput.
                     __outputs_Disabled_omlZYZRf7UyNL3JxFEouyn = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __value_On_of_Button_G5k16nrBjvQPpY0WaqMBYN });
                 }
             });
@@ -219,14 +219,14 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                 }
             });
             VL.ImGui.Context __value_ContextOut_Out_of_Disabled_omlZYZRf7UyNL3JxFEouyn;
-            // Enabled reaches the Disabled region only as its negation, computed on line 108.
+            // Enabled reaches the Disabled region only as its negation, computed by the NOT call.
             // Enabled=true gives false, so the button is drawn normally. Enabled=false gives true,
             // and the region is drawn with the SetAlphaStyle style.
             __customNode_Disabled_omlZYZRf7UyNL3JxFEouyn = __customNode_Disabled_omlZYZRf7UyNL3JxFEouyn.Update((ICustomRegion)__newRegion_Disabled_omlZYZRf7UyNL3JxFEouyn, __input_Context_In, __value_Style_of_SetAlphaStyle_GicuGCKF0sbMvriQZ0hYgc, __value_Not_of_Not, out __value_ContextOut_Out_of_Disabled_omlZYZRf7UyNL3JxFEouyn);
             // The only output is Bang, read back from the region's first output slot after Update.
             // It holds the value produced by the updator on its last run, and the creator's
             // initial false before any run. Its index must stay in step with the single AddOutput
-            // on line 114.
+            // of the region.
             System.Boolean __value_On_Out_of_Disabled_omlZYZRf7UyNL3JxFEouyn = (System.Boolean)((System.Collections.Generic.IReadOnlyList<object>)__newRegion_Disabled_omlZYZRf7UyNL3JxFEouyn.OutputValues)[0];
             Context_Out = __value_ContextOut_Out_of_Disabled_omlZYZRf7UyNL3JxFEouyn;
             Bang_Out = __value_On_Out_of_Disabled_omlZYZRf7UyNL3JxFEouyn;
@@ -281,7 +281,8 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         {
             CreateButton_P __this__ = this;
             // A default instance has no SetAlphaStyle node. Calling Update on it would dereference
-            // null on line 100, so only instances made through Create can be updated.
+            // null where Update reads that node's Inputs, so only instances made through Create
+            // can be updated.
             __this__.__p_GicuGCKF0sbMvriQZ0hYgc = (VL.Core.IVLNode)null;
             __this__.__p_DLvitQR6nE4MFxHosGaFWs = _VL_ImGui_.ImGui.Widgets.Disabled_P.CreateDefault();
             __this__.__customRegion_DLvitQR6nE4MFxHosGaFWs = null;

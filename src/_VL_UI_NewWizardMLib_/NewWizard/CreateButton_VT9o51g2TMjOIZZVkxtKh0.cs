@@ -153,13 +153,13 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             var __serviceRegistry_DLvitQR6nE4MFxHosGaFWs = ServiceRegistry.CurrentOrGlobal;
             __region_DLvitQR6nE4MFxHosGaFWs.AddIncomingLink(typeof(global::System.String), (uint)0);
             // One bool output is declared; its index 0 must match the outputs spread built in the
-            // updater and the read at line 219.
+            // updater and the read of OutputValues[0] after the region's Update.
             __region_DLvitQR6nE4MFxHosGaFWs.AddOutput("", typeof(global::System.Boolean), (uint)0);
             
             __region_DLvitQR6nE4MFxHosGaFWs.SetInputValues(new object[] { });
             // The label is passed as an incoming link rather than an input, and is cast back to
-            // string at line 152; the index 0 used there must match the single link declared at
-            // line 136.
+            // string at the start of the updater; the index 0 used there must match the single
+            // link declared by AddIncomingLink above.
             __region_DLvitQR6nE4MFxHosGaFWs.SetIncomingLinkValues(new object[] { Label_In });
             __region_DLvitQR6nE4MFxHosGaFWs.EndChanges();
             
@@ -250,8 +250,8 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     }
                     
                     stateOutput_DLvitQR6nE4MFxHosGaFWs = __state_DLvitQR6nE4MFxHosGaFWs;
-                    // The initial output must be a bool because line 219 casts OutputValues[0] to
-                    // bool; any other type there would throw.
+                    // The initial output must be a bool because the read after the region's Update
+                    // casts OutputValues[0] to bool; any other type there would throw.
                     initialOutputs_DLvitQR6nE4MFxHosGaFWs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false }) ;
                 }
             };

@@ -79,12 +79,12 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             region.AddIncomingLink(typeof(System.String), 2);
             region.AddOutput("", typeof(VL.ImGui.Context), 0);
             region.SetInputValues(System.Array.Empty<System.Object>());
-            // This order must match the indices declared on lines 76–78 and the casts on lines
-            // 87–89: list at 0, channel at 1, title at 2.
+            // This order must match the indices declared by the AddIncomingLink calls above and
+            // the casts at the start of the updater: list at 0, channel at 1, title at 2.
             region.SetIncomingLinkValues(new System.Object[] {List_In, Channel_In, Title_In});
             region.EndChanges();
-            // The updater runs inside IndentUnindent's Update on line 236, not at the point where
-            // it is assigned here.
+            // The updater runs inside IndentUnindent's Update near the end of this method, not at
+            // the point where it is assigned here.
             region.PatchUpdator = delegate (System.Object stateInput, System.Collections.Generic.IReadOnlyList<System.Object> inputs, System.Collections.Generic.IReadOnlyList<System.Object> incomingLinks, out System.Object stateOutput, out VL.Lib.Collections.Spread<System.Object> outputs)
             {
                 using var currentSubscription = __fallback___3.MakeCurrentIfNone();
@@ -103,7 +103,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                 VL.Core.IVLPin[] topDummyInputs = state.__p_P1g4gWHJZzeP7S7gZ2OY8d.Inputs;
                 VL.AppServices.CompilationHelper.WritePin(topDummyInputs[0], ref emptyContext);
                 // topSpacing comes from a static slot holding (0, 0.049999997). The same value is
-                // used for the bottom spacing on line 141.
+                // used for bottomSpacing, which the child region's updater reads from its own slot.
                 VL.AppServices.CompilationHelper.WritePin(topDummyInputs[1], ref topSpacing);
                 state.__p_P1g4gWHJZzeP7S7gZ2OY8d.Update();
                 VL.AppServices.CompilationHelper.ReadPin(state.__p_P1g4gWHJZzeP7S7gZ2OY8d.Outputs[0], out VL.ImGui.Context topDummyContext);
@@ -150,8 +150,8 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                 childRegion.AddIncomingLink(typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, _VL_UI_NewWizardMLib_.NewWizard.TemplatesList.SingleItemModel_R>>), 0);
                 childRegion.AddIncomingLink(typeof(VL.Lib.Reactive.Channel<String>), 1);
                 childRegion.SetInputValues(System.Array.Empty<System.Object>());
-                // The value order must match the link indices declared just above and the casts on
-                // lines 139–140: templates at 0, channel at 1.
+                // The value order must match the link indices declared just above and the casts at
+                // the start of the child updater: templates at 0, channel at 1.
                 childRegion.SetIncomingLinkValues(new System.Object[] {templates, channel});
                 childRegion.EndChanges();
                 childRegion.PatchUpdator = delegate (System.Object loopStateInput, System.Collections.Generic.IReadOnlyList<System.Object> loopInputs, System.Collections.Generic.IReadOnlyList<System.Object> loopIncomingLinks, out System.Object loopStateOutput, out VL.Lib.Collections.Spread<System.Object> loopOutputs)
@@ -218,7 +218,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     VL.AppServices.CompilationHelper.WritePin(bottomDummyInputs[1], ref bottomSpacing);
                     loopState.__p_JyUTQ1uQyNVN268yHloWk0.Update();
                     // The context after the bottom Dummy is discarded because the child region
-                    // reports no outputs (see the empty spread on line 194).
+                    // reports no outputs (see the empty spread assigned to loopOutputs below).
                     VL.AppServices.CompilationHelper.ReadPin(loopState.__p_JyUTQ1uQyNVN268yHloWk0.Outputs[0], out VL.ImGui.Context _);
                     // This uses the same copy-on-write rule as the item states: a new loop state
                     // is made only when the lifetime manager actually changed.
@@ -291,9 +291,9 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             };
             _VL_ImGui_.ImGui.Commands.IndentUnindent_HxIzXlJLJRpQZj1jsKYuTM result = __p_LRCGmgq2zMcOOoMwzPChHp;
             _VL_ImGui_.ImGui.Commands.IndentUnindent_HxIzXlJLJRpQZj1jsKYuTM result2 = result.Update(Context_In, region, Value_In, out VL.ImGui.Context _);
-            // This must follow line 236, because the region outputs are only filled once the
-            // updater has run. Before the first update, the value comes from the reserved null
-            // slot.
+            // This must follow IndentUnindent's Update, because the region outputs are only filled
+            // once the updater has run. Before the first update, the value comes from the reserved
+            // null slot.
             Context_Out = (VL.ImGui.Context) ((System.Collections.Generic.IReadOnlyList<System.Object>) region.OutputValues)[0];
             TemplatesList_GCJjQpoz76BN7WXyeygonx this_ = this;
             TemplatesList_GCJjQpoz76BN7WXyeygonx @this;
