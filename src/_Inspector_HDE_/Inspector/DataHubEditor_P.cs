@@ -85,88 +85,88 @@ namespace _Inspector_HDE_.Inspector
             var __slot_UE9lWTSC30jQBWOtJt27dy = DataHubEditor_P.__slot_UE9lWTSC30jQBWOtJt27dy;
             var __slot_TV3hVzMogo0Pguou8bHac9 = DataHubEditor_P.__slot_TV3hVzMogo0Pguou8bHac9;
             var __slot_IWlQlEuV27oMu7Eyx6gseA = DataHubEditor_P.__slot_IWlQlEuV27oMu7Eyx6gseA;
-            var __v1 = Data_Hub_In;
+            var dataHub = Data_Hub_In;
             var __p_NsCLh8QqCNsMxmmNvEGzO6 = this.__p_NsCLh8QqCNsMxmmNvEGzO6;
             // The data channel node is updated first because its output channel is what the object
             // editor reads and writes this frame.
-            __p_NsCLh8QqCNsMxmmNvEGzO6 /* Data Channel */ = __p_NsCLh8QqCNsMxmmNvEGzO6.Update(__v1, out var __v2);
-            var __v3 = Context_In;
+            __p_NsCLh8QqCNsMxmmNvEGzO6 /* Data Channel */ = __p_NsCLh8QqCNsMxmmNvEGzO6.Update(dataHub, out var dataChannel);
+            var contextIn = Context_In;
             var __p_T87AzgOKpFkLAyIcTRSHc0 = this.__p_T87AzgOKpFkLAyIcTRSHc0;
-            var __inputs1 = __p_T87AzgOKpFkLAyIcTRSHc0.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__inputs1[0], ref __v3);
+            var itemWidthInputs = __p_T87AzgOKpFkLAyIcTRSHc0.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(itemWidthInputs[0], ref contextIn);
             // -0.01 is handed to SetNextItemWidth before the editor draws. In ImGui, a negative
             // item width stretches the next item to the available width minus that amount, so the
             // editor fills almost the full row.
-            VL.AppServices.CompilationHelper.WritePin<float>(__inputs1[1], ref __slot_IWlQlEuV27oMu7Eyx6gseA);
+            VL.AppServices.CompilationHelper.WritePin<float>(itemWidthInputs[1], ref __slot_IWlQlEuV27oMu7Eyx6gseA);
             __p_T87AzgOKpFkLAyIcTRSHc0.Update();
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__p_T87AzgOKpFkLAyIcTRSHc0.Outputs[0], out var __v4);
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__p_T87AzgOKpFkLAyIcTRSHc0.Outputs[0], out var itemWidthContext);
             var __p_U4sfSwED9AzOPtb0bf45Bq = this.__p_U4sfSwED9AzOPtb0bf45Bq;
             var __flag = true;
-            var __inputs2 = __p_U4sfSwED9AzOPtb0bf45Bq.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__inputs2[0], ref __v4);
+            var windowSizeInputs = __p_U4sfSwED9AzOPtb0bf45Bq.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(windowSizeInputs[0], ref itemWidthContext);
             // SetNextWindowSize gets (-0.01, 0) with the flag set to true. The zero y component
             // leaves the height to ImGui, and the x component follows the same negative-width rule
             // as the item width above. Both commands must run before the editor so that they apply
             // to the item or window it opens.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Vector2>(__inputs2[1], ref __slot_TV3hVzMogo0Pguou8bHac9);
-            VL.AppServices.CompilationHelper.WritePin<bool>(__inputs2[2], ref __flag);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Vector2>(windowSizeInputs[1], ref __slot_TV3hVzMogo0Pguou8bHac9);
+            VL.AppServices.CompilationHelper.WritePin<bool>(windowSizeInputs[2], ref __flag);
             __p_U4sfSwED9AzOPtb0bf45Bq.Update();
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__p_U4sfSwED9AzOPtb0bf45Bq.Outputs[0], out var __v5);
-            var __v6 = Data_Hub_In.Info;
-            /* Boolean.NOT */ _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(__v6.CanHaveConstantValue, out var __v7);
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__p_U4sfSwED9AzOPtb0bf45Bq.Outputs[0], out var windowSizeContext);
+            var dataHubInfo = Data_Hub_In.Info;
+            /* Boolean.NOT */ _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dataHubInfo.CanHaveConstantValue, out var cannotHaveConstantValue);
             var __p_N8UD1MC9XKHPFDTRJjKBDD = this.__p_N8UD1MC9XKHPFDTRJjKBDD;
             var __p_MXbMm5q8vSPPXsx7dd65oR = this.__p_MXbMm5q8vSPPXsx7dd65oR;
             // The editor edits the channel from DataChannel rather than the hub itself. The label
             // is empty and the custom editor set is passed in. The static slot is true unless it
             // is changed elsewhere.
-            __p_MXbMm5q8vSPPXsx7dd65oR /* ObjectEditor */ = __p_MXbMm5q8vSPPXsx7dd65oR.Update(__v5, __v2, "", null, __v7, __p_N8UD1MC9XKHPFDTRJjKBDD, __slot_UE9lWTSC30jQBWOtJt27dy, out var __v8, out var __v9);
-            /* Object.CastAs<Slim> */ _CoreLibBasics_.Primitive.Object._Operations_.CastAs_Slim<VL.Lang.Symbols.ITypeParameterSymbol>(__v6.CompiletimeType, out var __v10, out var __v11);
-            /* Boolean.NOT */ _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(__v9, out var __v12);
-            /* Boolean.OR */ _CoreLibBasics_.Primitive.Boolean._Operations_.OR(__v11, __v12, out var __v13);
-            var __v14 = Collapsed_In;
-            var __v15 = Data_Hub_In;
-            var __v16 = Max_Height_In;
+            __p_MXbMm5q8vSPPXsx7dd65oR /* ObjectEditor */ = __p_MXbMm5q8vSPPXsx7dd65oR.Update(windowSizeContext, dataChannel, "", null, cannotHaveConstantValue, __p_N8UD1MC9XKHPFDTRJjKBDD, __slot_UE9lWTSC30jQBWOtJt27dy, out var editorContext, out var editorChanged);
+            /* Object.CastAs<Slim> */ _CoreLibBasics_.Primitive.Object._Operations_.CastAs_Slim<VL.Lang.Symbols.ITypeParameterSymbol>(dataHubInfo.CompiletimeType, out var typeParameter, out var isTypeParameter);
+            /* Boolean.NOT */ _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(editorChanged, out var editorUnchanged);
+            /* Boolean.OR */ _CoreLibBasics_.Primitive.Boolean._Operations_.OR(isTypeParameter, editorUnchanged, out var showLiveView);
+            var collapsed = Collapsed_In;
+            var viewDataHub = Data_Hub_In;
+            var maxHeight = Max_Height_In;
             VL.ImGui.Context __Context_Out__;
             // State for the live-view branch is kept in one object-typed field and restored on
             // every update. It is created only the first time the branch runs. When the branch is
             // skipped, the field stays as it is, so the view and its own state come back unchanged
             // when the condition turns true again.
-            global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD __s4 = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD>(this.__if_I8OmzuiNTRsQTcfjGxrpQP, nodeContext);
-            if (__v13)
+            global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD liveViewState = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD>(this.__if_I8OmzuiNTRsQTcfjGxrpQP, nodeContext);
+            if (showLiveView)
             {
               // The view is built with its own sub-context under this node, so it has a stable
               // identity separate from the object editor's.
-              if (__s4 == null)
+              if (liveViewState == null)
               {
-                __s4 = new global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD();
-                var __v19 = __s4.__p_PIKXL7zT35nMRb9uxSwkGQ;
-                __v19 = global::_Inspector_HDE_.Inspector.DataHubEditor.LiveDataHubView_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PIXTJ8nK81uPMt0rzGmdYI"));
-                __s4.__p_PIKXL7zT35nMRb9uxSwkGQ = __v19;
+                liveViewState = new global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD();
+                var liveView = liveViewState.__p_PIKXL7zT35nMRb9uxSwkGQ;
+                liveView = global::_Inspector_HDE_.Inspector.DataHubEditor.LiveDataHubView_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PIXTJ8nK81uPMt0rzGmdYI"));
+                liveViewState.__p_PIKXL7zT35nMRb9uxSwkGQ = liveView;
               }
               
               // The live view draws after the object editor and takes the editor's output context.
               // This keeps the ImGui commands in that order within the frame.
-              var __v17 = __v8 /* Context */;
-              var __p_PIKXL7zT35nMRb9uxSwkGQ = __s4.__p_PIKXL7zT35nMRb9uxSwkGQ;
-              __p_PIKXL7zT35nMRb9uxSwkGQ /* LiveDataHubView */ = __p_PIKXL7zT35nMRb9uxSwkGQ.Update(__v17, __v14, __v15, __v16, out var __v18);
-              __Context_Out__ = __v18;
+              var viewContextIn = editorContext /* Context */;
+              var __p_PIKXL7zT35nMRb9uxSwkGQ = liveViewState.__p_PIKXL7zT35nMRb9uxSwkGQ;
+              __p_PIKXL7zT35nMRb9uxSwkGQ /* LiveDataHubView */ = __p_PIKXL7zT35nMRb9uxSwkGQ.Update(viewContextIn, collapsed, viewDataHub, maxHeight, out var viewContextOut);
+              __Context_Out__ = viewContextOut;
               // With an immutable context, the state object is not written in place. It is copied
               // only when the view instance changed, so an unchanged view keeps the same state
               // object and the equality test further down can reuse this instance.
               if (this.__GetContext__().IsImmutable)
               {
-                global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD __t1;
-                if (object.Equals(__p_PIKXL7zT35nMRb9uxSwkGQ, __s4.__p_PIKXL7zT35nMRb9uxSwkGQ)) __t1 = __s4;
+                global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD updatedLiveViewState;
+                if (object.Equals(__p_PIKXL7zT35nMRb9uxSwkGQ, liveViewState.__p_PIKXL7zT35nMRb9uxSwkGQ)) updatedLiveViewState = liveViewState;
                 else
                 {
-                  __t1 = new global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD(__s4);
-                  __t1.__p_PIKXL7zT35nMRb9uxSwkGQ = __p_PIKXL7zT35nMRb9uxSwkGQ;
+                  updatedLiveViewState = new global::_Inspector_HDE_.Inspector.DataHubEditor_P.__TAjGcyVnJJgO0zlq3D2GtD(liveViewState);
+                  updatedLiveViewState.__p_PIKXL7zT35nMRb9uxSwkGQ = __p_PIKXL7zT35nMRb9uxSwkGQ;
                 }
-                __s4 = __t1;
+                liveViewState = updatedLiveViewState;
               }
               else
               {
-                __s4.__p_PIKXL7zT35nMRb9uxSwkGQ = __p_PIKXL7zT35nMRb9uxSwkGQ;
+                liveViewState.__p_PIKXL7zT35nMRb9uxSwkGQ = __p_PIKXL7zT35nMRb9uxSwkGQ;
               }
               
             }
@@ -174,7 +174,7 @@ namespace _Inspector_HDE_.Inspector
             {
               // Without the live view, the editor's context passes straight through. Context_Out
               // is therefore assigned on both paths.
-              __Context_Out__ = __v8 /* Context */;
+              __Context_Out__ = editorContext /* Context */;
             }
             
             Context_Out = __Context_Out__;
@@ -185,20 +185,20 @@ namespace _Inspector_HDE_.Inspector
             // overwritten and this is returned.
             if (this.__GetContext__().IsImmutable)
             {
-              global::_Inspector_HDE_.Inspector.DataHubEditor_P __t2;
-              if (object.Equals(__p_NsCLh8QqCNsMxmmNvEGzO6, this.__p_NsCLh8QqCNsMxmmNvEGzO6) && object.Equals(__p_T87AzgOKpFkLAyIcTRSHc0, this.__p_T87AzgOKpFkLAyIcTRSHc0) && object.Equals(__p_U4sfSwED9AzOPtb0bf45Bq, this.__p_U4sfSwED9AzOPtb0bf45Bq) && object.Equals(__p_MXbMm5q8vSPPXsx7dd65oR, this.__p_MXbMm5q8vSPPXsx7dd65oR) && object.Equals(__v10, this.__slot_BOli3es1I58PDecoKuc1xM) && __v9 == this.__slot_Pm1HvMeZRVSLxTpKPgB02W && object.Equals(__s4, this.__if_I8OmzuiNTRsQTcfjGxrpQP)) __t2 = __this__;
+              global::_Inspector_HDE_.Inspector.DataHubEditor_P result;
+              if (object.Equals(__p_NsCLh8QqCNsMxmmNvEGzO6, this.__p_NsCLh8QqCNsMxmmNvEGzO6) && object.Equals(__p_T87AzgOKpFkLAyIcTRSHc0, this.__p_T87AzgOKpFkLAyIcTRSHc0) && object.Equals(__p_U4sfSwED9AzOPtb0bf45Bq, this.__p_U4sfSwED9AzOPtb0bf45Bq) && object.Equals(__p_MXbMm5q8vSPPXsx7dd65oR, this.__p_MXbMm5q8vSPPXsx7dd65oR) && object.Equals(typeParameter, this.__slot_BOli3es1I58PDecoKuc1xM) && editorChanged == this.__slot_Pm1HvMeZRVSLxTpKPgB02W && object.Equals(liveViewState, this.__if_I8OmzuiNTRsQTcfjGxrpQP)) result = __this__;
               else
               {
-                __t2 = new DataHubEditor_P(this);
-                __t2.__p_NsCLh8QqCNsMxmmNvEGzO6 = __p_NsCLh8QqCNsMxmmNvEGzO6;
-                __t2.__p_T87AzgOKpFkLAyIcTRSHc0 = __p_T87AzgOKpFkLAyIcTRSHc0;
-                __t2.__p_U4sfSwED9AzOPtb0bf45Bq = __p_U4sfSwED9AzOPtb0bf45Bq;
-                __t2.__p_MXbMm5q8vSPPXsx7dd65oR = __p_MXbMm5q8vSPPXsx7dd65oR;
-                __t2.__slot_BOli3es1I58PDecoKuc1xM = __v10;
-                __t2.__slot_Pm1HvMeZRVSLxTpKPgB02W = __v9;
-                __t2.__if_I8OmzuiNTRsQTcfjGxrpQP = __s4;
+                result = new DataHubEditor_P(this);
+                result.__p_NsCLh8QqCNsMxmmNvEGzO6 = __p_NsCLh8QqCNsMxmmNvEGzO6;
+                result.__p_T87AzgOKpFkLAyIcTRSHc0 = __p_T87AzgOKpFkLAyIcTRSHc0;
+                result.__p_U4sfSwED9AzOPtb0bf45Bq = __p_U4sfSwED9AzOPtb0bf45Bq;
+                result.__p_MXbMm5q8vSPPXsx7dd65oR = __p_MXbMm5q8vSPPXsx7dd65oR;
+                result.__slot_BOli3es1I58PDecoKuc1xM = typeParameter;
+                result.__slot_Pm1HvMeZRVSLxTpKPgB02W = editorChanged;
+                result.__if_I8OmzuiNTRsQTcfjGxrpQP = liveViewState;
               }
-              __this__ = __t2;
+              __this__ = result;
             }
             else
             {
@@ -206,9 +206,9 @@ namespace _Inspector_HDE_.Inspector
               this.__p_T87AzgOKpFkLAyIcTRSHc0 = __p_T87AzgOKpFkLAyIcTRSHc0;
               this.__p_U4sfSwED9AzOPtb0bf45Bq = __p_U4sfSwED9AzOPtb0bf45Bq;
               this.__p_MXbMm5q8vSPPXsx7dd65oR = __p_MXbMm5q8vSPPXsx7dd65oR;
-              this.__slot_BOli3es1I58PDecoKuc1xM = __v10;
-              this.__slot_Pm1HvMeZRVSLxTpKPgB02W = __v9;
-              this.__if_I8OmzuiNTRsQTcfjGxrpQP = __s4;
+              this.__slot_BOli3es1I58PDecoKuc1xM = typeParameter;
+              this.__slot_Pm1HvMeZRVSLxTpKPgB02W = editorChanged;
+              this.__if_I8OmzuiNTRsQTcfjGxrpQP = liveViewState;
             }
             
             return __this__;
@@ -223,20 +223,20 @@ namespace _Inspector_HDE_.Inspector
           // Nested patches create their children recursively. This call throws
           // InsufficientExecutionStackException before the stack actually overflows.
           System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-          var __v1 = Node_Context;
+          var nodeContext = Node_Context;
           var __p_T87AzgOKpFkLAyIcTRSHc0 = this.__p_T87AzgOKpFkLAyIcTRSHc0;
           // SetNextItemWidth and SetNextWindowSize are looked up by name and category at run time.
           // They are used only through their Inputs and Outputs pins, by index: context first,
           // then the value, then the condition flag for the window size.
-          @__p_T87AzgOKpFkLAyIcTRSHc0 = VL.AppServices.CompilationHelper.CreateNodeById(__v1.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "T86AcoIGbOzJVzIvEEGPb2"), "SetNextItemWidth", "ImGui.Commands");
+          @__p_T87AzgOKpFkLAyIcTRSHc0 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "T86AcoIGbOzJVzIvEEGPb2"), "SetNextItemWidth", "ImGui.Commands");
           var __p_U4sfSwED9AzOPtb0bf45Bq = this.__p_U4sfSwED9AzOPtb0bf45Bq;
-          @__p_U4sfSwED9AzOPtb0bf45Bq = VL.AppServices.CompilationHelper.CreateNodeById(__v1.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "U4upXrUZ9BxCKus1zc30Wh"), "SetNextWindowSize", "ImGui.Commands");
+          @__p_U4sfSwED9AzOPtb0bf45Bq = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "U4upXrUZ9BxCKus1zc30Wh"), "SetNextWindowSize", "ImGui.Commands");
           var __p_MXbMm5q8vSPPXsx7dd65oR = this.__p_MXbMm5q8vSPPXsx7dd65oR;
-          @__p_MXbMm5q8vSPPXsx7dd65oR = global::_VL_ImGui_.ImGui.Editors.ObjectEditor_P.Create(__v1.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MXuGt0c2wDILLxn9rx96oC"));
+          @__p_MXbMm5q8vSPPXsx7dd65oR = global::_VL_ImGui_.ImGui.Editors.ObjectEditor_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MXuGt0c2wDILLxn9rx96oC"));
           var __p_NsCLh8QqCNsMxmmNvEGzO6 = this.__p_NsCLh8QqCNsMxmmNvEGzO6;
-          @__p_NsCLh8QqCNsMxmmNvEGzO6 = global::_Inspector_HDE_.Inspector.DataChannel_P.Create(__v1.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NsIIr4HtBEaVzfqDcKRvO5"));
+          @__p_NsCLh8QqCNsMxmmNvEGzO6 = global::_Inspector_HDE_.Inspector.DataChannel_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NsIIr4HtBEaVzfqDcKRvO5"));
           var __p_N8UD1MC9XKHPFDTRJjKBDD = this.__p_N8UD1MC9XKHPFDTRJjKBDD;
-          @__p_N8UD1MC9XKHPFDTRJjKBDD = global::_Inspector_HDE_.Inspector.CustomEditors_C.Create(__v1.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "N8UD1MC9XKHPFDTRJjKBDD"));
+          @__p_N8UD1MC9XKHPFDTRJjKBDD = global::_Inspector_HDE_.Inspector.CustomEditors_C.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "N8UD1MC9XKHPFDTRJjKBDD"));
           var __this__ = this;
           this.__p_T87AzgOKpFkLAyIcTRSHc0 = @__p_T87AzgOKpFkLAyIcTRSHc0;
           this.__p_U4sfSwED9AzOPtb0bf45Bq = @__p_U4sfSwED9AzOPtb0bf45Bq;
@@ -310,23 +310,23 @@ namespace _Inspector_HDE_.Inspector
           var __this__ = this;
           if (this.__GetContext__().IsImmutable)
           {
-            DataHubEditor_P __t3;
+            DataHubEditor_P result;
             // All eight fields must match for the same instance to come back. A single differing
             // reference yields a fresh copy carrying the new values.
-            if (__slot_Pm1HvMeZRVSLxTpKPgB02W == this.__slot_Pm1HvMeZRVSLxTpKPgB02W && object.Equals(__slot_BOli3es1I58PDecoKuc1xM, this.__slot_BOli3es1I58PDecoKuc1xM) && object.Equals(__p_NsCLh8QqCNsMxmmNvEGzO6, this.__p_NsCLh8QqCNsMxmmNvEGzO6) && object.Equals(__p_T87AzgOKpFkLAyIcTRSHc0, this.__p_T87AzgOKpFkLAyIcTRSHc0) && object.Equals(__p_U4sfSwED9AzOPtb0bf45Bq, this.__p_U4sfSwED9AzOPtb0bf45Bq) && object.Equals(__p_N8UD1MC9XKHPFDTRJjKBDD, this.__p_N8UD1MC9XKHPFDTRJjKBDD) && object.Equals(__p_MXbMm5q8vSPPXsx7dd65oR, this.__p_MXbMm5q8vSPPXsx7dd65oR) && object.Equals(__if_I8OmzuiNTRsQTcfjGxrpQP, this.__if_I8OmzuiNTRsQTcfjGxrpQP)) __t3 = __this__;
+            if (__slot_Pm1HvMeZRVSLxTpKPgB02W == this.__slot_Pm1HvMeZRVSLxTpKPgB02W && object.Equals(__slot_BOli3es1I58PDecoKuc1xM, this.__slot_BOli3es1I58PDecoKuc1xM) && object.Equals(__p_NsCLh8QqCNsMxmmNvEGzO6, this.__p_NsCLh8QqCNsMxmmNvEGzO6) && object.Equals(__p_T87AzgOKpFkLAyIcTRSHc0, this.__p_T87AzgOKpFkLAyIcTRSHc0) && object.Equals(__p_U4sfSwED9AzOPtb0bf45Bq, this.__p_U4sfSwED9AzOPtb0bf45Bq) && object.Equals(__p_N8UD1MC9XKHPFDTRJjKBDD, this.__p_N8UD1MC9XKHPFDTRJjKBDD) && object.Equals(__p_MXbMm5q8vSPPXsx7dd65oR, this.__p_MXbMm5q8vSPPXsx7dd65oR) && object.Equals(__if_I8OmzuiNTRsQTcfjGxrpQP, this.__if_I8OmzuiNTRsQTcfjGxrpQP)) result = __this__;
             else
             {
-              __t3 = new DataHubEditor_P(this);
-              __t3.__slot_Pm1HvMeZRVSLxTpKPgB02W = __slot_Pm1HvMeZRVSLxTpKPgB02W;
-              __t3.__slot_BOli3es1I58PDecoKuc1xM = __slot_BOli3es1I58PDecoKuc1xM;
-              __t3.__p_NsCLh8QqCNsMxmmNvEGzO6 = __p_NsCLh8QqCNsMxmmNvEGzO6;
-              __t3.__p_T87AzgOKpFkLAyIcTRSHc0 = __p_T87AzgOKpFkLAyIcTRSHc0;
-              __t3.__p_U4sfSwED9AzOPtb0bf45Bq = __p_U4sfSwED9AzOPtb0bf45Bq;
-              __t3.__p_N8UD1MC9XKHPFDTRJjKBDD = __p_N8UD1MC9XKHPFDTRJjKBDD;
-              __t3.__p_MXbMm5q8vSPPXsx7dd65oR = __p_MXbMm5q8vSPPXsx7dd65oR;
-              __t3.__if_I8OmzuiNTRsQTcfjGxrpQP = __if_I8OmzuiNTRsQTcfjGxrpQP;
+              result = new DataHubEditor_P(this);
+              result.__slot_Pm1HvMeZRVSLxTpKPgB02W = __slot_Pm1HvMeZRVSLxTpKPgB02W;
+              result.__slot_BOli3es1I58PDecoKuc1xM = __slot_BOli3es1I58PDecoKuc1xM;
+              result.__p_NsCLh8QqCNsMxmmNvEGzO6 = __p_NsCLh8QqCNsMxmmNvEGzO6;
+              result.__p_T87AzgOKpFkLAyIcTRSHc0 = __p_T87AzgOKpFkLAyIcTRSHc0;
+              result.__p_U4sfSwED9AzOPtb0bf45Bq = __p_U4sfSwED9AzOPtb0bf45Bq;
+              result.__p_N8UD1MC9XKHPFDTRJjKBDD = __p_N8UD1MC9XKHPFDTRJjKBDD;
+              result.__p_MXbMm5q8vSPPXsx7dd65oR = __p_MXbMm5q8vSPPXsx7dd65oR;
+              result.__if_I8OmzuiNTRsQTcfjGxrpQP = __if_I8OmzuiNTRsQTcfjGxrpQP;
             }
-            __this__ = __t3;
+            __this__ = result;
           }
           else
           {
