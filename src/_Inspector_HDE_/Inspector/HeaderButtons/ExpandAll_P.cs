@@ -216,40 +216,40 @@ namespace _Inspector_HDE_.Inspector.HeaderButtons
             var __slot_BimWfNiRs1FQPlR8Sosg43 = ExpandAll_P.@__slot_BimWfNiRs1FQPlR8Sosg43;
             var __slot_PfXsIneMhyBOS4sAHlcHYR = this.@__slot_PfXsIneMhyBOS4sAHlcHYR;
             var @__p_NRmT1jwfIsYLoBHJ2BTxNa_Inputs_0 = __p_NRmT1jwfIsYLoBHJ2BTxNa.Inputs[0];
-            var @__v91 = Context_In;
+            var @contextIn = Context_In;
             // Each ImGui node takes the context produced by the node before it. The order from
             // font size through cursor, button, hover and set-cursor to layer is therefore fixed.
             // Reordering these steps changes which item every query refers to.
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_NRmT1jwfIsYLoBHJ2BTxNa_Inputs_0, ref @__v91);
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_NRmT1jwfIsYLoBHJ2BTxNa_Inputs_0, ref @contextIn);
             __p_NRmT1jwfIsYLoBHJ2BTxNa.Update();
             var @__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs = __p_NRmT1jwfIsYLoBHJ2BTxNa.Outputs;
             var @__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs_0 = @__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs[0];
-            var @__v92 = default(global::VL.ImGui.Context);
-            global::VL.AppServices.CompilationHelper.ReadPin(@__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs_0, out @__v92);
+            var @fontSizeContextOut = default(global::VL.ImGui.Context);
+            global::VL.AppServices.CompilationHelper.ReadPin(@__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs_0, out @fontSizeContextOut);
             var @__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs_1 = @__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs[1];
-            var @self = default(float);
-            global::VL.AppServices.CompilationHelper.ReadPin(@__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs_1, out @self);
-            var @sig = @__v92;
+            var @fontSize = default(float);
+            global::VL.AppServices.CompilationHelper.ReadPin(@__p_NRmT1jwfIsYLoBHJ2BTxNa_Outputs_1, out @fontSize);
+            var @fontSizeContext = @fontSizeContextOut;
             var @__p_ARdjxXl3ZBxPZA9XT7aWUj_Inputs_0 = __p_ARdjxXl3ZBxPZA9XT7aWUj.Inputs[0];
-            var @__v93 = @sig;
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_ARdjxXl3ZBxPZA9XT7aWUj_Inputs_0, ref @__v93);
+            var @cursorContextIn = @fontSizeContext;
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_ARdjxXl3ZBxPZA9XT7aWUj_Inputs_0, ref @cursorContextIn);
             __p_ARdjxXl3ZBxPZA9XT7aWUj.Update();
             var @__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs = __p_ARdjxXl3ZBxPZA9XT7aWUj.Outputs;
             var @__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs_0 = @__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs[0];
-            var @__v94 = default(global::VL.ImGui.Context);
-            global::VL.AppServices.CompilationHelper.ReadPin(@__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs_0, out @__v94);
+            var @cursorContextOut = default(global::VL.ImGui.Context);
+            global::VL.AppServices.CompilationHelper.ReadPin(@__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs_0, out @cursorContextOut);
             var @__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs_1 = @__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs[1];
             var @CursorPositionWindow = default(global::Stride.Core.Mathematics.Vector2);
             global::VL.AppServices.CompilationHelper.ReadPin(@__p_ARdjxXl3ZBxPZA9XT7aWUj_Outputs_1, out @CursorPositionWindow);
-            var @sig_00271 = @__v94;
+            var @cursorContext = @cursorContextOut;
             var @__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_0 = __p_IQ7A6RZT66ANsG54hQdZ18.Inputs[0];
-            var @__v95 = @sig_00271;
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_0, ref @__v95);
+            var @buttonContextIn = @cursorContext;
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_0, ref @buttonContextIn);
             var @__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_1 = __p_IQ7A6RZT66ANsG54hQdZ18.Inputs[1];
             // The channel given to the button is a copy bound to this node's persistent channel.
             // It is not a fresh empty channel each frame.
-            var @__v96 = global::VL.AppServices.CompilationHelper.CopyAndReturn<global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<global::System.Reactive.Unit>(), @__monadicValue_H9Ivgabn44eM1d9aiW5dRk);
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_1, ref @__v96);
+            var @buttonChannel = global::VL.AppServices.CompilationHelper.CopyAndReturn<global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<global::System.Reactive.Unit>(), @__monadicValue_H9Ivgabn44eM1d9aiW5dRk);
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_1, ref @buttonChannel);
             var @__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_2 = __p_IQ7A6RZT66ANsG54hQdZ18.Inputs[2];
             var @ID = "";
             global::VL.AppServices.CompilationHelper.WritePin(@__p_IQ7A6RZT66ANsG54hQdZ18_Inputs_2, ref @ID);
@@ -264,51 +264,51 @@ namespace _Inspector_HDE_.Inspector.HeaderButtons
             __p_IQ7A6RZT66ANsG54hQdZ18.Update();
             var @__p_IQ7A6RZT66ANsG54hQdZ18_Outputs = __p_IQ7A6RZT66ANsG54hQdZ18.Outputs;
             var @__p_IQ7A6RZT66ANsG54hQdZ18_Outputs_0 = @__p_IQ7A6RZT66ANsG54hQdZ18_Outputs[0];
-            var @__v97 = default(global::VL.ImGui.Context);
-            global::VL.AppServices.CompilationHelper.ReadPin(@__p_IQ7A6RZT66ANsG54hQdZ18_Outputs_0, out @__v97);
+            var @buttonContextOut = default(global::VL.ImGui.Context);
+            global::VL.AppServices.CompilationHelper.ReadPin(@__p_IQ7A6RZT66ANsG54hQdZ18_Outputs_0, out @buttonContextOut);
             var @__p_IQ7A6RZT66ANsG54hQdZ18_Outputs_1 = __p_IQ7A6RZT66ANsG54hQdZ18_Outputs[1];
             var @IsPressed = default(bool);
             global::VL.AppServices.CompilationHelper.ReadPin(@__p_IQ7A6RZT66ANsG54hQdZ18_Outputs_1, out @IsPressed);
-            var @sig_00272 = @__v97;
+            var @buttonContext = @buttonContextOut;
             var @__p_VqJ1q5w11ZuOFfNg53nQuz_Inputs_0 = __p_VqJ1q5w11ZuOFfNg53nQuz.Inputs[0];
-            var @__v98 = @sig_00272;
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_VqJ1q5w11ZuOFfNg53nQuz_Inputs_0, ref @__v98);
+            var @hoverContextIn = @buttonContext;
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_VqJ1q5w11ZuOFfNg53nQuz_Inputs_0, ref @hoverContextIn);
             var @__p_VqJ1q5w11ZuOFfNg53nQuz_Inputs_1 = __p_VqJ1q5w11ZuOFfNg53nQuz.Inputs[1];
-            var @Flags_00403 = __v_UhpnLbAYDZSLa6o9F1kNnv;
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_VqJ1q5w11ZuOFfNg53nQuz_Inputs_1, ref @Flags_00403);
+            var @hoverFlags = __v_UhpnLbAYDZSLa6o9F1kNnv;
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_VqJ1q5w11ZuOFfNg53nQuz_Inputs_1, ref @hoverFlags);
             // IsItemHovered queries the item submitted most recently. It must run right after
             // InvisibleButton, or it reports hover for a different item.
             __p_VqJ1q5w11ZuOFfNg53nQuz.Update();
             var @__p_VqJ1q5w11ZuOFfNg53nQuz_Outputs = __p_VqJ1q5w11ZuOFfNg53nQuz.Outputs;
             var @__p_VqJ1q5w11ZuOFfNg53nQuz_Outputs_0 = @__p_VqJ1q5w11ZuOFfNg53nQuz_Outputs[0];
-            var @__v99 = default(global::VL.ImGui.Context);
-            global::VL.AppServices.CompilationHelper.ReadPin(@__p_VqJ1q5w11ZuOFfNg53nQuz_Outputs_0, out @__v99);
+            var @hoverContextOut = default(global::VL.ImGui.Context);
+            global::VL.AppServices.CompilationHelper.ReadPin(@__p_VqJ1q5w11ZuOFfNg53nQuz_Outputs_0, out @hoverContextOut);
             var @__p_VqJ1q5w11ZuOFfNg53nQuz_Outputs_1 = __p_VqJ1q5w11ZuOFfNg53nQuz_Outputs[1];
             var @IsHovered = default(bool);
             global::VL.AppServices.CompilationHelper.ReadPin(@__p_VqJ1q5w11ZuOFfNg53nQuz_Outputs_1, out @IsHovered);
-            var @sig_00273 = @__v99;
+            var @hoverContext = @hoverContextOut;
             var @Position = default(global::Stride.Core.Mathematics.Vector2);
             // Adds the fixed offset (0.03, 0) to the cursor position read before the button. For
             // example, a cursor at (1.2, 0.5) places the icon at (1.23, 0.5). The icon is nudged
             // right by the same amount on every frame.
             global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(@CursorPositionWindow, @__slot_BimWfNiRs1FQPlR8Sosg43, out @Position);
             var @__p_MFoStxf7veMNgMboUV0vkp_Inputs_0 = __p_MFoStxf7veMNgMboUV0vkp.Inputs[0];
-            var @__v100 = @sig_00273;
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_MFoStxf7veMNgMboUV0vkp_Inputs_0, ref @__v100);
+            var @setCursorContextIn = @hoverContext;
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_MFoStxf7veMNgMboUV0vkp_Inputs_0, ref @setCursorContextIn);
             var @__p_MFoStxf7veMNgMboUV0vkp_Inputs_1 = __p_MFoStxf7veMNgMboUV0vkp.Inputs[1];
-            var @__v101 = @Position;
-            global::VL.AppServices.CompilationHelper.WritePin(@__p_MFoStxf7veMNgMboUV0vkp_Inputs_1, ref @__v101);
+            var @setCursorPosition = @Position;
+            global::VL.AppServices.CompilationHelper.WritePin(@__p_MFoStxf7veMNgMboUV0vkp_Inputs_1, ref @setCursorPosition);
             // Resets the cursor to the offset position after the button has advanced it. The layer
             // is then drawn over the button's area instead of after it.
             __p_MFoStxf7veMNgMboUV0vkp.Update();
-            var @__v102 = default(global::VL.ImGui.Context);
-            global::VL.AppServices.CompilationHelper.ReadPin(__p_MFoStxf7veMNgMboUV0vkp.Outputs[0], out @__v102);
-            var @sig_00274 = @__v102;
-            var @__v103 = default(global::Stride.Core.Mathematics.Vector2);
+            var @setCursorContextOut = default(global::VL.ImGui.Context);
+            global::VL.AppServices.CompilationHelper.ReadPin(__p_MFoStxf7veMNgMboUV0vkp.Outputs[0], out @setCursorContextOut);
+            var @setCursorContext = @setCursorContextOut;
+            var @fontSizeSquare = default(global::Stride.Core.Mathematics.Vector2);
             // Turns the scalar font size into a square size vector. For example, a font size of
             // 0.14 gives (0.14, 0.14). This one value sizes both the icon bounds and the layer, so
             // the icon scales with the text.
-            global::_CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(@self, out @__v103);
+            global::_CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(@fontSize, out @fontSizeSquare);
             var @sig_00275 = 0;
             var @isClosureInvalid = false;
             // The cache is keyed on the font-size vector and holds the derived icon bounds.
@@ -317,13 +317,13 @@ namespace _Inspector_HDE_.Inspector.HeaderButtons
             {
                 @cache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::Stride.Core.Mathematics.RectangleF>>(global::System.ValueTuple.Create(global::_CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault()));
             }
-            var @sig_00276 = global::System.ValueTuple.Create(@__v103);
+            var @cacheKey = global::System.ValueTuple.Create(@fontSizeSquare);
             var @outputs = @cache.Outputs;
-            var @__v104 = default(global::Stride.Core.Mathematics.RectangleF);
+            var @iconBounds = default(global::Stride.Core.Mathematics.RectangleF);
             // The bounds are rebuilt only when the font-size vector differs from the cached input.
             // The first operand is always 0, so nothing else can force a rebuild. Otherwise the
             // last cached rectangle is reused.
-            if (@sig_00275 != 0 || @cache.InputsChanged(@sig_00276))
+            if (@sig_00275 != 0 || @cache.InputsChanged(@cacheKey))
             {
                 // The flag is set to false just above, so the cached outputs are never disposed on
                 // this path.
@@ -331,86 +331,86 @@ namespace _Inspector_HDE_.Inspector.HeaderButtons
                 {
                     @cache.DisposeOutputs();
                 }
-                var @__v105 = __v_IBb2B9tfwImQRDqmydyb9P;
-                var @__v106 = __v_A1YgpQstPi1L6Zjtku0aII;
-                var @p = default(global::Stride.Core.Mathematics.RectangleF);
-                var @__v107 = @__v103;
+                var @boundsPosition = __v_IBb2B9tfwImQRDqmydyb9P;
+                var @boundsAnchor = __v_A1YgpQstPi1L6Zjtku0aII;
+                var @joinedBounds = default(global::Stride.Core.Mathematics.RectangleF);
+                var @boundsSize = @fontSizeSquare;
                 // Builds the icon bounds by joining the default position with the font-size
                 // square, anchored at TopLeft. The rectangle therefore starts at the position and
                 // its width and height equal the font size.
-                global::_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(@__v105, @__v107, @__v106, out @p);
-                @__v104 = @p;
-                @outputs = global::System.ValueTuple.Create(@__v104);
+                global::_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(@boundsPosition, @boundsSize, @boundsAnchor, out @joinedBounds);
+                @iconBounds = @joinedBounds;
+                @outputs = global::System.ValueTuple.Create(@iconBounds);
                 // The cache manager may return a different instance. It is reassigned so that the
                 // instance later stored on the node matches the one holding the fresh outputs.
-                @cache = @cache.Update(@sig_00276, nodeContext.IsImmutable, @isClosureInvalid, null, @outputs);
+                @cache = @cache.Update(@cacheKey, nodeContext.IsImmutable, @isClosureInvalid, null, @outputs);
             }
             else
             {
-                @cache.Update(@sig_00276, nodeContext.IsImmutable, @isClosureInvalid);
+                @cache.Update(@cacheKey, nodeContext.IsImmutable, @isClosureInvalid);
             }
             // Both branches read the rectangle from the cache outputs. On an unchanged frame this
             // is the value stored by an earlier update.
-            @__v104 = @outputs.Item1;
+            @iconBounds = @outputs.Item1;
             var @ThemeReader = @__p_H8wRl0H3BV4MOSVFN0j8p4;
             var @ColorTheme = default(global::_VL_Themes_.Graphics.Themes.ColorTheme_R);
             @ThemeReader = @ThemeReader.Split(out @ColorTheme);
             @ColorTheme.Split(out var @ThemeColor1, out var @ThemeColor2, out var @ThemeColor3, out var @ThemeColor4, out var @ThemeColor5, out var @ThemeColor6, out var @ThemeColor7, out var @ThemeColor8, out var @ThemeColor9, out var @ThemeColor10, out var @ThemeColor11);
-            var @__v127 = default(global::Stride.Core.Mathematics.Color4);
+            var @fillColor = default(global::Stride.Core.Mathematics.Color4);
             // Chooses between ThemeColor11 and ThemeColor9 by the hover state from this same
             // frame. The fill tint therefore follows the mouse without a frame of delay.
-            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean(@IsHovered, @ThemeColor11, @ThemeColor9, out @__v127);
+            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean(@IsHovered, @ThemeColor11, @ThemeColor9, out @fillColor);
             var @Paint = @__p_Bj5NiMS3qTjLOVcZjUVUgc;
-            var @__v128 = @__v_Drr82puQ2j7P5QMS2iBZ5P;
+            var @defaultPaint = @__v_Drr82puQ2j7P5QMS2iBZ5P;
             var @Shader = default(global::SkiaSharp.SKShader);
-            @Paint = @Paint.Update(@__v128, @__v127, @Shader, out var @__v129);
+            @Paint = @Paint.Update(@defaultPaint, @fillColor, @Shader, out var @iconPaint);
             var @DrawPath = @__p_LHn8Cig8e7kNTGetJ3wZRQ;
-            var @__v130 = @__slot_PfXsIneMhyBOS4sAHlcHYR;
-            var @__v131 = @__v104;
-            var @__v132 = @__v129;
-            var @__v133 = __v_Am9uNQshUtgQW6LxO8vjbH;
-            var @__v134 = __v_GD5JQGfLqeIPLr8C2FPx9J;
+            var @iconPath = @__slot_PfXsIneMhyBOS4sAHlcHYR;
+            var @pathBounds = @iconBounds;
+            var @pathPaint = @iconPaint;
+            var @pathSizeMode = __v_Am9uNQshUtgQW6LxO8vjbH;
+            var @pathAnchor = __v_GD5JQGfLqeIPLr8C2FPx9J;
             // Draws the icon path into the cached bounds with AutoHeight aspect correction and the
             // default anchor. The path keeps its proportions, with its height derived from the
             // bounds' width.
-            @DrawPath = @DrawPath.Update(@__v130, @__v131, @__v132, @__v133, @__v134, out var @__v135);
+            @DrawPath = @DrawPath.Update(@iconPath, @pathBounds, @pathPaint, @pathSizeMode, @pathAnchor, out var @iconLayer);
             var @LayerWidget = @__p_VpuqOgQ4UVdL9u3rdzZfIk;
-            var @__v136 = @sig_00274;
-            var @__v137 = @__v135;
-            var @__v138 = @__v103;
-            var @__v139 = __v_RsPVspWH4gfNin7yg45gbq;
-            var @__v140 = false;
-            var @__v141 = __v_FQNEkvdzSK4OdY0nZMjlWy;
+            var @layerContextIn = @setCursorContext;
+            var @layer = @iconLayer;
+            var @layerSize = @fontSizeSquare;
+            var @layerSpace = __v_RsPVspWH4gfNin7yg45gbq;
+            var @layerFlag = false;
+            var @layerEventFilter = __v_FQNEkvdzSK4OdY0nZMjlWy;
             // The layer is the size of the font square, in DIP top-left space. It uses the
             // ItemHasFocus event filter. The context returned here is the one handed out as
             // Context_Out.
-            @LayerWidget = @LayerWidget.Update(@__v136, @__v137, @__v138, @__v139, @__v140, @__v141, out var @__v142);
-            var @__v143 = @__v142;
-            var @__v144 = @IsPressed;
-            Context_Out = @__v143;
-            Bang_Out = @__v144;
+            @LayerWidget = @LayerWidget.Update(@layerContextIn, @layer, @layerSize, @layerSpace, @layerFlag, @layerEventFilter, out var @layerContextOut);
+            var @contextOut = @layerContextOut;
+            var @bang = @IsPressed;
+            Context_Out = @contextOut;
+            Bang_Out = @bang;
             var @__thisClone = this;
-            ExpandAll_P @__v145;
+            ExpandAll_P @result;
             // In an immutable context the node is never mutated. If every child state still equals
             // the stored one, the same instance is returned. Otherwise a copy is made that carries
             // the new child states.
             if (this.__GetContext__().IsImmutable)
             {
                 if (object.Equals((object)@__p_NRmT1jwfIsYLoBHJ2BTxNa, (object)this.@__p_NRmT1jwfIsYLoBHJ2BTxNa) && object.Equals((object)@__p_ARdjxXl3ZBxPZA9XT7aWUj, (object)this.@__p_ARdjxXl3ZBxPZA9XT7aWUj) && object.Equals((object)@__p_IQ7A6RZT66ANsG54hQdZ18, (object)this.@__p_IQ7A6RZT66ANsG54hQdZ18) && object.Equals((object)@__p_VqJ1q5w11ZuOFfNg53nQuz, (object)this.@__p_VqJ1q5w11ZuOFfNg53nQuz) && object.Equals((object)@__p_MFoStxf7veMNgMboUV0vkp, (object)this.@__p_MFoStxf7veMNgMboUV0vkp) && object.Equals((object)@cache, (object)this.@__cache_Jbh8ILhl1gqOLj69qZrAkH) && object.Equals((object)@ThemeReader, (object)this.@__p_H8wRl0H3BV4MOSVFN0j8p4) && object.Equals((object)@Paint, (object)this.@__p_Bj5NiMS3qTjLOVcZjUVUgc) && object.Equals((object)@DrawPath, (object)this.@__p_LHn8Cig8e7kNTGetJ3wZRQ) && object.Equals((object)@LayerWidget, (object)this.@__p_VpuqOgQ4UVdL9u3rdzZfIk))
-                    @__v145 = @__thisClone;
+                    @result = @__thisClone;
                 else
                 {
-                    @__v145 = new ExpandAll_P(this);
-                    @__v145.@__p_NRmT1jwfIsYLoBHJ2BTxNa = @__p_NRmT1jwfIsYLoBHJ2BTxNa;
-                    @__v145.@__p_ARdjxXl3ZBxPZA9XT7aWUj = @__p_ARdjxXl3ZBxPZA9XT7aWUj;
-                    @__v145.@__p_IQ7A6RZT66ANsG54hQdZ18 = @__p_IQ7A6RZT66ANsG54hQdZ18;
-                    @__v145.@__p_VqJ1q5w11ZuOFfNg53nQuz = @__p_VqJ1q5w11ZuOFfNg53nQuz;
-                    @__v145.@__p_MFoStxf7veMNgMboUV0vkp = @__p_MFoStxf7veMNgMboUV0vkp;
-                    @__v145.@__cache_Jbh8ILhl1gqOLj69qZrAkH = @cache;
-                    @__v145.@__p_H8wRl0H3BV4MOSVFN0j8p4 = @ThemeReader;
-                    @__v145.@__p_Bj5NiMS3qTjLOVcZjUVUgc = @Paint;
-                    @__v145.@__p_LHn8Cig8e7kNTGetJ3wZRQ = @DrawPath;
-                    @__v145.@__p_VpuqOgQ4UVdL9u3rdzZfIk = @LayerWidget;
+                    @result = new ExpandAll_P(this);
+                    @result.@__p_NRmT1jwfIsYLoBHJ2BTxNa = @__p_NRmT1jwfIsYLoBHJ2BTxNa;
+                    @result.@__p_ARdjxXl3ZBxPZA9XT7aWUj = @__p_ARdjxXl3ZBxPZA9XT7aWUj;
+                    @result.@__p_IQ7A6RZT66ANsG54hQdZ18 = @__p_IQ7A6RZT66ANsG54hQdZ18;
+                    @result.@__p_VqJ1q5w11ZuOFfNg53nQuz = @__p_VqJ1q5w11ZuOFfNg53nQuz;
+                    @result.@__p_MFoStxf7veMNgMboUV0vkp = @__p_MFoStxf7veMNgMboUV0vkp;
+                    @result.@__cache_Jbh8ILhl1gqOLj69qZrAkH = @cache;
+                    @result.@__p_H8wRl0H3BV4MOSVFN0j8p4 = @ThemeReader;
+                    @result.@__p_Bj5NiMS3qTjLOVcZjUVUgc = @Paint;
+                    @result.@__p_LHn8Cig8e7kNTGetJ3wZRQ = @DrawPath;
+                    @result.@__p_VpuqOgQ4UVdL9u3rdzZfIk = @LayerWidget;
                 }
             }
             else
@@ -427,9 +427,9 @@ namespace _Inspector_HDE_.Inspector.HeaderButtons
                 this.@__p_Bj5NiMS3qTjLOVcZjUVUgc = @Paint;
                 this.@__p_LHn8Cig8e7kNTGetJ3wZRQ = @DrawPath;
                 this.@__p_VpuqOgQ4UVdL9u3rdzZfIk = @LayerWidget;
-                @__v145 = this;
+                @result = this;
             }
-            return @__v145;
+            return @result;
         }
         
         /// <summary>
