@@ -304,225 +304,225 @@ namespace _VL_UI_About_.About.AboutPage
         [return: PinAttribute(IsState = true)]
         public Licenses_P Update([PinAttribute(Name = "Context")] Context Context_In, [PinAttribute(Name = "Licenses")] IEnumerable<_VL_UI_About_.About.AboutContent.License_R> Licenses_In, [SerializedDefaultValueAttribute("[Text]", false)][PinAttribute(Name = "Title")] String Title_In, [PinAttribute(Name = "Context")] out Context Context_Out)
         {
-            var nc_2 = __GetContext__();
-            var a = Context_In;
-            var b = Title_In;
+            var nodeContext = __GetContext__();
+            var context = Context_In;
+            var title = Title_In;
             // The color theme is received locally under an empty key from a sub context of this
             // patch. The true flag is passed as given.
-            var c = nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "JO7mM9QSlcsD5ivBiOgeYq");
-            var d = "";
-            var e = true;
-            _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(c, d, e, out _VL_Themes_.Graphics.Themes.ColorTheme_R __local_iWBbWguDS4CCTuPqm2QOP1_out);
-            // The theme splits into eleven colors. The eighth feeds the button style and the tenth
-            // is passed to it twice. The ninth colors the section header and the license titles,
-            // and the eleventh colors the package links.
-            __local_iWBbWguDS4CCTuPqm2QOP1_out.Split(out Stride.Core.Mathematics.Color4 f, out Stride.Core.Mathematics.Color4 g, out Stride.Core.Mathematics.Color4 h, out Stride.Core.Mathematics.Color4 i, out Stride.Core.Mathematics.Color4 j, out Stride.Core.Mathematics.Color4 k, out Stride.Core.Mathematics.Color4 l, out Stride.Core.Mathematics.Color4 m, out Stride.Core.Mathematics.Color4 n, out Stride.Core.Mathematics.Color4 o, out Stride.Core.Mathematics.Color4 p);
-            var q = (Optional<Stride.Core.Mathematics.Color4>) n;
-            var r = __p_JbXTJ2pKl3aPQQ1tDL7rjT;
+            var themeContext = nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "JO7mM9QSlcsD5ivBiOgeYq");
+            var themeName = "";
+            var themeEnabled = true;
+            _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(themeContext, themeName, themeEnabled, out _VL_Themes_.Graphics.Themes.ColorTheme_R __local_iWBbWguDS4CCTuPqm2QOP1_out);
+            // The theme splits into eleven colors. The third (light) feeds the button style and the
+            // fifth (selection color) is passed to it twice. The ninth colors the section header
+            // and the license titles, and the eleventh colors the package links.
+            __local_iWBbWguDS4CCTuPqm2QOP1_out.Split(out Stride.Core.Mathematics.Color4 background, out Stride.Core.Mathematics.Color4 complemented, out Stride.Core.Mathematics.Color4 light, out Stride.Core.Mathematics.Color4 dark, out Stride.Core.Mathematics.Color4 selectionColor, out Stride.Core.Mathematics.Color4 fillColor, out Stride.Core.Mathematics.Color4 selectedFillColor, out Stride.Core.Mathematics.Color4 fontColor, out Stride.Core.Mathematics.Color4 fillColorHighContrast, out Stride.Core.Mathematics.Color4 highContrastFillColorComplemented, out Stride.Core.Mathematics.Color4 fontColorHighContrast);
+            var sectionColor = (Optional<Stride.Core.Mathematics.Color4>) fillColorHighContrast;
+            var section = __p_JbXTJ2pKl3aPQQ1tDL7rjT;
             // The section header draws the title in the ninth theme color. Its output context is
             // the start of the license list.
-            r = r.Update(a, b, q, out Context __local_uEmZakmkARSPw9oyp2bJ0W_context_out);
-            var s = (Optional<Stride.Core.Mathematics.Color4>)h;
-            var t = (Optional<Stride.Core.Mathematics.Color4>)j;
-            var u = (Optional<Stride.Core.Mathematics.Color4>)j;
-            var v = __p_C0qpiJpDiSRN0YpuCoQ3xu;
-            IStyle w = null;
-            Optional<Stride.Core.Mathematics.Vector2> x = default;
-            var y = v.Inputs;
+            section = section.Update(context, title, sectionColor, out Context __local_uEmZakmkARSPw9oyp2bJ0W_context_out);
+            var buttonColor = (Optional<Stride.Core.Mathematics.Color4>)light;
+            var buttonHoveredColor = (Optional<Stride.Core.Mathematics.Color4>)selectionColor;
+            var buttonActiveColor = (Optional<Stride.Core.Mathematics.Color4>)selectionColor;
+            var buttonStyleNode = __p_C0qpiJpDiSRN0YpuCoQ3xu;
+            IStyle buttonBaseStyle = null;
+            Optional<Stride.Core.Mathematics.Vector2> buttonTextAlign = default;
+            var buttonStyleInputs = buttonStyleNode.Inputs;
             // A null style means this button style does not extend an earlier one. Both text
             // styles below are layered on top of its output.
-            CompilationHelper.WritePin<IStyle>(y[0], ref w);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(y[1], ref s);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(y[2], ref t);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(y[3], ref u);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Vector2>>(y[4], ref x);
-            v.Update();
+            CompilationHelper.WritePin<IStyle>(buttonStyleInputs[0], ref buttonBaseStyle);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(buttonStyleInputs[1], ref buttonColor);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(buttonStyleInputs[2], ref buttonHoveredColor);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(buttonStyleInputs[3], ref buttonActiveColor);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Vector2>>(buttonStyleInputs[4], ref buttonTextAlign);
+            buttonStyleNode.Update();
             IStyle __local_8cP6W98E7SJTmHkVrO3FQz_Style_out;
-            CompilationHelper.ReadPin<IStyle>(v.Outputs[0], out __local_8cP6W98E7SJTmHkVrO3FQz_Style_out);
-            var z = __local_8cP6W98E7SJTmHkVrO3FQz_Style_out;
-            var ba = (Optional<Stride.Core.Mathematics.Color4>)p;
-            var bb = __p_MxphfUuzv8DNSExX2imp2F;
-            Optional<Stride.Core.Mathematics.Color4> bc = default;
-            Optional<Stride.Core.Mathematics.Color4> bd = default;
-            var be = "";
-            var bf = bb.Inputs;
+            CompilationHelper.ReadPin<IStyle>(buttonStyleNode.Outputs[0], out __local_8cP6W98E7SJTmHkVrO3FQz_Style_out);
+            var buttonStyle = __local_8cP6W98E7SJTmHkVrO3FQz_Style_out;
+            var linkTextColor = (Optional<Stride.Core.Mathematics.Color4>)fontColorHighContrast;
+            var linkStyleNode = __p_MxphfUuzv8DNSExX2imp2F;
+            Optional<Stride.Core.Mathematics.Color4> linkDisabledColor = default;
+            Optional<Stride.Core.Mathematics.Color4> linkSelectedBgColor = default;
+            var linkFont = "";
+            var linkStyleInputs = linkStyleNode.Inputs;
             // Package link style: the button style plus a text style in the eleventh theme color.
             // It is used for every package button inside the inner loop.
-            CompilationHelper.WritePin<IStyle>(bf[0], ref z);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(bf[1], ref ba);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(bf[2], ref bc);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(bf[3], ref bd);
-            CompilationHelper.WritePin<String>(bf[4], ref be);
-            bb.Update();
+            CompilationHelper.WritePin<IStyle>(linkStyleInputs[0], ref buttonStyle);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(linkStyleInputs[1], ref linkTextColor);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(linkStyleInputs[2], ref linkDisabledColor);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(linkStyleInputs[3], ref linkSelectedBgColor);
+            CompilationHelper.WritePin<String>(linkStyleInputs[4], ref linkFont);
+            linkStyleNode.Update();
             IStyle __local_Gi0pu9hBMtVMnSZTwjZnfc_Style_out;
-            CompilationHelper.ReadPin<IStyle>(bb.Outputs[0], out __local_Gi0pu9hBMtVMnSZTwjZnfc_Style_out);
-            var bg = __local_Gi0pu9hBMtVMnSZTwjZnfc_Style_out;
-            var bh = Licenses_In;
-            var bi = __p_IWr8dTacJjGLd6zazvEoHn;
+            CompilationHelper.ReadPin<IStyle>(linkStyleNode.Outputs[0], out __local_Gi0pu9hBMtVMnSZTwjZnfc_Style_out);
+            var linkStyle = __local_Gi0pu9hBMtVMnSZTwjZnfc_Style_out;
+            var licenses = Licenses_In;
+            var linkChannel = __p_IWr8dTacJjGLd6zazvEoHn;
             // One channel is shared by every link button on the page and by the ForEach region
             // below. A click in any button writes its link into it, and the region reacts to that.
-            bi = bi.Channel_(out IChannel<String> __local_IABF3V7pCzjM3YlNlh5G65_Channel_out);
-            var bj = __local_8cP6W98E7SJTmHkVrO3FQz_Style_out;
-            var bk = (Optional<Stride.Core.Mathematics.Color4>)n;
-            var bl = __p_MMZhzzTICq9NkXwWNONAt3;
-            Optional<Stride.Core.Mathematics.Color4> bm = default;
-            Optional<Stride.Core.Mathematics.Color4> bn = default;
-            var bo = "";
-            var bp = bl.Inputs;
+            linkChannel = linkChannel.Channel_(out IChannel<String> __local_IABF3V7pCzjM3YlNlh5G65_Channel_out);
+            var titleButtonStyle = __local_8cP6W98E7SJTmHkVrO3FQz_Style_out;
+            var titleTextColor = (Optional<Stride.Core.Mathematics.Color4>)fillColorHighContrast;
+            var titleStyleNode = __p_MMZhzzTICq9NkXwWNONAt3;
+            Optional<Stride.Core.Mathematics.Color4> titleDisabledColor = default;
+            Optional<Stride.Core.Mathematics.Color4> titleSelectedBgColor = default;
+            var titleFont = "";
+            var titleStyleInputs = titleStyleNode.Inputs;
             // License title style: the same button style plus a text style in the ninth theme
             // color. The two text-style nodes are separate instances, so each keeps its own state.
-            CompilationHelper.WritePin<IStyle>(bp[0], ref bj);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(bp[1], ref bk);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(bp[2], ref bm);
-            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(bp[3], ref bn);
-            CompilationHelper.WritePin<String>(bp[4], ref bo);
-            bl.Update();
+            CompilationHelper.WritePin<IStyle>(titleStyleInputs[0], ref titleButtonStyle);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(titleStyleInputs[1], ref titleTextColor);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(titleStyleInputs[2], ref titleDisabledColor);
+            CompilationHelper.WritePin<Optional<Stride.Core.Mathematics.Color4>>(titleStyleInputs[3], ref titleSelectedBgColor);
+            CompilationHelper.WritePin<String>(titleStyleInputs[4], ref titleFont);
+            titleStyleNode.Update();
             IStyle __local_2TSNHOFSxntMpm1McBC21R_Style_out;
-            CompilationHelper.ReadPin<IStyle>(bl.Outputs[0], out __local_2TSNHOFSxntMpm1McBC21R_Style_out);
-            var bq = __local_2TSNHOFSxntMpm1McBC21R_Style_out;
-            var br = __local_uEmZakmkARSPw9oyp2bJ0W_context_out;
+            CompilationHelper.ReadPin<IStyle>(titleStyleNode.Outputs[0], out __local_2TSNHOFSxntMpm1McBC21R_Style_out);
+            var titleStyle = __local_2TSNHOFSxntMpm1McBC21R_Style_out;
+            var licenseContext = __local_uEmZakmkARSPw9oyp2bJ0W_context_out;
             // The per-license state list is stored between frames. On the first frame, or after a
             // default reset, it starts as an empty list. Slot n is reused for the n-th license, so
             // the nodes in that slot carry the state of whatever license is at that position now.
-            var bs = !this.__loop_BrZGSXOrPDwNIsZwShKOmO.IsDefault ? this.__loop_BrZGSXOrPDwNIsZwShKOmO : new LifetimeManager(new List<object>());
-            var bt = bs.GetIterator(nc_2);
-            ForEach_Channel_P bu;
-            bool bv;
-            bool bw;
-            CustomRegion bx;
-            Licenses_P by;
+            var licenseSlots = !this.__loop_BrZGSXOrPDwNIsZwShKOmO.IsDefault ? this.__loop_BrZGSXOrPDwNIsZwShKOmO : new LifetimeManager(new List<object>());
+            var licenseSlotIterator = licenseSlots.GetIterator(nodeContext);
+            ForEach_Channel_P forEach;
+            bool isPatched;
+            bool isRegionWithMultipleDrains;
+            CustomRegion region;
+            Licenses_P result;
             try
             {
-                int bz = 0;
-                foreach (var ca in bh)
+                int licenseIndex = 0;
+                foreach (var license in licenses)
                 {
-                    __OSZQVDgDeADPHu1ayq19gW cb;
+                    __OSZQVDgDeADPHu1ayq19gW licenseSlot;
                     // When no stored slot exists for this index, a fresh one with its own button
                     // and spacer is created and added. This happens the first time, and whenever
                     // the license list grows.
-                    if (!bt.MoveNext<__OSZQVDgDeADPHu1ayq19gW>(out cb))
+                    if (!licenseSlotIterator.MoveNext<__OSZQVDgDeADPHu1ayq19gW>(out licenseSlot))
                     {
-                        cb = new __OSZQVDgDeADPHu1ayq19gW();
-                        bt.Add(cb);
-                        var cc = default(TryLinkButton_P);
-                        cc = TryLinkButton_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "VEhJXiV8KN2MysfC4z2lYE"));
-                        cb.__p_VEzSMzJ2ZJ7PcecI8e5pBQ = cc;
-                        var cd = default(IVLNode);
-                        cd = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "BKlS61qcnwYFrK3daJlaMm"), "Dummy", "ImGui.Widgets");
-                        cb.__p_BKyS80htnjGOiY6oxWbwPq = cd;
+                        licenseSlot = new __OSZQVDgDeADPHu1ayq19gW();
+                        licenseSlotIterator.Add(licenseSlot);
+                        var newTitleButton = default(TryLinkButton_P);
+                        newTitleButton = TryLinkButton_P.Create(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "VEhJXiV8KN2MysfC4z2lYE"));
+                        licenseSlot.__p_VEzSMzJ2ZJ7PcecI8e5pBQ = newTitleButton;
+                        var newSpacer = default(IVLNode);
+                        newSpacer = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "BKlS61qcnwYFrK3daJlaMm"), "Dummy", "ImGui.Widgets");
+                        licenseSlot.__p_BKyS80htnjGOiY6oxWbwPq = newSpacer;
                     }
                     // Each license is preceded by a spacer of the static slot size (0, 0.1), which
                     // puts a small vertical gap above its title.
-                    var ce = __slot_MqFX02dJUbeOuOPz7NluoQ;
+                    var spacerSize = __slot_MqFX02dJUbeOuOPz7NluoQ;
                     // A license splits into title, link and packages. The title and link drive the
                     // title button, and the packages drive the inner loop.
-                    ca.Split(out String ch, out String ci, out Spread<_VL_UI_About_.About.AboutContent.AboutPack_R> cj);
-                    var ck = br;
-                    var cl = cb.__p_BKyS80htnjGOiY6oxWbwPq;
-                    var cm = cl.Inputs;
-                    CompilationHelper.WritePin<Context>(cm[0], ref ck);
-                    CompilationHelper.WritePin<Vector2>(cm[1], ref ce);
-                    cl.Update();
+                    license.Split(out String licenseName, out String licenseUrl, out Spread<_VL_UI_About_.About.AboutContent.AboutPack_R> packs);
+                    var spacerInputContext = licenseContext;
+                    var spacer = licenseSlot.__p_BKyS80htnjGOiY6oxWbwPq;
+                    var spacerInputs = spacer.Inputs;
+                    CompilationHelper.WritePin<Context>(spacerInputs[0], ref spacerInputContext);
+                    CompilationHelper.WritePin<Vector2>(spacerInputs[1], ref spacerSize);
+                    spacer.Update();
                     Context __local_euRlqYnRCq5MQ8A92R2HSR_Dummy_Out_out;
-                    CompilationHelper.ReadPin<Context>(cl.Outputs[0], out __local_euRlqYnRCq5MQ8A92R2HSR_Dummy_Out_out);
-                    var cn = __local_euRlqYnRCq5MQ8A92R2HSR_Dummy_Out_out;
-                    var co = cb.__p_VEzSMzJ2ZJ7PcecI8e5pBQ;
+                    CompilationHelper.ReadPin<Context>(spacer.Outputs[0], out __local_euRlqYnRCq5MQ8A92R2HSR_Dummy_Out_out);
+                    var spacerContext = __local_euRlqYnRCq5MQ8A92R2HSR_Dummy_Out_out;
+                    var titleButton = licenseSlot.__p_VEzSMzJ2ZJ7PcecI8e5pBQ;
                     // The context is threaded through the widgets in order: spacer, then title
                     // button, then packages. Changing which context feeds which widget changes the
                     // layout order on screen.
-                    co = co.Update(cn, ch, ci, __local_IABF3V7pCzjM3YlNlh5G65_Channel_out, bq, out Context __local_Txe5XN7OPmTMsWoTBO7xdz_context_out);
-                    var cp = __local_Txe5XN7OPmTMsWoTBO7xdz_context_out;
+                    titleButton = titleButton.Update(spacerContext, licenseName, licenseUrl, __local_IABF3V7pCzjM3YlNlh5G65_Channel_out, titleStyle, out Context __local_Txe5XN7OPmTMsWoTBO7xdz_context_out);
+                    var packContext = __local_Txe5XN7OPmTMsWoTBO7xdz_context_out;
                     // Each license slot owns its own package list, which persists between frames
                     // just like the outer list. An empty package spread yields zero inner
                     // iterations, and only the title is drawn.
-                    var cq = !cb.__loop_T0BaAw19diyQVqFoFhfh2T.IsDefault ? cb.__loop_T0BaAw19diyQVqFoFhfh2T : new LifetimeManager(new List<object>());
-                    var cr = cq.GetIterator(nc_2);
+                    var packSlots = !licenseSlot.__loop_T0BaAw19diyQVqFoFhfh2T.IsDefault ? licenseSlot.__loop_T0BaAw19diyQVqFoFhfh2T : new LifetimeManager(new List<object>());
+                    var packSlotIterator = packSlots.GetIterator(nodeContext);
                     try
                     {
-                        int cs = 0;
-                        foreach (var ct in cj)
+                        int packIndex = 0;
+                        foreach (var pack in packs)
                         {
-                            __MIJVodTUgqsQA6TPwj0Psy cu;
-                            if (!cr.MoveNext<__MIJVodTUgqsQA6TPwj0Psy>(out cu))
+                            __MIJVodTUgqsQA6TPwj0Psy packSlot;
+                            if (!packSlotIterator.MoveNext<__MIJVodTUgqsQA6TPwj0Psy>(out packSlot))
                             {
-                                cu = new __MIJVodTUgqsQA6TPwj0Psy();
-                                cr.Add(cu);
-                                var cv = default(TryLinkButton_P);
-                                cv = TryLinkButton_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "H3ar5HwRue7NlC1na1l1bt"));
-                                cu.__p_H3qk3XjZlm3MtV7ma3o4pe = cv;
-                                var cw = default(IVLNode);
-                                cw = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Qk9sJhwoGLkOORc9k7A1BN"), "SameLine", "ImGui.Commands");
-                                cu.__p_Qk0mSbcdGZnPVPr8f6X5GG = cw;
-                                var cx = default(IVLNode);
-                                cx = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Ni7RRMXPRIyLqFkbr751oi"), "Text", "ImGui.Widgets");
-                                cu.__p_Ni9AFLARHHhPuNpsy235rk = cx;
+                                packSlot = new __MIJVodTUgqsQA6TPwj0Psy();
+                                packSlotIterator.Add(packSlot);
+                                var newPackButton = default(TryLinkButton_P);
+                                newPackButton = TryLinkButton_P.Create(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "H3ar5HwRue7NlC1na1l1bt"));
+                                packSlot.__p_H3qk3XjZlm3MtV7ma3o4pe = newPackButton;
+                                var newSameLine = default(IVLNode);
+                                newSameLine = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Qk9sJhwoGLkOORc9k7A1BN"), "SameLine", "ImGui.Commands");
+                                packSlot.__p_Qk0mSbcdGZnPVPr8f6X5GG = newSameLine;
+                                var newNoteText = default(IVLNode);
+                                newNoteText = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Ni7RRMXPRIyLqFkbr751oi"), "Text", "ImGui.Widgets");
+                                packSlot.__p_Ni9AFLARHHhPuNpsy235rk = newNoteText;
                             }
                             // The package's second value becomes the note text, and the first and
                             // third go to the link button.
-                            ct.Split(out string cy, out String cz, out String da);
-                            var db = cp;
-                            var dc = cu.__p_H3qk3XjZlm3MtV7ma3o4pe;
-                            dc = dc.Update(db, cy, da, __local_IABF3V7pCzjM3YlNlh5G65_Channel_out, bg, out Context __local_mwuCigsjgYouM3J31zezVG_context_out);
-                            var dd = __local_mwuCigsjgYouM3J31zezVG_context_out;
-                            var de = cu.__p_Qk0mSbcdGZnPVPr8f6X5GG;
+                            pack.Split(out string packId, out String packVersion, out String packUrl);
+                            var packButtonInputContext = packContext;
+                            var packButton = packSlot.__p_H3qk3XjZlm3MtV7ma3o4pe;
+                            packButton = packButton.Update(packButtonInputContext, packId, packUrl, __local_IABF3V7pCzjM3YlNlh5G65_Channel_out, linkStyle, out Context __local_mwuCigsjgYouM3J31zezVG_context_out);
+                            var packButtonContext = __local_mwuCigsjgYouM3J31zezVG_context_out;
+                            var sameLine = packSlot.__p_Qk0mSbcdGZnPVPr8f6X5GG;
                             // Offset 0 with spacing -1 puts the note on the same line as the
                             // package button, using the default item spacing.
-                            float df = 0;
-                            float dg = -1f;
-                            var dh = de.Inputs;
-                            CompilationHelper.WritePin<Context>(dh[0], ref dd);
-                            CompilationHelper.WritePin<float>(dh[1], ref df);
-                            CompilationHelper.WritePin<float>(dh[2], ref dg);
-                            de.Update();
+                            float sameLineOffset = 0;
+                            float sameLineSpacing = -1f;
+                            var sameLineInputs = sameLine.Inputs;
+                            CompilationHelper.WritePin<Context>(sameLineInputs[0], ref packButtonContext);
+                            CompilationHelper.WritePin<float>(sameLineInputs[1], ref sameLineOffset);
+                            CompilationHelper.WritePin<float>(sameLineInputs[2], ref sameLineSpacing);
+                            sameLine.Update();
                             Context __local_9EJU79I8eDKP0Qc3ZCwk6i_SameLine_Output_out;
-                            CompilationHelper.ReadPin<Context>(de.Outputs[0], out __local_9EJU79I8eDKP0Qc3ZCwk6i_SameLine_Output_out);
-                            var di = __local_9EJU79I8eDKP0Qc3ZCwk6i_SameLine_Output_out;
-                            var dj = di;
-                            var dk = cu.__p_Ni9AFLARHHhPuNpsy235rk;
+                            CompilationHelper.ReadPin<Context>(sameLine.Outputs[0], out __local_9EJU79I8eDKP0Qc3ZCwk6i_SameLine_Output_out);
+                            var sameLineContext = __local_9EJU79I8eDKP0Qc3ZCwk6i_SameLine_Output_out;
+                            var noteInputContext = sameLineContext;
+                            var noteText = packSlot.__p_Ni9AFLARHHhPuNpsy235rk;
                             // The true flag and the null style are passed through to the Text node
                             // unchanged, so the note uses the styles already pushed on the
                             // context.
-                            var dl = true;
-                            IStyle dm = null;
-                            var dn = dk.Inputs;
-                            CompilationHelper.WritePin<Context>(dn[0], ref dj);
-                            CompilationHelper.WritePin<String>(dn[1], ref cz);
-                            CompilationHelper.WritePin<bool>(dn[2], ref dl);
-                            CompilationHelper.WritePin<IStyle>(dn[3], ref dm);
-                            dk.Update();
+                            var noteTextFlag = true;
+                            IStyle noteStyle = null;
+                            var noteTextInputs = noteText.Inputs;
+                            CompilationHelper.WritePin<Context>(noteTextInputs[0], ref noteInputContext);
+                            CompilationHelper.WritePin<String>(noteTextInputs[1], ref packVersion);
+                            CompilationHelper.WritePin<bool>(noteTextInputs[2], ref noteTextFlag);
+                            CompilationHelper.WritePin<IStyle>(noteTextInputs[3], ref noteStyle);
+                            noteText.Update();
                             Context __local_HIMlCzezvMvM1M4vX38lJO_Text_Output_out;
-                            CompilationHelper.ReadPin<Context>(dk.Outputs[0], out __local_HIMlCzezvMvM1M4vX38lJO_Text_Output_out);
-                            var dv = __local_HIMlCzezvMvM1M4vX38lJO_Text_Output_out;
+                            CompilationHelper.ReadPin<Context>(noteText.Outputs[0], out __local_HIMlCzezvMvM1M4vX38lJO_Text_Output_out);
+                            var noteContext = __local_HIMlCzezvMvM1M4vX38lJO_Text_Output_out;
                             // In an immutable context the slot is never mutated. A copy is made
                             // only when a node instance was replaced, so an unchanged slot keeps
                             // its identity. In a mutable context the fields are simply
                             // overwritten.
-                            if (nc_2.IsImmutable)
+                            if (nodeContext.IsImmutable)
                             {
-                                __MIJVodTUgqsQA6TPwj0Psy dp;
-                                if (object.Equals(dc, cu.__p_H3qk3XjZlm3MtV7ma3o4pe) && object.Equals(de, cu.__p_Qk0mSbcdGZnPVPr8f6X5GG) && object.Equals(dk, cu.__p_Ni9AFLARHHhPuNpsy235rk))
+                                __MIJVodTUgqsQA6TPwj0Psy newPackSlot;
+                                if (object.Equals(packButton, packSlot.__p_H3qk3XjZlm3MtV7ma3o4pe) && object.Equals(sameLine, packSlot.__p_Qk0mSbcdGZnPVPr8f6X5GG) && object.Equals(noteText, packSlot.__p_Ni9AFLARHHhPuNpsy235rk))
                                 {
-                                    dp = cu;
+                                    newPackSlot = packSlot;
                                 }
                                 else
                                 {
-                                    dp = new __MIJVodTUgqsQA6TPwj0Psy(cu);
-                                    dp.__p_H3qk3XjZlm3MtV7ma3o4pe = dc;
-                                    dp.__p_Qk0mSbcdGZnPVPr8f6X5GG = de;
-                                    dp.__p_Ni9AFLARHHhPuNpsy235rk = dk;
+                                    newPackSlot = new __MIJVodTUgqsQA6TPwj0Psy(packSlot);
+                                    newPackSlot.__p_H3qk3XjZlm3MtV7ma3o4pe = packButton;
+                                    newPackSlot.__p_Qk0mSbcdGZnPVPr8f6X5GG = sameLine;
+                                    newPackSlot.__p_Ni9AFLARHHhPuNpsy235rk = noteText;
                                 }
-                                cu = dp;
+                                packSlot = newPackSlot;
                             }
                             else
                             {
-                                cu.__p_H3qk3XjZlm3MtV7ma3o4pe = dc;
-                                cu.__p_Qk0mSbcdGZnPVPr8f6X5GG = de;
-                                cu.__p_Ni9AFLARHHhPuNpsy235rk = dk;
+                                packSlot.__p_H3qk3XjZlm3MtV7ma3o4pe = packButton;
+                                packSlot.__p_Qk0mSbcdGZnPVPr8f6X5GG = sameLine;
+                                packSlot.__p_Ni9AFLARHHhPuNpsy235rk = noteText;
                             }
-                            cr.Update(cu);
+                            packSlotIterator.Update(packSlot);
                             // The next package draws below the note text of this one.
-                            cp = dv;
-                            ++cs;
+                            packContext = noteContext;
+                            ++packIndex;
                         }
                     }
                     finally
@@ -530,110 +530,110 @@ namespace _VL_UI_About_.About.AboutPage
                         // The commit runs in finally, so the inner list is finalized even if a
                         // package throws. Its result is stored back into the license slot, where
                         // it is compared by reference.
-                        cq = cr.Commit();
+                        packSlots = packSlotIterator.Commit();
                     }
-                    var dq = cp;
-                    if (nc_2.IsImmutable)
+                    var licenseEndContext = packContext;
+                    if (nodeContext.IsImmutable)
                     {
-                        __OSZQVDgDeADPHu1ayq19gW dr;
+                        __OSZQVDgDeADPHu1ayq19gW newLicenseSlot;
                         // The slot is reused only if the spacer, the button and the package list
                         // are all the same instances as before.
-                        if (object.Equals(cl, cb.__p_BKyS80htnjGOiY6oxWbwPq) && object.Equals(co, cb.__p_VEzSMzJ2ZJ7PcecI8e5pBQ) && !(cq != cb.__loop_T0BaAw19diyQVqFoFhfh2T))
+                        if (object.Equals(spacer, licenseSlot.__p_BKyS80htnjGOiY6oxWbwPq) && object.Equals(titleButton, licenseSlot.__p_VEzSMzJ2ZJ7PcecI8e5pBQ) && !(packSlots != licenseSlot.__loop_T0BaAw19diyQVqFoFhfh2T))
                         {
-                            dr = cb;
+                            newLicenseSlot = licenseSlot;
                         }
                         else
                         {
-                            dr = new __OSZQVDgDeADPHu1ayq19gW(cb);
-                            dr.__p_BKyS80htnjGOiY6oxWbwPq = cl;
-                            dr.__p_VEzSMzJ2ZJ7PcecI8e5pBQ = co;
-                            dr.__loop_T0BaAw19diyQVqFoFhfh2T = cq;
+                            newLicenseSlot = new __OSZQVDgDeADPHu1ayq19gW(licenseSlot);
+                            newLicenseSlot.__p_BKyS80htnjGOiY6oxWbwPq = spacer;
+                            newLicenseSlot.__p_VEzSMzJ2ZJ7PcecI8e5pBQ = titleButton;
+                            newLicenseSlot.__loop_T0BaAw19diyQVqFoFhfh2T = packSlots;
                         }
-                        cb = dr;
+                        licenseSlot = newLicenseSlot;
                     }
                     else
                     {
-                        cb.__p_BKyS80htnjGOiY6oxWbwPq = cl;
-                        cb.__p_VEzSMzJ2ZJ7PcecI8e5pBQ = co;
-                        cb.__loop_T0BaAw19diyQVqFoFhfh2T = cq;
+                        licenseSlot.__p_BKyS80htnjGOiY6oxWbwPq = spacer;
+                        licenseSlot.__p_VEzSMzJ2ZJ7PcecI8e5pBQ = titleButton;
+                        licenseSlot.__loop_T0BaAw19diyQVqFoFhfh2T = packSlots;
                     }
-                    bt.Update(cb);
+                    licenseSlotIterator.Update(licenseSlot);
                     // The next license continues from the context left by the last package of this
                     // one. With no packages, that is the title button's output.
-                    br = dq;
-                    ++bz;
+                    licenseContext = licenseEndContext;
+                    ++licenseIndex;
                 }
             }
             finally
             {
                 // The outer list is committed even on an exception, and the committed manager is
                 // what gets stored back into the field.
-                bs = bt.Commit();
+                licenseSlots = licenseSlotIterator.Commit();
             }
-            var ds = br;
+            var listEndContext = licenseContext;
             // This reads the channel's current value; the read value itself is not used further
             // here.
-            bi = bi.Value(out String __local_Tw5Ms2ZQlhhNtIxurzqYBv_Value_out);
-            bu = this.__p_EtsHiFofpgAO4XeQFGrisW;
-            bv = false;
-            bw = false;
+            linkChannel = linkChannel.Value(out String __local_Tw5Ms2ZQlhhNtIxurzqYBv_Value_out);
+            forEach = this.__p_EtsHiFofpgAO4XeQFGrisW;
+            isPatched = false;
+            isRegionWithMultipleDrains = false;
             // The region object is created on first use and then kept. Its inputs are rebuilt
             // every frame between BeginChanges and EndChanges.
-            bx = this.__customRegion_EtsHiFofpgAO4XeQFGrisW ?? new CustomRegion();
-            bx.newPatchSymbol = 15943949;
-            bx.BeginChanges();
-            bx.AddInput("", typeof(String), 0, true);
+            region = this.__customRegion_EtsHiFofpgAO4XeQFGrisW ?? new CustomRegion();
+            region.newPatchSymbol = 15943949;
+            region.BeginChanges();
+            region.AddInput("", typeof(String), 0, true);
             // The shared link channel is the region's only input. The ForEach iterates over the
             // values the channel pushes, and the delegates below create, update and dispose the
             // per-value link opener.
-            bx.SetInputValues(new object[] { __local_IABF3V7pCzjM3YlNlh5G65_Channel_out });
-            bx.SetIncomingLinkValues(Array.Empty<object>());
-            bx.EndChanges();
-            bx.PatchUpdator = new RegionPatchUpdator(UpdateLinkOpenerPatch);
-            bx.PatchDisposer = new RegionPatchDisposer(DisposeLinkOpenerPatch);
-            bx.PatchCreator = new RegionPatchCreator(CreateLinkOpenerPatch);
-            var dt = bu;
-            bu = dt.Update(bx, bv, bw);
+            region.SetInputValues(new object[] { __local_IABF3V7pCzjM3YlNlh5G65_Channel_out });
+            region.SetIncomingLinkValues(Array.Empty<object>());
+            region.EndChanges();
+            region.PatchUpdator = new RegionPatchUpdator(UpdateLinkOpenerPatch);
+            region.PatchDisposer = new RegionPatchDisposer(DisposeLinkOpenerPatch);
+            region.PatchCreator = new RegionPatchCreator(CreateLinkOpenerPatch);
+            var previousForEach = forEach;
+            forEach = previousForEach.Update(region, isPatched, isRegionWithMultipleDrains);
             // The outgoing context is the one after the last license. If the list is empty, it is
             // the section header's output.
-            Context_Out = ds;
-            by = this;
-            if (nc_2.IsImmutable)
+            Context_Out = listEndContext;
+            result = this;
+            if (nodeContext.IsImmutable)
             {
-                Licenses_P du;
+                Licenses_P updatedInstance;
                 // In an immutable context, `this` is returned only when every member is the same
                 // instance. Otherwise a copy holding the new members is returned, and the caller
                 // must keep using the returned object.
-                if (object.Equals(r, this.__p_JbXTJ2pKl3aPQQ1tDL7rjT) && object.Equals(v, this.__p_C0qpiJpDiSRN0YpuCoQ3xu) && object.Equals(bb, this.__p_MxphfUuzv8DNSExX2imp2F) && object.Equals(bi, this.__p_IWr8dTacJjGLd6zazvEoHn) && object.Equals(bl, this.__p_MMZhzzTICq9NkXwWNONAt3) && !(bs != this.__loop_BrZGSXOrPDwNIsZwShKOmO) && object.Equals(bx, this.__customRegion_EtsHiFofpgAO4XeQFGrisW) && object.Equals(bu, this.__p_EtsHiFofpgAO4XeQFGrisW))
+                if (object.Equals(section, this.__p_JbXTJ2pKl3aPQQ1tDL7rjT) && object.Equals(buttonStyleNode, this.__p_C0qpiJpDiSRN0YpuCoQ3xu) && object.Equals(linkStyleNode, this.__p_MxphfUuzv8DNSExX2imp2F) && object.Equals(linkChannel, this.__p_IWr8dTacJjGLd6zazvEoHn) && object.Equals(titleStyleNode, this.__p_MMZhzzTICq9NkXwWNONAt3) && !(licenseSlots != this.__loop_BrZGSXOrPDwNIsZwShKOmO) && object.Equals(region, this.__customRegion_EtsHiFofpgAO4XeQFGrisW) && object.Equals(forEach, this.__p_EtsHiFofpgAO4XeQFGrisW))
                 {
-                    du = this;
+                    updatedInstance = this;
                 }
                 else
                 {
-                    du = new Licenses_P(this);
-                    du.__p_JbXTJ2pKl3aPQQ1tDL7rjT = r;
-                    du.__p_C0qpiJpDiSRN0YpuCoQ3xu = v;
-                    du.__p_MxphfUuzv8DNSExX2imp2F = bb;
-                    du.__p_IWr8dTacJjGLd6zazvEoHn = bi;
-                    du.__p_MMZhzzTICq9NkXwWNONAt3 = bl;
-                    du.__loop_BrZGSXOrPDwNIsZwShKOmO = bs;
-                    du.__customRegion_EtsHiFofpgAO4XeQFGrisW = bx;
-                    du.__p_EtsHiFofpgAO4XeQFGrisW = bu;
+                    updatedInstance = new Licenses_P(this);
+                    updatedInstance.__p_JbXTJ2pKl3aPQQ1tDL7rjT = section;
+                    updatedInstance.__p_C0qpiJpDiSRN0YpuCoQ3xu = buttonStyleNode;
+                    updatedInstance.__p_MxphfUuzv8DNSExX2imp2F = linkStyleNode;
+                    updatedInstance.__p_IWr8dTacJjGLd6zazvEoHn = linkChannel;
+                    updatedInstance.__p_MMZhzzTICq9NkXwWNONAt3 = titleStyleNode;
+                    updatedInstance.__loop_BrZGSXOrPDwNIsZwShKOmO = licenseSlots;
+                    updatedInstance.__customRegion_EtsHiFofpgAO4XeQFGrisW = region;
+                    updatedInstance.__p_EtsHiFofpgAO4XeQFGrisW = forEach;
                 }
-                by = du;
+                result = updatedInstance;
             }
             else
             {
-                this.__p_JbXTJ2pKl3aPQQ1tDL7rjT = r;
-                this.__p_C0qpiJpDiSRN0YpuCoQ3xu = v;
-                this.__p_MxphfUuzv8DNSExX2imp2F = bb;
-                this.__p_IWr8dTacJjGLd6zazvEoHn = bi;
-                this.__p_MMZhzzTICq9NkXwWNONAt3 = bl;
-                this.__loop_BrZGSXOrPDwNIsZwShKOmO = bs;
-                this.__customRegion_EtsHiFofpgAO4XeQFGrisW = bx;
-                this.__p_EtsHiFofpgAO4XeQFGrisW = bu;
+                this.__p_JbXTJ2pKl3aPQQ1tDL7rjT = section;
+                this.__p_C0qpiJpDiSRN0YpuCoQ3xu = buttonStyleNode;
+                this.__p_MxphfUuzv8DNSExX2imp2F = linkStyleNode;
+                this.__p_IWr8dTacJjGLd6zazvEoHn = linkChannel;
+                this.__p_MMZhzzTICq9NkXwWNONAt3 = titleStyleNode;
+                this.__loop_BrZGSXOrPDwNIsZwShKOmO = licenseSlots;
+                this.__customRegion_EtsHiFofpgAO4XeQFGrisW = region;
+                this.__p_EtsHiFofpgAO4XeQFGrisW = forEach;
             }
-            return by;
+            return result;
         }
         
         private void UpdateLinkOpenerPatch(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
@@ -706,41 +706,41 @@ namespace _VL_UI_About_.About.AboutPage
             // This throws InsufficientExecutionStackException instead of overflowing if patch
             // creation recurses too deeply.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_2 = Node_Context;
-            var a = default(Section_About_P);
-            a = Section_About_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "JbODA2cCr6eLLH6vIS2ajT"));
-            var b = this.__p_IWr8dTacJjGLd6zazvEoHn;
-            var c = nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "IWd2eUndTmKMt3lnfkSzPl");
-            var d = "";
+            var nodeContext = Node_Context;
+            var section = default(Section_About_P);
+            section = Section_About_P.Create(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "JbODA2cCr6eLLH6vIS2ajT"));
+            var linkChannel = this.__p_IWr8dTacJjGLd6zazvEoHn;
+            var channelContext = nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "IWd2eUndTmKMt3lnfkSzPl");
+            var initialLink = "";
             // The channel starts with an empty string as its initial value.
-            b = Channel_P<String>.Create<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(c, d);
-            var e = this.__p_EtsHiFofpgAO4XeQFGrisW;
-            e = ForEach_Channel_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EtsHiFofpgAO4XeQFGrisW"));
-            var f = this.__p_C0qpiJpDiSRN0YpuCoQ3xu;
-            f = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "C0ogqXjYwPGP5JasXgX5ie"), "SetButtonStyle", "ImGui.Styling");
-            var g = this.__p_MxphfUuzv8DNSExX2imp2F;
-            g = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "MxvbhJoqo4FALGnX9kjf6M"), "SetTextStyle", "ImGui.Styling");
-            var h = this.__p_MMZhzzTICq9NkXwWNONAt3;
-            h = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "MMWkgvQMVk5CwIwPAVVBo1"), "SetTextStyle", "ImGui.Styling");
-            var i = this;
-            this.__p_JbXTJ2pKl3aPQQ1tDL7rjT = a;
-            this.__p_IWr8dTacJjGLd6zazvEoHn = b;
-            this.__p_EtsHiFofpgAO4XeQFGrisW = e;
-            this.__p_C0qpiJpDiSRN0YpuCoQ3xu = f;
-            this.__p_MxphfUuzv8DNSExX2imp2F = g;
-            this.__p_MMZhzzTICq9NkXwWNONAt3 = h;
+            linkChannel = Channel_P<String>.Create<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(channelContext, initialLink);
+            var forEach = this.__p_EtsHiFofpgAO4XeQFGrisW;
+            forEach = ForEach_Channel_P.Create(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EtsHiFofpgAO4XeQFGrisW"));
+            var buttonStyleNode = this.__p_C0qpiJpDiSRN0YpuCoQ3xu;
+            buttonStyleNode = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "C0ogqXjYwPGP5JasXgX5ie"), "SetButtonStyle", "ImGui.Styling");
+            var linkStyleNode = this.__p_MxphfUuzv8DNSExX2imp2F;
+            linkStyleNode = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "MxvbhJoqo4FALGnX9kjf6M"), "SetTextStyle", "ImGui.Styling");
+            var titleStyleNode = this.__p_MMZhzzTICq9NkXwWNONAt3;
+            titleStyleNode = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "MMWkgvQMVk5CwIwPAVVBo1"), "SetTextStyle", "ImGui.Styling");
+            var instance = this;
+            this.__p_JbXTJ2pKl3aPQQ1tDL7rjT = section;
+            this.__p_IWr8dTacJjGLd6zazvEoHn = linkChannel;
+            this.__p_EtsHiFofpgAO4XeQFGrisW = forEach;
+            this.__p_C0qpiJpDiSRN0YpuCoQ3xu = buttonStyleNode;
+            this.__p_MxphfUuzv8DNSExX2imp2F = linkStyleNode;
+            this.__p_MMZhzzTICq9NkXwWNONAt3 = titleStyleNode;
             // The license loop state and the region start as default. Update creates them lazily
             // on its first call.
             this.__loop_BrZGSXOrPDwNIsZwShKOmO = default;
             this.__customRegion_EtsHiFofpgAO4XeQFGrisW = default;
-            return i;
+            return instance;
         }
         
         [SmellAttribute(SymbolSmell.Hidden)]
         [return: PinAttribute(IsState = true)]
         public Licenses_P __CreateDefault__()
         {
-            var a = this;
+            var instance = this;
             // Only the section, channel and ForEach get default instances. The three style nodes
             // stay null.
             this.__p_JbXTJ2pKl3aPQQ1tDL7rjT = Section_About_P.CreateDefault();
@@ -751,7 +751,7 @@ namespace _VL_UI_About_.About.AboutPage
             this.__loop_BrZGSXOrPDwNIsZwShKOmO = default;
             this.__p_EtsHiFofpgAO4XeQFGrisW = ForEach_Channel_P.CreateDefault();
             this.__customRegion_EtsHiFofpgAO4XeQFGrisW = default;
-            return a;
+            return instance;
         }
         
         /// <summary>
@@ -815,30 +815,30 @@ namespace _VL_UI_About_.About.AboutPage
         
         internal Licenses_P __WITH__(Section_About_P __p_JbXTJ2pKl3aPQQ1tDL7rjT,IVLNode __p_C0qpiJpDiSRN0YpuCoQ3xu,IVLNode __p_MxphfUuzv8DNSExX2imp2F,Channel_P<String> __p_IWr8dTacJjGLd6zazvEoHn,IVLNode __p_MMZhzzTICq9NkXwWNONAt3,LifetimeManager __loop_BrZGSXOrPDwNIsZwShKOmO,ForEach_Channel_P __p_EtsHiFofpgAO4XeQFGrisW,CustomRegion __customRegion_EtsHiFofpgAO4XeQFGrisW)
         {
-            var a = this;
+            var result = this;
             // In an immutable context, a new instance is returned only if some value differs from
             // the current field. Otherwise `this` is returned. In a mutable context the fields are
             // overwritten in place.
             if (__GetContext__().IsImmutable)
             {
-                Licenses_P b;
+                Licenses_P updated;
                 if (object.Equals(__p_JbXTJ2pKl3aPQQ1tDL7rjT, this.__p_JbXTJ2pKl3aPQQ1tDL7rjT) && object.Equals(__p_C0qpiJpDiSRN0YpuCoQ3xu, this.__p_C0qpiJpDiSRN0YpuCoQ3xu) && object.Equals(__p_MxphfUuzv8DNSExX2imp2F, this.__p_MxphfUuzv8DNSExX2imp2F) && object.Equals(__p_IWr8dTacJjGLd6zazvEoHn, this.__p_IWr8dTacJjGLd6zazvEoHn) && object.Equals(__p_MMZhzzTICq9NkXwWNONAt3, this.__p_MMZhzzTICq9NkXwWNONAt3) && !(__loop_BrZGSXOrPDwNIsZwShKOmO != this.__loop_BrZGSXOrPDwNIsZwShKOmO) && object.Equals(__p_EtsHiFofpgAO4XeQFGrisW, this.__p_EtsHiFofpgAO4XeQFGrisW) && object.Equals(__customRegion_EtsHiFofpgAO4XeQFGrisW, this.__customRegion_EtsHiFofpgAO4XeQFGrisW))
                 {
-                    b = a;
+                    updated = result;
                 }
                 else
                 {
-                    b = new Licenses_P(this);
-                    b.__p_JbXTJ2pKl3aPQQ1tDL7rjT = __p_JbXTJ2pKl3aPQQ1tDL7rjT;
-                    b.__p_C0qpiJpDiSRN0YpuCoQ3xu = __p_C0qpiJpDiSRN0YpuCoQ3xu;
-                    b.__p_MxphfUuzv8DNSExX2imp2F = __p_MxphfUuzv8DNSExX2imp2F;
-                    b.__p_IWr8dTacJjGLd6zazvEoHn = __p_IWr8dTacJjGLd6zazvEoHn;
-                    b.__p_MMZhzzTICq9NkXwWNONAt3 = __p_MMZhzzTICq9NkXwWNONAt3;
-                    b.__loop_BrZGSXOrPDwNIsZwShKOmO = __loop_BrZGSXOrPDwNIsZwShKOmO;
-                    b.__p_EtsHiFofpgAO4XeQFGrisW = __p_EtsHiFofpgAO4XeQFGrisW;
-                    b.__customRegion_EtsHiFofpgAO4XeQFGrisW = __customRegion_EtsHiFofpgAO4XeQFGrisW;
+                    updated = new Licenses_P(this);
+                    updated.__p_JbXTJ2pKl3aPQQ1tDL7rjT = __p_JbXTJ2pKl3aPQQ1tDL7rjT;
+                    updated.__p_C0qpiJpDiSRN0YpuCoQ3xu = __p_C0qpiJpDiSRN0YpuCoQ3xu;
+                    updated.__p_MxphfUuzv8DNSExX2imp2F = __p_MxphfUuzv8DNSExX2imp2F;
+                    updated.__p_IWr8dTacJjGLd6zazvEoHn = __p_IWr8dTacJjGLd6zazvEoHn;
+                    updated.__p_MMZhzzTICq9NkXwWNONAt3 = __p_MMZhzzTICq9NkXwWNONAt3;
+                    updated.__loop_BrZGSXOrPDwNIsZwShKOmO = __loop_BrZGSXOrPDwNIsZwShKOmO;
+                    updated.__p_EtsHiFofpgAO4XeQFGrisW = __p_EtsHiFofpgAO4XeQFGrisW;
+                    updated.__customRegion_EtsHiFofpgAO4XeQFGrisW = __customRegion_EtsHiFofpgAO4XeQFGrisW;
                 }
-                a = b;
+                result = updated;
             }
             else
             {
@@ -851,7 +851,7 @@ namespace _VL_UI_About_.About.AboutPage
                 this.__p_EtsHiFofpgAO4XeQFGrisW = __p_EtsHiFofpgAO4XeQFGrisW;
                 this.__customRegion_EtsHiFofpgAO4XeQFGrisW = __customRegion_EtsHiFofpgAO4XeQFGrisW;
             }
-            return a;
+            return result;
         }
         #endregion
     }
