@@ -123,40 +123,40 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                 global::VL.AppServices.CompilationHelper.WritePin(inputs[1], ref Size_JOsLV7tqo88PdmeXa419MW);
             }
             __p_ILx1AXbuwPBLY8mSU09xAM_.Update();
-            VL.ImGui.Context Context_In_param_;
+            VL.ImGui.Context dummyContext;
             {
                 global::VL.Core.IVLPin[] outputs = __p_ILx1AXbuwPBLY8mSU09xAM_.Outputs;
-                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out Context_In_param_);
+                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out dummyContext);
             }
-            VL.ImGui.Context Context_In__1_param_ = Context_In_param_;
+            VL.ImGui.Context fontSizeInputContext = dummyContext;
             global::VL.Core.IVLNode __p_Hh2ftqlr9swNhFUmnh8Q9g_ = __p_Hh2ftqlr9swNhFUmnh8Q9g;
             {
                 global::VL.Core.IVLPin[] inputs = __p_Hh2ftqlr9swNhFUmnh8Q9g_.Inputs;
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref Context_In__1_param_);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref fontSizeInputContext);
             }
             __p_Hh2ftqlr9swNhFUmnh8Q9g_.Update();
-            VL.ImGui.Context Context_Out_param_;
+            VL.ImGui.Context fontSizeContext;
             float FontSize_param_;
             {
                 global::VL.Core.IVLPin[] outputs = __p_Hh2ftqlr9swNhFUmnh8Q9g_.Outputs;
-                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out Context_Out_param_);
+                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out fontSizeContext);
                 global::VL.AppServices.CompilationHelper.ReadPin(outputs[1], out FontSize_param_);
             }
-            VL.ImGui.Context Context_In__1_param__param_ = Context_Out_param_;
+            VL.ImGui.Context frameHeightInputContext = fontSizeContext;
             global::VL.Core.IVLNode __p_PmJpJHN4yz3PhDwMBG6zl8_ = __p_PmJpJHN4yz3PhDwMBG6zl8;
             {
                 global::VL.Core.IVLPin[] inputs = __p_PmJpJHN4yz3PhDwMBG6zl8_.Inputs;
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref Context_In__1_param__param_);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref frameHeightInputContext);
             }
             __p_PmJpJHN4yz3PhDwMBG6zl8_.Update();
-            VL.ImGui.Context Context_Out__1_param_;
+            VL.ImGui.Context frameHeightContext;
             float FrameHeight_param_;
             {
                 global::VL.Core.IVLPin[] outputs = __p_PmJpJHN4yz3PhDwMBG6zl8_.Outputs;
-                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out Context_Out__1_param_);
+                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out frameHeightContext);
                 global::VL.AppServices.CompilationHelper.ReadPin(outputs[1], out FrameHeight_param_);
             }
-            VL.ImGui.Context Context_In__1_param__param__param_ = Context_Out__1_param_;
+            VL.ImGui.Context childWindowInputContext = frameHeightContext;
             global::_CoreLibBasics_.Control.OnOpen_P __p_Qm8TJ1JcCalMxCqveU3qlM_ = __p_Qm8TJ1JcCalMxCqveU3qlM;
             bool OnOpen_Input_param_ = false;
             bool Rendered_param_;
@@ -260,7 +260,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             global::VL.ImGui.Context Context_Out_;
             bool IsVisible_param_;
             __p_AHlmZFfMKgxQDsfblDr75S_ = __p_AHlmZFfMKgxQDsfblDr75S_.Update(
-                Context_In__1_param__param__param_,
+                childWindowInputContext,
                 __customRegion_AHlmZFfMKgxQDsfblDr75S_,
                 Label_param_,
                 Size_param_,
