@@ -136,167 +136,167 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "DjCImjZCxs2OFrY7A3viRn", Name = "Measure")]
         public Row_View_C Measure_([VL.Core.Import.PinAttribute(Name = "Min Size")] Stride.Core.Mathematics.Vector2 Min_Size_In, [VL.Core.Import.PinAttribute(Name = "Max Size")] Stride.Core.Mathematics.Vector2 Max_Size_In, [VL.Core.Import.PinAttribute(Name = "Size")] out Stride.Core.Mathematics.Vector2 Size_Out)
         {
-            var dco = Model;
-            var d = Sizes;
+            var model = Model;
+            var sizes = Sizes;
             
             // Only the minimum height is passed on to fixed children; their minimum width is
             // forced to 0 so each one reports its natural width rather than being stretched.
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Min_Size_In, out var @as, out var by);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, by, out var @do);
-            _CoreLibBasics_.Primitive.Object._Operations_.NULL<Row_R>(out var @if);
-            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<Row_R>(dco, @if, out var @in, out var @is);
-            @in.Split(out var on);
-            var @or = on;
-            var @add = __p_C1B4io9vtHMLeCHCfrZFgI;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Min_Size_In, out var minWidth, out var minHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, minHeight, out var fixedChildMinSize);
+            _CoreLibBasics_.Primitive.Object._Operations_.NULL<Row_R>(out var nullRow);
+            _CoreLibBasics_.Primitive.Object._Operations_.CastAs<Row_R>(model, nullRow, out var row, out var isRow);
+            row.Split(out var rowChildren);
+            var children = rowChildren;
+            var toWidgetViews = __p_C1B4io9vtHMLeCHCfrZFgI;
             // Widgets is replaced on each measure with the views ToWidgetViews yields for the
             // model's children. Layout and Update work on this list, so Measure must run before
             // them for a changed model to show.
-            @add = @add.Update(@or, out var @and);
-            __p_C1B4io9vtHMLeCHCfrZFgI = @add;
-            Widgets = @and;
-            var dcp = @and;
+            toWidgetViews = toWidgetViews.Update(children, out var widgetViews);
+            __p_C1B4io9vtHMLeCHCfrZFgI = toWidgetViews;
+            Widgets = widgetViews;
+            var widgets = widgetViews;
             // Sizes is cleared and resized to the child count on every measure. Its entries follow
             // Widgets by index, and Layout relies on that pairing.
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Clear<Stride.Core.Mathematics.Vector2>(d, out var czq);
-            _VL_Collections_.Collections.Sequence._Operations_.Count<VL.UI.IWidgetView>(dcp, out var czr);
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetCount<Stride.Core.Mathematics.Vector2>(czq, czr, out var czs);
-            _CoreLibBasics_.Primitive.Object._Operations_.NULL<Flexible_View_C>(out var czt);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Max_Size_In, out var czu, out var czv);
-            var czw = 0f;
-            var czx = 0f;
-            var czy = 0f;
-            var czz = (int) 0;
-            var dar = dcp.AsSpan();
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Clear<Stride.Core.Mathematics.Vector2>(sizes, out var clearedSizes);
+            _VL_Collections_.Collections.Sequence._Operations_.Count<VL.UI.IWidgetView>(widgets, out var childCount);
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetCount<Stride.Core.Mathematics.Vector2>(clearedSizes, childCount, out var sizesBuilder);
+            _CoreLibBasics_.Primitive.Object._Operations_.NULL<Flexible_View_C>(out var nullFlexible);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Max_Size_In, out var maxWidth, out var maxHeight);
+            var totalFlex = 0f;
+            var usedWidth = 0f;
+            var usedHeight = 0f;
+            var nextIndex = (int) 0;
+            var firstPassWidgets = widgets.AsSpan();
             // First pass: measure only the non-flexible children, left to right. Each one may use
             // at most the width still free after the children before it, so an early wide child
             // leaves less room for later ones. Flexible children are skipped here and only add
             // their flex to the running total.
-            for (int daw = 0; daw < dar.Length; ++daw)
+            for (int i = 0; i < firstPassWidgets.Length; ++i)
             {
-                var dax = dar[daw];
-                var day = czz;
-                _CoreLibBasics_.Primitive.Object._Operations_.CastAs<Flexible_View_C>(dax, czt, out var daz, out var dba);
-                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dba, out var dbb);
-                var dbc = czx;
-                var dbd = czy;
-                var dbe = dax;
-                var dbf = czx;
+                var widget = firstPassWidgets[i];
+                var childIndex = nextIndex;
+                _CoreLibBasics_.Primitive.Object._Operations_.CastAs<Flexible_View_C>(widget, nullFlexible, out var flexible, out var isFlexible);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isFlexible, out var isFixed);
+                var widthBefore = usedWidth;
+                var heightBefore = usedHeight;
+                var widgetToMeasure = widget;
+                var widthTaken = usedWidth;
                 // Free width is the max width minus the width used so far, clamped at 0. With max
                 // width 300 and 320 already used, the next child gets 0 instead of -20.
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(czu, dbf, out var dbg);
-                var dbh = 0f;
-                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(dbg, dbh, out var dbi);
-                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dbi, czv, out var dbj);
-                float dbk;
-                float dbl;
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(maxWidth, widthTaken, out var freeWidthUnclamped);
+                var noWidth = 0f;
+                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(freeWidthUnclamped, noWidth, out var freeWidth);
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(freeWidth, maxHeight, out var fixedChildMaxSize);
+                float widthAfter;
+                float heightAfter;
                 // Only measured children write their size into Sizes at their own index. Flexible
                 // children's slots are filled in the second pass, so every index lines up with
                 // Widgets for Layout.
-                if (dbb)
+                if (isFixed)
                 {
-                    dbe.Measure(@do, dbj, out var dbo);
-                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(dbo, out var dbp, out var dbq);
+                    widgetToMeasure.Measure(fixedChildMinSize, fixedChildMaxSize, out var childSize);
+                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(childSize, out var childWidth, out var childHeight);
                     // Widths add up along the row, while the row height is the tallest child seen
                     // so far.
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(dbc, dbp, out dbk);
-                    _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(dbd, dbq, out dbl);
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetItem<Stride.Core.Mathematics.Vector2>(czs, day, dbo, out var dbt);
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(widthBefore, childWidth, out widthAfter);
+                    _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(heightBefore, childHeight, out heightAfter);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetItem<Stride.Core.Mathematics.Vector2>(sizesBuilder, childIndex, childSize, out var updatedSizes);
                 }
                 else
                 {
-                    dbk = dbc;
-                    dbl = dbd;
+                    widthAfter = widthBefore;
+                    heightAfter = heightBefore;
                 }
-                var dbm = czw;
-                float dbn;
+                var flexBefore = totalFlex;
+                float flexAfter;
                 // Total flex is the sum of every flexible child's flex. The second pass shares the
                 // free width by it. With flexes 1 and 2 the total is 3.
-                if (dba)
+                if (isFlexible)
                 {
-                    daz.GetFlex(out var dbu);
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(dbu, dbm, out dbn);
+                    flexible.GetFlex(out var flex);
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(flex, flexBefore, out flexAfter);
                     Flexible_View_C.CreateDefault();
                 }
                 else
                 {
-                    dbn = dbm;
+                    flexAfter = flexBefore;
                 }
-                czw = dbn;
-                czx = dbk;
-                czy = dbl;
-                czz = day + 1;
+                totalFlex = flexAfter;
+                usedWidth = widthAfter;
+                usedHeight = heightAfter;
+                nextIndex = childIndex + 1;
             }
-            var daa0 = czw;
-            var dab0 = czx;
-            var dac0 = czy;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Min_Size_In, out var dad0, out var dae0);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Max_Size_In, out var daf0, out var dag0);
-            _CoreLibBasics_.Primitive.Object._Operations_.NULL<Flexible_View_C>(out var dah0);
-            var dai0 = czx;
+            var flexTotal = totalFlex;
+            var fixedWidth = usedWidth;
+            var fixedHeight = usedHeight;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Min_Size_In, out var rowMinWidth, out var rowMinHeight);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Max_Size_In, out var rowMaxWidth, out var rowMaxHeight);
+            _CoreLibBasics_.Primitive.Object._Operations_.NULL<Flexible_View_C>(out var noFlexible);
+            var widthOfFixedChildren = usedWidth;
             // The width left for flexible children is computed once, after all fixed children.
             // Every flexible child is given the same total flex and free width, so
             // ComputeFlexibleSize works out its own share rather than what earlier flexible
             // children took. For example, max width 300 and fixed widths 80 + 70 leave 150 to
             // share.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(czu, dai0, out var daj0);
-            var dak0 = 0f;
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(daj0, dak0, out var dal0);
-            var dam0 = dab0;
-            var dan0 = dac0;
-            var dao0 = (int) 0;
-            var dar0 = @and.AsSpan();
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(maxWidth, widthOfFixedChildren, out var sharedWidthUnclamped);
+            var noSharedWidth = 0f;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(sharedWidthUnclamped, noSharedWidth, out var sharedWidth);
+            var totalWidth = fixedWidth;
+            var totalHeight = fixedHeight;
+            var secondPassNextIndex = (int) 0;
+            var secondPassWidgets = widgetViews.AsSpan();
             // Second pass: measure only the flexible children, within the min and max width from
             // ComputeFlexibleSize and the row's min and max height. Their widths and heights are
             // added to the totals from the first pass.
-            for (int daw = 0; daw < dar0.Length; ++daw)
+            for (int i = 0; i < secondPassWidgets.Length; ++i)
             {
-                var dcq = dar0[daw];
-                var dbw = dao0;
-                _CoreLibBasics_.Primitive.Object._Operations_.CastAs<Flexible_View_C>(dcq, dah0, out var dbx, out var dby);
-                var dbz = dam0;
-                var dca = dan0;
-                var dcb = dcq;
-                float dcc;
-                float dcd;
-                if (dby)
+                var widget = secondPassWidgets[i];
+                var childIndex = secondPassNextIndex;
+                _CoreLibBasics_.Primitive.Object._Operations_.CastAs<Flexible_View_C>(widget, noFlexible, out var flexible, out var isFlexible);
+                var widthBefore = totalWidth;
+                var heightBefore = totalHeight;
+                var widgetToMeasure = widget;
+                float widthAfter;
+                float heightAfter;
+                if (isFlexible)
                 {
-                    dbx.ComputeFlexibleSize(daa0, dal0, out var dce, out var dcf);
-                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dce, dae0, out var dcg);
-                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dcf, dag0, out var dch);
-                    dcb.Measure(dcg, dch, out var dci);
-                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(dci, out var dcj, out var dck);
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(dbz, dcj, out dcc);
-                    _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(dca, dck, out dcd);
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetItem<Stride.Core.Mathematics.Vector2>(czs, dbw, dci, out var dcn);
+                    flexible.ComputeFlexibleSize(flexTotal, sharedWidth, out var flexMinWidth, out var flexMaxWidth);
+                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(flexMinWidth, rowMinHeight, out var flexMinSize);
+                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(flexMaxWidth, rowMaxHeight, out var flexMaxSize);
+                    widgetToMeasure.Measure(flexMinSize, flexMaxSize, out var childSize);
+                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(childSize, out var childWidth, out var childHeight);
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(widthBefore, childWidth, out widthAfter);
+                    _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(heightBefore, childHeight, out heightAfter);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.SetItem<Stride.Core.Mathematics.Vector2>(sizesBuilder, childIndex, childSize, out var updatedSizes);
                 }
                 else
                 {
-                    dcc = dbz;
-                    dcd = dca;
+                    widthAfter = widthBefore;
+                    heightAfter = heightBefore;
                 }
-                dam0 = dcc;
-                dan0 = dcd;
-                dao0 = dbw + 1;
+                totalWidth = widthAfter;
+                totalHeight = heightAfter;
+                secondPassNextIndex = childIndex + 1;
             }
-            var dao1 = dam0;
-            var dap0 = dan0;
+            var finalWidth = totalWidth;
+            var finalHeight = totalHeight;
             // The row reports its summed width and tallest height. With no children both stay 0,
             // so an empty row measures as (0, 0).
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dao1, dap0, out var daq0);
-            var dar1 = daq0;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(finalWidth, finalHeight, out var joinedSize);
+            var rowSize = joinedSize;
             // Min_Size holds the summed width of all children, both fixed and flexible, not a
             // minimum of any kind.
-            Min_Size = dam0;
-            var dcs = dam0;
+            Min_Size = totalWidth;
+            var measuredWidth = totalWidth;
             // Overflow is reported only when the summed width exceeds the max width by more than
             // 0.0001. This keeps float rounding from flagging a row that fits exactly. A row of
             // 200.00005 in a max width of 200 does not overflow.
-            var das = 0.0001f;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(czu, das, out var dat);
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(dcs, dat, out var dau);
-            Overflow = dau;
-            Total_Flex = czw;
-            Size_Out = dar1;
+            var overflowTolerance = 0.0001f;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(maxWidth, overflowTolerance, out var overflowLimit);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(measuredWidth, overflowLimit, out var overflows);
+            Overflow = overflows;
+            Total_Flex = totalFlex;
+            Size_Out = rowSize;
             return this;
         }
         
