@@ -306,37 +306,37 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "TvZ17oRCRwcL7e2PflJTQR", Name = "Update")]
         public Row_View_C Update_([VL.Core.Import.PinAttribute(Name = "Layer")] out VL.Skia.ILayer Layer_Out)
         {
-            var d = Widgets;
+            var widgets = Widgets;
             // The builder starts from the spread kept from the last update, with 16 as its
             // capacity.
-            var @as = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__cp_EjDzBQB0PYTN5qMFT92C5V, 16);
-            VL.Lib.Collections.Spread<VL.Skia.ILayer> by;
+            var layersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__cp_EjDzBQB0PYTN5qMFT92C5V, 16);
+            VL.Lib.Collections.Spread<VL.Skia.ILayer> layers;
             try
             {
-                var @do = (int) 0;
-                var @if = d.AsSpan();
+                var index = (int) 0;
+                var widgetsSpan = widgets.AsSpan();
                 // Layers are gathered in child order, so the group below receives them in that
                 // same left-to-right order.
-                for (int czq = 0; czq < @if.Length; ++czq)
+                for (int i = 0; i < widgetsSpan.Length; ++i)
                 {
-                    @if[czq].Update(out var czr);
-                    @as.Add(czr);
-                    @do = @do + 1;
+                    widgetsSpan[i].Update(out var layer);
+                    layersBuilder.Add(layer);
+                    index = index + 1;
                 }
             }
             finally
             {
-                by = @as.Commit();
-                __cp_EjDzBQB0PYTN5qMFT92C5V = by;
+                layers = layersBuilder.Commit();
+                __cp_EjDzBQB0PYTN5qMFT92C5V = layers;
             }
-            var @in = by;
-            var @is = __p_O1GPa2VnT4VMFXge80ZUrX;
-            var on = false;
-            var @or = true;
-            @is = @is.Update(@in, on, @or, out var add);
-            __p_O1GPa2VnT4VMFXge80ZUrX = @is;
-            var @and = add;
-            Layer_Out = @and;
+            var childLayers = layers;
+            var group = __p_O1GPa2VnT4VMFXge80ZUrX;
+            var foldTransforms = false;
+            var resampleGroup = true;
+            group = group.Update(childLayers, foldTransforms, resampleGroup, out var groupLayer);
+            __p_O1GPa2VnT4VMFXge80ZUrX = group;
+            var rowLayer = groupLayer;
+            Layer_Out = rowLayer;
             return this;
         }
         
@@ -346,53 +346,53 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "TV4U5uIC7BoOilzbGG5suk", Name = "Layout")]
         public Row_View_C Layout_([VL.Core.Import.PinAttribute(Name = "Bounds")] Stride.Core.Mathematics.RectangleF Bounds_In)
         {
-            var dac = Widgets;
-            var d = Sizes;
+            var widgets = Widgets;
+            var sizes = Sizes;
             
-            _CoreLibBasics_._2D.Rectangle._Operations_.Top(Bounds_In, out var @as);
-            _CoreLibBasics_._2D.Rectangle._Operations_.Left(Bounds_In, out var by);
-            _CoreLibBasics_._2D.Rectangle._Operations_.Height(Bounds_In, out var @do);
-            _CoreLibBasics_._2D.Rectangle._Operations_.Right(Bounds_In, out var @if);
-            var @in = by;
-            var @is = (dac.AsSpan()).GetEnumerator();
-            var @on = d.GetEnumerator();
-            var @or = (int) 0;
+            _CoreLibBasics_._2D.Rectangle._Operations_.Top(Bounds_In, out var top);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Left(Bounds_In, out var left);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Height(Bounds_In, out var height);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Right(Bounds_In, out var right);
+            var nextLeft = left;
+            var widgetEnumerator = (widgets.AsSpan()).GetEnumerator();
+            var sizeEnumerator = sizes.GetEnumerator();
+            var index = (int) 0;
             // Children are paired with their measured sizes by index. The walk ends at whichever
             // list runs out first, so children without a size are never laid out.
-            while (@is.MoveNext() && @on.MoveNext())
+            while (widgetEnumerator.MoveNext() && sizeEnumerator.MoveNext())
             {
-                var dad = @is.Current;
-                var dae = @on.Current;
-                var @and = @in;
-                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(dae, out var czq, out var czr);
+                var widget = widgetEnumerator.Current;
+                var size = sizeEnumerator.Current;
+                var childLeft = nextLeft;
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(size, out var childWidth, out var childHeight);
                 // Each child starts where the previous one ended and is as wide as it measured,
                 // whatever the bounds width.
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(@and, czq, out var czs);
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(childLeft, childWidth, out var childRight);
                 // The 0.001 tolerance lets a child whose right edge lands on the bounds' right
                 // edge through rounding still count as fitting.
-                var czt = 0.001f;
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(czs, czt, out var czu);
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(czu, @if, out var czv);
-                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(czv, out var czw);
-                var czx = czw;
-                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(@in, @as, out var czy);
+                var fitTolerance = 0.001f;
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(childRight, fitTolerance, out var toleratedRight);
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(toleratedRight, right, out var crossesRight);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(crossesRight, out var fits);
+                var fitsInBounds = fits;
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(nextLeft, top, out var childTopLeft);
                 // Every child gets the full bounds height and the bounds' top, so children of
                 // different measured heights share one row box.
-                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(czq, @do, out var czz);
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(childWidth, height, out var childSize);
                 // All rows share this static anchor, so every child rectangle is built from its
                 // top-left corner the same way.
-                var daa = __v_CUoi0GmR5R1MIlYZZE2IsH;
-                _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(czy, czz, daa, out var dab);
+                var anchor = __v_CUoi0GmR5R1MIlYZZE2IsH;
+                _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(childTopLeft, childSize, anchor, out var childBounds);
                 // A child that crosses the right edge is still laid out at its full measured width
                 // before the loop stops. Children after it are not laid out on this call.
-                dad.Layout(dab);
-                var daf = czv;
-                @in = czs;
-                if (daf)
+                widget.Layout(childBounds);
+                var stop = crossesRight;
+                nextLeft = childRight;
+                if (stop)
                 {
                     break;
                 }
-                @or = @or + 1;
+                index = index + 1;
             }
             return this;
         }
