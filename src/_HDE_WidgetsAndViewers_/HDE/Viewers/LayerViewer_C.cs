@@ -134,102 +134,103 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public LayerViewer_C Update_([VL.Core.Import.PinAttribute(Name = "Value")] VL.Skia.ILayer Value_In, [VL.Core.Import.PinAttribute(Name = "Context")] VL.UI.ViewerContext Context_In, [VL.Core.Import.PinAttribute(Name = "Widget")] out VL.UI.IWidget Widget_Out)
         {
-            var nc_24 = __GetContext__();
+            var context = __GetContext__();
             var size = __slot_ELMVhp8nvFoMXSOz5etz73;
-            var Input_1 = Value_In;
-            var Input_2 = Value_In;
-            // Only the first paint of the tooltip style is used here; the background, border,
-            // corner and transform outputs are left unused.
-            this.__p_PfPEOSBGrKLPVA6bPWLAl3 = this.__p_PfPEOSBGrKLPVA6bPWLAl3.Update(out var Input_9, out var Background_20, out var Border_Color_21, out var Border_Width_22, out var Corner_Radius_23, out var Transform_26, out var Transform_27, out var Transform_28, out var Transform_29);
-            Input_9.Color_(out var paintColor);
+            var layerForBounds = Value_In;
+            var layerToDraw = Value_In;
+            // Only the Background paint of the tooltip style is used here; the hint, warning,
+            // error and runtime error colours, the three font paints and the spacer paint are left
+            // unused.
+            this.__p_PfPEOSBGrKLPVA6bPWLAl3 = this.__p_PfPEOSBGrKLPVA6bPWLAl3.Update(out var backgroundPaint, out var hintColor, out var warningColor, out var errorColor, out var runtimeErrorColor, out var font1Paint, out var font2Paint, out var font3Paint, out var spacerPaint);
+            backgroundPaint.Color_(out var backgroundColor);
             // The paint colour is kept at 80% opacity, so the preview background lets a little of
             // the tooltip show through.
             var alpha = 0.8f;
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(paintColor, alpha, out var Color_10);
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(backgroundColor, alpha, out var previewColor);
             var scale = 1f;
             // The widget gets the fixed preview size, the tooltip paint colour at 80% alpha, a
             // factory that builds the per-widget state, and an update callback that returns the
             // new state with the layer to draw.
-            this.__p_Ke6628V7qVMLrFeuYO4NNX = this.__p_Ke6628V7qVMLrFeuYO4NNX.Update(size, Color_10, () =>
+            this.__p_Ke6628V7qVMLrFeuYO4NNX = this.__p_Ke6628V7qVMLrFeuYO4NNX.Update(size, previewColor, () =>
                     {
                         // The factory builds one set of nodes per widget; each node gets its own
                         // sub-context so their identities stay apart.
                         using (var appHost = __GetAppHost__().MakeCurrentIfNone())
                         {
-                            var s_27 = new __OfmCFXdsdQgLkKAIUUSCYV();
-                            var s_28 = s_27.__p_VZ1ZLzLWGNqLhyrulZwrYX;
-                            _VL_Skia_.Graphics.Skia.InViewport._Operations_.Create(nc_24.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "VZ2YAxCLOUrSznzyzYlqMS"), out s_28);
-                            s_27.__p_VZ1ZLzLWGNqLhyrulZwrYX = s_28;
-                            var s_29 = s_27.__p_D8f92l4jRNUM1unr3Xygp1;
-                            s_29 = _VL_Skia_.Graphics.Skia.Transform.Transform_P.Create(nc_24.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "D8h40y4oONRZ1yvb2Fnjj4"));
-                            s_27.__p_D8f92l4jRNUM1unr3Xygp1 = s_29;
-                            var s_30 = s_27.__p_MoGFAEdot57QZRdy0YS43X;
+                            var newState = new __OfmCFXdsdQgLkKAIUUSCYV();
+                            var inViewport = newState.__p_VZ1ZLzLWGNqLhyrulZwrYX;
+                            _VL_Skia_.Graphics.Skia.InViewport._Operations_.Create(context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "VZ2YAxCLOUrSznzyzYlqMS"), out inViewport);
+                            newState.__p_VZ1ZLzLWGNqLhyrulZwrYX = inViewport;
+                            var transform = newState.__p_D8f92l4jRNUM1unr3Xygp1;
+                            transform = _VL_Skia_.Graphics.Skia.Transform.Transform_P.Create(context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "D8h40y4oONRZ1yvb2Fnjj4"));
+                            newState.__p_D8f92l4jRNUM1unr3Xygp1 = transform;
+                            var centerDamper = newState.__p_MoGFAEdot57QZRdy0YS43X;
                             // Both dampers run on their own default clocks, which are created here
                             // and not taken from the host.
-                            s_30 = _VL_Animation_.Animation.Damper_Generic_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(nc_24.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "MoMOVBgzi50DKKar7NF74Y"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
-                            s_27.__p_MoGFAEdot57QZRdy0YS43X = s_30;
-                            var s_31 = s_27.__p_Td3k7xaOzXbLYpNeDmLN6J;
-                            s_31 = _VL_Animation_.Animation.Damper_Generic_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(nc_24.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Td9v1zhYwWiVCpJnDkMK9L"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
-                            s_27.__p_Td3k7xaOzXbLYpNeDmLN6J = s_31;
-                            var s_32 = s_27.__p_QS8HGNjxwawPMYR2cqhOAF;
-                            s_32 = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Join_Cached_P.Create(nc_24.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QS8HGNjxwawPMYR2cqhOAF"));
-                            s_27.__p_QS8HGNjxwawPMYR2cqhOAF = s_32;
-                            return s_27;
+                            centerDamper = _VL_Animation_.Animation.Damper_Generic_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "MoMOVBgzi50DKKar7NF74Y"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
+                            newState.__p_MoGFAEdot57QZRdy0YS43X = centerDamper;
+                            var sizeDamper = newState.__p_Td3k7xaOzXbLYpNeDmLN6J;
+                            sizeDamper = _VL_Animation_.Animation.Damper_Generic_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Td9v1zhYwWiVCpJnDkMK9L"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
+                            newState.__p_Td3k7xaOzXbLYpNeDmLN6J = sizeDamper;
+                            var rectangle = newState.__p_QS8HGNjxwawPMYR2cqhOAF;
+                            rectangle = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Join_Cached_P.Create(context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QS8HGNjxwawPMYR2cqhOAF"));
+                            newState.__p_QS8HGNjxwawPMYR2cqhOAF = rectangle;
+                            return newState;
                         }
                     }
-                    , (s_26, Input_1_In_27) =>
+                    , (stateObject, widgetBounds) =>
                     {
                         using (var appHost = __GetAppHost__().MakeCurrentIfNone())
                         {
                             // The state object comes in as an untyped object and is restored to
                             // its concrete type before its fields are used.
-                            var state = VL.AppServices.CompilationHelper.Restore<__OfmCFXdsdQgLkKAIUUSCYV>(s_26, nc_24);
+                            var state = VL.AppServices.CompilationHelper.Restore<__OfmCFXdsdQgLkKAIUUSCYV>(stateObject, context);
                             var filterTime = __slot_BPqpPwupiQPOpBp5HCLgJ4;
-                            _VL_Skia_._2D._Operations_.ToSKRect_Rectangle(Input_1_In_27, out var Output_19);
+                            _VL_Skia_._2D._Operations_.ToSKRect_Rectangle(widgetBounds, out var viewportRect);
                             // Bounds are read from the layer passed into Update, not from the
                             // rectangle the widget hands to this callback; the callback's
                             // rectangle is only used as the viewport area.
-                            var bounds = Input_1.Bounds;
+                            var bounds = layerForBounds.Bounds;
                             var defaultBounds = __v_CzW6LwlzwdQLMPVk0LBDoX;
                             // A layer without bounds falls back to the default rectangle, so every
                             // step below always gets a value and never a null.
-                            _CoreLibBasics_.Primitive.Nullable._Operations_.GetValueOrDefault<Stride.Core.Mathematics.RectangleF>(bounds, defaultBounds, out var Input_19, out var Value_19);
+                            _CoreLibBasics_.Primitive.Nullable._Operations_.GetValueOrDefault<Stride.Core.Mathematics.RectangleF>(bounds, defaultBounds, out var nullableBounds, out var layerBounds);
                             // Scale the layer's bounds by 5% about their centre so the content
                             // does not touch the preview's edges, e.g. a 100 x 50 rectangle
                             // becomes 105 x 52.5.
                             var margin = 1.05f;
-                            _CoreLibBasics_._2D.Rectangle._Operations_.Scale_Uniform(Value_19, margin, out var Output_20);
+                            _CoreLibBasics_._2D.Rectangle._Operations_.Scale_Uniform(layerBounds, margin, out var paddedBounds);
                             var referenceSize = __v_J5pE3wpe3UxNGMxEMq8qFJ;
                             var sizeMode = __v_VPaBSckeMiTQSCCUgB6psC;
                             var aspectAnchor = __v_ACwuXKaiJ6JLzj08KRiyQf;
                             // Widen the padded rectangle to a 1:1 aspect, keeping it centred and
                             // growing the short side ("FitOut"), so a non-square layer is never
                             // stretched; a 105 x 52.5 rectangle becomes 105 x 105.
-                            _CoreLibBasics_._2D.Rectangle._Operations_.FixAspectRatio(Output_20, referenceSize, sizeMode, aspectAnchor, out var Output_22);
-                            _CoreLibBasics_._2D.Rectangle._Operations_.ToQuadTransformation(Output_22, out var Output_21);
+                            _CoreLibBasics_._2D.Rectangle._Operations_.FixAspectRatio(paddedBounds, referenceSize, sizeMode, aspectAnchor, out var squaredBounds);
+                            _CoreLibBasics_._2D.Rectangle._Operations_.ToQuadTransformation(squaredBounds, out var quadTransform);
                             // The quad transformation maps a unit quad onto the fitted rectangle;
                             // inverting it maps the rectangle back onto the unit quad, so the
                             // layer's content is brought into a normalized frame.
-                            _CoreLibBasics_._3D.Matrix._Operations_.Invert(Output_21, out var Output_23);
+                            _CoreLibBasics_._3D.Matrix._Operations_.Invert(quadTransform, out var inverseQuadTransform);
                             var identity = __v_D0ds5yOBc1rLMATKacBrLT;
                             var scaling = __v_BtFYUSdLuFoP27YcHMVYCH;
-                            _CoreLibBasics_._2D.Transform._Operations_.Scale(identity, scaling, out var Output_24);
+                            _CoreLibBasics_._2D.Transform._Operations_.Scale(identity, scaling, out var doublingScale);
                             // The inverse is multiplied by a uniform scale of 2, so the unit-sized
                             // frame is stretched to span the normalized space from -1 to 1 that
                             // the viewport below draws in.
-                            _CoreLibBasics_._3D.Matrix._Operations_.OperatorMultiply(Output_23, Output_24, out var Output_25);
+                            _CoreLibBasics_._3D.Matrix._Operations_.OperatorMultiply(inverseQuadTransform, doublingScale, out var toNormalizedSpace);
                             var transform = state.__p_D8f92l4jRNUM1unr3Xygp1;
-                            transform = transform.Update(Input_2, Output_25, out var Output_26);
+                            transform = transform.Update(layerToDraw, toNormalizedSpace, out var transformedLayer);
                             var inViewport = state.__p_VZ1ZLzLWGNqLhyrulZwrYX;
                             var space = VL.Skia.CommonSpace.Normalized;
                             // The transformed layer is drawn in Normalized space inside the
                             // rectangle handed in by the widget, so the preview follows the
                             // widget's size and not the layer's own units.
-                            _VL_Skia_.Graphics.Skia.InViewport._Operations_.Update(inViewport, Output_26, Output_19, space, out inViewport, out var Output_27);
+                            _VL_Skia_.Graphics.Skia.InViewport._Operations_.Update(inViewport, transformedLayer, viewportRect, space, out inViewport, out var viewportLayer);
                             // The frame is animated from the unpadded bounds, so it outlines the
                             // content itself while the view is fitted to the padded, squared
                             // rectangle.
-                            _CoreLibBasics_._2D.Rectangle._Operations_.Center(Value_19, out var Output_28);
+                            _CoreLibBasics_._2D.Rectangle._Operations_.Center(layerBounds, out var boundsCenter);
                             var centerDamper = state.__p_MoGFAEdot57QZRdy0YS43X;
                             var centerCyclic = false;
                             var centerJump = false;
@@ -237,8 +238,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             // Cyclic, jump and reset are all off, so the centre always glides
                             // towards the new value over the filter time and never snaps, even
                             // when the hovered layer changes.
-                            centerDamper = centerDamper.Update<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(Output_28, filterTime, centerCyclic, centerJump, centerReset, out var Center_30, out var CenterVelocity_30, out var CenterAcceleration_30, out var CenterFunction_30, out var CenterInProgress_30);
-                            _CoreLibBasics_._2D.Rectangle._Operations_.Size(Value_19, out var Output_29);
+                            centerDamper = centerDamper.Update<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(boundsCenter, filterTime, centerCyclic, centerJump, centerReset, out var dampedCenter, out var CenterVelocity_30, out var CenterAcceleration_30, out var CenterFunction_30, out var CenterInProgress_30);
+                            _CoreLibBasics_._2D.Rectangle._Operations_.Size(layerBounds, out var boundsSize);
                             var sizeDamper = state.__p_Td3k7xaOzXbLYpNeDmLN6J;
                             var sizeCyclic = false;
                             var sizeJump = false;
@@ -246,14 +247,14 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             // Size is damped separately from the centre with the same filter time,
                             // so a frame that grows and moves reaches its target at the same pace
                             // on both.
-                            sizeDamper = sizeDamper.Update<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(Output_29, filterTime, sizeCyclic, sizeJump, sizeReset, out var Size_31, out var SizeVelocity_31, out var SizeAcceleration_31, out var SizeFunction_31, out var SizeInProgress_31);
+                            sizeDamper = sizeDamper.Update<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(boundsSize, filterTime, sizeCyclic, sizeJump, sizeReset, out var dampedSize, out var SizeVelocity_31, out var SizeAcceleration_31, out var SizeFunction_31, out var SizeInProgress_31);
                             var rectangle = state.__p_QS8HGNjxwawPMYR2cqhOAF;
                             var rectangleAnchor = __v_CTISWiOmXg6N9DvuedzzI6;
                             var rect = default(Stride.Core.Mathematics.RectangleF);
                             // The damped centre and size are turned into a rectangle anchored at
                             // its centre, matching how the centre was taken from the bounds.
-                            rectangle = rectangle.Update(Center_30, Size_31, rectangleAnchor, ref rect);
-                            var layer = Output_27;
+                            rectangle = rectangle.Update(dampedCenter, dampedSize, rectangleAnchor, ref rect);
+                            var layer = viewportLayer;
                             // The state is written back after all the nodes have been updated, so
                             // a node that returns a new instance is not lost.
                             state.__p_D8f92l4jRNUM1unr3Xygp1 = transform;
@@ -268,8 +269,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             return System.Tuple.Create<object, VL.Skia.ILayer>((object)state, layer);
                         }
                     }
-                    , scale, out var Widget_11);
-            Widget_Out = Widget_11;
+                    , scale, out var widget);
+            Widget_Out = widget;
             return this;
         }
 
@@ -277,13 +278,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         public LayerViewer_C __Create__([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = VL.Model.PinVisibility.OnlyInspector)] VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_25 = Node_Context;
-            var s_26 = this.__p_Ke6628V7qVMLrFeuYO4NNX;
-            s_26 = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.LayerWidget_Stateful_R<object>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(nc_25.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Ke2952O3tYUNhOorZJ2VSB"));
-            this.__p_Ke6628V7qVMLrFeuYO4NNX = s_26;
-            var s_27 = this.__p_PfPEOSBGrKLPVA6bPWLAl3;
-            s_27 = _HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.Create(nc_25.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "PfIYPMLOmLCBCB8qYENTb4"));
-            this.__p_PfPEOSBGrKLPVA6bPWLAl3 = s_27;
+            var context = Node_Context;
+            var layerWidget = this.__p_Ke6628V7qVMLrFeuYO4NNX;
+            layerWidget = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.LayerWidget_Stateful_R<object>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Ke2952O3tYUNhOorZJ2VSB"));
+            this.__p_Ke6628V7qVMLrFeuYO4NNX = layerWidget;
+            var tooltipPaints = this.__p_PfPEOSBGrKLPVA6bPWLAl3;
+            tooltipPaints = _HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.Create(context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "PfIYPMLOmLCBCB8qYENTb4"));
+            this.__p_PfPEOSBGrKLPVA6bPWLAl3 = tooltipPaints;
             return this;
         }
 
