@@ -110,8 +110,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         [return: global::VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
         public global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Int4Widget_P Update([global::VL.Core.Import.PinAttribute(Name = "Horizontal")] bool Horizontal_In, [global::VL.Core.Import.PinAttribute(Name = "Value")] global::Stride.Core.Mathematics.Int4 Value_In, [global::VL.Core.Import.PinAttribute(Name = "Paint")] global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Paint_In, [global::VL.Core.Import.PinAttribute(Name = "Output")] out global::VL.UI.IWidget Output_Out)
         {
-            // Fixed lower bound for the shared digit count, so small values keep the same cell
-            // width from frame to frame instead of jumping as the digit count changes.
+            // Fixed lower bound for the shared digit count, so small values keep the same padded
+            // text width from frame to frame instead of jumping as the digit count changes.
             var minDigits = __slot_IPk1jWwwDyhNgChcWyRQg8;
             var minDigitsNote = __slot_H26PZ8NHtPeQUcpi3rastc;
             var horizontal = Horizontal_In;
@@ -121,10 +121,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(y, out var yText);
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(yText, out var yDigits);
             global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(xDigits, yDigits, out var maxDigits);
-            // The cell width is set by the larger of the x and y digit counts, but never below the
-            // fixed minimum of five. For example, x = 7 and y = 12 give counts of 1 and 2, so the
-            // value 5 is used. A y with 7 digits raises it to 7. The digit counts of z and w do
-            // not enter this value.
+            // The digit count every value is padded to is the larger of the x and y digit counts,
+            // but never below the fixed minimum of five; the cells themselves keep their fixed
+            // width. For example, x = 7 and y = 12 give counts of 1 and 2, so the value 5 is used.
+            // A y with 7 digits raises it to 7. The digit counts of z and w do not enter this
+            // value.
             global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(maxDigits, minDigits, out var digits);
             // Each component is formatted against the shared digit count rather than its own, so
             // all four cells share one layout and their digits line up.
