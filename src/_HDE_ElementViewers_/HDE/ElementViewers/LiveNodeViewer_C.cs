@@ -136,8 +136,9 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       System.Boolean on;
       _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(c.IsUnused, out on);
       System.Boolean or;
-      // The result is true only when the node is not unused and the value is an application. Line
-      // 257 turns it into an index (false → 0, true → 1) for the switch at line 268.
+      // The result is true only when the node is not unused and the value is an application. It is
+      // turned into an index further down (false → 0, true → 1) for the Switch that picks between
+      // the constant true and the called flag of the timings.
       _CoreLibBasics_.Primitive.Boolean._Operations_.AND(on, isApplication, out or);
       var add = Context_In;
       _HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C and = __p_QZ5TLrHbhmQQU8YfmpsQSP;
@@ -160,7 +161,8 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       var czw = __v_PUAbG2IIlA7Oi02lO0flpq;
       System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>> czx;
       // Picks the source for the timing widgets according to the show-timings setting. It is
-      // either the node's own TimingStream or the static default observable from line 596. When
+      // either the node's own TimingStream or the static default observable
+      // __v_PUAbG2IIlA7Oi02lO0flpq. When
       // the default is chosen, the ForEach below is fed the default observable in place of the
       // node's timings.
       _CoreLibBasics_.Control._Operations_.Switch_Boolean<System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>>>(czt, czw, czv, out czx);
@@ -168,8 +170,8 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       var czz = false;
       // This body runs once per timing emission, not once per Update. It restores its own state
       // object from the opaque state s_33, updates both timing widgets, and returns the new state
-      // together with a (widget, called) pair. The state fields are written back at lines 182-186
-      // only after all the work is done, and the state object is returned with them, so the
+      // together with a (widget, called) pair. The state fields are written back at the end of the
+      // body, only after all the work is done, and the state object is returned with them, so the
       // ForEach carries them into the next emission.
       var daa = new System.Func<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<System.Object, System.Tuple<VL.UI.IWidget, bool>>>((System.Object s_33, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData> Timings_In_34) =>
       {
@@ -195,8 +197,8 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
           var ddm = __v_MB6gj1tr9HILVdSTQqCVfL;
           ddl = ddl.Update(ddm);
           var ddn = ddl;
-          // The spread is built from the spacer widget followed by the chosen timings widget. Line
-          // 172 wraps it, and the result becomes the column content. Order matters: the spacer
+          // The spread is built from the spacer widget followed by the chosen timings widget. Cons
+          // wraps it, and the result becomes the column content. Order matters: the spacer
           // comes above the timings.
           VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> ddo = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(ddy.__pin_group_Input_In_JJzdSl9jqCJLpY8RGciLJz, 2);
           ddo.Add(ddn);
@@ -251,8 +253,9 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>> ddb = czx;
       bool ddc = czz;
       System.IObservable<System.Tuple<VL.UI.IWidget, System.Boolean>> dac;
-      // The ForEach is stepped here with the chosen timing observable. The false argument matches
-      // the constant at line 147. The output observable dac feeds the HoldLatest at line 225.
+      // The ForEach is stepped here with the chosen timing observable. The false argument is the
+      // constant czz set where the ForEach is read from its field. The output observable dac feeds
+      // the HoldLatest update below.
       _VL_Reactive_.Reactive.ForEach._Operations_.Update_H(dda, ddb, ddc, dab, daa, out czy, out dac);
       __p_RmqdD3vkSDUNcOwD9k6cc8 = czy;
       var dad = __p_BTxZJjKtxMJOg3nvGHlgT9;
@@ -268,12 +271,12 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       __p_Rz9kYK5e2VAOGQbVfFPY9M = dag;
       VL.Lib.Reactive.HoldLatest<System.Tuple<VL.UI.IWidget, System.Boolean>> daj = __p_HKtFgMrJwErOz0bbiTBdS4;
       // HoldLatest keeps the last (widget, called) pair, so a widget is available on frames with
-      // no emission. Until the first emission it returns the initial pair built in __Create__ from
-      // line 373: the empty widget and false.
+      // no emission. Until the first emission it returns the initial pair built in __Create__: the
+      // empty widget and false.
       _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(daj, dac, dah, out daj);
       __p_HKtFgMrJwErOz0bbiTBdS4 = daj;
-      // This reads the held pair synchronously for the current frame. The pair is split at line
-      // 260 into the widget and the called flag.
+      // This reads the held pair synchronously for the current frame. The pair is split further
+      // down (Tuple_Split) into the widget and the called flag.
       _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(daj, out daj, out var dak, out var dal);
       __p_HKtFgMrJwErOz0bbiTBdS4 = daj;
       var dam = __p_NbLWKdUT2kpQRwcqGFZh9V;
@@ -282,7 +285,7 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       __p_NbLWKdUT2kpQRwcqGFZh9V = dam;
       System.Collections.Generic.IEnumerable<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R> dao;
       // A single spacer is wrapped as a sequence so it can be concatenated with the message
-      // widgets at line 249. The result puts the spacer, 0.05 high, above the messages.
+      // widgets built next. The result puts the spacer, 0.05 high, above the messages.
       _VL_Collections_.Collections.Sequence._Operations_.FromValue<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R>(dam, out dao);
       var dap = dao;
       var daq = Value_In.Messages;
@@ -330,13 +333,14 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       dbk = dbk.Update(dbd, dbj, out dbl);
       __p_PS7Zwd9TKc5MYCfDD5CbZT = dbk;
       // Index 0 picks the held timings widget and index 1 picks the instance inspection text, as
-      // ordered in the spread built at lines 286-289. A true from
+      // ordered in the spread dbs built below. A true from
       // AddInstanceInspectionInfosQuestionmark therefore replaces the timings widget with the
       // inspection line.
       int dde = System.Convert.ToInt32(dbl);
       _CoreLibBasics_.Control.SPH_P<VL.UI.IWidget> dbm = __p_JCPtvRO7I96LvnAppQ0xUn;
       // Sample-and-hold: the widget is taken only when the called flag is true, otherwise the
-      // previously held widget stays. It starts as the empty widget passed in at line 387, so
+      // previously held widget stays. It starts as the empty widget passed to SPH_P.Create in
+      // __Create__, so
       // timings only become visible after the node has reported a call.
       dbm = dbm.SetValue(dbe, dbf);
       __p_JCPtvRO7I96LvnAppQ0xUn = dbm;
@@ -394,7 +398,8 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       var dcq = __v_B4hosL7zaZTLI4hJIEXGtd;
       var dcr = false;
       var dcs = false;
-      // The panel gets the outer column, a default margin, the padding from line 593, the
+      // The panel gets the outer column, a default margin, the padding from
+      // __slot_AdCtTk1gA6tLNtMjTRRxvU, the
       // background paint from the tooltip paints, and a default stroke paint. The true and false
       // flags are passed through as literals.
       dcn = dcn.Update(dcb, dco, __v_AdCtTk1gA6tLNtMjTRRxvU, dce, dcp, dcq, dcr, dcs);
@@ -448,7 +453,8 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       var or = false;
       System.Tuple<VL.UI.IWidget, System.Boolean> add;
       // The initial held pair is the empty widget with false. Until real timings arrive, the flag
-      // keeps the sample-and-hold closed and the switch at line 268 reads false.
+      // keeps the sample-and-hold closed and the Switch in Update that reads the called flag gets
+      // false.
       _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Create<VL.UI.IWidget, System.Boolean>(czz, or, out add);
       VL.Lib.Reactive.HoldLatest<System.Tuple<VL.UI.IWidget, System.Boolean>> and = __p_HKtFgMrJwErOz0bbiTBdS4;
       _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HKlStGaJsYdUi1oymXTaJ2"), add, out and);
