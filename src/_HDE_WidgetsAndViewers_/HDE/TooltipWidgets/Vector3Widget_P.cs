@@ -104,125 +104,124 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // The "0.00####" custom format always prints at least two decimals and at most six.
             // Trailing zeros beyond the second decimal are dropped. For example, 3 gives "3.00",
             // 1.5 gives "1.50" and 0.1234567 gives "0.123457".
-            var text_Format = __slot_T2Ole1qiKZlQOhyzEyvTr0;
-            var text_Max_Decimals = __slot_CUofJcUoSPbPnl9GiAdemB;
-            var n_A = __slot_MhyOZ1YimChMAemGLUpVxA;
-            float x_Out;
-            float y_Out;
-            float z_Out;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(Value_In, out x_Out, out y_Out, out z_Out);
-            string vector3Widget_Cache_P1;
+            var baseFormat = __slot_T2Ole1qiKZlQOhyzEyvTr0;
+            var minDigits = __slot_CUofJcUoSPbPnl9GiAdemB;
+            var minDigitsNote = __slot_MhyOZ1YimChMAemGLUpVxA;
+            float x;
+            float y;
+            float z;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(Value_In, out x, out y, out z);
+            string xText;
             // The format is applied with invariant culture, so the decimal separator is always '.'
             // whatever the machine locale. The digit counting relies on that fixed separator.
-            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x_Out, text_Format, out vector3Widget_Cache_P1);
-            int valueDigitCount;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(vector3Widget_Cache_P1, out valueDigitCount);
-            string vector3Widget_Cache_P2;
-            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y_Out, text_Format, out vector3Widget_Cache_P2);
-            int valueDigitCount2;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(vector3Widget_Cache_P2, out valueDigitCount2);
-            string vector3Widget_Cache_P3;
-            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z_Out, text_Format, out vector3Widget_Cache_P3);
-            int valueDigitCount3;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(vector3Widget_Cache_P3, out valueDigitCount3);
-            int localDigitCount;
+            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x, baseFormat, out xText);
+            int xDigits;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(xText, out xDigits);
+            string yText;
+            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y, baseFormat, out yText);
+            int yDigits;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(yText, out yDigits);
+            string zText;
+            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z, baseFormat, out zText);
+            int zDigits;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.DigitCount(zText, out zDigits);
+            int digits;
             // The largest digit count of the three components is the shared target width. Each
             // component is then re-formatted against that width so all three labels line up on the
             // decimal point.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(valueDigitCount, valueDigitCount2, out localDigitCount);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(xDigits, yDigits, out digits);
             // Max is folded pairwise into the same variable. The order does not change the result,
             // because max is associative.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(localDigitCount, valueDigitCount3, out localDigitCount);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(digits, zDigits, out digits);
             // The floor of 5 applies even when every component is short, so small values still get
             // the same padded width and the decimal points do not move as the numbers change. The
-            // text held in the slot read at line 105 explains the choice: four integer digits plus
-            // a minus sign.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(localDigitCount, text_Max_Decimals, out localDigitCount);
-            string vector3Widget_Cache_P4;
+            // text held in the slot read into minDigitsNote explains the choice: four integer
+            // digits plus a minus sign.
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(digits, minDigits, out digits);
+            string yFormat;
             // Each component's format is built from its own digit count and the shared maximum.
             // Passing another component's count here would misalign that label.
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, valueDigitCount2, localDigitCount, out vector3Widget_Cache_P4);
-            string trailingFormat;
-            // The y text is produced in two passes. The first pass with the base format at line
-            // 115 only measures the digits; this second pass, with the padded format, produces the
-            // text that is shown.
-            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y_Out, vector3Widget_Cache_P4, out trailingFormat);
-            string vector3Widget_Cache_P5;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, valueDigitCount, localDigitCount, out vector3Widget_Cache_P5);
-            string vector3Widget_Cache_P6;
-            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x_Out, vector3Widget_Cache_P5, out vector3Widget_Cache_P6);
-            var vector3Widget_Cache_P7 = Paint_In;
-            var vector3Widget_Cache_P8 = __p_Eed0c8BMD59Mi6mIwJZltr;
-            var flag = false;
-            var text_Alignment = __v_HcIiszCG9bzQcK9ewCJAmr;
-            vector3Widget_Cache_P8 = vector3Widget_Cache_P8.Update(vector3Widget_Cache_P6, flag, vector3Widget_Cache_P7, text_Alignment);
-            var vector3Widget_Cache_P9 = Paint_In;
-            var vector3Widget_Cache_P10 = __p_Mlxy5x6S22oPnH2Qdfa8kF;
-            var flag2 = false;
-            var text_Alignment2 = __v_EF4hOcQ1sHTLNOshDgQUcb;
-            vector3Widget_Cache_P10 = vector3Widget_Cache_P10.Update(trailingFormat, flag2, vector3Widget_Cache_P9, text_Alignment2);
-            var vector3Widget_Cache_P11 = Paint_In;
-            string vector3Widget_Cache_P12;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, valueDigitCount3, localDigitCount, out vector3Widget_Cache_P12);
-            string yV;
-            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z_Out, vector3Widget_Cache_P12, out yV);
-            var vector3Widget_Cache_P13 = __p_NT0NdkeV6UJPZyyQsVDkAs;
-            var flag3 = false;
-            var text_Alignment3 = __v_COCSxn9Yj21MopHqhJXUkE;
-            vector3Widget_Cache_P13 = vector3Widget_Cache_P13.Update(yV, flag3, vector3Widget_Cache_P11, text_Alignment3);
-            var vector3Widget_Cache_P14 = Horizontal_In;
-            VL.UI.IWidget left = vector3Widget_Cache_P8;
-            var vector3Widget_Cache_P15 = __p_IjAQYBUF3avOHYGfFYP6am;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, yDigits, digits, out yFormat);
+            string yFormatted;
+            // The y text is produced in two passes. The first pass with the base format only
+            // measures the digits; this second pass, with the padded format, produces the text
+            // that is shown.
+            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(y, yFormat, out yFormatted);
+            string xFormat;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, xDigits, digits, out xFormat);
+            string xFormatted;
+            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(x, xFormat, out xFormatted);
+            var xPaint = Paint_In;
+            var xTextWidget = __p_Eed0c8BMD59Mi6mIwJZltr;
+            var xCenterEllipsis = false;
+            var xAlign = __v_HcIiszCG9bzQcK9ewCJAmr;
+            xTextWidget = xTextWidget.Update(xFormatted, xCenterEllipsis, xPaint, xAlign);
+            var yPaint = Paint_In;
+            var yTextWidget = __p_Mlxy5x6S22oPnH2Qdfa8kF;
+            var yCenterEllipsis = false;
+            var yAlign = __v_EF4hOcQ1sHTLNOshDgQUcb;
+            yTextWidget = yTextWidget.Update(yFormatted, yCenterEllipsis, yPaint, yAlign);
+            var zPaint = Paint_In;
+            string zFormat;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Utils._Operations_.GetFormating(true, zDigits, digits, out zFormat);
+            string zFormatted;
+            _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(z, zFormat, out zFormatted);
+            var zTextWidget = __p_NT0NdkeV6UJPZyyQsVDkAs;
+            var zCenterEllipsis = false;
+            var zAlign = __v_COCSxn9Yj21MopHqhJXUkE;
+            zTextWidget = zTextWidget.Update(zFormatted, zCenterEllipsis, zPaint, zAlign);
+            var horizontal = Horizontal_In;
+            VL.UI.IWidget xWidget = xTextWidget;
+            var xFixed = __p_IjAQYBUF3avOHYGfFYP6am;
             // All three labels get the same fixed width of 0.8. A uniform width is what keeps the
             // columns aligned in the horizontal layout; changing one value alone would break the
             // alignment.
-            var vector3Widget_Cache_P16 =  0.8f ;
-            vector3Widget_Cache_P15 = vector3Widget_Cache_P15.Update(left, vector3Widget_Cache_P16);
-            var fixedWidthWidget_Cache_P1 = vector3Widget_Cache_P15;
-            VL.UI.IWidget left2 = vector3Widget_Cache_P10;
-            var vector3Widget_Cache_P17 = __p_OMlUWWJjsJqLhru5NoPlxV;
-            var vector3Widget_Cache_P18 =  0.8f ;
-            vector3Widget_Cache_P17 = vector3Widget_Cache_P17.Update(left2, vector3Widget_Cache_P18);
-            var fixedWidthWidget_Cache_P2 = vector3Widget_Cache_P17;
-            VL.UI.IWidget left3 = vector3Widget_Cache_P13;
-            var vector3Widget_Cache_P19 = __p_O0f3aWtAbwqL8itdLMHnWV;
-            var vector3Widget_Cache_P20 =  0.8f ;
-            vector3Widget_Cache_P19 = vector3Widget_Cache_P19.Update(left3, vector3Widget_Cache_P20);
-            var fixedWidthWidget_Cache_P3 = vector3Widget_Cache_P19;
+            var xWidth =  0.8f ;
+            xFixed = xFixed.Update(xWidget, xWidth);
+            var xCell = xFixed;
+            VL.UI.IWidget yWidget = yTextWidget;
+            var yFixed = __p_OMlUWWJjsJqLhru5NoPlxV;
+            var yWidth =  0.8f ;
+            yFixed = yFixed.Update(yWidget, yWidth);
+            var yCell = yFixed;
+            VL.UI.IWidget zWidget = zTextWidget;
+            var zFixed = __p_O0f3aWtAbwqL8itdLMHnWV;
+            var zWidth =  0.8f ;
+            zFixed = zFixed.Update(zWidget, zWidth);
+            var zCell = zFixed;
             // The builder is seeded with the spread kept from the previous frame. When Commit
-            // yields an equal spread, the state comparison at line 194 can keep the current
-            // instance.
-            var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<FixedWidthWidget_R>(__pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc, 3);
-            builder.Add(fixedWidthWidget_Cache_P1);
-            builder.Add(fixedWidthWidget_Cache_P2);
-            builder.Add(fixedWidthWidget_Cache_P3);
-            var builder2 = builder;
+            // yields an equal spread, the state comparison at the end of Update can keep the
+            // current instance.
+            var cellsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<FixedWidthWidget_R>(__pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc, 3);
+            cellsBuilder.Add(xCell);
+            cellsBuilder.Add(yCell);
+            cellsBuilder.Add(zCell);
+            var cellsToCommit = cellsBuilder;
             // Commit returns the spread built from exactly the three fixed-width widgets, in x, y,
             // z order. That order is the display order in both layouts.
-            var other = builder2.Commit();
-            VL.Lib.Collections.Spread<FixedWidthWidget_R> spread2;
+            var cells = cellsToCommit.Commit();
+            VL.Lib.Collections.Spread<FixedWidthWidget_R> consedCells;
             // The result of Cons, not the committed spread, is passed to Column and Row. The
-            // committed spread "other" is the one stored in state and compared on the next frame.
-            _VL_Collections_.Collections.Spread._Operations_.Cons<FixedWidthWidget_R>(other, out spread2);
-            var selected = spread2;
-            var vector3Widget_Cache_P21 = __p_CFKNItzdeCzPP44Mj4Y2qt;
-            var flag4 = false;
+            // committed spread "cells" is the one stored in state and compared on the next frame.
+            _VL_Collections_.Collections.Spread._Operations_.Cons<FixedWidthWidget_R>(cells, out consedCells);
+            var layoutCells = consedCells;
+            var column = __p_CFKNItzdeCzPP44Mj4Y2qt;
+            var keepOriginalWidth = false;
             // Column and Row are both updated on every call, whatever the Horizontal pin says.
             // This keeps both layouts current, so switching Horizontal swaps the output at once
             // without a frame of stale layout.
-            vector3Widget_Cache_P21 = vector3Widget_Cache_P21.Update(selected, flag4);
-            var vector3Widget_Cache_P22 = vector3Widget_Cache_P21;
-            var value_A = selected;
-            var vector3Widget_Cache_P23 = __p_KNZPJs2iR3pMUY5L59Iugo;
-            vector3Widget_Cache_P23 = vector3Widget_Cache_P23.Update(value_A);
-            var vector3Widget_Cache_P24 = vector3Widget_Cache_P23;
-            VL.UI.IWidget false_Output_;
-            // Horizontal true selects the Column output and false selects the Row output. The
-            // Switch inputs are wired in that order, so this mapping holds even though the pin
-            // name might suggest the opposite.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.UI.IWidget>(vector3Widget_Cache_P14, vector3Widget_Cache_P22, vector3Widget_Cache_P24, out false_Output_);
-            var output_Out_2 = false_Output_;
-            Output_Out = output_Out_2;
+            column = column.Update(layoutCells, keepOriginalWidth);
+            var columnWidget = column;
+            var rowCells = layoutCells;
+            var row = __p_KNZPJs2iR3pMUY5L59Iugo;
+            row = row.Update(rowCells);
+            var rowWidget = row;
+            VL.UI.IWidget layoutWidget;
+            // Horizontal true selects the Row output and false selects the Column output: the
+            // Switch takes the value for false first and the value for true second.
+            _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.UI.IWidget>(horizontal, columnWidget, rowWidget, out layoutWidget);
+            var output = layoutWidget;
+            Output_Out = output;
             var vector3Widget_P = this;
             // In an immutable context the instance is never mutated. A copy is returned only when
             // some child state changed, and otherwise the same instance is returned, so callers
@@ -232,25 +231,25 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                 Vector3Widget_P vector3Widget_P2;
                 // Both the Column field and the slot are compared against the same Column result,
                 // because the slot always mirrors the Column state and not the selected output.
-                if (object.Equals(vector3Widget_Cache_P8, __p_Eed0c8BMD59Mi6mIwJZltr) && object.Equals(vector3Widget_Cache_P10, __p_Mlxy5x6S22oPnH2Qdfa8kF) && object.Equals(vector3Widget_Cache_P13, __p_NT0NdkeV6UJPZyyQsVDkAs) && object.Equals(vector3Widget_Cache_P15, __p_IjAQYBUF3avOHYGfFYP6am) && object.Equals(vector3Widget_Cache_P17, __p_OMlUWWJjsJqLhru5NoPlxV) && object.Equals(vector3Widget_Cache_P19, __p_O0f3aWtAbwqL8itdLMHnWV) && object.Equals(other, __pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc) && object.Equals(vector3Widget_Cache_P21, __p_CFKNItzdeCzPP44Mj4Y2qt) && object.Equals(vector3Widget_Cache_P21, __slot_QoxHh3ND3w2O3oGQJVrFye) && object.Equals(vector3Widget_Cache_P23, __p_KNZPJs2iR3pMUY5L59Iugo))
+                if (object.Equals(xTextWidget, __p_Eed0c8BMD59Mi6mIwJZltr) && object.Equals(yTextWidget, __p_Mlxy5x6S22oPnH2Qdfa8kF) && object.Equals(zTextWidget, __p_NT0NdkeV6UJPZyyQsVDkAs) && object.Equals(xFixed, __p_IjAQYBUF3avOHYGfFYP6am) && object.Equals(yFixed, __p_OMlUWWJjsJqLhru5NoPlxV) && object.Equals(zFixed, __p_O0f3aWtAbwqL8itdLMHnWV) && object.Equals(cells, __pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc) && object.Equals(column, __p_CFKNItzdeCzPP44Mj4Y2qt) && object.Equals(column, __slot_QoxHh3ND3w2O3oGQJVrFye) && object.Equals(row, __p_KNZPJs2iR3pMUY5L59Iugo))
                 {
                     vector3Widget_P2 = vector3Widget_P;
                 }
                 else
                 {
                     vector3Widget_P2 = new Vector3Widget_P(this);
-                    vector3Widget_P2.__p_Eed0c8BMD59Mi6mIwJZltr = vector3Widget_Cache_P8;
-                    vector3Widget_P2.__p_Mlxy5x6S22oPnH2Qdfa8kF = vector3Widget_Cache_P10;
-                    vector3Widget_P2.__p_NT0NdkeV6UJPZyyQsVDkAs = vector3Widget_Cache_P13;
-                    vector3Widget_P2.__p_IjAQYBUF3avOHYGfFYP6am = vector3Widget_Cache_P15;
-                    vector3Widget_P2.__p_OMlUWWJjsJqLhru5NoPlxV = vector3Widget_Cache_P17;
-                    vector3Widget_P2.__p_O0f3aWtAbwqL8itdLMHnWV = vector3Widget_Cache_P19;
-                    vector3Widget_P2.__pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc = other;
-                    vector3Widget_P2.__p_CFKNItzdeCzPP44Mj4Y2qt = vector3Widget_Cache_P21;
+                    vector3Widget_P2.__p_Eed0c8BMD59Mi6mIwJZltr = xTextWidget;
+                    vector3Widget_P2.__p_Mlxy5x6S22oPnH2Qdfa8kF = yTextWidget;
+                    vector3Widget_P2.__p_NT0NdkeV6UJPZyyQsVDkAs = zTextWidget;
+                    vector3Widget_P2.__p_IjAQYBUF3avOHYGfFYP6am = xFixed;
+                    vector3Widget_P2.__p_OMlUWWJjsJqLhru5NoPlxV = yFixed;
+                    vector3Widget_P2.__p_O0f3aWtAbwqL8itdLMHnWV = zFixed;
+                    vector3Widget_P2.__pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc = cells;
+                    vector3Widget_P2.__p_CFKNItzdeCzPP44Mj4Y2qt = column;
                     // The slot stores the Column widget, not the switched Output. A Row result is
                     // therefore never kept in the slot.
-                    vector3Widget_P2.__slot_QoxHh3ND3w2O3oGQJVrFye = vector3Widget_Cache_P21;
-                    vector3Widget_P2.__p_KNZPJs2iR3pMUY5L59Iugo = vector3Widget_Cache_P23;
+                    vector3Widget_P2.__slot_QoxHh3ND3w2O3oGQJVrFye = column;
+                    vector3Widget_P2.__p_KNZPJs2iR3pMUY5L59Iugo = row;
                 }
                 vector3Widget_P = vector3Widget_P2;
             }
@@ -258,16 +257,16 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             {
                 // In a mutable context the fields are overwritten in place and this instance is
                 // returned unchanged.
-                __p_Eed0c8BMD59Mi6mIwJZltr = vector3Widget_Cache_P8;
-                __p_Mlxy5x6S22oPnH2Qdfa8kF = vector3Widget_Cache_P10;
-                __p_NT0NdkeV6UJPZyyQsVDkAs = vector3Widget_Cache_P13;
-                __p_IjAQYBUF3avOHYGfFYP6am = vector3Widget_Cache_P15;
-                __p_OMlUWWJjsJqLhru5NoPlxV = vector3Widget_Cache_P17;
-                __p_O0f3aWtAbwqL8itdLMHnWV = vector3Widget_Cache_P19;
-                __pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc = other;
-                __p_CFKNItzdeCzPP44Mj4Y2qt = vector3Widget_Cache_P21;
-                __slot_QoxHh3ND3w2O3oGQJVrFye = vector3Widget_Cache_P21;
-                __p_KNZPJs2iR3pMUY5L59Iugo = vector3Widget_Cache_P23;
+                __p_Eed0c8BMD59Mi6mIwJZltr = xTextWidget;
+                __p_Mlxy5x6S22oPnH2Qdfa8kF = yTextWidget;
+                __p_NT0NdkeV6UJPZyyQsVDkAs = zTextWidget;
+                __p_IjAQYBUF3avOHYGfFYP6am = xFixed;
+                __p_OMlUWWJjsJqLhru5NoPlxV = yFixed;
+                __p_O0f3aWtAbwqL8itdLMHnWV = zFixed;
+                __pin_group_Input_In_BOIVsy3n39pOzMgsrH82lc = cells;
+                __p_CFKNItzdeCzPP44Mj4Y2qt = column;
+                __slot_QoxHh3ND3w2O3oGQJVrFye = column;
+                __p_KNZPJs2iR3pMUY5L59Iugo = row;
             }
             return vector3Widget_P;
         }
