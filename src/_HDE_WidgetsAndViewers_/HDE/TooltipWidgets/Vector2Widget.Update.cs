@@ -98,8 +98,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             Row_R row = __p_BwxqQX6uYKzLQdHIn5TMqJ;
             row = row.Update(children);
 
-            // A true Horizontal selects the column, and a false one the row. This matches the
-            // order Switch_Boolean is given here.
+            // A true Horizontal selects the row, and a false one the column: Switch_Boolean takes
+            // the value for false first and the value for true second.
             global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<global::VL.UI.IWidget>(Horizontal_In, column, row, out global::VL.UI.IWidget output);
 
             Output_Out = output;
