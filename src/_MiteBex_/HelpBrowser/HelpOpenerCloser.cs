@@ -112,51 +112,51 @@ return instance.__CreateDefault__();
 [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "NKT2aKS5GGhPSMobW0ncsC", PersistentId = "FQx5ZPsrX8fLiD2X7tAfhk", Name = "Update")]
 public HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874 Update(System.IObservable<_MiteBex_.HelpBrowser.MyLink_C> Input_In, out System.IObservable<System.Boolean> Result_Out)
 {
-var aci = this.__GetContext__();
+var context = this.__GetContext__();
 
-var acj = false;
+var reset = false;
 
-var ack = VL.Core.ServiceRegistry.CurrentOrGlobal;
+var serviceRegistry = VL.Core.ServiceRegistry.CurrentOrGlobal;
 
-VL.Lib.Reactive.ForEach<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean> acq;
+VL.Lib.Reactive.ForEach<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean> forEach;
 // Every incoming link runs the region body below. Its state object is restored per event, and each
 // event yields true as its result.
-_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean>(this.__p_CMeBEnKg9AXO6PRwEdAENs, Input_In, acj, () =>
+_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean>(this.__p_CMeBEnKg9AXO6PRwEdAENs, Input_In, reset, () =>
 {
 // The service registry captured at Update time is made current inside the callbacks. Those
 // callbacks may run on another thread where no registry is current.
-using(ack.MakeCurrentIfNone())
+using(serviceRegistry.MakeCurrentIfNone())
 {
 return new __KccCxnNU65GPHjkuPXkGxb();
 }
 }
-, (System.Object acr, _MiteBex_.HelpBrowser.MyLink_C Input_1_In) =>
+, (System.Object regionState, _MiteBex_.HelpBrowser.MyLink_C Input_1_In) =>
 {
-using(ack.MakeCurrentIfNone())
+using(serviceRegistry.MakeCurrentIfNone())
 {
-var acs = VL.AppServices.CompilationHelper.Restore<__KccCxnNU65GPHjkuPXkGxb>(acr, aci);
+var state = VL.AppServices.CompilationHelper.Restore<__KccCxnNU65GPHjkuPXkGxb>(regionState, context);
 
-var acu = __slot_F77NB5doJgvLdYLMbCHLz3;
-var acv = __slot_HCutuIsQyJWPCcMbd3xMQ3;
+var vlMediaType = __slot_F77NB5doJgvLdYLMbCHLz3;
+var resultValue = __slot_HCutuIsQyJWPCcMbd3xMQ3;
 
 _MiteBex_.HelpBrowser.MyLink_C Input_1_In_Out;
-System.String aem, aen, aeo, aep, Path_Out, aeq, Type_Out;
-VL.Lib.Collections.Spread<System.String> aes;
-System.Boolean aet;
-Stride.Core.Mathematics.RectangleF aeu, aev;
-System.Boolean aew, aex, aey, Opened_Out;
+System.String pack, topic, subtopic, type, Path_Out, title, Media_Type_Out;
+VL.Lib.Collections.Spread<System.String> tags;
+System.Boolean fileIsMissing;
+Stride.Core.Mathematics.RectangleF rect, closeButton;
+System.Boolean closeSelected, selected, loading, Opened_Out;
 
-Input_1_In_Out = Input_1_In.Split(out aem, out aen, out aeo, out aep, out Path_Out, out aeq, out Type_Out, out aes, out aet, out aeu, out aev, out aew, out aex, out aey, out Opened_Out);
+Input_1_In_Out = Input_1_In.Split(out pack, out topic, out subtopic, out type, out Path_Out, out title, out Media_Type_Out, out tags, out fileIsMissing, out rect, out closeButton, out closeSelected, out selected, out loading, out Opened_Out);
 System.Boolean Onopenclose_Out;
-// Only an exact, case-sensitive match of Type with "vl" counts as a patch document link.
-_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(Type_Out, acu, out Onopenclose_Out);
+// Only an exact, case-sensitive match of Media Type with "vl" counts as a patch document link.
+_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(Media_Type_Out, vlMediaType, out Onopenclose_Out);
 
 System.Boolean Onclick_Out;
-__OgvSp0sTPhoNzDN4TCR4PU afc;
+__OgvSp0sTPhoNzDN4TCR4PU linkOpenerState;
 if(Onopenclose_Out)
 {
-VL.Lib.IO.Path afd;
-_CoreLibBasics_.IO._Operations_.ToPath(Path_Out, out afd);
+VL.Lib.IO.Path path;
+_CoreLibBasics_.IO._Operations_.ToPath(Path_Out, out path);
 
 System.Boolean open_Out;
 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Opened_Out, out open_Out);
@@ -165,7 +165,7 @@ _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Opened_Out, out open_Out);
 // document gets opened and an open one gets closed, never both in the same event.
 if(open_Out)
 {
-VL.Lang.PublicAPI.SessionNodes.OpenDocument(afd);
+VL.Lang.PublicAPI.SessionNodes.OpenDocument(path);
 }
 
 if(Opened_Out)
@@ -173,7 +173,7 @@ if(Opened_Out)
 System.Boolean close = true;
 
 // true is passed as the close flag of CloseDocument.
-VL.Lang.PublicAPI.SessionNodes.CloseDocument(afd, close);
+VL.Lang.PublicAPI.SessionNodes.CloseDocument(path, close);
 }
 // Loading is set to true only when an open was requested. After a close it becomes false, so the
 // UI can show a pending state until the document reports that it is open.
@@ -181,92 +181,92 @@ Input_1_In_Out.SetLoading(open_Out);
 }
 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Onopenclose_Out, out Onclick_Out);
 
-afc = VL.AppServices.CompilationHelper.Restore<__OgvSp0sTPhoNzDN4TCR4PU>(acs.__if_PnnsgEKtcpvMCKjQqmdvqx, aci);
+linkOpenerState = VL.AppServices.CompilationHelper.Restore<__OgvSp0sTPhoNzDN4TCR4PU>(state.__if_PnnsgEKtcpvMCKjQqmdvqx, context);
 if(Onclick_Out)
 {
 // The LinkOpener is created on the first non-"vl" link and then reused. Links of type "vl" never
 // allocate one.
-if(afc == null)
+if(linkOpenerState == null)
 {
-afc = new __OgvSp0sTPhoNzDN4TCR4PU();
-var aew2 = _MiteBex_.HelpBrowser.LinkOpener_MxV2uYVT6NGLy5fRb5urjR.Create(aci.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "Ak0NoXdZ8KeECWOehLsdPn", 264695u));
-afc.__p_Ak4BdBrU0XxQFVUhpSabQu = aew2;
+linkOpenerState = new __OgvSp0sTPhoNzDN4TCR4PU();
+var newLinkOpener = _MiteBex_.HelpBrowser.LinkOpener_MxV2uYVT6NGLy5fRb5urjR.Create(context.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "Ak0NoXdZ8KeECWOehLsdPn", 264695u));
+linkOpenerState.__p_Ak4BdBrU0XxQFVUhpSabQu = newLinkOpener;
 }
-System.Boolean aex2 = true;
+System.Boolean openLink = true;
 int opt = 1;
-_MiteBex_.HelpBrowser.LinkOpener_MxV2uYVT6NGLy5fRb5urjR aeu2 = afc.__p_Ak4BdBrU0XxQFVUhpSabQu;
+_MiteBex_.HelpBrowser.LinkOpener_MxV2uYVT6NGLy5fRb5urjR linkOpener = linkOpenerState.__p_Ak4BdBrU0XxQFVUhpSabQu;
 if (opt != 0)
 {
 // The second argument is a constant true, so the opener is triggered on every non-"vl" link event.
-aeu2 = afc.__p_Ak4BdBrU0XxQFVUhpSabQu.Update(Path_Out, aex2);
+linkOpener = linkOpenerState.__p_Ak4BdBrU0XxQFVUhpSabQu.Update(Path_Out, openLink);
 }
 // In an immutable context the state is copied only if the opener instance changed. If it is equal,
 // the same object is kept to avoid needless allocations. In a mutable context the field is
 // assigned directly.
 if(this.__GetContext__().IsImmutable)
 {
-__OgvSp0sTPhoNzDN4TCR4PU afl;
-if(System.Collections.Generic.EqualityComparer<_MiteBex_.HelpBrowser.LinkOpener_MxV2uYVT6NGLy5fRb5urjR>.Default.Equals(aeu2, afc.__p_Ak4BdBrU0XxQFVUhpSabQu))
+__OgvSp0sTPhoNzDN4TCR4PU nextLinkOpenerState;
+if(System.Collections.Generic.EqualityComparer<_MiteBex_.HelpBrowser.LinkOpener_MxV2uYVT6NGLy5fRb5urjR>.Default.Equals(linkOpener, linkOpenerState.__p_Ak4BdBrU0XxQFVUhpSabQu))
 {
-afl = afc;
+nextLinkOpenerState = linkOpenerState;
 }
 else
 {
-afl = new __OgvSp0sTPhoNzDN4TCR4PU(afc);
-afl.__p_Ak4BdBrU0XxQFVUhpSabQu = aeu2;
+nextLinkOpenerState = new __OgvSp0sTPhoNzDN4TCR4PU(linkOpenerState);
+nextLinkOpenerState.__p_Ak4BdBrU0XxQFVUhpSabQu = linkOpener;
 }
-afc = afl;
+linkOpenerState = nextLinkOpenerState;
 }
 else
 {
-afc.__p_Ak4BdBrU0XxQFVUhpSabQu = aeu2;
+linkOpenerState.__p_Ak4BdBrU0XxQFVUhpSabQu = linkOpener;
 }
 }
 // The same copy-or-reuse rule applies to the outer region state, which stores the possibly new
 // LinkOpener state.
 if(this.__GetContext__().IsImmutable)
 {
-__KccCxnNU65GPHjkuPXkGxb afm;
-if(System.Collections.Generic.EqualityComparer<System.Object>.Default.Equals((System.Object)afc, acs.__if_PnnsgEKtcpvMCKjQqmdvqx))
+__KccCxnNU65GPHjkuPXkGxb nextState;
+if(System.Collections.Generic.EqualityComparer<System.Object>.Default.Equals((System.Object)linkOpenerState, state.__if_PnnsgEKtcpvMCKjQqmdvqx))
 {
-afm = acs;
+nextState = state;
 }
 else
 {
-afm = new __KccCxnNU65GPHjkuPXkGxb(acs);
-afm.__if_PnnsgEKtcpvMCKjQqmdvqx = afc;
+nextState = new __KccCxnNU65GPHjkuPXkGxb(state);
+nextState.__if_PnnsgEKtcpvMCKjQqmdvqx = linkOpenerState;
 }
-acs = afm;
+state = nextState;
 }
 else
 {
-acs.__if_PnnsgEKtcpvMCKjQqmdvqx = afc;
+state.__if_PnnsgEKtcpvMCKjQqmdvqx = linkOpenerState;
 }
-return System.Tuple.Create<System.Object, System.Boolean>(acs, acv);
+return System.Tuple.Create<System.Object, System.Boolean>(state, resultValue);
 }
 }
-, out acq, out Result_Out);
+, out forEach, out Result_Out);
 HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874 __result__ = this;
 // The node itself follows the same rule. A new instance is returned only when the ForEach instance
 // differs in an immutable context; otherwise this instance is returned or mutated.
 if(this.__GetContext__().IsImmutable)
 {
 HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874 __swap__;
-if(System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEach<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean>>.Default.Equals(acq, this.__p_CMeBEnKg9AXO6PRwEdAENs))
+if(System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEach<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean>>.Default.Equals(forEach, this.__p_CMeBEnKg9AXO6PRwEdAENs))
 {
 __swap__ = __result__;
 }
 else
 {
 __swap__ = new HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874(this);
-__swap__.__p_CMeBEnKg9AXO6PRwEdAENs = acq;
+__swap__.__p_CMeBEnKg9AXO6PRwEdAENs = forEach;
 }
 
 __result__ = __swap__;
 }
 else
 {
-this.__p_CMeBEnKg9AXO6PRwEdAENs = acq;
+this.__p_CMeBEnKg9AXO6PRwEdAENs = forEach;
 }
 
 return __result__;
@@ -276,20 +276,20 @@ public HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874 __Create__(VL.Core.NodeContext No
 {
 System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
-VL.Lib.Reactive.ForEach<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean> aaa;
+VL.Lib.Reactive.ForEach<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean> forEach;
 // The ForEach gets its own sub-context, so the LinkOpener contexts created inside it nest under
 // this node.
-_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean>(Node_Context.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "CMnKTaNf1ADR5AJaKtZPEy", 264664u), out aaa);
+_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, _MiteBex_.HelpBrowser.MyLink_C, System.Boolean>(Node_Context.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "CMnKTaNf1ADR5AJaKtZPEy", 264664u), out forEach);
 
 HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874 __result__ = this;
-__result__.__p_CMeBEnKg9AXO6PRwEdAENs = aaa;
+__result__.__p_CMeBEnKg9AXO6PRwEdAENs = forEach;
 
 return __result__;
 }
 
 public HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874 __CreateDefault__()
 {
-var aaa = VL.Core.NodeContext.Default;
+var defaultContext = VL.Core.NodeContext.Default;
 
 HelpOpenerCloser_R8Tuqm4AveJLrTKk0YI874 __result__ = this;
 // A default instance has no ForEach, so Update must not be called on a default-created node
