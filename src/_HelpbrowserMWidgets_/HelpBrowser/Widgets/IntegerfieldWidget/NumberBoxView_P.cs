@@ -99,227 +99,227 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget
         [return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
         public _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget.NumberBoxView_P Update([VL.Core.Import.PinAttribute(Name = "Button Top")] Stride.Core.Mathematics.RectangleF Button_Top_In, [VL.Core.Import.PinAttribute(Name = "Button Down")] Stride.Core.Mathematics.RectangleF Button_Down_In, [VL.Core.Import.PinAttribute(Name = "Top Hit")] int Top_Hit_In, [VL.Core.Import.PinAttribute(Name = "Bottom Hit")] int Bottom_Hit_In, [VL.Core.Import.PinAttribute(Name = "Idle Paint")] _VL_Skia_.Graphics.Skia.SkiaPaint_R Idle_Paint_In, [VL.Core.Import.PinAttribute(Name = "Hover Paint")] _VL_Skia_.Graphics.Skia.SkiaPaint_R Hover_Paint_In, [VL.Core.Import.PinAttribute(Name = "Field")] Stride.Core.Mathematics.RectangleF Field_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] [VL.Core.Import.PinAttribute(Name = "Show Buttons")] bool Show_Buttons_In, [VL.Core.Import.PinAttribute(Name = "Field Paint")] _VL_Skia_.Graphics.Skia.SkiaPaint_R Field_Paint_In, [VL.Core.Import.PinAttribute(Name = "Button Separator Paint")] _VL_Skia_.Graphics.Skia.SkiaPaint_R Button_Separator_Paint_In, [VL.Core.Import.PinAttribute(Name = "Output")] out VL.Skia.ILayer Output_Out)
         {
-            VL.Core.NodeContext dcbb = default(VL.Core.NodeContext);
-            dcbb = this.__GetContext__();
-            VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R> dcbc = default(VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R dcbd = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R dcbe = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R> dcbf = default(VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
-            dcbd = Idle_Paint_In;
-            dcbe = Hover_Paint_In;
+            VL.Core.NodeContext context = default(VL.Core.NodeContext);
+            context = this.__GetContext__();
+            VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R> topButtonPaints = default(VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R topIdlePaint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R topHoverPaint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R> topButtonPaintsBuilder = default(VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
+            topIdlePaint = Idle_Paint_In;
+            topHoverPaint = Hover_Paint_In;
             // The builder gets last call's spread with a capacity of 2. The committed spread is
             // stored back into the field, so the immutable path can compare it against the
             // previous one.
-            dcbf = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>(this.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY, 2);
-            dcbf.Add(dcbd);
-            dcbf.Add(dcbe);
-            dcbc = dcbf.Commit();
+            topButtonPaintsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>(this.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY, 2);
+            topButtonPaintsBuilder.Add(topIdlePaint);
+            topButtonPaintsBuilder.Add(topHoverPaint);
+            topButtonPaints = topButtonPaintsBuilder.Commit();
             // The top hit value picks which paint the up button uses from the two-entry list,
             // built in the order idle then hover. The caller's hit value decides which of the two
             // looks is shown.
-            _CoreLibBasics_.Control._Operations_.Switch<_VL_Skia_.Graphics.Skia.SkiaPaint_R, __AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(Top_Hit_In, dcbc, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcbh);
-            Stride.Core.Mathematics.RectangleF dcbi = default(Stride.Core.Mathematics.RectangleF);
-            bool dcbj = default(bool);
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C dcbk = default(_VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C);
-            VL.Skia.ILayer dcbl = default(VL.Skia.ILayer);
-            dcbk = this.__p_JXBfb8eLgzoL80YBc9y1YM;
-            dcbi = Button_Top_In;
-            dcbj = Show_Buttons_In;
+            _CoreLibBasics_.Control._Operations_.Switch<_VL_Skia_.Graphics.Skia.SkiaPaint_R, __AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(Top_Hit_In, topButtonPaints, out _VL_Skia_.Graphics.Skia.SkiaPaint_R topButtonPaint);
+            Stride.Core.Mathematics.RectangleF topButtonBounds = default(Stride.Core.Mathematics.RectangleF);
+            bool showTopButton = default(bool);
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C topButtonRectangle = default(_VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C);
+            VL.Skia.ILayer topButtonLayer = default(VL.Skia.ILayer);
+            topButtonRectangle = this.__p_JXBfb8eLgzoL80YBc9y1YM;
+            topButtonBounds = Button_Top_In;
+            showTopButton = Show_Buttons_In;
             // The up button is drawn only when Show Buttons is true. Its rectangle comes from
             // Button Top.
-            dcbk = dcbk.Update(dcbi, dcbh, dcbj, out dcbl);
-            VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R> dcbo = default(VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R dcbp = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R dcbq = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R> dcbr = default(VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
-            dcbp = Idle_Paint_In;
-            dcbq = Hover_Paint_In;
-            dcbr = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>(this.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR, 2);
-            dcbr.Add(dcbp);
-            dcbr.Add(dcbq);
-            dcbo = dcbr.Commit();
+            topButtonRectangle = topButtonRectangle.Update(topButtonBounds, topButtonPaint, showTopButton, out topButtonLayer);
+            VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R> bottomButtonPaints = default(VL.Lib.Collections.Spread<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R bottomIdlePaint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R bottomHoverPaint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R> bottomButtonPaintsBuilder = default(VL.Core.Utils.CollectionBuilders.SpreadBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>);
+            bottomIdlePaint = Idle_Paint_In;
+            bottomHoverPaint = Hover_Paint_In;
+            bottomButtonPaintsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Skia_.Graphics.Skia.SkiaPaint_R>(this.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR, 2);
+            bottomButtonPaintsBuilder.Add(bottomIdlePaint);
+            bottomButtonPaintsBuilder.Add(bottomHoverPaint);
+            bottomButtonPaints = bottomButtonPaintsBuilder.Commit();
             // The bottom hit value picks the down button paint the same way: index 0 is idle,
             // index 1 is hover.
-            _CoreLibBasics_.Control._Operations_.Switch<_VL_Skia_.Graphics.Skia.SkiaPaint_R, __AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(Bottom_Hit_In, dcbo, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcbt);
-            Stride.Core.Mathematics.RectangleF dcbu = default(Stride.Core.Mathematics.RectangleF);
-            bool dcbv = default(bool);
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C dcbw = default(_VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C);
-            VL.Skia.ILayer dcbx = default(VL.Skia.ILayer);
-            dcbw = this.__p_SCpmA2rjuwVPhNVABZDLlU;
-            dcbu = Button_Down_In;
-            dcbv = Show_Buttons_In;
+            _CoreLibBasics_.Control._Operations_.Switch<_VL_Skia_.Graphics.Skia.SkiaPaint_R, __AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(Bottom_Hit_In, bottomButtonPaints, out _VL_Skia_.Graphics.Skia.SkiaPaint_R bottomButtonPaint);
+            Stride.Core.Mathematics.RectangleF bottomButtonBounds = default(Stride.Core.Mathematics.RectangleF);
+            bool showBottomButton = default(bool);
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C bottomButtonRectangle = default(_VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C);
+            VL.Skia.ILayer bottomButtonLayer = default(VL.Skia.ILayer);
+            bottomButtonRectangle = this.__p_SCpmA2rjuwVPhNVABZDLlU;
+            bottomButtonBounds = Button_Down_In;
+            showBottomButton = Show_Buttons_In;
             // The down button uses the same Show Buttons flag, so both buttons always appear or
             // disappear together.
-            dcbw = dcbw.Update(dcbu, dcbt, dcbv, out dcbx);
-            Stride.Core.Mathematics.RectangleF dcby = default(Stride.Core.Mathematics.RectangleF);
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R dcbz = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
-            bool dcca = default(bool);
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C dccb = default(_VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C);
-            VL.Skia.ILayer dccc = default(VL.Skia.ILayer);
-            dccb = this.__p_QonePXdOc4DQDhqB6DuCwO;
-            dcby = Field_In;
-            dcbz = Field_Paint_In;
+            bottomButtonRectangle = bottomButtonRectangle.Update(bottomButtonBounds, bottomButtonPaint, showBottomButton, out bottomButtonLayer);
+            Stride.Core.Mathematics.RectangleF fieldBounds = default(Stride.Core.Mathematics.RectangleF);
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R fieldPaint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            bool fieldEnabled = default(bool);
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C fieldRectangle = default(_VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C);
+            VL.Skia.ILayer fieldLayer = default(VL.Skia.ILayer);
+            fieldRectangle = this.__p_QonePXdOc4DQDhqB6DuCwO;
+            fieldBounds = Field_In;
+            fieldPaint = Field_Paint_In;
             // The field background is always enabled, whatever Show Buttons says.
-            dcca = true;
-            dccb = dccb.Update(dcby, dcbz, dcca, out dccc);
-            _VL_Skia_.Graphics.Skia.Layers.Line_C dccd = default(_VL_Skia_.Graphics.Skia.Layers.Line_C);
-            dccd = this.__p_Kt6hj80VMTiN3Fewo1i00T;
-            bool dcce = default(bool);
-            int dccf = default(int);
-            Stride.Core.Mathematics.RectangleF dccg = default(Stride.Core.Mathematics.RectangleF);
-            VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>> dcch = default(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>>);
-            VL.Core.NodeContext dcci = default(VL.Core.NodeContext);
-            Stride.Core.Mathematics.Vector2 dccj = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.Vector2 dcck = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.RectangleF dccl = default(Stride.Core.Mathematics.RectangleF);
-            System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2> dccm = default(System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>);
-            Stride.Core.Mathematics.Vector2 dccn = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.Vector2 dcco = default(Stride.Core.Mathematics.Vector2);
-            System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2> dccp = default(System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>);
-            Stride.Core.Mathematics.Vector2 dccq = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.Vector2 dccr = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.Vector2 dccs = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.Vector2 dcct = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.Vector2 dccu = default(Stride.Core.Mathematics.Vector2);
-            Stride.Core.Mathematics.Vector2 dccv = default(Stride.Core.Mathematics.Vector2);
-            _VL_Skia_.Graphics.Skia.Layers.Line_C dccw = default(_VL_Skia_.Graphics.Skia.Layers.Line_C);
-            dccf = 0;
-            dccj = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            dcck = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            dcch = this.__cache_R2vduV6JQiVLGTiBVmjnjg;
+            fieldEnabled = true;
+            fieldRectangle = fieldRectangle.Update(fieldBounds, fieldPaint, fieldEnabled, out fieldLayer);
+            _VL_Skia_.Graphics.Skia.Layers.Line_C separatorLineField = default(_VL_Skia_.Graphics.Skia.Layers.Line_C);
+            separatorLineField = this.__p_Kt6hj80VMTiN3Fewo1i00T;
+            bool disposeCachedOutputs = default(bool);
+            int forceRecomputeCount = default(int);
+            Stride.Core.Mathematics.RectangleF topBounds = default(Stride.Core.Mathematics.RectangleF);
+            VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>> separatorCache = default(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>>);
+            VL.Core.NodeContext cacheContext = default(VL.Core.NodeContext);
+            Stride.Core.Mathematics.Vector2 defaultStart = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.Vector2 defaultEnd = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.RectangleF cacheInputBounds = default(Stride.Core.Mathematics.RectangleF);
+            System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2> separatorEnds = default(System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>);
+            Stride.Core.Mathematics.Vector2 bottomLeft = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.Vector2 bottomRight = default(Stride.Core.Mathematics.Vector2);
+            System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2> newSeparatorEnds = default(System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>);
+            Stride.Core.Mathematics.Vector2 cachedStart = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.Vector2 cachedEnd = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.Vector2 separatorStart = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.Vector2 separatorEnd = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.Vector2 lineStart = default(Stride.Core.Mathematics.Vector2);
+            Stride.Core.Mathematics.Vector2 lineEnd = default(Stride.Core.Mathematics.Vector2);
+            _VL_Skia_.Graphics.Skia.Layers.Line_C separatorLineCopy = default(_VL_Skia_.Graphics.Skia.Layers.Line_C);
+            forceRecomputeCount = 0;
+            defaultStart = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            defaultEnd = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            separatorCache = this.__cache_R2vduV6JQiVLGTiBVmjnjg;
             // The cache starts as null after both creation paths. It is built on first use, with
             // default vectors as the initial outputs until the first computation replaces them.
-            if ((dcch == null))
+            if ((separatorCache == null))
             {
-                dcch = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>>(new System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>(dccj, dcck));
+                separatorCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF>, System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>>(new System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>(defaultStart, defaultEnd));
             }
-            dccg = Button_Top_In;
-            dccl = dccg;
-            dccm = dcch.Outputs;
-            dcci = dcbb;
+            topBounds = Button_Top_In;
+            cacheInputBounds = topBounds;
+            separatorEnds = separatorCache.Outputs;
+            cacheContext = context;
             // The separator end points are recomputed only when the top button rectangle differs
             // from the one cached last time. The counter is fixed at 0 here, so the rectangle is
             // the only trigger.
-            if (((dccf > 0)
-                        || dcch.InputsChanged(System.ValueTuple.Create<Stride.Core.Mathematics.RectangleF>(dccl))))
+            if (((forceRecomputeCount > 0)
+                        || separatorCache.InputsChanged(System.ValueTuple.Create<Stride.Core.Mathematics.RectangleF>(cacheInputBounds))))
             {
                 // The flag is set to false above, so the old outputs are not disposed before new
                 // ones are stored. The outputs are plain vectors anyway.
-                if (dcce)
+                if (disposeCachedOutputs)
                 {
-                    dcch.DisposeOutputs();
+                    separatorCache.DisposeOutputs();
                 }
                 // The separator runs along the bottom edge of the top button, from its bottom-left
                 // to its bottom-right corner. It therefore follows the top button rectangle, not
                 // the down button or the field.
-                _CoreLibBasics_._2D.Rectangle._Operations_.BottomLeft(dccl, out dccn);
-                _CoreLibBasics_._2D.Rectangle._Operations_.BottomRight(dccl, out dcco);
-                dccp = new System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>(dccn, dcco);
-                dccm = dccp;
-                dcch = dcch.Update(System.ValueTuple.Create<Stride.Core.Mathematics.RectangleF>(dccl), dcci.IsImmutable, dcce, default(object), dccp);
+                _CoreLibBasics_._2D.Rectangle._Operations_.BottomLeft(cacheInputBounds, out bottomLeft);
+                _CoreLibBasics_._2D.Rectangle._Operations_.BottomRight(cacheInputBounds, out bottomRight);
+                newSeparatorEnds = new System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2>(bottomLeft, bottomRight);
+                separatorEnds = newSeparatorEnds;
+                separatorCache = separatorCache.Update(System.ValueTuple.Create<Stride.Core.Mathematics.RectangleF>(cacheInputBounds), cacheContext.IsImmutable, disposeCachedOutputs, default(object), newSeparatorEnds);
             }
             else
             {
-                // The inputs are unchanged, so the cached end points in dccm are reused. The cache
+                // The inputs are unchanged, so the cached end points in separatorEnds are reused. The cache
                 // still gets its per-call update.
-                dcch.Update(System.ValueTuple.Create<Stride.Core.Mathematics.RectangleF>(dccl), dcci.IsImmutable, dcce);
+                separatorCache.Update(System.ValueTuple.Create<Stride.Core.Mathematics.RectangleF>(cacheInputBounds), cacheContext.IsImmutable, disposeCachedOutputs);
             }
             {
-                System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2> tuple__G3 = dccm;
-                dccq = tuple__G3.Item1;
-                dccr = tuple__G3.Item2;
+                System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2> separatorEndsTuple = separatorEnds;
+                cachedStart = separatorEndsTuple.Item1;
+                cachedEnd = separatorEndsTuple.Item2;
             }
-            dccs = dccq;
-            dcct = dccr;
-            dccu = dccs;
-            dccv = dcct;
-            dccw = dccd;
-            Stride.Core.Mathematics.Vector2 dday = dccu;
-            Stride.Core.Mathematics.Vector2 ddaz = dccv;
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R ddba = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
-            _VL_Skia_.Graphics.Skia.Layers.Line_C ddbb = default(_VL_Skia_.Graphics.Skia.Layers.Line_C);
-            bool ddbc = default(bool);
-            VL.Skia.ILayer ddbd = default(VL.Skia.ILayer);
-            ddba = Button_Separator_Paint_In;
-            ddbb = dccw;
+            separatorStart = cachedStart;
+            separatorEnd = cachedEnd;
+            lineStart = separatorStart;
+            lineEnd = separatorEnd;
+            separatorLineCopy = separatorLineField;
+            Stride.Core.Mathematics.Vector2 lineFrom = lineStart;
+            Stride.Core.Mathematics.Vector2 lineTo = lineEnd;
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R separatorPaint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            _VL_Skia_.Graphics.Skia.Layers.Line_C separatorLine = default(_VL_Skia_.Graphics.Skia.Layers.Line_C);
+            bool separatorEnabled = default(bool);
+            VL.Skia.ILayer separatorLayer = default(VL.Skia.ILayer);
+            separatorPaint = Button_Separator_Paint_In;
+            separatorLine = separatorLineCopy;
             // The separator is always enabled, even when Show Buttons is false and the buttons are
             // hidden.
-            ddbc = true;
-            ddbb = ddbb.Update(dday, ddaz, ddba, ddbc, out ddbd);
-            _VL_Skia_.Graphics.Skia.Group_P ddbe = default(_VL_Skia_.Graphics.Skia.Group_P);
-            ddbe = this.__p_IOKLeIBD8aNL16YWJ1vRFc;
-            bool ddbf = default(bool);
-            bool ddbg = default(bool);
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> ddbi = default(VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer>);
-            VL.Lib.Collections.Spread<VL.Skia.ILayer> ddbj = default(VL.Lib.Collections.Spread<VL.Skia.ILayer>);
-            VL.Skia.ILayer ddbk = default(VL.Skia.ILayer);
-            VL.Skia.ILayer ddbl = default(VL.Skia.ILayer);
+            separatorEnabled = true;
+            separatorLine = separatorLine.Update(lineFrom, lineTo, separatorPaint, separatorEnabled, out separatorLayer);
+            _VL_Skia_.Graphics.Skia.Group_P group = default(_VL_Skia_.Graphics.Skia.Group_P);
+            group = this.__p_IOKLeIBD8aNL16YWJ1vRFc;
+            bool foldTransforms = default(bool);
+            bool resampleGroup = default(bool);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> layersBuilder = default(VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer>);
+            VL.Lib.Collections.Spread<VL.Skia.ILayer> layers = default(VL.Lib.Collections.Spread<VL.Skia.ILayer>);
+            VL.Skia.ILayer groupLayer = default(VL.Skia.ILayer);
+            VL.Skia.ILayer outputLayer = default(VL.Skia.ILayer);
             // These two flags are passed to the group unchanged on every call.
-            ddbf = false;
-            ddbg = true;
+            foldTransforms = false;
+            resampleGroup = true;
             // The layers go into the group in this order: field, up button, down button,
             // separator. Changing the order changes the order in which the group receives them.
-            ddbi = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(this.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc, 4);
-            ddbi.Add(dccc);
-            ddbi.Add(dcbl);
-            ddbi.Add(dcbx);
-            ddbi.Add(ddbd);
-            ddbj = ddbi.Commit();
-            ddbe = ddbe.Update(ddbj, ddbf, ddbg, out ddbk);
-            ddbl = ddbk;
-            Output_Out = ddbl;
-            NumberBoxView_P ddca = default(NumberBoxView_P);
+            layersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(this.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc, 4);
+            layersBuilder.Add(fieldLayer);
+            layersBuilder.Add(topButtonLayer);
+            layersBuilder.Add(bottomButtonLayer);
+            layersBuilder.Add(separatorLayer);
+            layers = layersBuilder.Commit();
+            group = group.Update(layers, foldTransforms, resampleGroup, out groupLayer);
+            outputLayer = groupLayer;
+            Output_Out = outputLayer;
+            NumberBoxView_P result = default(NumberBoxView_P);
             // The returned state is always this instance, except in an immutable context where
             // changed fields produce a copy below.
-            ddca = this;
+            result = this;
             // In an immutable context this instance must not be modified. If every piece of state
             // came back equal, the same instance is returned. Otherwise a copy made with the copy
             // constructor gets the new values, and the caller must keep using the returned object.
             if (this.__GetContext__().IsImmutable)
             {
-                NumberBoxView_P returnValue179 = default(NumberBoxView_P);
-                if (object.Equals(dcbc, this.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY)
-                            && (object.Equals(dcbk, this.__p_JXBfb8eLgzoL80YBc9y1YM)
-                            && (object.Equals(dcbo, this.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR)
-                            && (object.Equals(dcbw, this.__p_SCpmA2rjuwVPhNVABZDLlU)
-                            && (object.Equals(dccb, this.__p_QonePXdOc4DQDhqB6DuCwO)
-                            && (object.Equals(dcch, this.__cache_R2vduV6JQiVLGTiBVmjnjg)
-                            && (object.Equals(ddbb, this.__p_Kt6hj80VMTiN3Fewo1i00T)
-                            && (object.Equals(ddbe, this.__p_IOKLeIBD8aNL16YWJ1vRFc)
-                            && object.Equals(ddbj, this.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc)))))))))
+                NumberBoxView_P nextState = default(NumberBoxView_P);
+                if (object.Equals(topButtonPaints, this.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY)
+                            && (object.Equals(topButtonRectangle, this.__p_JXBfb8eLgzoL80YBc9y1YM)
+                            && (object.Equals(bottomButtonPaints, this.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR)
+                            && (object.Equals(bottomButtonRectangle, this.__p_SCpmA2rjuwVPhNVABZDLlU)
+                            && (object.Equals(fieldRectangle, this.__p_QonePXdOc4DQDhqB6DuCwO)
+                            && (object.Equals(separatorCache, this.__cache_R2vduV6JQiVLGTiBVmjnjg)
+                            && (object.Equals(separatorLine, this.__p_Kt6hj80VMTiN3Fewo1i00T)
+                            && (object.Equals(group, this.__p_IOKLeIBD8aNL16YWJ1vRFc)
+                            && object.Equals(layers, this.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc)))))))))
                 {
-                    returnValue179 = ddca;
+                    nextState = result;
                 }
                 else
                 {
-                    returnValue179 = new NumberBoxView_P(this);
-                    returnValue179.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = dcbc;
-                    returnValue179.__p_JXBfb8eLgzoL80YBc9y1YM = dcbk;
-                    returnValue179.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = dcbo;
-                    returnValue179.__p_SCpmA2rjuwVPhNVABZDLlU = dcbw;
-                    returnValue179.__p_QonePXdOc4DQDhqB6DuCwO = dccb;
-                    returnValue179.__cache_R2vduV6JQiVLGTiBVmjnjg = dcch;
-                    returnValue179.__p_Kt6hj80VMTiN3Fewo1i00T = ddbb;
-                    returnValue179.__p_IOKLeIBD8aNL16YWJ1vRFc = ddbe;
-                    returnValue179.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = ddbj;
+                    nextState = new NumberBoxView_P(this);
+                    nextState.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = topButtonPaints;
+                    nextState.__p_JXBfb8eLgzoL80YBc9y1YM = topButtonRectangle;
+                    nextState.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = bottomButtonPaints;
+                    nextState.__p_SCpmA2rjuwVPhNVABZDLlU = bottomButtonRectangle;
+                    nextState.__p_QonePXdOc4DQDhqB6DuCwO = fieldRectangle;
+                    nextState.__cache_R2vduV6JQiVLGTiBVmjnjg = separatorCache;
+                    nextState.__p_Kt6hj80VMTiN3Fewo1i00T = separatorLine;
+                    nextState.__p_IOKLeIBD8aNL16YWJ1vRFc = group;
+                    nextState.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = layers;
                 }
-                return returnValue179;
+                return nextState;
             }
             else
             {
                 // In a mutable context the new state is written straight into this instance, so
                 // the next Update call sees it.
-                __pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = dcbc;
-                __p_JXBfb8eLgzoL80YBc9y1YM = dcbk;
-                __pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = dcbo;
-                __p_SCpmA2rjuwVPhNVABZDLlU = dcbw;
-                __p_QonePXdOc4DQDhqB6DuCwO = dccb;
-                __cache_R2vduV6JQiVLGTiBVmjnjg = dcch;
-                __p_Kt6hj80VMTiN3Fewo1i00T = ddbb;
-                __p_IOKLeIBD8aNL16YWJ1vRFc = ddbe;
-                __pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = ddbj;
+                __pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = topButtonPaints;
+                __p_JXBfb8eLgzoL80YBc9y1YM = topButtonRectangle;
+                __pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = bottomButtonPaints;
+                __p_SCpmA2rjuwVPhNVABZDLlU = bottomButtonRectangle;
+                __p_QonePXdOc4DQDhqB6DuCwO = fieldRectangle;
+                __cache_R2vduV6JQiVLGTiBVmjnjg = separatorCache;
+                __p_Kt6hj80VMTiN3Fewo1i00T = separatorLine;
+                __p_IOKLeIBD8aNL16YWJ1vRFc = group;
+                __pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = layers;
             }
-            return ddca;
+            return result;
         }
 
         [VL.Core.Import.Smell((VL.Core.SymbolSmell.Internal | VL.Core.SymbolSmell.Hidden))]
@@ -330,32 +330,32 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget
             // crashing the process.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             
-            VL.Core.NodeContext ddcb = Node_Context;
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C ddcl = __p_JXBfb8eLgzoL80YBc9y1YM;
+            VL.Core.NodeContext context = Node_Context;
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C topButtonRectangle = __p_JXBfb8eLgzoL80YBc9y1YM;
             // Each child node gets its own sub-context, keyed by the persistent id of that node.
-            ddcl = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(ddcb
+            topButtonRectangle = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(context
             .CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "JXQrw5vFjyuR33BQb7g5WA"));
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C ddcm = __p_QonePXdOc4DQDhqB6DuCwO;
-            ddcm = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(ddcb.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "QoeeKSkAw7DHWxmP2CaAuY"));
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C ddcn = __p_SCpmA2rjuwVPhNVABZDLlU;
-            ddcn = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(ddcb.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "SCtpV2fxdsZGjOTBYOPRjC"));
-            _VL_Skia_.Graphics.Skia.Group_P ddco = __p_IOKLeIBD8aNL16YWJ1vRFc;
-            ddco = _VL_Skia_.Graphics.Skia.Group_P.Create(ddcb.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "IOWDgTHB6dLF37KPC2kTVl"));
-            _VL_Skia_.Graphics.Skia.Layers.Line_C ddcp = __p_Kt6hj80VMTiN3Fewo1i00T;
-            ddcp = _VL_Skia_.Graphics.Skia.Layers.Line_C.Create(ddcb
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C fieldRectangle = __p_QonePXdOc4DQDhqB6DuCwO;
+            fieldRectangle = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(context.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "QoeeKSkAw7DHWxmP2CaAuY"));
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C bottomButtonRectangle = __p_SCpmA2rjuwVPhNVABZDLlU;
+            bottomButtonRectangle = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(context.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "SCtpV2fxdsZGjOTBYOPRjC"));
+            _VL_Skia_.Graphics.Skia.Group_P group = __p_IOKLeIBD8aNL16YWJ1vRFc;
+            group = _VL_Skia_.Graphics.Skia.Group_P.Create(context.CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "IOWDgTHB6dLF37KPC2kTVl"));
+            _VL_Skia_.Graphics.Skia.Layers.Line_C separatorLine = __p_Kt6hj80VMTiN3Fewo1i00T;
+            separatorLine = _VL_Skia_.Graphics.Skia.Layers.Line_C.Create(context
             .CreateSubContext("EvM127Yoa5zOhbAdENdUDb", "Kt9ay45TDKuJ0Tdgl7j10B"));
-            NumberBoxView_P this1 = this;
+            NumberBoxView_P instance = this;
             // The pin group spreads and the cache start as null. Update fills them on its first
             // call.
-            this1.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = null;
-            this1.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = null;
-            this1.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = null;
-            this1.__p_JXBfb8eLgzoL80YBc9y1YM = ddcl;
-            this1.__p_QonePXdOc4DQDhqB6DuCwO = ddcm;
-            this1.__p_SCpmA2rjuwVPhNVABZDLlU = ddcn;
-            this1.__p_IOKLeIBD8aNL16YWJ1vRFc = ddco;
-            this1.__p_Kt6hj80VMTiN3Fewo1i00T = ddcp;
-            this1.__cache_R2vduV6JQiVLGTiBVmjnjg = null;
+            instance.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = null;
+            instance.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = null;
+            instance.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = null;
+            instance.__p_JXBfb8eLgzoL80YBc9y1YM = topButtonRectangle;
+            instance.__p_QonePXdOc4DQDhqB6DuCwO = fieldRectangle;
+            instance.__p_SCpmA2rjuwVPhNVABZDLlU = bottomButtonRectangle;
+            instance.__p_IOKLeIBD8aNL16YWJ1vRFc = group;
+            instance.__p_Kt6hj80VMTiN3Fewo1i00T = separatorLine;
+            instance.__cache_R2vduV6JQiVLGTiBVmjnjg = null;
             return this;
         }
 
@@ -365,16 +365,16 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget
         {
             // This is the default path: child nodes are created without a node context, and the
             // cache and pin groups are left null, the same as in __Create__.
-            NumberBoxView_P this1 = this;
-            this1.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = null;
-            this1.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = null;
-            this1.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = null;
-            this1.__p_JXBfb8eLgzoL80YBc9y1YM = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
-            this1.__p_SCpmA2rjuwVPhNVABZDLlU = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
-            this1.__p_QonePXdOc4DQDhqB6DuCwO = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
-            this1.__cache_R2vduV6JQiVLGTiBVmjnjg = null;
-            this1.__p_Kt6hj80VMTiN3Fewo1i00T = _VL_Skia_.Graphics.Skia.Layers.Line_C.CreateDefault();
-            this1.__p_IOKLeIBD8aNL16YWJ1vRFc = _VL_Skia_.Graphics.Skia.Group_P.CreateDefault();
+            NumberBoxView_P instance = this;
+            instance.__pin_group_Input_In_MDgjaB2EB6dP7afx6icSTY = null;
+            instance.__pin_group_Input_In_VKGC8icejdeNozM2b2RPrR = null;
+            instance.__pin_group_Input_In_IOKLeIBD8aNL16YWJ1vRFc = null;
+            instance.__p_JXBfb8eLgzoL80YBc9y1YM = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
+            instance.__p_SCpmA2rjuwVPhNVABZDLlU = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
+            instance.__p_QonePXdOc4DQDhqB6DuCwO = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.CreateDefault();
+            instance.__cache_R2vduV6JQiVLGTiBVmjnjg = null;
+            instance.__p_Kt6hj80VMTiN3Fewo1i00T = _VL_Skia_.Graphics.Skia.Layers.Line_C.CreateDefault();
+            instance.__p_IOKLeIBD8aNL16YWJ1vRFc = _VL_Skia_.Graphics.Skia.Group_P.CreateDefault();
             return this;
         }
 
