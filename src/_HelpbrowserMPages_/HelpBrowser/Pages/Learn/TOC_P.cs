@@ -93,12 +93,12 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         // The order of the steps below matters: the paints are updated first because the
         // background fill, the drop shadow and the scroll panel read colours and paints from their
         // outputs.
-        var nc_32 = this.__GetContext__();
+        var context = this.__GetContext__();
         var vector_163 = __slot_QFKx3FdDfrJLQr9VNJpmlP;
         var vector_164 = __slot_LPH1LEG4IgPQCKzqLrmlWI;
         float scale_163 = __slot_NgaMCopJM25OFINXAa5RhW;
         var needsUpdate = Needs_Update;
-        var rectangleF_173 = Bounds_In;
+        var bounds = Bounds_In;
         var width = Width_In;
         var mainPaint_P_164 = this.__p_TDIRmozxF3zMiHs8eX8gBn;
         var reload = false;
@@ -141,164 +141,164 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         Stride.Core.Mathematics.Color4 color4_315;
         // TOCPaint supplies the drop-shadow colour. Its other outputs are not read in this method.
         tOCPaint_P_165 = tOCPaint_P_165.Update(out color4_313, out color4_314, out skiaPaint_R_347, out skiaPaint_R_348, out color4_315);
-        var int32_513 = 0;
-        var bool_219 = false;
+        var forceRebuildCount = 0;
+        var disposeCachedOutputs = false;
         // The cache holds the background layer and the panel rectangle. It is keyed on the pair
         // (Bounds, Width), so a frame where neither changes reuses the previous outputs and builds
         // no paints or filters.
-        var cacheManager_281 = this.__cache_NnsaYArQCEcNToqYVqABXh;
-        if (cacheManager_281 == null)
+        var backgroundCache = this.__cache_NnsaYArQCEcNToqYVqABXh;
+        if (backgroundCache == null)
         {
             // Before the first build, the cache outputs start as an empty layer and a default
             // rectangle. These are what a caller sees if the cache never runs its build branch.
-            cacheManager_281 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF, float>, System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>>(new System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>(_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault(), _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault()));
+            backgroundCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF, float>, System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>>(new System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>(_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault(), _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault()));
         }
-        var tuple_194 = new System.ValueTuple<Stride.Core.Mathematics.RectangleF, float>(rectangleF_173, width);
-        var tuple_195 = cacheManager_281.Outputs;
+        var backgroundKey = new System.ValueTuple<Stride.Core.Mathematics.RectangleF, float>(bounds, width);
+        var backgroundOutputs = backgroundCache.Outputs;
         // The build branch runs when the (Bounds, Width) key differs from the last stored key. A
         // first call always counts as changed.
-        if (int32_513 != 0 || cacheManager_281.InputsChanged(tuple_194))
+        if (forceRebuildCount != 0 || backgroundCache.InputsChanged(backgroundKey))
         {
-            if (bool_219)
+            if (disposeCachedOutputs)
             {
-                cacheManager_281.DisposeOutputs();
+                backgroundCache.DisposeOutputs();
             }
             // The per-cache state holds the four Skia nodes of the background. It is restored from
             // the cache so those nodes keep their identity across rebuilds. It is created fresh
             // only when nothing was stored.
-            var state_30 = VL.AppServices.CompilationHelper.Restore<__V6xdkhi3mguOrFGqbJOO4X>(cacheManager_281.State, nc_32);
-            if (state_30 == null)
+            var backgroundState = VL.AppServices.CompilationHelper.Restore<__V6xdkhi3mguOrFGqbJOO4X>(backgroundCache.State, context);
+            if (backgroundState == null)
             {
-                var state_31 = new __V6xdkhi3mguOrFGqbJOO4X();
-                var rectangle_Bounds_C_94 = state_31.__p_LU7sBeNStDVPxYxHPJxF1V;
-                rectangle_Bounds_C_94 = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(nc_32.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "LU9kZoZRdJYPzOjJIUdP1P"));
-                 state_31.__p_LU7sBeNStDVPxYxHPJxF1V = rectangle_Bounds_C_94;
-                var setImageFilter_P_94 = state_31.__p_DDuNJj7SSjIMtkkFeSKE4G;
-                setImageFilter_P_94 = _VL_Skia_.Graphics.Skia.Paint.SetImageFilter_P.Create(nc_32.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "DDsKGv7HPmUUxkpRzTCU7V"));
-                 state_31.__p_DDuNJj7SSjIMtkkFeSKE4G = setImageFilter_P_94;
-                var fill_P_94 = state_31.__p_R1lGeb6gDasPx7nQ34bnrM;
-                fill_P_94 = _VL_Skia_.Graphics.Skia.Paint.Fill_P.Create(nc_32.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "R1iBic3fPpqUu2eA68oczD"));
-                 state_31.__p_R1lGeb6gDasPx7nQ34bnrM = fill_P_94;
-                var dropShadow_P_94 = state_31.__p_TNAJKtqQUzbPetXPVFpqY1;
-                dropShadow_P_94 = _VL_Skia_.Graphics.Skia.Paint.ImageFilters.DropShadow_P.Create(nc_32.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "TNBNXxjBMuaPnaRVCCpfI2"));
-                 state_31.__p_TNAJKtqQUzbPetXPVFpqY1 = dropShadow_P_94;
+                var newBackgroundState = new __V6xdkhi3mguOrFGqbJOO4X();
+                var newBackgroundRectangle = newBackgroundState.__p_LU7sBeNStDVPxYxHPJxF1V;
+                newBackgroundRectangle = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "LU9kZoZRdJYPzOjJIUdP1P"));
+                 newBackgroundState.__p_LU7sBeNStDVPxYxHPJxF1V = newBackgroundRectangle;
+                var newSetImageFilter = newBackgroundState.__p_DDuNJj7SSjIMtkkFeSKE4G;
+                newSetImageFilter = _VL_Skia_.Graphics.Skia.Paint.SetImageFilter_P.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "DDsKGv7HPmUUxkpRzTCU7V"));
+                 newBackgroundState.__p_DDuNJj7SSjIMtkkFeSKE4G = newSetImageFilter;
+                var newFill = newBackgroundState.__p_R1lGeb6gDasPx7nQ34bnrM;
+                newFill = _VL_Skia_.Graphics.Skia.Paint.Fill_P.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "R1iBic3fPpqUu2eA68oczD"));
+                 newBackgroundState.__p_R1lGeb6gDasPx7nQ34bnrM = newFill;
+                var newDropShadow = newBackgroundState.__p_TNAJKtqQUzbPetXPVFpqY1;
+                newDropShadow = _VL_Skia_.Graphics.Skia.Paint.ImageFilters.DropShadow_P.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "TNBNXxjBMuaPnaRVCCpfI2"));
+                 newBackgroundState.__p_TNAJKtqQUzbPetXPVFpqY1 = newDropShadow;
                 
-                state_30 = state_31;
+                backgroundState = newBackgroundState;
             }
             
-            float float_1344;
+            float left;
             
-            float float_1345;
+            float right;
             
-            float float_1346;
+            float top;
             
-            float float_1347;
+            float bottom;
             // The Bounds rectangle is split into four edges so one edge can be replaced.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges(rectangleF_173, out float_1344, out float_1345, out float_1346, out float_1347);
-            Stride.Core.Mathematics.RectangleF rectangleF_194;
+            _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges(bounds, out left, out right, out top, out bottom);
+            Stride.Core.Mathematics.RectangleF joinedBounds;
             // The second edge is replaced by the Width input, so the panel width comes from Width
             // and not from the bounds. For example, with bounds edges (0, 5, 0, 3) and Width 2,
             // the joined rectangle is (0, 2, 0, 3).
-            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges(float_1344, width, float_1346, float_1347, out rectangleF_194);
-            Stride.Core.Mathematics.RectangleF rectangleF_195;
+            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges(left, width, top, bottom, out joinedBounds);
+            Stride.Core.Mathematics.RectangleF inflatedBounds;
             
-            var float_1348 = 0.0f;
-            var float_1349 = 0.0f;
-            var float_1350 = 0.0f;
-            var float_1351 = __slot_FYBTWB616rYOWBLvIarXfD;
+            var inflateLeft = 0.0f;
+            var inflateRight = 0.0f;
+            var inflateBottom = 0.0f;
+            var inflateTop = __slot_FYBTWB616rYOWBLvIarXfD;
             // Only the third inflate amount, the top, is set, to the slot value -0.21, so the
             // panel's top edge moves down by 0.21 and the other three stay put. The background itself is
             // drawn from the uninflated rectangle. The inflated one is what the panel is placed
             // into.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Inflate(rectangleF_194, float_1348, float_1349, float_1351, float_1350, out rectangleF_195);
-            var halfOpen_80 = state_30.__p_R1lGeb6gDasPx7nQ34bnrM;
+            _CoreLibBasics_._2D.Rectangle._Operations_.Inflate(joinedBounds, inflateLeft, inflateRight, inflateTop, inflateBottom, out inflatedBounds);
+            var fill = backgroundState.__p_R1lGeb6gDasPx7nQ34bnrM;
             
-            var skiaPaint_R_354 = __v_BEf1fKzA1d6NF7IHyjjnVx;
+            var fillInputPaint = __v_BEf1fKzA1d6NF7IHyjjnVx;
             
-            var shader_37 = default(SkiaSharp.SKShader);
+            var shader = default(SkiaSharp.SKShader);
             // The fill takes the colour from MainPaint's second output and no shader.
-            halfOpen_80 = halfOpen_80.Update(skiaPaint_R_354, backgroundColor, shader_37, out var skiaPaint_R_349);
+            fill = fill.Update(fillInputPaint, backgroundColor, shader, out var fillPaint);
             
-            var dropShadow_P_88 = state_30.__p_TNAJKtqQUzbPetXPVFpqY1;
+            var dropShadow = backgroundState.__p_TNAJKtqQUzbPetXPVFpqY1;
             
-            var vector_116 = __slot_ETV5ZeumxYKNgDyphhvOhl;
+            var shadowOffset = __slot_ETV5ZeumxYKNgDyphhvOhl;
             
-            var vector_117 = __slot_SP9TpckOBl3MpITkjvwJa1;
+            var shadowBlur = __slot_SP9TpckOBl3MpITkjvwJa1;
             
-            var color_79 = color4_314;
+            var shadowColor = color4_314;
             
-            var enum_254 = default(SkiaSharp.SKDropShadowImageFilterShadowMode);
+            var shadowMode = default(SkiaSharp.SKDropShadowImageFilterShadowMode);
             // The drop shadow uses two fixed vector slots, the TOCPaint colour and the default
             // shadow mode. Its filter is then attached to the fill paint, so the shadow is drawn
             // with the background rectangle.
-            dropShadow_P_88 = dropShadow_P_88.Update(vector_116, vector_117, color_79, enum_254, out var sKImageFilter_2);
+            dropShadow = dropShadow.Update(shadowOffset, shadowBlur, shadowColor, shadowMode, out var shadowFilter);
             
-            var setImageFilter_P_99 = state_30.__p_DDuNJj7SSjIMtkkFeSKE4G;
+            var setImageFilter = backgroundState.__p_DDuNJj7SSjIMtkkFeSKE4G;
             
-            var sKImageFilter_3 = sKImageFilter_2;
-            setImageFilter_P_99 = setImageFilter_P_99.Update(skiaPaint_R_349, sKImageFilter_3, out var skiaPaint_R_350);
+            var sKImageFilter_3 = shadowFilter;
+            setImageFilter = setImageFilter.Update(fillPaint, sKImageFilter_3, out var shadowedPaint);
             
-            var rectangle_Bounds_C_30 = state_30.__p_LU7sBeNStDVPxYxHPJxF1V;
+            var backgroundRectangle = backgroundState.__p_LU7sBeNStDVPxYxHPJxF1V;
             
-            var rectangleF_196 = rectangleF_194;
+            var backgroundBounds = joinedBounds;
             
-            var skiaPaint_R_351 = skiaPaint_R_350;
+            var backgroundPaint = shadowedPaint;
             
-            var bool_221 = true;
+            var backgroundEnabled = true;
             // The background rectangle is drawn with the joined, uninflated rectangle. The fixed
             // true flag is passed on every rebuild.
-            rectangle_Bounds_C_30 = rectangle_Bounds_C_30.Update(rectangleF_196, skiaPaint_R_351, bool_221, out var iLayer_51);
+            backgroundRectangle = backgroundRectangle.Update(backgroundBounds, backgroundPaint, backgroundEnabled, out var backgroundLayer);
             // In an immutable context the state object is replaced only when a node instance
             // changed, so earlier snapshots keep their own nodes. In a mutable context the fields
             // are overwritten in place.
             if (this.__GetContext__().IsImmutable)
             {
-                if (object.Equals(halfOpen_80, state_30.__p_R1lGeb6gDasPx7nQ34bnrM) && object.Equals(dropShadow_P_88, state_30.__p_TNAJKtqQUzbPetXPVFpqY1) && object.Equals(setImageFilter_P_99, state_30.__p_DDuNJj7SSjIMtkkFeSKE4G) && object.Equals(rectangle_Bounds_C_30, state_30.__p_LU7sBeNStDVPxYxHPJxF1V))
+                if (object.Equals(fill, backgroundState.__p_R1lGeb6gDasPx7nQ34bnrM) && object.Equals(dropShadow, backgroundState.__p_TNAJKtqQUzbPetXPVFpqY1) && object.Equals(setImageFilter, backgroundState.__p_DDuNJj7SSjIMtkkFeSKE4G) && object.Equals(backgroundRectangle, backgroundState.__p_LU7sBeNStDVPxYxHPJxF1V))
                 {
                     
                 }
                 else
                 {
-                    state_30 = new __V6xdkhi3mguOrFGqbJOO4X(state_30);
+                    backgroundState = new __V6xdkhi3mguOrFGqbJOO4X(backgroundState);
                     
                     
-                    state_30.__p_R1lGeb6gDasPx7nQ34bnrM = halfOpen_80;
+                    backgroundState.__p_R1lGeb6gDasPx7nQ34bnrM = fill;
                     
-                    state_30.__p_TNAJKtqQUzbPetXPVFpqY1 = dropShadow_P_88;
+                    backgroundState.__p_TNAJKtqQUzbPetXPVFpqY1 = dropShadow;
                     
-                    state_30.__p_DDuNJj7SSjIMtkkFeSKE4G = setImageFilter_P_99;
+                    backgroundState.__p_DDuNJj7SSjIMtkkFeSKE4G = setImageFilter;
                     
-                    state_30.__p_LU7sBeNStDVPxYxHPJxF1V = rectangle_Bounds_C_30;
+                    backgroundState.__p_LU7sBeNStDVPxYxHPJxF1V = backgroundRectangle;
                 }
                 
             }
             
             else
             {
-                state_30.__p_R1lGeb6gDasPx7nQ34bnrM = halfOpen_80;
+                backgroundState.__p_R1lGeb6gDasPx7nQ34bnrM = fill;
                 
-                state_30.__p_TNAJKtqQUzbPetXPVFpqY1 = dropShadow_P_88;
+                backgroundState.__p_TNAJKtqQUzbPetXPVFpqY1 = dropShadow;
                 
-                state_30.__p_DDuNJj7SSjIMtkkFeSKE4G = setImageFilter_P_99;
+                backgroundState.__p_DDuNJj7SSjIMtkkFeSKE4G = setImageFilter;
                 
-                state_30.__p_LU7sBeNStDVPxYxHPJxF1V = rectangle_Bounds_C_30;
+                backgroundState.__p_LU7sBeNStDVPxYxHPJxF1V = backgroundRectangle;
             }
             
             // The new layer and panel rectangle become the cached outputs, stored together with
             // the key and the state.
-            tuple_195 = new System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>(iLayer_51, rectangleF_195);
-            cacheManager_281 = cacheManager_281.Update(tuple_194, nc_32.IsImmutable, bool_219, state_30, tuple_195);
+            backgroundOutputs = new System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF>(backgroundLayer, inflatedBounds);
+            backgroundCache = backgroundCache.Update(backgroundKey, context.IsImmutable, disposeCachedOutputs, backgroundState, backgroundOutputs);
         }
         
     else
         {
             // When the key is unchanged, only the key is refreshed and the previous outputs are
             // read back.
-            cacheManager_281.Update(tuple_194, nc_32.IsImmutable, bool_219);
+            backgroundCache.Update(backgroundKey, context.IsImmutable, disposeCachedOutputs);
         }
-        System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF> double_89 = tuple_195;
-        var iLayer_52 = double_89.Item1;
-        var rectangleF_197 = double_89.Item2;
+        System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF> cachedBackground = backgroundOutputs;
+        var background = cachedBackground.Item1;
+        var panelBounds = cachedBackground.Item2;
         var tOCPack_Rs_32 = Packs_In;
         var bool_222 = Is_Active_In;
         var console_149 = this.__p_BBMrCF948UKNmMeomdKtCK;
@@ -350,9 +350,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         Stride.Core.Mathematics.Vector2 vector2_170;
         // The panel is placed at the top-left corner of the inflated cached rectangle. Its size is
         // passed twice, for both size inputs of PlaceWidget.
-        _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(rectangleF_197, out vector2_170);
+        _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(panelBounds, out vector2_170);
         Stride.Core.Mathematics.Vector2 vector2_171;
-        _CoreLibBasics_._2D.Rectangle._Operations_.Size(rectangleF_197, out vector2_171);
+        _CoreLibBasics_._2D.Rectangle._Operations_.Size(panelBounds, out vector2_171);
         var placeWidget_P_98 = this.__p_EIFvVBQveXWOsrBTGS9QKK;
         
         _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I widgetView_IWidget_186 = scrollablePanelWidget_C_170;
@@ -377,7 +377,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         // it, then the console layer on top. The builder reuses the previous spread when the three
         // layers are unchanged.
         var groupInputBuilder_82 = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs, 3);
-        groupInputBuilder_82.Add(iLayer_52);
+        groupInputBuilder_82.Add(background);
         groupInputBuilder_82.Add(iLayer_54);
         groupInputBuilder_82.Add(iLayer_53);
         var spread_224 = groupInputBuilder_82.Commit();
@@ -401,7 +401,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             // created it.
             using (VL.Core.AppHost.Frame __appHostFrame__ = __GetAppHost__().MakeCurrentIfNone())
             {
-                var state_122 = VL.AppServices.CompilationHelper.Restore<__P44bCUfSMmBOQ5aZz19kJb>(s_122, nc_32);
+                var state_122 = VL.AppServices.CompilationHelper.Restore<__P44bCUfSMmBOQ5aZz19kJb>(s_122, context);
                 var compositeBoolean_395 = __slot_N51Tim15O65LEt0WxIRM56;
                 global::_HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC._Operations_.UpdateFavorites(Input_1_In_123, reference_438, out var bool_227);
                 var boolean_191 = bool_227;
@@ -436,7 +436,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         // intact.
         if (this.__GetContext__().IsImmutable)
         {
-            if (object.Equals(mainPaint_P_164, this.__p_TDIRmozxF3zMiHs8eX8gBn) && object.Equals(tOCPaint_P_165, this.__p_SLTaHKqnWIRMFsHOy7Ok6u) && object.Equals(cacheManager_281, this.__cache_NnsaYArQCEcNToqYVqABXh) && object.Equals(console_149, this.__p_BBMrCF948UKNmMeomdKtCK) && object.Equals(tOCLayout_P_165, this.__p_MpXjffSyB3EMbncFUiREWK) && object.Equals(scrollablePanelWidget_C_170, this.__p_RRLorYU9xaZNzRNNgIdkdH) && object.Equals(placeWidget_P_98, this.__p_EIFvVBQveXWOsrBTGS9QKK) && object.Equals(spread_224, this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(group_P_97, this.__p_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(onlyType_16, this.__p_I4df05up43fLuTmRqGXeoi) && object.Equals(forEachKeep_17, this.__p_MYWgaYBCkmGPWBSWld3x0c) && object.Equals(sampler_337, this.__p_ROWwSbiydlxN9HD6dzIicJ) && compositeBoolean_396 == Needs_Update)
+            if (object.Equals(mainPaint_P_164, this.__p_TDIRmozxF3zMiHs8eX8gBn) && object.Equals(tOCPaint_P_165, this.__p_SLTaHKqnWIRMFsHOy7Ok6u) && object.Equals(backgroundCache, this.__cache_NnsaYArQCEcNToqYVqABXh) && object.Equals(console_149, this.__p_BBMrCF948UKNmMeomdKtCK) && object.Equals(tOCLayout_P_165, this.__p_MpXjffSyB3EMbncFUiREWK) && object.Equals(scrollablePanelWidget_C_170, this.__p_RRLorYU9xaZNzRNNgIdkdH) && object.Equals(placeWidget_P_98, this.__p_EIFvVBQveXWOsrBTGS9QKK) && object.Equals(spread_224, this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(group_P_97, this.__p_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(onlyType_16, this.__p_I4df05up43fLuTmRqGXeoi) && object.Equals(forEachKeep_17, this.__p_MYWgaYBCkmGPWBSWld3x0c) && object.Equals(sampler_337, this.__p_ROWwSbiydlxN9HD6dzIicJ) && compositeBoolean_396 == Needs_Update)
             {
                 
                 return tOC_P_143;
@@ -448,7 +448,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 tOC_P_143 = new TOC_P(this);
                 tOC_P_143.__p_TDIRmozxF3zMiHs8eX8gBn = mainPaint_P_164;
                 tOC_P_143.__p_SLTaHKqnWIRMFsHOy7Ok6u = tOCPaint_P_165;
-                tOC_P_143.__cache_NnsaYArQCEcNToqYVqABXh = cacheManager_281;
+                tOC_P_143.__cache_NnsaYArQCEcNToqYVqABXh = backgroundCache;
                 tOC_P_143.__p_BBMrCF948UKNmMeomdKtCK = console_149;
                 tOC_P_143.__p_MpXjffSyB3EMbncFUiREWK = tOCLayout_P_165;
                 tOC_P_143.__p_RRLorYU9xaZNzRNNgIdkdH = scrollablePanelWidget_C_170;
@@ -469,7 +469,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         {
             __p_TDIRmozxF3zMiHs8eX8gBn = mainPaint_P_164;
             __p_SLTaHKqnWIRMFsHOy7Ok6u = tOCPaint_P_165;
-            __cache_NnsaYArQCEcNToqYVqABXh = cacheManager_281;
+            __cache_NnsaYArQCEcNToqYVqABXh = backgroundCache;
             __p_BBMrCF948UKNmMeomdKtCK = console_149;
             __p_MpXjffSyB3EMbncFUiREWK = tOCLayout_P_165;
             __p_RRLorYU9xaZNzRNNgIdkdH = scrollablePanelWidget_C_170;
