@@ -82,33 +82,33 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             [VL.Core.Import.Pin(Name = "Output")] out global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C Output_Out,
             [VL.Core.Import.Pin(Name = "Observable")] out global::System.Reactive.Subjects.Subject<bool> Observable_Out)
         {
-            VL.Lib.IO.Path __local__0;
+            VL.Lib.IO.Path Filename;
             // When IsSlashed is true the second icon path (eye-slash-fill.svg) is chosen, and when
             // false the first (eye-fill.svg); Switch_Boolean picks its second value input on true.
-            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Lib.IO.Path>(IsSlashed_In, __slot_VVvH56HNRrMNQpuIDuCcre, __slot_HczEv0X3vCRNM171jalBsD, out __local__0);
-            var __local__1 = IsSlashed_In;
-            Styles_R __local__2 = __p_NUrC4uH3SU1OKVRFLvDAQR;
-            Stride.Core.Mathematics.Color4 Pin_Out_, createRGBAHexString1_Out, createRGBAHexString_Out, __local__3, __local__4, MouseOverBorderColor, MouseOverBackgroundColor, __local__5, __local__6, __local__7, __local__8, __local__9, __local__10, __local__11, BackgroundColor, __local__12, __local__13, __local__14;
+            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Lib.IO.Path>(IsSlashed_In, __slot_VVvH56HNRrMNQpuIDuCcre, __slot_HczEv0X3vCRNM171jalBsD, out Filename);
+            var IsSlashed = IsSlashed_In;
+            Styles_R Styles = __p_NUrC4uH3SU1OKVRFLvDAQR;
+            Stride.Core.Mathematics.Color4 CheckerBoard1, CheckerBoard2, Make_a_new_Screenshot, UIBackgroundColor, DefaultButtonIdle, DefaultButtonHover, DefaultButtonTextColor, AttentionButtonIdle, AttentionButtonHover, AttentionButtonTextColor, ValidColor, ConnectionTitleColor, DefaultTextColor, TextfieldLabelColor, TextfieldTextColor, Textfield_Color, HorizontalDividerColor, CaptionFieldColor;
             // Split unpacks all eighteen colours of the shared style set in declaration order;
             // only a few of them are passed on, so reordering the out arguments silently changes
             // which colour is used.
-            __local__2 = __local__2.Split(out Pin_Out_, out createRGBAHexString1_Out, out createRGBAHexString_Out, out __local__3, out __local__4, out MouseOverBorderColor, out MouseOverBackgroundColor, out __local__5, out __local__6, out __local__7, out __local__8, out __local__9, out __local__10, out __local__11, out BackgroundColor, out __local__12, out __local__13, out __local__14);
-            Stride.Core.Mathematics.Color4 __local__15;
-            // The background colour follows the same flag as the icon: the thirteenth colour
-            // output of the style set on true, the seventeenth on false, so icon and colour always
-            // change together.
-            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(__local__1, __local__13, __local__10, out __local__15);
-            global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.SVGButtonWidget_P __local__16 = __p_OLnHjfWs6QYOOTJNlE0ukg;
-            VL.Lib.Mathematics.SizeMode __local__17 = __v_FPZGvEAc5UwQS1iuE0ZL6s;
-            VL.Lib.Mathematics.RectangleAnchor __local__18 = __v_UCAggMZgaLoPAry2RXBVTV;
-            bool VisibleHit = true;
-            string Tooltip = "";
-            bool CaptureMouse = true;
+            Styles = Styles.Split(out CheckerBoard1, out CheckerBoard2, out Make_a_new_Screenshot, out UIBackgroundColor, out DefaultButtonIdle, out DefaultButtonHover, out DefaultButtonTextColor, out AttentionButtonIdle, out AttentionButtonHover, out AttentionButtonTextColor, out ValidColor, out ConnectionTitleColor, out DefaultTextColor, out TextfieldLabelColor, out TextfieldTextColor, out Textfield_Color, out HorizontalDividerColor, out CaptionFieldColor);
+            Stride.Core.Mathematics.Color4 SVG_Color;
+            // The icon colour follows the same flag as the icon: DefaultTextColor of the style
+            // set on true, HorizontalDividerColor on false, so icon and colour always change
+            // together.
+            global::_CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(IsSlashed, HorizontalDividerColor, DefaultTextColor, out SVG_Color);
+            global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.SVGButtonWidget_P SVGButtonWidget = __p_OLnHjfWs6QYOOTJNlE0ukg;
+            VL.Lib.Mathematics.SizeMode Size_Mode = __v_FPZGvEAc5UwQS1iuE0ZL6s;
+            VL.Lib.Mathematics.RectangleAnchor Anchor = __v_UCAggMZgaLoPAry2RXBVTV;
+            bool Background_Enabled = true;
+            string ID = "";
+            bool Enabled = true;
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C Output;
             global::System.Reactive.Subjects.Subject<bool> Observable;
             // The inner widget's state is threaded back through this call and stored below;
             // dropping the returned value would lose any state it keeps between frames.
-            __local__16 = __local__16.Update(__slot_Oll2ftOp8S9QbbwyrZRZdL, __local__0, __local__17, __local__18, __slot_B7wcfj6F63xNb3WUmbkmMw, __local__15, __local__12, __local__4, VisibleHit, Tooltip, CaptureMouse, out Output, out Observable);
+            SVGButtonWidget = SVGButtonWidget.Update(__slot_Oll2ftOp8S9QbbwyrZRZdL, Filename, Size_Mode, Anchor, __slot_B7wcfj6F63xNb3WUmbkmMw, SVG_Color, Textfield_Color, DefaultButtonIdle, Background_Enabled, ID, Enabled, out Output, out Observable);
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C __local__19 = Output;
             System.Reactive.Subjects.Subject<bool> __local__20 = Observable;
             // The panel and the click subject come straight from the inner widget, so subscribers
@@ -119,11 +119,11 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             // In an immutable context the instance is never mutated: a copy is made only when a
             // held state object changed, otherwise the same instance is returned.
             if (base.__GetContext__().IsImmutable)
-                @this = object.Equals(__local__2, __p_NUrC4uH3SU1OKVRFLvDAQR) && object.Equals(__local__16, __p_OLnHjfWs6QYOOTJNlE0ukg) ? @this : @this.__WITH__(__local__2, __local__16);
+                @this = object.Equals(Styles, __p_NUrC4uH3SU1OKVRFLvDAQR) && object.Equals(SVGButtonWidget, __p_OLnHjfWs6QYOOTJNlE0ukg) ? @this : @this.__WITH__(Styles, SVGButtonWidget);
             else
             {
-                __p_NUrC4uH3SU1OKVRFLvDAQR = __local__2;
-                __p_OLnHjfWs6QYOOTJNlE0ukg = __local__16;
+                __p_NUrC4uH3SU1OKVRFLvDAQR = Styles;
+                __p_OLnHjfWs6QYOOTJNlE0ukg = SVGButtonWidget;
             }
             return @this;
         }
@@ -143,14 +143,14 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             // identity stable across recompiles.
             SVGButtonWidget_create_1 = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.SVGButtonWidget_P.Create(node_Context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "OLmYsrWa0RUPWKRVtR8zxy"));
 
-            var createRGBAHexString1_create_1 = __p_NUrC4uH3SU1OKVRFLvDAQR;
-            createRGBAHexString1_create_1 = Styles_R.Create(node_Context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "NUtA8bK1DO4PITRQVvGFKS"));
+            var Styles_create_1 = __p_NUrC4uH3SU1OKVRFLvDAQR;
+            Styles_create_1 = Styles_R.Create(node_Context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "NUtA8bK1DO4PITRQVvGFKS"));
             var @this = this;
 
             // Fields are assigned only after both children are created, so a failure while
             // creating either leaves the fields untouched.
             __p_OLnHjfWs6QYOOTJNlE0ukg = SVGButtonWidget_create_1;
-            __p_NUrC4uH3SU1OKVRFLvDAQR = createRGBAHexString1_create_1;
+            __p_NUrC4uH3SU1OKVRFLvDAQR = Styles_create_1;
             return @this;
         }
 
