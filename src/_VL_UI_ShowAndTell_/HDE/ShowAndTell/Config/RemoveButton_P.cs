@@ -69,14 +69,14 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             // Size, icon path and padding come from static slots shared by all instances, so
             // writing to a slot changes every remove button at once.
             var Size = __slot_Qj8Wc2qnfluNIqnGDIMK9l;
-            var Svg_In = __slot_FZ5riCr07OqP3C6nG2eRu6;
-            var Padding_In = __slot_Kfsr93fFoUrPXI8d3zKrlh;
+            var Filename = __slot_FZ5riCr07OqP3C6nG2eRu6;
+            var Padding = __slot_Kfsr93fFoUrPXI8d3zKrlh;
             
             var __p_UCxrxNMzFYcPbr43CtIKd6 = this.__p_UCxrxNMzFYcPbr43CtIKd6;
             // Split both reads the palette and returns the palette state, which is kept so it can
             // be stored back below; only three of the eighteen colours are used.
             __p_UCxrxNMzFYcPbr43CtIKd6 = __p_UCxrxNMzFYcPbr43CtIKd6.
-                Split(out var Color_1, out var Color_2, out var Color_3, out var Color_4, out var Color_5, out var Color_6, out var Color_7, out var Color_8, out var Color_9, out var Color_10, out var Color_11, out var Color_12, out var Color_13, out var Color_14, out var Color_15, out var Color_16, out var Color_17, out var Color_18);
+                Split(out var CheckerBoard1, out var CheckerBoard2, out var Make_a_new_Screenshot, out var UIBackgroundColor, out var DefaultButtonIdle, out var DefaultButtonHover, out var DefaultButtonTextColor, out var AttentionButtonIdle, out var AttentionButtonHover, out var AttentionButtonTextColor, out var ValidColor, out var ConnectionTitleColor, out var DefaultTextColor, out var TextfieldLabelColor, out var TextfieldTextColor, out var Textfield_Color, out var HorizontalDividerColor, out var CaptionFieldColor);
             
             var __p_TWDrSw7crHWPqKCStWjxeS = this.__p_TWDrSw7crHWPqKCStWjxeS;
             var Size_Mode = __v_DDYvHJcavWmQUWpXFDcp64;
@@ -88,10 +88,11 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             var Enabled = true;
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C Output;
             System.Reactive.Subjects.Subject<bool> Observable;
-            // Colours 10, 8 and 9 of the palette feed the three colour inputs of the button;
+            // AttentionButtonTextColor, AttentionButtonIdle and AttentionButtonHover of the palette
+            // feed the three colour inputs of the button;
             // changing which Split outputs are wired here recolours the button without any other
             // change, so keep the order in step with the palette.
-            __p_TWDrSw7crHWPqKCStWjxeS = __p_TWDrSw7crHWPqKCStWjxeS.Update(Size, Svg_In, Size_Mode, Anchor, Padding_In, Color_10, Color_8, Color_9, Background_Enabled, ID, Enabled, out Output, out Observable);
+            __p_TWDrSw7crHWPqKCStWjxeS = __p_TWDrSw7crHWPqKCStWjxeS.Update(Size, Filename, Size_Mode, Anchor, Padding, AttentionButtonTextColor, AttentionButtonIdle, AttentionButtonHover, Background_Enabled, ID, Enabled, out Output, out Observable);
             Output_Out = Output;
             Observable_Out = Observable;
             
