@@ -75,217 +75,217 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 		out global::System.IObservable<global::System.Int64> Deletions_Out) {
 			#region Step definition and context setup
 			var nc_36 = this.__GetContext__();
-			var _117_In = this.Streaming;
-			var _hm_In = this.Updates;
-			var _1n_In = this.Notifications;
-			var _Na_In = this.Deletions;
-			global::System.Boolean _5h_isAssigned;
-			global::System.Boolean _5h_isIdenticallyAssigned;
+			var lastStreaming = this.Streaming;
+			var lastUpdates = this.Updates;
+			var lastNotifications = this.Notifications;
+			var lastDeletions = this.Deletions;
+			global::System.Boolean inputAssigned;
+			global::System.Boolean inputIdenticallyAssigned;
 			// Only whether Input is assigned drives the first edge detector. The value itself
 			// matters only when Get Streaming is invoked.
-			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out _5h_isAssigned, out _5h_isIdenticallyAssigned);
-			var _3r_ = this.__p_LVsjR7hITwqOpecIDfz3mn;
-			global::System.Boolean _9G_disposed;
-			global::System.Boolean _9G_somethingChanged;
-			_3r_ = _3r_.Update(_5h_isAssigned, out _9G_disposed, out _9G_somethingChanged);
-			var _cd_ = Input_In;
-			var _YV_current = _cd_;
-			var _PM_ = Get_Streaming_In;
-			Mastonet.TimelineStreaming _3J_;
-			// The streaming object is fetched through Get Streaming only on the frame the first
-			// edge detector flags a change of Input being assigned. On every other frame the
+			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out inputAssigned, out inputIdenticallyAssigned);
+			var inputEdge = this.__p_LVsjR7hITwqOpecIDfz3mn;
+			global::System.Boolean inputRising;
+			global::System.Boolean inputFalling;
+			inputEdge = inputEdge.Update(inputAssigned, out inputRising, out inputFalling);
+			var input = Input_In;
+			var currentInput = input;
+			var getStreaming = Get_Streaming_In;
+			Mastonet.TimelineStreaming streaming;
+			// The streaming object is fetched through Get Streaming only on the frame Input
+			// becomes assigned (the first edge detector's rising edge). On every other frame the
 			// stored Streaming is reused, so the delegate is not called once per frame and does
 			// not create a new stream each time.
-			if (_9G_disposed) {
-				Mastonet.TimelineStreaming _9o_;
-				global::_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke<global::System.Object, global::Mastonet.TimelineStreaming>(_PM_, _YV_current, out _9o_);
-				_3J_ = _9o_;
+			if (inputRising) {
+				Mastonet.TimelineStreaming newStreaming;
+				global::_CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.Invoke<global::System.Object, global::Mastonet.TimelineStreaming>(getStreaming, currentInput, out newStreaming);
+				streaming = newStreaming;
 			} else {
-				_3J_ = _117_In;
+				streaming = lastStreaming;
 			}
-			Mastonet.TimelineStreaming _6T_ = _3J_;
-			var _D8_ = Enabled_In;
-			global::System.Boolean _oE_isAssigned;
-			global::System.Boolean _oE_isIdenticallyAssigned;
+			Mastonet.TimelineStreaming currentStreaming = streaming;
+			var enabled = Enabled_In;
+			global::System.Boolean streamingAssigned;
+			global::System.Boolean streamingIdenticallyAssigned;
 			// The stream may be started only when Enabled is true, Input is assigned and a
 			// streaming object is actually held. For example, Enabled true with Input never
 			// assigned gives false, so Start is never reached with a null stream.
-			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(_6T_, out _oE_isAssigned, out _oE_isIdenticallyAssigned);
-			global::System.Boolean _Ec_;
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(_D8_ && _5h_isAssigned, _oE_isAssigned, out _Ec_);
-			var _4j_ = this.__p_Vq0wTrJZQDoNcFfNqVGHJT;
-			global::System.Boolean _Qv_disposed;
-			global::System.Boolean _sj_somethingChanged;
-			_4j_ = _4j_.Update(_Ec_, out _Qv_disposed, out _sj_somethingChanged);
-			global::System.Boolean _if_Out;
-			// Stop runs when either detector reports a change: Enabled AND assigned toggling, or
-			// Input's assigned state toggling. This way the stream is stopped both when disabled
-			// and when the input goes away.
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(_sj_somethingChanged, _9G_somethingChanged, out _if_Out);
-			Mastonet.TimelineStreaming _RT_;
-			// Start is called only on the frame the second detector's first output is set, not on
-			// every frame while enabled. Repeated Start calls on a running stream are avoided this
+			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(currentStreaming, out streamingAssigned, out streamingIdenticallyAssigned);
+			global::System.Boolean canRun;
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(enabled && inputAssigned, streamingAssigned, out canRun);
+			var runEdge = this.__p_Vq0wTrJZQDoNcFfNqVGHJT;
+			global::System.Boolean runRising;
+			global::System.Boolean runFalling;
+			runEdge = runEdge.Update(canRun, out runRising, out runFalling);
+			global::System.Boolean stop;
+			// Stop runs on a falling edge of either detector: the run condition (Enabled, Input
+			// and a streaming object) turning false, or Input becoming unassigned. This way the
+			// stream is stopped both when disabled and when the input goes away.
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(runFalling, inputFalling, out stop);
+			Mastonet.TimelineStreaming afterStart;
+			// Start is called only on the frame the run condition turns true (the second
+			// detector's rising edge), not on every frame while enabled. Repeated Start calls on a running stream are avoided this
 			// way.
-			if (_Qv_disposed) {
-				var _FB_output = _6T_;
-				_FB_output.Start();
-				_RT_ = _FB_output;
+			if (runRising) {
+				var toStart = currentStreaming;
+				toStart.Start();
+				afterStart = toStart;
 			} else {
-				_RT_ = _6T_;
+				afterStart = currentStreaming;
 			}
 			// This check comes after Start. On a frame where both flags are set, the stream is
 			// started and then stopped within the same update.
-			if (_if_Out) {
-				_RT_.Stop();
+			if (stop) {
+				afterStart.Stop();
 			}
 			// The ForEach state holder lives in an untyped field and is restored here. It stays
 			// null until the first frame that starts the stream, so the three ForEach nodes are
 			// only created lazily, inside the branch below.
-			var _Z2_ = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__GmYFBD0huMMMXqedilH1dF>(this.__if_UrTCgTT2hjoNL4DYYYFg8K, nc_36);
-			System.IObservable<global::Mastonet.Entities.Status> _1T_RealOut = default(global::System.IObservable<global::Mastonet.Entities.Status>);
-			System.IObservable<global::System.String> _Hf_RealOut = default(global::System.IObservable<global::System.String>);
-			System.IObservable<global::System.Int64> _Tb_RealOut = default(global::System.IObservable<global::System.Int64>);
+			var forEachStates = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__GmYFBD0huMMMXqedilH1dF>(this.__if_UrTCgTT2hjoNL4DYYYFg8K, nc_36);
+			System.IObservable<global::Mastonet.Entities.Status> updates = default(global::System.IObservable<global::Mastonet.Entities.Status>);
+			System.IObservable<global::System.String> notifications = default(global::System.IObservable<global::System.String>);
+			System.IObservable<global::System.Int64> deletions = default(global::System.IObservable<global::System.Int64>);
 			// The event subscriptions are rebuilt only on the same frame Start is called, so they
 			// always point at the streaming object that was just started. On other frames the
 			// previously produced observables are passed through unchanged.
-			if (_Qv_disposed) {
-				if (_Z2_ == null) {
-					_Z2_ = new Streaming_P.__GmYFBD0huMMMXqedilH1dF();
-					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"CUfpOxmXH0KL49bMC5K3MK"), out _Z2_.__p_CUfpOxmXH0KL49bMC5K3MK);
-					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"OKeQgiQiHzbPwhAaABD542"), out _Z2_.__p_OKeQgiQiHzbPwhAaABD542);
-					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"JeKA1zBSfSPQJ6fckeA1pV"), out _Z2_.__p_JeKA1zBSfSPQJ6fckeA1pV);
+			if (runRising) {
+				if (forEachStates == null) {
+					forEachStates = new Streaming_P.__GmYFBD0huMMMXqedilH1dF();
+					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"CUfpOxmXH0KL49bMC5K3MK"), out forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK);
+					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"OKeQgiQiHzbPwhAaABD542"), out forEachStates.__p_OKeQgiQiHzbPwhAaABD542);
+					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"JeKA1zBSfSPQJ6fckeA1pV"), out forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV);
 				}
 				#region Updates
 				// The event is bridged by its name as a string. Renaming the event on the
 				// streaming type would break this binding at run time, not at compile time.
-				var subscribable_34 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamUpdateEventArgs>(_6T_, @"OnUpdate");
-				var _bS_Out_ = _Z2_.__p_CUfpOxmXH0KL49bMC5K3MK;
+				var subscribable_34 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamUpdateEventArgs>(currentStreaming, @"OnUpdate");
+				var updatesForEach = forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK;
 				// Each incoming event is reduced to the posted status. The per-event state is
 				// restored and returned untouched because the accumulator here holds no data.
-				var _Vz_Delta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, System.Tuple<System.Object, Mastonet.Entities.Status>>((State_In, _Input_1_In) => {
+				var updatesDelta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, System.Tuple<System.Object, Mastonet.Entities.Status>>((State_In, eventPattern) => {
 					// Event callbacks can arrive on a stream thread. The app host is made current
 					// only if none is, so that VL code running inside the callback has a context.
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__Cxdg01xULyrOquMknBkuRE>(State_In, nc_36);
-						Mastonet.StreamUpdateEventArgs _Output_0_Out;
-						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamUpdateEventArgs>(_Input_1_In, out _Output_0_Out);
-						Mastonet.Entities.Status _1D_Out = _Output_0_Out.Status;
-						return System.Tuple.Create<global::System.Object, global::Mastonet.Entities.Status>(_state, _1D_Out);
+						Mastonet.StreamUpdateEventArgs eventArgs;
+						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamUpdateEventArgs>(eventPattern, out eventArgs);
+						Mastonet.Entities.Status status = eventArgs.Status;
+						return System.Tuple.Create<global::System.Object, global::Mastonet.Entities.Status>(_state, status);
 					}
 				});
 				// The false argument and the state factory are passed through to ForEach. A fresh
 				// empty state object is created whenever ForEach asks for one.
-				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(_bS_Out_, subscribable_34, false, () => {
+				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(updatesForEach, subscribable_34, false, () => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						return new Streaming_P.__Cxdg01xULyrOquMknBkuRE();
 					}
-				}, _Vz_Delta, out _bS_Out_, out _1T_RealOut);
+				}, updatesDelta, out updatesForEach, out updates);
 				#endregion Updates
 				#region Notifications
-				var subscribable_53 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamNotificationEventArgs>(_6T_, @"OnNotification");
-				var _eQ_Out_ = _Z2_.__p_OKeQgiQiHzbPwhAaABD542;
+				var subscribable_53 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamNotificationEventArgs>(currentStreaming, @"OnNotification");
+				var notificationsForEach = forEachStates.__p_OKeQgiQiHzbPwhAaABD542;
 				// Notifications are passed on only as their type string, not as the whole
 				// notification object.
-				var _4V_Delta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, System.Tuple<System.Object, System.String>>((State_In, _Input_1_In) => {
+				var notificationsDelta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, System.Tuple<System.Object, System.String>>((State_In, eventPattern) => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__GG9PxTqkkDcQHFT6Ud5QUh>(State_In, nc_36);
-						Mastonet.StreamNotificationEventArgs _Output_0_Out;
-						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamNotificationEventArgs>(_Input_1_In, out _Output_0_Out);
-						System.String _IK_Out = _Output_0_Out.Notification.Type;
-						return System.Tuple.Create<global::System.Object, global::System.String>(_state, _IK_Out);
+						Mastonet.StreamNotificationEventArgs eventArgs;
+						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamNotificationEventArgs>(eventPattern, out eventArgs);
+						System.String notificationType = eventArgs.Notification.Type;
+						return System.Tuple.Create<global::System.Object, global::System.String>(_state, notificationType);
 					}
 				});
-				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(_eQ_Out_, subscribable_53, false, () => {
+				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(notificationsForEach, subscribable_53, false, () => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						return new Streaming_P.__GG9PxTqkkDcQHFT6Ud5QUh();
 					}
-				}, _4V_Delta, out _eQ_Out_, out _Hf_RealOut);
+				}, notificationsDelta, out notificationsForEach, out notifications);
 				#endregion Notifications
 				#region Deletions
-				var subscribable_70 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamDeleteEventArgs>(_6T_, @"OnDelete");
-				var _Qn_Out_ = _Z2_.__p_JeKA1zBSfSPQJ6fckeA1pV;
+				var subscribable_70 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamDeleteEventArgs>(currentStreaming, @"OnDelete");
+				var deletionsForEach = forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV;
 				// Deletions carry only the id of the removed status as a long.
-				var _5B_Delta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, System.Tuple<System.Object, System.Int64>>((State_In, _Input_1_In) => {
+				var deletionsDelta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, System.Tuple<System.Object, System.Int64>>((State_In, eventPattern) => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__LnI4dMygnwsLZIxmqM0rcf>(State_In, nc_36);
-						Mastonet.StreamDeleteEventArgs _Output_0_Out;
-						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamDeleteEventArgs>(_Input_1_In, out _Output_0_Out);
-						System.Int64 _4Z_Out = _Output_0_Out.StatusId;
-						return System.Tuple.Create<global::System.Object, global::System.Int64>(_state, _4Z_Out);
+						Mastonet.StreamDeleteEventArgs eventArgs;
+						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamDeleteEventArgs>(eventPattern, out eventArgs);
+						System.Int64 statusId = eventArgs.StatusId;
+						return System.Tuple.Create<global::System.Object, global::System.Int64>(_state, statusId);
 					}
 				});
-				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(_Qn_Out_, subscribable_70, false, () => {
+				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(deletionsForEach, subscribable_70, false, () => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						return new Streaming_P.__LnI4dMygnwsLZIxmqM0rcf();
 					}
-				}, _5B_Delta, out _Qn_Out_, out _Tb_RealOut);
+				}, deletionsDelta, out deletionsForEach, out deletions);
 				#endregion Deletions
 				#region Update state
 				// In an immutable context the holder is never mutated. A copy is made only when at
 				// least one ForEach instance changed, otherwise the same holder is kept so that
 				// equality checks further up still see no change.
 				if (nc_36.IsImmutable) {
-					Streaming_P.__GmYFBD0huMMMXqedilH1dF _EC_StateCanged;
-					if (System.Object.Equals(_bS_Out_, _Z2_.__p_CUfpOxmXH0KL49bMC5K3MK) && System.Object.Equals(_eQ_Out_, _Z2_.__p_OKeQgiQiHzbPwhAaABD542) && System.Object.Equals(_Qn_Out_, _Z2_.__p_JeKA1zBSfSPQJ6fckeA1pV)) {
-						_EC_StateCanged = _Z2_;
+					Streaming_P.__GmYFBD0huMMMXqedilH1dF newForEachStates;
+					if (System.Object.Equals(updatesForEach, forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK) && System.Object.Equals(notificationsForEach, forEachStates.__p_OKeQgiQiHzbPwhAaABD542) && System.Object.Equals(deletionsForEach, forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV)) {
+						newForEachStates = forEachStates;
 					} else {
-						_EC_StateCanged = new Streaming_P.__GmYFBD0huMMMXqedilH1dF(_Z2_);
-						_EC_StateCanged.__p_CUfpOxmXH0KL49bMC5K3MK = _bS_Out_;
-						_EC_StateCanged.__p_OKeQgiQiHzbPwhAaABD542 = _eQ_Out_;
-						_EC_StateCanged.__p_JeKA1zBSfSPQJ6fckeA1pV = _Qn_Out_;
+						newForEachStates = new Streaming_P.__GmYFBD0huMMMXqedilH1dF(forEachStates);
+						newForEachStates.__p_CUfpOxmXH0KL49bMC5K3MK = updatesForEach;
+						newForEachStates.__p_OKeQgiQiHzbPwhAaABD542 = notificationsForEach;
+						newForEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV = deletionsForEach;
 					}
-					_Z2_ = _EC_StateCanged;
+					forEachStates = newForEachStates;
 				} else {
-					_Z2_.__p_CUfpOxmXH0KL49bMC5K3MK = _bS_Out_;
-					_Z2_.__p_OKeQgiQiHzbPwhAaABD542 = _eQ_Out_;
-					_Z2_.__p_JeKA1zBSfSPQJ6fckeA1pV = _Qn_Out_;
+					forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK = updatesForEach;
+					forEachStates.__p_OKeQgiQiHzbPwhAaABD542 = notificationsForEach;
+					forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV = deletionsForEach;
 				}
 				#endregion Update state
 			} else {
 				// When no restart happens, the last observables are kept. Downstream subscribers
 				// keep the same instances across frames.
-				_1T_RealOut = _hm_In;
-				_Hf_RealOut = _1n_In;
-				_Tb_RealOut = _Na_In;
+				updates = lastUpdates;
+				notifications = lastNotifications;
+				deletions = lastDeletions;
 			}
-			var _Bf_RealOut = _1T_RealOut;
-			var _r6_Out = _Hf_RealOut;
-			var _Wg_Out = _Tb_RealOut;
-			var _Pc_Out_1T_ind_0 = _Bf_RealOut;
-			var _Pc_Out_Hf_ind_1 = _r6_Out;
-			var _Pc_Out_Tb_ind_2 = _Wg_Out;
+			var newUpdates = updates;
+			var newNotifications = notifications;
+			var newDeletions = deletions;
+			var _Pc_Out_1T_ind_0 = newUpdates;
+			var _Pc_Out_Hf_ind_1 = newNotifications;
+			var _Pc_Out_Tb_ind_2 = newDeletions;
 			Updates_Out = _Pc_Out_1T_ind_0;
 			Notifications_Out = _Pc_Out_Hf_ind_1;
 			Deletions_Out = _Pc_Out_Tb_ind_2;
-			var _DS_ = this;
+			var result = this;
 			// This is the same copy-on-change rule as for the holder. A new Streaming_P is
 			// returned only if any state field differs by Object.Equals; otherwise this instance
 			// is returned.
 			if (nc_36.IsImmutable) {
-				Streaming_P _fl_StateCanged;
-				if (System.Object.Equals(_3r_, this.__p_LVsjR7hITwqOpecIDfz3mn) && System.Object.Equals(_3J_, this.Streaming) && System.Object.Equals(_4j_, this.__p_Vq0wTrJZQDoNcFfNqVGHJT) && System.Object.Equals(_Z2_, this.__if_UrTCgTT2hjoNL4DYYYFg8K) && System.Object.Equals(_Bf_RealOut, this.Updates) && System.Object.Equals(_r6_Out, this.Notifications) && System.Object.Equals(_Wg_Out, this.Deletions)) {
-					_fl_StateCanged = _DS_;
+				Streaming_P changedCopy;
+				if (System.Object.Equals(inputEdge, this.__p_LVsjR7hITwqOpecIDfz3mn) && System.Object.Equals(streaming, this.Streaming) && System.Object.Equals(runEdge, this.__p_Vq0wTrJZQDoNcFfNqVGHJT) && System.Object.Equals(forEachStates, this.__if_UrTCgTT2hjoNL4DYYYFg8K) && System.Object.Equals(newUpdates, this.Updates) && System.Object.Equals(newNotifications, this.Notifications) && System.Object.Equals(newDeletions, this.Deletions)) {
+					changedCopy = result;
 				} else {
-					_fl_StateCanged = new Streaming_P(this);
-					_fl_StateCanged.__p_LVsjR7hITwqOpecIDfz3mn = _3r_;
-					_fl_StateCanged.Streaming = _3J_;
-					_fl_StateCanged.__p_Vq0wTrJZQDoNcFfNqVGHJT = _4j_;
-					_fl_StateCanged.__if_UrTCgTT2hjoNL4DYYYFg8K = _Z2_;
-					_fl_StateCanged.Updates = _Bf_RealOut;
-					_fl_StateCanged.Notifications = _r6_Out;
-					_fl_StateCanged.Deletions = _Wg_Out;
+					changedCopy = new Streaming_P(this);
+					changedCopy.__p_LVsjR7hITwqOpecIDfz3mn = inputEdge;
+					changedCopy.Streaming = streaming;
+					changedCopy.__p_Vq0wTrJZQDoNcFfNqVGHJT = runEdge;
+					changedCopy.__if_UrTCgTT2hjoNL4DYYYFg8K = forEachStates;
+					changedCopy.Updates = newUpdates;
+					changedCopy.Notifications = newNotifications;
+					changedCopy.Deletions = newDeletions;
 				}
-				_DS_ = _fl_StateCanged;
+				result = changedCopy;
 			} else {
-				this.__p_LVsjR7hITwqOpecIDfz3mn = _3r_;
-				this.Streaming = _3J_;
-				this.__p_Vq0wTrJZQDoNcFfNqVGHJT = _4j_;
-				this.__if_UrTCgTT2hjoNL4DYYYFg8K = _Z2_;
-				this.Updates = _Bf_RealOut;
-				this.Notifications = _r6_Out;
-				this.Deletions = _Wg_Out;
+				this.__p_LVsjR7hITwqOpecIDfz3mn = inputEdge;
+				this.Streaming = streaming;
+				this.__p_Vq0wTrJZQDoNcFfNqVGHJT = runEdge;
+				this.__if_UrTCgTT2hjoNL4DYYYFg8K = forEachStates;
+				this.Updates = newUpdates;
+				this.Notifications = newNotifications;
+				this.Deletions = newDeletions;
 			}
-			return _DS_;
+			return result;
 			#endregion Step projection.
 		}
 		#endregion update
