@@ -66,123 +66,123 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
         [return: global::VL.Core.Import.PinAttribute(Name="State Output", IsState=true)]
         public InfoButton_P Update([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)][global::VL.Core.Import.PinAttribute(Name="Enabled")] bool Enabled_In, [global::VL.Core.Import.PinAttribute(Name="Output")] out global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C Output_Out, [global::VL.Core.Import.PinAttribute(Name="Observable")] out global::System.Reactive.Subjects.Subject<bool> Observable_Out)
         {
-            var DcNSSmckN5LOYgFwU5rnIg_In = __slot_SP9OduijhFBQU5adLXr13R;
-            var __v_o3nc_XGayQ0ms8jvylTNI2_C = __slot_NAKb6CXlxGLPc3frnZHD0S;
-            var __v_QSXuzzNaziWNcgJJx4J9HO_C = __slot_FY6B7uun2JTLkDbqfgE4SS;
-            var dQMa4Uzm0EMJ0BUDpdjUQt_C = __slot_KAJQ1lEr4YQPQFmWNOS1Qu;
-            var __v_Rz3OPAp7mtGJrOWsQjfBC5_C = __slot_L7GyLMe9oaiQb6SYszgZ15;
-            var dekjE9HODfyN6oUgLYGMSj_C = __slot_DCcgxAhGI1vPAXjMFmpP9W;
-            var mpH9gf0Hcp7MsM9jOsdEQY_C = __slot_J3mhEWQMKsZNAKp18EdHU1;
-            var dAEJApxUSmiOZBRqxMkFoY_In = __slot_Fggf1aDdWVLMj54EXgniIy;
-            var __v_GbrNpdX59QGLhwn5qvw1lV_C = Enabled_In;
+            var padding = __slot_SP9OduijhFBQU5adLXr13R;
+            var textColor = __slot_NAKb6CXlxGLPc3frnZHD0S;
+            var fontFamily = __slot_FY6B7uun2JTLkDbqfgE4SS;
+            var textSize = __slot_KAJQ1lEr4YQPQFmWNOS1Qu;
+            var disabledAlpha = __slot_L7GyLMe9oaiQb6SYszgZ15;
+            var defaultColor = __slot_DCcgxAhGI1vPAXjMFmpP9W;
+            var hoverColor = __slot_J3mhEWQMKsZNAKp18EdHU1;
+            var text = __slot_Fggf1aDdWVLMj54EXgniIy;
+            var enabled = Enabled_In;
             // Convert.ToInt32 maps false to 0 and true to 1. The three Switch calls below use this
             // as a zero-based index into two-element spreads, so every spread must keep exactly
             // two entries in disabled/enabled order.
-            var eqqJAZ5ziGoNlcXO0rI9eo_C = System.Convert.ToInt32(Enabled_In);
-            var FpKvKd2x42iMjDC4BkTKNC_C = this.__p_EnsjBRLOIZ8LeV9pvkwG9P;
-            var BgR4Kh4ZI7mQ2NzxZF5DTg_In = __v_N22zGxxX52ROJAPNaUkYWA;
-            var YA702K5CDFON57QHGsr51O_C = __v_IAWKinquUAvMUT4M9YWiwj;
-            var horizontalAlignment_C = __v_AdXxTeXR0UyPJG8BjBly19;
-            var verticalAlignment_C = __v_Ie6t6zAR9d9OALkfrBaqhI;
-            var wbJzXnnCcmFMLfRVWxxwBb_C = false;
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R dxG_Out = default(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            var paintIndex = System.Convert.ToInt32(Enabled_In);
+            var fontAndParagraph = this.__p_EnsjBRLOIZ8LeV9pvkwG9P;
+            var inputPaint = __v_N22zGxxX52ROJAPNaUkYWA;
+            var fontStyle = __v_IAWKinquUAvMUT4M9YWiwj;
+            var horizontalAlignment = __v_AdXxTeXR0UyPJG8BjBly19;
+            var verticalAlignment = __v_Ie6t6zAR9d9OALkfrBaqhI;
+            var showHelpers = false;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R textPaint = default(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R);
             // Builds the label paint from the static slots: default paint, Segoe UI, bold style,
             // size 0.11, the 0.81 grey, left and center alignment. The 1.5 is passed as a literal
             // rather than a slot value. The resulting paint feeds both entries of the paint
             // spread.
-            FpKvKd2x42iMjDC4BkTKNC_C = FpKvKd2x42iMjDC4BkTKNC_C.Update(BgR4Kh4ZI7mQ2NzxZF5DTg_In, __v_QSXuzzNaziWNcgJJx4J9HO_C, YA702K5CDFON57QHGsr51O_C, dQMa4Uzm0EMJ0BUDpdjUQt_C, __v_o3nc_XGayQ0ms8jvylTNI2_C, 1.5F, horizontalAlignment_C, verticalAlignment_C, wbJzXnnCcmFMLfRVWxxwBb_C, out dxG_Out);
-            var TA29MkgSexQL0z38tNbIeR_C = this.__p_UWPrRXrXCBoMLvj3CDEjRD;
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Fzo6b9mFhKBMciKSZZpSbL_C = default(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            fontAndParagraph = fontAndParagraph.Update(inputPaint, fontFamily, fontStyle, textSize, textColor, 1.5F, horizontalAlignment, verticalAlignment, showHelpers, out textPaint);
+            var setAlpha = this.__p_UWPrRXrXCBoMLvj3CDEjRD;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R dimmedTextPaint = default(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R);
             // The paint used when disabled: the text paint from FontAndParagraph with its alpha
             // set to the 0.2 slot value. The same 0.2 also dims the colour below, so paint and
             // colours fade by the same amount.
-            TA29MkgSexQL0z38tNbIeR_C = TA29MkgSexQL0z38tNbIeR_C.Update(dxG_Out, __v_Rz3OPAp7mtGJrOWsQjfBC5_C, out Fzo6b9mFhKBMciKSZZpSbL_C);
+            setAlpha = setAlpha.Update(textPaint, disabledAlpha, out dimmedTextPaint);
             // Passing the previously stored spread lets the builder return that same spread when
             // the content is unchanged. The equality check in the immutable branch below depends
             // on this to avoid allocating a new InfoButton_P every frame.
-            var L36QqnCYLOoOxN7lbvFSmT_C = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk, 2);
-            L36QqnCYLOoOxN7lbvFSmT_C.Add(Fzo6b9mFhKBMciKSZZpSbL_C);
-            L36QqnCYLOoOxN7lbvFSmT_C.Add(dxG_Out);
-            var dcWYDdLCRbwMIm9social7_C = L36QqnCYLOoOxN7lbvFSmT_C.Commit();
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R FDO9zcIepi1OaMVcV0mKlU_C = default(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            var textPaintsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk, 2);
+            textPaintsBuilder.Add(dimmedTextPaint);
+            textPaintsBuilder.Add(textPaint);
+            var textPaints = textPaintsBuilder.Commit();
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R selectedTextPaint = default(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R);
             // The index is 0 when disabled and 1 when enabled, so the spread order matters: slot 0
             // holds the alpha-reduced paint, slot 1 the unchanged paint. Swapping the two Add
             // calls would dim the label while the button is enabled.
-            _CoreLibBasics_.Control._Operations_.Switch<global::_VL_Skia_.Graphics.Skia.SkiaPaint_R, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(eqqJAZ5ziGoNlcXO0rI9eo_C, dcWYDdLCRbwMIm9social7_C, out FDO9zcIepi1OaMVcV0mKlU_C);
+            _CoreLibBasics_.Control._Operations_.Switch<global::_VL_Skia_.Graphics.Skia.SkiaPaint_R, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(paintIndex, textPaints, out selectedTextPaint);
             // Recomputed from the same input, so it always equals the index used for the paint
             // Switch.
-            var FOAi5EeS75Q9Ua8mJF0n69ZdKkwrjxfyHdv_C = System.Convert.ToInt32(Enabled_In);
-            global::Stride.Core.Mathematics.Color4 hdOUV1sLOVqL9XGYKCUiF9_C = default(global::Stride.Core.Mathematics.Color4);
+            var defaultColorIndex = System.Convert.ToInt32(Enabled_In);
+            global::Stride.Core.Mathematics.Color4 dimmedColor = default(global::Stride.Core.Mathematics.Color4);
             // The dimmed variant of the 0.13 grey, with alpha set to 0.2. It appears in both
             // colour spreads, so a disabled button shows this single colour in both places.
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(dekjE9HODfyN6oUgLYGMSj_C, __v_Rz3OPAp7mtGJrOWsQjfBC5_C, out hdOUV1sLOVqL9XGYKCUiF9_C);
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(defaultColor, disabledAlpha, out dimmedColor);
             // Two entries, in the order disabled then enabled, to match the 0/1 index from
             // Enabled_In.
-            var B390osklsBsPYkPECMCnp7_C = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI, 2);
-            B390osklsBsPYkPECMCnp7_C.Add(hdOUV1sLOVqL9XGYKCUiF9_C);
-            B390osklsBsPYkPECMCnp7_C.Add(dekjE9HODfyN6oUgLYGMSj_C);
-            var Kq6O8pYSVLA9aTQXz9KyL6_C = B390osklsBsPYkPECMCnp7_C.Commit();
-            global::Stride.Core.Mathematics.Color4 r8OZs550hihKDjXMEYVZXn_C = default(global::Stride.Core.Mathematics.Color4);
+            var defaultColorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI, 2);
+            defaultColorsBuilder.Add(dimmedColor);
+            defaultColorsBuilder.Add(defaultColor);
+            var defaultColors = defaultColorsBuilder.Commit();
+            global::Stride.Core.Mathematics.Color4 selectedDefaultColor = default(global::Stride.Core.Mathematics.Color4);
             // Same 0/1 selection as for the paint: disabled picks the colour whose alpha was set
             // to 0.2, enabled picks the 0.13 grey at full alpha.
-            _CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Color4, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(FOAi5EeS75Q9Ua8mJF0n69ZdKkwrjxfyHdv_C, Kq6O8pYSVLA9aTQXz9KyL6_C, out r8OZs550hihKDjXMEYVZXn_C);
-            var kEyxx3UvuPVPLz5ILeGGul_C = System.Convert.ToInt32(Enabled_In);
+            _CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Color4, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(defaultColorIndex, defaultColors, out selectedDefaultColor);
+            var hoverColorIndex = System.Convert.ToInt32(Enabled_In);
             // Same order: the dimmed grey for disabled, the 0.46 grey for enabled.
-            var QQk5r71uh99MvH9dslag5Q_C = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4, 2);
-            QQk5r71uh99MvH9dslag5Q_C.Add(hdOUV1sLOVqL9XGYKCUiF9_C);
-            QQk5r71uh99MvH9dslag5Q_C.Add(mpH9gf0Hcp7MsM9jOsdEQY_C);
-            var pfC582iL9d5LMZiJNoYj7B_C = QQk5r71uh99MvH9dslag5Q_C.Commit();
-            global::Stride.Core.Mathematics.Color4 jkhan0vi94ANe8ggPYVVDC_C = default(global::Stride.Core.Mathematics.Color4);
+            var hoverColorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4, 2);
+            hoverColorsBuilder.Add(dimmedColor);
+            hoverColorsBuilder.Add(hoverColor);
+            var hoverColors = hoverColorsBuilder.Commit();
+            global::Stride.Core.Mathematics.Color4 selectedHoverColor = default(global::Stride.Core.Mathematics.Color4);
             // When disabled, both colour selections return the same dimmed 0.13 grey. When
             // enabled, this one returns the 0.46 grey instead, so only the enabled state shows two
             // different colours.
-            _CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Color4, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(kEyxx3UvuPVPLz5ILeGGul_C, pfC582iL9d5LMZiJNoYj7B_C, out jkhan0vi94ANe8ggPYVVDC_C);
-            var NLuaIa5dPdLQnvLOjTHOW9_C = this.__p_IPuxCQrvI5oPkDLzwSxIUB;
-            var nNnoN2TQIrFNim2CXyUclc_C = __v_TZgobbq01IoOqYjjDBYrI0;
+            _CoreLibBasics_.Control._Operations_.Switch<global::Stride.Core.Mathematics.Color4, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(hoverColorIndex, hoverColors, out selectedHoverColor);
+            var buttonWidget = this.__p_IPuxCQrvI5oPkDLzwSxIUB;
+            var margin = __v_TZgobbq01IoOqYjjDBYrI0;
             // Left as an empty Optional, so this colour is not supplied to the button widget.
-            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> GFyP9Tf9Z0fPCypQiwUoZs_C = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> tooltipBackgroundColor = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
             // An empty string is passed for this parameter of the button widget on every call.
-            var busZEiAgiW8OcC1WjEx5Ue_C = "";
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C OkPONgTqvbdPI8Yexnjxzp_C = default(global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C);
-            System.Reactive.Subjects.Subject<bool> trPuZyYvOPjN41XGzb4IQJ_C = default(System.Reactive.Subjects.Subject<bool>);
+            var id = "";
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C output = default(global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C);
+            System.Reactive.Subjects.Subject<bool> observable = default(System.Reactive.Subjects.Subject<bool>);
             // Enabled_In is passed through unchanged as well as driving the dimming. The button's
             // own enabled handling and the visual state therefore always agree.
-            NLuaIa5dPdLQnvLOjTHOW9_C = NLuaIa5dPdLQnvLOjTHOW9_C.Update(dAEJApxUSmiOZBRqxMkFoY_In, FDO9zcIepi1OaMVcV0mKlU_C, nNnoN2TQIrFNim2CXyUclc_C, DcNSSmckN5LOYgFwU5rnIg_In, r8OZs550hihKDjXMEYVZXn_C, GFyP9Tf9Z0fPCypQiwUoZs_C, jkhan0vi94ANe8ggPYVVDC_C, busZEiAgiW8OcC1WjEx5Ue_C, __v_GbrNpdX59QGLhwn5qvw1lV_C, out OkPONgTqvbdPI8Yexnjxzp_C, out trPuZyYvOPjN41XGzb4IQJ_C);
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C hZubxsS6Tz29YTLD5T6Wd3_C = OkPONgTqvbdPI8Yexnjxzp_C;
-            System.Reactive.Subjects.Subject<bool> hvAedUlbRoiQ7AAgKcBXPM_C = trPuZyYvOPjN41XGzb4IQJ_C;
+            buttonWidget = buttonWidget.Update(text, selectedTextPaint, margin, padding, selectedDefaultColor, tooltipBackgroundColor, selectedHoverColor, id, enabled, out output, out observable);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.InteractivePanelWidget_C widgetOutput = output;
+            System.Reactive.Subjects.Subject<bool> widgetObservable = observable;
             // Both outputs come straight from the ButtonWidget. The Subject is the widget's own,
             // and this class neither creates nor disposes it.
-            Output_Out = hZubxsS6Tz29YTLD5T6Wd3_C;
-            Observable_Out = hvAedUlbRoiQ7AAgKcBXPM_C;
-            InfoButton_P memJxJHkKveQeINxOaTbnR_C = this;
+            Output_Out = widgetOutput;
+            Observable_Out = widgetObservable;
+            InfoButton_P result = this;
             // In an immutable context, this instance is never mutated. If every stored node and
             // spread is equal to the new one, the same instance is returned. Otherwise a copy
             // carrying the new values is returned, and the caller must use the returned state.
             if(this.__GetContext__().IsImmutable) {
-                InfoButton_P aHVfiyLRLZ8MJQhH00oy06_C;
-                if(object.Equals(FpKvKd2x42iMjDC4BkTKNC_C, this.__p_EnsjBRLOIZ8LeV9pvkwG9P) && object.Equals(TA29MkgSexQL0z38tNbIeR_C, this.__p_UWPrRXrXCBoMLvj3CDEjRD) && object.Equals(dcWYDdLCRbwMIm9social7_C, this.__pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk) && object.Equals(Kq6O8pYSVLA9aTQXz9KyL6_C, this.__pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI) && object.Equals(pfC582iL9d5LMZiJNoYj7B_C, this.__pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4) && object.Equals(NLuaIa5dPdLQnvLOjTHOW9_C, this.__p_IPuxCQrvI5oPkDLzwSxIUB)) {
-                    aHVfiyLRLZ8MJQhH00oy06_C = memJxJHkKveQeINxOaTbnR_C;
+                InfoButton_P next;
+                if(object.Equals(fontAndParagraph, this.__p_EnsjBRLOIZ8LeV9pvkwG9P) && object.Equals(setAlpha, this.__p_UWPrRXrXCBoMLvj3CDEjRD) && object.Equals(textPaints, this.__pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk) && object.Equals(defaultColors, this.__pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI) && object.Equals(hoverColors, this.__pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4) && object.Equals(buttonWidget, this.__p_IPuxCQrvI5oPkDLzwSxIUB)) {
+                    next = result;
                 }
                 else {
-                    aHVfiyLRLZ8MJQhH00oy06_C = new InfoButton_P(this);
-                    aHVfiyLRLZ8MJQhH00oy06_C.__p_EnsjBRLOIZ8LeV9pvkwG9P = FpKvKd2x42iMjDC4BkTKNC_C;
-                    aHVfiyLRLZ8MJQhH00oy06_C.__p_UWPrRXrXCBoMLvj3CDEjRD = TA29MkgSexQL0z38tNbIeR_C;
-                    aHVfiyLRLZ8MJQhH00oy06_C.__pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk = dcWYDdLCRbwMIm9social7_C;
-                    aHVfiyLRLZ8MJQhH00oy06_C.__pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI = Kq6O8pYSVLA9aTQXz9KyL6_C;
-                    aHVfiyLRLZ8MJQhH00oy06_C.__pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4 = pfC582iL9d5LMZiJNoYj7B_C;
-                    aHVfiyLRLZ8MJQhH00oy06_C.__p_IPuxCQrvI5oPkDLzwSxIUB = NLuaIa5dPdLQnvLOjTHOW9_C;
+                    next = new InfoButton_P(this);
+                    next.__p_EnsjBRLOIZ8LeV9pvkwG9P = fontAndParagraph;
+                    next.__p_UWPrRXrXCBoMLvj3CDEjRD = setAlpha;
+                    next.__pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk = textPaints;
+                    next.__pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI = defaultColors;
+                    next.__pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4 = hoverColors;
+                    next.__p_IPuxCQrvI5oPkDLzwSxIUB = buttonWidget;
                 }
-                memJxJHkKveQeINxOaTbnR_C = aHVfiyLRLZ8MJQhH00oy06_C;
+                result = next;
             }
             else {
-                __p_EnsjBRLOIZ8LeV9pvkwG9P = FpKvKd2x42iMjDC4BkTKNC_C;
-                __p_UWPrRXrXCBoMLvj3CDEjRD = TA29MkgSexQL0z38tNbIeR_C;
-                __pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk = dcWYDdLCRbwMIm9social7_C;
-                __pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI = Kq6O8pYSVLA9aTQXz9KyL6_C;
-                __pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4 = pfC582iL9d5LMZiJNoYj7B_C;
-                __p_IPuxCQrvI5oPkDLzwSxIUB = NLuaIa5dPdLQnvLOjTHOW9_C;
+                __p_EnsjBRLOIZ8LeV9pvkwG9P = fontAndParagraph;
+                __p_UWPrRXrXCBoMLvj3CDEjRD = setAlpha;
+                __pin_group_Input_In_NckjgzpMMDMQPjdSTSHvUk = textPaints;
+                __pin_group_Input_In_UeH8FC3lW0JNQSFQRswDgI = defaultColors;
+                __pin_group_Input_In_Ay2XPfG2b5FLYjK5jkAPu4 = hoverColors;
+                __p_IPuxCQrvI5oPkDLzwSxIUB = buttonWidget;
             }
-            return memJxJHkKveQeINxOaTbnR_C;
+            return result;
         }
         
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
