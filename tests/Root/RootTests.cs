@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Root
 {
-    // Needs the root (src/_VL_HDE_/HDE/VL.JALVELIN.cs) and the assembly initializer
+    // Needs the root (src/_VL_HDE_/HDE/VL_HDEApplication_P.cs) and the assembly initializer
     // (src/_VL_HDE_/VL.JALVELIN.cs) in the build, i.e. all the parts whose commands and services they name.
     [Collection("Commands")]
     public class RootTests
