@@ -53,7 +53,7 @@ namespace _VL_UI_NewCSharp_HDE_
                 /// </summary>
                 void System.IDisposable.Dispose()
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) __p_JCwX4OcINkiLueiala3JtK);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( __p_JCwX4OcINkiLueiala3JtK);
                 }
             }
             /// <summary>
@@ -75,7 +75,7 @@ namespace _VL_UI_NewCSharp_HDE_
                 }
                 void System.IDisposable.Dispose()
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) __p_KatZc2YpdL2NNSFwj2lypL);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( __p_KatZc2YpdL2NNSFwj2lypL);
                 }
             }
             /// <summary>

@@ -148,8 +148,8 @@ namespace _VL_UI_Settings_
                 {
                     // Nodes are released in reverse order of creation, the Text node before the
                     // SameLine node it depends on.
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EVfqXJropGmNMtrsS9LEj1);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EFiwjHqaDfDO443imTdGMA);
+                    CompilationHelper.ShieldedDisposeForManagedFields(__p_EVfqXJropGmNMtrsS9LEj1);
+                    CompilationHelper.ShieldedDisposeForManagedFields(__p_EFiwjHqaDfDO443imTdGMA);
                 }
             }
 

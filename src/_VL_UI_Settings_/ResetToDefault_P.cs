@@ -285,17 +285,17 @@ namespace _VL_UI_Settings_
                 {
                     // Each managed member goes through the shielded helper separately, so a
                     // failure or null in one member does not stop the rest from being disposed.
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)Tooltip);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)RestoreCursorNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)IsHoveredNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)CircleNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)SetDrawListNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)SetCursorNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)ResetChannel);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)ButtonNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)CursorPosAfterNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)SameLineNode);
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)CursorPosNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(Tooltip);
+                    CompilationHelper.ShieldedDisposeForManagedFields(RestoreCursorNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(IsHoveredNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CircleNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(SetDrawListNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(SetCursorNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(ResetChannel);
+                    CompilationHelper.ShieldedDisposeForManagedFields(ButtonNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CursorPosAfterNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(SameLineNode);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CursorPosNode);
                 }
             }
         }

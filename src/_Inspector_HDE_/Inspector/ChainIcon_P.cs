@@ -300,14 +300,14 @@ namespace _Inspector_HDE_.Inspector
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_V2l57mn0wA3LGQ0nVZ3vsn);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Uq2oZGSvqjAMi6HAw1mJnj);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KEam2boN2ubM1U6PMwy8Mb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RFYemy9YKw3QAXVBMBiSoV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_O6CUywOP235ODjDQXSTbt8);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ccwu6JHgkxKM1GvtYExcHr);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KBbdHftHHJAOhhs3IhIHHO);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GhLmRiPxIb7MH0WI9LCj2n);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_V2l57mn0wA3LGQ0nVZ3vsn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Uq2oZGSvqjAMi6HAw1mJnj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KEam2boN2ubM1U6PMwy8Mb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RFYemy9YKw3QAXVBMBiSoV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_O6CUywOP235ODjDQXSTbt8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ccwu6JHgkxKM1GvtYExcHr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KBbdHftHHJAOhhs3IhIHHO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GhLmRiPxIb7MH0WI9LCj2n);
             }
         }
 

@@ -137,10 +137,10 @@ namespace _Inspector_HDE_.Inspector
       var __p__IjIrMhOCrJ7MNiSieewa09 = (TimerFlop_P)(__p_IjIrMhOCrJ7MNiSieewa09);
       // The second argument is fixed to false, so the timer is driven only by the hover signal and
       // the delay.
-      __p__IjIrMhOCrJ7MNiSieewa09 = __p__IjIrMhOCrJ7MNiSieewa09.Update((bool)(__v__5XSLSShCgE8NeCm52bJRuV),(bool)(false),(float)(__v__KxgBEbQuVOoOAWwZQ3cKcy),out bool __v__ZYcGn9Xgj7GOGGyB3CmwVQ,out bool __v__k1EQUF8xUN4OBvyp0iiBEM);
+      __p__IjIrMhOCrJ7MNiSieewa09 = __p__IjIrMhOCrJ7MNiSieewa09.Update((bool)(__v__5XSLSShCgE8NeCm52bJRuV),false,(float)(__v__KxgBEbQuVOoOAWwZQ3cKcy),out bool __v__ZYcGn9Xgj7GOGGyB3CmwVQ,out bool __v__k1EQUF8xUN4OBvyp0iiBEM);
       bool __v__QAVBZimKI5MISYtNyzIp81;
       // A missing parent form blocks showing, since ShowTooltip needs a form.
-      _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(Parent_Form_In),out __v__QAVBZimKI5MISYtNyzIp81,out _);
+      _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((Parent_Form_In),out __v__QAVBZimKI5MISYtNyzIp81,out _);
       bool __v__hsom65dPrM0L4QBYF8GGru;
       // Show branch runs only when the delay has elapsed and a form is present.
       _CoreLibBasics_.Primitive.Boolean._Operations_.AND((bool)(__v__ZYcGn9Xgj7GOGGyB3CmwVQ),(bool)(__v__QAVBZimKI5MISYtNyzIp81),out __v__hsom65dPrM0L4QBYF8GGru);
@@ -170,12 +170,12 @@ namespace _Inspector_HDE_.Inspector
       bool __v__mYwY3OWa7GHPcq1owhtkTo;
       bool __v__kVmr6MpyS3fObMOuLFFGDp;
       // A null Object gives no tooltip content and suppresses ShowTooltip below.
-      _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(__v__6TXwjRHDyywQUuiaCjquP7),out __v__mYwY3OWa7GHPcq1owhtkTo,out __v__kVmr6MpyS3fObMOuLFFGDp);
+      _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((__v__6TXwjRHDyywQUuiaCjquP7),out __v__mYwY3OWa7GHPcq1owhtkTo,out __v__kVmr6MpyS3fObMOuLFFGDp);
       object __v__ONj1reiD8yNPTH5DHvDqEy;
       if((((bool)(__v__mYwY3OWa7GHPcq1owhtkTo))))
       {
       
-        string __v__6hjEo6eSVIuKAQwprktzIx = (string)("");
+        string __v__6hjEo6eSVIuKAQwprktzIx = "";
         string __v__srB1bkhnKSsQLKXRqy6ejz;
         bool __v__Ck3jekP3VIWOD4MEEmOmlU;
         // Strings are wrapped in a StringTooltip_C; any other object goes into a TooltipWrapper.
@@ -188,7 +188,7 @@ namespace _Inspector_HDE_.Inspector
         {
         
           VL.Core.NodeContext __v__VdLnqJYACOuLpL1HlIjhLe = (VL.Core.NodeContext)(this_Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OUuN7ktuq3ROoxTXSVvlLr"));
-          string __v__tRkEQ8uCe1eOkfHd9gnoV2 = (string)("");
+          string __v__tRkEQ8uCe1eOkfHd9gnoV2 = "";
           __v__XDpMDuzrX9OG8ny5x1OZAF = StringTooltip_C.Create((VL.Core.NodeContext)(__v__VdLnqJYACOuLpL1HlIjhLe),(string)(__v__srB1bkhnKSsQLKXRqy6ejz),(string)(__v__tRkEQ8uCe1eOkfHd9gnoV2));
         }
         else

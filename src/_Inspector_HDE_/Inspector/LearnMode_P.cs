@@ -82,7 +82,7 @@ namespace _Inspector_HDE_.Inspector
             var application = Input_In;
             // An unassigned application must not be dereferenced, so learnMode falls back to a
             // default observable and the node keeps running with no application connected.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Input_In, out var isAssigned, out var _);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var isAssigned, out var _);
             
             IObservable<VL.Lib.Reactive.IChannel<bool>> learnMode;
             if (isAssigned) learnMode = application.LearnMode; else learnMode = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<VL.Lib.Reactive.IChannel<bool>>();

@@ -167,7 +167,7 @@ namespace _Inspector_HDE_.Inspector
 			VL.Core.NodeContext nodeContext = this.__GetContext__();
 
 			VL.Lang.PublicAPI.ILiveProperty property = Input_In.AssociatedProperty;
-			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)property, out bool hasProperty, out bool hasNoProperty);
+			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(property, out bool hasProperty, out bool hasNoProperty);
 			VL.Lang.PublicAPI.IDataHubInfo hubInfo = Input_In.Info;
 			System.String elementName = ((VL.Lang.PublicAPI.IElementInfo)hubInfo).ElementName;
 
@@ -242,7 +242,7 @@ namespace _Inspector_HDE_.Inspector
 				// name always computes.
 				if (cache.InputsChanged(cacheInputs))
 				{
-					_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)name, out bool hasName, out _);
+					_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(name, out bool hasName, out _);
 					bool isVisibleName;
 					// A null name skips StartsWith, which would otherwise receive null, and counts
 					// as not visible.

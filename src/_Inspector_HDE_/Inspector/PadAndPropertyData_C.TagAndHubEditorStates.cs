@@ -43,7 +43,7 @@ namespace _Inspector_HDE_.Inspector
 				
 				// The field is passed as object, so a null or non-disposable value goes through
 				// the same call as a live instance.
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IrgUKbCp7J7OEC0I2TDGAP);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IrgUKbCp7J7OEC0I2TDGAP);
 				
 			}
 		}
@@ -81,20 +81,20 @@ namespace _Inspector_HDE_.Inspector
 				// Fields are released in this fixed order, which is not the order they are copied
 				// in; keep every field listed here when adding one, or it is never released by
 				// this object.
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Eb60zCUQAphOkvXq2clRtM);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Eb60zCUQAphOkvXq2clRtM);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KCTAaVQ7mCsOCXuNKUiE5e);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KCTAaVQ7mCsOCXuNKUiE5e);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GPaViOJ9TpeOI2UcYHzXC0);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GPaViOJ9TpeOI2UcYHzXC0);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Gk8Ith6w2JDLk34MlT8NqZ);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Gk8Ith6w2JDLk34MlT8NqZ);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KSljWlOeEHvOrb5JMKBSpe);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KSljWlOeEHvOrb5JMKBSpe);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TyH6Ot8N8p2NDX7B1kZRrl);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TyH6Ot8N8p2NDX7B1kZRrl);
 				
 				// The monadic value is released last, after all the node fields above.
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_TWVipe32ge9O3ppB0XTuJ4);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_TWVipe32ge9O3ppB0XTuJ4);
 				
 			}
 		}
@@ -305,29 +305,29 @@ namespace _Inspector_HDE_.Inspector
 				
 				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_SJiQIGHeWZaPSCq4cxCSF0);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UoIFxhNj799NsfrQ55v8Jb);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UoIFxhNj799NsfrQ55v8Jb);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_PiJcaqqQ7xfMRzvGeqK7CP);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_PiJcaqqQ7xfMRzvGeqK7CP);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_P9rAPNwkk0nN1XukChTroW);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_P9rAPNwkk0nN1XukChTroW);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SjARzl5Oh98LvsY70Oe9d2);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SjARzl5Oh98LvsY70Oe9d2);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PUOC73DF7F7P95ZFx8LR4e);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PUOC73DF7F7P95ZFx8LR4e);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_RV1p98jo6A1LG3bHlofFux);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_RV1p98jo6A1LG3bHlofFux);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UgANiS358o9MZaPBkJXeF5);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UgANiS358o9MZaPBkJXeF5);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Sdgy8BENaNGOE27o6er2jS);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Sdgy8BENaNGOE27o6er2jS);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_R3MO3lvmeQMPhbQoUs2a1A);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_R3MO3lvmeQMPhbQoUs2a1A);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HnAWhu4tWJvMgmzAuRRo0R);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HnAWhu4tWJvMgmzAuRRo0R);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OljIRWNInOxOZJaonUFRld);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OljIRWNInOxOZJaonUFRld);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_VhttQ1eUAlvQZBj8m54qOg);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VhttQ1eUAlvQZBj8m54qOg);
 				
 			}
 		}
@@ -367,9 +367,9 @@ namespace _Inspector_HDE_.Inspector
 			void IDisposable.Dispose()
 			{
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IbPq8FQsMVFL1r2pkT0ERA);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IbPq8FQsMVFL1r2pkT0ERA);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_CntRRtPA9ytOlm5QYFhgvn);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CntRRtPA9ytOlm5QYFhgvn);
 				
 			}
 		}
@@ -464,27 +464,27 @@ namespace _Inspector_HDE_.Inspector
 			void IDisposable.Dispose()
 			{
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FDt0xAnzcHNNvADh1nCvws);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FDt0xAnzcHNNvADh1nCvws);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_SZvFmQ4374GNUELBf0yY1m);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_SZvFmQ4374GNUELBf0yY1m);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Saf4HMmRpzwN2QdINlHOh7);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Saf4HMmRpzwN2QdINlHOh7);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DUjVdEWBTmwQaazePJDcZg);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DUjVdEWBTmwQaazePJDcZg);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GNiKCMr04y5NKlPJ301wjh);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GNiKCMr04y5NKlPJ301wjh);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RDLo6iaIlEhN3o21XwM8Q3);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RDLo6iaIlEhN3o21XwM8Q3);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_BdObKvVF1yUOng4JfM3ZBN);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_BdObKvVF1yUOng4JfM3ZBN);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CghnzdhICYAPnvWqC9o3b8);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CghnzdhICYAPnvWqC9o3b8);
 				
 				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_VKH2ZUtRGEsMMMiAM3PXPh);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JNdzIVSaULXPB6WVk0zaXx);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JNdzIVSaULXPB6WVk0zaXx);
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_H09u6MrqbzhOKuj7WMC9g5);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_H09u6MrqbzhOKuj7WMC9g5);
 				
 			}
 		}
@@ -516,7 +516,7 @@ namespace _Inspector_HDE_.Inspector
 			void IDisposable.Dispose()
 			{
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PXrGjCAdlEdNVi54H9Dilm);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PXrGjCAdlEdNVi54H9Dilm);
 				
 			}
 		}
@@ -554,10 +554,10 @@ namespace _Inspector_HDE_.Inspector
 			void IDisposable.Dispose()
 			{
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D7Zywe6Nd3CNmde9W5aMdp);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D7Zywe6Nd3CNmde9W5aMdp);
 				
 				// The region is released after the node that owns it.
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_D7Zywe6Nd3CNmde9W5aMdp);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_D7Zywe6Nd3CNmde9W5aMdp);
 				
 			}
 		}
@@ -614,7 +614,7 @@ namespace _Inspector_HDE_.Inspector
 			void IDisposable.Dispose()
 			{
 				
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E5KrLoZehDxMx9lIh2B1yB);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E5KrLoZehDxMx9lIh2B1yB);
 				
 			}
 		}

@@ -46,7 +46,7 @@ namespace _Inspector_HDE_.Inspector {
             bool allowsDefault = defaultProperty.AllowsDefault;
             global::VL.Core.IVLPropertyInfo propertyInfo = defaultProperty.LatestVLPropertyInfo;
             bool isAssigned, isNotAssigned;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)propertyInfo, out isAssigned, out isNotAssigned);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(propertyInfo, out isAssigned, out isNotAssigned);
             global::System.Type propertyType;
             if (isAssigned) 
             {

@@ -270,7 +270,7 @@ namespace _Inspector_HDE_.Inspector
             // When the hub's AssociatedProperty is unassigned, no section headers are drawn and
             // Context_Out is null for this frame, so callers downstream get no context to chain
             // onto.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Input_In.AssociatedProperty, out bool hasProperty, out bool _);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In.AssociatedProperty, out bool hasProperty, out bool _);
 
             // First link of the style chain. Each Set*Style node takes the previous style as input
             // 0, so the order spacing, header, frame, bold text decides which settings stack on
@@ -795,29 +795,29 @@ namespace _Inspector_HDE_.Inspector
             }
             finally
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_F9YFtRPXfQOMUJLLBSMBgV);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_G2y3413TMijL37uT6dlNUV);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RbANu0BelIoNWacHxPlQFD);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AohNUtDFAu3QbvjFNyuDBe);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SKXiBTTs7wTQSzlOSKwg5z);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Lcmqm990nryLcwvMb3Rzat);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UHccLDKuIrxPaAoKUdrugN);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UjbJz5ogAwOOOLbMJMhEPN);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DZ2K8lIzqqvPwGFDPLKP6g);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Gxot8NfW1qiNnoT2QuQ3GT);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_K7wwjj07TqLN1r96od9jDI);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PX2v0GcQrfaPrF6zPXyqfC);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MyNf73LWTwDNC7xRWUZUaI);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N1cndYxPn7RNt4UvJlpiJy);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MTVVNZGozPaQDaebq96t83);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MZxmlcZhZjbOX6AO8BGnTx);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OB2xTZ6MvAnLGX9jNSwq5G);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_SKXiBTTs7wTQSzlOSKwg5z);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_G2y3413TMijL37uT6dlNUV);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_RbANu0BelIoNWacHxPlQFD);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_F9YFtRPXfQOMUJLLBSMBgV);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_G2y3413TMijL37uT6dlNUV);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_RbANu0BelIoNWacHxPlQFD);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_AohNUtDFAu3QbvjFNyuDBe);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_SKXiBTTs7wTQSzlOSKwg5z);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Lcmqm990nryLcwvMb3Rzat);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_UHccLDKuIrxPaAoKUdrugN);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_UjbJz5ogAwOOOLbMJMhEPN);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_DZ2K8lIzqqvPwGFDPLKP6g);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Gxot8NfW1qiNnoT2QuQ3GT);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_K7wwjj07TqLN1r96od9jDI);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_PX2v0GcQrfaPrF6zPXyqfC);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_MyNf73LWTwDNC7xRWUZUaI);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_N1cndYxPn7RNt4UvJlpiJy);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_MTVVNZGozPaQDaebq96t83);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_MZxmlcZhZjbOX6AO8BGnTx);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_OB2xTZ6MvAnLGX9jNSwq5G);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_SKXiBTTs7wTQSzlOSKwg5z);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_G2y3413TMijL37uT6dlNUV);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_RbANu0BelIoNWacHxPlQFD);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_BwdoQluyQu2OI7GPufu1VI);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_BvbukdEJmiVLDa4kqbXMqj);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_AohNUtDFAu3QbvjFNyuDBe);
+                CompilationHelper.ShieldedDisposeForManagedFields(__cache_BvbukdEJmiVLDa4kqbXMqj);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_AohNUtDFAu3QbvjFNyuDBe);
             }
         }
 
@@ -1031,16 +1031,16 @@ namespace _Inspector_HDE_.Inspector
 
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_QbBpBpwKF9gM1ruMHdAEDN);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_VqYKAqbirVlOAE1gJtgS6D);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QbBpBpwKF9gM1ruMHdAEDN);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_TvnhDrbIWO3MDXVaTiX4y4);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_D7yoC07G4D0OkWDeER50Tw);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TvnhDrbIWO3MDXVaTiX4y4);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Apx64nTiyiDOMrPk14bi3T);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_Ao23r5UO6SVPT6qvKsmvBk);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_SyNYdzCeMteNYBGrx9FnR1);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ao23r5UO6SVPT6qvKsmvBk);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_QbBpBpwKF9gM1ruMHdAEDN);
+                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VqYKAqbirVlOAE1gJtgS6D);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_QbBpBpwKF9gM1ruMHdAEDN);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_TvnhDrbIWO3MDXVaTiX4y4);
+                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_D7yoC07G4D0OkWDeER50Tw);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_TvnhDrbIWO3MDXVaTiX4y4);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Apx64nTiyiDOMrPk14bi3T);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_Ao23r5UO6SVPT6qvKsmvBk);
+                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_SyNYdzCeMteNYBGrx9FnR1);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Ao23r5UO6SVPT6qvKsmvBk);
             }
         }
 
@@ -1069,9 +1069,9 @@ namespace _Inspector_HDE_.Inspector
 
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NSAXg0bh88hQboGrImaj75);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HHB9qeRDSgDOcs8taQXHSC);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_HHB9qeRDSgDOcs8taQXHSC);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_NSAXg0bh88hQboGrImaj75);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_HHB9qeRDSgDOcs8taQXHSC);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_HHB9qeRDSgDOcs8taQXHSC);
             }
         }
 
@@ -1112,8 +1112,8 @@ namespace _Inspector_HDE_.Inspector
 
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_M74i2sxaGQSOmzkAzhxPBT);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_M74i2sxaGQSOmzkAzhxPBT);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_M74i2sxaGQSOmzkAzhxPBT);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_M74i2sxaGQSOmzkAzhxPBT);
             }
         }
 
@@ -1154,8 +1154,8 @@ namespace _Inspector_HDE_.Inspector
 
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KFhfpqAUcxbOUAyiyEgHg6);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_KFhfpqAUcxbOUAyiyEgHg6);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_KFhfpqAUcxbOUAyiyEgHg6);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_KFhfpqAUcxbOUAyiyEgHg6);
             }
         }
 

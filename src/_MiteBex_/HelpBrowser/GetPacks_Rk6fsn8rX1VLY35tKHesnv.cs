@@ -421,7 +421,7 @@ namespace _MiteBex_.HelpBrowser
             }
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)@__loop_T5gEdqRZBIKNWN1CXrDFAp);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@__loop_T5gEdqRZBIKNWN1CXrDFAp);
             }
         }
         
@@ -467,7 +467,7 @@ namespace _MiteBex_.HelpBrowser
             }
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)@__p_DgskPPUdeXIL1Ee9VLDfBA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@__p_DgskPPUdeXIL1Ee9VLDfBA);
             }
         }
     }

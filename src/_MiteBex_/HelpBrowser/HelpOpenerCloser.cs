@@ -45,7 +45,7 @@ __p_Ak4BdBrU0XxQFVUhpSabQu = other.__p_Ak4BdBrU0XxQFVUhpSabQu;
 
 void System.IDisposable.Dispose()
 {
-VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ak4BdBrU0XxQFVUhpSabQu);
+VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ak4BdBrU0XxQFVUhpSabQu);
 }
 }
 
@@ -309,7 +309,7 @@ finally
 {
 // Disposing the ForEach disposes the per-link states too, together with any LinkOpener they hold.
 // The finally block makes sure this runs.
-VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CMeBEnKg9AXO6PRwEdAENs);
+VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CMeBEnKg9AXO6PRwEdAENs);
 }
 }
 

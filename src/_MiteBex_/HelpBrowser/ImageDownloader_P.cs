@@ -327,9 +327,9 @@ namespace _MiteBex_.HelpBrowser
         {
             // Disposal runs from the decoder back to the trigger state, the reverse of the data
             // flow. The HTTP client is not disposed here.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HKj2fr7RADMNqf5US5mDMd);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VzFiZlbaOrjOQD3sg5P1Q8);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JK50eFhTqNpOxMRocgM8vj);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HKj2fr7RADMNqf5US5mDMd);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VzFiZlbaOrjOQD3sg5P1Q8);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JK50eFhTqNpOxMRocgM8vj);
             VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_S6efNOTQ88YOwbo4q8fnx4);
         }
 
@@ -459,7 +459,7 @@ namespace _MiteBex_.HelpBrowser
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Hvuudc2rIFxQRDmlMKs68x);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hvuudc2rIFxQRDmlMKs68x);
             }
         }
 

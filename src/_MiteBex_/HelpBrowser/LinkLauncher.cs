@@ -109,7 +109,7 @@ namespace _MiteBex_.HelpBrowser
 
         public void Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Dc3KkSWcfOsLUPyqufecRC);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Dc3KkSWcfOsLUPyqufecRC);
         }
 
         void IDisposable.Dispose()
@@ -353,7 +353,7 @@ namespace _MiteBex_.HelpBrowser
 
         public void Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UJz8Huqa28aMlU61JpfhuH);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_UJz8Huqa28aMlU61JpfhuH);
         }
 
         void IDisposable.Dispose()
@@ -431,7 +431,7 @@ namespace _MiteBex_.HelpBrowser
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)LinkOpener);
+                CompilationHelper.ShieldedDisposeForManagedFields(LinkOpener);
                 CompilationHelper.ShieldedDisposeForManagedFields(InternalRegion);
             }
         }
@@ -453,7 +453,7 @@ namespace _MiteBex_.HelpBrowser
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)InternalLinkOpener);
+                CompilationHelper.ShieldedDisposeForManagedFields(InternalLinkOpener);
             }
         }
     }

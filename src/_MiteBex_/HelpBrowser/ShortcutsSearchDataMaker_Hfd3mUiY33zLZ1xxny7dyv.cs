@@ -156,7 +156,7 @@ namespace _MiteBex_.HelpBrowser
             base.__GetContext__();
             // Only the preprocessor is a managed field needing disposal. The cached spread holds
             // plain strings.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_F7KNZYJEo3kNmkGGZRanSW);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F7KNZYJEo3kNmkGGZRanSW);
         }
 
         void IDisposable.Dispose()
@@ -334,7 +334,7 @@ namespace _MiteBex_.HelpBrowser.Utils
         public void Dispose()
         {
             base.__GetContext__();
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PteVVUtopwyM4yTCdg24ZI);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PteVVUtopwyM4yTCdg24ZI);
         }
 
         void IDisposable.Dispose()

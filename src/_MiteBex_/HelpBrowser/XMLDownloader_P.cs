@@ -63,7 +63,7 @@ namespace _MiteBex_.HelpBrowser
             void System.IDisposable.Dispose()
             {
                 // Only the Log node is disposed. The argument spread is not owned by this state.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_EE81UPSQvyzK91mfGri0zX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( this.__p_EE81UPSQvyzK91mfGri0zX);
             }
         }
         
@@ -479,10 +479,10 @@ namespace _MiteBex_.HelpBrowser
             {
                 // Placed in finally so all four child nodes are disposed. Disposal runs roughly in
                 // reverse of creation, logging before HTTP.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_TnBJaj6TACmLGJKKh9bSgt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_FF7H4lm2C8sLnLwMAgrTlg);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_SCQncWqvbg6Nmz5ftsBFLf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_NmkZ7yjNzsIOF0f4UsoBYq);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( this.__p_TnBJaj6TACmLGJKKh9bSgt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( this.__p_FF7H4lm2C8sLnLwMAgrTlg);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( this.__p_SCQncWqvbg6Nmz5ftsBFLf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( this.__p_NmkZ7yjNzsIOF0f4UsoBYq);
             }
         }
             

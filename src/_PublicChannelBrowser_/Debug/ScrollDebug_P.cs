@@ -98,7 +98,7 @@ namespace _PublicChannelBrowser_.Debug
             _publicChannel = _publicChannel.Value(out var _value);
             // A channel that has no value yet reports not assigned; in that case nothing is
             // written and the output is the unassigned value as read.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object) _value, out var _assigned, out var _notAssigned);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned( _value, out var _assigned, out var _notAssigned);
             var _couldPerformOperation = Apply_In;
             // The channel is written only when it holds a value and Apply is true; with Apply
             // false the output is the current contents, unchanged.

@@ -120,7 +120,7 @@ namespace _PublicChannelBrowser_.Inspector
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "HVDs1EPpIf2MBQfFPLajLf", Name = "Create")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
-        [return:global::VL.Core.Import.PinAttribute(IsState = (global::System.Boolean)(true))]
+        [return:global::VL.Core.Import.PinAttribute(IsState = true)]
         
         public static PresetsPanel_P Create([global::VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (global::VL.Model.PinVisibility)2)]global::VL.Core.NodeContext Node_Context)
         {
@@ -134,7 +134,7 @@ namespace _PublicChannelBrowser_.Inspector
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name="CreateDefault")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
-        [return:global::VL.Core.Import.PinAttribute(IsState = (global::System.Boolean)(true))]
+        [return:global::VL.Core.Import.PinAttribute(IsState = true)]
         
         public static PresetsPanel_P CreateDefault()
         {
@@ -166,7 +166,7 @@ namespace _PublicChannelBrowser_.Inspector
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "GsnUiUNSO9KMg8LXS7GP8O", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
-        [return:global::VL.Core.Import.PinAttribute(IsState = (global::System.Boolean)(true))]
+        [return:global::VL.Core.Import.PinAttribute(IsState = true)]
         
         public PresetsPanel_P Update([global::VL.Core.Import.PinAttribute(Name = "Context")]VL.ImGui.Context Context_In, [global::VL.Core.Import.PinAttribute(Name = "State")]global::VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelBrowserState_R> State_In, [global::VL.Core.Import.PinAttribute(Name = "Preset Helper")]global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager_C Preset_Helper_In, [global::VL.Core.Import.PinAttribute(Name = "Context")]out VL.ImGui.Context Context_Out)
         {
@@ -440,7 +440,7 @@ namespace _PublicChannelBrowser_.Inspector
         /// nested creation could overflow the stack.
         /// </summary>
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
-        [return:global::VL.Core.Import.PinAttribute(IsState = (global::System.Boolean)(true))]
+        [return:global::VL.Core.Import.PinAttribute(IsState = true)]
         
         public PresetsPanel_P __Create__([global::VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (global::VL.Model.PinVisibility)2)]global::VL.Core.NodeContext Node_Context)
         {
@@ -551,7 +551,7 @@ namespace _PublicChannelBrowser_.Inspector
         }
 
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
-        [return:global::VL.Core.Import.PinAttribute(IsState = (global::System.Boolean)(true))]
+        [return:global::VL.Core.Import.PinAttribute(IsState = true)]
         
         public PresetsPanel_P __CreateDefault__()
         {

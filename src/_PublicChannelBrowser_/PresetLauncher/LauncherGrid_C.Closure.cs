@@ -48,7 +48,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     global::VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(pins_12[1], out var position_13);
                     stateValue_7.__p_Dt6wEP1DPsINOYL1wiaM4E = mousePos_8;
                     stateOutput_4 = stateValue_7;
-                    outputs_5 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(position_13, (bool)(true));
+                    outputs_5 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(position_13, true);
                 }
             }
 
@@ -67,7 +67,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     var stateValue_21 = new __ImfxNEWT9qmOlsaUdXKSk2();
                     stateValue_21.__p_Dt6wEP1DPsINOYL1wiaM4E = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "SCir0o0p7cfO4YOMjKEcx4"), "GetMousePos", "ImGui.Queries");
                     stateOutput_18 = stateValue_21;
-                    initialOutputs_19 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), (bool)(false));
+                    initialOutputs_19 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false);
                 }
             }
         }

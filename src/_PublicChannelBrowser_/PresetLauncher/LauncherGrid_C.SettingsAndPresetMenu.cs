@@ -235,7 +235,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                         iVLNodeDescription_352 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Dt4tJU0TZhCYTIN0fnrS5J"), "GetMousePos", "ImGui.Queries");
                         stateValue_333.__p_Dt6wEP1DPsINOYL1wiaM4E = iVLNodeDescription_352;
                         stateOutput = stateValue_333;
-                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), (bool)(false));
+                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false);
                     }
                 }
             }
@@ -269,7 +269,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     var node_385 = (stateValue_370.__p_MMGf9Cyb98GO6wNE3mVuQb);
                     
                     VL.ImGui.Context context_388 = default;
-                    var always_389 = (bool)(true);
+                    var always_389 = true;
                     VL.ImGui.IStyle style_390 = default;
                     var customRegion_391 = (stateValue_370.__customRegion_MMGf9Cyb98GO6wNE3mVuQb) ?? (new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion());
                     // Each CustomRegion is kept in state and used again in later frames. It is
@@ -299,7 +299,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     
                     var node_393 = (stateValue_370.__p_IfLFDiB67AcOSu8oZGwonW);
                     
-                    var enabled_396 = (bool)(true);
+                    var enabled_396 = true;
                     VL.ImGui.IStyle style_397 = default;
                     var customRegion_398 = (stateValue_370.__customRegion_IfLFDiB67AcOSu8oZGwonW) ?? (new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion());
                     customRegion_398.newPatchSymbol = 29714509;
@@ -318,7 +318,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     
                     var node_400 = (stateValue_370.__p_TxGpV51zSbgMHmaRPGaIA6);
                     
-                    var enabled_403 = (bool)(true);
+                    var enabled_403 = true;
                     VL.ImGui.IStyle style_404 = default;
                     var customRegion_405 = (stateValue_370.__customRegion_TxGpV51zSbgMHmaRPGaIA6) ?? (new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion());
                     customRegion_405.newPatchSymbol = 31947003;
@@ -338,8 +338,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     
                     // Both always and enabled are false here. The ForEach body then only runs when
                     // a new value arrives on the preset-item channel.
-                    var always_410 = (bool)(false);
-                    var enabled_411 = (bool)(false);
+                    var always_410 = false;
+                    var enabled_411 = false;
                     var customRegion_412 = (stateValue_370.__customRegion_FlCdjGcBJgqQXWMwow4H1a) ?? (new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion());
                     customRegion_412.newPatchSymbol = 19161166;
                     customRegion_412.BeginChanges();

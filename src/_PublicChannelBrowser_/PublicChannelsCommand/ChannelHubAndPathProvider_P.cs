@@ -161,13 +161,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 // Reads the host stream's current value directly. App Host Out does not go through
                 // the region.
                 _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Core.AppHost>(@App_Host_Stream_In, out VL.Lib.Reactive.IChannel<VL.Core.AppHost> __input__, out VL.Core.AppHost __inputValue__);
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__inputValue__, out bool __hostAssigned__, out _);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__inputValue__, out bool __hostAssigned__, out _);
                 bool __hostAndAppAssigned__;
                 // The App property is checked only after the host itself is known to be assigned.
                 // Reading it on a null host would throw.
                 if (__hostAssigned__)
                 {
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__inputValue__.App, out bool __appAssigned__, out _);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__inputValue__.App, out bool __appAssigned__, out _);
                     __hostAndAppAssigned__ = __appAssigned__;
                 }
                 else

@@ -71,7 +71,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     restored.__p_QgJDx3gtAsgPaOlhHAjwuE = __p_QgJDx3gtAsgPaOlhHAjwuE;
                     _CoreLibBasics_.Control.Changed_P<Stride.Core.Mathematics.Vector2> __p_MqgQLGPLXJoN2CMULPz69c = restored.__p_MqgQLGPLXJoN2CMULPz69c;
                     var on = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MqnMTSVLEEqC1EGGSSe81c");
-                    bool if_MqgQLGPLXJoN2CMULPz69c = (bool)true;
+                    bool if_MqgQLGPLXJoN2CMULPz69c = true;
                     // The change detector is created with its flag argument set to true.
                     __p_MqgQLGPLXJoN2CMULPz69c = _CoreLibBasics_.Control.Changed_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(on, if_MqgQLGPLXJoN2CMULPz69c);
                     restored.__p_MqgQLGPLXJoN2CMULPz69c = __p_MqgQLGPLXJoN2CMULPz69c;
@@ -116,7 +116,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     restored.__p_S1orjDwymJ4QVrf7n0tQmf = __p_S1orjDwymJ4QVrf7n0tQmf;
                     _CoreLibBasics_.Control.Changed_P<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R> __p_I9KGPjDInR5NKNhg133sEH = restored.__p_I9KGPjDInR5NKNhg133sEH;
                     var on = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "I9UGLiCOxO0NLNrf456xZU");
-                    bool if_I9KGPjDInR5NKNhg133sEH = (bool)true;
+                    bool if_I9KGPjDInR5NKNhg133sEH = true;
                     // The change detector compares BindingDescription_R values, and its flag
                     // argument is true here as well.
                     __p_I9KGPjDInR5NKNhg133sEH = _CoreLibBasics_.Control.Changed_P<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(on, if_I9KGPjDInR5NKNhg133sEH);

@@ -189,40 +189,40 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 
                 // Managed fields
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OhH0W1xDfUhNm1GQ1DD5o6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OhH0W1xDfUhNm1GQ1DD5o6);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HX6xhrAtgT0QF6NWzhhBYd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HX6xhrAtgT0QF6NWzhhBYd);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IksorCbC9mBN1HbbveDiPp);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IksorCbC9mBN1HbbveDiPp);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_V4ANOM5wATjPoBL5zeyusc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_V4ANOM5wATjPoBL5zeyusc);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MincdAudEUvOprahzkuazW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MincdAudEUvOprahzkuazW);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Dt1pxN5p5lNOom4uyKRCSN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Dt1pxN5p5lNOom4uyKRCSN);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CyumrjqMEv7NJGe7YP4z0p);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CyumrjqMEv7NJGe7YP4z0p);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TzErUT0DqaEMdCXKqJJUOO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TzErUT0DqaEMdCXKqJJUOO);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TXhYcf2RGycQGiKblfshVr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TXhYcf2RGycQGiKblfshVr);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IKbUnwNPPUXK97ns2wX3pJ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IKbUnwNPPUXK97ns2wX3pJ);
 
                
 
                 // The button's Unit channel is released only after the Button node that feeds it
                 // has been released above.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_A2nbTfGX3u6NoDAmPI608D);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_A2nbTfGX3u6NoDAmPI608D);
 
                 // No cast is needed here, because the field is already declared as object.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_LvtVn2Op1u3NxADhYi20O2);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_IksorCbC9mBN1HbbveDiPp);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_IksorCbC9mBN1HbbveDiPp);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_UdS9scrCOKFOXm6T5LLMlB);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UdS9scrCOKFOXm6T5LLMlB);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_SlZKAQg23IyNryVVdXZGNr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_SlZKAQg23IyNryVVdXZGNr);
 
     
 
@@ -292,11 +292,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 
                 // Managed fields
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CDvOftaaMRDOuDLVMVkJ9L);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CDvOftaaMRDOuDLVMVkJ9L);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NMlUiClfFKsQNl1z6iSmJA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NMlUiClfFKsQNl1z6iSmJA);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_M5DIGEoP5zFMs9VcJTdevL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_M5DIGEoP5zFMs9VcJTdevL);
 
     
 
@@ -368,11 +368,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 
                 // Managed fields
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MUN6vZnTl61NcVW2tM2Nbz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MUN6vZnTl61NcVW2tM2Nbz);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_CPHVLmXNCHBPPBSKUXU8tH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_CPHVLmXNCHBPPBSKUXU8tH);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CPHVLmXNCHBPPBSKUXU8tH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CPHVLmXNCHBPPBSKUXU8tH);
 
     
 
@@ -622,13 +622,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 
                 // Managed fields
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_U1uLhYO8XNGOONIIiOjQxk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_U1uLhYO8XNGOONIIiOjQxk);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AZWy0E6YpuiNoHwZqlsORY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AZWy0E6YpuiNoHwZqlsORY);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_CnCqgVq8WgVPZ5Dco1Ea0S);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CnCqgVq8WgVPZ5Dco1Ea0S);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JWojIILKsoPP4gOfj4FWdv);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JWojIILKsoPP4gOfj4FWdv);
 
     
 
@@ -696,9 +696,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 
                 // Managed fields
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_I5nvv5Cwv5FLl56gN0obbL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_I5nvv5Cwv5FLl56gN0obbL);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PWa2wOR1hAUOg36Uqxaea2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PWa2wOR1hAUOg36Uqxaea2);
 
     
 
@@ -760,9 +760,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 
                 // Managed fields
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KxHMY4vPUSoL6onS2XbsHY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KxHMY4vPUSoL6onS2XbsHY);
 
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MroDCmdumlbOmsMiwTKp5s);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MroDCmdumlbOmsMiwTKp5s);
 
     
 

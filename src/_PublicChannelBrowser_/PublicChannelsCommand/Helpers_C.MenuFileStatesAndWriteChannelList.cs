@@ -31,7 +31,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       }
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AD24RL6wRINMMYoYOw5tVP);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AD24RL6wRINMMYoYOw5tVP);
       }
     }
     #endregion
@@ -70,8 +70,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       /// </summary>
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_KTTGcLd5fuAMkifHBivBpB);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D5a4lDTa2lyPaisrqKcZgs);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_KTTGcLd5fuAMkifHBivBpB);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D5a4lDTa2lyPaisrqKcZgs);
       }
     }
     #endregion
@@ -124,11 +124,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       /// </summary>
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PMA0lNew9uvOL0uJKL04He);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UvsrCboMOqhQJC3HBXixM7);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Qdtbfb2st8tMgYQSIbbfrA);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_V7IHn1e3TmEL6VPStTwfBl);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_UvsrCboMOqhQJC3HBXixM7);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PMA0lNew9uvOL0uJKL04He);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UvsrCboMOqhQJC3HBXixM7);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Qdtbfb2st8tMgYQSIbbfrA);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_V7IHn1e3TmEL6VPStTwfBl);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_UvsrCboMOqhQJC3HBXixM7);
       }
     }
     #endregion
@@ -182,12 +182,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       /// </summary>
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Rg0udokpSLWNQXhfq7kens);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GYv1Tuu1P3CL788puel1Ks);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_K31qcOfnfodQUsRHve6Dwf);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_VWPgqSiIJlPNQyxBD5pWP3);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MINIAo0dwJEPdWcK6sj47Z);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_EzfNgGfcUdaNew7fhE3qKE);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Rg0udokpSLWNQXhfq7kens);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GYv1Tuu1P3CL788puel1Ks);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_K31qcOfnfodQUsRHve6Dwf);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VWPgqSiIJlPNQyxBD5pWP3);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MINIAo0dwJEPdWcK6sj47Z);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_EzfNgGfcUdaNew7fhE3qKE);
       }
     }
     #endregion
@@ -223,9 +223,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       }
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_SZv95fBEWAYMeZXAwI773D);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_AMH4SPRp1MlOZ0wJN79q0D);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Dx8mq77YEI7NElCkug3bZV);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_SZv95fBEWAYMeZXAwI773D);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AMH4SPRp1MlOZ0wJN79q0D);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Dx8mq77YEI7NElCkug3bZV);
       }
     }
     #endregion
@@ -261,9 +261,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       }
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_AGvKns6yc8GMMsVdeQNiaj);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_ARp5loBQQDDNC7M5oPscIe);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_U7tnRri8cydOYCK6XLzKW2);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AGvKns6yc8GMMsVdeQNiaj);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_ARp5loBQQDDNC7M5oPscIe);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_U7tnRri8cydOYCK6XLzKW2);
       }
     }
     #endregion
@@ -297,8 +297,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       /// </summary>
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_FsLSUTvnQTUPhyKpKtEpxX);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FsLSUTvnQTUPhyKpKtEpxX);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_FsLSUTvnQTUPhyKpKtEpxX);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FsLSUTvnQTUPhyKpKtEpxX);
       }
     }
     #endregion
@@ -324,7 +324,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       }
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Lc1bppqOIFoMBl2HMvTJQa);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Lc1bppqOIFoMBl2HMvTJQa);
       }
     }
     #endregion
@@ -355,8 +355,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       }
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_M8Qtf4PMokhNAteClvhqaA);
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_M8Qtf4PMokhNAteClvhqaA);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_M8Qtf4PMokhNAteClvhqaA);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_M8Qtf4PMokhNAteClvhqaA);
       }
     }
     #endregion
@@ -382,7 +382,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
       }
       void System.IDisposable.Dispose()
       {
-        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_G3DXXWX6FhWOVcWVWsLjhd);
+        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_G3DXXWX6FhWOVcWVWsLjhd);
       }
     }
     #endregion

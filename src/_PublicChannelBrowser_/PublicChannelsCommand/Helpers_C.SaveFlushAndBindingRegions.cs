@@ -58,7 +58,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     bool moduleNotAssigned;
                     // The binding's own module is checked here; the module returned by Split is
                     // not used.
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)bindingModule, out moduleAssigned, out moduleNotAssigned);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(bindingModule, out moduleAssigned, out moduleNotAssigned);
                     if (moduleAssigned)
                     {
                         // The result of CreateDefault is discarded, and only the view created on
@@ -73,7 +73,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                         moduleView.RemoveBinding(bindingToRemove);
                         // The view is disposed right after the single removal, so every call
                         // builds a fresh view.
-                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)updatedModuleViewNode);
+                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(updatedModuleViewNode);
                     }
                 }
             }
@@ -148,7 +148,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     bool hasDescription;
                     bool noDescription;
                     // The first output reports whether a binding description was supplied at all.
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)bindingDescription, out hasDescription, out noDescription);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(bindingDescription, out hasDescription, out noDescription);
                     VL.Core.IVLNode getMousePos = state.__p_UgDMcZRuPCJPHTCjrGjxYm;
                     // A null context and a null style are passed, so both queries work against
                     // whatever ImGui context is currently active.
@@ -326,7 +326,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     _PublicChannelBrowser_.PublicChannelsCommand.Helpers._Operations_.SelectModule(currentDescription, out selectedModule);
                     bool selectedModuleAssigned;
                     bool selectedModuleNotAssigned;
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)selectedModule, out selectedModuleAssigned, out selectedModuleNotAssigned);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(selectedModule, out selectedModuleAssigned, out selectedModuleNotAssigned);
                     _CoreLibBasics_.Primitive.ManageProcess_P manageProcess = state.__p_S1orjDwymJ4QVrf7n0tQmf;
                     // The region is reused from the state when it exists, so its links are
                     // redeclared between BeginChanges and EndChanges on every frame.
@@ -358,8 +358,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     // The managed process is driven by the IsAssigned check of the selected module,
                     // and the description's change flag is passed alongside it.
                     manageProcess = manageProcess.Update(moduleRegion, selectedModuleAssigned, lifespan, descriptionChanged);
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)binding, out bool bindingAssigned, out bool bindingNotAssigned);
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)descriptionModule, out bool descriptionModuleAssigned, out bool descriptionModuleNotAssigned);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(binding, out bool bindingAssigned, out bool bindingNotAssigned);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(descriptionModule, out bool descriptionModuleAssigned, out bool descriptionModuleNotAssigned);
                     _CoreLibBasics_.Primitive.Boolean._Operations_.OR(bindingAssigned, descriptionModuleAssigned, out bool hasBindingOrModule);
                     // The notice is shown when the entry has a binding or a module of its own but
                     // SelectModule returned nothing. The not-assigned flag of the selected module's

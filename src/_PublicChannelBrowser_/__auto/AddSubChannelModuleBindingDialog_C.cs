@@ -253,7 +253,7 @@ namespace _PublicChannelBrowser_.__auto
             var pinValue = AddSubChannelModuleBindingDialog_C.__slot_E5yWSkcE98oPeLY4d8s1PF;
             // IsAssigned decides the starting binding type. An assigned Initial Binding supplies
             // its own type through Split; a null one falls back to SendAndReceive.
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Initial_Binding_In, out var value_10, out var value_35);
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Initial_Binding_In, out var value_10, out var value_35);
             var object_ = Initial_Binding_In;
             global::VL.Core.Reactive.BindingType value_36;
             if (value_10)

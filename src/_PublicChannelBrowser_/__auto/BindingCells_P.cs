@@ -301,7 +301,7 @@ namespace _PublicChannelBrowser_.__auto
                         bool hasModuleView, noModuleView;
                         // A missing module view disables the cell and switches the unbound label
                         // to the "Use a Binding node" text.
-                        _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)moduleView, out hasModuleView, out noModuleView);
+                        _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(moduleView, out hasModuleView, out noModuleView);
                         bool createdViaNode;
                         if (hasBinding)
                         {

@@ -8,7 +8,7 @@ namespace _PublicChannelBrowser_.__auto
     /// tooltip and outputs a Bang that is gated by Enabled, plus a raw Clicked.
     /// </summary>
     [global::VL.Core.CompilerServices.NameAttribute("IconButton")]
-    [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(0) | (int)(0) | (int)(0) | (int)(0) | (int)(0) | (int)(8) | (int)(0) | (int)(0)))]
+    [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(0 | 0 | 0 | 0 | 0 | 8 | 0 | 0))]
     [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="MA7A4uDqBauXz3sDLcQQ85", Name="IconButton")]
     [global::System.SerializableAttribute()]
     public sealed class IconButton_P 
@@ -136,7 +136,7 @@ namespace _PublicChannelBrowser_.__auto
         /// </summary>
         [global::VL.Core.CompilerServices.CreateNewAttribute()]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="Clk07TGa3GCL14c0pGyxCW", Name="Create")]
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(0) | (int)(0) | (int)(0) | (int)(8) | (int)(16)))]
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(0 | 0 | 0 | 8 | 16))]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static global::_PublicChannelBrowser_.__auto.IconButton_P Create([global::VL.Core.Import.PinAttribute(Name="Node Context", Visibility=(global::VL.Model.PinVisibility)2)] global::VL.Core.NodeContext Node_Context)
@@ -151,7 +151,7 @@ namespace _PublicChannelBrowser_.__auto
         /// thread returns the recursion report rather than building another instance.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name="CreateDefault")]
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(0) | (int)(0) | (int)(0) | (int)(8) | (int)(16)))]
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(0 | 0 | 0 | 8 | 16))]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.CreateDefaultAttribute()]
@@ -178,7 +178,7 @@ namespace _PublicChannelBrowser_.__auto
         }
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="HUWWSNXXnQ1P5wdcpo8xUg", PersistentId="A9PU0FA7UnAMIL9sRkNxF4", Name="Update")]
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(0) | (int)(0) | (int)(0) | (int)(8) | (int)(16)))]
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(0 | 0 | 0 | 8 | 16))]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public global::_PublicChannelBrowser_.__auto.IconButton_P Update([global::VL.Core.Import.PinAttribute(Name="Context")] global::VL.ImGui.Context Context_In, [global::VL.Core.Import.PinAttribute(Name="Channel")] global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit> Channel_In, [global::VL.Core.Import.PinAttribute(Name="Title")] string Title_In, [global::VL.Core.Import.PinAttribute(Name="Icon")] global::SkiaSharp.SKPicture Icon_In, [global::VL.Core.Import.PinAttribute(Name="Highlight Color")] global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> Highlight_Color_In, [global::VL.Core.Import.PinAttribute(Name="Hover Color")] global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> Hover_Color_In, [global::VL.Core.Import.PinAttribute(Name="Is Active")] bool Is_Active_In, [global::VL.Core.Import.PinAttribute(Name="Use Highlight Color")] bool Use_Highlight_Color_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] [global::VL.Core.Import.PinAttribute(Name="Enabled")] bool Enabled_In, [global::VL.Core.Import.PinAttribute(Name="Context")] out global::VL.ImGui.Context Context_Out, [global::VL.Core.Import.PinAttribute(Name="Bang")] out bool Bang_Out, [global::VL.Core.Import.PinAttribute(Name="Clicked")] out bool Clicked_Out)
@@ -421,7 +421,7 @@ namespace _PublicChannelBrowser_.__auto
             }
         }
         
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(0) | (int)(0) | (int)(0) | (int)(8) | (int)(16)))]
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(0 | 0 | 0 | 8 | 16))]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         public global::_PublicChannelBrowser_.__auto.IconButton_P __Create__([global::VL.Core.Import.PinAttribute(Name="Node Context", Visibility=(global::VL.Model.PinVisibility)2)] global::VL.Core.NodeContext Node_Context)
         {
@@ -468,7 +468,7 @@ namespace _PublicChannelBrowser_.__auto
         /// Default state. The ImGui nodes are left null and only the patched sub-nodes and the
         /// layer get defaults, so Update must not be called on this placeholder.
         /// </summary>
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(0) | (int)(0) | (int)(0) | (int)(8) | (int)(16)))]
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(0 | 0 | 0 | 8 | 16))]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         public global::_PublicChannelBrowser_.__auto.IconButton_P __CreateDefault__()
         {

@@ -215,7 +215,7 @@ namespace _PublicChannelBrowser_.__auto
             bool __52_requiresRedispatch;
             // Only the assigned state of the initial binding is tested. Its model is read only on
             // the branch where it is assigned, so a null binding never reaches Model_.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Initial_Binding_In, out __51_isHasValue, out __52_requiresRedispatch);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Initial_Binding_In, out __51_isHasValue, out __52_requiresRedispatch);
             global::_SubChannelModule_.Application.ChannelHub.Modules.SubChannels.SubChannelsBinding_C __54_scope__;
             {
                 {

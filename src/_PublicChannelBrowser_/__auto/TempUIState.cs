@@ -111,7 +111,7 @@ namespace _PublicChannelBrowser_.__auto
         {
             TempUIState_R outputObject = this;
             // Default state is the hierarchical view, with the flat list off.
-            this.Flat_List = (bool)(false);
+            this.Flat_List = false;
             return outputObject;
         }
         
@@ -261,7 +261,7 @@ namespace _PublicChannelBrowser_.__auto
             // Receiving runs in its own sub-context, derived from the node's context, rather than
             // in the node's context itself.
             var value_T6DSZ6 = currentContext_FID1GI.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TPXMS01s26POICGDiUh5pX");
-            bool value_1S15HYuCrcpMYboBkaMspE = (bool)(true);
+            bool value_1S15HYuCrcpMYboBkaMspE = true;
             
             IChannel<TempUIState_R > _coreLibBasicsSplitter_3886;
             // The channel is looked up by the name held in the static slot. Every instance that

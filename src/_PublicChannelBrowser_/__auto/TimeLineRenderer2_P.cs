@@ -256,7 +256,7 @@ __p_PRg8GBKjMZeLdQeEM6RiBK_ = __p_PRg8GBKjMZeLdQeEM6RiBK_.Update(num8, num13, ou
   // The current time is rounded to a whole unit, so minute and hour lines line up on integer
   // offsets from it.
   _CoreLibBasics_.Primitive.Float64._Operations_.Round(Now_In, out num20);
-  int num21 = (int)(60);
+  int num21 = 60;
   int num22;
   // Integer division by 60. A span of 14 gives 0, and 0 is still below any positive threshold.
   _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(num13, num21, out num22);
@@ -299,15 +299,15 @@ __p_PRg8GBKjMZeLdQeEM6RiBK_ = __p_PRg8GBKjMZeLdQeEM6RiBK_.Update(num8, num13, ou
     // Offset from the rounded now. Minute and hour lines sit at whole multiples of 60 and 3600
     // from now, not from clock minutes or hours.
     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(item, num20, out num27);
-    int num28 = (int)(60);
+    int num28 = 60;
     int num29;
     // C# % keeps the sign of the dividend. Offsets such as -120 still give 0 and match, while -61
     // gives -1 and does not, so matching works on both sides of now.
     _CoreLibBasics_.Primitive.Integer32._Operations_.MOD(num27, num28, out num29);
-    int num30 = (int)(0);
+    int num30 = 0;
     bool flag4;
     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(num29, num30, out flag4);
-    int num31 = (int)(0);
+    int num31 = 0;
     bool flag5;
     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(num27, num31, out flag5);
     bool flag6;
@@ -322,13 +322,13 @@ __p_PRg8GBKjMZeLdQeEM6RiBK_ = __p_PRg8GBKjMZeLdQeEM6RiBK_.Update(num8, num13, ou
       _Operations_.AddLine(NMarker_Out, vector2, vector3, out NMarker_Out);
     }
     SkiaSharp.SKPath OMarker_Out = sKPath2;
-    int num32 = (int)(3600);
+    int num32 = 3600;
     int num33;
     _CoreLibBasics_.Primitive.Integer32._Operations_.MOD(num27, num32, out num33);
-    int num34 = (int)(0);
+    int num34 = 0;
     bool flag8;
     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(num33, num34, out flag8);
-    int num35 = (int)(0);
+    int num35 = 0;
     bool flag9;
     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(num27, num35, out flag9);
     bool flag10;
@@ -460,7 +460,7 @@ __p_UVIU7lFkqqoM6QA9rfEhXm_ = __p_UVIU7lFkqqoM6QA9rfEhXm_1.Update(path2, stroke3
   VL.Skia.ILayer group_P;
 __p_N3sUYqpk4NMOpqlsIHRmHH_ = __p_N3sUYqpk4NMOpqlsIHRmHH_.Update(spreads, flag16, flag17, out group_P);
   VL.Skia.ILayer nowPath = group_P;
-  int num49 = (int)(60);
+  int num49 = 60;
   int num50;
   _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(num22, num49, out num50);
   bool flag18;

@@ -271,14 +271,14 @@ namespace _UIMHelper_.UI
         public void Dispose()
         {
             // Nodes are disposed in reverse of their creation order, last stage first.
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BJndlssoOBYPunUoRIZkNL);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BnAvJ2jTHKoO8vDnW66CJD);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CH27NVCxykXOJpTYiHtIpG);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ijj2vbs075TLp7ohvZ4Jo3);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DxybZujh3RnMnDmzgMwtm2);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CwYLnmZ1hecLWN4FGIFKdI);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TzEeWOtWWAPNYXwFEcrSbi);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JMaVtzyv57ONNRui8j5jPS);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_BJndlssoOBYPunUoRIZkNL);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_BnAvJ2jTHKoO8vDnW66CJD);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_CH27NVCxykXOJpTYiHtIpG);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Ijj2vbs075TLp7ohvZ4Jo3);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_DxybZujh3RnMnDmzgMwtm2);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_CwYLnmZ1hecLWN4FGIFKdI);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_TzEeWOtWWAPNYXwFEcrSbi);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_JMaVtzyv57ONNRui8j5jPS);
         }
 
         void IDisposable.Dispose()

@@ -32,7 +32,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             var title = Title_In;
             var current = Template_R.CreateDefault();
             var found = false;
-            var index = (int)0;
+            var index = 0;
             bool notFound;
             Template_R candidate;
             foreach (Template_R template in templates)

@@ -971,7 +971,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     /// <summary>
                     /// Set Channel
                     /// </summary>
-                    string __n6_isActiveVersion__ = (string)("");
+                    string __n6_isActiveVersion__ = "";
                     VL.Lib.Reactive.IChannel<string> __n6_outChannel__;
                     // On the click frame only, the error channel is set to the empty string; that
                     // turns hasError false, so TogEdge gives a down edge and the next non-empty

@@ -130,7 +130,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             {
                 // Disposing the Executor runs inside finally, so it is reached even if earlier
                 // teardown throws.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BCNJilMeJgwPVaGyyleLIW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BCNJilMeJgwPVaGyyleLIW);
             }
         }
 

@@ -219,7 +219,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                 {
                     // An empty label, so the row shows only the field with no caption text.
                     var __input__ = @"";
-                    var __hideLabel__ = (int)(100);
+                    var __hideLabel__ = 100;
                     var __flags__ = __v_UklTDerugQqOmmPu0FEksN;
                     var __style__ = (global::VL.ImGui.IStyle)(null);
                     global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(input_String.Inputs[0], ref contextOut_1);
@@ -296,7 +296,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                 {
                     // An empty label, matching the field used when there is no hint.
                     var __hint__ = @"";
-                    var __hideLabel__ = (int)(100);
+                    var __hideLabel__ = 100;
                     var __flags__ = __v_BNFgatMmgeZOQsGGiKnEFR;
                     var __style__ = (global::VL.ImGui.IStyle)(null);
                     global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(input_String_Hint.Inputs[0], ref hintContext);

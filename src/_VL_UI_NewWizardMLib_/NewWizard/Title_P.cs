@@ -196,7 +196,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                         VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(pins[3], ref __value3__);
                         // The fourth input receives an empty string; nothing else in this node
                         // depends on it.
-                        var __value4__ = (string)"";
+                        var __value4__ = "";
                         VL.AppServices.CompilationHelper.WritePin<System.String>(pins[4], ref __value4__);
                     }
                     __node__.Update();
@@ -215,7 +215,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                         VL.AppServices.CompilationHelper.WritePin<System.String>(pins[1], ref __value1__);
                         // The third input of the text node is always true here, whatever the
                         // caller passes.
-                        var __value2__ = (bool)true;
+                        var __value2__ = true;
                         VL.AppServices.CompilationHelper.WritePin<System.Boolean>(pins[2], ref __value2__);
                         var __value3__ = (VL.ImGui.IStyle)__local__U0fK69I7E8qPxFF695jnG0;
                         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pins[3], ref __value3__);

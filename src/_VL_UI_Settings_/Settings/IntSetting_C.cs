@@ -472,17 +472,17 @@ namespace _VL_UI_Settings_.Settings
         {
             // Each managed field is disposed on its own, shielded, so one failure does not stop
             // the rest from being disposed.
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D7Fzn1EWpKEPxc5fliexQ5);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Oxi4sZh45hyO3ppC9Dm62Q);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Pr3uNRKO8dCNkED7wCsW43);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Gh9Ovt29u5oLFERUVDZBk1);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LH4vb3QJ72qPdzGkEWbK8x);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Dzi2fTzPSYeOxs1sI4mbHQ);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QKg3TxGz9m6Myxzd7IcpHj);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Co8t59oQyvDL5iLfkwOdUq);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_K3OxQBSFyIzLk1YU9rXGFy);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CQjZ9l8o88oMXd5Z7ukGp6);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AAQV93jXud3MVFDeIKvpI5);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_D7Fzn1EWpKEPxc5fliexQ5);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Oxi4sZh45hyO3ppC9Dm62Q);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Pr3uNRKO8dCNkED7wCsW43);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Gh9Ovt29u5oLFERUVDZBk1);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_LH4vb3QJ72qPdzGkEWbK8x);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Dzi2fTzPSYeOxs1sI4mbHQ);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_QKg3TxGz9m6Myxzd7IcpHj);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Co8t59oQyvDL5iLfkwOdUq);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_K3OxQBSFyIzLk1YU9rXGFy);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_CQjZ9l8o88oMXd5Z7ukGp6);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_AAQV93jXud3MVFDeIKvpI5);
             // This field holds the stepper state and stays null until the field has been hovered
             // once.
             CompilationHelper.ShieldedDisposeForManagedFields(__if_VIF0PZZIzzzMoaZs1ezieO);
@@ -748,10 +748,10 @@ namespace _VL_UI_Settings_.Settings
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_HQIbp1F95P0LDb6GFxW4SY);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HQIbp1F95P0LDb6GFxW4SY);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Mb4SIedFXEIOzw13ZithJE);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HvmGjTmqjNnMVsKnAcqkm7);
+                CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_HQIbp1F95P0LDb6GFxW4SY);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_HQIbp1F95P0LDb6GFxW4SY);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Mb4SIedFXEIOzw13ZithJE);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_HvmGjTmqjNnMVsKnAcqkm7);
             }
         }
 
@@ -788,10 +788,10 @@ namespace _VL_UI_Settings_.Settings
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Em7hvsgtDMBL9NAQf39I2H);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Abn4hl6RtQDO73iJrnp8WR);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MbUivN9C6GOQSxSXBdGdFy);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Cx4qQswQz7uOj44K2yYq6T);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Em7hvsgtDMBL9NAQf39I2H);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Abn4hl6RtQDO73iJrnp8WR);
+                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MbUivN9C6GOQSxSXBdGdFy);
+                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Cx4qQswQz7uOj44K2yYq6T);
             }
         }
 

@@ -297,9 +297,9 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TextWidget);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Flexible);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EmptyWidget);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_TextWidget);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Flexible);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_EmptyWidget);
             }
         }
     }

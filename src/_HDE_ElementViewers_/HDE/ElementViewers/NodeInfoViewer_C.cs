@@ -695,16 +695,16 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_N9MhqSPzwrILHKOXHulzfi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_EavrKfgPEjbL69JsJ9P3Hb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BLSwC3vu8VbNbphVMXvqwu);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_ABeS9tqoIyJNJeQZQHzZdq);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Qjs4RNIsmD9PVEuz6IXZgZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_H6XaZMsJWLQMPEBflplfuU);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Lc0utCdokyQL3XYlz3FRyM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JIvQerZQAAfQUUGe0NpMpd);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_IVnO8kS9eM2OgWA99HSipn);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_KkUM4xHMiwrL3JpE5rV5PS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_N9MhqSPzwrILHKOXHulzfi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_EavrKfgPEjbL69JsJ9P3Hb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BLSwC3vu8VbNbphVMXvqwu);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_ABeS9tqoIyJNJeQZQHzZdq);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Qjs4RNIsmD9PVEuz6IXZgZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_H6XaZMsJWLQMPEBflplfuU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Lc0utCdokyQL3XYlz3FRyM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JIvQerZQAAfQUUGe0NpMpd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_IVnO8kS9eM2OgWA99HSipn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_KkUM4xHMiwrL3JpE5rV5PS);
                 // Section states are disposed whether or not their section is currently shown,
                 // since hidden sections keep their widgets alive.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__if_Fj7bHEkh2zgMddFFLGwnqJ);
@@ -891,8 +891,8 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FsGxaORJDh7O1wZn4eSq0F);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_F3QG7gu41OqNg7wpup3KTq);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FsGxaORJDh7O1wZn4eSq0F);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F3QG7gu41OqNg7wpup3KTq);
             }
         }
 
@@ -923,9 +923,9 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GLNR0o1bWYkOtYCDinH76L);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Oe0EmXWDexQOeT4oOIIn0b);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DfIpaJLGsAwPm2GZMNhiXb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GLNR0o1bWYkOtYCDinH76L);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Oe0EmXWDexQOeT4oOIIn0b);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DfIpaJLGsAwPm2GZMNhiXb);
             }
         }
 
@@ -962,7 +962,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             void global::System.IDisposable.Dispose()
             {
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Q2xGOmnGYMDN0SjUrGiYQ3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UOFWBM0NplaOM45Wak0G7u);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UOFWBM0NplaOM45Wak0G7u);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Cjuv1IsRr0OP2hMC7gHVvo);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_HGN4baIDnHSOx5P2I7HcHC);
             }
@@ -995,8 +995,8 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QbypjEbwk4zOd0VPBHgVWm);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GlPJZgMsum4PTvBkXPY0rl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QbypjEbwk4zOd0VPBHgVWm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GlPJZgMsum4PTvBkXPY0rl);
             }
         }
 
@@ -1022,8 +1022,8 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_B1Y6ekSSuMZPQUyoMXkFqE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N5A1lIm8G5jLMTamGJWfPr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_B1Y6ekSSuMZPQUyoMXkFqE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N5A1lIm8G5jLMTamGJWfPr);
             }
         }
 
@@ -1046,7 +1046,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GJfmgwr8Vp7QCmtKRtQIaZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GJfmgwr8Vp7QCmtKRtQIaZ);
             }
         }
 
@@ -1077,9 +1077,9 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RrmDODjPMkENIon3pDdDw9);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GyMkUVkHdadLzqC3AS5UBP);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VXpel2l0fTHNZjFMNNUWGA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RrmDODjPMkENIon3pDdDw9);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GyMkUVkHdadLzqC3AS5UBP);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VXpel2l0fTHNZjFMNNUWGA);
             }
         }
     }

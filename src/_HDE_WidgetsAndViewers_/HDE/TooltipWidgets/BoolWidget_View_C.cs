@@ -403,7 +403,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             this.__p_Bc90514EtOyMztkyJ4hble = constructor8;
             // The starting state is false with default paints, so a view that is laid out before
             // it is measured draws an empty box with the FALSE label.
-            this.__slot_Hpqdyj0m7G9P7MqOttJNn2 = (bool)(false);
+            this.__slot_Hpqdyj0m7G9P7MqOttJNn2 = false;
             this.__slot_Elh1YuPjl6ILCeD80eMnSj = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
             this.__slot_L0ivy62RqERMtjI4C9H9TC = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
             Model = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault();
@@ -443,7 +443,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         public BoolWidget_View_C __CreateDefault__()
         {
             __pin_group_Input_In_S7MV3VYdPoiN4cBdMrker8 = null;
-            this.__slot_Hpqdyj0m7G9P7MqOttJNn2 = (bool)(false);
+            this.__slot_Hpqdyj0m7G9P7MqOttJNn2 = false;
             this.__slot_Elh1YuPjl6ILCeD80eMnSj = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
             this.__slot_L0ivy62RqERMtjI4C9H9TC = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
             Model = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault();

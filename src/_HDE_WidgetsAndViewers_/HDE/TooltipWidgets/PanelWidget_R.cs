@@ -232,7 +232,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         {
             // Only the SetStyle node is disposed. The widget and the paints are not disposed here,
             // and copies share the same node.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OjHW2z0DdnSQAhJkjpNZEM);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OjHW2z0DdnSQAhJkjpNZEM);
         }
 
         VL.UI.IWidgetView VL.UI.IWidget.CreateView()

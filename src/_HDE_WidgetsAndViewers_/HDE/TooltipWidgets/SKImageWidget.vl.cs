@@ -106,7 +106,7 @@ got rid of the using node";
             // once it has passed the check.
             SkiaSharp.SKImage InImage;
             bool InImageAssigned, InImageUnassigned;
-            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)Value_In, out InImageAssigned, out InImageUnassigned);
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(Value_In, out InImageAssigned, out InImageUnassigned);
             var by = Value_In;
             
             if (InImageAssigned)

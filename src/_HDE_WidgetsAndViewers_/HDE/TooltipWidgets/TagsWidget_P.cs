@@ -62,10 +62,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ELOwt5Xgp6FLlzTWVyCMaP);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Aisp7XrV4IQOjiF1VidKRa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_H7VhGl1TBuPNjpZIf5Iooy);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NyORF1AhKdCLEqHAt74eFY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ELOwt5Xgp6FLlzTWVyCMaP);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Aisp7XrV4IQOjiF1VidKRa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_H7VhGl1TBuPNjpZIf5Iooy);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NyORF1AhKdCLEqHAt74eFY);
             }
         }
    
@@ -427,8 +427,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VtH80bLeKLTOpiNDZ2cMMh);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_En2nDmebIn1PWzevNfV5AS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VtH80bLeKLTOpiNDZ2cMMh);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_En2nDmebIn1PWzevNfV5AS);
             }
         }
         /// <summary>

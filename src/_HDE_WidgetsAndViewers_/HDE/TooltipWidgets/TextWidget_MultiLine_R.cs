@@ -131,7 +131,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // 20000-character value gives min(20000, 9999) = 9999, and a 12-character value gives
             // 12.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(v_6, v_1, out var v_5);
-            var v_4 = (int)0;
+            var v_4 = 0;
             // The text is taken from index 0, so the start is kept and the tail is dropped. An
             // empty Value has length 0 and yields an empty string.
             _CoreLibBasics_.Primitive.String._Operations_.Substring_Length(Value_In, v_4, v_5, out var v_3);

@@ -13,26 +13,26 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 {
     #nullable enable
     [global::System.Serializable]
-    [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(2)))]
+    [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(2))]
     [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "ANGGAh9Po3aOz3Vr9MnjFa", Name = "AlreadySeenObjectViewer")]
     [global::VL.Core.CompilerServices.NameAttribute("AlreadySeenObjectViewer")]
     public sealed class AlreadySeenObjectViewer_C : global::VL.Core.PatchedObject<AlreadySeenObjectViewer_C>, global::VL.UI.IValueViewer, global::System.IDisposable
     {
         [global::VL.Core.CompilerServices.CreateNewAttribute]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "EnCqY6gafcOOAuhOtgFXT3", Name = "Create")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute((bool)(true))]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(2)))]
-        public static AlreadySeenObjectViewer_C Create([global::VL.Core.Import.PinAttribute(Name="Node Context",Visibility=(global::VL.Model.PinVisibility)((int)(2)))] global::VL.Core.NodeContext Node_Context)
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(2))]
+        public static AlreadySeenObjectViewer_C Create([global::VL.Core.Import.PinAttribute(Name="Node Context",Visibility=(global::VL.Model.PinVisibility)(2))] global::VL.Core.NodeContext Node_Context)
         {
             // The definition ids tie this instance to its patch element; the same pair is used by
             // CreateDefault.
-            Node_Context = Node_Context.WithDefinitionId((string?)"OAYn3xCHRk9QTt5LPcWHpI", (string?)"ANGGAh9Po3aOz3Vr9MnjFa").WithIsImmutable((bool)false);
+            Node_Context = Node_Context.WithDefinitionId((string?)"OAYn3xCHRk9QTt5LPcWHpI", (string?)"ANGGAh9Po3aOz3Vr9MnjFa").WithIsImmutable(false);
             var instance = new AlreadySeenObjectViewer_C(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
                                 
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute((bool)(true))]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.CreateDefaultAttribute]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
@@ -43,7 +43,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                 return global::VL.AppServices.CompilationHelper.ReportRecursive<AlreadySeenObjectViewer_C>(__instanceBeingConstructed__);
             try
             {
-                var instance = new AlreadySeenObjectViewer_C(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId((string?)"OAYn3xCHRk9QTt5LPcWHpI", (string?)"ANGGAh9Po3aOz3Vr9MnjFa").WithIsImmutable((bool)false), global::VL.Core.PatchedObject.NewIdentity());
+                var instance = new AlreadySeenObjectViewer_C(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId((string?)"OAYn3xCHRk9QTt5LPcWHpI", (string?)"ANGGAh9Po3aOz3Vr9MnjFa").WithIsImmutable(false), global::VL.Core.PatchedObject.NewIdentity());
                 __instanceBeingConstructed__ = instance;
                 return instance.__CreateDefault__();
             }
@@ -55,10 +55,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             }
         }
                                 [global::VL.Core.CompilerServices.NameAttribute("Update")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute((bool)(true))]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "OAYn3xCHRk9QTt5LPcWHpI", PersistentId = "L7x2MNNKJiPOBXKFuc9D7V", Name = "Update")]
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(2)))]
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(2))]
         public AlreadySeenObjectViewer_C Update_([global::VL.Core.Import.PinAttribute(Name="Value")] object? Value_In, [global::VL.Core.Import.PinAttribute(Name="Context")] global::VL.UI.ViewerContext Context_In, [global::VL.Core.Import.PinAttribute(Name="Widget")] out global::VL.UI.IWidget? Widget_Out)
         {
             var Value = Value_In;
@@ -72,7 +72,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // since the row is given no spacing of its own here. The note is always in the grey
             // paint from the tooltip palette and left-aligned; the false flag is passed through
             // unchanged to the single-line text widget.
-            __p_GZ69M4jyV08NxWCwRDZRtu = __p_GZ69M4jyV08NxWCwRDZRtu.Update((string)("    (already seen)"), (bool)(false), SlTextGrey50, __v_TJQHJkz9m2OOZGmfLXm6s6);
+            __p_GZ69M4jyV08NxWCwRDZRtu = __p_GZ69M4jyV08NxWCwRDZRtu.Update((string)("    (already seen)"), false, SlTextGrey50, __v_TJQHJkz9m2OOZGmfLXm6s6);
             // The builder is seeded with the spread committed on the previous call, so when both
             // widgets are the same as last time, Commit can hand back that spread rather than a
             // new one. The capacity of 2 matches the two widgets added below.
@@ -93,8 +93,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             return this;
         }
                                 [return: global::VL.Core.Import.PinAttribute(IsState=true)]
-        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)((int)(2)))]
-        public AlreadySeenObjectViewer_C __Create__([global::VL.Core.Import.PinAttribute(Name="Node Context",Visibility=(global::VL.Model.PinVisibility)((int)(2)))] global::VL.Core.NodeContext Node_Context)
+        [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)(2))]
+        public AlreadySeenObjectViewer_C __Create__([global::VL.Core.Import.PinAttribute(Name="Node Context",Visibility=(global::VL.Model.PinVisibility)(2))] global::VL.Core.NodeContext Node_Context)
         {
             // Viewers nest one inside another, so deep nesting fails with a clear stack exception
             // here instead of an overflow further down.

@@ -207,7 +207,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 			} finally {
 				// Both managed fields are released in finally, and the state field may still be
 				// null if no collection with elements was ever shown.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PIGFsfbkuirP8e8PSolVz8);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PIGFsfbkuirP8e8PSolVz8);
 				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_U6DDATEVSeFMIpUO3hOLvh);
 			}
 		}
@@ -307,9 +307,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 			void IDisposable.Dispose()
 			{
 				// The three children are disposed in the reverse order of their creation.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_QnWOscJdcPHNffMtU6hqOq);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BlOVg0JAwD6NVveXbFRPgQ);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_QoE6UDEQ3tfL0m80ScbtXk);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_QnWOscJdcPHNffMtU6hqOq);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BlOVg0JAwD6NVveXbFRPgQ);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_QoE6UDEQ3tfL0m80ScbtXk);
 			}
 		}
 	}
@@ -442,8 +442,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 			} finally {
 				// Both fields are disposed in finally, so neither is skipped if the empty try
 				// block is later filled and throws.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JZ5esXj5IbTOPNJaPYQDPD);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JqCLH6osRcfMAmln8mqWv6);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JZ5esXj5IbTOPNJaPYQDPD);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JqCLH6osRcfMAmln8mqWv6);
 			}
 		}
 		

@@ -74,11 +74,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             {
                 // Fields are disposed one by one through the shielded helper, so a failure in one
                 // does not stop the rest from being disposed.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QS8HGNjxwawPMYR2cqhOAF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Td3k7xaOzXbLYpNeDmLN6J);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MoGFAEdot57QZRdy0YS43X);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D8f92l4jRNUM1unr3Xygp1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VZ1ZLzLWGNqLhyrulZwrYX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QS8HGNjxwawPMYR2cqhOAF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Td3k7xaOzXbLYpNeDmLN6J);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MoGFAEdot57QZRdy0YS43X);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D8f92l4jRNUM1unr3Xygp1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VZ1ZLzLWGNqLhyrulZwrYX);
             }
         }
 
@@ -299,8 +299,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
 
         public void Dispose()
         {
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_PfPEOSBGrKLPVA6bPWLAl3);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Ke6628V7qVMLrFeuYO4NNX);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_PfPEOSBGrKLPVA6bPWLAl3);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Ke6628V7qVMLrFeuYO4NNX);
         }
 
         /// <summary>

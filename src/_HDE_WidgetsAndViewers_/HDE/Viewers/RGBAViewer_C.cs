@@ -236,7 +236,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // three-part and four-part form depending on whether alpha is below 1.
             string local_8WKMvVL5HsDLTcwECCZkdp; _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(local_GX3cBFRYXCDJ85IUGhnZZa , local_I8QPAp5jBEgMirdxOxJXRH , local_CeKb84PnfHofOM9DsI2Ofx , out local_8WKMvVL5HsDLTcwECCZkdp);
             var local_81QsvYVOT9fO9wIdhkz5sR = __p_EQ1LjFMYcdxPKXjecdH6uE;
-            bool local_B6RYSK3d8dKLxrWfk1YacF = (bool)false;
+            bool local_B6RYSK3d8dKLxrWfk1YacF = false;
             var local_0fL9aXXwaXvMKnrslGGSNK = __v_T8q7VMMEuXjLLeRH7vK25R;
             // The text line is drawn with the eighth tooltip paint and left alignment, and the
             // false flag is passed unchanged on every call.
@@ -258,7 +258,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             System.Collections.Generic.IEnumerable<VL.UI.IWidget> local_FJBIMePXy6zPBrGrnfqquU = local_RlP76dwEEBZQYT2YmvqvKK;
             global::System.Collections.Generic.IEnumerable<global::VL.UI.IWidget> LfNAR4S8whDLEkfipHPnwg = local_FJBIMePXy6zPBrGrnfqquU;
             Stride.Core.Mathematics.Color4 local_OI38yTwTL1CLzgD2VJk4CL = Value_In;
-            int local_Inz5xIK2JvTLkdY8YZBqVf = (int)0;
+            int local_Inz5xIK2JvTLkdY8YZBqVf = 0;
             global::System.Collections.Generic.IEnumerable<global::VL.UI.IWidget> local_SqFOn4PzwCbPNpM3LSLTIA;
             // Region state is restored from an object field, so a missing or reset field shows up
             // here as null.
@@ -316,7 +316,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                 local_SKWt4dl5fCdLXYqvNoAdsO = @"";
                 _CoreLibBasics_.Primitive.String._Operations_.Format_Version_1<string>(local_D6drouuBPK7OhbA4qmJha1 , local_5KfaiS8dGX5LEbNwVUxPlP , local_1Y80kcPecbvMy74MHMEuLQ , local_NJQaCyrenFlLGYsGSYNMru , local_SKWt4dl5fCdLXYqvNoAdsO , out  local_MsrYbImAnbHP74CBKahv0O);
                 local_LnDeEh0whxDocGlZwgqZg8 = _SlC3xlOh0OhNOPskfN9cj7.__p_PCHHLbwqC8uLgguOtc1Zmv;
-                local_eehGSKw6Tt5PZug4aEo1UZ = (bool)false;
+                local_eehGSKw6Tt5PZug4aEo1UZ = false;
                 local_LjSrYm18s7COjRZhYHRTLb = __v_CtF8xAyjbXBOuQ8MNu7G4x;
                 local_LnDeEh0whxDocGlZwgqZg8 = local_LnDeEh0whxDocGlZwgqZg8.Update(local_MsrYbImAnbHP74CBKahv0O , local_eehGSKw6Tt5PZug4aEo1UZ , local_W47k6wiNygZOaSpY8Xcx22 , local_LjSrYm18s7COjRZhYHRTLb);
                 local_HriE39xfip4L2VvZ2Gc9UC = _SlC3xlOh0OhNOPskfN9cj7.__p_Qr6jkZdKftLN4pVPsLNKct;
@@ -356,7 +356,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // Details appear only when the depth is not greater than 1. Depths 0 and 1 get the
             // full column; depth 2 and deeper get the bare row.
             int local_DKTTqgO0431LIDgzM0Nx4r = Context_In.Depth;
-            local_8ksFrZosCSLMzbIGHhe6vz = (int)1;
+            local_8ksFrZosCSLMzbIGHhe6vz = 1;
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(local_DKTTqgO0431LIDgzM0Nx4r , local_8ksFrZosCSLMzbIGHhe6vz , out local_Jes9YLXcO0gM4oWrktZxm4);
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(local_Jes9YLXcO0gM4oWrktZxm4 , out local_93g3jTEM2TnQ7awaOSrUNg);
             LP8UeRzmQum9uLPJ5VrDge = local_HU6qgeayLCyQR7EJlC1Nu7;
@@ -456,7 +456,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                 local_8pIVM0ezx8AMGEqQXv4YIJ = local_8pIVM0ezx8AMGEqQXv4YIJ.Update(local_hexSpacerSize);
                 string local_KOFyoa95sNaLzGAFm5bGas;
                 _CoreLibBasics_.Color.RGBA._Operations_.ToHex(local_D4lMJsuXYcnLCXYjp2TvRx , out local_KOFyoa95sNaLzGAFm5bGas);
-                int local_8X9RaQ8NvWNLgoZ2LcCGA8 = (int)2;
+                int local_8X9RaQ8NvWNLgoZ2LcCGA8 = 2;
                 global::VL.Lib.Collections.Spread<string> local_TN1NYEryDU0Ogh4yJXhrTP;
                 // The hex string is cut into pieces of 2 characters and joined with spaces. For
                 // example, "FF8000FF" becomes "FF 80 00 FF".
@@ -465,7 +465,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                 string local_Ypgy5ATaLHt2e74B9pQE9N;
                 _CoreLibBasics_.Primitive.String._Operations_.Join(@" ", local_BBJeT9jcf8tLh5SM3c7KqJ , out  local_Ypgy5ATaLHt2e74B9pQE9N);
                 var local_QdQPgRxGUhAM7HhfJ9NVEv = _AI3qSgSmnJTMCtiyNnLRYZ.__p_UqQkQWQhIQQQcIZeXVTaDi;
-                bool local_0RenlOqrSTX6MepJYHZQ97 = (bool)false;
+                bool local_0RenlOqrSTX6MepJYHZQ97 = false;
                 var local_QKDLN82GxUAOLE5e1oi9TR = __v_V56rfmC26B0Mn1rDUHtsyG;
                 local_QdQPgRxGUhAM7HhfJ9NVEv = local_QdQPgRxGUhAM7HhfJ9NVEv.Update(local_Ypgy5ATaLHt2e74B9pQE9N , local_0RenlOqrSTX6MepJYHZQ97 , local_Loowhz8KgIWNoFo0vnH9oq , local_QKDLN82GxUAOLE5e1oi9TR);
                 var local_MLejsWucIxKOG6S5ydZM2g = (global::VL.UI.IWidget)local_QdQPgRxGUhAM7HhfJ9NVEv;
@@ -492,7 +492,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                 _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(local_alphaLabel , local_3UgyIlh3hvbRFr0IP0hhrL , out  local_HFzKNl0VqIPOkgIpWahjlR);
                 _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(local_HFzKNl0VqIPOkgIpWahjlR , local_0wy4KXu3TIeMKbSP53wAMF , out  local_HFzKNl0VqIPOkgIpWahjlR);
                 var local_P2tvzbEu0HEJyeGH1YLpeG = _AI3qSgSmnJTMCtiyNnLRYZ.__p_U4in9zdKjxCPBQsgYnoysp;
-                bool local_5xlK3PXsQf8Ns4a78ITjFA = (bool)false;
+                bool local_5xlK3PXsQf8Ns4a78ITjFA = false;
                 var local_M9nPfkTfa2IJe7AxcNTSHa = __v_NK07YPfnT8iMrbbXeIqRWK;
                 local_P2tvzbEu0HEJyeGH1YLpeG = local_P2tvzbEu0HEJyeGH1YLpeG.Update(local_HFzKNl0VqIPOkgIpWahjlR , local_5xlK3PXsQf8Ns4a78ITjFA , local_Loowhz8KgIWNoFo0vnH9oq , local_M9nPfkTfa2IJe7AxcNTSHa);
                 var local_2yNXWH2cYqwNeBgT7rwhGy = _AI3qSgSmnJTMCtiyNnLRYZ.__p_O6tQM2Wed2SL7u04F5oMpw;
@@ -515,7 +515,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                 string local_R186TVrp8EJLLljLFkruLC;
                 _HDE_WidgetsAndViewers_.HDE._Operations_.ToString_Invariant(local_AKSONJFpuHMKQwekWMiAD1 , local_WtK8aN7ILbfO69sJCTxlaN , out  local_R186TVrp8EJLLljLFkruLC);
                 var local_MUTklFB8KN2NfN10vX7jb9 = _AI3qSgSmnJTMCtiyNnLRYZ.__p_Af340mAHq8QO6iJSengdoQ;
-                bool local_HstGg2dqjmmMZHJTjUiWbF = (bool)false;
+                bool local_HstGg2dqjmmMZHJTjUiWbF = false;
                 var local_ARK0ZGcPqxOMk73fNYVcDv = __v_Odkl1knf9O5Lpz2EI9fOWU;
                 // The byte value uses the ninth tooltip paint, the same paint as the second
                 // swatch's checkerboard colour.
@@ -544,7 +544,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                 _VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(local_Q98PtLr8WbyOuTqhZwMrsu , out local_UxhnPMRgFtJNUDS3tj869o);
                 System.Collections.Generic.IEnumerable<VL.UI.IWidget> local_6LrEkMNgjNqJIBNWxDTbJo = local_UxhnPMRgFtJNUDS3tj869o;
                 var local_Sz3ememcl7mN2aeTth4YEl = _AI3qSgSmnJTMCtiyNnLRYZ.__p_RgW5WjiKjmXOahHKU0nwQV;
-                bool local_HTsdv8lInhzLCGjyQuwy7g = (bool)false;
+                bool local_HTsdv8lInhzLCGjyQuwy7g = false;
                 // The column is built from these seven entries, and the false flag is passed
                 // unchanged on every call.
                 local_Sz3ememcl7mN2aeTth4YEl = local_Sz3ememcl7mN2aeTth4YEl.Update(local_6LrEkMNgjNqJIBNWxDTbJo , local_HTsdv8lInhzLCGjyQuwy7g);

@@ -425,13 +425,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         /// </summary>
         public void Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BP280iS7wzfMx9EsmgZUoH);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Sx20bjUdqUWLrm1YNk5CBR);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DwsXWBJO8mmMooirWMSvJZ);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_SsyrEhYGZA6Mu068ez7V9g);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_GiX5OrH0zlcMhk1BkExbgq);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_MZA5LUuZ9SiMz47WMCdIR4);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_LragnTxGLcRPQf9jbxd9GI);
+            CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BP280iS7wzfMx9EsmgZUoH);
+            CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Sx20bjUdqUWLrm1YNk5CBR);
+            CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DwsXWBJO8mmMooirWMSvJZ);
+            CompilationHelper.ShieldedDisposeForManagedFields(this.__p_SsyrEhYGZA6Mu068ez7V9g);
+            CompilationHelper.ShieldedDisposeForManagedFields(this.__p_GiX5OrH0zlcMhk1BkExbgq);
+            CompilationHelper.ShieldedDisposeForManagedFields(this.__p_MZA5LUuZ9SiMz47WMCdIR4);
+            CompilationHelper.ShieldedDisposeForManagedFields(this.__p_LragnTxGLcRPQf9jbxd9GI);
             CompilationHelper.ShieldedDisposeForManagedFields(this.__if_PfadHbKNHleQG6L18vUIqG);
             CompilationHelper.ShieldedDisposeForManagedFields(this.__if_T13uANEcYVYPPpRzxEjdrx);
         }
@@ -565,7 +565,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_SuWyW4B7wcCNfCEW8AnC0C);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_SuWyW4B7wcCNfCEW8AnC0C);
             }
         }
         
@@ -596,7 +596,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Hd7eSmaS5OrQYbs0qkWagh);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Hd7eSmaS5OrQYbs0qkWagh);
             }
         }
         
@@ -626,7 +626,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_HnPIOokZQMrPkGjz7gKZ57);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_HnPIOokZQMrPkGjz7gKZ57);
             }
         }
     }

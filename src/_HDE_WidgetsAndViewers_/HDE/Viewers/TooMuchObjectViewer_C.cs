@@ -163,10 +163,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             {
                 // Each managed child is disposed through the shielded helper, one after another,
                 // so a failure in one is not meant to skip the rest.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_OM8zmWALlcGNdx3uF7s2MG);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_OjXZx49eJzxOhTKOazGBqW);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_G2Zl3wtHnDcP5auNBpfhlt);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BUzEeF49uIkPXJ4cea4EaV);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_OM8zmWALlcGNdx3uF7s2MG);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_OjXZx49eJzxOhTKOazGBqW);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_G2Zl3wtHnDcP5auNBpfhlt);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BUzEeF49uIkPXJ4cea4EaV);
             }
         }
         void IValueViewer.ReportChildren(object value, ViewerContext context)

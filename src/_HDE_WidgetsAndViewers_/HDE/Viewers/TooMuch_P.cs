@@ -219,7 +219,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             }
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Upc0PgRKWrAL7FV0bPhzQi);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Upc0PgRKWrAL7FV0bPhzQi);
             }
         }
     }

@@ -52,7 +52,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers {
         public _HDE_WidgetsAndViewers_.HDE.Viewers.Vector3Viewer_C Update_([global::VL.Core.Import.PinAttribute(Name="Value")] global::Stride.Core.Mathematics.Vector3 Value_In, [global::VL.Core.Import.PinAttribute(Name="Context")] global::VL.UI.ViewerContext Context_In, [global::VL.Core.Import.PinAttribute(Name="Widget")] out global::VL.UI.IWidget Widget_Out){
             var value = Value_In;
             var depth = Context_In.Depth;
-            var minDepth = (int)1;
+            var minDepth = 1;
             // Depth 1 is the top-level value of the tooltip, so isNested is true only from depth 2
             // on. For example, Depth 1 gives false and Depth 2 gives true. The flag lets the
             // widget lay itself out differently when it sits inside another value's view.
@@ -277,7 +277,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers {
         public _HDE_WidgetsAndViewers_.HDE.Viewers.Vector4Viewer_C Update_([global::VL.Core.Import.PinAttribute(Name="Value")] global::Stride.Core.Mathematics.Vector4 Value_In, [global::VL.Core.Import.PinAttribute(Name="Context")] global::VL.UI.ViewerContext Context_In, [global::VL.Core.Import.PinAttribute(Name="Widget")] out global::VL.UI.IWidget Widget_Out){
             var value = Value_In;
             var depth = Context_In.Depth;
-            var minDepth = (int)1;
+            var minDepth = 1;
             // Same rule as in Vector3Viewer: only Depth 2 and deeper counts as nested, so a vector
             // shown directly at depth 1 or below is treated as top level.
             var isNested = depth > minDepth;

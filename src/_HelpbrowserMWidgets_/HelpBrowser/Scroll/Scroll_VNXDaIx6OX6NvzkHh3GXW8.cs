@@ -363,12 +363,12 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Scroll
             base.__GetContext__();
             // Each child node is disposed on its own call, so a failing dispose does not stop the
             // others.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GH521KDAN9XNeLQRFp0EVj);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DwxkGIkAjc5LrKkAZWgEI2);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SmzjYMs2n0FNexVmUrUDwt);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EYfSLNpJWSpLlqVdRtGqFB);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PY6PrxSPMBSL0T1imQTANo);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MthsG0x1M4cPjpUy4y5Jy2);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GH521KDAN9XNeLQRFp0EVj);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DwxkGIkAjc5LrKkAZWgEI2);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SmzjYMs2n0FNexVmUrUDwt);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EYfSLNpJWSpLlqVdRtGqFB);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PY6PrxSPMBSL0T1imQTANo);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MthsG0x1M4cPjpUy4y5Jy2);
         }
         void IDisposable.Dispose()
         {

@@ -444,7 +444,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             // Only the InputChanged helper is disposed. The wrapped widget is not disposed here,
             // so whoever passed it into Update still owns it.
             try { }
-            finally { VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_S6phs66cM6SP7RaJn3veRq); }
+            finally { VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_S6phs66cM6SP7RaJn3veRq); }
         }
 
         /// <summary>

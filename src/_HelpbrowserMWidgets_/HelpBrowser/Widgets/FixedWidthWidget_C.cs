@@ -584,7 +584,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             {
                 // The change detector is the only managed field that gets disposed. The wrapped
                 // Widget is not disposed here, because the owner of the child keeps it.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KRKKreKosNTNg3sC0e7bdJ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KRKKreKosNTNg3sC0e7bdJ);
             }
         }
 

@@ -365,7 +365,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             {
                 // Only the change tracker is disposed here. The child widget is not, because it is
                 // not owned by this element.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DCphVrYFRmUOZyaFU16Wxz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DCphVrYFRmUOZyaFU16Wxz);
             }
         }
 

@@ -897,23 +897,23 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VLOgjMUPHyOPjMJGf3haSA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_S6jXbkH1FLFM7xvTzo3Vrl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QwSwpJcvVGUQA2Ox776V4O);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LRg4G1le9ljL7mHZRFUBRa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ga6LcRfV2PtQA6cchBNzPf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BYzG1bPw0hiQcUfqQGpbab);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SdOuHMpTzNWOa9VRZ4EfAj);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MVTXuwdCtojMKhvRpqOKyo);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GHuhfqRqHSKMHAs2UtZfo2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VLOgjMUPHyOPjMJGf3haSA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_S6jXbkH1FLFM7xvTzo3Vrl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QwSwpJcvVGUQA2Ox776V4O);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LRg4G1le9ljL7mHZRFUBRa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ga6LcRfV2PtQA6cchBNzPf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BYzG1bPw0hiQcUfqQGpbab);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SdOuHMpTzNWOa9VRZ4EfAj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MVTXuwdCtojMKhvRpqOKyo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GHuhfqRqHSKMHAs2UtZfo2);
                 // The branch caches are disposed here because the branches never dispose them when
                 // they turn inactive.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_DxzfTDLBSSiN4n6BukSiO5);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_MWG5W1PAQPWPup97JKjKRt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_BHgaW9fAOqYPNRKMunhUM5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_BHgaW9fAOqYPNRKMunhUM5);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Qe3MFpiySNnQWoifTCbSMi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_ISi86riJrCuPOwxyaQCFKL);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_NHLFXAURfP2LJcaHI7LkmQ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_ISi86riJrCuPOwxyaQCFKL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_NHLFXAURfP2LJcaHI7LkmQ);
             }
         }
         /// <summary>
@@ -1057,7 +1057,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RkfPrXo7GIyOTEmo6PrZkG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RkfPrXo7GIyOTEmo6PrZkG);
             }
         }
 
@@ -1096,11 +1096,11 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CVlBEezwgFdMq5tAkQSYda);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SI9JNt5bitDQSm3p382ak2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FjsYkxPnOSYPl1fzfgnYBb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Dj1i86jm2TQLg2seVZ76VD);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Pe7lmsvZI74LrB8wdtoThI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CVlBEezwgFdMq5tAkQSYda);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SI9JNt5bitDQSm3p382ak2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FjsYkxPnOSYPl1fzfgnYBb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Dj1i86jm2TQLg2seVZ76VD);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Pe7lmsvZI74LrB8wdtoThI);
             }
         }
 
@@ -1126,8 +1126,8 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GlPzqzei7QJODU42QnKhMt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E0aCbpxmpAhQYY7RW5Ae3O);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GlPzqzei7QJODU42QnKhMt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E0aCbpxmpAhQYY7RW5Ae3O);
             }
         }
 

@@ -325,11 +325,11 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 			finally
 			{
 				// The nodes own 'OfType'
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q5iPuyyZ86zLg3xbPVLcYD);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q5iPuyyZ86zLg3xbPVLcYD);
 				// The nodes own 'HoldLatest'
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Gkjgf12Bux0NnOUba9KW97);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Gkjgf12Bux0NnOUba9KW97);
 				// The nodes own 'InteractionOperator'
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T2wJGcyBptgNvsU9haVfYl);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T2wJGcyBptgNvsU9haVfYl);
 				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Jax81FgYPuPPmL9tgzd42J);
 			}
 		}
@@ -446,7 +446,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 			
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JVqb7viBqhwLTrfZZ2fdU9);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JVqb7viBqhwLTrfZZ2fdU9);
 			}
 		}
 		

@@ -472,10 +472,10 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             try { }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EddPmp2lG6HPBc8gDFdMJ4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_APVfkiESX5yNgyZcfntZJt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EOPzjwgyfVAO8wNwhT0xtg);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_CY9MFh1CFYKL7w5AZtNaaW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EddPmp2lG6HPBc8gDFdMJ4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_APVfkiESX5yNgyZcfntZJt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EOPzjwgyfVAO8wNwhT0xtg);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_CY9MFh1CFYKL7w5AZtNaaW);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_NGxWOOaB8c8OK70zFE96Hx);
             }
         }
@@ -647,7 +647,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Flow);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Flow);
             }
         }
 
@@ -692,7 +692,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 
             void global::System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Changed);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Changed);
             }
         }
     }

@@ -106,8 +106,8 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             void System.IDisposable.Dispose()
             {
                 // The group is disposed before the underline it holds as an input.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GuYH9AGJ9vYPaPc8GRFFaU);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Mq7if4BkLq7M5mWscTLRkK);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GuYH9AGJ9vYPaPc8GRFFaU);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Mq7if4BkLq7M5mWscTLRkK);
             }
         }
 
@@ -474,11 +474,11 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             {
                 // Each managed field is disposed through the shielded helper, so a failure in one
                 // does not stop the others from being disposed.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JGkxHXNRbNLN6lXRIt9zQX);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IBWtamhGh4YNA7ZA5uxIJR);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MoibIdltSVaMLK800es28Y);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KP8Kx1ZhL1bON0JlBkMAic);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_I49ka4sZyEQLIq1HZBU2xL);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JGkxHXNRbNLN6lXRIt9zQX);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IBWtamhGh4YNA7ZA5uxIJR);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MoibIdltSVaMLK800es28Y);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KP8Kx1ZhL1bON0JlBkMAic);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_I49ka4sZyEQLIq1HZBU2xL);
                 // The underline state is disposed last. Its own Dispose releases the group and the
                 // underline.
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_RaTjyBnixqXO9VcCH3Xbuy);

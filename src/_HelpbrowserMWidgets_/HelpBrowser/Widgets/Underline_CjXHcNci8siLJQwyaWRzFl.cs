@@ -157,8 +157,8 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
         {
             // The cache is disposed along with the measure node state it holds, then the line
             // node.
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_CBM5i3dtxlIOEJCew9kDsg);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q1AiduS14WVMWQbQCjrBoK);
+            CompilationHelper.ShieldedDisposeForManagedFields(__cache_CBM5i3dtxlIOEJCew9kDsg);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Q1AiduS14WVMWQbQCjrBoK);
         }
 
         void IDisposable.Dispose()
@@ -239,7 +239,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QUUaqAlJ7LlNFWblyfeovB);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_QUUaqAlJ7LlNFWblyfeovB);
             }
         }
     }

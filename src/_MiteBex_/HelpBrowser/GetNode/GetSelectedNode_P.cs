@@ -215,8 +215,8 @@ namespace _MiteBex_.HelpBrowser.GetNode
         {
             // Each operator is disposed shielded, so a failure in one does not stop the other from
             // being disposed.
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SlB2eMLX5mxMMvqDPcVJy5);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IPNamEYK4VcNKn5bGjaPxE);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_SlB2eMLX5mxMMvqDPcVJy5);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_IPNamEYK4VcNKn5bGjaPxE);
         }
 
         void IDisposable.Dispose()

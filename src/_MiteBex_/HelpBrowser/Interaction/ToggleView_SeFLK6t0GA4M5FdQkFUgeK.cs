@@ -317,13 +317,13 @@ namespace _MiteBex_.HelpBrowser.Interaction
             base.__GetContext__();
             // The shielded call disposes each field separately, so one failing sub-node does not
             // block the disposal of the others.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EZgdKUjSIpcLxrv5jpMiIo);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E9Ot4SmHvhmM3plPhkLljL);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SKV5cIbBQYSM9vDIxOtiBI);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PZO5bOJryTzQAjhTjVlrjj);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IrBz1DlvWTaMrpXNhwERv0);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ts8wYow0OHCNWlv4C5yJiH);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ECq757gppCSQEUQc6Qvt1d);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EZgdKUjSIpcLxrv5jpMiIo);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E9Ot4SmHvhmM3plPhkLljL);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SKV5cIbBQYSM9vDIxOtiBI);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PZO5bOJryTzQAjhTjVlrjj);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IrBz1DlvWTaMrpXNhwERv0);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ts8wYow0OHCNWlv4C5yJiH);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ECq757gppCSQEUQc6Qvt1d);
         }
 
         void IDisposable.Dispose()

@@ -98,7 +98,7 @@ namespace _MiteBex_.HelpBrowser.Interaction
         {
             // Ties the context to this definition and marks the instance as mutable. Update, the
             // setters and __WITH__ all write fields in place.
-            Node_Context = (Node_Context.WithDefinitionId(@"NKT2aKS5GGhPSMobW0ncsC", @"Jn8u5wkjP8XMR7riO8cXRm").WithIsImmutable((bool)(false)));
+            Node_Context = (Node_Context.WithDefinitionId(@"NKT2aKS5GGhPSMobW0ncsC", @"Jn8u5wkjP8XMR7riO8cXRm").WithIsImmutable(false));
 
             var __instance__ = new Toggle_C(Node_Context, PatchedObject.NewIdentity());
             return __instance__.__Create__(Node_Context);
@@ -118,7 +118,7 @@ namespace _MiteBex_.HelpBrowser.Interaction
 
             try
             {
-                var __instance__ = new Toggle_C((VL.Core.NodeContext.CurrentRoot.WithDefinitionId(@"NKT2aKS5GGhPSMobW0ncsC", @"Jn8u5wkjP8XMR7riO8cXRm").WithIsImmutable((bool)(false))), PatchedObject.NewIdentity());
+                var __instance__ = new Toggle_C((VL.Core.NodeContext.CurrentRoot.WithDefinitionId(@"NKT2aKS5GGhPSMobW0ncsC", @"Jn8u5wkjP8XMR7riO8cXRm").WithIsImmutable(false)), PatchedObject.NewIdentity());
                 __instanceBeingConstructed__ = __instance__;
                 return __instance__.__CreateDefault__();
             }

@@ -465,9 +465,9 @@ namespace _MiteBex_.HelpBrowser.Paints
             }
             finally
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_P9En9szKPUXNHv68nM3K9B);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_P9En9szKPUXNHv68nM3K9B);
                 // Disposing the cache is what releases the cached paints and sub-nodes.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__cache_GGeQRlrEhGgNZCGQYIgxLI);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_GGeQRlrEhGgNZCGQYIgxLI);
             }
         }
         void global::System.IDisposable.Dispose()

@@ -274,8 +274,8 @@ namespace _MiteBex_.HelpBrowser.Settings
             {
                 // Each managed node and both scopes are disposed in the finally block so that they
                 // are released even if the try body throws.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BdbGNxUR4XCO0RviE8ODZV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_U4TVUpIQbKUOiiaAvMyACx);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BdbGNxUR4XCO0RviE8ODZV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_U4TVUpIQbKUOiiaAvMyACx);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_F8sZIXKVYWBLDv3hSNfWry);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_NsYIqERTjyuMEgC1Ed4RRO);
             }
@@ -378,7 +378,7 @@ namespace _MiteBex_.HelpBrowser.Settings
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ImD1wDDsWQhOnIswa5d3aA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ImD1wDDsWQhOnIswa5d3aA);
             }
         }
         
@@ -402,7 +402,7 @@ namespace _MiteBex_.HelpBrowser.Settings
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DYIDC03TrmQOLAL5f1fWlL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DYIDC03TrmQOLAL5f1fWlL);
             }
         }
     }

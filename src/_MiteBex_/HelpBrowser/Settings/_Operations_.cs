@@ -120,7 +120,7 @@ namespace _MiteBex_.HelpBrowser.Settings {
          _VL_Xml_.System.XML._Operations_.XPathSelectElement(Input_In, favoritesPath, out favoritesElement);
          bool isAssigned;
          bool isNotAssigned;
-         _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object) favoritesElement, out isAssigned, out isNotAssigned);
+         _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned( favoritesElement, out isAssigned, out isNotAssigned);
          Settings_R settings;
          Settings_R result;
          // When the favourites element is missing, as with an unrelated or empty document, the

@@ -52,7 +52,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     bool currentShowValue = showValue;
                     // The index is counted up once per view but never read, so it ends equal to
                     // the view count (three views leave it at 3).
-                    int index = (int)(0);
+                    int index = 0;
                     var span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<ChannelView_C>(views);
                     var count = span.Length;
                     // Each view is updated with the context and show-value flag the previous view

@@ -460,8 +460,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     __if_CwP8rFjaTGLLHQjDu2OARH.__p_BGle4N4EsT5Mamo7o3MmYF = __p_BGle4N4EsT5Mamo7o3MmYF_New;
                 }
                 var __p_BGle4N4EsT5Mamo7o3MmYF = __if_CwP8rFjaTGLLHQjDu2OARH.__p_BGle4N4EsT5Mamo7o3MmYF;
-                var Dropdown_Text_In_L57_C61 = (string)("");
-                var Identifier_Name_In_L35_C53 = (string)("");
+                var Dropdown_Text_In_L57_C61 = "";
+                var Identifier_Name_In_L35_C53 = "";
                 var Flags_In_L56_C61 = __v_AIlAgYWYC0ALyBMf4vUqGn;
                 var pinArray_78 = __p_BGle4N4EsT5Mamo7o3MmYF.Inputs;
                 AppServices.CompilationHelper.WritePin(pinArray_78[0], ref Context_62);

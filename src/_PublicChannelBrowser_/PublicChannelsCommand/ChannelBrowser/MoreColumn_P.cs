@@ -136,8 +136,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
             var VL_ImGui_Context = Context_In;
             var VL_Lib_Reactive_IChannel_VL_Lib_Collections_Spread_System_String = Visible_Panels_In;
             var _VL_Reactive_Reactive_Channel_ForEach_Channel_P = __p_DFGwGNDHatlN9wq11KKUEo;
-            var bool_ = (bool)(true);
-            var bool__1 = (bool)(false);
+            var bool_ = true;
+            var bool__1 = false;
             // Create CustomRegion
             var __region_DFGwGNDHatlN9wq11KKUEo__ = __customRegion_DFGwGNDHatlN9wq11KKUEo ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             __region_DFGwGNDHatlN9wq11KKUEo__.newPatchSymbol = 16162229;
@@ -212,7 +212,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
             var VL_Core_Optional_Stride_Core_Mathematics_Color4__2 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
             var Stride_Core_Mathematics_Vector2__1 = __v_HCyawzW4pWVMHs4nBEADwJ;
             var VL_ImGui_IStyle = (VL.ImGui.IStyle)(null);
-            var bool__2 = (bool)(true);
+            var bool__2 = true;
             _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_ = _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_.Update(
                 VL_ImGui_Context,
                 SkiaSharp_SKPicture,
@@ -251,12 +251,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
             var _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_ = __p_MYkszTe9fSTLMMW9QP3oAg;
             var VL_Core_Optional_Stride_Core_Mathematics_Color4___1 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(Stride_Core_Mathematics_Color4_2);
             var VL_Core_Optional_Stride_Core_Mathematics_Color4___2 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(Stride_Core_Mathematics_Color4_4);
-            var System_Boolean_1 = (bool)(false);
+            var System_Boolean_1 = false;
             var VL_Core_Optional_Stride_Core_Mathematics_Color4___3 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
             var Stride_Core_Mathematics_Color4__1 = __v_HNcbuvQD7iSOag86IMNvOk;
             var Stride_Core_Mathematics_Vector2___1 = __v_PuzPmAfRnd9MF1QxhBisRh;
             var VL_ImGui_IStyle_1 = (VL.ImGui.IStyle)(null);
-            var System_Boolean_2 = (bool)(false);
+            var System_Boolean_2 = false;
             _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_ = _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_.Update(
                 VL_ImGui_Context_6,
                 SkiaSharp_SKPicture_1,

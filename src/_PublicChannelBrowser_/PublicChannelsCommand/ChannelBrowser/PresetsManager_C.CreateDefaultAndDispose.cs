@@ -153,86 +153,86 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Jlfmgs5uwgiMnWMRrsxGvl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EPhgS5OV64zNoxntqf2TDv);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SHPgLbRZuYULSPlpIF0JWm);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BVb42ML2xSkPwvj4VgKySF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Vzf6TyD9OZ1NzzLpKhQSdg);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AOQSdq7x2ujOdADZfj0oih);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q3LdJGUwxgEQasn2ReSsd0);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BMKNH010CYBOos1FFQhG0D);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_I9edERkOfjmLJMB0KqVvzk);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KFXAzJzRiWkLMPAckwPwkK);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VdpmEWHchMGLl29rTvAAIU);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BBzV66ShU2IOkQOTNn8YIU);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_P4yThrvRps3LCjFmoH7BJm);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FpaXwo5frSlOBDDndMvl4G);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PjcyWbG6pUdPKx1gNPdVbq);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UqQdMJmB7CuLhMolrygvct);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JRW534xrzGNQbu58I3VmME);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JM7nXALhowaOJlmc3WacZd);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JluiTuWuKqCPoRRNNyZkXF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OotXH5S6miHLfrWv0jFfxT);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Nvp55Nzc7tCPz7QXUlYt6o);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_H5VviGAyFCJPWP2g1YwFE1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T1UVyGrAMhjNEs56VbBxiJ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SttWkQwOiZkOM20499PHv7);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QCn4saoZ4xVOxpR8rN9UUf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D15PNHJE3AZPGaWgrpPXTk);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SVsRRl3ZNRsQAd5EVRjmwQ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_J0lAGCVbBSoM5Dr1usGY4F);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NNkG0vMD54FNrqZJ1P7tCa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TTYOCapuruZOYTEQLIsUYR);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CHGsgPC7ZzaMClwyV308KA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_P6wWyi4adP9OLsM1nn9OST);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_ArTSllBdAGRLie2RcxDhly);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ArTSllBdAGRLie2RcxDhly);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NuHiJ4136zoMuypjuIVT7X);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MA9tW7yCbqEQWArhRLTJ2Y);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JTjDZi3OPvrPIcgC88Mg91);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IQ8S7l3OjXIOowwmDgv1uQ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MTqLQI022WTPH56pVjeuW3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_B10g83qRsWJPgm107tenW5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KKdPvfPC7EmObIupspFgk3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_Jlfmgs5uwgiMnWMRrsxGvl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Jlfmgs5uwgiMnWMRrsxGvl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EPhgS5OV64zNoxntqf2TDv);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SHPgLbRZuYULSPlpIF0JWm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BVb42ML2xSkPwvj4VgKySF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Vzf6TyD9OZ1NzzLpKhQSdg);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AOQSdq7x2ujOdADZfj0oih);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q3LdJGUwxgEQasn2ReSsd0);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BMKNH010CYBOos1FFQhG0D);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_I9edERkOfjmLJMB0KqVvzk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KFXAzJzRiWkLMPAckwPwkK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VdpmEWHchMGLl29rTvAAIU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BBzV66ShU2IOkQOTNn8YIU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_P4yThrvRps3LCjFmoH7BJm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FpaXwo5frSlOBDDndMvl4G);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PjcyWbG6pUdPKx1gNPdVbq);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UqQdMJmB7CuLhMolrygvct);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JRW534xrzGNQbu58I3VmME);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JM7nXALhowaOJlmc3WacZd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JluiTuWuKqCPoRRNNyZkXF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OotXH5S6miHLfrWv0jFfxT);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Nvp55Nzc7tCPz7QXUlYt6o);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_H5VviGAyFCJPWP2g1YwFE1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T1UVyGrAMhjNEs56VbBxiJ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SttWkQwOiZkOM20499PHv7);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QCn4saoZ4xVOxpR8rN9UUf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D15PNHJE3AZPGaWgrpPXTk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SVsRRl3ZNRsQAd5EVRjmwQ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_J0lAGCVbBSoM5Dr1usGY4F);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NNkG0vMD54FNrqZJ1P7tCa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TTYOCapuruZOYTEQLIsUYR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CHGsgPC7ZzaMClwyV308KA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_P6wWyi4adP9OLsM1nn9OST);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_ArTSllBdAGRLie2RcxDhly);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ArTSllBdAGRLie2RcxDhly);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NuHiJ4136zoMuypjuIVT7X);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MA9tW7yCbqEQWArhRLTJ2Y);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JTjDZi3OPvrPIcgC88Mg91);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IQ8S7l3OjXIOowwmDgv1uQ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MTqLQI022WTPH56pVjeuW3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_B10g83qRsWJPgm107tenW5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KKdPvfPC7EmObIupspFgk3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_Jlfmgs5uwgiMnWMRrsxGvl);
                 // These fields are not set in __CreateDefault__, so they may still hold their
                 // default value when Dispose runs. Their dispose calls must not rely on them ever
                 // having been assigned.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KCeUpJT6nRIOnDgpmpd191);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JO4s8NHeu8jQJkz8eVKivA);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UrYkl8I1NKPLg5M81YzhLv);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_VdpmEWHchMGLl29rTvAAIU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_VdpmEWHchMGLl29rTvAAIU);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JAq8ziQfzH6NNDIya86iEj);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_AEYq4GJr7YNP7WgtvqMN7v);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_SncrJEnNPwfMggf6cpIg0h);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DsSUcjqlyiyO089fzQgnjw);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_JM7nXALhowaOJlmc3WacZd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_JM7nXALhowaOJlmc3WacZd);
                 // The monadic Vector2 and string values are disposed near the end, after most of
                 // the regions that may read them.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_CVz0tdFUCxZNBoL6GswGBM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CVz0tdFUCxZNBoL6GswGBM);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NEUR4U89mopNnUhN0D6ePf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_JluiTuWuKqCPoRRNNyZkXF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_OotXH5S6miHLfrWv0jFfxT);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_P4yThrvRps3LCjFmoH7BJm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_JluiTuWuKqCPoRRNNyZkXF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_OotXH5S6miHLfrWv0jFfxT);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_P4yThrvRps3LCjFmoH7BJm);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NLbrl5ImAR6OIq5qB9orKM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_Q3LdJGUwxgEQasn2ReSsd0);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_IarFzqvpsD1Pa36Prf1xA6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_Q3LdJGUwxgEQasn2ReSsd0);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IarFzqvpsD1Pa36Prf1xA6);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KJNTx77etzSQJtKDsu4JSg);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_BMKNH010CYBOos1FFQhG0D);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_SttWkQwOiZkOM20499PHv7);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_BMKNH010CYBOos1FFQhG0D);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_SttWkQwOiZkOM20499PHv7);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JbX1UjojQ3tLFHvprO7cdz);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MjYReMAuef3LWZ6j6xEk1D);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_P38vqNzUtr3NlL9gefRYdJ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_TUz8d0pRgpZNd1oknLuS0x);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_D15PNHJE3AZPGaWgrpPXTk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MjYReMAuef3LWZ6j6xEk1D);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_P38vqNzUtr3NlL9gefRYdJ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_TUz8d0pRgpZNd1oknLuS0x);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_D15PNHJE3AZPGaWgrpPXTk);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_FAIxNN7h6rxOiPAUQXpR8Y);
                 // The lifetime managers for the two loops start as default struct values in
                 // __CreateDefault__. They are boxed here, so they are disposed even if no loop
                 // iteration ever ran.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_NgP5hGejOVzPlgbp1Dxt0t);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_NgP5hGejOVzPlgbp1Dxt0t);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EJ5mKcYx7ecLJg8MSkahrV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_FVyKveFKUYiMzcq8re2LYv);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_PjcyWbG6pUdPKx1gNPdVbq);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_FVyKveFKUYiMzcq8re2LYv);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_PjcyWbG6pUdPKx1gNPdVbq);
             }
         }
 

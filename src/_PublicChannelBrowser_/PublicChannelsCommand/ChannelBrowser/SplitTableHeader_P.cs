@@ -221,9 +221,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 // Nodes are disposed in reverse order of creation. Each call is shielded, so one
                 // node throwing does not stop the rest from being disposed.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RN8DWEbDWszOzNVhv7YcH3);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QCebgkx1LPOLZEuA1oWIj9);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_U3gRJiaXdi1QSCjRtDJsCA);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_RN8DWEbDWszOzNVhv7YcH3);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_QCebgkx1LPOLZEuA1oWIj9);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_U3gRJiaXdi1QSCjRtDJsCA);
             }
         }
 

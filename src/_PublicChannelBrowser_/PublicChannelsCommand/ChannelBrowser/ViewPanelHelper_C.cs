@@ -438,15 +438,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             try { }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JckKEAxCpPCNaFbj5By8Eo);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KVD2ewYu6PxPAaYlOTVX7a);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MzeWxmhwuzoM2nKfzby5p3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SLbVCDRlJS7NlKqkGlOH3p);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JVkqwX2MHtoN34iYuSPtoY);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JRIMchmuLBSMxIyHSON58r);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_SLbVCDRlJS7NlKqkGlOH3p);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JckKEAxCpPCNaFbj5By8Eo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KVD2ewYu6PxPAaYlOTVX7a);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MzeWxmhwuzoM2nKfzby5p3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SLbVCDRlJS7NlKqkGlOH3p);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JVkqwX2MHtoN34iYuSPtoY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JRIMchmuLBSMxIyHSON58r);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_SLbVCDRlJS7NlKqkGlOH3p);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BhDUGW705KkOGtt4eMBx6k);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_JVkqwX2MHtoN34iYuSPtoY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_JVkqwX2MHtoN34iYuSPtoY);
             }
         }
 
@@ -642,7 +642,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Kw9YDqiNS9JL4WuqwPihHP);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Kw9YDqiNS9JL4WuqwPihHP);
             }
         }
     }

@@ -454,7 +454,7 @@ regionClosure.__pad_BMwPUj2DyZNQZxqNzQC11o_27}); @customRegion_RwGVN3faOQzLhV7VG
                 /// process node slot is not in this list.
                 /// </summary>
                 void global::System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DhZ75GfMAC4PaLB9469Yj9);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BjuFaa78XaULCIzSF8TwAv);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_URTfAntxiHqQEKrZ1T4XXn);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Eihk0XwRMrOMZvTyhBYVSA);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NU4hGBzfsi9MeUJNqDtPCn);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DBwxZSqFWctPLNvDhv4Bzz);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_GRwrVvMGL0SPY2iKOmUGIi);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_RwGVN3faOQzLhV7VGsi7EC);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__customRegion_RwGVN3faOQzLhV7VGsi7EC);}
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DhZ75GfMAC4PaLB9469Yj9);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BjuFaa78XaULCIzSF8TwAv);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_URTfAntxiHqQEKrZ1T4XXn);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Eihk0XwRMrOMZvTyhBYVSA);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NU4hGBzfsi9MeUJNqDtPCn);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DBwxZSqFWctPLNvDhv4Bzz);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_GRwrVvMGL0SPY2iKOmUGIi);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_RwGVN3faOQzLhV7VGsi7EC);VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__customRegion_RwGVN3faOQzLhV7VGsi7EC);}
             }
 
 
@@ -475,7 +475,7 @@ regionClosure.__pad_BMwPUj2DyZNQZxqNzQC11o_27}); @customRegion_RwGVN3faOQzLhV7VG
                     this.__p_BacDiuJaRYwL37lg93ghj5 = other.__p_BacDiuJaRYwL37lg93ghj5;
                 }
                 void global::System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BacDiuJaRYwL37lg93ghj5);}
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BacDiuJaRYwL37lg93ghj5);}
             }
 
 /// <summary>

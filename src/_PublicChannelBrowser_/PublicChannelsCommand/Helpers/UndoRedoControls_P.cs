@@ -200,10 +200,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 
         public void Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ONdO9X3GCXGM8ltLQWtPB8);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UxvoZWJe8FGMfVKEv754iI);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MOEfobfblOQLnwKccUZJeT);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Pps2tAuit7zPAEZyIbosLk);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_ONdO9X3GCXGM8ltLQWtPB8);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_UxvoZWJe8FGMfVKEv754iI);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_MOEfobfblOQLnwKccUZJeT);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Pps2tAuit7zPAEZyIbosLk);
         }
 
         void IDisposable.Dispose()

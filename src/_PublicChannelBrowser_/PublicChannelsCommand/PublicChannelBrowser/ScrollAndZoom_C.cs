@@ -46,7 +46,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             {
                 // Only the channel holder is a managed field, so it is the only one disposed here.
                 // It sits in finally so it still runs if anything added to the try block throws.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JljDjwyuatEMZrbuXaZfBo);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JljDjwyuatEMZrbuXaZfBo);
             }
         }
         

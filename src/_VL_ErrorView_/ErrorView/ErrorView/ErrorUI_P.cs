@@ -121,7 +121,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             selectionNode = selectionNode.Value(out selectedView);
             bool hasSelection;
             bool selectionIsNull;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)selectedView, out hasSelection, out selectionIsNull);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(selectedView, out hasSelection, out selectionIsNull);
             _VL_LogView_.System.Logging.LogUI.Utils.ResizableSettings_P resizableSettings = __p_DxOquNIkTkBOwg2czwKlqX;
             VL.ImGui.Context childContext;
             Stride.Core.Mathematics.Vector2 childSize;

@@ -987,44 +987,44 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             }
             finally
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ff0k1WRvonaMBaFmbHFFPi);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IuJLzXg184JMeMyyzfO407);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LlDCyOtQg82NVKbZJlr0Z2);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Rnt8KK21CukQAikUZq4NCV);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Piq8cJgcX5gOue88sa0Xa6);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TJNESUdsCDdQAtA5SOJHFr);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QHtMDBDx4VLQGOpjlNH4kY);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LilDNoMXvsXNIU9ICQLqDv);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Mw2FzvTy8JwOYSzc2AMYJF);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_InTQZwxcut2MrfVrPvlYez);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EVGDDFASCFBO8GFOG2UyeI);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Kr9YVjt0nbNLHBp4pBJ4CH);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EFf6YRoomKqM1ew6CVflod);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IWDlxSxICYdLU4bzyaaJ7G);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_J8hdZpt8UBtOLFaSEjwkVi);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Petl5xwwUDXPVUTJMoPVlU);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SAxcfCow8olPmPPVKrqOUx);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LegMqdZAhyyOQ8unnvwTL6);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DprvUQQrfXWLhWq1zAysos);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MfIEg4v6PHyLXSq5t4nvyO);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JA4QZwJbSdIL8aQMttxhX5);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ExpNy9S2xXdLs0yN6rt1yX);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OCSKEe4Wf4pPxwEfa7lOf2);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ji2MwHbXdTpMizeSOWFYpv);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HPawImY7yS9Ou4mcj1DKBP);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DSf6S1rTwrkLHjzNKBFhZf);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LwDxlZMPH2tMy16Z8PEPED);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BW3Bo3u4mH5MhCuAyqiJ9v);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Kt2ugXwl3SaPFl3ZPAk62C);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VwY5es1tVCPOgzv1EEtbpX);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Ff0k1WRvonaMBaFmbHFFPi);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_IuJLzXg184JMeMyyzfO407);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_LlDCyOtQg82NVKbZJlr0Z2);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Rnt8KK21CukQAikUZq4NCV);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Piq8cJgcX5gOue88sa0Xa6);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_TJNESUdsCDdQAtA5SOJHFr);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_QHtMDBDx4VLQGOpjlNH4kY);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_LilDNoMXvsXNIU9ICQLqDv);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Mw2FzvTy8JwOYSzc2AMYJF);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_InTQZwxcut2MrfVrPvlYez);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_EVGDDFASCFBO8GFOG2UyeI);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Kr9YVjt0nbNLHBp4pBJ4CH);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_EFf6YRoomKqM1ew6CVflod);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_IWDlxSxICYdLU4bzyaaJ7G);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_J8hdZpt8UBtOLFaSEjwkVi);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Petl5xwwUDXPVUTJMoPVlU);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_SAxcfCow8olPmPPVKrqOUx);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_LegMqdZAhyyOQ8unnvwTL6);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_DprvUQQrfXWLhWq1zAysos);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_MfIEg4v6PHyLXSq5t4nvyO);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_JA4QZwJbSdIL8aQMttxhX5);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_ExpNy9S2xXdLs0yN6rt1yX);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_OCSKEe4Wf4pPxwEfa7lOf2);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Ji2MwHbXdTpMizeSOWFYpv);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_HPawImY7yS9Ou4mcj1DKBP);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_DSf6S1rTwrkLHjzNKBFhZf);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_LwDxlZMPH2tMy16Z8PEPED);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_BW3Bo3u4mH5MhCuAyqiJ9v);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Kt2ugXwl3SaPFl3ZPAk62C);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_VwY5es1tVCPOgzv1EEtbpX);
                 // The conditional-region state objects are disposed too. This releases the lazily
                 // created hover and placeholder nodes even while not in use.
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_QBbqO3ydNVqLjl4azbOVmy);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_GJ6jl4lQkI2LfU5bLpxq5M);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_Rv7YNVeUDN9LzCYMeq2n4P);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_KYmB4hiCZWlMHfbw7RLsas);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_LRzpUIuhtZyOljiUqpPmUa);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_HexSqgHavFxOAsOH1C6ME7);
+                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_LRzpUIuhtZyOljiUqpPmUa);
+                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_HexSqgHavFxOAsOH1C6ME7);
             }
         }
 
@@ -1419,15 +1419,15 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                 // The nested source-branch state is disposed first, then the buttons and layout
                 // nodes.
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_MLIc8Pmb8bsLxGpgrBHXEa);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_S59bhaX5dLCNfg23m5bqde);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_C5zQWTSTzT6Pdsciv6B4kq);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Nn8HPIDIJ1gP9fiqcb3WXr);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_M00yKJoy4hUOOJ9DdbZdJw);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TxS067BZgFuOZqjPIDSSNY);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KDKw4eKoSzKMQ4wnLby5dy);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HWvnBvjHMBFLEBJmbImuUA);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EZHxz3Ee00sO4oRR1GPFTM);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DqUmjdzVmhINwklpKn2uWP);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_S59bhaX5dLCNfg23m5bqde);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_C5zQWTSTzT6Pdsciv6B4kq);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Nn8HPIDIJ1gP9fiqcb3WXr);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_M00yKJoy4hUOOJ9DdbZdJw);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_TxS067BZgFuOZqjPIDSSNY);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_KDKw4eKoSzKMQ4wnLby5dy);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_HWvnBvjHMBFLEBJmbImuUA);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_EZHxz3Ee00sO4oRR1GPFTM);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_DqUmjdzVmhINwklpKn2uWP);
             }
         }
 
@@ -1496,8 +1496,8 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AYtPigitkUiOPlzQsiVMfl);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HKmzfA0ahQtQD8m1INjPwM);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_AYtPigitkUiOPlzQsiVMfl);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_HKmzfA0ahQtQD8m1INjPwM);
             }
         }
     }

@@ -141,7 +141,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             var client = (Input_In);
             Boolean isAssigned;
             Boolean isUnassigned;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Input_In, out isAssigned, out isUnassigned);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out isAssigned, out isUnassigned);
             var togEdge = (this.__p_QtvvXoomtQpOmNDdQqa9Yh);
             Boolean becameAssigned;
             Boolean becameUnassigned;
@@ -331,9 +331,9 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             {
                 // Each child is disposed on its own, so a failure in one does not stop disposal of
                 // the others.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QtvvXoomtQpOmNDdQqa9Yh);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LYbrIAJlpHOMST0Eq2xXek);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Psqsr5btybNP28TITizpuf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QtvvXoomtQpOmNDdQqa9Yh);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LYbrIAJlpHOMST0Eq2xXek);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Psqsr5btybNP28TITizpuf);
             }
         }
 

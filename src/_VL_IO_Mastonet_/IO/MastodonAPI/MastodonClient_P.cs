@@ -105,7 +105,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             var @Access_Token_In_def = (string)Access_Token_In;
             
             // Always true, so the negation passed to Update_H below is always false.
-            var @__p_last_L8NQpdzAAWlLMhZNKNxvLe_last_IsSubscribed__ = (bool)true; 
+            var @__p_last_L8NQpdzAAWlLMhZNKNxvLe_last_IsSubscribed__ = true; 
             
             
             var @CheckCredentials_Reactive_C_1 = (_VL_IO_Mastonet_.IO.MastodonAPI.CheckCredentials_Reactive_C)(this.@__p_L8NQpdzAAWlLMhZNKNxvLe);
@@ -161,7 +161,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             
             var @Output_Out_decision_272 = () =>
             {
-                return (string)("");
+                return "";
             };
             
             var @Error_Message_Out_decision_272 = () =>

@@ -174,9 +174,9 @@ namespace _VL_UI_About_.About.AboutPage
             void IDisposable.Dispose()
             {
                 // The package list is disposed first, then the button and the spacer.
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __loop_T0BaAw19diyQVqFoFhfh2T);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_VEzSMzJ2ZJ7PcecI8e5pBQ);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_BKyS80htnjGOiY6oxWbwPq);
+                CompilationHelper.ShieldedDisposeForManagedFields( __loop_T0BaAw19diyQVqFoFhfh2T);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_VEzSMzJ2ZJ7PcecI8e5pBQ);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_BKyS80htnjGOiY6oxWbwPq);
             }
         }
         
@@ -218,9 +218,9 @@ namespace _VL_UI_About_.About.AboutPage
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_Ni9AFLARHHhPuNpsy235rk);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_Qk0mSbcdGZnPVPr8f6X5GG);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_H3qk3XjZlm3MtV7ma3o4pe);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_Ni9AFLARHHhPuNpsy235rk);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_Qk0mSbcdGZnPVPr8f6X5GG);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_H3qk3XjZlm3MtV7ma3o4pe);
             }
         }
         
@@ -252,7 +252,7 @@ namespace _VL_UI_About_.About.AboutPage
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_Hmn2NYIuQoGPHv0j1OfhP1);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_Hmn2NYIuQoGPHv0j1OfhP1);
             }
         }
         #endregion
@@ -766,14 +766,14 @@ namespace _VL_UI_About_.About.AboutPage
            }
            finally
            {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_MMZhzzTICq9NkXwWNONAt3);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_MxphfUuzv8DNSExX2imp2F);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_C0qpiJpDiSRN0YpuCoQ3xu);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_EtsHiFofpgAO4XeQFGrisW);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_IWr8dTacJjGLd6zazvEoHn);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __p_JbXTJ2pKl3aPQQ1tDL7rjT);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __customRegion_EtsHiFofpgAO4XeQFGrisW);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) __loop_BrZGSXOrPDwNIsZwShKOmO);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_MMZhzzTICq9NkXwWNONAt3);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_MxphfUuzv8DNSExX2imp2F);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_C0qpiJpDiSRN0YpuCoQ3xu);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_EtsHiFofpgAO4XeQFGrisW);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_IWr8dTacJjGLd6zazvEoHn);
+                CompilationHelper.ShieldedDisposeForManagedFields( __p_JbXTJ2pKl3aPQQ1tDL7rjT);
+                CompilationHelper.ShieldedDisposeForManagedFields( __customRegion_EtsHiFofpgAO4XeQFGrisW);
+                CompilationHelper.ShieldedDisposeForManagedFields( __loop_BrZGSXOrPDwNIsZwShKOmO);
            }
         }
         

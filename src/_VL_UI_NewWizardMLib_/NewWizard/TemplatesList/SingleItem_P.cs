@@ -127,10 +127,10 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
         /// </summary>
         void System.IDisposable.Dispose()
         {
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DUbzJXvfj9hOCLSodZSJ8c);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EFi5GgL7roXOQCqI9GQtFL);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Gv5HTmuZU7YOeLOq4HguZ6);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Bv8J23hvVA9P27FLagHuXV);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DUbzJXvfj9hOCLSodZSJ8c);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EFi5GgL7roXOQCqI9GQtFL);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Gv5HTmuZU7YOeLOq4HguZ6);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Bv8J23hvVA9P27FLagHuXV);
         }
         }
         
@@ -379,7 +379,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
             __v_lrvJ8UCQi7NLnjqLXymttO.PatchDisposer = delegate(object stateInput_112, IReadOnlyList<object> inputs_113)
             { using (var frame = __GetAppHost__().MakeCurrentIfNone()) { __JWPSr5X9a4lO00ZlvsD2Ok restored_137;
                     restored_137 = VL.AppServices.CompilationHelper.Restore<__JWPSr5X9a4lO00ZlvsD2Ok>(stateInput_112,nc_111);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)restored_137);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(restored_137);
                 }
             };
             __v_lrvJ8UCQi7NLnjqLXymttO.PatchCreator = delegate(IReadOnlyList<object> initialInputs_115, out object stateOutput_116, out VL.Lib.Collections.Spread<object> initialOutputs_117)
@@ -559,13 +559,13 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
             }
             finally
             {
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MH7SldfZGeqPzG3neW3A08);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SRoB7Q5OTS7PDZlPoDQGUM);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Hh1JqIT1aWINXb9PjRySQ8);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EaOzGfzn4NxOBzbQf9LuEX);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_J6Kn3xtuWzRL9dKMSeq2TD);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TRhAQljpIDsQdMlaEhaaaN);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_J6Kn3xtuWzRL9dKMSeq2TD);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MH7SldfZGeqPzG3neW3A08);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SRoB7Q5OTS7PDZlPoDQGUM);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hh1JqIT1aWINXb9PjRySQ8);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EaOzGfzn4NxOBzbQf9LuEX);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_J6Kn3xtuWzRL9dKMSeq2TD);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TRhAQljpIDsQdMlaEhaaaN);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_J6Kn3xtuWzRL9dKMSeq2TD);
             }
         }
         

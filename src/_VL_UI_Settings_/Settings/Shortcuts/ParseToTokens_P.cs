@@ -347,8 +347,8 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             {
                 // Only the managed fields are disposed: the Split node and the per-item loop
                 // states. The cached token spread holds no resources.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HSs5YkevuyGQcFaXjsqPf8);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_UpKpY6o0ovrMuVePV8l7Cl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HSs5YkevuyGQcFaXjsqPf8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_UpKpY6o0ovrMuVePV8l7Cl);
             }
         }
 
@@ -395,7 +395,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
                 // fields.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_AlPQSc1PWdZL54s42DxW07);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_GO0mnxQPr7xPoMWphaMOx4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q6ZyhzSW0yTMGqbg835dop);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q6ZyhzSW0yTMGqbg835dop);
             }
         }
         /// <summary>

@@ -516,11 +516,11 @@ namespace _VL_UI_Settings_.Settings.Shortcuts {
             }
             finally
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KawlyuRVTmiNCGGNNT7hDu);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Nsyx6wgDXlJQJW7MfPMnwO);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_U3MT1pNExE4PgOtLIjFu3G);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KrIZeIn2F7rMGGIYgLQ2fg);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_JYjkLq8WSzTO7Zx5iJAmkb);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KawlyuRVTmiNCGGNNT7hDu);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Nsyx6wgDXlJQJW7MfPMnwO);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_U3MT1pNExE4PgOtLIjFu3G);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KrIZeIn2F7rMGGIYgLQ2fg);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_JYjkLq8WSzTO7Zx5iJAmkb);
             }
         }
 
@@ -696,14 +696,14 @@ namespace _VL_UI_Settings_.Settings.Shortcuts {
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ACtclhtXTsjPdpOMkU4vVx);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ACtclhtXTsjPdpOMkU4vVx);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Cb5PkKafzjUOzjoFMBOlBD);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_EBiF2NANCRtQVy77nXpdrI);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MtiWajxclelN92mdYyLXbr);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MtiWajxclelN92mdYyLXbr);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_TKDV7wyg5hENSwFtdwxRnz);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Pu8bekQRzawMwKpwO0BOSE);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QtBPVINZvLZPxasARGJKiO);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_I7QgY4upSSMLYZ8d86EzSb);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Pu8bekQRzawMwKpwO0BOSE);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QtBPVINZvLZPxasARGJKiO);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_I7QgY4upSSMLYZ8d86EzSb);
             }
         }
 
@@ -724,7 +724,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts {
 
             void System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ci0FMZ4HBnnNJjz6u1gC5x);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ci0FMZ4HBnnNJjz6u1gC5x);
             }
         }
 
@@ -752,8 +752,8 @@ namespace _VL_UI_Settings_.Settings.Shortcuts {
 
             void System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_PTd7sOyKnt1NSdNiy4YPuq);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GsDR19cPtI3QSSA19wsw4v);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_PTd7sOyKnt1NSdNiy4YPuq);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GsDR19cPtI3QSSA19wsw4v);
             }
         }
 
@@ -774,7 +774,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts {
 
             void System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HCjsIP9g8BrLbZzWkk260V);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HCjsIP9g8BrLbZzWkk260V);
             }
         }
     }

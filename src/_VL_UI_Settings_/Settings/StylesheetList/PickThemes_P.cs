@@ -86,7 +86,7 @@ namespace _VL_UI_Settings_.Settings.StylesheetList
 			void global::System.IDisposable.Dispose()
             {
 				// Only the Dir node is disposed; the spreads hold strings and own nothing.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.__p_CyRqAWMrCrpPbrsrAJxyxe);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields( this.__p_CyRqAWMrCrpPbrsrAJxyxe);
 			}
 		}
 		#endregion CreateNew

@@ -649,16 +649,16 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.DictionaryViewer
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UwxqeUWSXhWOL4EZzyjR5O);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MrmHZPcuMQILg58irB9HoV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D1Bj76pyQMiM2IVjeBdLeI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Vu00IWjQ8msMZ9HmhWGQ6e);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UwxqeUWSXhWOL4EZzyjR5O);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MrmHZPcuMQILg58irB9HoV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D1Bj76pyQMiM2IVjeBdLeI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Vu00IWjQ8msMZ9HmhWGQ6e);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_Gad9jgeoyGlLvcnRlRAOHr);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_IssnkX8EoerLpBpnA8DRy8);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_IssnkX8EoerLpBpnA8DRy8);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_TLCl6QzCmGXM394QkdEIMg);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_L8Jdj71fx7INy0iMj6LA6G);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_Fls8dWnfk0tQEZuJOxxKWo);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_Ooikls1bW4rP42h84EWXNX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_Fls8dWnfk0tQEZuJOxxKWo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_Ooikls1bW4rP42h84EWXNX);
             }
         }
 
@@ -834,7 +834,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.DictionaryViewer
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Oi61ZJsAmaHLll6hkyYFZ9);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Oi61ZJsAmaHLll6hkyYFZ9);
             }
         }
 
@@ -858,7 +858,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.DictionaryViewer
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HjaDBoQTDlgOWZNEko4cIh);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HjaDBoQTDlgOWZNEko4cIh);
             }
         }
 
@@ -882,7 +882,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.DictionaryViewer
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TCJJjZp83fSOfOjhEn4ZR1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TCJJjZp83fSOfOjhEn4ZR1);
             }
         }
 
@@ -910,8 +910,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.DictionaryViewer
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LNUt9whVQDhNaUGbMtfBHN);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_L7VMLSuv9eoPsuZ7ye8ACk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LNUt9whVQDhNaUGbMtfBHN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_L7VMLSuv9eoPsuZ7ye8ACk);
             }
         }
 
@@ -956,11 +956,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.DictionaryViewer
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IktiTIwfg95QZf5bHlTMbi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GR3LZzkI1MoLYFzeGscyMX);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HICwtLRX82GM4xDdhv3y19);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_J3BFe7OftEVPbRB1suJyCV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ha4U5wUwpCiOpNsMkCHzzB);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IktiTIwfg95QZf5bHlTMbi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GR3LZzkI1MoLYFzeGscyMX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HICwtLRX82GM4xDdhv3y19);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_J3BFe7OftEVPbRB1suJyCV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ha4U5wUwpCiOpNsMkCHzzB);
             }
         }
 
@@ -984,7 +984,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers.DictionaryViewer
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SsYMQdcKOuaNhvDt8B5OQL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SsYMQdcKOuaNhvDt8B5OQL);
             }
         }
     }

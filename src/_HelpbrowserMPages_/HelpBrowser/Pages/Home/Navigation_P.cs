@@ -113,7 +113,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_Sm6Qn8NnOZvP2AY25uahSL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_Sm6Qn8NnOZvP2AY25uahSL);
             }
         }
 
@@ -530,7 +530,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Mxwu2rXOqvlLO1FX8I1NJc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Mxwu2rXOqvlLO1FX8I1NJc);
             }
         }
 
@@ -554,7 +554,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N7JITmtfXEYODcVyftkfiI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N7JITmtfXEYODcVyftkfiI);
             }
         }
 
@@ -666,13 +666,13 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RGkzX5LyxytPTu4h8DPXWn);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IW69hqscqZ3Lhh0yGJKhSy);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RG760rbtZIRO3YD0Z5rXP6);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LeJlNo0CCWCQVBxiZYp7fI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FZNkPw2gcHNMW7VmjNNAwZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_Uf7gHSataAoPUB0do6oKsS);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_HtgbO7irKLLPFgVkUske9R);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RGkzX5LyxytPTu4h8DPXWn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IW69hqscqZ3Lhh0yGJKhSy);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RG760rbtZIRO3YD0Z5rXP6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LeJlNo0CCWCQVBxiZYp7fI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FZNkPw2gcHNMW7VmjNNAwZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_Uf7gHSataAoPUB0do6oKsS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_HtgbO7irKLLPFgVkUske9R);
             }
         }
         

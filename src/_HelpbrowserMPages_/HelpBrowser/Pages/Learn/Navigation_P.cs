@@ -323,8 +323,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
 			}
 			global::System.Collections.Generic.IEnumerable<global::VL.Skia.ILayer> groupInput = layers;
 			var group = this.__p_R0DUyBPiyBENdxy39WFKAY;
-			var v31 = (global::System.Boolean)false;
-			var v32 = (global::System.Boolean)true;
+			var v31 = false;
+			var v32 = true;
 			// The layers are combined into one group layer. The two flags are passed as false and
 			// true.
 			group = group.Update(groupInput, v31, v32, out var groupOut);
@@ -396,7 +396,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
 			var
 				changedContext = context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "QDuxJLrRs6sLIlj96WSZhj");
 			global::System.Boolean
-				initial = (global::System.Boolean)true;
+				initial = true;
 			changedNode = _CoreLibBasics_.Control.Changed_P<global::System.String>.Create<__AdaptiveImplementations__Peg8lhjGcPWMrVJ0HzxhOA>(changedContext,initial);
 			var
 				instance = this;

@@ -216,7 +216,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
                 var offset = __slot_R0vKFmVkEndLEIgV0biMuZ;
                 // hasNode and hasNoNode are complementary, so exactly one of the two branches
                 // below runs and contentColumn is always assigned.
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)selectedNode, out var hasNode, out var hasNoNode);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(selectedNode, out var hasNode, out var hasNoNode);
                 var node = selectedNode;
                 // The info branch state is kept even while no node is selected. Selecting a node
                 // again reuses the same GetNodeInfo and NodeInfoView instances.
@@ -790,25 +790,25 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             // Children are disposed in reverse order of their declaration.
             // ShieldedDisposeForManagedFields is used so that one failing child does not stop the
             // rest.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Sr65CAIR5FzNVnGtOyZAY7);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FeIPqepaUIBNewOGv6HZ6Z);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SHt6AoJfOatMg4aNR2LVjV);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DGJsB33XnS9LWfG6ZkgRMI);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T12ZUwqnBJtNAtrBM1OX5q);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_StqSRHo4Zb0OXbYVv0JQQf);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OpzFTyagNi7QCTEt9KhRBM);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LsSqgUXl34POLOu9iQyxiI);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KF25VyNs83bMIWdrMPzTya);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Hm1znNPoVXMMJ2hezpgS9J);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DI3YFefqFY9OUJESI0xs1X);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QGhdk7WT4jAMJbZSL2gAcn);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EWM1QK8T4pUNtQ0Z7MkC4z);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Sr65CAIR5FzNVnGtOyZAY7);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FeIPqepaUIBNewOGv6HZ6Z);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SHt6AoJfOatMg4aNR2LVjV);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DGJsB33XnS9LWfG6ZkgRMI);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T12ZUwqnBJtNAtrBM1OX5q);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_StqSRHo4Zb0OXbYVv0JQQf);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OpzFTyagNi7QCTEt9KhRBM);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LsSqgUXl34POLOu9iQyxiI);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KF25VyNs83bMIWdrMPzTya);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hm1znNPoVXMMJ2hezpgS9J);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DI3YFefqFY9OUJESI0xs1X);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QGhdk7WT4jAMJbZSL2gAcn);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EWM1QK8T4pUNtQ0Z7MkC4z);
             // Disposing the caches releases the inner-branch states they hold, which own widgets,
             // paints and the HowToLists instance.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_METJnxoVGA9NcYFI5bUK89);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_A0UbxVvCi0kLKysbN1F8BG);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_IGHe9ltjm3MQZrbfBPM8GA);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_EBCdGJK3hlAPWrxF3zyXYO);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_METJnxoVGA9NcYFI5bUK89);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_A0UbxVvCi0kLKysbN1F8BG);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_IGHe9ltjm3MQZrbfBPM8GA);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_EBCdGJK3hlAPWrxF3zyXYO);
         }
 
         void System.IDisposable.Dispose()

@@ -240,10 +240,10 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.LearnBottomBar
             }
             finally
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)(__p_BC4D5pikAfjNddDh8RUcm0));
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)(__p_SVgxLR1UyCvMlYpFafW78l));
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)(__p_BD6prkGuu9YPgTNA5rqgoj));
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)(__p_LztUTV4DoElNOgh26whd1R));
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((__p_BC4D5pikAfjNddDh8RUcm0));
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((__p_SVgxLR1UyCvMlYpFafW78l));
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((__p_BD6prkGuu9YPgTNA5rqgoj));
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((__p_LztUTV4DoElNOgh26whd1R));
             }
         }
 

@@ -160,8 +160,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JWQOoAbAEOqOAJ3SNJ67oa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_PCXJGhLM266Otc4RU4CKwR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JWQOoAbAEOqOAJ3SNJ67oa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_PCXJGhLM266Otc4RU4CKwR);
             }
         }
         void System.IDisposable.Dispose()

@@ -491,7 +491,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing.XMLParser
             {
                 // Disposing the loop manager releases every per-child state and, through their
                 // Dispose methods, the parsers and regex nodes they own.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_PI2S1YWspiiPsG0g2fqFrv);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_PI2S1YWspiiPsG0g2fqFrv);
             }
         }
 
@@ -694,7 +694,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing.XMLParser
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)ParseFilename);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ParseFilename);
             }
         }
 
@@ -728,8 +728,8 @@ namespace _MiteBex_.HelpBrowser.PackParsing.XMLParser
             void IDisposable.Dispose()
             {
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MediaTypeBranch);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Matches);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)ParseTitle);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Matches);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ParseTitle);
             }
         }
 
@@ -753,7 +753,7 @@ namespace _MiteBex_.HelpBrowser.PackParsing.XMLParser
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Matches);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Matches);
             }
         }
         #endregion Private nested state classes

@@ -117,7 +117,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
                 // Dequeuing before the Enqueue below keeps Count at or below Capacity. Reversing
                 // the two steps would let the queue hold one value too many.
                 item = queue.Dequeue();
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)endlessQueue, out bool assigned, out bool notAssigned);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(endlessQueue, out bool assigned, out bool notAssigned);
                 var endlessQueue2 = endlessQueue;
                 if (notAssigned)
                 {
@@ -155,7 +155,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // When there is no coarser level, the output is this level's queue itself, not a copy,
             // so later reports change what a caller reads from it.
             IEnumerable<T> enumerable = this.our_items;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)endlessQueue, out bool flag, out var _);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(endlessQueue, out bool flag, out var _);
             IEnumerable<T> item;
             if (flag)
             {
@@ -271,7 +271,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)this.Toggle);
+                CompilationHelper.ShieldedDisposeForManagedFields(this.Toggle);
             }
         }
     }

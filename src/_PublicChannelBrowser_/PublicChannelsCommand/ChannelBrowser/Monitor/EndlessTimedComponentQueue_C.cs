@@ -226,7 +226,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             
             bool __p_4__;
             bool __p_5__;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__p_2__, out __p_4__, out __p_5__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__p_2__, out __p_4__, out __p_5__);
             global::System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<VL.Lib.Collections.Spread<float>>> ___flag__0__;
             if (__p_4__)
             {
@@ -347,7 +347,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             _VL_Collections_.Collections.Spread._Operations_.FromValue<object>(___list__0__, out __p_15__);
             bool __p_16__;
             bool __p_17__;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__p_26__, out __p_16__, out __p_17__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__p_26__, out __p_16__, out __p_17__);
             VL.Lib.Collections.Spread<object> ___flag__0__;
             if (__p_16__)
             {
@@ -411,7 +411,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             __p_35__.TryPeek(out __V3__);
             bool __V4__;
             bool __V5__;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__V3__, out __V4__, out __V5__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__V3__, out __V4__, out __V5__);
             bool __V6__;
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(__V2__, __V4__, out __V6__);
             var __v_0__ = VL.AppServices.CompilationHelper.Restore<EndlessTimedComponentQueue_C.__D2dL6nvFFqlOYSJgXRkBkz>(__if_RaoS4hE1UjKMtTCtNiYVJj, ___context__);
@@ -553,7 +553,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var __p_40__ = Time_In_1;
             bool __V2__;
             bool __V3__;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__p_42__, out __V2__, out __V3__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__p_42__, out __V2__, out __V3__);
             EndlessTimedComponentQueue_C __V4__;
             // Recurses down the chain, so every coarser queue sees the same time before this level
             // hands anything down to it.
@@ -604,7 +604,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
                     var __p_49__ = __p_38__.Dequeue();
                     bool __V9__;
                     bool __V10__;
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__p_45__, out __V9__, out __V10__);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__p_45__, out __V9__, out __V10__);
                     EndlessTimedComponentQueue_C __V11__;
                     var __v_8__ = VL.AppServices.CompilationHelper.Restore<EndlessTimedComponentQueue_C.__KWUvFpP6ocnQBhaY7GOFWG>(__v_6__.__if_DDUMK51qLHCPWnXffx35Gf, ___context__);
                     // The second output of IsAssigned is true when the coarser queue is null. The
@@ -850,7 +850,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var Item_In_1 = Item_In;
             bool __V0__;
             bool __V1__;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)__p_63__, out __V0__, out __V1__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(__p_63__, out __V0__, out __V1__);
             var __p_65__ = Item_In;
             var __v_17__ = VL.AppServices.CompilationHelper.Restore<EndlessTimedComponentQueue_C.__MYrZbJ6YPALMfyHR3kVPF3>(__if_Sw75hHJ6J3zO4iB2zjrrAq, ___context__);
             if (__V0__)

@@ -316,7 +316,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // The values are ordered from coarsest to finest: the older values from the coarser
             // levels come first, then this level's queue. Together they form one time-ordered
             // sequence, given that each level holds older data than the one below it.
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(lowResQueue), out hasLowResQueue, out noLowResQueue);
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((lowResQueue), out hasLowResQueue, out noLowResQueue);
             if (hasLowResQueue)
             {
                 System.Collections.Generic.IEnumerable<VL.HDE.TimedValue<T>> coarserValues;
@@ -407,7 +407,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             #pragma warning restore 618
             bool hasLowResQueue;
             bool noLowResQueue;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(lowResQueue), out hasLowResQueue, out noLowResQueue);
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((lowResQueue), out hasLowResQueue, out noLowResQueue);
             global::VL.Lib.Collections.Spread<object> queues;
             if (hasLowResQueue)
             {
@@ -458,7 +458,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             items.TryPeek(out head);
             bool hasHead;
             bool noHead;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(head), out hasHead, out noHead);
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((head), out hasHead, out noHead);
             bool retry;
             // Both conditions are needed for TryAgain: the item arrived too soon, and the queue
             // has a head to measure against. With an empty queue and a value arriving too soon,
@@ -558,7 +558,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             double childTime = Time_In;
             bool hasLowResQueue;
             bool noLowResQueue;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(lowResQueue), out hasLowResQueue, out noLowResQueue);
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((lowResQueue), out hasLowResQueue, out noLowResQueue);
             global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> updatedLowResQueue;
             if (hasLowResQueue)
             {
@@ -600,7 +600,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
                     VL.HDE.TimedValue<T> dequeued = queue.Dequeue();
                     bool lowResQueueAssigned;
                     bool lowResQueueMissing;
-                    global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)(currentLowResQueue), out lowResQueueAssigned, out lowResQueueMissing);
+                    global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((currentLowResQueue), out lowResQueueAssigned, out lowResQueueMissing);
                     global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.EndlessTimedQueue_C<T> targetQueue;
                     
                     __NxIepXAxRAkM3CuwFqLQ4P __local252Scope = VL.AppServices.CompilationHelper.Restore<__NxIepXAxRAkM3CuwFqLQ4P>(__local237Scope.__if_SF9jLGQlu2eOgG2XDKGxm9, context);

@@ -87,16 +87,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         float local_sNb3vM98HXaPLHUYSNVPEe = (float)(-2.0);
         global::VL.ImGui.IStyle local_kTRhvANA1JuMNvM6GLXCalv = default;
         var local_glBQSAgyxgRM1Y7TyAqnKY = local_AFppijuqJk3P9Iil9V7pRd.Inputs;
-        VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(local_glBQSAgyxgRM1Y7TyAqnKY[(int)(0)], ref local_aBRYcX7fJzrPC8ihvgLtAJ);
-        VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiMouseButton>(local_glBQSAgyxgRM1Y7TyAqnKY[(int)(1)], ref local_SSMdALwalaTLaVW2wiWw2Z);
-        VL.AppServices.CompilationHelper.WritePin<System.Single>(local_glBQSAgyxgRM1Y7TyAqnKY[(int)(2)], ref local_sNb3vM98HXaPLHUYSNVPEe);
-        VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.IStyle>(local_glBQSAgyxgRM1Y7TyAqnKY[(int)(3)], ref local_kTRhvANA1JuMNvM6GLXCalv);
+        VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(local_glBQSAgyxgRM1Y7TyAqnKY[0], ref local_aBRYcX7fJzrPC8ihvgLtAJ);
+        VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiMouseButton>(local_glBQSAgyxgRM1Y7TyAqnKY[1], ref local_SSMdALwalaTLaVW2wiWw2Z);
+        VL.AppServices.CompilationHelper.WritePin<System.Single>(local_glBQSAgyxgRM1Y7TyAqnKY[2], ref local_sNb3vM98HXaPLHUYSNVPEe);
+        VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.IStyle>(local_glBQSAgyxgRM1Y7TyAqnKY[3], ref local_kTRhvANA1JuMNvM6GLXCalv);
         local_AFppijuqJk3P9Iil9V7pRd.Update();
         var local_54UK8pl8sK4OwFHrllakTK = local_AFppijuqJk3P9Iil9V7pRd.Outputs;
         global::VL.ImGui.Context local_tXMxk7r8wfCPPS7ez56Nrm;
-        VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(local_54UK8pl8sK4OwFHrllakTK[(int)(0)], out local_tXMxk7r8wfCPPS7ez56Nrm);
+        VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(local_54UK8pl8sK4OwFHrllakTK[0], out local_tXMxk7r8wfCPPS7ez56Nrm);
         bool local_4foj2rG3BTDNgYzRZsKTBg;
-        VL.AppServices.CompilationHelper.ReadPin<bool>(local_54UK8pl8sK4OwFHrllakTK[(int)(1)], out local_4foj2rG3BTDNgYzRZsKTBg);
+        VL.AppServices.CompilationHelper.ReadPin<bool>(local_54UK8pl8sK4OwFHrllakTK[1], out local_4foj2rG3BTDNgYzRZsKTBg);
         bool local_zt5blVDLPCINB1Xay4RsYN = local_4foj2rG3BTDNgYzRZsKTBg;
         // This stores this frame's dragging result, which the GetValue above returns on the next
         // Update. Moving it before the GetValue would make the delay return the current frame's
@@ -151,10 +151,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         var local_frKJy7YGsa7OwrQBw5AFXO = Enabled_In;
         VL.Core.Optional<Stride.Core.Mathematics.Color4> local_NkiEfQ5tPt6MKNYF17Fk0y2 = local_NkiEfQ5tPt6MKNYF17Fk0y;
         var local_H1zQEFse3yaPz8r6RHUIfD = __p_H1zQEFse3yaPz8r6RHUIfD;
-        var local_nu0XGlry2VaLGpnNRkwnHJ = (bool)(true);
+        var local_nu0XGlry2VaLGpnNRkwnHJ = true;
         var local_w5u60ZyJ6kGNn28hF3trnN = (float)(0.04);
         var local_PVYVQJokmpvNJKTR9yGkHO = (float)(0.04);
-        var local_FTy5ypwRoc9OdaEw0kzRa2 = (bool)(true);
+        var local_FTy5ypwRoc9OdaEw0kzRa2 = true;
         bool local_65Hc0BRUgdONJ1pIOLUiLS;
         VL.Skia.ILayer local_42rqnbQEVyPMST88kuRSsR;
         bool local_jFdlSHVyqUNMPOuYyBTa5G;
@@ -190,7 +190,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         var local_M3ldAs0DCtrPmjcFcXYBpK = __p_M3ldAs0DCtrPmjcFcXYBpK;
         var local_FfD4yF6Udk2O7LRHftr3xa = global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.RenderMarkerAtTime_P.__v_FfD4yF6Udk2O7LRHftr3xa;
         var local_AiEZn1lJJzbQT0ToxawLC6 = global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.RenderMarkerAtTime_P.__v_AiEZn1lJJzbQT0ToxawLC6;
-        var local_e2YItVJu02EPXN2mSx2Y6m = (bool)(true);
+        var local_e2YItVJu02EPXN2mSx2Y6m = true;
         VL.Skia.ILayer local_A6EWqiwUuVWLVAgGw6dEA1 = default; Stride.Core.Mathematics.RectangleF local_GIYi12xmUGtOh9xTNoGJIH = default;
         // The playhead and its background use the same position, size and anchor and differ only
         // in picture and paint, so they stay aligned. A change to one should go to the other.
@@ -203,21 +203,21 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         var local_CNHfuyndJcNQO418NlgWuz = __p_CNHfuyndJcNQO418NlgWuz;
         var local_J2yrhwEw95MPrK7BOf5Q6c = global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.RenderMarkerAtTime_P.__v_J2yrhwEw95MPrK7BOf5Q6c;
         var local_OwKKQUGf9vDL8qjt8jLQXR = global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.RenderMarkerAtTime_P.__v_OwKKQUGf9vDL8qjt8jLQXR;
-        var local_ASX9cw93VKFNaP3QunlOl9 = (bool)(true);
+        var local_ASX9cw93VKFNaP3QunlOl9 = true;
         VL.Skia.ILayer local_cXFaQDFr5jrNwsuntoF6FD = default; Stride.Core.Mathematics.RectangleF local_voL58aETQnlP1NEQIWVndw = default;
         local_CNHfuyndJcNQO418NlgWuz = local_CNHfuyndJcNQO418NlgWuz.Update(local_TSj1XLGu3Z9PYvrP6JYajB, local_Sfo3GbhpUGePo6FBEty1K7, local_ADmup4MGJd8QSwLhCjXOLC, local_J2yrhwEw95MPrK7BOf5Q6c, local_OwKKQUGf9vDL8qjt8jLQXR, local_qNfpnksEkiJanmaiBhbC2d, local_ASX9cw93VKFNaP3QunlOl9, ref local_cXFaQDFr5jrNwsuntoF6FD, ref local_voL58aETQnlP1NEQIWVndw);
         // The builder is seeded with the previous spread, so when all three layers are unchanged,
         // Commit can hand back an equal spread and the immutable check further down can keep this
         // instance.
-        VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> local_OKBA3oDOk0ELXoU2f0eVbd = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_NAzyDwwWUDpQRgEcREnFTq, (int)(3));
+        VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> local_OKBA3oDOk0ELXoU2f0eVbd = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_NAzyDwwWUDpQRgEcREnFTq, 3);
         // Order sets drawing order: background first, then the playhead, then the button on top.
         local_OKBA3oDOk0ELXoU2f0eVbd.Add(local_cXFaQDFr5jrNwsuntoF6FD);
         local_OKBA3oDOk0ELXoU2f0eVbd.Add(local_A6EWqiwUuVWLVAgGw6dEA1);
         local_OKBA3oDOk0ELXoU2f0eVbd.Add(local_Ue1335vt3vdP8u136mcOQN);
         VL.Lib.Collections.Spread<VL.Skia.ILayer> local_NAzyDwwWUDpQRgEcREnFTq_pin_group = local_OKBA3oDOk0ELXoU2f0eVbd.Commit();
         var local_NAzyDwwWUDpQRgEcREnFTq = __p_NAzyDwwWUDpQRgEcREnFTq;
-        var local_m7Zcga1D0dZQEbxf1A1QmP = (bool)(false);
-        bool local_nrVkg4wC4FrMOqrsQfYdaR = (bool)(true);
+        var local_m7Zcga1D0dZQEbxf1A1QmP = false;
+        bool local_nrVkg4wC4FrMOqrsQfYdaR = true;
         VL.Skia.ILayer local_DZ3iUF2SbV2MUmdTnLoynV;
         // The group's two flag inputs are fixed at false and true here.
         local_NAzyDwwWUDpQRgEcREnFTq = local_NAzyDwwWUDpQRgEcREnFTq.Update(local_NAzyDwwWUDpQRgEcREnFTq_pin_group, local_m7Zcga1D0dZQEbxf1A1QmP, local_nrVkg4wC4FrMOqrsQfYdaR, out local_DZ3iUF2SbV2MUmdTnLoynV);
@@ -490,7 +490,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             local_Pt8bG7PSGh4NAbfZjrnRRU = _PublicChannelBrowser_.__auto.Icons_P.Create(local_jQoEk0miY1zQ2BreM7o5aB.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Pt8vV8LKQe2QAvoOhswHPJ"));
             _CoreLibBasics_.Control.FrameDelay_P<bool> local_G0xPOvHuZPdL2HoLw70WT1 = __p_G0xPOvHuZPdL2HoLw70WT1;
             var local_mw0z7b8szbdLm2ci7g85B8 = local_jQoEk0miY1zQ2BreM7o5aB.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "G0lYWeKfRJpX8FhTt02OU0");
-            bool local_JTMlMbqENdTLmKEDO3SrJA = (bool)(false);
+            bool local_JTMlMbqENdTLmKEDO3SrJA = false;
             // The delay starts at false, so the first Update treats the mouse as not dragging on
             // the previous frame.
             local_G0xPOvHuZPdL2HoLw70WT1 = _CoreLibBasics_.Control.FrameDelay_P<bool>.Create(local_mw0z7b8szbdLm2ci7g85B8, local_JTMlMbqENdTLmKEDO3SrJA);
@@ -512,7 +512,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             this.__p_Pt8bG7PSGh4NAbfZjrnRRU = local_Pt8bG7PSGh4NAbfZjrnRRU;
             this.__p_G0xPOvHuZPdL2HoLw70WT1 = local_G0xPOvHuZPdL2HoLw70WT1;
             this.__p_AFppijuqJk3P9Iil9V7pRd = local_AFppijuqJk3P9Iil9V7pRd;
-            this.__slot_TaMoPgR0OkrM4rJtyaWqd3 = (bool)(false);
+            this.__slot_TaMoPgR0OkrM4rJtyaWqd3 = false;
             return this;
         }
         
@@ -522,7 +522,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         {
             var local_6WkgFLmqnr2Ln3oibH6QeK = this;
             this.__pin_group_Input_In_NAzyDwwWUDpQRgEcREnFTq = default(VL.Lib.Collections.Spread<VL.Skia.ILayer>);
-            this.__slot_TaMoPgR0OkrM4rJtyaWqd3 = (bool)(false);
+            this.__slot_TaMoPgR0OkrM4rJtyaWqd3 = false;
             this.__p_G0xPOvHuZPdL2HoLw70WT1 = _CoreLibBasics_.Control.FrameDelay_P<bool>.CreateDefault();
             // The default instance has no dragging node, unlike one made through Create.
             this.__p_AFppijuqJk3P9Iil9V7pRd = null;

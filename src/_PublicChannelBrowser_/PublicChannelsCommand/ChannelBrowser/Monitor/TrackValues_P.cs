@@ -340,7 +340,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ASdpvKy0UeuMbVftO0IMqH);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_ASdpvKy0UeuMbVftO0IMqH);
             }
         }
     }

@@ -178,8 +178,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_IyZmRtgxQ9lPRf4gNbN4mu);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_PVU1h6b4VWrMYoJqGYYm7P);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_IyZmRtgxQ9lPRf4gNbN4mu);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_PVU1h6b4VWrMYoJqGYYm7P);
             }
         }
         #endregion

@@ -528,23 +528,23 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
 
     public void Dispose()
     {
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SSMjGssLxKqOeYktcGdPCV);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QARrte4gcBfMTGIuc75ELA);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_H5EWu5wWcyQL7DV12r9BRr);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UvDtbuLuQ23LM1IoMCxnBf);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VnOWCVKUqkPLCYAmqcvJ8T);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CzMS5MCP3xsQT54GQvk1Kk);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LE23E1Hep6zPG17jmP1xfB);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TmHQ3hjhm5aPr27WjXQVkb);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Qo9dc9ZhSfQPEu2gGy75EQ);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Cx6T0FKKiCWPCBynqcgm10);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_GMP7X2atC8DLBrtlcQUJaq);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GMP7X2atC8DLBrtlcQUJaq);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FUiYUmj3OFjN1kqjDmAzcW);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LRj24yxM1YtMtA35bVUreE);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_TadUgeMsi6XN0NhyAXwlQ8);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_NdhsXhKloKrQH3SltwiX2l);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_TmHQ3hjhm5aPr27WjXQVkb);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_SSMjGssLxKqOeYktcGdPCV);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_QARrte4gcBfMTGIuc75ELA);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_H5EWu5wWcyQL7DV12r9BRr);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_UvDtbuLuQ23LM1IoMCxnBf);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_VnOWCVKUqkPLCYAmqcvJ8T);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_CzMS5MCP3xsQT54GQvk1Kk);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_LE23E1Hep6zPG17jmP1xfB);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_TmHQ3hjhm5aPr27WjXQVkb);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_Qo9dc9ZhSfQPEu2gGy75EQ);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_Cx6T0FKKiCWPCBynqcgm10);
+        CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_GMP7X2atC8DLBrtlcQUJaq);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_GMP7X2atC8DLBrtlcQUJaq);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_FUiYUmj3OFjN1kqjDmAzcW);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_LRj24yxM1YtMtA35bVUreE);
+        CompilationHelper.ShieldedDisposeForManagedFields(__cache_TadUgeMsi6XN0NhyAXwlQ8);
+        CompilationHelper.ShieldedDisposeForManagedFields(__cache_NdhsXhKloKrQH3SltwiX2l);
+        CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_TmHQ3hjhm5aPr27WjXQVkb);
     }
 
     void IDisposable.Dispose()
@@ -797,9 +797,9 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
 
         void IDisposable.Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ljb9kzuNAXcNVbnBoRupSb);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GlBZrnTsjGbMvhjuZ9yk1m);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_Ljb9kzuNAXcNVbnBoRupSb);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Ljb9kzuNAXcNVbnBoRupSb);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_GlBZrnTsjGbMvhjuZ9yk1m);
+            CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_Ljb9kzuNAXcNVbnBoRupSb);
             CompilationHelper.ShieldedDisposeForManagedFields(__if_HtmoyFMXNdrMtAoS4lhQ20);
         }
     }
@@ -831,9 +831,9 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
 
         void IDisposable.Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T5TDE5dws9kMGA48XJ4A1M);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UTkiTgUPW3PNYKCMZNg4my);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ra2ArqOEQ4wLUudlzaBdEy);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_T5TDE5dws9kMGA48XJ4A1M);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_UTkiTgUPW3PNYKCMZNg4my);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Ra2ArqOEQ4wLUudlzaBdEy);
         }
     }
 
@@ -884,9 +884,9 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
 
         void IDisposable.Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QvoEui8QwxvNipjdYZGk3M);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Qw9wTdc2a0YMNfoyEA8blC);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BXyVkVvywqhMC0kGPJuKYG);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_QvoEui8QwxvNipjdYZGk3M);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_Qw9wTdc2a0YMNfoyEA8blC);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_BXyVkVvywqhMC0kGPJuKYG);
         }
     }
 

@@ -271,7 +271,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     // names take part in the maximum.
                     _CoreLibBasics_.Primitive.Integer32._Operations_.TryParse(first_or_default_item_def_out, out hasvalue, out number);
                     bool hasvalue_Out = hasvalue;
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)matches_p1);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(matches_p1);
                     if(hasvalue_Out)
                     collectitems_container5_builder.Add(number);
                     loopindexgeneric4++;
@@ -354,7 +354,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             Output_Out = output_Out;
             // The prefix matcher is disposed only after the output is assigned, and only on the
             // normal return path.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)matches_p);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(matches_p);
 
         }
         

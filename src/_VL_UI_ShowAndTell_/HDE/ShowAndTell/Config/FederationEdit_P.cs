@@ -262,10 +262,10 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OlQBsbtYPsyNqw3LCBVs1Y);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FNkgSMOnpADQScXlxTBaIb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GwNAXYlduOLMBgWyTn66CH);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AMYxG8fd2YYMa9GSr6UwlS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OlQBsbtYPsyNqw3LCBVs1Y);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FNkgSMOnpADQScXlxTBaIb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GwNAXYlduOLMBgWyTn66CH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AMYxG8fd2YYMa9GSr6UwlS);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_LvNc3eJJUfoLR2yODtuhTj);
             }
         }
@@ -377,7 +377,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Warning);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Warning);
             }
         }
 

@@ -885,13 +885,13 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
     {
       // Each managed node is disposed in turn. A failure in one does not prevent the rest from
       // being disposed.
-      CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RLKWPpo1muPPsSJIUG8tji);
-      CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HbC5MxSyfUIOt2hQxobEna);
-      CompilationHelper.ShieldedDisposeForManagedFields((object)__p_CxlwwZZEEcfNlJ4LC53yEP);
-      CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TG3KYhaOVH3LEARInhsJne);
-      CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FvP2AwROs1kNfVjHR6VIKz);
-      CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_RLKWPpo1muPPsSJIUG8tji);
-      CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_GeZGfhTgtToNvu1yLMa0EF);
+      CompilationHelper.ShieldedDisposeForManagedFields(__p_RLKWPpo1muPPsSJIUG8tji);
+      CompilationHelper.ShieldedDisposeForManagedFields(__p_HbC5MxSyfUIOt2hQxobEna);
+      CompilationHelper.ShieldedDisposeForManagedFields(__p_CxlwwZZEEcfNlJ4LC53yEP);
+      CompilationHelper.ShieldedDisposeForManagedFields(__p_TG3KYhaOVH3LEARInhsJne);
+      CompilationHelper.ShieldedDisposeForManagedFields(__p_FvP2AwROs1kNfVjHR6VIKz);
+      CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_RLKWPpo1muPPsSJIUG8tji);
+      CompilationHelper.ShieldedDisposeForManagedFields(__loop_GeZGfhTgtToNvu1yLMa0EF);
     }
 
     void IDisposable.Dispose()
@@ -1056,9 +1056,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
       void IDisposable.Dispose()
       {
         CompilationHelper.ShieldedDisposeForManagedFields(__if_V0egARb043lPZnCcCxGVGV);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Su1J7HFOGQIQKTG3XTUtuG);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HoRfLFF8VksN1td50WNr5u);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HjLsykhxOfLOcuncnRd76P);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_Su1J7HFOGQIQKTG3XTUtuG);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_HoRfLFF8VksN1td50WNr5u);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_HjLsykhxOfLOcuncnRd76P);
       }
     }
 
@@ -1116,7 +1116,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
 
       void IDisposable.Dispose()
       {
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HV1BNuuketoPAdLuAS82vC);
+        CompilationHelper.ShieldedDisposeForManagedFields(__p_HV1BNuuketoPAdLuAS82vC);
       }
     }
   }

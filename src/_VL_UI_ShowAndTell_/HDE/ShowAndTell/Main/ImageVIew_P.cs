@@ -126,7 +126,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                     var entry = CompilationHelper.Restore<CropCacheEntry>(cache.State, context) ?? new CropCacheEntry();
                     // The crop rectangle comes from the state and may be unassigned. In that case
                     // the image passes through uncropped and no Crop node is created.
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)cropRect, out bool hasCropRect, out bool _);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(cropRect, out bool hasCropRect, out bool _);
                     var cropState = CompilationHelper.Restore<CropState>(entry.CropState, context);
 
                     SKImage cropped;
@@ -438,11 +438,11 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             {
                 // Each dispose is shielded, so one failing child does not stop the rest from being
                 // disposed.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ez7ufoAE3b8PdmOVRUso2m);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Up7AhyqecZVL3hCSrSb3F8);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NjUp0hUkkl7OngvJEyjYU5);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KRZEzQ7UWyDMFNXv06G29h);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N237dYHoEiJMAn0jqyBVsB);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Ez7ufoAE3b8PdmOVRUso2m);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Up7AhyqecZVL3hCSrSb3F8);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_NjUp0hUkkl7OngvJEyjYU5);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_KRZEzQ7UWyDMFNXv06G29h);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_N237dYHoEiJMAn0jqyBVsB);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_JC90V360dvUL1vTvRybaAT);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_BK2er6HSyyBNC8Hb8FxiW2);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_GCSWOO8qFtWMK6lkaVvwJN);
@@ -601,7 +601,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Cache);
+                CompilationHelper.ShieldedDisposeForManagedFields(Cache);
             }
         }
 
@@ -651,7 +651,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Crop);
+                CompilationHelper.ShieldedDisposeForManagedFields(Crop);
             }
         }
 
@@ -675,7 +675,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)DrawImage);
+                CompilationHelper.ShieldedDisposeForManagedFields(DrawImage);
             }
         }
 
@@ -709,10 +709,10 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Text);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)FontAndParagraph);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Styles);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Texts);
+                CompilationHelper.ShieldedDisposeForManagedFields(Text);
+                CompilationHelper.ShieldedDisposeForManagedFields(FontAndParagraph);
+                CompilationHelper.ShieldedDisposeForManagedFields(Styles);
+                CompilationHelper.ShieldedDisposeForManagedFields(Texts);
             }
         }
     }

@@ -225,7 +225,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                 Subscription_0.CropRect_(out RectangleF Crop_Rectangle_0, out CropRect_R Crop_Rectangle_P_0);
                 // A null crop rectangle means "no crop": SetCropRect stores null for an empty
                 // rectangle, and the whole image is saved in that case.
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Crop_Rectangle_P_0, out bool Is_Assigned_0, out bool Else_0);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Crop_Rectangle_P_0, out bool Is_Assigned_0, out bool Else_0);
                 SaveCropState cropState = VL.AppServices.CompilationHelper.Restore<SaveCropState>(saveState.CropState, nc_21);
                 SKImage imageToSave;
                 // Cropping uses the image-space position and size stored in CropRect_R, not the
@@ -316,7 +316,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             // none still reaches the uploader with whatever PickConnection returns.
             _Operations_.PickConnection(Connections_In, Active_Connection_In, out IConnection_I Connection_0, out int Index_0, out bool ElseBranch_0);
             Split_2.CropRect_(out RectangleF Crop_Rectangle_1, out CropRect_R Crop_Rectangle_P_1);
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Crop_Rectangle_P_1, out bool Is_Assigned_0, out bool Else_0);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Crop_Rectangle_P_1, out bool Is_Assigned_0, out bool Else_0);
             SKImage var_29;
             UploadCropState __if_2_restored = VL.AppServices.CompilationHelper.Restore<UploadCropState>(this.__if_IM1Q2xmgv43NXKUwTRsKOS, nc_4);
             if (Is_Assigned_0)
@@ -588,7 +588,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             Subscription_3.Image_(out SKImage ToImageSpace_6);
             Subscription_3.CropRect_(out RectangleF Layout_1, out CropRect_R Crop_Rectangle_P_35);
 
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Crop_Rectangle_P_35, out bool Is_Assigned_56, out bool Else_24);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Crop_Rectangle_P_35, out bool Is_Assigned_56, out bool Else_24);
 
             SKImage var_67;
             ClipboardCropState __if_2_restored = VL.AppServices.CompilationHelper.Restore<ClipboardCropState>(this.__if_Gc0WxFLw5vyNwTRKyZHWGt, nc_7);
@@ -705,7 +705,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                 networkService = networkService.Update(Connection_26, out _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services.INetworkService_I var_101);
                 // If the network service could not be created for this connection, both result
                 // streams are null and the ForEach nodes below receive no source.
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)var_101, out bool Is_Assigned_38, out bool var_74);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(var_101, out bool Is_Assigned_38, out bool var_74);
                 BehaviorSubject<Response_R> check_credentials_44;
                 BehaviorSubject<Mastonet.Entities.Account> To_Account_0;
                 if (Is_Assigned_38)
@@ -976,14 +976,14 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_H0UW9tbNa5sOLDnrz3jaNb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NPZPEVEFM6PQGGWWgrxsVZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_H2KKMRVgn7sOVMrKoxXlv0);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_AzGkRkeOO1OPteOvRn83FI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JFCOhsXsgUjP3KdXStIZUr);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_U8r4WnA31zxMbNn7sV1ylE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_LKGRl1bHyHzOtnjdOJKtqL);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_FgkalLVhhbKPcKgIgIl3oL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_H0UW9tbNa5sOLDnrz3jaNb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NPZPEVEFM6PQGGWWgrxsVZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_H2KKMRVgn7sOVMrKoxXlv0);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_AzGkRkeOO1OPteOvRn83FI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JFCOhsXsgUjP3KdXStIZUr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_U8r4WnA31zxMbNn7sV1ylE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_LKGRl1bHyHzOtnjdOJKtqL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_FgkalLVhhbKPcKgIgIl3oL);
                 // The lazily created state objects may still be null if their branch never ran;
                 // shielded disposal tolerates that.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__if_IqpKOtHyY6gMC7vEMJKTKH);
@@ -1251,7 +1251,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)ImageWriter);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ImageWriter);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(CropState);
             }
         }
@@ -1273,7 +1273,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Crop);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Crop);
             }
         }
 
@@ -1294,7 +1294,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Crop);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Crop);
             }
         }
 
@@ -1315,7 +1315,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Crop);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Crop);
             }
         }
 
@@ -1376,9 +1376,9 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
 
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)ResponseForEach);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)AccountForEach);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)NetworkService);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ResponseForEach);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AccountForEach);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(NetworkService);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(This);
             }
         }

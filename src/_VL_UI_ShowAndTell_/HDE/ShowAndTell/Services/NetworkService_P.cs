@@ -280,7 +280,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services
             {
                 // Disposed in finally blocks so that one failing dispose does not skip the other
                 // managed field.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GAjkCxOtX6DOBVo3CGaZgy);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GAjkCxOtX6DOBVo3CGaZgy);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_GOHTtwYjyBVP5SNB17n8l1);
             }
         }
@@ -374,7 +374,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Services
 
             void IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SXCDoFh3zmVO5jpOeV81I6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SXCDoFh3zmVO5jpOeV81I6);
             }
         }
     }

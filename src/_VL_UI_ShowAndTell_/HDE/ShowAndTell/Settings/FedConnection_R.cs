@@ -445,10 +445,10 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings
             this.Feed = Feed_In;
             // Create takes only Name, Fields, IsValid and Feed; the remaining state always starts
             // at an empty warning, index 0, not checking and password hidden.
-            this.Warning = (string)(""); 
-            this.Active_Field_Index = (int)(0); 
-            this.IsChecking = (bool)(false); 
-            this.ShowPassword = (bool)(false); 
+            this.Warning = ""; 
+            this.Active_Field_Index = 0; 
+            this.IsChecking = false; 
+            this.ShowPassword = false; 
             return __result__;
         }
         
@@ -458,16 +458,16 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings
         {
             
             var __result__ = this;
-            this.Name = (string)(""); 
+            this.Name = ""; 
             // The default holds an empty spread rather than null, so consumers reading Fields from
             // a default record can iterate it without a null check.
             this.Fields = (global::VL.Lib.Collections.Spread<global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>)(global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>()); 
-            this.Warning = (string)(""); 
-            this.Active_Field_Index = (int)(0); 
-            this.IsChecking = (bool)(false); 
-            this.IsValid = (bool)(false); 
-            this.ShowPassword = (bool)(false); 
-            this.Feed = (string)(""); 
+            this.Warning = ""; 
+            this.Active_Field_Index = 0; 
+            this.IsChecking = false; 
+            this.IsValid = false; 
+            this.ShowPassword = false; 
+            this.Feed = ""; 
             return __result__;
         }
         

@@ -128,7 +128,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C __thisResult__3 = __p_A68I6CTgLbpQDi7JhlIiqp;
             // The 10 is passed as an integer; any change to it applies to all instances. The same
             // paint that was used for breaking is passed in so that line widths match the wrap.
-            __thisResult__3 = __thisResult__3.Update((global::System.String)(__output_System_String_1446939452), (int)(10), false, (global::_VL_Skia_.Graphics.Skia.SkiaPaint_R)(__output_System_Type_892822815), true);
+            __thisResult__3 = __thisResult__3.Update((global::System.String)(__output_System_String_1446939452), 10, false, (global::_VL_Skia_.Graphics.Skia.SkiaPaint_R)(__output_System_Type_892822815), true);
             //‘1' Float2 2D Vector Split
             float __Gear_1_Vector2_Box_X_651674747; float __Gear_1_Vector2_Box_Y_651674748;
             // Padding TopLeft is split so that each part can size its own spacer. X becomes the
@@ -203,7 +203,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I __default_1952116376 = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
             // false is passed for the column's second parameter, and a new default operator is
             // created just as for the row.
-            __thisResult__8 = __thisResult__8.Update((System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>)(__Result_241193764), (System.Boolean)(false), (global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I)(__default_1952116376));
+            __thisResult__8 = __thisResult__8.Update((System.Collections.Generic.IEnumerable<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>)(__Result_241193764), false, (global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I)(__default_1952116376));
             // The column is the only output. The row and spacers are reachable only through it.
             Output_Out = __thisResult__8;
             

@@ -319,18 +319,18 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
         {
             // Each child is disposed in a shielded call so a failure in one does not stop the rest
             // from being disposed.
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EjfJKLrGjryK9mpv5fLwnL);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MVjoJQDt7R5OLmIjE8llgF);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HEKMJQNdebWOoFk50jQMva);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QLxSqtuCXiDOUK82ZDwXCP);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FSyXBqA86kMPabAoIYkr6T);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_M8w7Ro9BPveNQPaKIjZVit);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BR94dCEF1mjMfYGsio2jKY);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N45SpeOnHIXM0gVAI9UPSs);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VpbyYcagsewNEnZBoZavqY);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UASn1u5CplvPMYKwCngOuE);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Sfn5UDDS3boL5RTS6VxgQq);
-            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JjQ1B2Lbs4oN3m8n0uaU0t);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EjfJKLrGjryK9mpv5fLwnL);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MVjoJQDt7R5OLmIjE8llgF);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HEKMJQNdebWOoFk50jQMva);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QLxSqtuCXiDOUK82ZDwXCP);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FSyXBqA86kMPabAoIYkr6T);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_M8w7Ro9BPveNQPaKIjZVit);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BR94dCEF1mjMfYGsio2jKY);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N45SpeOnHIXM0gVAI9UPSs);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VpbyYcagsewNEnZBoZavqY);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UASn1u5CplvPMYKwCngOuE);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Sfn5UDDS3boL5RTS6VxgQq);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JjQ1B2Lbs4oN3m8n0uaU0t);
         }
 
         void IDisposable.Dispose()

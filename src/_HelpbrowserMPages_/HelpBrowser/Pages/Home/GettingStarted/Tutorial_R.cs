@@ -233,7 +233,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
             Tags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>() ;
             Thumbnail = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<_SkiaSharp_.SKImage>() ;
             MediaType = ""  ;
-            FileIsMissing = (bool)false  ;
+            FileIsMissing = false  ;
             return __unique_object__;
         }
      

@@ -249,7 +249,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
                     string _Hp32NlYVcBgRUPJAqSOGYe = default(string);
                     _VL_Xml_.System.XML._Operations_.XAttribute_Split(_F9wLKyc0Slqq5WZAnMLzVs, out _23mhGA1ATa8O9UqKBJZaTe, out _Hp32NlYVcBgRUPJAqSOGYe);
                     ExploreBox_R _Sk6A8KFEnRmLi1lCwEPGl0 = ExploreBox_R.Create(_nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SVGRxXs4itvFCYwfdDlHdC"), _OXNbbHkpE0jQ3THjKxDFUV, _Ns65aWhgHaIMgiTsxz7xf8, _GdFb3fMuyfJOCoghAvDiFA, _Hp32NlYVcBgRUPJAqSOGYe);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)_IiKCpWsoddMPmRJlo3M4S1);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(_IiKCpWsoddMPmRJlo3M4S1);
                     _Hd7WqL2xVnbMKc9TrYpZfs.Add(_Sk6A8KFEnRmLi1lCwEPGl0);
                 }
             }

@@ -504,8 +504,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
 			}
 			void System.IDisposable.Dispose()
 			{
-				CompilationHelper.ShieldedDisposeForManagedFields((object) ListLayoutNode);
-				CompilationHelper.ShieldedDisposeForManagedFields((object) FillNode);
+				CompilationHelper.ShieldedDisposeForManagedFields( ListLayoutNode);
+				CompilationHelper.ShieldedDisposeForManagedFields( FillNode);
 			}
 		}
 
@@ -528,8 +528,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
 			}
 			void System.IDisposable.Dispose()
 			{
-				CompilationHelper.ShieldedDisposeForManagedFields((object) TextWidgetNode);
-				CompilationHelper.ShieldedDisposeForManagedFields((object) SetAlphaNode);
+				CompilationHelper.ShieldedDisposeForManagedFields( TextWidgetNode);
+				CompilationHelper.ShieldedDisposeForManagedFields( SetAlphaNode);
 			}
 		}
 	}

@@ -248,11 +248,11 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
         {
             // Each part is disposed shielded, so a failure in one part does not stop the rest from
             // being disposed.
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JH8bqoVK2zPPDemE9u8m8R);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MR6gFcUI94ENrhxyCcR91S);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UrShokWlNHuOdMb5UppqPz);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_M63ONVLAP8tMrNoN63atpD);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IBqLzi2fqA8QbxeZyjtUqZ);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_JH8bqoVK2zPPDemE9u8m8R);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_MR6gFcUI94ENrhxyCcR91S);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_UrShokWlNHuOdMb5UppqPz);
+            CompilationHelper.ShieldedDisposeForManagedFields(__loop_M63ONVLAP8tMrNoN63atpD);
+            CompilationHelper.ShieldedDisposeForManagedFields(__p_IBqLzi2fqA8QbxeZyjtUqZ);
         }
 
         void IDisposable.Dispose()
@@ -333,7 +333,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Instance);
+                CompilationHelper.ShieldedDisposeForManagedFields(Instance);
             }
         }
     }

@@ -230,7 +230,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.NodeInfo
       [VL.AppServices.CompilerServices.Element(TracingId = 269466, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "KOT0G5g3Ge9OG1NeOW17xU", Name = "__slot_KOT0G5g3Ge9OG1NeOW17xU")]
       public static string __slot_KOT0G5g3Ge9OG1NeOW17xU = "FollowMode";
       [VL.AppServices.CompilerServices.Element(TracingId = 269530, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "GOy37E0cNclMsmIsL21Iat", Name = "__slot_GOy37E0cNclMsmIsL21Iat")]
-      public static bool __slot_GOy37E0cNclMsmIsL21Iat = (bool)true;
+      public static bool __slot_GOy37E0cNclMsmIsL21Iat = true;
   }
   #pragma warning restore 219, 649, 1591, 1573
 }

@@ -215,7 +215,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.Search
             {
                 // Disposal of the region goes through the shielded helper so a failure there does
                 // not escape Dispose.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FAm8CPJ3fqmLTWMpPAVsmT);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FAm8CPJ3fqmLTWMpPAVsmT);
             }
         }
 

@@ -102,7 +102,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC
                 // The default is an empty title, a count of 0 and not a favourite.
                 Title=@"";
                 Count=(System.Int32)(0);
-                Favorite=(System.Boolean)(false);
+                Favorite=false;
                 return ____result;
             }
 

@@ -594,17 +594,17 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TopBar
                 }
                 finally
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ATskqIQCwVJP1A7OtsbxUW);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NwMyboULPJ0LoUcLEaprkJ);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IGPBgf7NwruLfL4nTRwEWA);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_G0skXMlTwfON12jpjQXPth);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Hwf16NLpiYrP53vbWTk4Tu);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E7YvlxyaVMeNvzhbbSsPVZ);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PiZCgbSswhoPlwqDbvmhb7);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ATskqIQCwVJP1A7OtsbxUW);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NwMyboULPJ0LoUcLEaprkJ);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IGPBgf7NwruLfL4nTRwEWA);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_G0skXMlTwfON12jpjQXPth);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hwf16NLpiYrP53vbWTk4Tu);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E7YvlxyaVMeNvzhbbSsPVZ);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PiZCgbSswhoPlwqDbvmhb7);
                     // This field holds the set-state node only after a first command, so it may
                     // still be null here.
                     VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_IL834tIE66ZLbRk0szSwRO);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_T9VLoxXT1Z1O8yK7YJkopn);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_T9VLoxXT1Z1O8yK7YJkopn);
                 }
             }
             
@@ -843,10 +843,10 @@ object.Equals(__p_E7YvlxyaVMeNvzhbbSsPVZ, this.__p_E7YvlxyaVMeNvzhbbSsPVZ))
             
                 void IDisposable.Dispose()
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Vy19PJ8K1tAPVUvfIYOj4O);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_F1eA7H8Rcf5NxJGN46So9i);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KhLfPO3YOsxOCitNIoFB2M);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JcyBdOD8braNiWFtcRULK2);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Vy19PJ8K1tAPVUvfIYOj4O);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_F1eA7H8Rcf5NxJGN46So9i);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KhLfPO3YOsxOCitNIoFB2M);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JcyBdOD8braNiWFtcRULK2);
                 }
         }
         
@@ -883,9 +883,9 @@ object.Equals(__p_E7YvlxyaVMeNvzhbbSsPVZ, this.__p_E7YvlxyaVMeNvzhbbSsPVZ))
             
                 void IDisposable.Dispose()
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QMl74LDK6abQBbBVZeOLSG);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NNuTiQ3zYEWNyGoRrswXbD);
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KciMGKi4RqxM7LonZU38Kw);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QMl74LDK6abQBbBVZeOLSG);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NNuTiQ3zYEWNyGoRrswXbD);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KciMGKi4RqxM7LonZU38Kw);
                 }
         }
         
@@ -909,7 +909,7 @@ object.Equals(__p_E7YvlxyaVMeNvzhbbSsPVZ, this.__p_E7YvlxyaVMeNvzhbbSsPVZ))
             
                 void IDisposable.Dispose()
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GOXgFsdqNokO8VVMlXgfbz);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GOXgFsdqNokO8VVMlXgfbz);
                 }
         }
     }

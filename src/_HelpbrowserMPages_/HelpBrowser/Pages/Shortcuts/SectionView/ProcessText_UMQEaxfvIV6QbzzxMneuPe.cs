@@ -564,9 +564,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
             base.__GetContext__();
             try {
             } finally {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N2hqPh1ZXPmOJFgdHHzeUN);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T4kMIqHl3itO1n8U2enNIz);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_RWJuh7uoJn2PcBnUhwq877);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N2hqPh1ZXPmOJFgdHHzeUN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T4kMIqHl3itO1n8U2enNIz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_RWJuh7uoJn2PcBnUhwq877);
             }
         }
         void System.IDisposable.Dispose() {
@@ -634,7 +634,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                 __if_SQymG39VUA1NrBmqLoVjw8 = other.__if_SQymG39VUA1NrBmqLoVjw8;
             }
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_L9zC5bC22M1Lxe36jUWmkA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_L9zC5bC22M1Lxe36jUWmkA);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_ENvVJyk1GVEO0dWI5Yp0Ff);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_SQymG39VUA1NrBmqLoVjw8);
             }
@@ -649,7 +649,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                 __p_AlzrcUXXVh3PJOnmNg44BF = other.__p_AlzrcUXXVh3PJOnmNg44BF;
             }
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AlzrcUXXVh3PJOnmNg44BF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AlzrcUXXVh3PJOnmNg44BF);
             }
         }
         [System.Serializable]
@@ -685,8 +685,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                 __cp_JxOPaxY5rpZMfqAf3w4dxk = other.__cp_JxOPaxY5rpZMfqAf3w4dxk;
             }
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T62mOZafh82Oqyu72iDgcY);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Kw68CKWVOZHL1EDU9CzzZC);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T62mOZafh82Oqyu72iDgcY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Kw68CKWVOZHL1EDU9CzzZC);
             }
         }
         [System.Serializable]
@@ -705,8 +705,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                 __cp_UZFqi4ZWfm2ONofV281ITu = other.__cp_UZFqi4ZWfm2ONofV281ITu;
             }
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UMRLVQt2wr9MC98n4VeIlD);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_U9lEfDeZOjWNQzlNd50JEi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UMRLVQt2wr9MC98n4VeIlD);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_U9lEfDeZOjWNQzlNd50JEi);
             }
         }
         [System.Serializable]
@@ -735,8 +735,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                 __p_AvC2okR4N2uPYNFXVMaJFT = other.__p_AvC2okR4N2uPYNFXVMaJFT;
             }
             void System.IDisposable.Dispose() {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E4ii8xMDz5sOZMUne7i4yj);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AvC2okR4N2uPYNFXVMaJFT);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E4ii8xMDz5sOZMUne7i4yj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AvC2okR4N2uPYNFXVMaJFT);
             }
         }
     }

@@ -410,9 +410,9 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldEditor.LineSelectio
             }
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_F10Fm5z3PsGOLz750KmTtJ);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DGhs64abtNfQbzihuWp1XH);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IPvVhCgZtgUPNnsP02rV2s);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_F10Fm5z3PsGOLz750KmTtJ);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_DGhs64abtNfQbzihuWp1XH);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_IPvVhCgZtgUPNnsP02rV2s);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_HNL4OPKrxGqNyfJpo8DHDY);
             }
         }
@@ -431,7 +431,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldEditor.LineSelectio
             }
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SSgOeJpwuyBN8E02uL2d7I);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_SSgOeJpwuyBN8E02uL2d7I);
             }
         }
         

@@ -117,8 +117,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Tr
                     Spread<float> value = item.Value;
                     TimedValue<Spread<float>> current = item;
 
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)prev, out bool prevAssigned, out bool _);
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)output, out bool outputAssigned, out bool _);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(prev, out bool prevAssigned, out bool _);
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(output, out bool outputAssigned, out bool _);
                     _CoreLibBasics_.Primitive.Boolean._Operations_.AND(prevAssigned, outputAssigned, out bool bothAssigned);
 
                     bool directionChanged = false;
@@ -158,7 +158,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Tr
                     {
                         // if there is one before the gap, add it
                         _CoreLibBasics_.Primitive.Object._Operations_.NULL<TimedValue<Spread<float>>>(out nextOutput);
-                        _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)output, out bool hasOutput, out bool _);
+                        _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(output, out bool hasOutput, out bool _);
                         var target = builder;
                         if (hasOutput)
                         {
@@ -192,7 +192,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Tr
                         {
                             // if there is one before the gap, add it
                             _CoreLibBasics_.Primitive.Object._Operations_.NULL<TimedValue<Spread<float>>>(out nextOutput);
-                            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)output, out bool hasOutput, out bool _);
+                            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(output, out bool hasOutput, out bool _);
                             var target = builder;
                             if (hasOutput)
                             {
@@ -290,7 +290,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Tr
             {
                 // Disposal of the loop state's managed fields runs in finally so it happens even
                 // if the try block throws.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_NnrCCqlHPPMNlETxE9K9GM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_NnrCCqlHPPMNlETxE9K9GM);
             }
         }
 

@@ -72,7 +72,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             var input = Input_In;
       var width = Width_In;
       int forceUpdate = 0;
-      bool disposeOutputs = (bool)false;
+      bool disposeOutputs = false;
       var cache = __cache_Vi4FDKx47lYOY9BJlVEjZq;
       if (cache is null)
       {

@@ -206,8 +206,8 @@ global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecution
                 // The holder is disposed before the stage that feeds it, so it stops listening
                 // before its source goes away. Shielded disposal keeps a failure in one field from
                 // skipping the other.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MkU2uOJ4stlOuwYOaOsgNe);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BfVNg4GFjhLQHOtLeTRiXn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MkU2uOJ4stlOuwYOaOsgNe);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BfVNg4GFjhLQHOtLeTRiXn);
             }
         }
         

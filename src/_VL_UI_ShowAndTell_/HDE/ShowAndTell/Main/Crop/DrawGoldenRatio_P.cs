@@ -237,8 +237,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
             }
             finally
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.@__p_AMyOlAJ31FpQOnhyHV838w);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.@__cache_McsvhP6G812MBlhNSqDYRC);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.@__p_AMyOlAJ31FpQOnhyHV838w);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.@__cache_McsvhP6G812MBlhNSqDYRC);
             }
         }
         
@@ -384,8 +384,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.@__p_LSJj8568OQRPcgbbhTeor8);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.@__p_RIO70CJ2fnyP1NLKNpgVmv);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.@__p_LSJj8568OQRPcgbbhTeor8);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.@__p_RIO70CJ2fnyP1NLKNpgVmv);
             }
         }
     }

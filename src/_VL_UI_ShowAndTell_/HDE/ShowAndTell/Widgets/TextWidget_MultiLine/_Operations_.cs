@@ -91,8 +91,8 @@ var __output__2 = __output__1;
                                 // Clamping at zero keeps a negative cursor from asking Substring
                                 // for a negative length; the cursor then sits at the start of the
                                 // first line.
-                                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>((int)__output__8, (int)0, out var __context__result2);
-                                _CoreLibBasics_.Primitive.String._Operations_.Substring_Length((string?)aggregated, (int)0, (int)__context__result2, out var __output__9);
+                                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>((int)__output__8, 0, out var __context__result2);
+                                _CoreLibBasics_.Primitive.String._Operations_.Substring_Length((string?)aggregated, 0, (int)__context__result2, out var __output__9);
                                 // X is the width of the text before the cursor in this line,
                                 // measured with the same paint that draws it.
                                 _VL_Skia_.Graphics.Skia.Text._Operations_.MeasureText_UnCached((string?)__output__9, (_VL_Skia_.Graphics.Skia.SkiaPaint_R)__merge__result1, out var __output__10);

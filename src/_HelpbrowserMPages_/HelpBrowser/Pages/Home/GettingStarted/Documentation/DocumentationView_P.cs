@@ -495,14 +495,14 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.Documentatio
             {
                 // Each managed widget and the group loop are disposed in finally after returning
                 // this. ShieldedDispose keeps a failure in one from skipping the rest.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CAdP5vS7hr0Pe7CK8AZfIf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Unk18ZVW2zQMKYs3BrdXjl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_EUurwlAWmnKLAQ4IwGXeQo);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Q9fccrH9CM1P9E6txKUcRA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_UMtKn6RL2h1NhyLxayX0oV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_CW19qMP4YJCNLZEAmcfQnR);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_DASQQu3ggyAMojnUOj0F42);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__loop_CbCVuJzDYQQMvBMSZzfGQc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CAdP5vS7hr0Pe7CK8AZfIf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Unk18ZVW2zQMKYs3BrdXjl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_EUurwlAWmnKLAQ4IwGXeQo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Q9fccrH9CM1P9E6txKUcRA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_UMtKn6RL2h1NhyLxayX0oV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_CW19qMP4YJCNLZEAmcfQnR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_DASQQu3ggyAMojnUOj0F42);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__loop_CbCVuJzDYQQMvBMSZzfGQc);
             }
         }
         
@@ -688,9 +688,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.Documentatio
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_SvlP95awPuuMy86F9tsmaf);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_UXIYob9ze9uOqmGF1K3jv5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__loop_B5V5kvU0WsBLVm1BUmO934);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_SvlP95awPuuMy86F9tsmaf);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_UXIYob9ze9uOqmGF1K3jv5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__loop_B5V5kvU0WsBLVm1BUmO934);
             }
         }
         
@@ -755,14 +755,14 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.Documentatio
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_Mu6weTiQoDzPV6sm1oDI4K);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_En5ilCSeQw0Li99zG5MZRA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_MT20vOV1ZFJOMFTyh9O2nd);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_SC5dkhSAkh6O25HPiXxa8B);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_NVi54CEaFe5NXuO30BFMcV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_JcCJCDWmWQ5NIwSFLaN2yI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_SadNVZTv6AMLUPbmcmmkQI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_AGhcb7cagzdMF0BfZFCCLM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Mu6weTiQoDzPV6sm1oDI4K);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_En5ilCSeQw0Li99zG5MZRA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_MT20vOV1ZFJOMFTyh9O2nd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_SC5dkhSAkh6O25HPiXxa8B);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_NVi54CEaFe5NXuO30BFMcV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_JcCJCDWmWQ5NIwSFLaN2yI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_SadNVZTv6AMLUPbmcmmkQI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_AGhcb7cagzdMF0BfZFCCLM);
             }
         }
     }
