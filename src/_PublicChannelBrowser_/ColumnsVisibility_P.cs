@@ -393,7 +393,7 @@ namespace _PublicChannelBrowser_
                         stateOutput = state;
                         // Output order must match the AddOutput indices in Update: count first,
                         // then visibility.
-                        outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { count, visibility });
+                        outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { count, visibility });
                     }
                 }
 
@@ -427,7 +427,7 @@ namespace _PublicChannelBrowser_
                         // something to restore and hand back on each call.
                         var state = new __NdmKZyv3h8CLCxXkvR2naL();
                         stateOutput = state;
-                        initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 0, SpreadOps.CreateDefault<bool>() });
+                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 0, SpreadOps.CreateDefault<bool>() });
                     }
                 }
             }

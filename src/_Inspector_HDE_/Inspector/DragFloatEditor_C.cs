@@ -196,7 +196,7 @@ namespace _Inspector_HDE_.Inspector
                         // hand it to GetBuilder and reuse it when the new items match.
                         gZ9v7UV7yZUQsGYwddA60i.__pin_group_input_SEb2tNBCRvHPodhynWnavY = ovgKKGSKRcwM6ptAlMGWf8;
                         stateOutput_11 = gZ9v7UV7yZUQsGYwddA60i;
-                        outputs_12 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { dm0MIYrqQlNKlq6uLGAgfa });
+                        outputs_12 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { dm0MIYrqQlNKlq6uLGAgfa });
                     }
                 };
                 lKhQjxBv2jgPssjImLGnSw.PatchDisposer = (object stateInput_23, IReadOnlyList<object> inputs_24) =>
@@ -222,7 +222,7 @@ namespace _Inspector_HDE_.Inspector
                         var uwX3FRgeKWHKTvpfaAUMuL = "";
                         // Until the first precision value is formatted, the derived channel holds
                         // an empty string.
-                        initialOutputs_29 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { uwX3FRgeKWHKTvpfaAUMuL });
+                        initialOutputs_29 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { uwX3FRgeKWHKTvpfaAUMuL });
                     }
                 };
                 _VL_Reactive_.Reactive.Channel.ForEach_Channel_P wQttL6skduEKpXUEc5qgUg = jg3OeuBKcr6P37SVJEnICh;

@@ -343,7 +343,7 @@ namespace _Inspector_HDE_.Inspector
                     customState.__pin_group_Input_In_PVSZyhaKxqhPVfLokN8OeE = spread_n_vOk9Aho4lSKNvxID6uBHqt_;
                 }
                 stateOutput_11 = customState;
-                outputs_12 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{OutputList});
+                outputs_12 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{OutputList});
                 }
             });
             // Restores the state so the managed font configs are reachable, then disposes it; the
@@ -389,7 +389,7 @@ namespace _Inspector_HDE_.Inspector
                 stateOutput_63 = customState;
                 // Until the first update runs, the channel publishes an empty font list, so
                 // consumers must handle a spread with no entries.
-                initialOutputs_64 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.ImGui.FontConfig>()});
+                initialOutputs_64 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.ImGui.FontConfig>()});
                 }
             });
             // The ForEach over the channel is what reruns the region whenever the font-size

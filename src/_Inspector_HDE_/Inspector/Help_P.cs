@@ -1244,7 +1244,7 @@ namespace _Inspector_HDE_.Inspector
                     }
 
                     stateOutput = regionState;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { resultContext });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { resultContext });
                 }
             }
 
@@ -1264,7 +1264,7 @@ namespace _Inspector_HDE_.Inspector
                     stateOutput = new MostRelevantRegionState();
                     // One null slot matches the single Context output declared on the region, so
                     // OutputValues[0] can be read before the first patch update.
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             }
 
@@ -1324,7 +1324,7 @@ namespace _Inspector_HDE_.Inspector
                     stateOutput = loopState;
                     // This region has no outputs, so the caller takes its context from the
                     // IndentUnindent output instead.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -1341,7 +1341,7 @@ namespace _Inspector_HDE_.Inspector
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     stateOutput = new AlsoFoundLoopState();
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

@@ -346,7 +346,7 @@ namespace _Inspector_HDE_.Inspector
 									else
 										livePatch.__p_FMbjKJPYTMFO032QHMVF9Q = inspector;
 									liveStateOut = livePatch;
-									liveOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{liveTitle});
+									liveOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{liveTitle});
 								}
 							};
 							liveElementRegion.PatchDisposer = (object liveState, IReadOnlyList<object> liveInputs) =>
@@ -363,7 +363,7 @@ namespace _Inspector_HDE_.Inspector
 									var livePatch = new __R97pKCQN2MxNNHPySXI27C();
 									livePatch.__p_FMbjKJPYTMFO032QHMVF9Q = LiveElementInspector_P.Create(context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FMbjKJPYTMFO032QHMVF9Q"));
 									liveStateOut = livePatch;
-									liveInitialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{""});
+									liveInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{""});
 								}
 							};
 							// The process is enabled only while the selection is a live element.
@@ -416,7 +416,7 @@ namespace _Inspector_HDE_.Inspector
 									else
 										editorPatch.__p_I9k38F6xf9MNFFZlLhrG17 = editor;
 									editorStateOut = editorPatch;
-									editorOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+									editorOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
 								}
 							};
 							channelRegion.PatchDisposer = (object editorState, IReadOnlyList<object> editorInputs) =>
@@ -433,7 +433,7 @@ namespace _Inspector_HDE_.Inspector
 									var editorPatch = new __Noy6US1dfG2QC6RBuOb7R9();
 									editorPatch.__p_I9k38F6xf9MNFFZlLhrG17 = _VL_ImGui_.ImGui.Editors.ObjectEditor_P.Create(context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "I9r53W5zm8YYZCKqFmjC47"));
 									editorStateOut = editorPatch;
-									editorInitialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+									editorInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
 								}
 							};
 							// This uses the same short-lifespan rule as the live-element branch.
@@ -470,7 +470,7 @@ namespace _Inspector_HDE_.Inspector
 								bodyPatch.__p_PFJ8U20kc3iNDhtR1jkl1O = channelProcess;
 							}
 							bodyStateOut = bodyPatch;
-							bodyOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{bodyTitle});
+							bodyOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{bodyTitle});
 						}
 					};
 					bodyRegion.PatchDisposer = (object bodyState, IReadOnlyList<object> bodyInputs) =>
@@ -492,7 +492,7 @@ namespace _Inspector_HDE_.Inspector
 							bodyPatch.__p_IfwwqAGIBChNdyry4l5Re2 = _CoreLibBasics_.Primitive.ManageProcess_P.Create(context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IffilEGLKBvLfnkq4t7Td1"));
 							bodyPatch.__p_PFJ8U20kc3iNDhtR1jkl1O = _CoreLibBasics_.Primitive.ManageProcess_P.Create(context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PFA6X81ds5tCNdwQ1bmy9V"));
 							bodyStateOut = bodyPatch;
-							bodyInitialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{""});
+							bodyInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{""});
 						}
 					};
 					// The title the body produces is passed up as this region's only output.
@@ -517,7 +517,7 @@ namespace _Inspector_HDE_.Inspector
 						sendPatch.__p_QMpZknkeZ1lNoKAhtePjZ5 = send;
 					}
 					sendStateOut = sendPatch;
-					sendOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{sendTitle});
+					sendOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{sendTitle});
 				}
 			};
 			region.PatchDisposer = (object sendState, IReadOnlyList<object> sendInputs) =>
@@ -534,7 +534,7 @@ namespace _Inspector_HDE_.Inspector
 					var sendPatch = new __PgYXe27B4rdLHzPAA0ZIPY();
 					sendPatch.__p_QMpZknkeZ1lNoKAhtePjZ5 = _CoreLibBasics_.Control.Send_Local_P.Create(context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "QMpZknkeZ1lNoKAhtePjZ5"));
 					sendStateOut = sendPatch;
-					sendInitialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{""});
+					sendInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{""});
 				}
 			};
 			// The whole nested send, body and editor tree runs inside this ImGui layer call, using

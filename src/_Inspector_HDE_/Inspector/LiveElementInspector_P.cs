@@ -765,7 +765,7 @@ namespace _Inspector_HDE_.Inspector
                     }
                     stateOutput = state;
                     // The only region output is the title; Update reads it as OutputValues[0].
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
                 }
             }
 
@@ -793,7 +793,7 @@ namespace _Inspector_HDE_.Inspector
                     state.__p_Ef8pfON0MrCOKJhq7cHdM4 = LearnMode_P.Create(RegionContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ef7olEB0RnTPVFsz3gDeQ3"));
                     stateOutput = state;
                     // Initial title before the first patch update.
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
                 }
             }
         }

@@ -419,7 +419,7 @@ namespace _Inspector_HDE_.Inspector
                 stateOutput = state;
                 // The region's single output is the title string, read back after the child window
                 // has run, to fill the Title output.
-                outputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
+                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
             }
             );
             // The state is restored here and disposed with its child nodes when the region drops
@@ -443,7 +443,7 @@ namespace _Inspector_HDE_.Inspector
                 stateOutput = state;
                 // Until the updater has run once, the region reports an empty title. Title_Out can
                 // therefore be empty on the first frame.
-                initialOutputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
+                initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
             }
             );
             global::VL.ImGui.Context titleWindowContext;
@@ -714,7 +714,7 @@ namespace _Inspector_HDE_.Inspector
                 stateOutput = state;
                 // The pins region has no outputs. Everything it produces goes through the shared
                 // channels.
-                outputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
             }
             );
             pinsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) =>
@@ -737,7 +737,7 @@ namespace _Inspector_HDE_.Inspector
                 state.__p_J7i31kizqonP9tcpikoNoo = global::VL.AppServices.CompilationHelper.CreateNodeById(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "J7i31kizqonP9tcpikoNoo"), "Dummy", "ImGui.Widgets");
                 state.__p_R1VpVDSumTNNCIkv7qaHWH = PinNameContextMenu_P.Create(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "R1WoHUCrhDNKHBgb3vsUWN"));
                 stateOutput = state;
-                initialOutputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
             }
             );
             global::VL.ImGui.Context pinsWindowContext;

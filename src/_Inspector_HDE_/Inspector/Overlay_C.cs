@@ -141,7 +141,7 @@ namespace _Inspector_HDE_.Inspector
                     state.__p_FVxtLoE8cdwPXSxa5djxvK = FVxtLoE8cdwPXSxa5djxvK_13;
 
                     stateOutput_46 = state;
-                    outputs_47 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { wIqSA9pR3i7QanAWbIzbvq_4 });
+                    outputs_47 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { wIqSA9pR3i7QanAWbIzbvq_4 });
                 }
             }
 
@@ -181,7 +181,7 @@ namespace _Inspector_HDE_.Inspector
                     }
                     
                     stateOutput_75 = state;
-                    initialOutputs_76 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                    initialOutputs_76 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 }
             }
         }

@@ -1241,7 +1241,7 @@ namespace _Inspector_HDE_.Inspector
             /// <summary>
             /// Every region patch here produces no outputs.
             /// </summary>
-            private static Spread<object> EmptyOutputs() => (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+            private static Spread<object> EmptyOutputs() => VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
 
             /// <summary>
             /// Pushes one Collapsed value into the description channel; its only effect is that

@@ -859,7 +859,7 @@ namespace _Inspector_HDE_.Inspector
                     }
                     stateOutput = state;
                     // The single output is the title, read by Update through OutputValues[0].
-                    outputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
+                    outputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
                 }
             }
 
@@ -886,7 +886,7 @@ namespace _Inspector_HDE_.Inspector
                         state.__p_RM7pZIZYpZLPPgtbcCOpID = titleNode;
                     }
                     stateOutput = state;
-                    outputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
+                    outputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { title });
                 }
             }
 
@@ -912,7 +912,7 @@ namespace _Inspector_HDE_.Inspector
                     var state = new TitleRegionState();
                     state.__p_RM7pZIZYpZLPPgtbcCOpID = LivePropertyTitle_P.Create(NodeContext.CreateSubContext(PatchDocumentId, "RM7pZIZYpZLPPgtbcCOpID"));
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
+                    initialOutputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
                 }
             }
 
@@ -943,7 +943,7 @@ namespace _Inspector_HDE_.Inspector
                     state.__p_K5Tm4fzISxWNfSKvAWbeS9 = ChildWindow_P.Create(NodeContext.CreateSubContext(PatchDocumentId, "K5Tm4fzISxWNfSKvAWbeS9"));
                     stateOutput = state;
                     // The title is "" until the first header update.
-                    initialOutputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
+                    initialOutputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
                 }
             }
 
@@ -974,7 +974,7 @@ namespace _Inspector_HDE_.Inspector
                     }
                     stateOutput = state;
                     // The editor region produces no outputs.
-                    outputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -996,7 +996,7 @@ namespace _Inspector_HDE_.Inspector
                     var state = new EditorRegionState();
                     state.__p_GJkgjfwp7b2Px2pyqLRYrA = PadAndPropertyEditor_P.Create(NodeContext.CreateSubContext(PatchDocumentId, "GJkgjfwp7b2Px2pyqLRYrA"));
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

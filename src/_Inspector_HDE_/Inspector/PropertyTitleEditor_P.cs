@@ -434,7 +434,7 @@ namespace _Inspector_HDE_.Inspector
                             // editing. It does not depend on the field losing focus.
                             _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<bool>, bool>(doneChannel, doneValue, doneAuthor, doneApply, out IChannel<bool> doneChannelOut);
                             stateOutput_144 = doState;
-                            outputs_145 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                            outputs_145 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                         }
                     };
                     doRegion.PatchDisposer = (object stateInput_153, IReadOnlyList<object> inputs_154) =>
@@ -452,7 +452,7 @@ namespace _Inspector_HDE_.Inspector
                             _ = (ILiveProperty)initialInputs_157[0];
                             var newDoState = new __G3d6CwrlHNEMNvH109vdQ0();
                             stateOutput_158 = newDoState;
-                            initialOutputs_159 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                            initialOutputs_159 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                         }
                     };
                     doNode = doNode.Update(doRegion);
@@ -784,7 +784,7 @@ namespace _Inspector_HDE_.Inspector
                         groupState.__if_KBVj8RrctvBL96KwOp5VGH = editButtonState;
                     }
                     stateOutput_217 = groupState;
-                    outputs_218 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs_218 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             };
             groupRegion.PatchDisposer = (object stateInput_267, IReadOnlyList<object> inputs_268) =>
@@ -800,7 +800,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     var newGroupState = new __SOAvc0SqktJPpy9t5V6qfr();
                     stateOutput_271 = newGroupState;
-                    initialOutputs_272 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs_272 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             };
             // The group is drawn with the buttons context, and its output context becomes

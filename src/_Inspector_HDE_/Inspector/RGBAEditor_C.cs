@@ -929,7 +929,7 @@ namespace _Inspector_HDE_.Inspector
                         radioStateOutput = radioState;
                         // The region has no outputs. Everything it changes goes through the
                         // channels.
-                        radioOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                        radioOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     });
                     innerRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object radioDisposedState, global::System.Collections.Generic.IReadOnlyList<object> radioDisposedInputs) =>
                     {
@@ -950,7 +950,7 @@ namespace _Inspector_HDE_.Inspector
                         closePopupNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OirqUQNql3lYfUthfHJoC7"), "CloseCurrentPopup", "ImGui.Commands");
                         createdRadioState.__p_OioeBUQce1gLmBivlYAtW3 = closePopupNode;
                         radioCreatedState = createdRadioState;
-                        radioInitialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                        radioInitialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     });
                     // The group draws the inner region with the frame style applied to it.
                     group = group.Update(groupContext, frameStyle, (global::VL.Core.PublicAPI.ICustomRegion)innerRegion, out global::VL.ImGui.Context groupContextOut);
@@ -958,7 +958,7 @@ namespace _Inspector_HDE_.Inspector
                     groupState.__customRegion_V5YtrxTdfFmMpv8SMmJuNi = innerRegion;
                     groupState.__p_V5YtrxTdfFmMpv8SMmJuNi = group;
                     stateOutput = groupState;
-                    outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 });
                 
                 #line 689 "VL.ImGui.Slate.vl"
@@ -985,7 +985,7 @@ namespace _Inspector_HDE_.Inspector
                     frameStyleNodeCreated = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DiKcrcSj4txKl25m8oTH9m"), "SetFrameStyle", "ImGui.Styling");
                     createdGroupState.__p_DiZqzsTc5orLk47h6aTO9a = frameStyleNodeCreated;
                     createdState = createdGroupState;
-                    initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
                 );
                 

@@ -710,7 +710,7 @@ namespace _Inspector_HDE_.Inspector
                     stateOutput = state;
                     // The region has no outputs; an empty spread is still required by the region
                     // protocol.
-                    outputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -734,7 +734,7 @@ namespace _Inspector_HDE_.Inspector
                     state.Text = CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "APwIWHvx0ERC38FctyMSdR"), "Text", "ImGui.Widgets");
                     state.CursorPosY = CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TKGBGJbpVPJNoDRuraaqJz"), "SetCursorPosY", "ImGui.Commands");
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

@@ -849,7 +849,7 @@ namespace _Inspector_HDE_.Inspector
                     
                     // The region reports no outputs; only the state is carried to the next frame.
                     stateOutput_71 = __state__;
-                    outputs_72 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs_72 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -900,7 +900,7 @@ namespace _Inspector_HDE_.Inspector
                     stateOutput.__p_LKXyeottYEEOLfqkHxsboz = __node2;
                     
                     stateOutput_119 = stateOutput;
-                    initialOutputs_120 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs_120 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -677,7 +677,7 @@ namespace _Inspector_HDE_.Inspector
                     var regionState = global::VL.AppServices.CompilationHelper.Restore<__DW3gXl89CRtOCYRCxgBXZh>(stateInput, nc_64);
                     _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(insertChannel, "", "", true, out _);
                     stateOutput = regionState;
-                    outputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -696,7 +696,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     _ = (string)initialInputs[0];
                     stateOutput = new __DW3gXl89CRtOCYRCxgBXZh();
-                    initialOutputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -734,7 +734,7 @@ namespace _Inspector_HDE_.Inspector
                     var regionState = global::VL.AppServices.CompilationHelper.Restore<__VFcoOMllUT3LPFu3NBuUrS>(stateInput, nc_64);
                     _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(fieldChannel, typeValue, "", true, out _);
                     stateOutput = regionState;
-                    outputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -753,7 +753,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     _ = (string)initialInputs[0];
                     stateOutput = new __VFcoOMllUT3LPFu3NBuUrS();
-                    initialOutputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

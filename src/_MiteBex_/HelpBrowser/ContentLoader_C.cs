@@ -196,7 +196,7 @@ namespace _MiteBex_.HelpBrowser
                     p_16 = p_16.Update(Pin__HG5P0L91mS0Mbp_In, Pin__HG5P0L0XEO0Mar_In, out Pin__5T5xCPjo7VLNcvOPuuoSGO_Out, out Pin__5T7e4hF1kQ1N0q3qiKEPYs_Out, out Pin__5T7Wgsetv3nMKDjOXvOGVj_Out);
                     s_15.__p_LL64dGd8zlYQQ7kYNPhxQT = p_16;
                     stateOutput_13 = s_15;
-                    outputs_14 = (global::VL.Lib.Collections.Spread<object>)(global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    outputs_14 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     Pin__5T5xCPjo7VLNcvOPuuoSGO_Out}));
                 }
             };
@@ -218,7 +218,7 @@ namespace _MiteBex_.HelpBrowser
                     stateOutput_21 = s_23;
                     // Before the first update the region outputs a default observable. This gives
                     // CatchAndReport a value to subscribe to even before the reader exists.
-                    initialOutputs_22 = (global::VL.Lib.Collections.Spread<object>)(global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    initialOutputs_22 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::System.Xml.Linq.XElement>()}));
                 }
             };
@@ -355,7 +355,7 @@ namespace _MiteBex_.HelpBrowser
                     p_15 = p_15.Update(Pin__E4UHm00ZDEcMusGjKaJXdY_In, Pin__E4UHmmEpMWzXManKVE8Md8_In, out Pin__E4UHmqD9PASmbfo1cRdPiybW_Out);
                     s_14.__p_I0x2LLHESBSOskP3d7VNfE = p_15;
                     stateOutput_12 = s_14;
-                    outputs_13 = (global::VL.Lib.Collections.Spread<object>)(global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    outputs_13 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     Pin__E4UHmqD9PASmbfo1cRdPiybW_Out}));
                 }
             };
@@ -375,7 +375,7 @@ namespace _MiteBex_.HelpBrowser
                     p_23 = XMLDownloader_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "I0w5MNFEGOPXfbG0i7GKzN"));
                     s_22.__p_I0x2LLHESBSOskP3d7VNfE = p_23;
                     stateOutput_20 = s_22;
-                    initialOutputs_21 = (global::VL.Lib.Collections.Spread<object>)(global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    initialOutputs_21 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::System.Xml.Linq.XElement>()}));
                 }
             };
@@ -480,7 +480,7 @@ namespace _MiteBex_.HelpBrowser
                                 p_41 = p_41.Update(Pin_Q0MVKOP70ntwED8lBCVYJkPd_In, Pin_Q0MVKOCDpwCaeUcW8PzD51WH_In, Pin_Q0MVKOwKMljywrW1dJ4ixtny_In);
                                 s_40.__p_R9gNVnGbPjpNtaE3aVPmqg = p_41;
                                 stateOutput_38 = s_40;
-                                outputs_39 = (global::VL.Lib.Collections.Spread<object>)(global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
+                                outputs_39 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
                             }
                         };
                         auto_34.PatchDisposer = (stateInput_42, inputs_43) =>
@@ -499,7 +499,7 @@ namespace _MiteBex_.HelpBrowser
                                 p_49 = _VL_Xml_.System.XML.XMLWriter_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "R9iDWcQmUuqPbyN3mFXlpz"));
                                 s_48.__p_R9gNVnGbPjpNtaE3aVPmqg = p_49;
                                 stateOutput_46 = s_48;
-                                initialOutputs_47 = (global::VL.Lib.Collections.Spread<object>)(global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
+                                initialOutputs_47 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
                             }
                         };
                         // A write failure is caught by the Try node and passed to its logger. It

@@ -218,7 +218,7 @@ namespace _MiteBex_.HelpBrowser
                                             readerState.__p_DgskPPUdeXIL1Ee9VLDfBA = helpReader;
                                         }
                                         stateOutput_54 = readerState;
-                                        outputs_55 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { readerLinks, readerMultiLinks, readerMultiMultiLinks });
+                                        outputs_55 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { readerLinks, readerMultiLinks, readerMultiMultiLinks });
                                     }
                                 });
                                 // The disposer restores the state and disposes it, which releases
@@ -240,7 +240,7 @@ namespace _MiteBex_.HelpBrowser
                                         var createdState = new __G4sSQwVkBVEQRfedtniWHR();
                                         createdState.__p_DgskPPUdeXIL1Ee9VLDfBA = HelpReader_P.Create(nc_40.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "DgbwDROtySBO6Gq3BFRgQC"));
                                         stateOutput_67 = createdState;
-                                        initialOutputs_68 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<MyLink_C>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>() });
+                                        initialOutputs_68 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<MyLink_C>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>() });
                                     }
                                 });
                                 // The Try node runs the region and reports a failure through
@@ -397,7 +397,7 @@ namespace _MiteBex_.HelpBrowser
                         loopState.__loop_T5gEdqRZBIKNWN1CXrDFAp = lifetime;
                     }
                     stateOutput_9 = loopState;
-                    outputs_10 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { packsData });
+                    outputs_10 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { packsData });
                 }
             });
             region.PatchDisposer = (stateInput_126, inputs_127) =>
@@ -417,7 +417,7 @@ namespace _MiteBex_.HelpBrowser
                     _ = (Spread<PackageDescription>)initialInputs_130[0];
                     var createdLoopState = new __MOGmkHAFZ9lPiUfCaKC7cK();
                     stateOutput_131 = createdLoopState;
-                    initialOutputs_132 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { PacksData_R.CreateDefault() });
+                    initialOutputs_132 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { PacksData_R.CreateDefault() });
                 }
             };
             // ForEach (Channel) runs the region whenever the Installed Packs channel changes, and

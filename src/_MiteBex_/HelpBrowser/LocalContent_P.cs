@@ -240,7 +240,7 @@ namespace _MiteBex_.HelpBrowser{
                         stateOutput_16 = regionState;
                         // The region returns no outputs. All of its results leave through the
                         // content subject and the link channel.
-                        outputs_17 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                        outputs_17 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                         return;
                     }
                 };
@@ -263,7 +263,7 @@ namespace _MiteBex_.HelpBrowser{
                     PacksData_R p_1_67 = (PacksData_R)(initialInputs_61[1]);
                     var newState = new LocalContent_P.__NviJFkngqD4L8TFi8v7ntR();
                     stateOutput_62 = newState;
-                    initialOutputs_63 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs_63 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                     return;
                 };
                 forEach = forEach.Update(customRegion, false, false);

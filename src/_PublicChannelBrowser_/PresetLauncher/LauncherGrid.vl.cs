@@ -390,7 +390,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     memory_a11.@__p_LidfrJ62U9fM5f9qz3iAws = node_a696;
                     memory_a11.@__p_UlJ5flUMSKaQajlHrv6XCv = node_a712;
                     stateOutput_56 = memory_a11;
-                    outputs_57 = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs_57 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -15,7 +15,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             internal void cue(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
                 // The region returns no outputs, so an empty spread is handed back every frame.
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (PresetButton_C)inputs[0];
@@ -60,7 +60,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cug(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (PresetButton_C)initialInputs[0];
@@ -85,7 +85,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cui(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     stateOutput = new LauncherGrid_C.__TCVDLsS37yWODbOfLu3hHQ()
@@ -106,7 +106,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cuj(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The button comes in as incoming link 0, not as an input.
@@ -241,7 +241,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cuk(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (PresetButton_C)inputs[0];
@@ -278,7 +278,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cum(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (PresetButton_C)initialInputs[0];
@@ -303,7 +303,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cuo(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     stateOutput = new LauncherGrid_C.__An0bPWEd4jTNI3w9nG81ej()
@@ -325,7 +325,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cup(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var presetItem = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)inputs[0];
@@ -367,7 +367,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cuq(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (PresetButton_C)inputs[0];
@@ -405,7 +405,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cus(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (PresetButton_C)initialInputs[0];
@@ -431,7 +431,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// </summary>
             internal void cuu(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 using (VL.Core.AppHost.Frame frame = cso.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C)initialInputs[0];

@@ -159,7 +159,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     stateOutput = state;
                     // This patch produces no outputs; all effects go through the channels and
                     // ImGui drawing.
-                    outputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -178,7 +178,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     popupContent = popupContent.Update(outputPresetItem, isWindowAppearing, presetNames);
                     state.__p_U7GqbRJPBfHM6yxFRDNVis = popupContent;
                     stateOutput = state;
-                    outputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -204,7 +204,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     state.__p_U7GqbRJPBfHM6yxFRDNVis = popupContent;
                     stateOutput = state;
                     // The region exposes no initial outputs.
-                    initialOutputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -232,7 +232,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     childWindow = ChildWindow_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Lmx1uyFDq3MCTRTWT7Rovp"));
                     state.__p_Lmt9upXKo0WQOJOOT7Hlyb = childWindow;
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -452,7 +452,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     state.__p_Q2pJfUyf5KTMYslL0C00iC = widthNode;
                     state.__p_Qv5GdfL7zJOLgbj4zqv6ND = colorNode;
                     stateOutput = state;
-                    outputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -56,7 +56,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     stateOutput = state;
                     // This region produces no outputs, so an empty object spread is returned on
                     // every call.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -82,7 +82,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // every update until dispose.
                     LauncherGrid_C.__QItQgyG1291QXrRaVBokd5 state = new LauncherGrid_C.__QItQgyG1291QXrRaVBokd5();
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -100,7 +100,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // the size and the trigger channel.
                     grid.MakeButtons(size, triggerCh);
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -122,7 +122,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     _ = (Int2)initialInputs[0];
                     LauncherGrid_C.__EQ9gsMDKzt0NcsdSTdySYY state = new LauncherGrid_C.__EQ9gsMDKzt0NcsdSTdySYY();
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -199,7 +199,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     PresetButton_C button;
                     _VL_Collections_.Collections.Spread._Operations_.GetItem<PresetButton_C>(rowButtons, column, out button);
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { button });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { button });
                 }
             }
 
@@ -219,7 +219,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     stateOutput = state;
                     // A default button is the initial output, so consumers see a valid object
                     // before the first lookup.
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { PresetButton_C.CreateDefault() });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { PresetButton_C.CreateDefault() });
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // frames instead of being recreated.
                     state.__p_O4XRhWq3YQYNLQDEAMvA1D = cursorNode;
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)position, (object)flag });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)position, (object)flag });
                 }
             }
 
@@ -308,7 +308,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     stateOutput = state;
                     // These initial outputs match the update outputs in order and type (position,
                     // then flag), so downstream links have values before the first update runs.
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), (object)false });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), (object)false });
                 }
             }
         }

@@ -554,7 +554,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     stateOutput = state;
                     // The only output is the filter text channel, so consumers filter the list by
                     // subscribing to it.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { filterText });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { filterText });
                 }
             }
         }

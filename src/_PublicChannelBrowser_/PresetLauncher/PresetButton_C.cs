@@ -669,7 +669,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     state.__p_Hdn2XV4TTtKO1fkkAru2aj = MouseClicked_Node;
                     
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             
@@ -708,7 +708,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                         __p_BFw1pWhqIzLPUbEdMNMGyu = __p_BFw1pWhqIzLPUbEdMNMGyu_IsItemHovered
                     };
                     
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             
@@ -873,7 +873,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     state.__p_Bsiqx8nG0i5N8Lvb3xynOk = __p_Bsiqx8nG0i5N8Lvb3xynOk_Text_Context;
                     
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             
@@ -896,7 +896,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     state.__p_LZM1vHjKKDmOsSS1qA9Lt1 = VL.AppServices.CompilationHelper.CreateNodeById(nc.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LZH9pIfNTLsXkEE0hD4Iw7"), "SetCursorPosition", "ImGui.Commands");
                     
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             

@@ -821,7 +821,7 @@ namespace _PublicChannelBrowser_.PresetLauncher {
                     launcherList = launcherList.Update(context, presetsToDelete, presets, duration, presetToTrigger, presetToPreview, launcherGrid, out contextOut);
                     state.__p_C6U2zGMf9SxO7NzQxqqOep = launcherList;
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -847,7 +847,7 @@ namespace _PublicChannelBrowser_.PresetLauncher {
                     launcherList = _PublicChannelBrowser_.PresetLauncher.LauncherList_P.Create(this.NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C6K1dNVl2MrK4VrJehwDpe"));
                     state.__p_C6U2zGMf9SxO7NzQxqqOep = launcherList;
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -863,7 +863,7 @@ namespace _PublicChannelBrowser_.PresetLauncher {
                     VL.ImGui.Context contextOut;
                     launcherGrid.Draw(context, out contextOut);
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -877,7 +877,7 @@ namespace _PublicChannelBrowser_.PresetLauncher {
                 using (VL.Core.AppHost.Frame frame = this.Owner.__GetAppHost__().MakeCurrentIfNone()) {
                     __CkE5F3yDShcNskrhnzlKs2 state = new __CkE5F3yDShcNskrhnzlKs2();
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             

@@ -1652,7 +1652,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     }
                     stateOutput = state;
                     // The region has no outputs.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -1672,7 +1672,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                 {
                     var state = new __KZk3BHINKZTLiTsEzta7Cz();
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }
@@ -1727,7 +1727,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     state.__p_NljFLSBDJqFO1pnxsUJG6e = sameLine;
                     state.__p_BWZn8BFXBFTO2C7WvDzzcm = button;
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -1764,7 +1764,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     button = _PublicChannelBrowser_.__auto.IconButton_P.Create(OwnerContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "BWOb8GATULEY0J1BxTiric"));
                     state.__p_BWZn8BFXBFTO2C7WvDzzcm = button;
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

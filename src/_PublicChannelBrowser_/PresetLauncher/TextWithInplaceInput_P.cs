@@ -603,7 +603,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     stateOutput = editState;
                     // The outputs hold the last context in the chain and the Enter flag. Their
                     // order must match the outputs declared with indices 0 and 1.
-                    outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { hoveredContext, entered });
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { hoveredContext, entered });
                 }
             });
             customObject.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object __stateInput_LhP2WPWSh4pQHC7q2xrRRqInternal, global::System.Collections.Generic.IReadOnlyList<object> __inputs_kJUWgNP9iEINnoYUIBiZQoInternal) =>
@@ -643,7 +643,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     __o_RdBZ0i0ZQxRQ55WLLxl3cfInternal = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "H8brYdo8SHpCMyhw4Tc4Im"), "IsItemHovered", "ImGui.Queries");
                     __d_2yXK0LXEeIuKKbTjVOIkacInternal.__p_H8isEca7DQaNSlzy9Eu3Ov = __o_RdBZ0i0ZQxRQ55WLLxl3cfInternal;
                     __initialStateOutput_closoK6C8VSPaXb3lZkvznInternal = __d_2yXK0LXEeIuKKbTjVOIkacInternal;
-                    __initialOutputs_SpgyZJLVXgZQIX0g2mS7O7Internal = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { null, false});
+                    __initialOutputs_SpgyZJLVXgZQIX0g2mS7O7Internal = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { null, false});
                 }
             });
     

@@ -241,7 +241,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 state.__p_CgZ4WoS4ngGM7gTKAeJdPR = closePopupNode;
                 stateOutput_1244 = state;
                 // This body produces no outputs.
-                outputs_1245 = ((VL.Lib.Collections.Spread<System.Object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>())));
+                outputs_1245 = ((VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>())));
             }
             
             /// <summary>
@@ -276,7 +276,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     state.__p_T3p4u6KB9KRMXhn00a0XX1 = resetButton;
                     stateOutput_1327 = state;
                     // A one-element output matching the single bool declared with AddOutput.
-                    outputs_1328 = ((VL.Lib.Collections.Spread<System.Object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{result})));
+                    outputs_1328 = ((VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{result})));
                 }
             }
             /// <summary>
@@ -303,7 +303,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     resetButton = VL.AppServices.CompilationHelper.CreateNodeById(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "T3x7f1BO2GAJGdh30s1KB4"), "Button", "ImGui.Widgets");
                     state.__p_T3p4u6KB9KRMXhn00a0XX1 = resetButton;
                     stateOutput_1345 = state;
-                    initialOutputs_1346 = ((VL.Lib.Collections.Spread<System.Object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{false})));
+                    initialOutputs_1346 = ((VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{false})));
                 }
             }
             /// <summary>
@@ -349,7 +349,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     cancelButton = VL.AppServices.CompilationHelper.CreateNodeById(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HgkBmMeXO3zBsLTC3UkRKG"), "Button", "ImGui.Widgets");
                     state.__p_HgaCeAgCK8iPeFMZ5XpPFG = cancelButton;
                     stateOutput_1375 = state;
-                    initialOutputs_1376 = ((VL.Lib.Collections.Spread<System.Object>)(VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>())));
+                    initialOutputs_1376 = ((VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>())));
                 }
             }
         }

@@ -437,7 +437,7 @@ namespace _PublicChannelBrowser_.__auto
                     
                     stateOutput_22 = __state__;
                     // The only output passes the ImGui context on to Context_Out.
-                    outputs_23 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { LayoutContext_7_0c });
+                    outputs_23 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { LayoutContext_7_0c });
                 }
             }
             
@@ -484,7 +484,7 @@ namespace _PublicChannelBrowser_.__auto
                     stateOutput_41 = __state__;
                     // The single output entry starts out null until the first update fills in the
                     // context.
-                    initialOutputs_42 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs_42 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             }
             

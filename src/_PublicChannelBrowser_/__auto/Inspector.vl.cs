@@ -332,7 +332,7 @@ namespace _PublicChannelBrowser_.__auto
                     __l_UsmKWwg0C6MBA2dgr5hBk.__p_E0Js2Snq412MfPrycEr5aH = __l_E0Js2Snq412MfPrycEr5aH;
                 }
                 __vl_stateOutput = __l_UsmKWwg0C6MBA2dgr5hBk;
-                __vl_outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{});
+                __vl_outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{});
             }
         }
         
@@ -361,7 +361,7 @@ namespace _PublicChannelBrowser_.__auto
                 __l_E0Js2Snq412MfPrycEr5aH = global::_PublicChannelBrowser_.Inspector.VerticalSizer_P.Create(this.__GetContext__().CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "E0Ra9Crf444BqAxoqVl6hU"));
                 __l_UsmKWwg0C6MBA2dgr5hBk.__p_E0Js2Snq412MfPrycEr5aH = __l_E0Js2Snq412MfPrycEr5aH;
                 __vl_stateOutput = __l_UsmKWwg0C6MBA2dgr5hBk;
-                __vl_initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{});
+                __vl_initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{});
             }
         }
         

@@ -826,7 +826,7 @@ namespace _PublicChannelBrowser_.__auto
                     _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Split<string, Stride.Core.Mathematics.Vector2>(entry, out string tag, out Stride.Core.Mathematics.Vector2 position);
                     _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(position, offset, out Stride.Core.Mathematics.Vector2 popupPosition);
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{popupPosition, open});
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{popupPosition, open});
                 }
             }
 
@@ -846,7 +846,7 @@ namespace _PublicChannelBrowser_.__auto
                     _ = (System.Tuple<string, Stride.Core.Mathematics.Vector2>)initialInputs[0];
                     var state = new __N1jfQBfudxPQbeZVm2khmG();
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false});
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false});
                 }
             }
 
@@ -904,7 +904,7 @@ namespace _PublicChannelBrowser_.__auto
                         state.__slot_O4WOqxEdqL3LFI4WnUf325 = tag;
                     }
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -926,7 +926,7 @@ namespace _PublicChannelBrowser_.__auto
                     var state = new __FbaY1eiwSopNv0K7Pueq7c();
                     state.__slot_O4WOqxEdqL3LFI4WnUf325 = "";
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -986,7 +986,7 @@ namespace _PublicChannelBrowser_.__auto
                         state.__p_KSK9CKM6cyIMAZy90nr7XM = childWindow;
                     }
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -1092,7 +1092,7 @@ namespace _PublicChannelBrowser_.__auto
                         state.__p_CIvpaz568c0P1Esh0QzFzb = disabled;
                     }
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -1192,7 +1192,7 @@ namespace _PublicChannelBrowser_.__auto
                         state.__if_BKifWFGPvqaL6cD0EVWGwA = removeState;
                     }
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -1229,7 +1229,7 @@ namespace _PublicChannelBrowser_.__auto
                         state.__p_KnQohrRoVReOPNmsiLvHTN = closeCurrentPopup;
                     }
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -1253,7 +1253,7 @@ namespace _PublicChannelBrowser_.__auto
                     var state = new __TQie2OpMRY8Oz3sVzysxN2();
                     state.__p_KnQohrRoVReOPNmsiLvHTN = VL.AppServices.CompilationHelper.CreateNodeById(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KnQohrRoVReOPNmsiLvHTN"), "CloseCurrentPopup", "ImGui.Commands");
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -1276,7 +1276,7 @@ namespace _PublicChannelBrowser_.__auto
                     state.__monadicValue_LH1gUJmkAhsMhQM8CgrgA4 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LH3yOEvhJpnFuOR7TxnaY7"));
                     state.__p_ONzBqt42hW8MZUwoK1qCKr = VL.AppServices.CompilationHelper.CreateNodeById(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ONkCta25nE3YJJlzD5cBXz"), "Button", "ImGui.Widgets");
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -1301,7 +1301,7 @@ namespace _PublicChannelBrowser_.__auto
                     state.__p_CIvpaz568c0P1Esh0QzFzb = _VL_ImGui_.ImGui.Widgets.Disabled_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CIekhn460b8R3Bot1EqYyk"));
                     state.__p_SGLWLu2raDeNQHAc1VDPBR = VL.AppServices.CompilationHelper.CreateNodeById(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "SGQUPm5nyFuFWEKj7WAYRF"), "Dummy", "ImGui.Widgets");
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -1323,7 +1323,7 @@ namespace _PublicChannelBrowser_.__auto
                     var state = new __EBW1iS1xAbvP8Q6JEtdWU2();
                     state.__p_KSK9CKM6cyIMAZy90nr7XM = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KSY8HNK9yfOEWUe23lf7PL"));
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -162,7 +162,7 @@ namespace _UIMHelper_.UI
                     }
 
                     stateOutput_22 = _stateHDETooltip;
-                    outputs_23 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Output_Out_8 });
+                    outputs_23 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Output_Out_8 });
                 }
             };
 
@@ -226,7 +226,7 @@ namespace _UIMHelper_.UI
                     stateOutput_41 = _stateCreateHDETooltip;
                     // The initial output is a single null slot. It is filled with the context on
                     // the first updator call.
-                    initialOutputs_42 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs_42 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             };
 

@@ -985,7 +985,7 @@ namespace _UIMHelper_.UI
               }
               // Returned boxed and handed back as stateInput on the next frame.
               stateOutput_62 = __state__;
-              outputs_63 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ outputIds_6_FflMdhiI0F6O7gARuICqNz });
+              outputs_63 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ outputIds_6_FflMdhiI0F6O7gARuICqNz });
             }
           }
           
@@ -1012,7 +1012,7 @@ namespace _UIMHelper_.UI
               __state__.__p_JOAx0TxXeeXPQb3acWbHnQ = VL.AppServices.CompilationHelper.CreateNodeById(nc_34.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "JOUf8InJyuSRGd4vrRgBaB"), "Line", "ImGui.Primitives");
               __state__.__p_JxOYIeDOlTfPqpVYC75QeO = VL.AppServices.CompilationHelper.CreateNodeById(nc_34.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "JxZWUaTPtDjTvmKRU67LuU"), "GetWindowContentRegionMax", "ImGui.Queries");
               stateOutput_253 = __state__;
-              initialOutputs_254 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+              initialOutputs_254 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
             }
           }
         }

@@ -295,7 +295,7 @@ namespace _VL_ErrorView_.ErrorView
           stateOutput_45 = state_45;
         }
         // The region has exactly one output: the font spread.
-        outputs_46 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Fonts_54 });
+        outputs_46 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Fonts_54 });
       });
       __customRegion_C17CP4rLb46PjwxM5uwB2I_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_71, inputs_72) =>
       {
@@ -316,7 +316,7 @@ namespace _VL_ErrorView_.ErrorView
         state_76.__p_MS2GS5EAqhANKPW3bPqK9j = global::_VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nc_4.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "MS5IL6CHgsTUPAW4bEvW0h"));
         stateOutput_76 = state_76;
         // Until the first update the output is an empty font spread, so readers never see null.
-        initialOutputs_77 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.ImGui.FontConfig>() });
+        initialOutputs_77 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.ImGui.FontConfig>() });
       });
       // The region is wrapped so that it runs once per channel value, not once per frame.
       __p_C17CP4rLb46PjwxM5uwB2I_temp = __p_C17CP4rLb46PjwxM5uwB2I_temp.Update(__customRegion_C17CP4rLb46PjwxM5uwB2I_temp, true, false);
@@ -736,7 +736,7 @@ namespace _VL_ErrorView_.ErrorView
                   state_161.__p_AZCrcJI4oOeNXjBX07MxmC = __p_AZCrcJI4oOeNXjBX07MxmC_temp;
                   stateOutput_161 = state_161;
                 }
-                outputs_162 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                outputs_162 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
               });
               __customRegion_Ft1udb23UOHOce95b7z12e_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_171, inputs_172) =>
               {
@@ -751,7 +751,7 @@ namespace _VL_ErrorView_.ErrorView
                 // Build Result and App Health.
                 state_175.__p_AZCrcJI4oOeNXjBX07MxmC = global::_VL_ErrorView_.ErrorView.ErrorView.ErrorUI_P.Create(nc_170.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "AZJwrGK4sJxMTpUD02GscA"));
                 stateOutput_175 = state_175;
-                initialOutputs_176 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                initialOutputs_176 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
               });
               __p_Ft1udb23UOHOce95b7z12e_temp = __p_Ft1udb23UOHOce95b7z12e_temp.Update(Context_144, __customRegion_Ft1udb23UOHOce95b7z12e_temp, Label_141, Visible_145, Active_143, Closing_146, Style_147, ErrorView_P.__v_TgzY4I69qggPNqSj0RYVBj, ErrorView_P.__v_KHzYYmMdCyJN1yvt7r1UXD, out var Context_148, out _, out _);
               // App Health label: the runtime count with the abbreviation "RE".
@@ -801,7 +801,7 @@ namespace _VL_ErrorView_.ErrorView
                   state_199.__p_FhfRsMNTcjqP5LKgNHp0cN = __p_FhfRsMNTcjqP5LKgNHp0cN_temp;
                   stateOutput_199 = state_199;
                 }
-                outputs_200 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                outputs_200 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
               });
               __customRegion_DIAga1FSCGyLjwXj4LnQm1_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_208, inputs_209) =>
               {
@@ -814,7 +814,7 @@ namespace _VL_ErrorView_.ErrorView
                 var state_212 = new ErrorView_P.__QZy7Z8ZFJOaLkD6IE5iFwe();
                 state_212.__p_FhfRsMNTcjqP5LKgNHp0cN = global::_VL_ErrorView_.ErrorView.ErrorView.ErrorUI_P.Create(nc_170.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "FhfWdLUAbckL5SKpPOl5cB"));
                 stateOutput_212 = state_212;
-                initialOutputs_213 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                initialOutputs_213 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
               });
               // Drawn with the context returned by the Build Result tab. The order of tabs in the
               // bar is Build Result, App Health, Log.
@@ -845,7 +845,7 @@ namespace _VL_ErrorView_.ErrorView
               }
               // Returns the context after both message tabs, so the Log tab can be appended after
               // them.
-              outputs_129 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Context_156 });
+              outputs_129 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Context_156 });
             });
             __customRegion_SXuLcLq8lcLNT9r71uZZQ5_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_220, inputs_221) =>
             {
@@ -869,7 +869,7 @@ namespace _VL_ErrorView_.ErrorView
               stateOutput_225 = state_225;
               // The initial output is a single null context, so the first read of OutputValues[0]
               // finds an entry rather than an empty list.
-              initialOutputs_226 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+              initialOutputs_226 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
             });
             __p_SXuLcLq8lcLNT9r71uZZQ5_temp = __p_SXuLcLq8lcLNT9r71uZZQ5_temp.Update(__customRegion_SXuLcLq8lcLNT9r71uZZQ5_temp);
             var Context_118 = (global::VL.ImGui.Context)__customRegion_SXuLcLq8lcLNT9r71uZZQ5_temp.OutputValues[0];
@@ -925,7 +925,7 @@ namespace _VL_ErrorView_.ErrorView
                 state_249.__p_I7BenLcv5PULzfMb6SS8FO = __p_I7BenLcv5PULzfMb6SS8FO_temp;
                 stateOutput_249 = state_249;
               }
-              outputs_250 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Context_256 });
+              outputs_250 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Context_256 });
             });
             __customRegion_TAS8DHrM2BGOcwrhk2NO4c_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_259, inputs_260) =>
             {
@@ -938,7 +938,7 @@ namespace _VL_ErrorView_.ErrorView
               var state_263 = new ErrorView_P.__N19Wtozir2qOulHEGME7zK();
               state_263.__p_I7BenLcv5PULzfMb6SS8FO = global::_VL_LogView_.System.Logging.LogUI.LogUI_Widget_C.Create(nc_170.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "I7AmmQao8PWCruEw0DR7ST"));
               stateOutput_263 = state_263;
-              initialOutputs_264 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+              initialOutputs_264 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
             });
             // This is chained after the message tabs through Context_118, so it stays the third
             // tab.
@@ -974,7 +974,7 @@ namespace _VL_ErrorView_.ErrorView
               state_99.__p_TAS8DHrM2BGOcwrhk2NO4c = __p_TAS8DHrM2BGOcwrhk2NO4c_temp;
               stateOutput_99 = state_99;
             }
-            outputs_100 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+            outputs_100 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
           });
           __customRegion_NEv7vF9BBkqNJRCZYHFw26_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_272, inputs_273) =>
           {
@@ -997,7 +997,7 @@ namespace _VL_ErrorView_.ErrorView
             // Log counting is created once per window state, together with the tab it labels.
             state_276.__p_Rb9gyue1L2TLCV3ILGpI2z = global::_VL_ErrorView_.ErrorView.ErrorView.CountLogMessages_P.Create(nc_170.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Rb5jbwt8C7MINU7NOZdP3s"));
             stateOutput_276 = state_276;
-            initialOutputs_277 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+            initialOutputs_277 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
           });
           // The tab bar has an empty id and the default flags (None), so tabs cannot be reordered
           // unless the flags change.
@@ -1020,7 +1020,7 @@ namespace _VL_ErrorView_.ErrorView
             state_72.__p_NEv7vF9BBkqNJRCZYHFw26 = __p_NEv7vF9BBkqNJRCZYHFw26_temp;
             stateOutput_72 = state_72;
           }
-          outputs_73 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+          outputs_73 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
         });
         __customRegion_HGxVqfpQ8ZYPUkEgoKht66_temp.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_288, inputs_289) =>
         {
@@ -1033,7 +1033,7 @@ namespace _VL_ErrorView_.ErrorView
           var state_292 = new ErrorView_P.__FZ0KHMntXbfPEtOWcns0df();
           state_292.__p_NEv7vF9BBkqNJRCZYHFw26 = global::_VL_ImGui_.ImGui.Widgets.TabBar_P.Create(nc_170.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "NEd9eH8AAucGOATBPNEs78"));
           stateOutput_292 = state_292;
-          initialOutputs_293 = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+          initialOutputs_293 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
         });
         // The ImGui layer gets the tab region, the current fonts and the theme-based style. A
         // change in the font setting therefore reaches the window through Value_31.

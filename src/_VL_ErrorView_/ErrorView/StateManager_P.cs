@@ -176,7 +176,7 @@ namespace _VL_ErrorView_.ErrorView
     				// seeded from.
     				var LogViewState = _VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R.Create(nc_3.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "DRGzuLfRtymFuUW1ZIsHE4"), Debug, FilterRecord);
     				stateOutput_12 = subStateInput;
-    				outputs_13 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(LogViewState);
+    				outputs_13 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(LogViewState);
     			}
     		});
     		__customRegion_N6DoRTU8lGDOotUq6dgvq0.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_28, inputs_29) =>
@@ -194,7 +194,7 @@ namespace _VL_ErrorView_.ErrorView
     				stateOutput_32 = initialSubStateInput;
     				// Until the region body has run once, the output is the default log view
     				// state, so reading output 0 right after creation always finds a value.
-    				initialOutputs_33 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_LogView_.System.Logging.LogUI.Utils.LogViewState._Operations_.CreateDefault());
+    				initialOutputs_33 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_LogView_.System.Logging.LogUI.Utils.LogViewState._Operations_.CreateDefault());
     			}
     		});
     		// The first, changed and last-execute flags are all false, so whether the body runs
@@ -304,7 +304,7 @@ namespace _VL_ErrorView_.ErrorView
     			}
     			stateOutput_52 = subStateInput;
     			// The body only causes side effects, so it returns an empty output list.
-    			outputs_53 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+    			outputs_53 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
     		});
     		__customRegion_MH4dNyLwd6TLofpFtrMV0E.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_82, inputs_83) =>
     		{
@@ -322,7 +322,7 @@ namespace _VL_ErrorView_.ErrorView
     				var Value = (_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R)initialInputs_86[0];
     				var initialSubStateInput = new __JZL36gmobsNNJ5YSvwY5hB();
     				stateOutput_87 = initialSubStateInput;
-    				initialOutputs_88 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+    				initialOutputs_88 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
     			}
     		});
     		__p_MH4dNyLwd6TLofpFtrMV0E = __p_MH4dNyLwd6TLofpFtrMV0E.Update(

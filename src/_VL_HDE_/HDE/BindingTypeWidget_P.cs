@@ -324,7 +324,7 @@ namespace _VL_HDE_.HDE
                     state.__p_UMPLthwg0YLOCf9m7qqXQT = layerWidget;
                 }
                 stateOutput = state;
-                outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 
@@ -354,7 +354,7 @@ namespace _VL_HDE_.HDE
                 state.__p_EczsLVuyTKnPIIrL9Vftbj = _VL_Skia_.Graphics.Skia.Paint.SetPathEffect_P.Create(nodeContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "EcmfWWbrKRwSIPdG6Eenfh"));
                 state.__p_Pjsks0Pgh3DMzw4xhy1NT4 = _VL_Skia_.Graphics.Skia.Paint.PathEffects.Dash_Tbb74q3oVnWNQnA8Ia99B2.Create(nodeContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "Pjlmr3Vdu9WWjw4ayo4QY5"));
                 stateOutput = state;
-                initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 
@@ -412,7 +412,7 @@ namespace _VL_HDE_.HDE
                     state.__p_AuCrHnxVuPfOH6L4K6rCpz = layerWidget;
                 }
                 stateOutput = state;
-                outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 
@@ -435,7 +435,7 @@ namespace _VL_HDE_.HDE
                 state.__p_DPUx3nYCAnFO2Rir3MTSbR = _VL_Skia_.Graphics.Skia.Layers.RoundRectangle_Bounds_C.Create(nodeContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "DPKu6cZOMaPV5Qej2SSFpE"));
                 state.__p_A8enX543JydPcTmrAJw49H = _VL_Skia_.Graphics.Skia.Paint.Fill_P.Create(nodeContext.CreateSubContext("E09rriOsHG5LFQGoJXUicu", "A8bdM540CynTqSvtKPb84O"));
                 stateOutput = state;
-                initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 

@@ -438,7 +438,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     }
                     stateOutput = @state;
                     // The written path is passed back unchanged as the region's single output.
-                    outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[]{@path});
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[]{@path});
                 }
             }
             
@@ -465,7 +465,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     stateOutput = @state;
                     // Before the first update the output is the default path. It is not the target
                     // path, because nothing has been written yet.
-                    initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[]{global::_CoreLibBasics_.IO.Path._Operations_.CreateDefault()});
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[]{global::_CoreLibBasics_.IO.Path._Operations_.CreateDefault()});
                 }
             }
         }

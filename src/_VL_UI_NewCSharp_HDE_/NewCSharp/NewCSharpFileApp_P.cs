@@ -265,7 +265,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     stateOutput = state;
                     // The content region's done flag is forwarded unchanged as this region's
                     // output 0. Update then reads it as closeRequested.
-                    outputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { contentCloseRequested });
+                    outputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { contentCloseRequested });
 
                     void CreateContentRegion(IReadOnlyList<object> initialInputs, out object initialState, out Spread<object> initialOutputs)
                     {
@@ -280,7 +280,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                             initialState = contentState;
                             // Starting with false means the host window is never closed on the
                             // first frame.
-                            initialOutputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                            initialOutputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                         }
                     }
                 }
@@ -316,7 +316,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                         state.__p_Lm8ll343nYsL5WEnVQBfLU = ui;
                     }
                     stateOutput = state;
-                    outputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { done });
+                    outputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { done });
                 }
             }
 
@@ -350,7 +350,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     state.__p_CsRoIObsox0O2Px32ekDIX = Window_P.Create(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "CsXpKEdukh6D9Ra97vzFDI"));
                     state.__p_QjER9uMyAdXNLaPM1BEtuj = SetNextWindowFullscreen_P.Create(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "QjSU4qOcVqJCHfRR0AHoxg"));
                     initialState = state;
-                    initialOutputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                    initialOutputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 }
             }
         }
@@ -466,7 +466,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                         state.__pin_group_Input_In_CRXVJ1uqgAfP0EhnSXEFQO = fontConfigs;
                     }
                     stateOutput = state;
-                    outputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { fontConfigsOut });
+                    outputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { fontConfigsOut });
                 }
             }
 
@@ -490,7 +490,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     state.__p_Au1zWAABqbjM2bKibCMMW7 = FontConfig_P.Create(nc_7.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Au9oYEDXwplT9sKizORNT0"));
                     initialState = state;
                     // The first output is an empty font spread until the first update runs.
-                    initialOutputs = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.ImGui.FontConfig>() });
+                    initialOutputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.ImGui.FontConfig>() });
                 }
             }
         }

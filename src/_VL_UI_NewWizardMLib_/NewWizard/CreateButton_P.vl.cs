@@ -183,7 +183,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     __stateOutput_Disabled_omlZYZRf7UyNL3JxFEouyn = __state_Disabled_omlZYZRf7UyNL3JxFEouyn;
                     // The spread has exactly one element, the Button's On value, which matches the
                     // single boolean output declared by the region's AddOutput.
-                    __outputs_Disabled_omlZYZRf7UyNL3JxFEouyn = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __value_On_of_Button_G5k16nrBjvQPpY0WaqMBYN });
+                    __outputs_Disabled_omlZYZRf7UyNL3JxFEouyn = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __value_On_of_Button_G5k16nrBjvQPpY0WaqMBYN });
                 }
             });
             __newRegion_Disabled_omlZYZRf7UyNL3JxFEouyn.PatchDisposer = new RegionPatchDisposer((object __stateInput_Disabled_omlZYZRf7UyNL3JxFEouyn, IReadOnlyList<object> __inputs_Disabled_omlZYZRf7UyNL3JxFEouyn) =>
@@ -215,7 +215,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     __stateOutput_Disabled_omlZYZRf7UyNL3JxFEouyn = __state_Disabled_omlZYZRf7UyNL3JxFEouyn;
                     // Before the updator has run, the output reads false, so Bang is never true on
                     // the frame the region is created.
-                    __initialOutputs_Disabled_omlZYZRf7UyNL3JxFEouyn = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                    __initialOutputs_Disabled_omlZYZRf7UyNL3JxFEouyn = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 }
             });
             VL.ImGui.Context __value_ContextOut_Out_of_Disabled_omlZYZRf7UyNL3JxFEouyn;

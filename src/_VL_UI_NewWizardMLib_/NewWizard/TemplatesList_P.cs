@@ -521,7 +521,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     stateOutput = state;
                     // The region produces no outputs. The context chained through the items stays
                     // inside the loop.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -542,7 +542,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
                     // A fresh state whose loop manager is default, so the first UpdatePatch
                     // creates the manager.
                     stateOutput = new __HZ9hIsglUZONr2utrHuBwc();
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -629,7 +629,7 @@ namespace _VL_UI_Settings_.Settings
 					VL.AppServices.CompilationHelper.ReadPin(nodeOutputs[2], out text);
 					state.__p_J4AEXhPgHnoMzuYxbQqLGM = node;
 					stateOutput = state;
-					outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+					outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
 				}
 			}
 			
@@ -650,7 +650,7 @@ namespace _VL_UI_Settings_.Settings
 					// The node is created once per region patch and then reused by each update.
 					state.__p_J4AEXhPgHnoMzuYxbQqLGM = VL.AppServices.CompilationHelper.CreateNodeById(Context.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "J4WPEmSmVqwFyrYzoJfWVT"), "Input (String)", "ImGui.Widgets");
 					stateOutput = state;
-					initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+					initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
 				}
 			}
 		}

@@ -828,7 +828,7 @@ namespace _VL_UI_Settings_.Settings
                     state.__p_Abn4hl6RtQDO73iJrnp8WR = incrementButton;
                     state.__p_Em7hvsgtDMBL9NAQf39I2H = decrementButton;
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -856,7 +856,7 @@ namespace _VL_UI_Settings_.Settings
                     state.__p_Abn4hl6RtQDO73iJrnp8WR = CompilationHelper.CreateNodeById(PatchContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "Abx3cv2DfKLW71oLwgk7LA"), "Button", "ImGui.Widgets");
                     state.__p_Em7hvsgtDMBL9NAQf39I2H = CompilationHelper.CreateNodeById(PatchContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "Em6yhvgdJVCK2SWCy20G9D"), "Button", "ImGui.Widgets");
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 

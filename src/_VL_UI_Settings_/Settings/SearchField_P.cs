@@ -534,7 +534,7 @@ namespace _VL_UI_Settings_.Settings
                     }
                     stateOutput = __state;
                     // The region has no outputs, so an empty spread is returned.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -561,7 +561,7 @@ namespace _VL_UI_Settings_.Settings
                     __state.__p_F00mVteIAMYPzVSgbBppbz = CompilationHelper.CreateNodeById(nc_84.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "F08eAqqRYIMQtIQonXspck"), "SameLine", "ImGui.Commands");
                     __state.__p_GR0QBlfQuKSL5Pm3t0OHAS = CompilationHelper.CreateNodeById(nc_84.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "GR7WNvaRhULP0Co7z5FIFL"), "Button", "ImGui.Widgets");
                     stateOutput = __state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

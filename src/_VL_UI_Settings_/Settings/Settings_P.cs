@@ -731,7 +731,7 @@ namespace _VL_UI_Settings_.Settings
                     stateOutput = state;
                     // The region produces no outputs; everything it draws goes through the ImGui
                     // context.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -765,7 +765,7 @@ namespace _VL_UI_Settings_.Settings
                     // A new region starts with an empty outer state. Its default loop triggers
                     // creation on the first UpdatePatch.
                     stateOutput = new __I6LnuNIeXISNJZPNoHad8R();
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

@@ -183,7 +183,7 @@ namespace _VL_UI_Settings_.Settings {
                             _state_62.__cp_HtJtmyf2l8rLnujRe7rpNp = drawnEditors_65;
                         }
                         stateOutput_61 = _state_62;
-                        outputs_62 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                        outputs_62 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     }
                 });
                 // Disposing the region state only restores it. The state owns nothing that needs
@@ -199,7 +199,7 @@ namespace _VL_UI_Settings_.Settings {
                     using (VL.Core.AppHost.Frame _ = this.__GetAppHost__().MakeCurrentIfNone()) {
                         var _state_70 = new __SRsIqrDtZMZL2w7LGUG5p6() { __cp_HtJtmyf2l8rLnujRe7rpNp = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ISettingEditor_I>() };
                         stateOutput_69 = _state_70;
-                        initialOutputs_69 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                        initialOutputs_69 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     }
                 });
             }

@@ -219,7 +219,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
           stateOutput_21 = __customRegion_N469nve87IQPOHXSDglnrZ;
           // Output order must match the AddOutput calls above: the widget first, then the changed
           // flag.
-          outputs_22 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Out_76, Went_77);
+          outputs_22 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Out_76, Went_77);
         });
         __customRegion_DoTs6ZBkzEuO8odIsDIO1Z.PatchDisposer = (stateInput_33, inputs_34) => 
         {
@@ -245,7 +245,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
           stateOutput_37 = customRegion_N469nve87IQPOHXSDglnrZ;
           // Before the first update of a message's patch, the region reports the default widget
           // with changed false, so nothing counts as new yet.
-          initialOutputs_38 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault(), false);
+          initialOutputs_38 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault(), false);
         });
         bool IsCanceled_49, IsChanged_51;
         string? Status_52;
@@ -369,7 +369,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             __customRegion_Ln04Wy5QpGOukDvpvLQjWy.__p_GqTGLmZD4UZNccHoKUVQK6 = __p_GqTGLmZD4UZNccHoKUVQK6;
           }
           stateOutput_90 = __customRegion_Ln04Wy5QpGOukDvpvLQjWy;
-          outputs_91 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Out_115);
+          outputs_91 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Out_115);
         });
         __customRegion_MTGDdl2TDuzM66QYIHXF3d.PatchDisposer = (stateInput_111, inputs_112) => 
         {
@@ -394,7 +394,7 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
           stateOutput_115 = customRegion_Ln04Wy5QpGOukDvpvLQjWy;
           // The initial output must be a FixedWidthWidget because OutputValues[0] is cast to that
           // type after each Try update.
-          initialOutputs_116 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(FixedWidthWidget_R.CreateDefault());
+          initialOutputs_116 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(FixedWidthWidget_R.CreateDefault());
         });
         bool IsCanceled_95, IsChanged_97;
         string? Status_98;

@@ -301,7 +301,7 @@ namespace _HDE_StylesAndSettings_.HDE.Styles
                     RegionState __state__ = global::VL.AppServices.CompilationHelper.Restore<RegionState>(stateInput, Node_Context);
                     this_.Update();
                     stateOutput = __state__;
-                    outputs = (global::VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                 }
             };
             __customRegion_AZr9VQmb6RBLujTRxCiQ1H.PatchDisposer = (object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs) =>
@@ -323,7 +323,7 @@ namespace _HDE_StylesAndSettings_.HDE.Styles
 
                     var __state__ = new RegionState();
                     stateOutput = __state__;
-                    initialOutputs = (global::VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                 }
             };
 

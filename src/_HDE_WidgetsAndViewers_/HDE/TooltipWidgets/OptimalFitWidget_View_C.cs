@@ -402,7 +402,7 @@ public sealed class OptimalFitWidget_View_C : VL.Core.PatchedObject<OptimalFitWi
             default_ViewerSettings.SetCollectionDepth(collectionDepth).SetObjectDepth(objectDepth);
             state.__p_TWEqVHBlWCpNoTylM4ExRF = __p__;
             stateOutput = state;
-            outputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{view});
+            outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{view});
         }
 
         internal void DisposePatch(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -423,7 +423,7 @@ public sealed class OptimalFitWidget_View_C : VL.Core.PatchedObject<OptimalFitWi
             stateOutput = default_GetViewerSettings_State;
             // Before the first update, the region outputs a default widget view rather than the
             // input view.
-            initialOutputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget_View._Operations_.CreateDefault()});
+            initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget_View._Operations_.CreateDefault()});
         }
     }
     #endregion

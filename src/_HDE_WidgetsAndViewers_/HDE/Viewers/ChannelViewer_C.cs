@@ -396,7 +396,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                         stateOutput = state;
                         // The region has exactly one output: the column when there is a title,
                         // otherwise the row.
-                        outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[] { result });
+                        outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[] { result });
                     }
                 };
             // Restores the state for this value and disposes it. The state object's own Dispose
@@ -438,7 +438,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                         state.__p_ASRGlRhlHyDMA38fXr2MOT = _CoreLibBasics_.Control.Changed_P<System.Object>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(changedContext, changedOnFirstFrame);
                         state.__p_T6lGxeOsxCMMZ8iUGvTUpL = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Row_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "T6bSshWrxAVXT9zZRwKHoV"));
                         stateOutput = state;
-                        initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[] { _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault() });
+                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[] { _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault() });
                     }
                 };
 

@@ -242,7 +242,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             stateInput.__p_PJtNZs3Yew8M6Te9uEeqNa = FixedWidthWidget_0_FR;
                             stateOutput_32 = stateInput;
                             // Exactly one output, matching the single AddOutput declared above.
-                            outputs_33 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{FixedWidthWidget_0_Out});
+                            outputs_33 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{FixedWidthWidget_0_Out});
                         }
                     }));
                     // Restores and disposes the state object when the region disposes it.
@@ -266,7 +266,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             stateOutput.__p_OBYUnMSJFhYMnZ8sh5Xf2F = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.DataBangWidget_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "OBFQrOWTLxSYuG4qv8Ur4W"));
                             stateOutput.__p_PJtNZs3Yew8M6Te9uEeqNa = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.FixedWidthWidget_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "PJrFYd6Zcs9H7Sx0xUcvDr"));
                             stateOutput_57 = stateOutput;
-                            initialOutputs_58 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.FixedWidthWidget_R.CreateDefault()});
+                            initialOutputs_58 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.FixedWidthWidget_R.CreateDefault()});
                         }
                     }));
                     var Try_32_Previous = Try_32_FR;
@@ -350,7 +350,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             stateOutput_102 = stateInput;
                             // Two outputs, the widget and the keep flag, in the order declared by
                             // AddOutput.
-                            outputs_103 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{AdaptiveViewer_0_Out, Changed_0_Changed_Out});
+                            outputs_103 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{AdaptiveViewer_0_Out, Changed_0_Changed_Out});
                         }
                     }));
                     viewerRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_113, inputs_114) =>
@@ -372,7 +372,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
                             stateOutput_117 = stateOutput;
                             // Before the first update the outputs are a default widget and false,
                             // so nothing is kept.
-                            initialOutputs_118 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault(), false});
+                            initialOutputs_118 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget._Operations_.CreateDefault(), false});
                         }
                     }));
                     var Try_32_Previous = Try_32_FR;

@@ -157,7 +157,7 @@ namespace _Inspector_HDE_.Inspector.PadAndPropertyData
            {
                var state = CompilationHelper.Restore<__DEqrOtpibc1PaL43UhIbQA>(stateInput_17, __gather_context__);
                stateOutput_20 = state;
-               outputs_21 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+               outputs_21 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
            }
        };
             __gtempvar_16.PatchDisposer = 
@@ -175,7 +175,7 @@ namespace _Inspector_HDE_.Inspector.PadAndPropertyData
            {
                var state = new __DEqrOtpibc1PaL43UhIbQA();
                stateOutput_28 = state;
-               initialOutputs_29 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+               initialOutputs_29 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
            }
        };
             // The ForEach (Channel) result only matters for state. Its returned instance is stored

@@ -443,7 +443,7 @@ namespace _Inspector_HDE_.Inspector.PinNameContextMenu
                 state_50.__if_CvhEEfpmdBPPFVqtXxFHx3 = if_CvhEEfpmdBPPFVqtXxFHx3;
                 stateOutput_23 = state_50;
                 // Index 0 is the "#RRGGBB" click, which ShowMenu reads through OutputValues[0].
-                outputs_24 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[]{ rgbClicked_200 });
+                outputs_24 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[]{ rgbClicked_200 });
             }
             
             /// <summary>
@@ -477,7 +477,7 @@ namespace _Inspector_HDE_.Inspector.PinNameContextMenu
                 stateOutput_104 = state_110;
                 // The initial output is false, so the OR in ShowMenu cannot trigger a copy before
                 // the region has run.
-                initialOutputs_105 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[]{ false });
+                initialOutputs_105 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object[]{ false });
             }
         }
         

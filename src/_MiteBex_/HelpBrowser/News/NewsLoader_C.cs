@@ -511,7 +511,7 @@ namespace _MiteBex_.HelpBrowser.News
               reader = reader.Update(path, fileExists, out var elements, out _, out _);
               state.__p_PeRIEEgIXjtNQCecpomyIf = reader;
               stateOutput_16 = state;
-              outputs_17 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
+              outputs_17 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
             }
           }
 
@@ -540,7 +540,7 @@ namespace _MiteBex_.HelpBrowser.News
               protectedValue_31 = _VL_Xml_.System.XML.XMLReader_Reactive_P.Create(nc_25.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "PeRIEEgIXjtNQCecpomyIf"));
               prepareObject_31.__p_PeRIEEgIXjtNQCecpomyIf = protectedValue_31;
               stateOutput_30 = prepareObject_31;
-              initialOutputs_31 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
+              initialOutputs_31 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
             }
           }
 
@@ -626,7 +626,7 @@ namespace _MiteBex_.HelpBrowser.News
               protectedValue_17 = protectedValue_17.Update(link, protectInput_17_2, out var elements);
               tu_protected_14.__p_IdEfNlmjxQ2N9BAuShafjw = protectedValue_17;
               stateOutput_17 = tu_protected_14;
-              outputs_18 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
+              outputs_18 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
             }
           }
 
@@ -651,7 +651,7 @@ namespace _MiteBex_.HelpBrowser.News
               protectedValue_30 = _MiteBex_.HelpBrowser.XMLDownloader_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "IdLiGhtglH6T1PNhYbxyug"));
               prepareObject_30.__p_IdEfNlmjxQ2N9BAuShafjw = protectedValue_30;
               stateOutput_29 = prepareObject_30;
-              initialOutputs_30 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
+              initialOutputs_30 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
             }
           }
 
@@ -745,7 +745,7 @@ namespace _MiteBex_.HelpBrowser.News
               protectedValue_67 = protectedValue_67.Update(protectInput_67_1, protectInput_67_2, protectInput_67_3);
               tu_protected_15.__p_NKdYp5cTL5JMl5pTV1oqFS = protectedValue_67;
               stateOutput_72 = tu_protected_15;
-              outputs_73 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+              outputs_73 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
           }
 
@@ -770,7 +770,7 @@ namespace _MiteBex_.HelpBrowser.News
               protectedValue_84 = _VL_Xml_.System.XML.XMLWriter_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "NKdGc3zSX4TTu9jYI7oqZT"));
               prepareObject_84.__p_NKdYp5cTL5JMl5pTV1oqFS = protectedValue_84;
               stateOutput_83 = prepareObject_84;
-              initialOutputs_84 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+              initialOutputs_84 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
           }
           

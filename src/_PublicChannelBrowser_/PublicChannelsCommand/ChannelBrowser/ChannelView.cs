@@ -74,7 +74,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     // The state that came in goes back out, and the output spread is always empty
                     // because this update produces no values.
                     stateOutput_124 = state;
-                    outputs_125 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    outputs_125 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>())
                     ;
@@ -110,7 +110,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 {
                     var stateInput_151 = new __JSbEpGBugwJM6yZeujjaWW();
                     stateOutput_153 = stateInput_151;
-                    initialOutputs_154 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    initialOutputs_154 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
                 }
@@ -137,7 +137,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     VL.ImGui.Context context;
                     view.UpdateInternal(inputContext, out context);
                     stateOutput_179 = state;
-                    outputs_180 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    outputs_180 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>())
                     ;
@@ -167,7 +167,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 {
                     var stateInput_188 = new __DHv6ef6u0fgOFKvxUbwYcf();
                     stateOutput_190 = stateInput_188;
-                    initialOutputs_191 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    initialOutputs_191 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
                 }
@@ -189,7 +189,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 {
                     __LifbLyL41vnNHpimixrxq1 state = global::VL.AppServices.CompilationHelper.Restore<__LifbLyL41vnNHpimixrxq1>(stateInput_270, nc_49);
                     stateOutput_273 = state;
-                    outputs_274 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    outputs_274 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>())
                     ;
@@ -219,7 +219,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 {
                     var stateInput_278 = new __LifbLyL41vnNHpimixrxq1();
                     stateOutput_280 = stateInput_278;
-                    initialOutputs_281 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    initialOutputs_281 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
                 }
@@ -246,7 +246,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     VL.ImGui.Context context;
                     view.UpdateInternal(inputContext, out context);
                     stateOutput_300 = state;
-                    outputs_301 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    outputs_301 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>())
                     ;
@@ -276,7 +276,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 {
                     var stateInput_309 = new __NWdmYPAEtjVOlBDfRQAMfh();
                     stateOutput_311 = stateInput_309;
-                    initialOutputs_312 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
+                    initialOutputs_312 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
                 }

@@ -129,7 +129,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     }
                     
                     __stateOutput = __instance;
-                    __outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{Items});
+                    __outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{Items});
                 }
             };
             region.PatchDisposer = (object __stateInput, System.Collections.Generic.IReadOnlyList<object> __inputs) => {
@@ -149,7 +149,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var Filter_In= (string) __initialInputs[1];
                     var __instance = new __DkHxazPCRrXM6C7GzazEON();
                     __stateOutput = __instance;
-                    __initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<PublicChannelItem_C>()});
+                    __initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<PublicChannelItem_C>()});
                 }
             };
             // The ForEach node may return a different instance. The returned instance is stored

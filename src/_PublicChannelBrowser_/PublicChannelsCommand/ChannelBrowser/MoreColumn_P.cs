@@ -156,7 +156,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
                     var state_input = VL.AppServices.CompilationHelper.Restore<__FJ8MSZ0QEItPaHVXuG8tQq>(__stateInput__, __nc__);
                     _VL_Collections_.Collections.Spread._Operations_.Contains<System.String>(contains_input, __x__, out var output);
                     __stateOutput__ = state_input;
-                    __outputs__ = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ output });
+                    __outputs__ = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ output });
                 };
             __region_DFGwGNDHatlN9wq11KKUEo__.PatchDisposer = (object __stateInput__, IReadOnlyList<object> __inputs__) =>
                 {
@@ -170,7 +170,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
                     var create_input = (VL.Lib.Collections.Spread<string>)__initialInputs__[0];
                     var state_output = new __FJ8MSZ0QEItPaHVXuG8tQq();
                     __stateOutput__ = state_output;
-                    __initialOutputs__ = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ false });
+                    __initialOutputs__ = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ false });
                 };
             // Update PatchedRegion
             _VL_Reactive_Reactive_Channel_ForEach_Channel_P = _VL_Reactive_Reactive_Channel_ForEach_Channel_P.Update(

@@ -35,7 +35,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     Stride.Core.Mathematics.Vector2 mousePosOpening = mousePosOpening2344671126337873Out1;
                     s_258.__p_MIv6xJF8eNgOw5pjMFdBYF = OpeningPosOpening2344671126337873;
                     stateOutput_36 = s_258;
-                    outputs_37 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { enabled, presetName, mousePosOpening });
+                    outputs_37 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { enabled, presetName, mousePosOpening });
                 }
             }
             /// <summary>
@@ -65,7 +65,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     OpeningPosOpening2344671126337873 = VL.AppServices.CompilationHelper.CreateNodeById(nc_52.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MIl4oTH7wAsYp6lyDEaUFX"), "GetMousePosOnOpeningCurrentPopup", "ImGui.Queries");
                     s_258.__p_MIv6xJF8eNgOw5pjMFdBYF = OpeningPosOpening2344671126337873;
                     stateOutput_58 = s_258;
-                    initialOutputs_59 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() });
+                    initialOutputs_59 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() });
                 }
             }
             /// <summary>
@@ -106,7 +106,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     s_258.__customRegion_HUY5kOuBslPLzKnb4ud0JU = customRegion;
                     s_258.__p_HUY5kOuBslPLzKnb4ud0JU = bindEnabledDisabled;
                     stateOutput_89 = s_258;
-                    outputs_90 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    outputs_90 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             /// <summary>
@@ -132,7 +132,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(CloseCommand7844747773803306737.Outputs[0], out VL.ImGui.Context _);
                     s_258.__p_RV3P9C8TEnhP6CQ4NobQ5P = CloseCommand7844747773803306737;
                     stateOutput_105 = s_258;
-                    outputs_106 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    outputs_106 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             internal void ccv(object stateInput_115, System.Collections.Generic.IReadOnlyList<object> inputs_116)
@@ -157,7 +157,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     CloseCommand7844747773803306737 = VL.AppServices.CompilationHelper.CreateNodeById(nc_52.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RV2R3T8OHduB4ND9IwjC3H"), "CloseCurrentPopup", "ImGui.Commands");
                     s_258.__p_RV3P9C8TEnhP6CQ4NobQ5P = CloseCommand7844747773803306737;
                     stateOutput_120 = s_258;
-                    initialOutputs_121 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    initialOutputs_121 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             internal void ccx(object stateInput_125, System.Collections.Generic.IReadOnlyList<object> inputs_126)
@@ -183,7 +183,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     bindEnabledDisabled = _CoreLibBasics_.Control.Do_P.Create(nc_52.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HUO0zSeAbbYUaUjn5no0FA"));
                     s_258.__p_HUY5kOuBslPLzKnb4ud0JU = bindEnabledDisabled;
                     stateOutput_130 = s_258;
-                    initialOutputs_131 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    initialOutputs_131 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             /// <summary>
@@ -218,7 +218,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(prefix, separator, out editedName);
                     _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(editedName, indexText, out editedName);
                     stateOutput_160 = s_258;
-                    outputs_161 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { editedName, topLeft, flag });
+                    outputs_161 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { editedName, topLeft, flag });
                 }
             }
             internal void cda(object stateInput_177, System.Collections.Generic.IReadOnlyList<object> inputs_178)
@@ -239,7 +239,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (System.Reactive.Unit)initialInputs_181[0];
                     PresetsManager_C.__PGDz3mMD52gPj6K8IC0D5W s_258 = new PresetsManager_C.__PGDz3mMD52gPj6K8IC0D5W();
                     stateOutput_182 = s_258;
-                    initialOutputs_183 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false });
+                    initialOutputs_183 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false });
                 }
             }
             /// <summary>
@@ -259,7 +259,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     synchronizeViewPopup = synchronizeViewPopup.Update(nullContext, preset, out outContext);
                     localState.__p_CI67jUeYjQCMPHVdViBhMY = synchronizeViewPopup;
                     stateOutput_232 = localState;
-                    outputs_233 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    outputs_233 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             internal void cdd(object stateInput_239, System.Collections.Generic.IReadOnlyList<object> inputs_240)
@@ -281,7 +281,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     synchronizeViewPopup = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.SyncViewPopup_P.Create(nc_52.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CI97yYkHvDLHJVUtQhTjRD"));
                     s_258.__p_CI67jUeYjQCMPHVdViBhMY = synchronizeViewPopup;
                     stateOutput_243 = s_258;
-                    initialOutputs_244 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    initialOutputs_244 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             /// <summary>
@@ -360,7 +360,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(CloseCommand7844747773803306737.Outputs[0], out VL.ImGui.Context _);
                     s_258.__p_TqxyRfxSgYaLu4omcnTSRk = CloseCommand7844747773803306737;
                     stateOutput_275 = s_258;
-                    outputs_276 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    outputs_276 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             internal void cdh(object stateInput_285, System.Collections.Generic.IReadOnlyList<object> inputs_286)
@@ -381,7 +381,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     CloseCommand7844747773803306737 = VL.AppServices.CompilationHelper.CreateNodeById(nc_52.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TqczCddXrTfUj3ovtaXSQo"), "CloseCurrentPopup", "ImGui.Commands");
                     s_258.__p_TqxyRfxSgYaLu4omcnTSRk = CloseCommand7844747773803306737;
                     stateOutput_290 = s_258;
-                    initialOutputs_291 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                    initialOutputs_291 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
                 }
             }
             /// <summary>

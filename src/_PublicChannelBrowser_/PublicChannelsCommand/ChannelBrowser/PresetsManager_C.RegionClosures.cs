@@ -38,7 +38,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         stateOutput_35 = nodestate;
                         // The initial outputs are an empty string, a default 2D vector and false,
                         // in that order, so consumers have values before the first update.
-                        initialOutputs_36 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object [] {"", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false});
+                        initialOutputs_36 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object [] {"", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false});
                     }
                 }
 
@@ -59,7 +59,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         // state between frames.
                         nodestate.__p_DYxljP08DrSOQGYtpX3OOY = contextMenu;
                         stateOutput_85 = nodestate;
-                        outputs_86 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        outputs_86 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
 
@@ -81,7 +81,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         var contextMenu = PresetsManager.PresetColumnContextMenu_P.Create(nc_29.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "DYskpT98QsRBVSCugW6SRK"));
                         nodestate.__p_DYxljP08DrSOQGYtpX3OOY = contextMenu;
                         stateOutput_96 = nodestate;
-                        initialOutputs_97 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        initialOutputs_97 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
             }
@@ -111,7 +111,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         System.Boolean preview_47 = true;
                         _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(screenSpaceChange, value_97, err_47, preview_47, out var output_97);
                         stateOutput_58 = nodestate;
-                        outputs_59 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        outputs_59 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
 
@@ -131,7 +131,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         var _ = (VL.Lib.Collections.Spread<PresetsManager.PresetColumn_R>)initialInputs_71[0];
                         var nodestate = new __QAGWPjkGbSPL9iJX6GkXBC();
                         stateOutput_72 = nodestate;
-                        initialOutputs_73 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        initialOutputs_73 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
             }
@@ -237,7 +237,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         // builder; the initial value is an empty default spread.
                         nodestate.__cp_PpY8KX2CQQwLS0pKJkYanL = output_158;
                         stateOutput_42 = nodestate;
-                        outputs_43 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        outputs_43 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
 
@@ -270,7 +270,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         // valid seed.
                         nodestate.__cp_PpY8KX2CQQwLS0pKJkYanL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetsManager.PresetColumn_R>();
                         stateOutput_101 = nodestate;
-                        initialOutputs_102 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        initialOutputs_102 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
             }
@@ -346,7 +346,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         // from, so subscribers see a single change containing the new preset.
                         _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetsManager.PresetColumn_R>>, VL.Lib.Collections.Spread<PresetsManager.PresetColumn_R>>(channel_104, value_162, err_75, preview_75, out var output_164);
                         stateOutput_89 = nodestate;
-                        outputs_90 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        outputs_90 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
 
@@ -366,7 +366,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         var Presets = (PresetsManager.PresetItem_C)initialInputs_114[0];
                         var nodestate = new __F6mNAfocgzzNaTVWpbNcNW();
                         stateOutput_115 = nodestate;
-                        initialOutputs_116 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        initialOutputs_116 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
             }
@@ -400,7 +400,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         System.Boolean preview_57 = true;
                         _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.Tuple<System.String, System.String>>, System.Tuple<System.String, System.String>>(pair, value_82, err_57, preview_57, out var output_84);
                         stateOutput_16 = nodestate;
-                        outputs_17 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        outputs_17 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
 
@@ -420,7 +420,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         var _ = (_AppControl_.Application.Presets.PresetModel_R)initialInputs_32[0];
                         var nodestate = new __AL4bCj3nJR0NxydcfQK7wL();
                         stateOutput_33 = nodestate;
-                        initialOutputs_34 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        initialOutputs_34 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 }
             }
@@ -448,7 +448,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         var nodestate = VL.AppServices.CompilationHelper.Restore<__AVD7RsYBbRKNBh55wgQv4X>(stateInput_9, nc_19);
                         presetStore.RecallPreset(key);
                         stateOutput_12 = nodestate;
-                        outputs_13 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object [] {model});
+                        outputs_13 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object [] {model});
                     }
                 }
 
@@ -470,7 +470,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         stateOutput_25 = nodestate;
                         // Until the first update runs, the output is a default preset model, so
                         // downstream nodes never see a missing value.
-                        initialOutputs_26 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object [] {_AppControl_.Application.Presets.PresetModel_R.CreateDefault()});
+                        initialOutputs_26 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new System.Object [] {_AppControl_.Application.Presets.PresetModel_R.CreateDefault()});
                     }
                 }
             }

@@ -361,7 +361,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                                     writerState.__p_MvjSOouzDizMPrvgYwCPuH = xmlWriter;
                                 }
                                 writerStateOutput = writerState;
-                                writerOutputs = (Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                                writerOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                             }
                             );
                         tryRegion.PatchDisposer = 
@@ -383,7 +383,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                                 var newWriterState = new StateWriter_P.__K5j9KmmxLxqPXnQk6JFXn1();
                                 newWriterState.__p_MvjSOouzDizMPrvgYwCPuH = _VL_Xml_.System.XML.XMLWriter_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","MvjSOouzDizMPrvgYwCPuH"));
                                 writerInitialState = newWriterState;
-                                writerInitialOutputs = (Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                                writerInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                             }
                             );
                         // Exceptions thrown while writing are caught by Try and come back here as
@@ -460,7 +460,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         regionState.__if_Lbk0AVk5XAWNuo70n5AyKl = writeState;
                     }
                     stateOutput = regionState;
-                    outputs = (Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 };
             region.PatchDisposer = 
                 (System.Object disposeState, IReadOnlyList<System.Object> disposeInputs) =>
@@ -485,7 +485,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (ChannelBrowserState_R) initialInputs[3];
                     var newRegionState = new StateWriter_P.__G7noIWn2ShDP0Xgjdua5h7();
                     initialState = newRegionState;
-                    initialOutputs = (Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
                 ;
             // ForEach drives the region from the four input channels, so the body runs as those

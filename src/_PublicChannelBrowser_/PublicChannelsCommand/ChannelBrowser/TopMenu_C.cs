@@ -803,7 +803,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     state.__p_NMOffQ1j5D0O3zQCIj34Bh = moreColumn;
                     stateOutput = state;
                     // The table region produces no outputs.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -833,7 +833,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     state.__p_CoV9LDlszfnLZTe1x4dNb6 = FirstColumn_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CoH1MDzfhysYTWi8t5vFj0"));
                     state.__p_NMOffQ1j5D0O3zQCIj34Bh = MoreColumn_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NMTjzB5m5X0H4uDFOg18Vv"));
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }
@@ -856,7 +856,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var state = CompilationHelper.Restore<__B23fd6BjL4YNe5nPQHFPP2>(stateInput, NodeContext);
                     var open = __slot_CAhsFjQWlSoQdGZ8VURmc6;
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { open });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { open });
                 }
             }
 
@@ -878,7 +878,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     stateOutput = state;
                     // Before any value arrives, the open output is false, so the popup starts
                     // closed.
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 }
             }
 
@@ -897,7 +897,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     mainContextMenu = mainContextMenu.Update(helpers, presets, theme, browserState, out VL.ImGui.Context menuContext);
                     state.__p_EHTFoiX3O2AMlZbtuXjCKD = mainContextMenu;
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -918,7 +918,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     // state.
                     state.__p_EHTFoiX3O2AMlZbtuXjCKD = MainContextMenu_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EHRTdzF4C9KCgDsrsRqZJF"));
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

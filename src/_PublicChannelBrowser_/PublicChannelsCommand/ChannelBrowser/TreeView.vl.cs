@@ -494,7 +494,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         child.Update(regionView, null, regionShowOnlyFolders, regionColor, regionWidth, out _);
                     }
                     stateOutput = regionState;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 };
                 customRegion.PatchDisposer = (object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) =>
                 {
@@ -505,7 +505,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 {
                     using var frame = this.__GetAppHost__().MakeCurrentIfNone();
                     stateOutput = new __ND1kyHkBaAIOgCg28t8w7N();
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 };
                 __p_QHr5IijPKuHM4LZq3hliWm = __p_QHr5IijPKuHM4LZq3hliWm.Update(sameLineContext, customRegion, label, collapsed, headerStyle, flags, out var treeNodeContext, out var open);
                 if_FiA0fSpDesuPeQLxqBpLvY.__customRegion_QHr5IijPKuHM4LZq3hliWm = customRegion;

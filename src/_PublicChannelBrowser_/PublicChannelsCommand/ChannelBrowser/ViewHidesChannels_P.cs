@@ -531,7 +531,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 stateOutput_56 = spinner_RvzCnXFIKVZNBeK4Gav4Rv_state;
                 // The context returned is the one after the hover query, so callers continue from
                 // the end of the chain; the bang is the button's press result.
-                outputs_57 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { hoveredContext, buttonBang });
+                outputs_57 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { hoveredContext, buttonBang });
             }
 
             internal void DisposeRegion(object stateInput_85, IReadOnlyList<object> inputs_86)
@@ -561,7 +561,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 spinner_RvzCnXFIKVZNBeK4Gav4Rv_state.__p_LfAcpTeJM4OOwHsc840J9D = node_FKq89JbaZn9OTo0H63PpWW_node_p;
                 stateOutput_89 = spinner_RvzCnXFIKVZNBeK4Gav4Rv_state;
                 // Placeholder outputs until the first update: a null context and no press.
-                initialOutputs_90 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { null, false });
+                initialOutputs_90 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { null, false });
             }
             #endregion SLOT: L4mlj0Y0ppSOgE2wckUC4p
         }

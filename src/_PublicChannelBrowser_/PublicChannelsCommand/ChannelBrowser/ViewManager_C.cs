@@ -309,7 +309,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         IChannel<ImmutableSortedDictionary<string, View_R>> __newChannel;
                         _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<ImmutableSortedDictionary<string, View_R>>, ImmutableSortedDictionary<string, View_R>>(__viewsChannel, __removed, __author, __apply, out __newChannel);
                         stateOutput = __StateInput__;
-                        outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                        outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                     }
                 });
                 __region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -329,7 +329,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         _ = (ViewManager_C)initialInputs[0];
                         var __StateInput__ = new __PB0mi0nuNVBMQqi1gQUlPu();
                         stateOutput = __StateInput__;
-                        initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                     }
                 });
                 __p = __p.Update(__region);
@@ -486,7 +486,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         var __StateInput__ = VL.AppServices.CompilationHelper.Restore<__JAjoICT5jnaNiMUit3mgl0>(stateInput, nc_20);
                         __manager.SetCurrentView(__name);
                         stateOutput = __StateInput__;
-                        outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __viewsChannel });
+                        outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __viewsChannel });
                     }
                 });
                 __region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -506,7 +506,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         _ = (IChannel<ImmutableSortedDictionary<string, View_R>>)initialInputs[0];
                         var __StateInput__ = new __JAjoICT5jnaNiMUit3mgl0();
                         stateOutput = __StateInput__;
-                        initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<ImmutableSortedDictionary<string, View_R>>() });
+                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<ImmutableSortedDictionary<string, View_R>>() });
                     }
                 });
                 __p = __p.Update(__region);
@@ -740,7 +740,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     string __error;
                     _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(__exists, __noError, __message, out __error);
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __error });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __error });
                 }
             });
             __renameErrorRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -760,7 +760,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (string)initialInputs[0];
                     var __StateInput__ = new __QJpZ8xXiVNIPRI9AKrAz9n();
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
                 }
             });
             var __t3 = false;
@@ -829,7 +829,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__node.Outputs[0], out __contextOut);
                             __innerState.__p_CzKq70E8aqZQRgjmYf2Eoc = __node;
                             innerStateOutput = __innerState;
-                            innerOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                            innerOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                         }
                     }));
                     __doRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -850,14 +850,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                             var __innerState = new __Pbltiuwe2RFMfXEUjKVDNI();
                             __innerState.__p_CzKq70E8aqZQRgjmYf2Eoc = VL.AppServices.CompilationHelper.CreateNodeById(nc_29.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CzZr89A6vpJVIhfiRa0Wdl"), "CloseCurrentPopup", "ImGui.Commands");
                             innerStateOutput = __innerState;
-                            innerInitialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                            innerInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                         }
                     }));
                     __do = __do.Update(__doRegion);
                     __StateInput__.__customRegion_VHGyQFbCckfNK2B5F4Ctfb = __doRegion;
                     __StateInput__.__p_VHGyQFbCckfNK2B5F4Ctfb = __do;
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             __renameConfirmRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -878,7 +878,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var __StateInput__ = new __R31WXdKOEDoNYHRU9QsmzU();
                     __StateInput__.__p_VHGyQFbCckfNK2B5F4Ctfb = _CoreLibBasics_.Control.Do_P.Create(nc_29.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VHMsAZvEzfnCG4Q8B5Kswm"));
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             var __t8 = false;
@@ -927,7 +927,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     string __error;
                     _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(__exists, __noError, __message, out __error);
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __error });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __error });
                 }
             });
             __saveAsErrorRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -947,7 +947,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (string)initialInputs[0];
                     var __StateInput__ = new __OINI3s5dbcrMtXcdR5baIJ();
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "" });
                 }
             });
             var __t12 = false;
@@ -1045,7 +1045,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__node.Outputs[0], out __contextOut);
                             __innerState.__p_U8gL78DzSCmOBGuMkPVM7U = __node;
                             innerStateOutput = __innerState;
-                            innerOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                            innerOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                         }
                     }));
                     __doRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -1066,14 +1066,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                             var __innerState = new __LnSxBhAJyE3MTar4bPLgHi();
                             __innerState.__p_U8gL78DzSCmOBGuMkPVM7U = VL.AppServices.CompilationHelper.CreateNodeById(nc_29.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "U8vU33YsOLdXZAcJcSYD3G"), "CloseCurrentPopup", "ImGui.Commands");
                             innerStateOutput = __innerState;
-                            innerInitialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                            innerInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                         }
                     }));
                     __do = __do.Update(__doRegion);
                     __StateInput__.__customRegion_IKgEqCQFA2hLJOT2FhGBvJ = __doRegion;
                     __StateInput__.__p_IKgEqCQFA2hLJOT2FhGBvJ = __do;
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             __saveAsConfirmRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -1094,7 +1094,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var __StateInput__ = new __GiWRbuD3UUvQHwrbSYscCp();
                     __StateInput__.__p_IKgEqCQFA2hLJOT2FhGBvJ = _CoreLibBasics_.Control.Do_P.Create(nc_29.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IKtVfFAKQ4mOBMD8OmSWtH"));
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             });
             var __t17 = false;
@@ -1224,7 +1224,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     IOrderedEnumerable<string> __ordered;
                     _VL_Collections_.Collections.Sequence._Operations_.OrderBy<string, string>(__keys, __keySelector, out __ordered);
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __ordered });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __ordered });
                 }
             });
             __namesRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -1244,7 +1244,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (ImmutableSortedDictionary<string, View_R>)initialInputs[0];
                     var __StateInput__ = new __LlefhnUwVJhPLEUxvJEgwx();
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             });
             __p3 = __p3.Update(__namesRegion, __v9, __v10);
@@ -1360,7 +1360,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     IChannel<bool> __newChangedChannel;
                     _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<bool>, bool>(__isChangedChannel, __changed, __changedAuthor, __changedApply, out __newChangedChannel);
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __isViewChanged });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __isViewChanged });
                 }
             });
             __changedRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -1380,7 +1380,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (View_R)initialInputs[0];
                     var __StateInput__ = new __MTTD5OutgutPpJCrzLGXaJ();
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 }
             });
             __p5 = __p5.Update(__changedRegion, __v13, __v14);
@@ -1426,7 +1426,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     bool __open = __slot_UCQhsyBamEyOqGXWmoi0if;
                     string __reference = __slot_MfxOEAxzhuiOXfwVQw6won;
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __open, __position, __reference });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __open, __position, __reference });
                 }
             });
             __saveAsPopupRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -1446,7 +1446,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (Vector2)initialInputs[0];
                     var __StateInput__ = new __MfXdRTbUFHVLEBD7yVZH6l();
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), "" });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), "" });
                 }
             });
             __p7 = __p7.Update(__saveAsPopupRegion, __v18, __v19);
@@ -1486,7 +1486,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     bool __open = __slot_FynW5YO9Ow0MnkiDQE1PSX;
                     string __reference = __slot_StLxClHV5ZnP08LrjPH9ZJ;
                     stateOutput = __StateInput__;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __open, __reference, __position });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { __open, __reference, __position });
                 }
             });
             __renamePopupRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
@@ -1506,7 +1506,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     _ = (Vector2)initialInputs[0];
                     var __StateInput__ = new __J6JqRnCqvaIPdEFDq4pq08();
                     stateOutput = __StateInput__;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() });
                 }
             });
             __p9 = __p9.Update(__renamePopupRegion, __v21, __v22);

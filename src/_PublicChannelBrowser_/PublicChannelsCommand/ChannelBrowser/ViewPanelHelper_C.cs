@@ -135,7 +135,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     // into the context-menu channel asks the popup to open.
                     bool openOnValue = __slot_RdOfAnC1mO7QVML2Bbq9fc;
                     stateOutput = iterationState;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { menuValue, openOnValue });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { menuValue, openOnValue });
                 }
             };
             forEachRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
@@ -155,7 +155,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     stateOutput = iterationState;
                     // Until the first value flows, the outputs are a default vector and false, so
                     // the popup starts closed.
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false });
                 }
             };
 
@@ -230,7 +230,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     content = content.Update(noContext, manager, helper, menuPosition, out _);
                     menuState.__p_Kw9YDqiNS9JL4WuqwPihHP = content;
                     stateOutput = menuState;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             };
             popupRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
@@ -247,7 +247,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var menuState = new __K9yOPLfskXyPeGlON5Odwf();
                     menuState.__p_Kw9YDqiNS9JL4WuqwPihHP = global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewPanelHelper.ContextMenuContent_P.Create(patchContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Kw8NLjyRX3CP6TyrsMunWN"));
                     stateOutput = menuState;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             };
 

@@ -1604,7 +1604,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     stateOutput = state;
                     // The regions return no outputs. Their effects go through the view manager and
                     // the channel.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -1623,7 +1623,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var state = new __A4OQACf3ckjMgbt6cAbnm1();
                     state.__p_UpnUDJIdT4zQNng0h6vZbq = UnderlinedIconButton_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UpkAYFXzM8hUUpw0u3kGyt"));
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -1663,7 +1663,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                         viewManager = viewManager.RevertToSaved();
                     state.__p_PmbD6eT6IbEMW3c42v2vRZ = button;
                     stateOutput = state;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -1682,7 +1682,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     var state = new __J9YkXhtYt9iNbvTrVxvwFk();
                     state.__p_PmbD6eT6IbEMW3c42v2vRZ = UnderlinedIconButton_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PmqT3eA4KmFFZ5c41l7jOO"));
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

@@ -765,7 +765,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 }
                 stateOutput = state;
                 // The child region declares no outputs, so an empty spread is returned.
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             
             /// <summary>
@@ -799,7 +799,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     state.__p_NATKL2fB7zZM1O1QP4f1LV = topMenu;
                 }
                 stateOutput = state;
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{menuResult});
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{menuResult});
             }
             
             internal void DisposeTopMenuPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -818,7 +818,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 __GJoxDZ6UUwzOwmUYgjV6ui state = new __GJoxDZ6UUwzOwmUYgjV6ui();
                 state.__p_NATKL2fB7zZM1O1QP4f1LV = ViewTopMenu_C.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NAOVP3sD7jQW7P9ZC3f8AG"));
                 stateOutput = state;
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{(object)false});
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{(object)false});
             }
             
             /// <summary>
@@ -864,7 +864,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     state.__p_AHTaVJmIoWbLdiwiqrDZ3c = tagsFilter;
                 }
                 stateOutput = state;
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             
             internal void DisposeTreePatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -879,7 +879,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 __T1JXY6R0OBaQc9M6DJZ3y9 state = new __T1JXY6R0OBaQc9M6DJZ3y9();
                 state.__p_AHTaVJmIoWbLdiwiqrDZ3c = TagsFilterUI_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AHQiDNdWyAyKaaplozHW4o"));
                 stateOutput = state;
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             
             /// <summary>
@@ -895,7 +895,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 // The third argument is an empty string, and the fourth argument is true.
                 _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<string>, string>(viewFilter, filterText, "", true, out _);
                 stateOutput = state;
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             
             internal void DisposeViewFilterPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -912,7 +912,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 using var frame = Owner.__GetAppHost__().MakeCurrentIfNone();
                 _ = (string)initialInputs[0];
                 stateOutput = new __VB2AWWzqbqRPwAKOlizj3O();
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             
             /// <summary>
@@ -951,7 +951,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                     state.__p_Rluz3AdgZ5LN5yMmJeS6eJ = addButton;
                 }
                 stateOutput = state;
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             
             internal void DisposeAddButtonPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -966,7 +966,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 __RmwWz2n6TmmLr95qpUpuFK state = new __RmwWz2n6TmmLr95qpUpuFK();
                 state.__p_Rluz3AdgZ5LN5yMmJeS6eJ = AddButton_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Rlly6CebJ4SM9yYuHsD7oH"));
                 stateOutput = state;
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             
             internal void DisposeChildWindowPatch(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
@@ -996,7 +996,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 state.__p_VSLfBpHZQHRNfzlwdCyyoF = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VSLfBpHZQHRNfzlwdCyyoF"));
                 state.__p_DTl9o4flsJpMcBUJvGSKAL = _CoreLibBasics_.Control.Comment_P.Create(NodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "DTz3l4jzdRzMfLRKaTMCBY"));
                 stateOutput = state;
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
         }
         

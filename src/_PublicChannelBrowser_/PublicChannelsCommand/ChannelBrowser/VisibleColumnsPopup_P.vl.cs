@@ -465,7 +465,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 				stateOutput = __state__QRfTZmUahRzLrjoFZFdQWW;
 				// The region produces no outputs. Its only effects are drawing and the SetValue on
 				// the shared channel.
-				outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+				outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
 				var @node1_12 = VL.AppServices.CompilationHelper.CreateNodeById(nc_12.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MhArrhOgXb9XMiFbbuPIRG"), "Text", "ImGui.Widgets");
 				__state__QRfTZmUahRzLrjoFZFdQWW.__p_MhIcphBbSn2LMsFjqzUGAP = @node1_12;
 				stateOutput = __state__QRfTZmUahRzLrjoFZFdQWW;
-				initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+				initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
 			}
 		}
 	}

@@ -836,7 +836,7 @@ public sealed class DetailsPane_P : VL.Core.PatchedObject<DetailsPane_P>, System
             }
             stateOutput_159 = __state__;
             // The region has no outputs, so an empty spread is returned.
-            outputs_160 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+            outputs_160 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
         }
         
         /// <summary>
@@ -874,7 +874,7 @@ public sealed class DetailsPane_P : VL.Core.PatchedObject<DetailsPane_P>, System
             __p_RraVCx225gaPgO1NbqN5m8 = _VL_LogView_.System.Logging.LogUI.Utils.WordWrap_P.Create(nc_9.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "RrkHOf938utBvW1TtaC2r1"));
             __state__.__p_RraVCx225gaPgO1NbqN5m8 = __p_RraVCx225gaPgO1NbqN5m8;
             stateOutput_182 = __state__;
-            initialOutputs_183 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+            initialOutputs_183 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
         }
     }
     #endregion

@@ -652,7 +652,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     // call.
                     stateOutput = state;
                     // The region declares no outputs, so an empty spread is returned every time.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -677,7 +677,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     state.__p_Ipjj6cHw295Nik8xuBD4iL = Table_P.Create(this.nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Iprj8aUp784Xkp9kzUK1eD"));
                     state.__p_TFwSJPI3mrZO5oku1hR39R = SetSort_P.Create(this.nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "TFgUKYD8pyGF9ewe2uX08H"));
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

@@ -735,7 +735,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     stateOutput_77 = state;
                     // The single region output is the first sort spec. Its position 0 matches the
                     // AddOutput index and the read after the table call.
-                    outputs_78 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { firstSortSpec });
+                    outputs_78 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { firstSortSpec });
                 }
             };
             // Disposal callback. It restores the state under the right app host and releases it,
@@ -772,7 +772,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     create_HTpC0enlqEdNGZTAlLWAuX.__p_GCd7lNpNs7HN2DqsMN8GJH = VL.AppServices.CompilationHelper.CreateNodeById(@__context__.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "GCl9nCbQr7YV5EsqOW4SYB"), "GetScroll", "ImGui.Queries");
                     stateOutput_251 = create_HTpC0enlqEdNGZTAlLWAuX;
                     // Before the body has run, the reported sort spec is the default value.
-                    initialOutputs_252 = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { default(VL.ImGui.Widgets.TableColumnSortSpecs) });
+                    initialOutputs_252 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { default(VL.ImGui.Widgets.TableColumnSortSpecs) });
                 }
             };
             

@@ -198,7 +198,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
           }
           stateOutput_9 = __GET__;
           // The output is wrapped as a one-element spread because the region declared one output.
-          outputs_10 = (VL.Lib.Collections.Spread<object>) VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{Output_Out_R});
+          outputs_10 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{Output_Out_R});
         }
       }
 
@@ -271,7 +271,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
           stateOutput_37 = __NEW__;
           // The initial output is the default spread of views, so downstream sees a valid empty
           // value before any message arrives.
-          initialOutputs_38 = (VL.Lib.Collections.Spread<object>) VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<MessageView_C>()});
+          initialOutputs_38 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<MessageView_C>()});
         }
       }
     }

@@ -751,7 +751,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     }
                     stateOutput = state;
                     // The region has no outputs. All results leave through the channels.
-                    outputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -797,7 +797,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     }
                     __state.__p_RcOazlYqMHaLwmoBpQv7ZW = __p_RcOazlYqMHaLwmoBpQv7ZW_;
                     stateOutput = __state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

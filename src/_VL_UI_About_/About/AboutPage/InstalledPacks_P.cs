@@ -1011,7 +1011,7 @@ namespace _VL_UI_About_.About.AboutPage
                     }
                     stateOutput = by_5;
                     // The region has no outputs, so an empty spread is returned.
-                    outputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
@@ -1043,7 +1043,7 @@ namespace _VL_UI_About_.About.AboutPage
                     by_5 = global::_MiteBex_.HelpBrowser.LinkOpener_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "SlNz5UpKeViC3S0pTZG40h"));
                     as_5.__p_SlNq6ZdXdJrO3Q0nBXD38y = by_5;
                     stateOutput = as_5;
-                    initialOutputs = (Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
         }

@@ -572,7 +572,7 @@ namespace _VL_UI_About_.About.AboutPage
                     }
                     stateOutput = state;
                     // The inner patch produces no outputs, so an empty spread is returned.
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -598,7 +598,7 @@ namespace _VL_UI_About_.About.AboutPage
                     state.__p_K0KSfznCkYiPLfxliui15E = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "K0UNuzrScVnNPpnawox11D"), "SetCursorPosition", "ImGui.Commands");
                     state.__p_QzTI6e8HlJ9L1OTQ2Pyi07 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "QzEK8u2DeS8K9WOE9Tje36"), "Text", "ImGui.Widgets");
                     stateOutput = state;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }

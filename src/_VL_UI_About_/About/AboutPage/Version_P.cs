@@ -564,7 +564,7 @@ namespace _VL_UI_About_.About.AboutPage
             else
               state.__p_TDiz8AdH7A9NHLzycS2hut = Link_Opener;
             stateOutput = state;
-            outputs = (global::VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+            outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
           };
           // The disposer restores the state object for this input and disposes it, which
           // releases its link opener.
@@ -586,7 +586,7 @@ namespace _VL_UI_About_.About.AboutPage
             Link_Opener = _MiteBex_.HelpBrowser.LinkOpener_P.Create(nc.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "TDqd9MyN4P2MSEbflP7enp"));
             state.__p_TDiz8AdH7A9NHLzycS2hut = Link_Opener;
             stateOutput = state;
-            initialOutputs = (global::VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+            initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
           };
         ForEach_Channel = ForEach_Channel.Update((VL.Core.PublicAPI.ICustomRegion)customRegion, ForEach_Input_1, ForEach_Input_2);
         bool Dispatched_Try = Mouse_is_over;

@@ -498,7 +498,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
                 patchState.__p_QKyfEGtr5hvNHYQJPAVBV3 = tokensView;
                 stateOutput = patchState;
                 // The region has no outputs, so an empty spread is returned.
-                outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 
@@ -526,7 +526,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
                 var patchState = new __PP6KYvyd511LfEGmjtlNjQ();
                 patchState.__p_QKyfEGtr5hvNHYQJPAVBV3 = TokensView_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "QKyfEGtr5hvNHYQJPAVBV3"));
                 stateOutput = patchState;
-                initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 
@@ -786,7 +786,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
                 patchState.__p_CUmDuAa4AJ6PER2H7pOucn = frameStyleNode;
                 patchState.__loop_N2if0wCeQSAO1iu9oZIiYY = loop;
                 stateOutput = patchState;
-                outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 
@@ -815,7 +815,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
                 patchState.__p_OVMSAQPhPAqNoS0H405sgd = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "OVRLJPGuMRvWqY5Z060rez"), "TableSetupColumn", "ImGui.Commands");
                 patchState.__p_CUmDuAa4AJ6PER2H7pOucn = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "CUjJyEb0GE7ECO9Q4mCvuc"), "SetFrameStyle", "ImGui.Styling");
                 stateOutput = patchState;
-                initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
             }
         }
 

@@ -405,7 +405,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                        _ = (Optional<Color4>)initialInputs_57[0];
                        var state = new __JE9hoPXlMJCLkeW6lBLy4C();
                        stateOutput_58 = state;
-                       initialOutputs_59 = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                       initialOutputs_59 = CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                   }
              }
              internal void UpdateDictionaryPatch(object stateInput_69, System.Collections.Generic.IReadOnlyList<object> inputs_70, System.Collections.Generic.IReadOnlyList<object> incomingLinks_71, out object stateOutput_72, out Spread<object> outputs_73)
@@ -437,7 +437,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                   // the name changes nothing.
                   _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<Optional<Color4>>, Optional<Color4>>(afterFound, noValue, emptyAuthor, isEmpty, out var afterEmpty);
                   stateOutput_72 = state;
-                  outputs_73 = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                  outputs_73 = CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
              }
              internal void DisposeDictionaryPatch(object stateInput_87, System.Collections.Generic.IReadOnlyList<object> inputs_88)
              {
@@ -458,7 +458,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                        _ = (ImmutableSortedDictionary<T, Color4>)initialInputs_91[0];
                        var state = new __JfwTJWQg5vILsPsUAYTlYJ();
                        stateOutput_92 = state;
-                       initialOutputs_93 = (Spread<object>)CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                       initialOutputs_93 = CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                   }
              }
         }

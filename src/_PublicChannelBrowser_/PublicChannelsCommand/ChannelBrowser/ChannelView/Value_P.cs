@@ -393,7 +393,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                         tryState.__p_DfwYs9QbSi7Pr1ShF35Iy8 = tryNode;
                     }
                     stateOutput = tryState;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {tryOutput});
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {tryOutput});
                 }
             }
 
@@ -416,7 +416,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                     __B7FURi0PYAnQVLTWZgZMUA tryState = new __B7FURi0PYAnQVLTWZgZMUA();
                     tryState.__p_DfwYs9QbSi7Pr1ShF35Iy8 = _CoreLibBasics_.Control.Try_P.Create(__nc_10__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "DfrLq6QxJp4Re4YnW20Mq3"));
                     stateOutput = tryState;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             }
 
@@ -457,7 +457,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                         editorState.__p_M622OU4xkgANi0x41FjUy7 = objectEditor;
                     }
                     stateOutput = editorState;
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {editorOutput});
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {editorOutput});
                 }
             }
 
@@ -478,7 +478,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelVie
                     __Gbelnc8TvjkPbNL85NRpXb editorState = new __Gbelnc8TvjkPbNL85NRpXb();
                     editorState.__p_M622OU4xkgANi0x41FjUy7 = _VL_ImGui_.ImGui.Editors.ObjectEditor_P.Create(__nc_10__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "M627FZ7gqcAVx6g89IzQd8"));
                     stateOutput = editorState;
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             }
         }

@@ -747,7 +747,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
                 dampers.__p_C9okquiFktZLXkCfXOn3Dt = minDamper;
                 dampers.__p_LjDRDaRvTFrLPYMjs9Sa6u = maxDamper;
                 stateOutput = dampers;
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
                 {
                     dampedMin,
                     dampedMax
@@ -778,7 +778,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
                 newMaxDamper = _VL_Animation_.Animation.Damper_P.Create(maxDamperContext, maxClock);
                 newDampers.__p_LjDRDaRvTFrLPYMjs9Sa6u = newMaxDamper;
                 stateOutput = newDampers;
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
                 {
                     0f,
                     0f
@@ -849,7 +849,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
                 trackView = trackView.Update(linkTrack, linkRect, linkTransform, linkHovered, linkShowHandles, out trackViewLayer, out trackViewRange);
                 trackState.__p_G2bYts81UpzPCBoX3kbk29 = trackView;
                 stateOutput = trackState;
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
                 {
                     trackViewLayer,
                     trackViewRange
@@ -873,7 +873,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
                 stateOutput = newTrackState;
                 // Before the first update the region outputs an empty layer and a range with no
                 // value.
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]
                 {
                     _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault(),
                     default(VL.Core.Optional<VL.Lib.Mathematics.Range<System.Single>>)
@@ -945,7 +945,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
                 renderer = renderer.Update(rendererFlag, linkViewRect, linkDataRect, linkViewTransform, linkTime, out rendererLayer);
                 rendererState.__p_EMw46zkjiF8LzJMG0L94XP = renderer;
                 stateOutput = rendererState;
-                outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             ;
             rendererRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
@@ -962,7 +962,7 @@ public sealed class MonitorCell_C : VL.Core.PatchedObject<MonitorCell_C>, System
                 newRenderer = _PublicChannelBrowser_.__auto.TimeLineRenderer_P.Create(nc_2.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EMp37crpwR0AgFWE3Z41VQ"));
                 newRendererState.__p_EMw46zkjiF8LzJMG0L94XP = newRenderer;
                 stateOutput = newRendererState;
-                initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
             ;
             comment = comment.Update((VL.Core.PublicAPI.ICustomRegion)rendererRegion);

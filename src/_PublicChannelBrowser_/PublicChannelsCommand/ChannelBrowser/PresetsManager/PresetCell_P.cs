@@ -438,7 +438,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     // stateInput on the next frame. This is the only place the button nodes
                     // persist between frames.
                     stateOutput = regionState;
-                    outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
                 #nullable enable
             }
@@ -458,7 +458,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     // first time their branch runs.
                     @PresetsManager.PresetCell_P.__BQmuBiFnnGaLURS6zG91Me state = new @PresetsManager.PresetCell_P.__BQmuBiFnnGaLURS6zG91Me();
                     stateOutput = state;
-                    initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
         }

@@ -1052,7 +1052,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
                     state.__p_Ljb9kzuNAXcNVbnBoRupSb = boundsForEach;
                 }
                 stateOutput = state;
-                outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { boundsChannel, namesChannel });
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { boundsChannel, namesChannel });
             }
         }
 
@@ -1175,7 +1175,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
                     state.__if_M05KBVu0Cq1MT575J9HguY = queryState;
                 }
                 stateOutput = state;
-                outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)bounds, names });
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)bounds, names });
             }
         }
 
@@ -1193,7 +1193,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
             {
                 // The query nodes are not made here; they appear on the first visible frame.
                 stateOutput = new VisibleState();
-                initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)RectangleOps.CreateDefault(), SequenceOps.CreateDefault<string>() });
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { (object)RectangleOps.CreateDefault(), SequenceOps.CreateDefault<string>() });
             }
         }
 
@@ -1215,7 +1215,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
                 stateOutput = state;
                 // The initial outputs are default channels so the casts in Update succeed before
                 // the region first runs.
-                initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { ChannelOps.CreateDefault<RectangleF>(), ChannelOps.CreateDefault<IEnumerable<string>>() });
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { ChannelOps.CreateDefault<RectangleF>(), ChannelOps.CreateDefault<IEnumerable<string>>() });
             }
         }
     }
@@ -1240,7 +1240,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
                 // For example, parent "X" with name "X" gives "", so no prefix is drawn.
                 ControlOps.Switch_Boolean<string>(sameAsName, parent, "", out string parentText);
                 stateOutput = state;
-                outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { parentText, name });
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { parentText, name });
             }
         }
 
@@ -1259,7 +1259,7 @@ public sealed class PresetChooser_P : PatchedObject<PresetChooser_P>, IDisposabl
                 stateOutput = new SelectionRegionState();
                 // Both outputs start empty, so the first frame draws an empty name and no prefix
                 // until the channel emits.
-                initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", "" });
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", "" });
             }
         }
     }

@@ -480,7 +480,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
 							, out Collections_Builder_SpreadBuilder_Add);
 						
 						stateOutput = state;
-						outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+						outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
 					}
 				};
 				
@@ -498,7 +498,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
 					{
 						var state = new __NoHpGaDv8krNmLYkNS8r1O();
 						stateOutput = state;
-						initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+						initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
 					}
 				};
 				{ @__p_QlsN71n8ZwRLoLEbicsqVX = @__p_QlsN71n8ZwRLoLEbicsqVX.Update(@__customRegion_QlsN71n8ZwRLoLEbicsqVX); };

@@ -464,7 +464,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     }
                     stateOutput = state;
                     
-                    outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { isVisible, proposedName, mousePosition });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { isVisible, proposedName, mousePosition });
                 }
             }
             
@@ -492,7 +492,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     // These are the initial outputs before the first Show event: hidden, an empty
                     // name and a default position. Their order and types must match the outputs
                     // declared in Update.
-                    initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false, "", _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() });
                 }
             }
         }

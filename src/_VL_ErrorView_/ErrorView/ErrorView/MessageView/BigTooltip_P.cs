@@ -669,7 +669,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView.MessageView
                     stateOutput = state;
                     // The body exposes no outputs. The button's pressed state is read but not
                     // passed out of the region.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
 
@@ -699,7 +699,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView.MessageView
                     state.__p_NciK1K9yiCDMLCnjeyvfB7 = VL.AppServices.CompilationHelper.CreateNodeById(nc_16.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "NcjR7N2teYCKPLhlzfkcH5"), "Text (Wrapped)", "ImGui.Widgets");
                     state.__p_RMMVW0vePKaL3RDDjgXRRM = VL.AppServices.CompilationHelper.CreateNodeById(nc_16.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "RMWPS0teISeB6YBXdiXSLG"), "Text (Wrapped)", "ImGui.Widgets");
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }

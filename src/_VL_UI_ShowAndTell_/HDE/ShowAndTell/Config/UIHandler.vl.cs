@@ -603,7 +603,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
           checker = checker.Update(activeView, activeConnection);
           patchState.__p_HV1BNuuketoPAdLuAS82vC = checker;
           stateOutput = patchState;
-          outputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+          outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
         }
       };
       region.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
@@ -620,7 +620,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
           var patchState = new __RWNMny0txZkNaPasZvmREb();
           patchState.__p_HV1BNuuketoPAdLuAS82vC = CredentialsChecker_P.Create(nc_29.CreateSubContext("JyXyI3sxx6FGhcoRar6Rw6", "HV9LJineinoIAgLnRW06tH"));
           stateOutput = patchState;
-          initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+          initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
         }
       };
       // The checker runs inside a managed process, with a short lifespan, that is only alive while

@@ -565,7 +565,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
                 stateOutput = state;
                 // This single output must stay at index 0 as a Column_C, because Update casts slot
                 // 0 to that type.
-                outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { column });
+                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { column });
             }
 
             /// <summary>
@@ -593,7 +593,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
                 stateOutput = state;
                 // Before the first update, the output is a default Column_C, so the cast in Update
                 // still succeeds.
-                initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C.CreateDefault() });
+                initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C.CreateDefault() });
             }
 
             /// <summary>
@@ -622,7 +622,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
                 state.@__p_Q16XSATj2BgNl1WomNVg4e = relay;
                 stateOutput = state;
                 // This region declares no outputs, so it returns an empty spread.
-                outputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
             }
 
             /// <summary>
@@ -647,7 +647,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
                 state.@__p_IC8tEj0m9RGOz6b07NlnLk = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Styles_R.Create(Context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "IC3iHw6k7UPHb1m27EglVx"));
                 state.@__p_Q16XSATj2BgNl1WomNVg4e = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Config.RelayUI_P.Create(Context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Q14ENPMa6OwBa7EpkNNr5y"));
                 stateOutput = state;
-                initialOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
             }
         }
     }

@@ -966,7 +966,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
                         regionState.__p_Io3YmMoTUQ1PnMEdVPUfk5 = imageReader;
                     }
                     stateOutput = regionState;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { image });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { image });
                 }
             }
 
@@ -989,7 +989,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
                     regionState.__p_Io3YmMoTUQ1PnMEdVPUfk5 = SkiaGfx.IO.ImageReader_P.Create(NodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "Io0UzKyPGL2FsLGjMUUrt7"));
                     stateOutput = regionState;
                     // Until the first update, the region reports a default SKImage as its output.
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { SkiaGfx.Unwrapped.SKImage._Operations_.CreateDefault() });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { SkiaGfx.Unwrapped.SKImage._Operations_.CreateDefault() });
                 }
             }
         }

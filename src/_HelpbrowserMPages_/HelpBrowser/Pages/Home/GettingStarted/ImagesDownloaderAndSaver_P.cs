@@ -624,7 +624,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
                     stateOutput = state;
                     // The patch returns its single output, the downloaded stream, which Update
                     // reads at index 0.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { downloaded });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { downloaded });
                 }
             }
 
@@ -643,7 +643,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
                     var state = new __Kx838zP0lujMgqHKYT1jwD();
                     state.__p_NkOi9hmESChObKmzZOWRhT = _MiteBex_.HelpBrowser.ImageDownloader_P.Create(NodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "NkFw7ddXOQkEbKdxCVYOzZ"));
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Tuple<SkiaSharp.SKImage?, string?>?>() });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Tuple<SkiaSharp.SKImage?, string?>?>() });
                 }
             }
 
@@ -791,7 +791,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
                         state.__p_ImjQ3ni61qSLbMQI2VEsqv = writer;
                     }
                     stateOutput = state;
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
@@ -810,7 +810,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted
                     var state = new __Odr9SnrCBjLQKCru6U0EFT();
                     state.__p_ImjQ3ni61qSLbMQI2VEsqv = _VL_Skia_.Graphics.Skia.IO.ImageWriter_P.Create(NodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "ImtD4gu20fTTlJDW6IHmrq"));
                     stateOutput = state;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 

@@ -887,7 +887,7 @@ VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServi
 					state.__p_GlE92DMO43tMZFHPHhdNMb = content;
 				}
 				stateOutput = state;
-				outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+				outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
 			}
 
 			/// <summary>
@@ -910,7 +910,7 @@ VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServi
 				state.__p_OnRZyyUXV4dP6JhM1cV2NY = VL.AppServices.CompilationHelper.CreateNodeById(OwnerContext.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"OnRZyyUXV4dP6JhM1cV2NY"), "IsWindowHovered", "ImGui.Queries");
 				state.__p_LOJCGaU44PENOVodFTQGxk = VL.AppServices.CompilationHelper.CreateNodeById(OwnerContext.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"LOJCGaU44PENOVodFTQGxk"), "IsMouseClicked", "ImGui.Queries");
 				stateOutput = state;
-				initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+				initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
 			}
 		}
 	}

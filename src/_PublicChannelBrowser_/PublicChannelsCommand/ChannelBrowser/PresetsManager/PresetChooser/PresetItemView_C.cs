@@ -401,7 +401,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     }
                     // PopulateState carries nothing, and the same object is handed back each time.
                     stateOutput = regionState;
-                    outputs = (VL.Lib.Collections.Spread<object>) VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 }
             });
             // Nothing to release: PopulateState owns no resources.
@@ -418,7 +418,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 {
                     var newState = new PopulateState();
                     stateOutput = newState;
-                    initialOutputs = (VL.Lib.Collections.Spread<object>) VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 }
             });
             _VL_ImGui_.ImGui.Widgets.TreeNode_P treeNodeIn = treeNode;

@@ -889,7 +889,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     }
                     stateOutput_25 = state;
                     // The category region produces no outputs.
-                    outputs_26 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs_26 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
 
@@ -918,7 +918,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     state.__p_UIJyTWSUEoKLvommFjXtqc = VL.AppServices.CompilationHelper.CreateNodeById(this.nc_45.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UIJyTWSUEoKLvommFjXtqc"), "Text", "ImGui.Widgets");
                     state.__p_CNqAbBn0UCROAU6v13WODr = VL.AppServices.CompilationHelper.CreateNodeById(this.nc_45.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CNwGjKe0RBGMDK2h01ZHSl"), "ListBox", "ImGui.Widgets");
                     stateOutput_137 = state;
-                    initialOutputs_138 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    initialOutputs_138 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
 
@@ -1039,7 +1039,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                         state.__p_IAG12MWv0IlLc7C5XAjPeb = presetList;
                     }
                     stateOutput_160 = state;
-                    outputs_161 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    outputs_161 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
 
@@ -1100,7 +1100,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     // The single output matches the one AddOutput in PresetListUpdate;
                     // PresetListUpdate reads index 0 of OutputValues, so output count and order
                     // must stay in step with it.
-                    outputs_188 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { filtered });
+                    outputs_188 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { filtered });
                 }
             }
 
@@ -1127,7 +1127,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     stateOutput_210 = state;
                     // This initial output keeps the output list the same length as FilterUpdate
                     // produces, one entry.
-                    initialOutputs_211 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<string>() });
+                    initialOutputs_211 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<string>() });
                 }
             }
 
@@ -1154,7 +1154,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     state.__p_GJjV5Xc0ye7OUj6dnm0J4a = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(this.nc_45.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GJcJ3Ov4gp8MBy4gem3Z8t"));
                     state.__p_IAG12MWv0IlLc7C5XAjPeb = VL.AppServices.CompilationHelper.CreateNodeById(this.nc_45.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IAE53LKf3MuPx0K8RRtPxs"), "ListBox", "ImGui.Widgets");
                     stateOutput_230 = state;
-                    initialOutputs_231 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    initialOutputs_231 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
         }

@@ -848,7 +848,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.CustomSuppor
                     stateOutput = state;
                     // Order title, texts, links must match the output indices declared in
                     // __Create__.
-                    outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { titleValue, texts, links });
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { titleValue, texts, links });
                 }
             }
 
@@ -875,7 +875,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Home.GettingStarted.CustomSuppor
                     stateOutput = state;
                     // Before the first update the outputs are an empty title and two empty lists,
                     // matching __CreateDefault__.
-                    initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>() });
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { "", _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>() });
                 }
             }
         }

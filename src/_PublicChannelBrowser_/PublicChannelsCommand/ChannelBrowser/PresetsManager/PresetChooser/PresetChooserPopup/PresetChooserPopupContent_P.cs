@@ -237,7 +237,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                         // The region state holds no data, so handing it back unchanged keeps the
                         // region stateless between runs.
                         stateOutput_26 = ForEach_Channel_0_State;
-                        outputs_27 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { GetPresetTree_Preset__Output });
+                        outputs_27 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { GetPresetTree_Preset__Output });
                         return;
                     }
 
@@ -274,7 +274,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                     stateOutput_54 = State_77;
                     // Before the first value arrives, the region outputs an empty spread. This
                     // means SyncToPresetTree starts with no items instead of null.
-                    initialOutputs_55 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>() });
+                    initialOutputs_55 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>() });
                     return;
                 }
             });
@@ -444,7 +444,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                         }
 
                         stateOutput_94 = LeftColumn_3_State;
-                        outputs_95 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                        outputs_95 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                         return;
                     }
 
@@ -475,7 +475,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
 
 
                     stateOutput_113 = State_115;
-                    initialOutputs_114 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs_114 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     return;
                 }
             });
