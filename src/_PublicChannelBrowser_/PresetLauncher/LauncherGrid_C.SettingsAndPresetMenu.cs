@@ -241,9 +241,9 @@ namespace _PublicChannelBrowser_.PresetLauncher
             }
             
             /// <summary>
-            /// Drives the menus for one preset button. Three nested menu regions are chained
-            /// through the ImGui context, and a ForEach over the preset channel pushes a chosen
-            /// item on.
+            /// Drives the menus for one preset button. Three menu regions are chained one after
+            /// another through the ImGui context, and a ForEach over the preset channel pushes a
+            /// chosen item on.
             /// </summary>
             internal void ctw(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
@@ -260,8 +260,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     var colorLabel = __slot_LKAaeMIbCv3M5jHNvyaI9L;
                     var presetLabel = __slot_Mpdr1Jinq6RMsys5eyQGGc;
                     global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::_PublicChannelBrowser_.PresetLauncher.PresetButton_C>(popupChannel, out var popupChannelOut, out var popupButton);
-                    // Preset returns the previous item and outputs the current one. The current
-                    // item feeds the first menu's label, and the previous one is linked into the
+                    // Preset returns the button itself and outputs its preset path. The path feeds
+                    // the first menu's string link, and the returned button is linked into the
                     // ForEach.
                     var popupButtonOut = popupButton.Preset(out var presetPath);
                     var presetItemChannelNode = (state.__p_VsnQHExqWQTPA1pw4wpjfW).Channel_(out var presetItemChannel);
@@ -294,7 +294,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     presetMenuRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(cub);
                     presetMenuRegion.PatchCreator = csu ?? (csu = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(cuc));
                     // The context that comes out of this menu is passed into the next one. That
-                    // keeps the three menus nested in this order within a single ImGui frame.
+                    // draws the three menus one after another in this order within a single ImGui
+                    // frame.
                     presetMenu = ((global::_VL_ImGui_.ImGui.Widgets.Menu_P)(presetMenu)).Update(presetMenuRegion, context, presetLabel, presetMenuEnabled, presetMenuStyle, out var presetMenuContext);
                     
                     var colorMenu = (state.__p_IfLFDiB67AcOSu8oZGwonW);
@@ -330,8 +331,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     titleMenuRegion.PatchUpdator = cte ?? (cte = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(cuj));
                     titleMenuRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(cun);
                     titleMenuRegion.PatchCreator = ctg ?? (ctg = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(cuo));
-                    // The innermost menu sees only the current button. It uses the context
-                    // produced by the second menu, so it draws inside that menu.
+                    // The last menu sees only the current button. It uses the context returned
+                    // by the second menu, so it is drawn after that menu.
                     titleMenu = ((global::_VL_ImGui_.ImGui.Widgets.Menu_P)(titleMenu)).Update(titleMenuRegion, colorMenuContext, titleLabel, titleMenuEnabled, titleMenuStyle, out var titleMenuContext);
                     
                     var forEachPresetItem = (state.__p_FlCdjGcBJgqQXWMwow4H1a);
