@@ -32,8 +32,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // the next frame would get a fresh node and lose its widget state.
                     var state = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.@__OWimLCQoUf3No2bY4G7VZq>(stateInput, nc_36);
                     
-                    // The labels and spacing come from shared slots rather than literals, so
-                    // editing a slot changes every place that reads it.
+                    // The labels and the count field width come from shared slots rather than
+                    // literals, so editing a slot changes every place that reads it.
                     string buttonSizeText = LauncherGrid_C.__slot_PHklKTa0gdnPSTa0Hq0vKI;
                     float countFieldWidth = LauncherGrid_C.__slot_VaLV4CHnEwdMaiBiJCX225;
                     string gridText = LauncherGrid_C.__slot_N7bkWsWtlbyPCXC35xPeD2;
@@ -136,7 +136,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     
                     var countYWidth = state.@__p_Q6QX2cWp19ZO4dj6dcOQci;
                     VL.AppServices.CompilationHelper.WritePin(countYWidth.Inputs[0], ref sameLineAfterTimesLabelContext);
-                    // The same slot spacing is reused here, so the X and Y rows stay aligned.
+                    // The same slot width is used again here, so the X and Y fields on this row
+                    // are equally wide.
                     VL.AppServices.CompilationHelper.WritePin(countYWidth.Inputs[1], ref countFieldWidth);
                     countYWidth.Update();
                     VL.AppServices.CompilationHelper.ReadPin(countYWidth.Outputs[0], out VL.ImGui.Context countYWidthContext);
