@@ -29,15 +29,15 @@ namespace _PublicChannelBrowser_.PresetLauncher
                 // running host reuse that host.
                 using (cso.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var r = new LauncherGrid_C.__Dcp6Ge37WjdMhrPRA5uKCh();
-                    r.__p_TxGpV51zSbgMHmaRPGaIA6 = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","TxGxV81tHsuHLqyDJEcUI9"));
-                    r.__p_IfLFDiB67AcOSu8oZGwonW = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","IfCNJpG75CcSVk7aZBkgmY"));
+                    var state = new LauncherGrid_C.__Dcp6Ge37WjdMhrPRA5uKCh();
+                    state.__p_TxGpV51zSbgMHmaRPGaIA6 = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","TxGxV81tHsuHLqyDJEcUI9"));
+                    state.__p_IfLFDiB67AcOSu8oZGwonW = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","IfCNJpG75CcSVk7aZBkgmY"));
                     // The channel starts with PresetItem_C's default instance, so subscribers see
                     // a value before any preset is chosen.
-                    r.__p_VsnQHExqWQTPA1pw4wpjfW = _VL_Reactive_.Reactive.Channel_P<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","VssDSIixUDXCD5nz9dervN"),_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C.CreateDefault());
-                    r.__p_MMGf9Cyb98GO6wNE3mVuQb = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","MMSw2Tnj90AO5qTF0oQzSs"));
-                    r.__p_FlCdjGcBJgqQXWMwow4H1a = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","FlZreMaDIjpGRFXtxc8F0u"));
-                    stateOutput = r;
+                    state.__p_VsnQHExqWQTPA1pw4wpjfW = _VL_Reactive_.Reactive.Channel_P<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","VssDSIixUDXCD5nz9dervN"),_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C.CreateDefault());
+                    state.__p_MMGf9Cyb98GO6wNE3mVuQb = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","MMSw2Tnj90AO5qTF0oQzSs"));
+                    state.__p_FlCdjGcBJgqQXWMwow4H1a = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nc_36.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","FlZreMaDIjpGRFXtxc8F0u"));
+                    stateOutput = state;
                     // The node has no outputs at creation, so the spread is empty.
                     initialOutputs = (Spread<object>)System.Array.Empty<object>().CreateSpreadOfObjects();
                 }
