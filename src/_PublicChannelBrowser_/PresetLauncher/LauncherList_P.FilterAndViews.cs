@@ -8,17 +8,17 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// This only restores the stored state under the current app host; it does no drawing
             /// and returns nothing.
             /// </summary>
-            internal void cvo(object stateInput_330, System.Collections.Generic.IReadOnlyList<object> inputs_331)
+            internal void cvo(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 // MakeCurrentIfNone sets up an app host frame only when none is current. An
                 // enclosing frame is left in place, and the using block ends the frame this call
                 // opened.
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<__GfGud7Ka8G3MQCUhw5APPv>(stateInput_330, nc_19);
+                    VL.AppServices.CompilationHelper.Restore<__GfGud7Ka8G3MQCUhw5APPv>(stateInput, nc_19);
                 }
             }
-            internal void cvp(System.Collections.Generic.IReadOnlyList<object> initialInputs_333, out object stateOutput_334, out VL.Lib.Collections.Spread<object> initialOutputs_335)
+            internal void cvp(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
@@ -117,39 +117,39 @@ namespace _PublicChannelBrowser_.PresetLauncher
 
                     nextColumn_1 = VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CIUuwTLrCRkNZoaoMDWCdQ"), "TableNextColumn", "ImGui.Commands");
                     __state__.__p_CIUuwTLrCRkNZoaoMDWCdQ = nextColumn_1;
-                    stateOutput_334 = __state__;
+                    stateOutput = __state__;
                     // Before the first update the output is a default string channel, never null.
-                    initialOutputs_335 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<string>());
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<string>());
                 }
             }
             /// <summary>
             /// This filters the preset dictionary by input 0, the search text. It then outputs a
             /// tree or a flat list of PresetItem_C, depending on input 2.
             /// </summary>
-            internal void cvq(object stateInput_388, System.Collections.Generic.IReadOnlyList<object> inputs_389, System.Collections.Generic.IReadOnlyList<object> incomingLinks_390, out object stateOutput_391, out VL.Lib.Collections.Spread<object> outputs_392)
+            internal void cvq(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                VL.Lib.Collections.Spread<string> tipo_184_qeA = default(VL.Lib.Collections.Spread<string>);
+                VL.Lib.Collections.Spread<string> matchingKeys = default(VL.Lib.Collections.Spread<string>);
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    string temp_0_0948 = (string)inputs_389[0];
-                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> temp_1_0948 = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)inputs_389[1];
-                    bool temp_2_0948 = (bool)inputs_389[2];
-                    _AppControl_.Application.Presets_C temp_3_0948 = (_AppControl_.Application.Presets_C)incomingLinks_390[0];
-                    _AppControl_.Application.Presets_C temp_4_0948 = (_AppControl_.Application.Presets_C)incomingLinks_390[1];
-                    __MNJcHGdS32fOW9X4aTIe9P __state__ = VL.AppServices.CompilationHelper.Restore<__MNJcHGdS32fOW9X4aTIe9P>(stateInput_388, nc_19);
-                    bool tipo_24_0948; _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(temp_0_0948, out tipo_24_0948);
-                    bool tipo_25_0948; _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(tipo_24_0948, out tipo_25_0948);
-                    global::System.Collections.Generic.IEnumerable<string> tipo_28_seq = temp_1_0948.Keys;
-                    global::System.Collections.Generic.IEnumerable<string> tipo_29_IfElse_GG;
-                    __O2esTa6Uq6RPBb0rFvTdky tipo_29_IfElse_f0 = VL.AppServices.CompilationHelper.Restore<__O2esTa6Uq6RPBb0rFvTdky>(__state__.__if_TODcfTaHpoxOvLdtPpb4fe, nc_19);
-                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> tipo_30_lmt5i4, tipo_31_lmt5i4, tipo_32_IfElse_GG;
+                    string searchText = (string)inputs[0];
+                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> presetModels = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)inputs[1];
+                    bool asTree = (bool)inputs[2];
+                    _AppControl_.Application.Presets_C presetsForTree = (_AppControl_.Application.Presets_C)incomingLinks[0];
+                    _AppControl_.Application.Presets_C presetsForList = (_AppControl_.Application.Presets_C)incomingLinks[1];
+                    __MNJcHGdS32fOW9X4aTIe9P __state__ = VL.AppServices.CompilationHelper.Restore<__MNJcHGdS32fOW9X4aTIe9P>(stateInput, nc_19);
+                    bool searchTextEmpty; _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(searchText, out searchTextEmpty);
+                    bool hasSearchText; _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(searchTextEmpty, out hasSearchText);
+                    global::System.Collections.Generic.IEnumerable<string> allKeys = presetModels.Keys;
+                    global::System.Collections.Generic.IEnumerable<string> shownKeys;
+                    __O2esTa6Uq6RPBb0rFvTdky filterState = VL.AppServices.CompilationHelper.Restore<__O2esTa6Uq6RPBb0rFvTdky>(__state__.__if_TODcfTaHpoxOvLdtPpb4fe, nc_19);
+                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> presetTree, presetList, presetItems;
                     // A null or empty search text skips filtering. All dictionary keys then go on
                     // unchanged, in the dictionary's own order.
-                    if (tipo_25_0948)
+                    if (hasSearchText)
                     {
-                        if (tipo_29_IfElse_f0 is null)
+                        if (filterState is null)
                         {
-                            tipo_29_IfElse_f0 = new __O2esTa6Uq6RPBb0rFvTdky()
+                            filterState = new __O2esTa6Uq6RPBb0rFvTdky()
                             {
                                 __cp_MBRvn53cn5tLKbpXr1NoRa = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>()
                             };
@@ -157,28 +157,28 @@ namespace _PublicChannelBrowser_.PresetLauncher
                         // The builder starts from the spread cached by the last filtered run.
                         // Keeping that cached spread in state lets an unchanged result be detected
                         // and reused.
-                        VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> tipo_33_lmt5i4 = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(tipo_29_IfElse_f0.__cp_MBRvn53cn5tLKbpXr1NoRa, 16); try
+                        VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> matchingKeysBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(filterState.__cp_MBRvn53cn5tLKbpXr1NoRa, 16); try
                         {
-                            int i2_12_0948 = 0; foreach (global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> i2_10_neql in temp_1_0948)
+                            int keyIndex = 0; foreach (global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> entry in presetModels)
                             {
-                                global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> tipo_36_typetag = i2_10_neql;
+                                global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> entryForKey = entry;
                                 // A preset passes when its key contains the search text, under the
                                 // comparison held in a static field; the description is tested
                                 // next with its own comparison field. So a search can match a name
                                 // and a description by different rules.
-                                string i2_3_0948 = tipo_36_typetag.Key; System.StringComparison tipo_37_0948 = LauncherList_P.__v_QHub0dETSvcPz45rujDp1A; bool tipo_38_0948; _CoreLibBasics_.Primitive.String._Operations_.Contains(i2_3_0948, temp_0_0948, tipo_37_0948, out tipo_38_0948);
-                                global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> tipo_40_typetag = i2_10_neql;
-                                string tipo_41_pin; tipo_40_typetag.Value.Description_(out tipo_41_pin); System.StringComparison tipo_43_0948 = LauncherList_P.__v_QsbkvcoWRlBO3Ossay5GrN; bool tipo_44_0948; _CoreLibBasics_.Primitive.String._Operations_.Contains(tipo_41_pin, temp_0_0948, tipo_43_0948, out tipo_44_0948);
+                                string key = entryForKey.Key; System.StringComparison keyComparison = LauncherList_P.__v_QHub0dETSvcPz45rujDp1A; bool keyMatches; _CoreLibBasics_.Primitive.String._Operations_.Contains(key, searchText, keyComparison, out keyMatches);
+                                global::System.Collections.Generic.KeyValuePair<string, _AppControl_.Application.Presets.PresetModel_R> entryForDescription = entry;
+                                string description; entryForDescription.Value.Description_(out description); System.StringComparison descriptionComparison = LauncherList_P.__v_QsbkvcoWRlBO3Ossay5GrN; bool descriptionMatches; _CoreLibBasics_.Primitive.String._Operations_.Contains(description, searchText, descriptionComparison, out descriptionMatches);
                                 // Either match is enough. For example, with search "red", key
                                 // "Bloom" and description "deep red glow", the key fails, the
                                 // description matches, and "Bloom" is kept.
-                                bool tipo_45_0948; _CoreLibBasics_.Primitive.Boolean._Operations_.OR(tipo_38_0948, tipo_44_0948, out tipo_45_0948);
-                                if (tipo_45_0948)
+                                bool matches; _CoreLibBasics_.Primitive.Boolean._Operations_.OR(keyMatches, descriptionMatches, out matches);
+                                if (matches)
                                 {
-                                    tipo_33_lmt5i4.Add(i2_3_0948);
+                                    matchingKeysBuilder.Add(key);
                                 }
                                 // This counter is only incremented and never read.
-                                i2_12_0948++;
+                                keyIndex++;
                             }
                         }
                         finally
@@ -186,101 +186,101 @@ namespace _PublicChannelBrowser_.PresetLauncher
                             // Commit sits in finally so the builder is always closed, even if a
                             // Contains or Description_ call throws partway through. In that case
                             // the partial result is still stored before the exception leaves.
-                            tipo_184_qeA = tipo_33_lmt5i4.Commit();
+                            matchingKeys = matchingKeysBuilder.Commit();
                         }
-                        tipo_29_IfElse_GG = tipo_184_qeA;
+                        shownKeys = matchingKeys;
                         // In an immutable context the if-state is copied rather than mutated, and
                         // only when the filter result differs from the cached one. An equal result
                         // keeps the same state object, so callers can detect "no change" by
                         // reference.
                         if (cvg.__GetContext__().IsImmutable)
                         {
-                            __O2esTa6Uq6RPBb0rFvTdky tipo_47_lmt5i4; if (object.Equals(tipo_184_qeA, tipo_29_IfElse_f0.__cp_MBRvn53cn5tLKbpXr1NoRa)) { tipo_47_lmt5i4 = tipo_29_IfElse_f0; } else { tipo_47_lmt5i4 = new __O2esTa6Uq6RPBb0rFvTdky(tipo_29_IfElse_f0); tipo_47_lmt5i4.__cp_MBRvn53cn5tLKbpXr1NoRa = tipo_184_qeA; }tipo_29_IfElse_f0 = tipo_47_lmt5i4;
+                            __O2esTa6Uq6RPBb0rFvTdky newFilterState; if (object.Equals(matchingKeys, filterState.__cp_MBRvn53cn5tLKbpXr1NoRa)) { newFilterState = filterState; } else { newFilterState = new __O2esTa6Uq6RPBb0rFvTdky(filterState); newFilterState.__cp_MBRvn53cn5tLKbpXr1NoRa = matchingKeys; }filterState = newFilterState;
                         }
                         else
                         {
-                            tipo_29_IfElse_f0.__cp_MBRvn53cn5tLKbpXr1NoRa = tipo_184_qeA;
+                            filterState.__cp_MBRvn53cn5tLKbpXr1NoRa = matchingKeys;
                         }
                     }
                     else
                     {
                         // Here the keys are passed lazily as the dictionary's key view. No spread
                         // is built and the cached filter spread keeps its last value.
-                        tipo_29_IfElse_GG = tipo_28_seq;
+                        shownKeys = allKeys;
                     }
                     // The tree and the flat list are both built from the same filtered keys on
                     // every call, whichever one is shown. Each uses its own Presets_C link: link 0
                     // for the tree, link 1 for the list.
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetChooser._Operations_.GetPresetTree(tipo_29_IfElse_GG, temp_3_0948, out tipo_30_lmt5i4);
-                    _PublicChannelBrowser_.PresetLauncher.LauncherList._Operations_.GetPresetList(tipo_29_IfElse_GG, temp_4_0948, out tipo_31_lmt5i4);
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetChooser._Operations_.GetPresetTree(shownKeys, presetsForTree, out presetTree);
+                    _PublicChannelBrowser_.PresetLauncher.LauncherList._Operations_.GetPresetList(shownKeys, presetsForList, out presetList);
                     // Input 2 picks the result: true gives the tree from GetPresetTree, false
                     // gives the flat list from GetPresetList.
-                    _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>>(temp_2_0948, tipo_30_lmt5i4, tipo_31_lmt5i4, out tipo_32_IfElse_GG);
+                    _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>>(asTree, presetTree, presetList, out presetItems);
                     // The outer state follows the same copy-on-change rule, now keyed on whether
                     // the if-state object was replaced.
                     if (cvg.__GetContext__().IsImmutable)
                     {
-                        __MNJcHGdS32fOW9X4aTIe9P tipo_16_qeA; if (object.Equals(tipo_29_IfElse_f0, __state__.__if_TODcfTaHpoxOvLdtPpb4fe)) { tipo_16_qeA = __state__; } else { tipo_16_qeA = new __MNJcHGdS32fOW9X4aTIe9P(__state__); tipo_16_qeA.__if_TODcfTaHpoxOvLdtPpb4fe = tipo_29_IfElse_f0; }__state__ = tipo_16_qeA;
+                        __MNJcHGdS32fOW9X4aTIe9P newState; if (object.Equals(filterState, __state__.__if_TODcfTaHpoxOvLdtPpb4fe)) { newState = __state__; } else { newState = new __MNJcHGdS32fOW9X4aTIe9P(__state__); newState.__if_TODcfTaHpoxOvLdtPpb4fe = filterState; }__state__ = newState;
                     }
                     else
                     {
-                        __state__.__if_TODcfTaHpoxOvLdtPpb4fe = tipo_29_IfElse_f0;
+                        __state__.__if_TODcfTaHpoxOvLdtPpb4fe = filterState;
                     }
-                    stateOutput_391 = __state__;
-                    outputs_392 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(tipo_32_IfElse_GG);
+                    stateOutput = __state__;
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(presetItems);
                 }
             }
             /// <summary>
             /// This reads the three inputs and restores the state, producing no output. The inputs
             /// are cast only, so a wrong type still throws here.
             /// </summary>
-            internal void cvr(object stateInput_426, System.Collections.Generic.IReadOnlyList<object> inputs_427)
+            internal void cvr(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    string temp_0_1056 = (string)inputs_427[0];
-                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> temp_1_1056 = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)inputs_427[1];
-                    bool temp_2_1056 = (bool)inputs_427[2];
-                    VL.AppServices.CompilationHelper.Restore<__MNJcHGdS32fOW9X4aTIe9P>(stateInput_426, nc_19);
+                    string searchText = (string)inputs[0];
+                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> presetModels = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)inputs[1];
+                    bool asTree = (bool)inputs[2];
+                    VL.AppServices.CompilationHelper.Restore<__MNJcHGdS32fOW9X4aTIe9P>(stateInput, nc_19);
                 }
             }
             /// <summary>
             /// The initial output is an empty PresetItem_C spread, so readers see no items before
             /// the first update. The inputs are cast but unused.
             /// </summary>
-            internal void cvs(System.Collections.Generic.IReadOnlyList<object> initialInputs_432, out object stateOutput_433, out VL.Lib.Collections.Spread<object> initialOutputs_434)
+            internal void cvs(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    string temp_0_1056 = (string)initialInputs_432[0];
-                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> temp_1_1056 = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)initialInputs_432[1];
-                    bool temp_2_1056 = (bool)initialInputs_432[2];
+                    string searchText = (string)initialInputs[0];
+                    global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R> presetModels = (global::System.Collections.Immutable.ImmutableDictionary<string, _AppControl_.Application.Presets.PresetModel_R>)initialInputs[1];
+                    bool asTree = (bool)initialInputs[2];
                     __MNJcHGdS32fOW9X4aTIe9P __state__ = new __MNJcHGdS32fOW9X4aTIe9P();
-                    stateOutput_433 = __state__;
-                    initialOutputs_434 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>());
+                    stateOutput = __state__;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>());
                 }
             }
             /// <summary>
             /// This runs the per-item region that turns the preset items into PresetView_C values,
             /// passing the icons and the shared channels into each iteration.
             /// </summary>
-            internal void cvt(object stateInput_445, System.Collections.Generic.IReadOnlyList<object> inputs_446, System.Collections.Generic.IReadOnlyList<object> incomingLinks_447, out object stateOutput_448, out VL.Lib.Collections.Spread<object> outputs_449)
+            internal void cvt(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_0_0840 = (VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)inputs_446[0];
+                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> presetItems = (VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)inputs[0];
                     // The incoming links are cast by fixed index, so the caller must supply them
                     // in this order.
-                    VL.Lib.Reactive.IChannel<float> temp_1_0840 = (VL.Lib.Reactive.IChannel<float>)incomingLinks_447[0];
-                    VL.Lib.Reactive.IChannel<PresetToTrigger_R> temp_2_0840 = (VL.Lib.Reactive.IChannel<PresetToTrigger_R>)incomingLinks_447[1];
-                    LauncherGrid_C temp_3_0840 = (LauncherGrid_C)incomingLinks_447[2];
-                    _AppControl_.Application.Presets_C temp_4_0840 = (_AppControl_.Application.Presets_C)incomingLinks_447[3];
-                    VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>> temp_5_0840 = (VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>)incomingLinks_447[4];
-                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_6_0840 = (_PublicChannelBrowser_.__auto.IconsLoader_C)incomingLinks_447[5];
-                    VL.Lib.Reactive.IChannel<string> temp_7_0840 = (VL.Lib.Reactive.IChannel<string>)incomingLinks_447[6];
-                    __AK2xThB11YVQDeWoxT0c7E __state__ = VL.AppServices.CompilationHelper.Restore<__AK2xThB11YVQDeWoxT0c7E>(stateInput_445, nc_19);
-                    global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_15_pin = temp_0_0840;
-                    _CoreLibBasics_.Control.Send_Local_P temp_16_qeA = __state__.__p_CNT1ro4ugnFN0Uzx9JobjP;
+                    VL.Lib.Reactive.IChannel<float> transitionDuration = (VL.Lib.Reactive.IChannel<float>)incomingLinks[0];
+                    VL.Lib.Reactive.IChannel<PresetToTrigger_R> presetToTrigger = (VL.Lib.Reactive.IChannel<PresetToTrigger_R>)incomingLinks[1];
+                    LauncherGrid_C grid = (LauncherGrid_C)incomingLinks[2];
+                    _AppControl_.Application.Presets_C presets = (_AppControl_.Application.Presets_C)incomingLinks[3];
+                    VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>> presetToDelete = (VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>)incomingLinks[4];
+                    _PublicChannelBrowser_.__auto.IconsLoader_C icons = (_PublicChannelBrowser_.__auto.IconsLoader_C)incomingLinks[5];
+                    VL.Lib.Reactive.IChannel<string> presetToPreview = (VL.Lib.Reactive.IChannel<string>)incomingLinks[6];
+                    __AK2xThB11YVQDeWoxT0c7E __state__ = VL.AppServices.CompilationHelper.Restore<__AK2xThB11YVQDeWoxT0c7E>(stateInput, nc_19);
+                    global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> items = presetItems;
+                    _CoreLibBasics_.Control.Send_Local_P sendLocal = __state__.__p_CNT1ro4ugnFN0Uzx9JobjP;
                     // The region object is kept in state and reused across frames. A fresh one is
                     // made only on the first call, while the state field is still null.
                     VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion__ = __state__.__customRegion_CNT1ro4ugnFN0Uzx9JobjP ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
@@ -293,12 +293,12 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // while the input "Icons" is a separate input at index 0.
                     __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<float>), 0); __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<PresetToTrigger_R>), 1); __customRegion__.AddIncomingLink(typeof(LauncherGrid_C), 2); __customRegion__.AddIncomingLink(typeof(_AppControl_.Application.Presets_C), 3); __customRegion__.AddIncomingLink(typeof(VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>), 4); __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>), 5); __customRegion__.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<string>), 6);
                     __customRegion__.AddOutput("", typeof(VL.Lib.Collections.Spread<PresetView_C>), 0, false);
-                    __customRegion__.SetInputValues(new object[] { temp_6_0840 });
+                    __customRegion__.SetInputValues(new object[] { icons });
                     // The order of these values must match the slot indices declared above, and
-                    // the casts in cvu. The items (temp_15_pin) sit at position 4 between the
-                    // Presets_C link and the string-spread channel. Reordering either list without
-                    // the other makes cvu's casts fail or mix up channels.
-                    __customRegion__.SetIncomingLinkValues(new object[] { temp_1_0840, temp_2_0840, temp_3_0840, temp_4_0840, temp_15_pin, temp_5_0840, temp_7_0840 });
+                    // the casts in cvu. The items sit at position 4 between the Presets_C link and
+                    // the string-spread channel. Reordering either list without the other makes
+                    // cvu's casts fail or mix up channels.
+                    __customRegion__.SetIncomingLinkValues(new object[] { transitionDuration, presetToTrigger, grid, presets, items, presetToDelete, presetToPreview });
                     __customRegion__.EndChanges();
                     // The updater and creator delegates are cached in cvh and cvj, so the region
                     // sees the same instances every frame. The disposer delegate is created anew
@@ -308,98 +308,98 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     __customRegion__.PatchCreator = cvj ?? (cvj = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(cvw));
                     // Send_Local_P drives the region. Its output value 0 is read only after this
                     // update, so the read must stay below it.
-                    temp_16_qeA = temp_16_qeA.Update(__customRegion__);
-                    VL.Lib.Collections.Spread<PresetView_C> temp_17_qeA = (VL.Lib.Collections.Spread<PresetView_C>)__customRegion__.OutputValues[0];
+                    sendLocal = sendLocal.Update(__customRegion__);
+                    VL.Lib.Collections.Spread<PresetView_C> views = (VL.Lib.Collections.Spread<PresetView_C>)__customRegion__.OutputValues[0];
                     if (cvg.__GetContext__().IsImmutable)
                     {
                         // The state is replaced only when either the region or the Send_Local_P
                         // instance changed. Otherwise the same state object is returned.
-                        __AK2xThB11YVQDeWoxT0c7E tipo_16_qeA; if (object.Equals(__customRegion__, __state__.__customRegion_CNT1ro4ugnFN0Uzx9JobjP) && object.Equals(temp_16_qeA, __state__.__p_CNT1ro4ugnFN0Uzx9JobjP)) { tipo_16_qeA = __state__; } else { tipo_16_qeA = new __AK2xThB11YVQDeWoxT0c7E(__state__); tipo_16_qeA.__customRegion_CNT1ro4ugnFN0Uzx9JobjP = __customRegion__; tipo_16_qeA.__p_CNT1ro4ugnFN0Uzx9JobjP = temp_16_qeA; }__state__ = tipo_16_qeA;
+                        __AK2xThB11YVQDeWoxT0c7E newState; if (object.Equals(__customRegion__, __state__.__customRegion_CNT1ro4ugnFN0Uzx9JobjP) && object.Equals(sendLocal, __state__.__p_CNT1ro4ugnFN0Uzx9JobjP)) { newState = __state__; } else { newState = new __AK2xThB11YVQDeWoxT0c7E(__state__); newState.__customRegion_CNT1ro4ugnFN0Uzx9JobjP = __customRegion__; newState.__p_CNT1ro4ugnFN0Uzx9JobjP = sendLocal; }__state__ = newState;
                     }
                     else
                     {
                         __state__.__customRegion_CNT1ro4ugnFN0Uzx9JobjP = __customRegion__;
-                        __state__.__p_CNT1ro4ugnFN0Uzx9JobjP = temp_16_qeA;
+                        __state__.__p_CNT1ro4ugnFN0Uzx9JobjP = sendLocal;
                     }
-                    stateOutput_448 = __state__;
-                    outputs_449 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(temp_17_qeA);
+                    stateOutput = __state__;
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(views);
                 }
             }
             /// <summary>
             /// This is the region body for one update: it feeds all links into the ToPresetView_P
             /// node and outputs its view spread.
             /// </summary>
-            internal void cvu(object stateInput_463, System.Collections.Generic.IReadOnlyList<object> inputs_464, System.Collections.Generic.IReadOnlyList<object> incomingLinks_465, out object stateOutput_466, out VL.Lib.Collections.Spread<object> outputs_467)
+            internal void cvu(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_0_0316 = (_PublicChannelBrowser_.__auto.IconsLoader_C)inputs_464[0];
-                    VL.Lib.Reactive.IChannel<float> temp_1_0316 = (VL.Lib.Reactive.IChannel<float>)incomingLinks_465[0];
-                    VL.Lib.Reactive.IChannel<PresetToTrigger_R> temp_2_0316 = (VL.Lib.Reactive.IChannel<PresetToTrigger_R>)incomingLinks_465[1];
-                    LauncherGrid_C temp_3_0316 = (LauncherGrid_C)incomingLinks_465[2];
-                    _AppControl_.Application.Presets_C temp_4_0316 = (_AppControl_.Application.Presets_C)incomingLinks_465[3];
-                    global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_5_0316 = (global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)incomingLinks_465[4];
-                    VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>> temp_6_0316 = (VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>)incomingLinks_465[5];
-                    VL.Lib.Reactive.IChannel<string> temp_7_0316 = (VL.Lib.Reactive.IChannel<string>)incomingLinks_465[6];
-                    __Gdjuy5Sl5hPMNKPX9Or5mR __state__ = VL.AppServices.CompilationHelper.Restore<__Gdjuy5Sl5hPMNKPX9Or5mR>(stateInput_463, nc_19);
-                    ToPresetView_P tipo_0_qeA = __state__.__p_GtAT85AuKA0MKZtDO2TniV; VL.Lib.Collections.Spread<PresetView_C> tipo_1_lmt5i4;
+                    _PublicChannelBrowser_.__auto.IconsLoader_C icons = (_PublicChannelBrowser_.__auto.IconsLoader_C)inputs[0];
+                    VL.Lib.Reactive.IChannel<float> transitionDuration = (VL.Lib.Reactive.IChannel<float>)incomingLinks[0];
+                    VL.Lib.Reactive.IChannel<PresetToTrigger_R> presetToTrigger = (VL.Lib.Reactive.IChannel<PresetToTrigger_R>)incomingLinks[1];
+                    LauncherGrid_C grid = (LauncherGrid_C)incomingLinks[2];
+                    _AppControl_.Application.Presets_C presets = (_AppControl_.Application.Presets_C)incomingLinks[3];
+                    global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> items = (global::System.Collections.Generic.IEnumerable<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)incomingLinks[4];
+                    VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>> presetToDelete = (VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<string>>)incomingLinks[5];
+                    VL.Lib.Reactive.IChannel<string> presetToPreview = (VL.Lib.Reactive.IChannel<string>)incomingLinks[6];
+                    __Gdjuy5Sl5hPMNKPX9Or5mR __state__ = VL.AppServices.CompilationHelper.Restore<__Gdjuy5Sl5hPMNKPX9Or5mR>(stateInput, nc_19);
+                    ToPresetView_P toPresetView = __state__.__p_GtAT85AuKA0MKZtDO2TniV; VL.Lib.Collections.Spread<PresetView_C> views;
                     // The argument order here differs from the incoming link order. Items come
                     // first, then the float channel, the trigger channel, the string channel, the
                     // string-spread channel, the grid and the presets. Each value is matched by
                     // its type and slot in the inputs above, not by position in this call.
-                    tipo_0_qeA = tipo_0_qeA.Update(temp_5_0316, temp_1_0316, temp_2_0316, temp_7_0316, temp_6_0316, temp_3_0316, temp_4_0316, out tipo_1_lmt5i4);
+                    toPresetView = toPresetView.Update(items, transitionDuration, presetToTrigger, presetToPreview, presetToDelete, grid, presets, out views);
                     if (cvg.__GetContext__().IsImmutable)
                     {
                         // This applies the same copy-on-change rule to the region's ToPresetView_P
                         // state.
-                        __Gdjuy5Sl5hPMNKPX9Or5mR tipo_6_qeA; if (object.Equals(tipo_0_qeA, __state__.__p_GtAT85AuKA0MKZtDO2TniV)) { tipo_6_qeA = __state__; } else { tipo_6_qeA = new __Gdjuy5Sl5hPMNKPX9Or5mR(__state__); tipo_6_qeA.__p_GtAT85AuKA0MKZtDO2TniV = tipo_0_qeA; }__state__ = tipo_6_qeA;
+                        __Gdjuy5Sl5hPMNKPX9Or5mR newState; if (object.Equals(toPresetView, __state__.__p_GtAT85AuKA0MKZtDO2TniV)) { newState = __state__; } else { newState = new __Gdjuy5Sl5hPMNKPX9Or5mR(__state__); newState.__p_GtAT85AuKA0MKZtDO2TniV = toPresetView; }__state__ = newState;
                     }
                     else
                     {
-                        __state__.__p_GtAT85AuKA0MKZtDO2TniV = tipo_0_qeA;
+                        __state__.__p_GtAT85AuKA0MKZtDO2TniV = toPresetView;
                     }
-                    stateOutput_466 = __state__;
-                    outputs_467 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(tipo_1_lmt5i4);
+                    stateOutput = __state__;
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(views);
                 }
             }
             /// <summary>
             /// The region disposer only restores the iteration state under a current app host.
             /// </summary>
-            internal void cvv(object stateInput_479, System.Collections.Generic.IReadOnlyList<object> inputs_480)
+            internal void cvv(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_0_1031 = (_PublicChannelBrowser_.__auto.IconsLoader_C)inputs_480[0];
-                    VL.AppServices.CompilationHelper.Restore<__Gdjuy5Sl5hPMNKPX9Or5mR>(stateInput_479, nc_19);
+                    _PublicChannelBrowser_.__auto.IconsLoader_C icons = (_PublicChannelBrowser_.__auto.IconsLoader_C)inputs[0];
+                    VL.AppServices.CompilationHelper.Restore<__Gdjuy5Sl5hPMNKPX9Or5mR>(stateInput, nc_19);
                 }
             }
             /// <summary>
             /// This creates the state for a new region iteration with its own ToPresetView_P. Its
             /// first output is an empty view spread.
             /// </summary>
-            internal void cvw(System.Collections.Generic.IReadOnlyList<object> initialInputs_483, out object stateOutput_484, out VL.Lib.Collections.Spread<object> initialOutputs_485)
+            internal void cvw(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _PublicChannelBrowser_.__auto.IconsLoader_C temp_0_1031 = (_PublicChannelBrowser_.__auto.IconsLoader_C)initialInputs_483[0];
+                    _PublicChannelBrowser_.__auto.IconsLoader_C icons = (_PublicChannelBrowser_.__auto.IconsLoader_C)initialInputs[0];
                     __Gdjuy5Sl5hPMNKPX9Or5mR __state__ = new __Gdjuy5Sl5hPMNKPX9Or5mR();
                     // The sub-context ids passed here identify this node's state. They must stay
                     // stable so that restored state still attaches to the right node.
-                    ToPresetView_P tipo_0_qeA = __state__.__p_GtAT85AuKA0MKZtDO2TniV; tipo_0_qeA = ToPresetView_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GtKK97ZvOI8OGFoUB1NcwU"));
-                    __state__.__p_GtAT85AuKA0MKZtDO2TniV = tipo_0_qeA;
-                    stateOutput_484 = __state__;
-                    initialOutputs_485 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetView_C>());
+                    ToPresetView_P toPresetView = __state__.__p_GtAT85AuKA0MKZtDO2TniV; toPresetView = ToPresetView_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GtKK97ZvOI8OGFoUB1NcwU"));
+                    __state__.__p_GtAT85AuKA0MKZtDO2TniV = toPresetView;
+                    stateOutput = __state__;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetView_C>());
                 }
             }
             /// <summary>
             /// This restores the region-owning state on teardown; the item input is only cast.
             /// </summary>
-            internal void cvx(object stateInput_491, System.Collections.Generic.IReadOnlyList<object> inputs_492)
+            internal void cvx(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> temp_0_1098 = (VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)inputs_492[0];
-                    VL.AppServices.CompilationHelper.Restore<__AK2xThB11YVQDeWoxT0c7E>(stateInput_491, nc_19);
+                    VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C> presetItems = (VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)inputs[0];
+                    VL.AppServices.CompilationHelper.Restore<__AK2xThB11YVQDeWoxT0c7E>(stateInput, nc_19);
                 }
             }
         }
