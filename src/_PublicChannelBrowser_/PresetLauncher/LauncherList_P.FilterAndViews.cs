@@ -345,8 +345,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     ToPresetView_P toPresetView = __state__.__p_GtAT85AuKA0MKZtDO2TniV; VL.Lib.Collections.Spread<PresetView_C> views;
                     // The argument order here differs from the incoming link order. Items come
                     // first, then the float channel, the trigger channel, the string channel, the
-                    // string-spread channel, the grid and the presets. Each value is matched by
-                    // its type and slot in the inputs above, not by position in this call.
+                    // string-spread channel, the grid and the presets. Each value is taken from
+                    // its link slot above and passed here in the order of ToPresetView_P's pins.
                     toPresetView = toPresetView.Update(items, transitionDuration, presetToTrigger, presetToPreview, presetToDelete, grid, presets, out views);
                     if (cvg.__GetContext__().IsImmutable)
                     {
