@@ -16,19 +16,19 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// empty-by-construction spread of PresetView_C, so downstream code sees a valid spread
             /// before any update runs.
             /// </summary>
-            internal void cvy(global::System.Collections.Generic.IReadOnlyList<object?> initialInputs_495, out object? stateOutput_496, out global::VL.Lib.Collections.Spread<object?> initialOutputs_497)
+            internal void cvy(global::System.Collections.Generic.IReadOnlyList<object?> initialInputs, out object? stateOutput, out global::VL.Lib.Collections.Spread<object?> initialOutputs)
             {
                 using (global::VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The initial input at index 0 is expected to be a spread of PresetItem_C. Any
                     // other type throws an InvalidCastException here.
-                    var presetItems = (global::VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)initialInputs_495[0];
+                    var presetItems = (global::VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetItem_C>)initialInputs[0];
                     __AK2xThB11YVQDeWoxT0c7E __patchState = new();
                     Send_Local_P __p = __patchState.__p_CNT1ro4ugnFN0Uzx9JobjP;
                     __p = Send_Local_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CNX5gv0dssHY1Ngw9EvtjK"));
                     __patchState.__p_CNT1ro4ugnFN0Uzx9JobjP = __p;
-                    stateOutput_496 = __patchState;
-                    initialOutputs_497 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetView_C>() });
+                    stateOutput = __patchState;
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetView_C>() });
                 }
             }
             
@@ -36,19 +36,19 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Each frame this feeds the preset views and showButtons into the table's custom
             /// region, then updates the Table widget with the flags.
             /// </summary>
-            internal void cvz(object? stateInput_516, global::System.Collections.Generic.IReadOnlyList<object?> inputs_517, global::System.Collections.Generic.IReadOnlyList<object?> incomingLinks_518, out object? stateOutput_519, out global::VL.Lib.Collections.Spread<object?> outputs_520)
+            internal void cvz(object? stateInput, global::System.Collections.Generic.IReadOnlyList<object?> inputs, global::System.Collections.Generic.IReadOnlyList<object?> incomingLinks, out object? stateOutput, out global::VL.Lib.Collections.Spread<object?> outputs)
             {
                 using (global::VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // incomingLinks index 0 holds the table flags, index 1 the preset views and
                     // index 2 showButtons.
-                    var ImGuiTableFlags = (global::ImGuiNET.ImGuiTableFlags)incomingLinks_518[0];
-                    var presetViews = (global::VL.Lib.Collections.Spread<PresetView_C>)incomingLinks_518[1];
-                    var showButtons = (bool)incomingLinks_518[2];
-                    var __s = global::VL.AppServices.CompilationHelper.Restore<__FshXcjmQyCCLJNX58Y26if>(stateInput_516,nc_19);
+                    var tableFlags = (global::ImGuiNET.ImGuiTableFlags)incomingLinks[0];
+                    var presetViews = (global::VL.Lib.Collections.Spread<PresetView_C>)incomingLinks[1];
+                    var showButtons = (bool)incomingLinks[2];
+                    var __s = global::VL.AppServices.CompilationHelper.Restore<__FshXcjmQyCCLJNX58Y26if>(stateInput,nc_19);
                     var customId = __slot_T9OIF0e7VhqLKKPKCJupKo ;
                     var __p = __s.__p_DKjmBuFL89TOE1pFEHry3K;
-                    global::VL.ImGui.Context? getInput = null;
+                    global::VL.ImGui.Context? context = null;
                     string id = "";
                     global::Stride.Core.Mathematics.Vector2 v = __v_It37c6mf5XsNz4M5FLoDXi;
                     float width = default(float);
@@ -73,7 +73,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     __customRegion.PatchCreator =  cvm ?? (cvm = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateTableColumns));
                     var table = __p;
                     {
-                        var getInput__core = getInput;
+                        var context__core = context;
                         {
                             var id__core = id;
                             {
@@ -85,11 +85,11 @@ namespace _PublicChannelBrowser_.PresetLauncher
                                         {
                                             var style__core = style;
                                             {
-                                                var ImGuiTableFlags__core = ImGuiTableFlags;
+                                                var tableFlags__core = tableFlags;
                                                 // The ImGui context, id and style inputs are passed
                                                 // as null or empty values here. The table's id comes
                                                 // from customId.
-                                                __p = table.Update((global::VL.Core.PublicAPI.ICustomRegion)__customRegion, getInput__core, id__core, customId__core, v__core, width__core, style__core, ImGuiTableFlags__core, out var _);
+                                                __p = table.Update((global::VL.Core.PublicAPI.ICustomRegion)__customRegion, context__core, id__core, customId__core, v__core, width__core, style__core, tableFlags__core, out var _);
                                                 // Same copy-on-change rule as in UpdateTableColumns:
                                                 // a new state object only when the region or table
                                                 // reference differs.
@@ -113,8 +113,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                                                     __s.__customRegion_DKjmBuFL89TOE1pFEHry3K = __customRegion;
                                                     __s.__p_DKjmBuFL89TOE1pFEHry3K = __p;
                                                 }
-                                                stateOutput_519 = __s;
-                                                outputs_520 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                                                stateOutput = __s;
+                                                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                                             }
                                         }
                                     }
@@ -131,96 +131,96 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// takes the ImGui context returned by the node before it, so that chain fixes the
             /// order in which the commands reach ImGui.
             /// </summary>
-            internal void UpdateTableColumns(object? stateInput_534, global::System.Collections.Generic.IReadOnlyList<object?> inputs_535, global::System.Collections.Generic.IReadOnlyList<object?> incomingLinks_536, out object? stateOutput_537, out global::VL.Lib.Collections.Spread<object?> outputs_538)
+            internal void UpdateTableColumns(object? stateInput, global::System.Collections.Generic.IReadOnlyList<object?> inputs, global::System.Collections.Generic.IReadOnlyList<object?> incomingLinks, out object? stateOutput, out global::VL.Lib.Collections.Spread<object?> outputs)
             {
                 using (global::VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // Index 0 is the preset views and index 1 is showButtons, matching the order
                     // of the AddIncomingLink calls in cvz. Changing one order without the other
                     // breaks the casts.
-                    var presetViews = (global::VL.Lib.Collections.Spread<PresetView_C>)incomingLinks_536[0];
-                    var showButtons = (bool)incomingLinks_536[1];
-                    var __s = global::VL.AppServices.CompilationHelper.Restore<__TQ52vFrToBtOldylFKJkhI>(stateInput_534,nc_19);
-                    var width = __slot_MHneE5Vyj6NN08DDcYOh0o ;
-                    var flags = __slot_RM6mP39qm3CQMF0TDRL74W ;
-                    var flags2 = __slot_FZazL2FJ9DYNU9nLBYYNv8 ;
-                    var width_2 = __slot_F1tzu53z5PMM5ZSazzFEo9 ;
-                    var flags_2 = __slot_B1J59QyjdMdOCsqPLXBOeX ;
-                    var width_3 = __slot_VdeLQ4k2HQ7NjUCBlvmfT8 ;
-                    var flags_3 = __slot_R7RlwwxCL8QPXOyBHXpo79 ;
-                    var tableSetupColumn = __s.__p_Ur0naCwTX0wNLyQyGu9K7s;
-                    global::VL.ImGui.Context? LauncherList_P_Ur0naCwTX0wNLyQyGu9K7s_Context = null;
+                    var presetViews = (global::VL.Lib.Collections.Spread<PresetView_C>)incomingLinks[0];
+                    var showButtons = (bool)incomingLinks[1];
+                    var __s = global::VL.AppServices.CompilationHelper.Restore<__TQ52vFrToBtOldylFKJkhI>(stateInput,nc_19);
+                    var nameWidth = __slot_MHneE5Vyj6NN08DDcYOh0o ;
+                    var nameFlags = __slot_RM6mP39qm3CQMF0TDRL74W ;
+                    var actionFlags = __slot_FZazL2FJ9DYNU9nLBYYNv8 ;
+                    var actionWidth = __slot_F1tzu53z5PMM5ZSazzFEo9 ;
+                    var descriptionFlags = __slot_B1J59QyjdMdOCsqPLXBOeX ;
+                    var deleteWidth = __slot_VdeLQ4k2HQ7NjUCBlvmfT8 ;
+                    var deleteFlags = __slot_R7RlwwxCL8QPXOyBHXpo79 ;
+                    var nameColumn = __s.__p_Ur0naCwTX0wNLyQyGu9K7s;
+                    global::VL.ImGui.Context? startContext = null;
                     // Column setup calls must come before TableSetColumnEnabled,
                     // TableSetupScrollFreeze and TableHeadersRow, because those act on columns
                     // that are already declared.
-                    string label = @"Name";
-                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context?>(tableSetupColumn.Inputs[0], ref LauncherList_P_Ur0naCwTX0wNLyQyGu9K7s_Context);
-                    global::VL.AppServices.CompilationHelper.WritePin<string>(tableSetupColumn.Inputs[1], ref label);
-                    global::VL.AppServices.CompilationHelper.WritePin<float>(tableSetupColumn.Inputs[2], ref width);
-                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(tableSetupColumn.Inputs[3], ref flags);
-                    tableSetupColumn.Update();
-                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetupColumn.Outputs[0], out var LauncherList_P_Ur0naCwTX0wNLyQyGu9K7s_Result);
-                    var Apply_1 = LauncherList_P_Ur0naCwTX0wNLyQyGu9K7s_Result;
-                    var tableSetupColumn_2 = __s.__p_IGhHJDvcH4kNzXa8x26dGe;
-                    string label_2 = @"Action";
-                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableSetupColumn_2.Inputs[0], ref Apply_1);
-                    global::VL.AppServices.CompilationHelper.WritePin<string>(tableSetupColumn_2.Inputs[1], ref label_2);
-                    global::VL.AppServices.CompilationHelper.WritePin<float>(tableSetupColumn_2.Inputs[2], ref width_2);
-                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(tableSetupColumn_2.Inputs[3], ref flags2);
-                    tableSetupColumn_2.Update();
-                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetupColumn_2.Outputs[0], out var LauncherList_P_IGhHJDvcH4kNzXa8x26dGe_Result);
-                    var Apply_2 = LauncherList_P_IGhHJDvcH4kNzXa8x26dGe_Result;
-                    var tableSetupColumn_3 = __s.__p_AHTniz5pUEbN0Cd03PpN6r;
-                    string label_3 = @"Description";
+                    string nameLabel = @"Name";
+                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context?>(nameColumn.Inputs[0], ref startContext);
+                    global::VL.AppServices.CompilationHelper.WritePin<string>(nameColumn.Inputs[1], ref nameLabel);
+                    global::VL.AppServices.CompilationHelper.WritePin<float>(nameColumn.Inputs[2], ref nameWidth);
+                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(nameColumn.Inputs[3], ref nameFlags);
+                    nameColumn.Update();
+                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(nameColumn.Outputs[0], out var nameColumnContext);
+                    var contextAfterNameColumn = nameColumnContext;
+                    var actionColumn = __s.__p_IGhHJDvcH4kNzXa8x26dGe;
+                    string actionLabel = @"Action";
+                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(actionColumn.Inputs[0], ref contextAfterNameColumn);
+                    global::VL.AppServices.CompilationHelper.WritePin<string>(actionColumn.Inputs[1], ref actionLabel);
+                    global::VL.AppServices.CompilationHelper.WritePin<float>(actionColumn.Inputs[2], ref actionWidth);
+                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(actionColumn.Inputs[3], ref actionFlags);
+                    actionColumn.Update();
+                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(actionColumn.Outputs[0], out var actionColumnContext);
+                    var contextAfterActionColumn = actionColumnContext;
+                    var descriptionColumn = __s.__p_AHTniz5pUEbN0Cd03PpN6r;
+                    string descriptionLabel = @"Description";
                     // A width of 0 for Description leaves the size to ImGui and the column flags,
                     // unlike the other columns, whose widths come from slots.
-                    var width_4 = 0f;
-                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableSetupColumn_3.Inputs[0], ref Apply_2);
-                    global::VL.AppServices.CompilationHelper.WritePin<string>(tableSetupColumn_3.Inputs[1], ref label_3);
-                    global::VL.AppServices.CompilationHelper.WritePin<float>(tableSetupColumn_3.Inputs[2], ref width_4);
-                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(tableSetupColumn_3.Inputs[3], ref flags_2);
-                    tableSetupColumn_3.Update();
-                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetupColumn_3.Outputs[0], out var LauncherList_P_AHTniz5pUEbN0Cd03PpN6r_Result);
-                    var Apply_3 = LauncherList_P_AHTniz5pUEbN0Cd03PpN6r_Result;
-                    var tableSetupColumn_4 = __s.__p_TmHL9nt1L6CMqPH632qF6u;
-                    string label_4 = @"Delete";
-                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableSetupColumn_4.Inputs[0], ref Apply_3);
-                    global::VL.AppServices.CompilationHelper.WritePin<string>(tableSetupColumn_4.Inputs[1], ref label_4);
-                    global::VL.AppServices.CompilationHelper.WritePin<float>(tableSetupColumn_4.Inputs[2], ref width_3);
-                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(tableSetupColumn_4.Inputs[3], ref flags_3);
-                    tableSetupColumn_4.Update();
-                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetupColumn_4.Outputs[0], out var LauncherList_P_TmHL9nt1L6CMqPH632qF6u_Result);
-                    var Apply_4 = LauncherList_P_TmHL9nt1L6CMqPH632qF6u_Result;
+                    var descriptionWidth = 0f;
+                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(descriptionColumn.Inputs[0], ref contextAfterActionColumn);
+                    global::VL.AppServices.CompilationHelper.WritePin<string>(descriptionColumn.Inputs[1], ref descriptionLabel);
+                    global::VL.AppServices.CompilationHelper.WritePin<float>(descriptionColumn.Inputs[2], ref descriptionWidth);
+                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(descriptionColumn.Inputs[3], ref descriptionFlags);
+                    descriptionColumn.Update();
+                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(descriptionColumn.Outputs[0], out var descriptionColumnContext);
+                    var contextAfterDescriptionColumn = descriptionColumnContext;
+                    var deleteColumn = __s.__p_TmHL9nt1L6CMqPH632qF6u;
+                    string deleteLabel = @"Delete";
+                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(deleteColumn.Inputs[0], ref contextAfterDescriptionColumn);
+                    global::VL.AppServices.CompilationHelper.WritePin<string>(deleteColumn.Inputs[1], ref deleteLabel);
+                    global::VL.AppServices.CompilationHelper.WritePin<float>(deleteColumn.Inputs[2], ref deleteWidth);
+                    global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(deleteColumn.Inputs[3], ref deleteFlags);
+                    deleteColumn.Update();
+                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(deleteColumn.Outputs[0], out var deleteColumnContext);
+                    var contextAfterDeleteColumn = deleteColumnContext;
                     var tableSetColumnEnabled = __s.__p_P3x0yHxLlqtLavHxtCravV;
                     // Column indices are zero-based in setup order, so 3 is the Delete column.
                     // Adding, removing or reordering a column above this means updating the index.
-                    int column_n = 3;
-                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableSetColumnEnabled.Inputs[0], ref Apply_4);
-                    global::VL.AppServices.CompilationHelper.WritePin<int>(tableSetColumnEnabled.Inputs[1], ref column_n);
+                    int deleteColumnIndex = 3;
+                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableSetColumnEnabled.Inputs[0], ref contextAfterDeleteColumn);
+                    global::VL.AppServices.CompilationHelper.WritePin<int>(tableSetColumnEnabled.Inputs[1], ref deleteColumnIndex);
                     // When showButtons is false the Delete column is hidden, but it stays
                     // declared, so the column count and indices do not change.
                     global::VL.AppServices.CompilationHelper.WritePin<bool>(tableSetColumnEnabled.Inputs[2], ref showButtons);
                     tableSetColumnEnabled.Update();
-                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetColumnEnabled.Outputs[0], out var LauncherList_P_P3x0yHxLlqtLavHxtCravV_Context);
-                    var ApplySelectable = LauncherList_P_P3x0yHxLlqtLavHxtCravV_Context;
+                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetColumnEnabled.Outputs[0], out var setColumnEnabledContext);
+                    var contextAfterSetColumnEnabled = setColumnEnabledContext;
                     var tableSetupScrollFreeze = __s.__p_AzoPk9o5BfwN9TsMxzcIsQ;
                     // Freezes no columns and one row, which keeps the header row fixed while the
                     // rows scroll.
-                    int columns = 0;
-                    int rows = 1;
-                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableSetupScrollFreeze.Inputs[0], ref ApplySelectable);
-                    global::VL.AppServices.CompilationHelper.WritePin<int>(tableSetupScrollFreeze.Inputs[1], ref columns);
-                    global::VL.AppServices.CompilationHelper.WritePin<int>(tableSetupScrollFreeze.Inputs[2], ref rows);
+                    int frozenColumns = 0;
+                    int frozenRows = 1;
+                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableSetupScrollFreeze.Inputs[0], ref contextAfterSetColumnEnabled);
+                    global::VL.AppServices.CompilationHelper.WritePin<int>(tableSetupScrollFreeze.Inputs[1], ref frozenColumns);
+                    global::VL.AppServices.CompilationHelper.WritePin<int>(tableSetupScrollFreeze.Inputs[2], ref frozenRows);
                     tableSetupScrollFreeze.Update();
-                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetupScrollFreeze.Outputs[0], out var LauncherList_P_AzoPk9o5BfwN9TsMxzcIsQ_Result);
-                    var Apply_5 = LauncherList_P_AzoPk9o5BfwN9TsMxzcIsQ_Result;
+                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableSetupScrollFreeze.Outputs[0], out var scrollFreezeContext);
+                    var contextAfterScrollFreeze = scrollFreezeContext;
                     // The header row must be emitted after every column is set up and before any
                     // preset row, or the labels land in the wrong place.
                     var tableHeadersRow = __s.__p_Q6VESmSAapUPKO5NIri69f;
-                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableHeadersRow.Inputs[0], ref Apply_5);
+                    global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(tableHeadersRow.Inputs[0], ref contextAfterScrollFreeze);
                     tableHeadersRow.Update();
-                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableHeadersRow.Outputs[0], out var LauncherList_P_Q6VESmSAapUPKO5NIri69f_Result);
-                    var Apply_6 = LauncherList_P_Q6VESmSAapUPKO5NIri69f_Result;
+                    global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(tableHeadersRow.Outputs[0], out var headersRowContext);
+                    var contextAfterHeadersRow = headersRowContext;
                     int i = 0;
                     // Each preset view draws its own row using the context returned by the header
                     // row. An empty spread leaves just the header.
@@ -228,7 +228,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     for (var __i = 0; __i < __span.Length; __i++)
                     {
                         ref readonly var presetView = ref __span[__i];
-                        presetView.Update(Apply_6);
+                        presetView.Update(contextAfterHeadersRow);
                         i++;
                     }
                     // In an immutable context the state object is copied only if a node reference
@@ -237,17 +237,17 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     if (cvg.__GetContext__().IsImmutable)
                     {
                         __TQ52vFrToBtOldylFKJkhI __newState = __s;
-                        if (Object.Equals(tableSetupColumn, __s.__p_Ur0naCwTX0wNLyQyGu9K7s) && Object.Equals(tableSetupColumn_2, __s.__p_IGhHJDvcH4kNzXa8x26dGe) && Object.Equals(tableSetupColumn_3, __s.__p_AHTniz5pUEbN0Cd03PpN6r) && Object.Equals(tableSetupColumn_4, __s.__p_TmHL9nt1L6CMqPH632qF6u) && Object.Equals(tableSetColumnEnabled, __s.__p_P3x0yHxLlqtLavHxtCravV) && Object.Equals(tableSetupScrollFreeze, __s.__p_AzoPk9o5BfwN9TsMxzcIsQ) && Object.Equals(tableHeadersRow, __s.__p_Q6VESmSAapUPKO5NIri69f))
+                        if (Object.Equals(nameColumn, __s.__p_Ur0naCwTX0wNLyQyGu9K7s) && Object.Equals(actionColumn, __s.__p_IGhHJDvcH4kNzXa8x26dGe) && Object.Equals(descriptionColumn, __s.__p_AHTniz5pUEbN0Cd03PpN6r) && Object.Equals(deleteColumn, __s.__p_TmHL9nt1L6CMqPH632qF6u) && Object.Equals(tableSetColumnEnabled, __s.__p_P3x0yHxLlqtLavHxtCravV) && Object.Equals(tableSetupScrollFreeze, __s.__p_AzoPk9o5BfwN9TsMxzcIsQ) && Object.Equals(tableHeadersRow, __s.__p_Q6VESmSAapUPKO5NIri69f))
                         {
                             __newState = __s;
                         }
                         else
                         {
                             __newState = new __TQ52vFrToBtOldylFKJkhI(__s);
-                            __newState.__p_Ur0naCwTX0wNLyQyGu9K7s = tableSetupColumn;
-                            __newState.__p_IGhHJDvcH4kNzXa8x26dGe = tableSetupColumn_2;
-                            __newState.__p_AHTniz5pUEbN0Cd03PpN6r = tableSetupColumn_3;
-                            __newState.__p_TmHL9nt1L6CMqPH632qF6u = tableSetupColumn_4;
+                            __newState.__p_Ur0naCwTX0wNLyQyGu9K7s = nameColumn;
+                            __newState.__p_IGhHJDvcH4kNzXa8x26dGe = actionColumn;
+                            __newState.__p_AHTniz5pUEbN0Cd03PpN6r = descriptionColumn;
+                            __newState.__p_TmHL9nt1L6CMqPH632qF6u = deleteColumn;
                             __newState.__p_P3x0yHxLlqtLavHxtCravV = tableSetColumnEnabled;
                             __newState.__p_AzoPk9o5BfwN9TsMxzcIsQ = tableSetupScrollFreeze;
                             __newState.__p_Q6VESmSAapUPKO5NIri69f = tableHeadersRow;
@@ -256,24 +256,24 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     }
                     else
                     {
-                        __s.__p_Ur0naCwTX0wNLyQyGu9K7s = tableSetupColumn;
-                        __s.__p_IGhHJDvcH4kNzXa8x26dGe = tableSetupColumn_2;
-                        __s.__p_AHTniz5pUEbN0Cd03PpN6r = tableSetupColumn_3;
-                        __s.__p_TmHL9nt1L6CMqPH632qF6u = tableSetupColumn_4;
+                        __s.__p_Ur0naCwTX0wNLyQyGu9K7s = nameColumn;
+                        __s.__p_IGhHJDvcH4kNzXa8x26dGe = actionColumn;
+                        __s.__p_AHTniz5pUEbN0Cd03PpN6r = descriptionColumn;
+                        __s.__p_TmHL9nt1L6CMqPH632qF6u = deleteColumn;
                         __s.__p_P3x0yHxLlqtLavHxtCravV = tableSetColumnEnabled;
                         __s.__p_AzoPk9o5BfwN9TsMxzcIsQ = tableSetupScrollFreeze;
                         __s.__p_Q6VESmSAapUPKO5NIri69f = tableHeadersRow;
                     }
-                    stateOutput_537 = __s;
-                    outputs_538 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    stateOutput = __s;
+                    outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
-            internal void DisposeTableColumns(object? stateInput_600, global::System.Collections.Generic.IReadOnlyList<object?> inputs_601)
+            internal void DisposeTableColumns(object? stateInput, global::System.Collections.Generic.IReadOnlyList<object?> inputs)
             {
                 using (global::VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var __s = global::VL.AppServices.CompilationHelper.Restore<__TQ52vFrToBtOldylFKJkhI>(stateInput_600,nc_19);
+                    var __s = global::VL.AppServices.CompilationHelper.Restore<__TQ52vFrToBtOldylFKJkhI>(stateInput,nc_19);
                 }
             }
             
@@ -282,42 +282,42 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// own sub-context id. Nodes are looked up later by state field, not by creation order,
             /// so the order here does not have to match the order in which they run.
             /// </summary>
-            internal void CreateTableColumns(global::System.Collections.Generic.IReadOnlyList<object?> initialInputs_603, out object? stateOutput_604, out global::VL.Lib.Collections.Spread<object?> initialOutputs_605)
+            internal void CreateTableColumns(global::System.Collections.Generic.IReadOnlyList<object?> initialInputs, out object? stateOutput, out global::VL.Lib.Collections.Spread<object?> initialOutputs)
             {
                 using (global::VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
                     __TQ52vFrToBtOldylFKJkhI __patchState = new();
-                    var __p = __patchState.__p_Ur0naCwTX0wNLyQyGu9K7s;
-                    __p = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ur6epZsFV6tZCdBtJk1P6x"),"TableSetupColumn","ImGui.Commands");
-                    __patchState.__p_Ur0naCwTX0wNLyQyGu9K7s = __p;
-                    var __p_1 = __patchState.__p_IGhHJDvcH4kNzXa8x26dGe;
-                    __p_1 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IGhVUYmqQ3oAnId2c78nRr"),"TableSetupColumn","ImGui.Commands");
-                    __patchState.__p_IGhHJDvcH4kNzXa8x26dGe = __p_1;
-                    var __p_2 = __patchState.__p_AHTniz5pUEbN0Cd03PpN6r;
-                    __p_2 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AHTggv6nTXqE8Nb87XlH2h"),"TableSetupColumn","ImGui.Commands");
-                    __patchState.__p_AHTniz5pUEbN0Cd03PpN6r = __p_2;
-                    var __p_3 = __patchState.__p_Q6VESmSAapUPKO5NIri69f;
-                    __p_3 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Q6EIFhXEkiMIBQ8RBds06h"),"TableHeadersRow","ImGui.Commands");
-                    __patchState.__p_Q6VESmSAapUPKO5NIri69f = __p_3;
-                    var __p_4 = __patchState.__p_AzoPk9o5BfwN9TsMxzcIsQ;
-                    __p_4 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AzlJm0a5PogF7KdFxyjOmP"),"TableSetupScrollFreeze","ImGui.Commands");
-                    __patchState.__p_AzoPk9o5BfwN9TsMxzcIsQ = __p_4;
-                    var __p_5 = __patchState.__p_P3x0yHxLlqtLavHxtCravV;
-                    __p_5 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "P3j2nOrVushTeaXodBqqvN"),"TableSetColumnEnabled","ImGui.Commands");
-                    __patchState.__p_P3x0yHxLlqtLavHxtCravV = __p_5;
-                    var __p_6 = __patchState.__p_TmHL9nt1L6CMqPH632qF6u;
-                    __p_6 = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TmYU6vl7V3FDjPJ209oI2k"),"TableSetupColumn","ImGui.Commands");
-                    __patchState.__p_TmHL9nt1L6CMqPH632qF6u = __p_6;
-                    stateOutput_604 = __patchState;
-                    initialOutputs_605 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    var nameColumn = __patchState.__p_Ur0naCwTX0wNLyQyGu9K7s;
+                    nameColumn = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ur6epZsFV6tZCdBtJk1P6x"),"TableSetupColumn","ImGui.Commands");
+                    __patchState.__p_Ur0naCwTX0wNLyQyGu9K7s = nameColumn;
+                    var actionColumn = __patchState.__p_IGhHJDvcH4kNzXa8x26dGe;
+                    actionColumn = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IGhVUYmqQ3oAnId2c78nRr"),"TableSetupColumn","ImGui.Commands");
+                    __patchState.__p_IGhHJDvcH4kNzXa8x26dGe = actionColumn;
+                    var descriptionColumn = __patchState.__p_AHTniz5pUEbN0Cd03PpN6r;
+                    descriptionColumn = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AHTggv6nTXqE8Nb87XlH2h"),"TableSetupColumn","ImGui.Commands");
+                    __patchState.__p_AHTniz5pUEbN0Cd03PpN6r = descriptionColumn;
+                    var headersRow = __patchState.__p_Q6VESmSAapUPKO5NIri69f;
+                    headersRow = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Q6EIFhXEkiMIBQ8RBds06h"),"TableHeadersRow","ImGui.Commands");
+                    __patchState.__p_Q6VESmSAapUPKO5NIri69f = headersRow;
+                    var scrollFreeze = __patchState.__p_AzoPk9o5BfwN9TsMxzcIsQ;
+                    scrollFreeze = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AzlJm0a5PogF7KdFxyjOmP"),"TableSetupScrollFreeze","ImGui.Commands");
+                    __patchState.__p_AzoPk9o5BfwN9TsMxzcIsQ = scrollFreeze;
+                    var setColumnEnabled = __patchState.__p_P3x0yHxLlqtLavHxtCravV;
+                    setColumnEnabled = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "P3j2nOrVushTeaXodBqqvN"),"TableSetColumnEnabled","ImGui.Commands");
+                    __patchState.__p_P3x0yHxLlqtLavHxtCravV = setColumnEnabled;
+                    var deleteColumn = __patchState.__p_TmHL9nt1L6CMqPH632qF6u;
+                    deleteColumn = global::VL.AppServices.CompilationHelper.CreateNodeById(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "TmYU6vl7V3FDjPJ209oI2k"),"TableSetupColumn","ImGui.Commands");
+                    __patchState.__p_TmHL9nt1L6CMqPH632qF6u = deleteColumn;
+                    stateOutput = __patchState;
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
             
-            internal void cwd(object? stateInput_615, global::System.Collections.Generic.IReadOnlyList<object?> inputs_616)
+            internal void cwd(object? stateInput, global::System.Collections.Generic.IReadOnlyList<object?> inputs)
             {
                 using (global::VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var __s = global::VL.AppServices.CompilationHelper.Restore<__FshXcjmQyCCLJNX58Y26if>(stateInput_615,nc_19);
+                    var __s = global::VL.AppServices.CompilationHelper.Restore<__FshXcjmQyCCLJNX58Y26if>(stateInput,nc_19);
                 }
             }
             
@@ -325,7 +325,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Creates the Table widget that cvz updates and stores it in the state that cvz
             /// restores.
             /// </summary>
-            internal void cwe(global::System.Collections.Generic.IReadOnlyList<object?> initialInputs_618, out object? stateOutput_619, out global::VL.Lib.Collections.Spread<object?> initialOutputs_620)
+            internal void cwe(global::System.Collections.Generic.IReadOnlyList<object?> initialInputs, out object? stateOutput, out global::VL.Lib.Collections.Spread<object?> initialOutputs)
             {
                 using (global::VL.Core.AppHost.Frame frame = cvg.__GetAppHost__().MakeCurrentIfNone())
                 {
@@ -333,8 +333,8 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     var __p = __patchState.__p_DKjmBuFL89TOE1pFEHry3K;
                     __p = _VL_ImGui_.ImGui.Widgets.Table_P.Create(nc_19.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "DKzkWvWD06BTR1pMHZiz4G"));
                     __patchState.__p_DKjmBuFL89TOE1pFEHry3K = __p;
-                    stateOutput_619 = __patchState;
-                    initialOutputs_620 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
+                    stateOutput = __patchState;
+                    initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
         }
