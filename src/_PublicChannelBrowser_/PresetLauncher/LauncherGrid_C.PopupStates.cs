@@ -394,7 +394,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             {
             }
 
-            internal void Update(object stateInput_17, IReadOnlyList<object> inputs_18, IReadOnlyList<object> incomingLinks_19, out object stateOutput_20, out Spread<object> outputs_21)
+            internal void Update(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
                 // Every entry point makes the patch's app host current only if none is current
                 // yet, so nested calls from an already running frame keep the outer host.
@@ -403,11 +403,11 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // The patch instance is taken from the first incoming link rather than from
                     // the patch field, so the region always draws the instance that is wired in; a
                     // missing link would throw on the index.
-                    var __pco__ = (LauncherGrid_C)incomingLinks_19[0];
+                    var grid = (LauncherGrid_C)incomingLinks[0];
                     // The region's state is rebuilt from whatever the previous frame handed back;
                     // the state type has no fields, so restoring it carries nothing forward and
                     // only keeps the state slot shaped consistently across frames.
-                    var __state__ = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__K2m1KWUz5KUNrrMyQcaBgJ>(stateInput_17, nc_27);
+                    var __state__ = VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__K2m1KWUz5KUNrrMyQcaBgJ>(stateInput, nc_27);
                     // Both contexts start as default values, so DrawButtons receives no explicit
                     // UI context from this region and its output context is discarded after the
                     // call.
@@ -416,13 +416,13 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // This is the only work done per frame: the whole button grid is drawn through
                     // the immediate-mode UI each time Update runs, so nothing drawn here survives
                     // to the next frame unless DrawButtons keeps it in the patch.
-                    __pco__.DrawButtons(__0_UIContext___g5mTJLr6JqGl2S2LlhrQ, out __0_ContextOut___g5mTJLr6JqGl2S2LlhrQ);
+                    grid.DrawButtons(__0_UIContext___g5mTJLr6JqGl2S2LlhrQ, out __0_ContextOut___g5mTJLr6JqGl2S2LlhrQ);
                     // The same state object is passed back out unchanged, so Restore and the next
                     // Update see the instance created in Create.
-                    stateOutput_20 = __state__;
+                    stateOutput = __state__;
                     // The region declares no outputs; an empty spread is still returned because
                     // callers expect a spread every frame, never null.
-                    outputs_21 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 }
             }
 
@@ -430,11 +430,11 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Restore only re-validates the incoming state against the node context; it produces
             /// nothing and draws nothing.
             /// </summary>
-            internal void Restore(object stateInput_28, IReadOnlyList<object> inputs_29)
+            internal void Restore(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (AppHost.Frame __appHostFrame__ = patch.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__K2m1KWUz5KUNrrMyQcaBgJ>(stateInput_28, nc_27);
+                    VL.AppServices.CompilationHelper.Restore<LauncherGrid_C.__K2m1KWUz5KUNrrMyQcaBgJ>(stateInput, nc_27);
                 }
             }
 
@@ -442,13 +442,13 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// Create builds a fresh, empty state and an empty output spread, matching what Update
             /// returns, so the first frame and later frames look the same to the caller.
             /// </summary>
-            internal void Create(IReadOnlyList<object> initialInputs_31, out object stateOutput_32, out Spread<object> initialOutputs_33)
+            internal void Create(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
             {
                 using (AppHost.Frame __appHostFrame__ = patch.__GetAppHost__().MakeCurrentIfNone())
                 {
                     __K2m1KWUz5KUNrrMyQcaBgJ __state__ = new __K2m1KWUz5KUNrrMyQcaBgJ();
-                    stateOutput_32 = __state__;
-                    initialOutputs_33 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
+                    stateOutput = __state__;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[0]);
                 }
             }
         }
