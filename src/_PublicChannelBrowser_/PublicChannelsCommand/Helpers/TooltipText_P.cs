@@ -529,21 +529,21 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 			// This guards against stack overflow when nested node creation runs deep.
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			var nc = Node_Context;
-			var nodes = (__p_D8sugqvEU3OPR9RUsAqYnW);
-			nodes = CompilationHelper.CreateNodeById(nc.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "D8ukzquUH4PGW0ECvItDrL"), "IsItemHovered", "ImGui.Queries");
-			var q8 = this;
-			__p_D8sugqvEU3OPR9RUsAqYnW = nodes;
-			return q8;
+			var isItemHovered = (__p_D8sugqvEU3OPR9RUsAqYnW);
+			isItemHovered = CompilationHelper.CreateNodeById(nc.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "D8ukzquUH4PGW0ECvItDrL"), "IsItemHovered", "ImGui.Queries");
+			var instance = this;
+			__p_D8sugqvEU3OPR9RUsAqYnW = isItemHovered;
+			return instance;
 		}
 		
 		[SmellAttribute((SymbolSmell)8)]
 		[return: PinAttribute(IsState = true)]
 		public TooltipText_P __CreateDefault__()
 		{
-			var q8 = this;
+			var instance = this;
 			// The default instance has no hover node.
 			__p_D8sugqvEU3OPR9RUsAqYnW = (null);
-			return q8;
+			return instance;
 		}
 		
 		public void Dispose()
@@ -567,24 +567,24 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		
 		internal TooltipText_P __WITH__(IVLNode __p_D8sugqvEU3OPR9RUsAqYnW, object __if_CsAbZUfDSYXNKHoZpNogr8)
 		{
-			var q8 = this;
+			var instance = this;
 			if (base.__GetContext__().IsImmutable) {
-				TooltipText_P tooltipText_P;
+				TooltipText_P updatedInstance;
 				if (Equals(__p_D8sugqvEU3OPR9RUsAqYnW, this.__p_D8sugqvEU3OPR9RUsAqYnW) && (Equals(__if_CsAbZUfDSYXNKHoZpNogr8, this.__if_CsAbZUfDSYXNKHoZpNogr8))) {
-					tooltipText_P = q8;
+					updatedInstance = instance;
 				}
 				else {
-					tooltipText_P = new TooltipText_P(this);
-					tooltipText_P.__p_D8sugqvEU3OPR9RUsAqYnW = __p_D8sugqvEU3OPR9RUsAqYnW;
-					tooltipText_P.__if_CsAbZUfDSYXNKHoZpNogr8 = __if_CsAbZUfDSYXNKHoZpNogr8;
+					updatedInstance = new TooltipText_P(this);
+					updatedInstance.__p_D8sugqvEU3OPR9RUsAqYnW = __p_D8sugqvEU3OPR9RUsAqYnW;
+					updatedInstance.__if_CsAbZUfDSYXNKHoZpNogr8 = __if_CsAbZUfDSYXNKHoZpNogr8;
 				}
-				q8 = tooltipText_P;
+				instance = updatedInstance;
 			}
 			else {
 				this.__p_D8sugqvEU3OPR9RUsAqYnW = __p_D8sugqvEU3OPR9RUsAqYnW;
 				this.__if_CsAbZUfDSYXNKHoZpNogr8 = __if_CsAbZUfDSYXNKHoZpNogr8;
 			}
-			return q8;
+			return instance;
 		}
 		
 		protected override object __ReadProperty__(string key)
@@ -604,7 +604,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		void IDisposable.Dispose()
 		{
 			// The app host is made current for the dispose only if none is current yet.
-			using(var poP = base.__GetAppHost__().MakeCurrentIfNone()) {
+			using(var frame = base.__GetAppHost__().MakeCurrentIfNone()) {
 				Dispose();
 			}
 		}
