@@ -23,17 +23,17 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     // caller's list exactly. The 11 entries here are 0 to 10. Index 8 (bounds
                     // channel) and index 9 (window size) are used only by this method and are not
                     // passed on to the inner region.
-                    var IN_incomingLinks_1 = (global::VL.Lib.Reactive.IChannel<BindingDescription_R>)incomingLinks_380[0];
-                    var IN_incomingLinks_2 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_380[1];
-                    var IN_incomingLinks_3 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_380[2];
-                    var IN_incomingLinks_4 = (global::VL.Lib.Reactive.IChannel)incomingLinks_380[3];
-                    var IN_incomingLinks_5 = (global::VL.Core.Reactive.IBinding)incomingLinks_380[4];
-                    var IN_incomingLinks_6 = (global::System.String)incomingLinks_380[5];
-                    var IN_incomingLinks_7 = (global::VL.Core.Reactive.IModule)incomingLinks_380[6];
-                    var IN_incomingLinks_8 = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_380[7];
-                    var IN_incomingLinks_9 = (global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.RectangleF>)incomingLinks_380[8];
-                    var IN_incomingLinks_10 = (global::Stride.Core.Mathematics.Vector2)incomingLinks_380[9];
-                    var IN_incomingLinks_11 = (global::VL.Core.Reactive.IModule)incomingLinks_380[10];
+                    var IN_EditBinding = (global::VL.Lib.Reactive.IChannel<BindingDescription_R>)incomingLinks_380[0];
+                    var IN_ResponseChannel1 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_380[1];
+                    var IN_ResponseChannel2 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_380[2];
+                    var IN_Channel = (global::VL.Lib.Reactive.IChannel)incomingLinks_380[3];
+                    var IN_Binding = (global::VL.Core.Reactive.IBinding)incomingLinks_380[4];
+                    var IN_ChannelPath = (global::System.String)incomingLinks_380[5];
+                    var IN_SelectedModule = (global::VL.Core.Reactive.IModule)incomingLinks_380[6];
+                    var IN_Visible = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_380[7];
+                    var IN_BoundsChannel = (global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.RectangleF>)incomingLinks_380[8];
+                    var IN_WindowSize = (global::Stride.Core.Mathematics.Vector2)incomingLinks_380[9];
+                    var IN_DialogModule = (global::VL.Core.Reactive.IModule)incomingLinks_380[10];
                     
                     // State is restored from the previous frame. The group, layout,
                     // change-detection and reposition nodes keep their identity across frames only
@@ -69,7 +69,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __internal_Body__.AddIncomingLink(typeof(global::VL.Core.Reactive.IModule), 8);
                     
                     __internal_Body__.SetInputValues(global::System.Array.Empty<object>());
-                    __internal_Body__.SetIncomingLinkValues(new object[]{IN_incomingLinks_1, IN_incomingLinks_2, IN_incomingLinks_3, IN_incomingLinks_4, IN_incomingLinks_5, IN_incomingLinks_6, IN_incomingLinks_7, IN_incomingLinks_8, IN_incomingLinks_11});
+                    __internal_Body__.SetIncomingLinkValues(new object[]{IN_EditBinding, IN_ResponseChannel1, IN_ResponseChannel2, IN_Channel, IN_Binding, IN_ChannelPath, IN_SelectedModule, IN_Visible, IN_DialogModule});
                     __internal_Body__.EndChanges();
                     // The updator and creator delegates are cached in fields on first use, so
                     // every frame hands the region the same delegate instances. The disposer
@@ -128,7 +128,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                         
                         // Reads the current popup bounds. The channel itself is kept so the
                         // corrected rectangle can be written back to it.
-                        global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::Stride.Core.Mathematics.RectangleF>(IN_incomingLinks_9, out var __Bounds__Out_Channel__, out var __Bounds__Out_Value__);
+                        global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::Stride.Core.Mathematics.RectangleF>(IN_BoundsChannel, out var __Bounds__Out_Channel__, out var __Bounds__Out_Value__);
                         
                         var __GetStyle__Node__ = __if_Reposition__.__p_FP9GVnKYnSJN6psK1HYy0S;
                         var __GetStyle__ParameterInput_Context__ = (global::VL.ImGui.Context)null;
@@ -158,7 +158,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                         
                         // Only the X component of the window-size input is used. Clamping is
                         // horizontal only, and a popup that overflows at the bottom is not moved.
-                        global::_CoreLibBasics_._2D.Vector2._Operations_.X(IN_incomingLinks_10, out float __WindowWidth__);
+                        global::_CoreLibBasics_._2D.Vector2._Operations_.X(IN_WindowSize, out float __WindowWidth__);
                         global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(__desiredSize__, out float __desiredWidth__, out float __desiredHeight__);
                         
                         var __WindowPos__Node__ = __if_Reposition__.__p_LJOdaBi9wWWLFtD59YL5aK;
@@ -205,12 +205,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                             __newBounds__ = __desiredBounds__;
                         }
                         
-                        var __Var_1_RectangleF_StringInput__ = "";
-                        var __Var_15_Boolean_StringInput_IsCachingChannel__ = true;
+                        var __author__ = "";
+                        var __apply__ = true;
                         
-                        // The corrected bounds are written back through the caching channel. The
+                        // The corrected bounds are written back to the bounds channel. The
                         // empty author string means no specific author is given for the write.
-                        global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.RectangleF>, global::Stride.Core.Mathematics.RectangleF>(__Bounds__Out_Channel__, __newBounds__, __Var_1_RectangleF_StringInput__, __Var_15_Boolean_StringInput_IsCachingChannel__, out var __setValueOutput__);
+                        global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.RectangleF>, global::Stride.Core.Mathematics.RectangleF>(__Bounds__Out_Channel__, __newBounds__, __author__, __apply__, out var __setValueOutput__);
                         
                         // The query nodes are stored back so the next reposition reuses them
                         // instead of creating new ones.
@@ -246,15 +246,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 __closure__.bto = this;
                 using (var __appHost_frame__ = bpa.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var IN_incomingLinks_1 = (global::VL.Lib.Reactive.IChannel<BindingDescription_R>)incomingLinks_403[0];
+                    var IN_EditBinding = (global::VL.Lib.Reactive.IChannel<BindingDescription_R>)incomingLinks_403[0];
                     __closure__.link_UTlBUHSbWc5L0Dt7K79gGL_408 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_403[1];
-                    var IN_incomingLinks_3 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_403[2];
+                    var IN_ResponseChannel2 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_403[2];
                     __closure__.link_KwhYz7kpw6fNnWQ4htYvqf_410 = (global::VL.Lib.Reactive.IChannel)incomingLinks_403[3];
-                    var IN_incomingLinks_5 = (global::VL.Core.Reactive.IBinding)incomingLinks_403[4];
-                    var IN_incomingLinks_6 = (global::System.String)incomingLinks_403[5];
-                    var IN_incomingLinks_7 = (global::VL.Core.Reactive.IModule)incomingLinks_403[6];
-                    var IN_incomingLinks_8 = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_403[7];
-                    var IN_incomingLinks_9 = (global::VL.Core.Reactive.IModule)incomingLinks_403[8];
+                    var IN_Binding = (global::VL.Core.Reactive.IBinding)incomingLinks_403[4];
+                    var IN_ChannelPath = (global::System.String)incomingLinks_403[5];
+                    var IN_SelectedModule = (global::VL.Core.Reactive.IModule)incomingLinks_403[6];
+                    var IN_Visible = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_403[7];
+                    var IN_DialogModule = (global::VL.Core.Reactive.IModule)incomingLinks_403[8];
                     
                     var state = global::VL.AppServices.CompilationHelper.Restore<Helpers_C.__VZdbZZRTlnsPc1fH6dboNs>(stateInput_401, nc_123);
                     
@@ -273,8 +273,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     
                     // The array order must follow the declarations: input 0 is the action channel,
                     // link 0 is the request channel and link 1 is the bool channel.
-                    __internal_Matched__.SetInputValues(new object[]{IN_incomingLinks_3});
-                    __internal_Matched__.SetIncomingLinkValues(new object[]{IN_incomingLinks_1, IN_incomingLinks_8});
+                    __internal_Matched__.SetInputValues(new object[]{IN_ResponseChannel2});
+                    __internal_Matched__.SetIncomingLinkValues(new object[]{IN_EditBinding, IN_Visible});
                     __internal_Matched__.EndChanges();
                     
                     __internal_Matched__.PatchUpdator = bpf ?? (bpf = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__Create3__));
@@ -302,7 +302,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     // Six links are passed: the close-action channel, the untyped channel, the
                     // binding, the string and both modules. Slot order must match the
                     // AddIncomingLink calls above.
-                    __internal_Body__2.SetIncomingLinkValues(new object[]{__closure__.link_UTlBUHSbWc5L0Dt7K79gGL_408, __closure__.link_KwhYz7kpw6fNnWQ4htYvqf_410, IN_incomingLinks_5, IN_incomingLinks_6, IN_incomingLinks_7, IN_incomingLinks_9});
+                    __internal_Body__2.SetIncomingLinkValues(new object[]{__closure__.link_UTlBUHSbWc5L0Dt7K79gGL_408, __closure__.link_KwhYz7kpw6fNnWQ4htYvqf_410, IN_Binding, IN_ChannelPath, IN_SelectedModule, IN_DialogModule});
                     __internal_Body__2.EndChanges();
                     __internal_Body__2.PatchUpdator = bpi ?? (bpi = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__Create4__));
                     
@@ -334,27 +334,27 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 {
                     var IN_Input = (global::System.Action)inputs_422[0];
                     
-                    var IN_incomingLinks_1 = (global::VL.Lib.Reactive.IChannel<BindingDescription_R>)incomingLinks_423[0];
-                    var IN_incomingLinks_2 = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_423[1];
+                    var IN_EditBinding = (global::VL.Lib.Reactive.IChannel<BindingDescription_R>)incomingLinks_423[0];
+                    var IN_Visible = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_423[1];
                     
                     var state = global::VL.AppServices.CompilationHelper.Restore<Helpers_C.__DurhYpgSwwbODyFzrGmJBQ>(stateInput_421, nc_123);
                     
                     // A null module is passed so the fresh description refers to no module.
                     global::_CoreLibBasics_.Primitive.Object._Operations_.NULL<global::VL.Core.Reactive.IModule>(out var __Object_NULL_Out_Module__);
                     
-                    var __Path_Data_Directory_Path__ = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "A5Ohwiv5HviMJbUf9ldsrJ");
-                    var __Value_Binding_Data_Binding__ = "";
-                    var __Value_Binding__Data_Value__ = (global::VL.Core.Reactive.IBinding)null;
-                    var __Value_Sequence_T_Data__ = global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::VL.Core.Reactive.IBinding>();
+                    var __nodeContext__ = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "A5Ohwiv5HviMJbUf9ldsrJ");
+                    var __channelPath__ = "";
+                    var __binding__ = (global::VL.Core.Reactive.IBinding)null;
+                    var __existingBindings__ = global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::VL.Core.Reactive.IBinding>();
                     // The reset description has an empty binding string, no binding value and a
                     // default empty sequence. The path is a sub-context of this node, not a user
                     // path.
-                    var __Requests_Constructor_This__ = BindingDescription_R.Create(__Path_Data_Directory_Path__, __Value_Binding_Data_Binding__, __Value_Binding__Data_Value__, __Value_Sequence_T_Data__, __Object_NULL_Out_Module__);
-                    var __Var_Binding_DataInput_ = "";
-                    var __Var_BindingDescription_St_DataInput_IsCachingChannel__ = true;
+                    var __emptyDescription__ = BindingDescription_R.Create(__nodeContext__, __channelPath__, __binding__, __existingBindings__, __Object_NULL_Out_Module__);
+                    var __author__ = "";
+                    var __apply__ = true;
                     // Setting the value here, before the Do region, guarantees that pending
                     // requests are cleared before the bool flag is lowered.
-                    global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<BindingDescription_R>, BindingDescription_R>(IN_incomingLinks_1, __Requests_Constructor_This__, __Var_Binding_DataInput_, __Var_BindingDescription_St_DataInput_IsCachingChannel__, out var __Requests__Out_Channel__);
+                    global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<BindingDescription_R>, BindingDescription_R>(IN_EditBinding, __emptyDescription__, __author__, __apply__, out var __Requests__Out_Channel__);
                     
                     var __input_Do__ = state.__p_SCbtS9p1cvsLBbvXyTRfqm;
                     var __internal_Body__ = state.__customRegion_SCbtS9p1cvsLBbvXyTRfqm ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
@@ -367,7 +367,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __internal_Body__.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<bool>), 0);
                     
                     __internal_Body__.SetInputValues(new object[]{__Requests__Out_Channel__});
-                    __internal_Body__.SetIncomingLinkValues(new object[]{IN_incomingLinks_2});
+                    __internal_Body__.SetIncomingLinkValues(new object[]{IN_Visible});
                     __internal_Body__.EndChanges();
                     __internal_Body__.PatchUpdator = bpc ?? (bpc = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__Create31__));
                     
@@ -384,7 +384,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             }
             
             /// <summary>
-            /// Inner Do body. It always writes false to the bool channel, using the caching flag
+            /// Inner Do body. It always writes false to the visible channel, using the apply flag
             /// taken from the shared static slot.
             /// </summary>
             internal void __Create31__(object stateInput_443, global::System.Collections.Generic.IReadOnlyList<object> inputs_444, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks_445, out object stateOutput_446, out global::VL.Lib.Collections.Spread<object> outputs_447)
@@ -393,15 +393,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 {
                     var IN_Requests = (global::VL.Lib.Reactive.IChannel<BindingDescription_R>)inputs_444[0];
                     
-                    var IN_incomingLinks_2 = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_445[0];
+                    var IN_Visible = (global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_445[0];
                     
                     var state = global::VL.AppServices.CompilationHelper.Restore<Helpers_C.__QDnJ1K7GHZXMGsEGoQAlk3>(stateInput_443, nc_123);
                     
-                    var __local_isCachingChannel__ = Helpers_C.__slot_CSPvjYPWj6rO8nS8B3G0rJ;
-                    var __Constructor_StringInput__ = false;
-                    var __Var_Bool_StringInput__ = "";
+                    var __apply__ = Helpers_C.__slot_CSPvjYPWj6rO8nS8B3G0rJ;
+                    var __hiddenValue__ = false;
+                    var __author__ = "";
                     
-                    global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<bool>, bool>(IN_incomingLinks_2, __Constructor_StringInput__, __Var_Bool_StringInput__, __local_isCachingChannel__, out var __OutputVar_1__);
+                    global::_VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<bool>, bool>(IN_Visible, __hiddenValue__, __author__, __apply__, out var __OutputVar_1__);
                     
                     stateOutput_446 = state;
                     outputs_447 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
@@ -480,12 +480,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
             {
                 using (var __appHost_frame__ = bpa.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var IN_incomingLinks_1 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_482[0];
-                    var IN_incomingLinks_2 = (global::VL.Lib.Reactive.IChannel)incomingLinks_482[1];
-                    var IN_incomingLinks_3 = (global::VL.Core.Reactive.IBinding)incomingLinks_482[2];
-                    var IN_incomingLinks_4 = (global::System.String)incomingLinks_482[3];
-                    var IN_incomingLinks_5 = (global::VL.Core.Reactive.IModule)incomingLinks_482[4];
-                    var IN_incomingLinks_6 = (global::VL.Core.Reactive.IModule)incomingLinks_482[5];
+                    var IN_ResponseChannel1 = (global::VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_482[0];
+                    var IN_Channel = (global::VL.Lib.Reactive.IChannel)incomingLinks_482[1];
+                    var IN_Binding = (global::VL.Core.Reactive.IBinding)incomingLinks_482[2];
+                    var IN_ChannelPath = (global::System.String)incomingLinks_482[3];
+                    var IN_SelectedModule = (global::VL.Core.Reactive.IModule)incomingLinks_482[4];
+                    var IN_DialogModule = (global::VL.Core.Reactive.IModule)incomingLinks_482[5];
                     
                     var state = global::VL.AppServices.CompilationHelper.Restore<Helpers_C.__G4Uihg0AWOEPl4PxGWiHFX>(stateInput_480, nc_123);
                     
@@ -495,13 +495,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     
                     // The view is built from incoming link 4, the first module. Link 5, the other
                     // module, goes only to the dialog.
-                    __ModuleView__Node__ = __ModuleView__Node__.Update(__ModuleView__ParameterInput_Factory__, IN_incomingLinks_5, out global::VL.Core.Reactive.IModuleView __ModuleView__Out_ModuleView__);
+                    __ModuleView__Node__ = __ModuleView__Node__.Update(__ModuleView__ParameterInput_Factory__, IN_SelectedModule, out global::VL.Core.Reactive.IModuleView __ModuleView__Out_ModuleView__);
                     
                     var __input_Dialog__ = state.__p_QnQ3YwChE8UQOSvr8qewyR;
                     // The dialog takes the view, the string at link 3, the binding at link 2 and
                     // the module at link 5, in that order. The action and untyped channel links
                     // are not used in this body.
-                    __input_Dialog__ = __input_Dialog__.Update(__ModuleView__Out_ModuleView__, IN_incomingLinks_4, IN_incomingLinks_3, IN_incomingLinks_6, out global::VL.ImGui.Context __input_Dialog__Out_Context__);
+                    __input_Dialog__ = __input_Dialog__.Update(__ModuleView__Out_ModuleView__, IN_ChannelPath, IN_Binding, IN_DialogModule, out global::VL.ImGui.Context __input_Dialog__Out_Context__);
                     
                     state.__p_B9GaEFZ6Ro0MxvDvfpkjtB = __ModuleView__Node__;
                     state.__p_QnQ3YwChE8UQOSvr8qewyR = __input_Dialog__;
