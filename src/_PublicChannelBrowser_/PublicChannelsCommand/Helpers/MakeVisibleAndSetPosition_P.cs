@@ -24,8 +24,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         {
             {
                 Node_Context = Node_Context.WithDefinitionId("HUWWSNXXnQ1P5wdcpo8xUg", "SlKdoOGIK3jFYT3axF8GxD");
-                var _ = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
-                return _.__Create__(Node_Context);
+                var nodeBeingCreated = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
+                return nodeBeingCreated.__Create__(Node_Context);
             }
         }
         
@@ -45,8 +45,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             }
             try
             {
-                var _ = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("HUWWSNXXnQ1P5wdcpo8xUg", "SlKdoOGIK3jFYT3axF8GxD"), VL.Core.PatchedObject.NewIdentity());
-                return (__instanceBeingConstructed__ = _).__CreateDefault__();
+                var nodeBeingCreated = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("HUWWSNXXnQ1P5wdcpo8xUg", "SlKdoOGIK3jFYT3axF8GxD"), VL.Core.PatchedObject.NewIdentity());
+                return (__instanceBeingConstructed__ = nodeBeingCreated).__CreateDefault__();
             }
             finally
             {
@@ -68,29 +68,29 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P Update([VL.Core.Import.PinAttribute(Name = "Messages")] VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2> Messages_In, [VL.Core.Import.PinAttribute(Name = "Visibility")] out VL.Lib.Reactive.IChannel<bool> Visibility_Out, [VL.Core.Import.PinAttribute(Name = "Position")] out VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2> Position_Out)
         {
-            VL.Core.NodeContext vs = this.__GetContext__();
-            VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2> _ = Messages_In;
-            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P vt = __p_KZPUUSwuydjM0Lsrgb997Z;
-            bool vu = false;
-            bool vv = false;
+            VL.Core.NodeContext nc = this.__GetContext__();
+            VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2> messages = Messages_In;
+            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEach = __p_KZPUUSwuydjM0Lsrgb997Z;
+            bool forEachFlag1 = false;
+            bool forEachFlag2 = false;
             // The region is reused across calls once stored. Only the first Update, after
             // __Create__ or __CreateDefault__ reset it to null, allocates a new one.
-            VL.AppServices.CompilerServices.CustomRegion.CustomRegion vw = __customRegion_KZPUUSwuydjM0Lsrgb997Z ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            vw.newPatchSymbol = 21621561;
-            vw.BeginChanges();
+            VL.AppServices.CompilerServices.CustomRegion.CustomRegion region = __customRegion_KZPUUSwuydjM0Lsrgb997Z ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            region.newPatchSymbol = 21621561;
+            region.BeginChanges();
             // Input index 0 and output indices 0 and 1 must match the order read back below.
             // inputs[0] is the message, OutputValues[0] is the bool channel and OutputValues[1] is
             // the Vector2 channel. Reordering these calls would break the casts.
-            vw.AddInput("", typeof(Stride.Core.Mathematics.Vector2), 0, true);
-            vw.AddOutput("", typeof(bool), 0, true);
-            vw.AddOutput("", typeof(Stride.Core.Mathematics.Vector2), 1, true);
-            vw.SetInputValues(new object[]{_});
-            vw.SetIncomingLinkValues(System.Array.Empty<object>());
-            vw.EndChanges();
+            region.AddInput("", typeof(Stride.Core.Mathematics.Vector2), 0, true);
+            region.AddOutput("", typeof(bool), 0, true);
+            region.AddOutput("", typeof(Stride.Core.Mathematics.Vector2), 1, true);
+            region.SetInputValues(new object[]{messages});
+            region.SetIncomingLinkValues(System.Array.Empty<object>());
+            region.EndChanges();
             // The updater runs once per incoming message. It emits the static slot value, which is
             // initialised to true, together with the received position unchanged. So a message of
             // (120, 40) produces Visibility = true and Position = (120, 40).
-            vw.PatchUpdator = delegate(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
+            region.PatchUpdator = delegate(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
                 using (VL.Core.AppHost.Frame appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
@@ -98,26 +98,26 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     // The per-message state class has no fields, so restoring it only keeps the
                     // state object passing through. There is nothing in it to carry between
                     // messages.
-                    var computeState = VL.AppServices.CompilationHelper.Restore<__VypMkd73GxAMPEg18C9EQE>(stateInput, vs);
+                    var computeState = VL.AppServices.CompilationHelper.Restore<__VypMkd73GxAMPEg18C9EQE>(stateInput, nc);
                     var Visibility = __slot_T9UX5GP3grrOsXR0Xl6tYv;
                     stateOutput = computeState;
                     outputs = (VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{Visibility, Messages}));
                 }
             };
             // The disposer has nothing to release because the state holds no resources.
-            vw.PatchDisposer = delegate(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
+            region.PatchDisposer = delegate(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
             {
                 using (VL.Core.AppHost.Frame appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var Messages = ((Stride.Core.Mathematics.Vector2)inputs[0]);
-                    var computeState = VL.AppServices.CompilationHelper.Restore<__VypMkd73GxAMPEg18C9EQE>(stateInput, vs);
+                    var computeState = VL.AppServices.CompilationHelper.Restore<__VypMkd73GxAMPEg18C9EQE>(stateInput, nc);
                     return;
                 }
             };
             // PatchCreator runs once when the ForEach region first creates its state. It yields
             // false and a default Vector2, so both outputs start out hidden at the origin until
             // the first message arrives.
-            vw.PatchCreator = delegate(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
+            region.PatchCreator = delegate(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
                 using (VL.Core.AppHost.Frame appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
@@ -128,40 +128,40 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     return;
                 }
             };
-            var du = vt.Update(vw, vu, vv);
+            var updatedForEach = forEach.Update(region, forEachFlag1, forEachFlag2);
             // These casts assume the ForEach node has filled OutputValues with channels of exactly
             // the types declared by AddOutput above.
-            var __slot_7025 = ((VL.Lib.Reactive.IChannel<bool>)((System.Collections.Generic.IReadOnlyList<object>)vw.OutputValues)[0]);
-            var __slot_7026 = ((VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>)((System.Collections.Generic.IReadOnlyList<object>)vw.OutputValues)[1]);
-            var _dw = __slot_7025;
-            var _dx = __slot_7026;
-            Visibility_Out = _dw;
-            Position_Out = _dx;
-            var dy = this;
+            var __slot_7025 = ((VL.Lib.Reactive.IChannel<bool>)((System.Collections.Generic.IReadOnlyList<object>)region.OutputValues)[0]);
+            var __slot_7026 = ((VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.Vector2>)((System.Collections.Generic.IReadOnlyList<object>)region.OutputValues)[1]);
+            var visibility = __slot_7025;
+            var position = __slot_7026;
+            Visibility_Out = visibility;
+            Position_Out = position;
+            var instance = this;
             // With an immutable context the instance is never mutated. A copy is returned whenever
             // the region or the ForEach state changed, and the same instance is returned when both
             // are equal. A mutable context updates the fields in place instead.
             if (this.__GetContext__().IsImmutable)
             {
-                _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P _dz;
-                if (object.Equals(vw, this.__customRegion_KZPUUSwuydjM0Lsrgb997Z) && object.Equals(du, this.__p_KZPUUSwuydjM0Lsrgb997Z))
+                _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P updatedInstance;
+                if (object.Equals(region, this.__customRegion_KZPUUSwuydjM0Lsrgb997Z) && object.Equals(updatedForEach, this.__p_KZPUUSwuydjM0Lsrgb997Z))
                 {
-                    _dz = dy;
+                    updatedInstance = instance;
                 }
                 else
                 {
-                    _dz = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(this);
-                    _dz.__customRegion_KZPUUSwuydjM0Lsrgb997Z = vw;
-                    _dz.__p_KZPUUSwuydjM0Lsrgb997Z = du;
+                    updatedInstance = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(this);
+                    updatedInstance.__customRegion_KZPUUSwuydjM0Lsrgb997Z = region;
+                    updatedInstance.__p_KZPUUSwuydjM0Lsrgb997Z = updatedForEach;
                 }
-                dy = _dz;
+                instance = updatedInstance;
             }
             else
             {
-                this.__customRegion_KZPUUSwuydjM0Lsrgb997Z = vw;
-                this.__p_KZPUUSwuydjM0Lsrgb997Z = du;
+                this.__customRegion_KZPUUSwuydjM0Lsrgb997Z = region;
+                this.__p_KZPUUSwuydjM0Lsrgb997Z = updatedForEach;
             }
-            return dy;
+            return instance;
         }
         
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)8)]
@@ -170,30 +170,30 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         {
             // This guards against stack overflow when node creation nests deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var vx = Node_Context;
-            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P vy = this.__p_KZPUUSwuydjM0Lsrgb997Z;
+            var context = Node_Context;
+            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEach = this.__p_KZPUUSwuydjM0Lsrgb997Z;
             
             // The ForEach node gets a sub-context keyed by its persistent id. The previously held
             // value is discarded.
-            vy = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(vx.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KZPUUSwuydjM0Lsrgb997Z"));
-            var vz = this;
-            vz.__p_KZPUUSwuydjM0Lsrgb997Z = vy;
+            forEach = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KZPUUSwuydjM0Lsrgb997Z"));
+            var instance = this;
+            instance.__p_KZPUUSwuydjM0Lsrgb997Z = forEach;
             
-            vz.__customRegion_KZPUUSwuydjM0Lsrgb997Z = null;
-            return vz;
+            instance.__customRegion_KZPUUSwuydjM0Lsrgb997Z = null;
+            return instance;
         }
         
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)8)]
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P __CreateDefault__()
         {
-            var wa = this;
+            var instance = this;
             
-            wa.__p_KZPUUSwuydjM0Lsrgb997Z = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
+            instance.__p_KZPUUSwuydjM0Lsrgb997Z = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
             
-            wa.__customRegion_KZPUUSwuydjM0Lsrgb997Z = null;
+            instance.__customRegion_KZPUUSwuydjM0Lsrgb997Z = null;
             
-            return wa;
+            return instance;
         }
         
         /// <summary>
@@ -259,29 +259,29 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         
         internal MakeVisibleAndSetPosition_P __WITH__(_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __p_KZPUUSwuydjM0Lsrgb997Z, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_KZPUUSwuydjM0Lsrgb997Z)
         {
-            var wb = this;
+            var instance = this;
             {
                 if (this.__GetContext__().IsImmutable)
                 {
-                    _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P _dz;
+                    _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P updatedInstance;
                     if (object.Equals(__p_KZPUUSwuydjM0Lsrgb997Z, this.__p_KZPUUSwuydjM0Lsrgb997Z) && object.Equals(__customRegion_KZPUUSwuydjM0Lsrgb997Z, this.__customRegion_KZPUUSwuydjM0Lsrgb997Z))
                     {
-                        _dz = wb;
+                        updatedInstance = instance;
                     }
                     else
                     {
-                        _dz = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(this);
-                        _dz.__p_KZPUUSwuydjM0Lsrgb997Z = __p_KZPUUSwuydjM0Lsrgb997Z;
-                        _dz.__customRegion_KZPUUSwuydjM0Lsrgb997Z = __customRegion_KZPUUSwuydjM0Lsrgb997Z;
+                        updatedInstance = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndSetPosition_P(this);
+                        updatedInstance.__p_KZPUUSwuydjM0Lsrgb997Z = __p_KZPUUSwuydjM0Lsrgb997Z;
+                        updatedInstance.__customRegion_KZPUUSwuydjM0Lsrgb997Z = __customRegion_KZPUUSwuydjM0Lsrgb997Z;
                     }
-                    wb = _dz;
+                    instance = updatedInstance;
                 }
                 else
                 {
                     this.__p_KZPUUSwuydjM0Lsrgb997Z = __p_KZPUUSwuydjM0Lsrgb997Z;
                     this.__customRegion_KZPUUSwuydjM0Lsrgb997Z = __customRegion_KZPUUSwuydjM0Lsrgb997Z;
                 }
-                return wb;
+                return instance;
             }
         }
         /// <summary>
