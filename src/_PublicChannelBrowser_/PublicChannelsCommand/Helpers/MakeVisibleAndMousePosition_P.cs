@@ -35,8 +35,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     [PinAttribute(Name = "Node Context", Visibility = PinVisibility.Hidden)] global::VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("HUWWSNXXnQ1P5wdcpo8xUg", "OoDvS47PP15Wcm5NYPeTr4");
-            _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> c1 = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T>(Node_Context, VL.Core.PatchedObject.NewIdentity());
-            return c1.__Create__(Node_Context);
+            _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> nodeBeingCreated = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T>(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return nodeBeingCreated.__Create__(Node_Context);
         }
         
         [CreateDefaultAttribute()]
@@ -54,9 +54,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             }
             try
             {
-                _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> result__368335471 = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T>(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("HUWWSNXXnQ1P5wdcpo8xUg", "OoDvS47PP15Wcm5NYPeTr4"), VL.Core.PatchedObject.NewIdentity());
-                __instanceBeingConstructed__ = result__368335471;
-                return result__368335471.__CreateDefault__();
+                _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> nodeBeingCreated = new _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T>(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("HUWWSNXXnQ1P5wdcpo8xUg", "OoDvS47PP15Wcm5NYPeTr4"), VL.Core.PatchedObject.NewIdentity());
+                __instanceBeingConstructed__ = nodeBeingCreated;
+                return nodeBeingCreated.__CreateDefault__();
             }
             finally
             {
@@ -83,75 +83,75 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     [PinAttribute(Name = "Visibility")] out global::VL.Lib.Reactive.IChannel<global::System.Boolean> Visibility_Out)
                     where T2 : global::VL.Lib.Reactive.IChannel<T>
         {
-            NodeContext nc_25 = this.__GetContext__();
+            NodeContext nc = this.__GetContext__();
             
             { // Call node: Reactive.Channel.ForEach (Region)
-            global::VL.Lib.Reactive.IChannel<T> call_1 = Messages_In;
-            global::Stride.Core.Mathematics.Vector2 call_3 = Offset_In;
-            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P call_2 = __p_BDQLeBSdOg7MLVGC1CeHjc;
-            global::System.Boolean call_0 = false;
-            global::System.Boolean call_4 = false;
+            global::VL.Lib.Reactive.IChannel<T> messages = Messages_In;
+            global::Stride.Core.Mathematics.Vector2 offset = Offset_In;
+            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEach = __p_BDQLeBSdOg7MLVGC1CeHjc;
+            global::System.Boolean forEachFlag1 = false;
+            global::System.Boolean forEachFlag2 = false;
             
             // The region is reused across frames when one exists; BeginChanges and EndChanges
             // bracket the redeclaration of its input, incoming link and two outputs.
-            global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion region_1 = __customRegion_BDQLeBSdOg7MLVGC1CeHjc ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            region_1.newPatchSymbol = 24112052;
-            region_1.BeginChanges();
+            global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion region = __customRegion_BDQLeBSdOg7MLVGC1CeHjc ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            region.newPatchSymbol = 24112052;
+            region.BeginChanges();
             // Input 0 carries each message of type T; the message value itself is not used, it
             // only triggers the patch to run.
-            region_1.AddInput("", typeof(T), 0, true);
+            region.AddInput("", typeof(T), 0, true);
             // The offset enters as an incoming link, so the latest Offset value is what the patch
             // reads when a message arrives.
-            region_1.AddIncomingLink(typeof(global::Stride.Core.Mathematics.Vector2), 0);
-            region_1.AddOutput("", typeof(global::Stride.Core.Mathematics.Vector2), 0, true);
-            region_1.AddOutput("", typeof(global::System.Boolean), 1, true);
-            region_1.SetInputValues(new global::System.Object[] {call_1});
+            region.AddIncomingLink(typeof(global::Stride.Core.Mathematics.Vector2), 0);
+            region.AddOutput("", typeof(global::Stride.Core.Mathematics.Vector2), 0, true);
+            region.AddOutput("", typeof(global::System.Boolean), 1, true);
+            region.SetInputValues(new global::System.Object[] {messages});
             // The offset is pushed on every Update call, so changing Offset affects the next
             // message without recreating the region.
-            region_1.SetIncomingLinkValues(new global::System.Object[] {call_3});
-            region_1.EndChanges();
+            region.SetIncomingLinkValues(new global::System.Object[] {offset});
+            region.EndChanges();
             
             // Runs once per incoming message: queries the mouse position, adds the offset, and
             // emits the position and visibility flag.
-            region_1.PatchUpdator = (global::System.Object state, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs, global::System.Collections.Generic.IReadOnlyList<global::System.Object> incomingLinks, out global::System.Object stateOut, out global::VL.Lib.Collections.Spread<global::System.Object> outputs) =>
+            region.PatchUpdator = (global::System.Object state, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs, global::System.Collections.Generic.IReadOnlyList<global::System.Object> incomingLinks, out global::System.Object stateOut, out global::VL.Lib.Collections.Spread<global::System.Object> outputs) =>
             {
               // The app host is made current only if none is current, so nodes created or updated
               // inside the callback can resolve it even when the region calls in from another
               // thread.
-              using (var appHost_35 = this.__GetAppHost__().MakeCurrentIfNone())
+              using (var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
               {
-                T call_5 = (T)inputs[0];
-                global::Stride.Core.Mathematics.Vector2 dllInvoke_158 = (global::Stride.Core.Mathematics.Vector2)incomingLinks[0];
+                T message = (T)inputs[0];
+                global::Stride.Core.Mathematics.Vector2 currentOffset = (global::Stride.Core.Mathematics.Vector2)incomingLinks[0];
                 
                 // The per-region state holding the GetMousePos node is restored from the object
                 // handed in by the region, so the same node instance is reused across messages.
-                var state_37 = VL.AppServices.CompilationHelper.Restore<__Cid3PB2nomoLC4oAYlxvx8>(state, nc_25);
+                var regionState = VL.AppServices.CompilationHelper.Restore<__Cid3PB2nomoLC4oAYlxvx8>(state, nc);
                 
                 // Call node: ImGui.Queries.GetMousePos
-                global::System.Boolean call_38 = MakeVisibleAndMousePosition_P<T>.__slot_OahtirojLU6Nq6Cp5NfwBf;
-                VL.Core.IVLNode node_42 = state_37.__p_EH1g6Im8z3xPj39FAv2jyi;
+                global::System.Boolean visible = MakeVisibleAndMousePosition_P<T>.__slot_OahtirojLU6Nq6Cp5NfwBf;
+                VL.Core.IVLNode getMousePos = regionState.__p_EH1g6Im8z3xPj39FAv2jyi;
                 // A null context and a null style are written to the GetMousePos inputs on every
                 // message; which ImGui context is queried when these are null is left to that
                 // node.
-                global::VL.ImGui.Context call_48 = null;
-                global::VL.ImGui.IStyle call_49 = null;
+                global::VL.ImGui.Context contextIn = null;
+                global::VL.ImGui.IStyle style = null;
                 
-                global::VL.Core.IVLPin[] inputPins_39 = node_42.Inputs;
-                VL.AppServices.CompilationHelper.WritePin(inputPins_39[0], ref call_48);
-                VL.AppServices.CompilationHelper.WritePin(inputPins_39[1], ref call_49);
+                global::VL.Core.IVLPin[] inputPins = getMousePos.Inputs;
+                VL.AppServices.CompilationHelper.WritePin(inputPins[0], ref contextIn);
+                VL.AppServices.CompilationHelper.WritePin(inputPins[1], ref style);
                 
-                node_42.Update();
+                getMousePos.Update();
                 
-                global::VL.Core.IVLPin[] outputPins_47 = node_42.Outputs;
-                global::VL.ImGui.Context call_66;
-                VL.AppServices.CompilationHelper.ReadPin(outputPins_47[0], out call_66);
-                global::Stride.Core.Mathematics.Vector2 call_70;
-                VL.AppServices.CompilationHelper.ReadPin(outputPins_47[1], out call_70);
+                global::VL.Core.IVLPin[] outputPins = getMousePos.Outputs;
+                global::VL.ImGui.Context mouseContext;
+                VL.AppServices.CompilationHelper.ReadPin(outputPins[0], out mouseContext);
+                global::Stride.Core.Mathematics.Vector2 mousePosition;
+                VL.AppServices.CompilationHelper.ReadPin(outputPins[1], out mousePosition);
                 
-                global::Stride.Core.Mathematics.Vector2 call_76;
+                global::Stride.Core.Mathematics.Vector2 position;
                 // Each output position is the mouse position plus Offset; with the default offset
                 // (-0.3, -0.18) a mouse at (1.0, 0.5) gives (0.7, 0.32).
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(call_70, dllInvoke_158, out call_76);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(mousePosition, currentOffset, out position);
                 
                 // In an immutable context the state object is replaced rather than mutated, and a
                 // copy is made only when the node reference differs, so unchanged state keeps its
@@ -160,72 +160,72 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 {
                     // The copy constructor carries over the node field before it is overwritten,
                     // so no other state is lost in the copy.
-                    state_37 = object.Equals(node_42, state_37.__p_EH1g6Im8z3xPj39FAv2jyi) ? state_37 : new __Cid3PB2nomoLC4oAYlxvx8(state_37){ __p_EH1g6Im8z3xPj39FAv2jyi = node_42 };
+                    regionState = object.Equals(getMousePos, regionState.__p_EH1g6Im8z3xPj39FAv2jyi) ? regionState : new __Cid3PB2nomoLC4oAYlxvx8(regionState){ __p_EH1g6Im8z3xPj39FAv2jyi = getMousePos };
                 }
                 else
                 {
-                    state_37.__p_EH1g6Im8z3xPj39FAv2jyi = node_42;
+                    regionState.__p_EH1g6Im8z3xPj39FAv2jyi = getMousePos;
                 }
                 
-                stateOut = state_37;
-                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[] { call_76, call_38 });
+                stateOut = regionState;
+                outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[] { position, visible });
               }
             };
             
             // The disposer restores the state and disposes it; disposing the GetMousePos node is
             // handled by the state class's own Dispose.
-            region_1.PatchDisposer = (global::System.Object state, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs) =>
+            region.PatchDisposer = (global::System.Object state, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs) =>
             {
-              using (var appHost_35 = this.__GetAppHost__().MakeCurrentIfNone())
+              using (var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
               {
-                T call_5 = (T)inputs[0];
+                T message = (T)inputs[0];
                 
-                var state_37 = VL.AppServices.CompilationHelper.Restore<__Cid3PB2nomoLC4oAYlxvx8>(state, nc_25);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state_37);
+                var regionState = VL.AppServices.CompilationHelper.Restore<__Cid3PB2nomoLC4oAYlxvx8>(state, nc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(regionState);
               }
             };
             
-            region_1.PatchCreator = (global::System.Collections.Generic.IReadOnlyList<global::System.Object> initialInputs, out global::System.Object initialState, out global::VL.Lib.Collections.Spread<global::System.Object> initialOutputs) =>	
+            region.PatchCreator = (global::System.Collections.Generic.IReadOnlyList<global::System.Object> initialInputs, out global::System.Object initialState, out global::VL.Lib.Collections.Spread<global::System.Object> initialOutputs) =>	
             {
-              using (var appHost_35 = this.__GetAppHost__().MakeCurrentIfNone())
+              using (var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
               {
-                T call_5 = (T)initialInputs[0];
+                T message = (T)initialInputs[0];
                 
-                var state_37 = new __Cid3PB2nomoLC4oAYlxvx8();
+                var regionState = new __Cid3PB2nomoLC4oAYlxvx8();
                 
-                VL.Core.IVLNode value_41 = state_37.__p_EH1g6Im8z3xPj39FAv2jyi;
+                VL.Core.IVLNode getMousePos = regionState.__p_EH1g6Im8z3xPj39FAv2jyi;
                 // The GetMousePos node is created once per region instance under a sub-context
                 // with a fixed id, and stored in the state that later updates restore.
-                value_41 = VL.AppServices.CompilationHelper.CreateNodeById(
-                nc_25.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EH3j8Gg7a9uMp92KAb7nps"), 
+                getMousePos = VL.AppServices.CompilationHelper.CreateNodeById(
+                nc.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EH3j8Gg7a9uMp92KAb7nps"), 
                 "GetMousePos", 
-                "ImGui.Queries");state_37.__p_EH1g6Im8z3xPj39FAv2jyi = value_41;
+                "ImGui.Queries");regionState.__p_EH1g6Im8z3xPj39FAv2jyi = getMousePos;
                 
-                initialState = state_37;
+                initialState = regionState;
                 // Until the first message arrives, the outputs hold a default vector and false, so
                 // the popup stays hidden before any message.
                 initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[] { _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), false });
               }
             };
-            call_2 = call_2.Update(region_1, call_0, call_4);
+            forEach = forEach.Update(region, forEachFlag1, forEachFlag2);
             // The region exposes its outputs as channels; output 0 is the offset mouse position
             // and output 1 the visibility flag, in the order declared above.
-            Position_Out = (global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.Vector2>)region_1.OutputValues[0];
-            Visibility_Out = (global::VL.Lib.Reactive.IChannel<global::System.Boolean>)region_1.OutputValues[1];
+            Position_Out = (global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.Vector2>)region.OutputValues[0];
+            Visibility_Out = (global::VL.Lib.Reactive.IChannel<global::System.Boolean>)region.OutputValues[1];
             
-            var obj_25 = this;
+            var instance = this;
             // In an immutable context a new instance is returned only when the region or the
             // ForEach node changed; otherwise the fields are updated in place.
-            if (nc_25.IsImmutable)
+            if (nc.IsImmutable)
             {
-                obj_25 = ((object.Equals(region_1, __customRegion_BDQLeBSdOg7MLVGC1CeHjc) && object.Equals(call_2, __p_BDQLeBSdOg7MLVGC1CeHjc)) ? obj_25 : new MakeVisibleAndMousePosition_P<T>(this){ __customRegion_BDQLeBSdOg7MLVGC1CeHjc = region_1, __p_BDQLeBSdOg7MLVGC1CeHjc = call_2});
+                instance = ((object.Equals(region, __customRegion_BDQLeBSdOg7MLVGC1CeHjc) && object.Equals(forEach, __p_BDQLeBSdOg7MLVGC1CeHjc)) ? instance : new MakeVisibleAndMousePosition_P<T>(this){ __customRegion_BDQLeBSdOg7MLVGC1CeHjc = region, __p_BDQLeBSdOg7MLVGC1CeHjc = forEach});
             }
             else
             {
-                __customRegion_BDQLeBSdOg7MLVGC1CeHjc = region_1;
-                __p_BDQLeBSdOg7MLVGC1CeHjc = call_2;
+                __customRegion_BDQLeBSdOg7MLVGC1CeHjc = region;
+                __p_BDQLeBSdOg7MLVGC1CeHjc = forEach;
             }
-            return obj_25;}
+            return instance;}
         }
         
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)8)]
@@ -235,28 +235,28 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         {
             // Throws early on deep recursive creation instead of overflowing the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            global::VL.Core.NodeContext call_0 = Node_Context;
-            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P call_1 = __p_BDQLeBSdOg7MLVGC1CeHjc;
+            global::VL.Core.NodeContext context = Node_Context;
+            _VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEach = __p_BDQLeBSdOg7MLVGC1CeHjc;
             
-            call_1 = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(call_0.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "BDYKzMOsPr9AEOUG7BtMnv"));
+            forEach = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "BDYKzMOsPr9AEOUG7BtMnv"));
             
-            var obj_25 = this;
-            __p_BDQLeBSdOg7MLVGC1CeHjc = call_1;
+            var instance = this;
+            __p_BDQLeBSdOg7MLVGC1CeHjc = forEach;
             // The region is built lazily on the first Update call, so it starts as null here.
             __customRegion_BDQLeBSdOg7MLVGC1CeHjc = null;
-            return obj_25;
+            return instance;
         }
         
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)8)]
         [return: PinAttribute(IsState = true)]
         public _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> __CreateDefault__()
         {
-            _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> obj_25 = this;
+            _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> instance = this;
             
             __p_BDQLeBSdOg7MLVGC1CeHjc = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
             
             __customRegion_BDQLeBSdOg7MLVGC1CeHjc = null;
-            return obj_25;
+            return instance;
         }
         
         public void Dispose()
@@ -277,7 +277,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         {
             // The explicit interface call makes the app host current before disposing, for callers
             // that dispose outside of it.
-            using (var appHost_19 = this.__GetAppHost__().MakeCurrentIfNone())
+            using (var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 this.Dispose();
             }
@@ -308,19 +308,19 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         
         internal _PublicChannelBrowser_.PublicChannelsCommand.Helpers.MakeVisibleAndMousePosition_P<T> __WITH__(_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __p_BDQLeBSdOg7MLVGC1CeHjc, global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_BDQLeBSdOg7MLVGC1CeHjc)
         {
-            var obj_25 = this;
+            var instance = this;
             // In an immutable context the same instance is returned when both fields are
             // unchanged; otherwise a copy with the new values is made.
             if (__GetContext__().IsImmutable)
             {
-                obj_25 = ((object.Equals(__p_BDQLeBSdOg7MLVGC1CeHjc, this.__p_BDQLeBSdOg7MLVGC1CeHjc) && object.Equals(__customRegion_BDQLeBSdOg7MLVGC1CeHjc, this.__customRegion_BDQLeBSdOg7MLVGC1CeHjc)) ? obj_25 : new MakeVisibleAndMousePosition_P<T>(this){ __p_BDQLeBSdOg7MLVGC1CeHjc = __p_BDQLeBSdOg7MLVGC1CeHjc, __customRegion_BDQLeBSdOg7MLVGC1CeHjc = __customRegion_BDQLeBSdOg7MLVGC1CeHjc});
+                instance = ((object.Equals(__p_BDQLeBSdOg7MLVGC1CeHjc, this.__p_BDQLeBSdOg7MLVGC1CeHjc) && object.Equals(__customRegion_BDQLeBSdOg7MLVGC1CeHjc, this.__customRegion_BDQLeBSdOg7MLVGC1CeHjc)) ? instance : new MakeVisibleAndMousePosition_P<T>(this){ __p_BDQLeBSdOg7MLVGC1CeHjc = __p_BDQLeBSdOg7MLVGC1CeHjc, __customRegion_BDQLeBSdOg7MLVGC1CeHjc = __customRegion_BDQLeBSdOg7MLVGC1CeHjc});
             }
             else
             {
                 this.__p_BDQLeBSdOg7MLVGC1CeHjc = __p_BDQLeBSdOg7MLVGC1CeHjc;
                 this.__customRegion_BDQLeBSdOg7MLVGC1CeHjc = __customRegion_BDQLeBSdOg7MLVGC1CeHjc;
             }
-            return obj_25;
+            return instance;
         }
         
         protected override global::System.Object __ReadProperty__(string key)
