@@ -70,10 +70,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __p_QgJDx3gtAsgPaOlhHAjwuE = _VL_ImGui_.ImGui.Widgets.Group_P.Create(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QgITo1pvSpqGpGncPYfvpI"));
                     restored.__p_QgJDx3gtAsgPaOlhHAjwuE = __p_QgJDx3gtAsgPaOlhHAjwuE;
                     _CoreLibBasics_.Control.Changed_P<Stride.Core.Mathematics.Vector2> __p_MqgQLGPLXJoN2CMULPz69c = restored.__p_MqgQLGPLXJoN2CMULPz69c;
-                    var on = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MqnMTSVLEEqC1EGGSSe81c");
+                    var changedContext = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MqnMTSVLEEqC1EGGSSe81c");
                     bool if_MqgQLGPLXJoN2CMULPz69c = true;
                     // The change detector is created with its flag argument set to true.
-                    __p_MqgQLGPLXJoN2CMULPz69c = _CoreLibBasics_.Control.Changed_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(on, if_MqgQLGPLXJoN2CMULPz69c);
+                    __p_MqgQLGPLXJoN2CMULPz69c = _CoreLibBasics_.Control.Changed_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(changedContext, if_MqgQLGPLXJoN2CMULPz69c);
                     restored.__p_MqgQLGPLXJoN2CMULPz69c = __p_MqgQLGPLXJoN2CMULPz69c;
                     VL.Core.IVLNode __p_IHNdeM8nVo7L5C72i8nz00 = restored.__p_IHNdeM8nVo7L5C72i8nz00;
                     // The query node is looked up by name and category, so renaming it on the
@@ -115,11 +115,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                     __p_S1orjDwymJ4QVrf7n0tQmf = _CoreLibBasics_.Primitive.ManageProcess_P.Create(nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "S1njvQedwH6YOei5g0sFlg"));
                     restored.__p_S1orjDwymJ4QVrf7n0tQmf = __p_S1orjDwymJ4QVrf7n0tQmf;
                     _CoreLibBasics_.Control.Changed_P<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R> __p_I9KGPjDInR5NKNhg133sEH = restored.__p_I9KGPjDInR5NKNhg133sEH;
-                    var on = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "I9UGLiCOxO0NLNrf456xZU");
+                    var changedContext = nc_123.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "I9UGLiCOxO0NLNrf456xZU");
                     bool if_I9KGPjDInR5NKNhg133sEH = true;
                     // The change detector compares BindingDescription_R values, and its flag
                     // argument is true here as well.
-                    __p_I9KGPjDInR5NKNhg133sEH = _CoreLibBasics_.Control.Changed_P<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(on, if_I9KGPjDInR5NKNhg133sEH);
+                    __p_I9KGPjDInR5NKNhg133sEH = _CoreLibBasics_.Control.Changed_P<_PublicChannelBrowser_.PublicChannelsCommand.Helpers.BindingDescription_R>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(changedContext, if_I9KGPjDInR5NKNhg133sEH);
                     restored.__p_I9KGPjDInR5NKNhg133sEH = __p_I9KGPjDInR5NKNhg133sEH;
                     stateOutput_612 = restored;
                     initialOutputs_613 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] {

@@ -382,12 +382,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                         VL.ImGui.Context textContextIn = null;
                         // The third input of the text node receives true on every frame the notice
                         // is drawn.
-                        bool vf = true;
+                        bool dimText = true;
                         VL.ImGui.IStyle textStyle = null;
                         VL.Core.IVLPin[] textInputs = textNode.Inputs;
                         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(textInputs[0], ref textContextIn);
                         VL.AppServices.CompilationHelper.WritePin<string>(textInputs[1], ref noModuleText);
-                        VL.AppServices.CompilationHelper.WritePin<bool>(textInputs[2], ref vf);
+                        VL.AppServices.CompilationHelper.WritePin<bool>(textInputs[2], ref dimText);
                         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(textInputs[3], ref textStyle);
                         textNode.Update();
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(textNode.Outputs[0], out VL.ImGui.Context textContext);
