@@ -43,8 +43,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         {
             #pragma warning disable 162
             Node_Context = Node_Context.WithDefinitionId("HUWWSNXXnQ1P5wdcpo8xUg", "DM8Qk0BOguJOHEPoJELZWE");
-            var ins = new AddFolder_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
-            return ins.__Create__(Node_Context);
+            var nodeBeingCreated = new AddFolder_P(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return nodeBeingCreated.__Create__(Node_Context);
             #pragma warning restore 162
         }
 
@@ -86,183 +86,183 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public AddFolder_P Update([VL.Core.Import.PinAttribute(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name = "Parent")] string Parent_In, [VL.Core.Import.PinAttribute(Name = "Channel Hub")] VL.Core.Reactive.IChannelHub Channel_Hub_In, [VL.Core.Import.PinAttribute(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
-            var nc_97 = __GetContext__();
-            var inline_98 = __slot_RytnZQDaBI1PwKoZFZJG9u;
-            var inline_99 = Context_In;
-            var inline_100 = Channel_Hub_In;
-            var inline_101 = Parent_In;
-            var inline_102 = __p_RKZlm0L24QNMyEUYbVA3oI;
-            var inline_103 = "";
-            var inline_104 = __v_MoNUOWQrDcRL4jOtwgljtm;
-            var inline_105 = __v_NqWL6cJiTtVOcO6eGGcZu3;
-            VL.ImGui.IStyle inline_106 = null;
+            var nodeContext = __GetContext__();
+            var size = __slot_RytnZQDaBI1PwKoZFZJG9u;
+            var context = Context_In;
+            var channelHub = Channel_Hub_In;
+            var parent = Parent_In;
+            var childWindow = __p_RKZlm0L24QNMyEUYbVA3oI;
+            var label = "";
+            var childFlags = __v_MoNUOWQrDcRL4jOtwgljtm;
+            var windowFlags = __v_NqWL6cJiTtVOcO6eGGcZu3;
+            VL.ImGui.IStyle style = null;
             // The region is created once and then kept in the field, so the state it carries
             // (widgets, channels and nested region) survives between frames. A fresh region every
             // frame would lose the typed text and reset focus.
-            var inline_108 = __customRegion_RKZlm0L24QNMyEUYbVA3oI != null ? __customRegion_RKZlm0L24QNMyEUYbVA3oI : new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            var customRegion = __customRegion_RKZlm0L24QNMyEUYbVA3oI != null ? __customRegion_RKZlm0L24QNMyEUYbVA3oI : new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             
-            inline_108.newPatchSymbol = 9131815;
-            inline_108.BeginChanges();
+            customRegion.newPatchSymbol = 9131815;
+            customRegion.BeginChanges();
             // The order of the incoming links is a contract. Index 0 must stay the channel hub and
-            // index 1 the parent name, because the region body casts incomingLinks_13[0] and [1]
+            // index 1 the parent name, because the region body casts incomingLinks[0] and [1]
             // to exactly those types. Reordering these calls, or the values on the
             // SetIncomingLinkValues line below, breaks those casts at runtime.
-            inline_108.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
-            inline_108.AddIncomingLink(typeof(string), 1);
-            inline_108.SetInputValues(new object[] { });
+            customRegion.AddIncomingLink(typeof(VL.Core.Reactive.IChannelHub), 0);
+            customRegion.AddIncomingLink(typeof(string), 1);
+            customRegion.SetInputValues(new object[] { });
             // These values must be listed in the same order as the AddIncomingLink calls above:
             // hub first, then parent.
-            inline_108.SetIncomingLinkValues(new object[] { inline_100, inline_101 });
-            inline_108.EndChanges();
+            customRegion.SetIncomingLinkValues(new object[] { channelHub, parent });
+            customRegion.EndChanges();
             // This is the popup body, run once per frame inside the child window. Each ImGui node
             // takes the Context produced by the previous one, so the order of the blocks below is
             // the order in which widgets are drawn and commands take effect.
-            inline_108.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput_11, global::System.Collections.Generic.IReadOnlyList<object> inputs_12, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks_13, out object stateOutput_14, out global::VL.Lib.Collections.Spread<object> outputs_15) =>
+            customRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs) =>
             {
-                using var itemFrame_96 = __GetAppHost__().MakeCurrentIfNone();
-                VL.Core.Reactive.IChannelHub channelHubIn_358 = (VL.Core.Reactive.IChannelHub)incomingLinks_13[0];
-                string parentIn_362 = (string)incomingLinks_13[1];
+                using var frame = __GetAppHost__().MakeCurrentIfNone();
+                VL.Core.Reactive.IChannelHub hub = (VL.Core.Reactive.IChannelHub)incomingLinks[0];
+                string parentName = (string)incomingLinks[1];
                 // Restores this region's per-instance state (widget nodes and channels) that was
-                // handed out as stateOutput_14 on the previous frame. On the first frame that
+                // handed out as stateOutput on the previous frame. On the first frame that
                 // state comes from the PatchCreator further down.
-                var restoredState_100 = VL.AppServices.CompilationHelper.Restore<__OnwPtX5RqLSLXiDTeFfN2t>(stateInput_11, nc_97);
-                var nl_557298f0_101 = __slot_I08Sd9A77O2PTJzs7FeRqW;
-                var nl_554a8609_102 = __slot_Uqj21keNrvGOsnwb3CPyIc;
-                var nl_1352bd8a_103 = __slot_TPA6d7I8kh6PSKdw553wIF;
-                var nl_1c0277ce_104 = __slot_GECo5LXjh31NXwhZiG9OQH;
-                var nl_0ae92222_105 = __slot_JgiB2bYTbibPhgJRAeMg77;
+                var state = VL.AppServices.CompilationHelper.Restore<__OnwPtX5RqLSLXiDTeFfN2t>(stateInput, nodeContext);
+                var title = __slot_I08Sd9A77O2PTJzs7FeRqW;
+                var folderLabel = __slot_Uqj21keNrvGOsnwb3CPyIc;
+                var folderDefault = __slot_TPA6d7I8kh6PSKdw553wIF;
+                var cancelLabel = __slot_GECo5LXjh31NXwhZiG9OQH;
+                var cancelKey = __slot_JgiB2bYTbibPhgJRAeMg77;
                 
-                var nl_fs_360 = restoredState_100.__p_JSaazdzYdNiQV0aaO8h91m;
-                VL.ImGui.Context nl_92_110 = default;
-                bool nl_d8c172ea_112 = default;
-                VL.ImGui.IStyle nl_25aa8f3b_111 = default;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_360.Inputs[0], ref nl_92_110);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_360.Inputs[1], ref nl_557298f0_101);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_360.Inputs[2], ref nl_d8c172ea_112);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_360.Inputs[3], ref nl_25aa8f3b_111);
-                nl_fs_360.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_360.Outputs[0], out VL.ImGui.Context nl_50bfd67d_114);
-                VL.ImGui.Context nl_31cd0f71_125 = nl_50bfd67d_114;
+                var textNode = state.__p_JSaazdzYdNiQV0aaO8h91m;
+                VL.ImGui.Context textContext = default;
+                bool textDisabled = default;
+                VL.ImGui.IStyle textStyle = default;
+                VL.AppServices.CompilationHelper.WritePin(textNode.Inputs[0], ref textContext);
+                VL.AppServices.CompilationHelper.WritePin(textNode.Inputs[1], ref title);
+                VL.AppServices.CompilationHelper.WritePin(textNode.Inputs[2], ref textDisabled);
+                VL.AppServices.CompilationHelper.WritePin(textNode.Inputs[3], ref textStyle);
+                textNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(textNode.Outputs[0], out VL.ImGui.Context textContextOut);
+                VL.ImGui.Context afterText = textContextOut;
                 
                 // IsWindowAppearing is queried on the incoming context (null here, so it uses the
                 // current one). Its bool output becomes the condition for SetKeyboardFocusHere
                 // below, so focus moves to the name field only on the frame the popup opens. If it
                 // ran every frame, the user could never click away from the field.
-                var nl_fs_139 = restoredState_100.__p_AuWAE2oD100PnCg04L4nRn;
-                VL.ImGui.Context nl_24a6b072_68 = default;
-                VL.ImGui.IStyle nl_c991b514_67 = default;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_139.Inputs[0], ref nl_24a6b072_68);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_139.Inputs[1], ref nl_c991b514_67);
-                nl_fs_139.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_139.Outputs[0], out VL.ImGui.Context nl_3dc5d1f8_119);
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_139.Outputs[1], out bool nl_78d59f29_121);
-                bool nl_394b87ed_118 = nl_78d59f29_121;
+                var appearingNode = state.__p_AuWAE2oD100PnCg04L4nRn;
+                VL.ImGui.Context appearingContext = default;
+                VL.ImGui.IStyle appearingStyle = default;
+                VL.AppServices.CompilationHelper.WritePin(appearingNode.Inputs[0], ref appearingContext);
+                VL.AppServices.CompilationHelper.WritePin(appearingNode.Inputs[1], ref appearingStyle);
+                appearingNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(appearingNode.Outputs[0], out VL.ImGui.Context appearingContextOut);
+                VL.AppServices.CompilationHelper.ReadPin(appearingNode.Outputs[1], out bool appearing);
+                bool isAppearing = appearing;
                 
-                var nl_fs_218 = restoredState_100.__p_MFUqrT7Jt0wQCNdQd2T13J;
+                var focusNode = state.__p_MFUqrT7Jt0wQCNdQd2T13J;
                 // With an offset of 0, focus goes to the next widget that is submitted. That
                 // widget is the string input two blocks down, after SetNextItemWidth. Inserting
                 // another focusable widget between them would take the focus away from the input.
-                int nl_3cb6a9cd_71 = 0;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_218.Inputs[0], ref nl_31cd0f71_125);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_218.Inputs[1], ref nl_3cb6a9cd_71);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_218.Inputs[2], ref nl_394b87ed_118);
-                nl_fs_218.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_218.Outputs[0], out VL.ImGui.Context nl_100f8aa0_74);
-                VL.ImGui.Context nl_f157c1f7_130 = nl_100f8aa0_74;
+                int focusOffset = 0;
+                VL.AppServices.CompilationHelper.WritePin(focusNode.Inputs[0], ref afterText);
+                VL.AppServices.CompilationHelper.WritePin(focusNode.Inputs[1], ref focusOffset);
+                VL.AppServices.CompilationHelper.WritePin(focusNode.Inputs[2], ref isAppearing);
+                focusNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(focusNode.Outputs[0], out VL.ImGui.Context focusContextOut);
+                VL.ImGui.Context afterFocus = focusContextOut;
                 
-                var nl_fs_117 = restoredState_100.__p_NusSQ8KAfCqLeyvrf0GEFz;
+                var folderWidthNode = state.__p_NusSQ8KAfCqLeyvrf0GEFz;
                 // A negative item width in ImGui is measured back from the right edge of the
                 // available region. So -0.5 makes the name field run almost to the right edge,
                 // whatever the popup's width. This must come directly before the input it is meant
                 // to size.
-                float nl_6cbee947_25 = -0.5f;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_117.Inputs[0], ref nl_f157c1f7_130);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_117.Inputs[1], ref nl_6cbee947_25);
-                nl_fs_117.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_117.Outputs[0], out VL.ImGui.Context nl_2361c2af_27);
-                VL.ImGui.Context nl_adaf107c_131 = nl_2361c2af_27;
+                float folderWidth = -0.5f;
+                VL.AppServices.CompilationHelper.WritePin(folderWidthNode.Inputs[0], ref afterFocus);
+                VL.AppServices.CompilationHelper.WritePin(folderWidthNode.Inputs[1], ref folderWidth);
+                folderWidthNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(folderWidthNode.Outputs[0], out VL.ImGui.Context folderWidthContextOut);
+                VL.ImGui.Context afterFolderWidth = folderWidthContextOut;
                 
-                var nl_fs_324 = restoredState_100.__p_S1NKNsYnrO2PuuI4QGJEoo;
+                var folderInputNode = state.__p_S1NKNsYnrO2PuuI4QGJEoo;
                 // The text is bound to a string channel that lives in the region state, so the
                 // typed name persists across frames. Its current value is what the empty check and
                 // the add step both read.
-                var nl_47ba7f8a_88 = global::VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<string>, string>(__v_Swe5U9JDAlAO74w0aLUean, restoredState_100.__monadicValue_Swe5U9JDAlAO74w0aLUean);
-                var nl_7e3f1714_91 = 100;
-                var nl_74da99d9_92 = __v_PYyw4BkbzZlOBxKihMkj4q;
-                VL.ImGui.IStyle nl_4594efa5_87 = null;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_324.Inputs[0], ref nl_adaf107c_131);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_324.Inputs[1], ref nl_47ba7f8a_88);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_324.Inputs[2], ref nl_554a8609_102);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_324.Inputs[3], ref nl_7e3f1714_91);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_324.Inputs[4], ref nl_74da99d9_92);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_324.Inputs[5], ref nl_4594efa5_87);
-                nl_fs_324.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_324.Outputs[0], out VL.ImGui.Context nl_515411ba_96);
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_324.Outputs[1], out bool nl_4ecd6236_94);
-                string nl_ae2b22b6_89 = default;
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_324.Outputs[2], out nl_ae2b22b6_89);
-                VL.ImGui.Context nl_a7ff3aa4_132 = nl_515411ba_96;
-                string nl_b5ded9094 = nl_ae2b22b6_89;
+                var folderNameChannel = global::VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<string>, string>(__v_Swe5U9JDAlAO74w0aLUean, state.__monadicValue_Swe5U9JDAlAO74w0aLUean);
+                var folderMaxLength = 100;
+                var folderFlags = __v_PYyw4BkbzZlOBxKihMkj4q;
+                VL.ImGui.IStyle folderStyle = null;
+                VL.AppServices.CompilationHelper.WritePin(folderInputNode.Inputs[0], ref afterFolderWidth);
+                VL.AppServices.CompilationHelper.WritePin(folderInputNode.Inputs[1], ref folderNameChannel);
+                VL.AppServices.CompilationHelper.WritePin(folderInputNode.Inputs[2], ref folderLabel);
+                VL.AppServices.CompilationHelper.WritePin(folderInputNode.Inputs[3], ref folderMaxLength);
+                VL.AppServices.CompilationHelper.WritePin(folderInputNode.Inputs[4], ref folderFlags);
+                VL.AppServices.CompilationHelper.WritePin(folderInputNode.Inputs[5], ref folderStyle);
+                folderInputNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(folderInputNode.Outputs[0], out VL.ImGui.Context folderInputContextOut);
+                VL.AppServices.CompilationHelper.ReadPin(folderInputNode.Outputs[1], out bool folderNameChanged);
+                string folderNameOut = default;
+                VL.AppServices.CompilationHelper.ReadPin(folderInputNode.Outputs[2], out folderNameOut);
+                VL.ImGui.Context afterFolderInput = folderInputContextOut;
+                string folderName = folderNameOut;
                 
                 // An empty or null name sets this flag, which disables the Add button and the
                 // Enter shortcut in the region below. It also keeps an empty folder name from
                 // being added.
-                _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(nl_ae2b22b6_89, out bool nl_0f3152a834407d5686860f3278a30fa2);
-                var nl_2d9e60fb_105 = restoredState_100.__p_JMmeWEE3uQpOSE7oRWo7s6;
-                VL.ImGui.IStyle nl_02746e8f_104 = null;
-                var nl_5bf27824_109 = restoredState_100.__customRegion_JMmeWEE3uQpOSE7oRWo7s6 != null ? restoredState_100.__customRegion_JMmeWEE3uQpOSE7oRWo7s6 : new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(folderNameOut, out bool addDisabled);
+                var disabledNode = state.__p_JMmeWEE3uQpOSE7oRWo7s6;
+                VL.ImGui.IStyle disabledStyle = null;
+                var disabledRegion = state.__customRegion_JMmeWEE3uQpOSE7oRWo7s6 != null ? state.__customRegion_JMmeWEE3uQpOSE7oRWo7s6 : new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
                 
-                nl_5bf27824_109.newPatchSymbol = 5035096;
-                nl_5bf27824_109.BeginChanges();
+                disabledRegion.newPatchSymbol = 5035096;
+                disabledRegion.BeginChanges();
                 // The nested region has exactly one bool output, at index 0: "add requested". It
                 // is read back by index after the Disabled update. The PatchCreator seeds it with
                 // false, so nothing is added on the first frame.
-                nl_5bf27824_109.AddOutput("", typeof(bool), 0, false);
-                nl_5bf27824_109.SetInputValues(new object[] { });
-                nl_5bf27824_109.SetIncomingLinkValues(new object[] { });
-                nl_5bf27824_109.EndChanges();
-                nl_5bf27824_109.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput_45, global::System.Collections.Generic.IReadOnlyList<object> inputs_46, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks_47, out object stateOutput_48, out global::VL.Lib.Collections.Spread<object> outputs_49) =>
+                disabledRegion.AddOutput("", typeof(bool), 0, false);
+                disabledRegion.SetInputValues(new object[] { });
+                disabledRegion.SetIncomingLinkValues(new object[] { });
+                disabledRegion.EndChanges();
+                disabledRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object addStateInput, global::System.Collections.Generic.IReadOnlyList<object> addInputs, global::System.Collections.Generic.IReadOnlyList<object> addIncomingLinks, out object addStateOutput, out global::VL.Lib.Collections.Spread<object> addOutputs) =>
                 {
-                    using var itemFrame_43 = __GetAppHost__().MakeCurrentIfNone();
-                    var restoredState_50 = VL.AppServices.CompilationHelper.Restore<__MQ1O0TZfcnpOKcVLIfb0Ry>(stateInput_45, nc_97);
-                    var nl_addLabel_51 = __slot_GlzuOX0fHubQKU3seyzjKP;
-                    var nl_addKey_52 = __slot_DDzBUZVKBH0MQh3hnQXW4i;
-                    var nl_fs_140 = restoredState_50.__p_NnFkHHWsyCkMS5FO627p20;
-                    VL.ImGui.Context nl_0be75fbb_9 = null;
+                    using var addFrame = __GetAppHost__().MakeCurrentIfNone();
+                    var addState = VL.AppServices.CompilationHelper.Restore<__MQ1O0TZfcnpOKcVLIfb0Ry>(addStateInput, nodeContext);
+                    var addLabel = __slot_GlzuOX0fHubQKU3seyzjKP;
+                    var addKey = __slot_DDzBUZVKBH0MQh3hnQXW4i;
+                    var addButtonNode = addState.__p_NnFkHHWsyCkMS5FO627p20;
+                    VL.ImGui.Context addButtonContext = null;
                     // The button is given a Unit channel that is carried in the nested region's
                     // state, so the button keeps the same channel from frame to frame.
-                    VL.Lib.Reactive.IChannel<System.Reactive.Unit> nl_1d8b547f_10 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), restoredState_50.__monadicValue_IjZDwp8MIBqQXkPHb9DXio);
-                    Stride.Core.Mathematics.Vector2 nl_3c293df7_11 = __v_VrtXdAnGqXOMpjuvoOy8za;
-                    VL.ImGui.IStyle nl_5bd8831f_12 = null;
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_140.Inputs[0], ref nl_0be75fbb_9);
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_140.Inputs[1], ref nl_1d8b547f_10);
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_140.Inputs[2], ref nl_addLabel_51);
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_140.Inputs[3], ref nl_3c293df7_11);
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_140.Inputs[4], ref nl_5bd8831f_12);
-                    nl_fs_140.Update();
-                    VL.AppServices.CompilationHelper.ReadPin(nl_fs_140.Outputs[0], out VL.ImGui.Context nl_4db2590a_15);
-                    VL.AppServices.CompilationHelper.ReadPin(nl_fs_140.Outputs[1], out bool nl_3af54b62_13);
-                    VL.ImGui.Context nl_d8e71fbf_20 = nl_4db2590a_15;
-                    bool nl_3094f266_19 = nl_3af54b62_13;
+                    VL.Lib.Reactive.IChannel<System.Reactive.Unit> addButtonChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), addState.__monadicValue_IjZDwp8MIBqQXkPHb9DXio);
+                    Stride.Core.Mathematics.Vector2 addButtonSize = __v_VrtXdAnGqXOMpjuvoOy8za;
+                    VL.ImGui.IStyle addButtonStyle = null;
+                    VL.AppServices.CompilationHelper.WritePin(addButtonNode.Inputs[0], ref addButtonContext);
+                    VL.AppServices.CompilationHelper.WritePin(addButtonNode.Inputs[1], ref addButtonChannel);
+                    VL.AppServices.CompilationHelper.WritePin(addButtonNode.Inputs[2], ref addLabel);
+                    VL.AppServices.CompilationHelper.WritePin(addButtonNode.Inputs[3], ref addButtonSize);
+                    VL.AppServices.CompilationHelper.WritePin(addButtonNode.Inputs[4], ref addButtonStyle);
+                    addButtonNode.Update();
+                    VL.AppServices.CompilationHelper.ReadPin(addButtonNode.Outputs[0], out VL.ImGui.Context addButtonContextOut);
+                    VL.AppServices.CompilationHelper.ReadPin(addButtonNode.Outputs[1], out bool addButtonClicked);
+                    VL.ImGui.Context afterAddButton = addButtonContextOut;
+                    bool addButtonPressed = addButtonClicked;
                     
-                    var nl_fs_132 = restoredState_50.__p_IrmweJJZLgzPXYfDgvsHkm;
+                    var addKeyNode = addState.__p_IrmweJJZLgzPXYfDgvsHkm;
                     // Repeat is off, so holding Enter reports one press rather than a stream of
                     // key repeats. Turning it on could request the same add on many frames in a
                     // row.
-                    bool nl_58004fad_18 = false;
-                    VL.ImGui.IStyle nl_93ce045d_14 = null;
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_132.Inputs[0], ref nl_d8e71fbf_20);
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_132.Inputs[1], ref nl_addKey_52);
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_132.Inputs[2], ref nl_58004fad_18);
-                    VL.AppServices.CompilationHelper.WritePin(nl_fs_132.Inputs[3], ref nl_93ce045d_14);
-                    nl_fs_132.Update();
-                    VL.AppServices.CompilationHelper.ReadPin(nl_fs_132.Outputs[0], out VL.ImGui.Context nl_fd504ec7_24);
-                    VL.AppServices.CompilationHelper.ReadPin(nl_fs_132.Outputs[1], out bool nl_e1f3335b_22);
-                    bool nl_e00aad86_23 = nl_e1f3335b_22;
+                    bool addKeyRepeat = false;
+                    VL.ImGui.IStyle addKeyStyle = null;
+                    VL.AppServices.CompilationHelper.WritePin(addKeyNode.Inputs[0], ref afterAddButton);
+                    VL.AppServices.CompilationHelper.WritePin(addKeyNode.Inputs[1], ref addKey);
+                    VL.AppServices.CompilationHelper.WritePin(addKeyNode.Inputs[2], ref addKeyRepeat);
+                    VL.AppServices.CompilationHelper.WritePin(addKeyNode.Inputs[3], ref addKeyStyle);
+                    addKeyNode.Update();
+                    VL.AppServices.CompilationHelper.ReadPin(addKeyNode.Outputs[0], out VL.ImGui.Context afterAddKey);
+                    VL.AppServices.CompilationHelper.ReadPin(addKeyNode.Outputs[1], out bool addKeyDown);
+                    bool addKeyPressed = addKeyDown;
                     
                     // Either a click on Add or a press of Enter counts as a request. Both sit
                     // inside the Disabled region, so neither fires while the name is empty.
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.OR(nl_e00aad86_23, nl_3094f266_19, out bool nl_e972d1fa9fd1d443af16b5fc3b609d77);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.OR(addKeyPressed, addButtonPressed, out bool addTriggered);
                     // Immutable context: if any node reference changed, the state object is copied
                     // instead of mutated, so earlier snapshots stay unchanged. Mutable context:
                     // the fields are written in place.
@@ -270,215 +270,215 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     {
                         // If nothing changed, the existing state object is reused, which avoids an
                         // allocation per frame.
-                        if (!(object.Equals((object)nl_fs_140, (object)restoredState_50.__p_NnFkHHWsyCkMS5FO627p20) && object.Equals((object)nl_fs_132, (object)restoredState_50.__p_IrmweJJZLgzPXYfDgvsHkm)))
+                        if (!(object.Equals((object)addButtonNode, (object)addState.__p_NnFkHHWsyCkMS5FO627p20) && object.Equals((object)addKeyNode, (object)addState.__p_IrmweJJZLgzPXYfDgvsHkm)))
                         {
-                            restoredState_50 = new __MQ1O0TZfcnpOKcVLIfb0Ry(restoredState_50)
+                            addState = new __MQ1O0TZfcnpOKcVLIfb0Ry(addState)
                             {
-                                __p_NnFkHHWsyCkMS5FO627p20 = nl_fs_140,
-                                __p_IrmweJJZLgzPXYfDgvsHkm = nl_fs_132
+                                __p_NnFkHHWsyCkMS5FO627p20 = addButtonNode,
+                                __p_IrmweJJZLgzPXYfDgvsHkm = addKeyNode
                             };
                         }
                     }
                     else
                     {
-                        restoredState_50.__p_NnFkHHWsyCkMS5FO627p20 = nl_fs_140;
-                        restoredState_50.__p_IrmweJJZLgzPXYfDgvsHkm = nl_fs_132;
+                        addState.__p_NnFkHHWsyCkMS5FO627p20 = addButtonNode;
+                        addState.__p_IrmweJJZLgzPXYfDgvsHkm = addKeyNode;
                     }
-                    stateOutput_48 = restoredState_50;
-                    outputs_49 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { nl_e972d1fa9fd1d443af16b5fc3b609d77 });
+                    addStateOutput = addState;
+                    addOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { addTriggered });
                 });
                 
                 // The disposer restores the state and disposes it. The nested nodes and channel are
                 // released through the state's IDisposable.
-                nl_5bf27824_109.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput_98, global::System.Collections.Generic.IReadOnlyList<object> inputs_99) =>
+                disabledRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object addDisposeStateInput, global::System.Collections.Generic.IReadOnlyList<object> addDisposeInputs) =>
                 {
-                    using var itemFrame_156 = __GetAppHost__().MakeCurrentIfNone();
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__MQ1O0TZfcnpOKcVLIfb0Ry>(stateInput_98, nc_97));
+                    using var addDisposeFrame = __GetAppHost__().MakeCurrentIfNone();
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__MQ1O0TZfcnpOKcVLIfb0Ry>(addDisposeStateInput, nodeContext));
                 });
                 
                 // Runs once, when the nested region is first instantiated. It creates the Add
                 // button, the Enter key query and the button's channel, and emits false as the
                 // initial output.
-                nl_5bf27824_109.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_188, out object stateOutput_189, out global::VL.Lib.Collections.Spread<object> initialOutputs_190) =>
+                disabledRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> addInitialInputs, out object addCreateStateOutput, out global::VL.Lib.Collections.Spread<object> addInitialOutputs) =>
                 {
-                    using var itemFrame_186 = __GetAppHost__().MakeCurrentIfNone();
-                    var restoredState_191 = new __MQ1O0TZfcnpOKcVLIfb0Ry()
+                    using var addCreateFrame = __GetAppHost__().MakeCurrentIfNone();
+                    var newAddState = new __MQ1O0TZfcnpOKcVLIfb0Ry()
                     {
-                        __monadicValue_IjZDwp8MIBqQXkPHb9DXio = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IjXUzg7XOLfAVhLQo7JVbx"))
+                        __monadicValue_IjZDwp8MIBqQXkPHb9DXio = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IjXUzg7XOLfAVhLQo7JVbx"))
                     };
-                    var nl_f24cd937_196 = restoredState_191.__p_NnFkHHWsyCkMS5FO627p20;
-                    nl_f24cd937_196 = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NnMwBBQctPtZL8UV534b04"), "Button", "ImGui.Widgets");
-                    restoredState_191.__p_NnFkHHWsyCkMS5FO627p20 = nl_f24cd937_196;
-                    var nl_7211dd6e_203 = restoredState_191.__p_IrmweJJZLgzPXYfDgvsHkm;
-                    nl_7211dd6e_203 = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IrmweJJZLgzPXYfDgvsHkm"), "IsKeyPressed", "ImGui.Queries");
-                    restoredState_191.__p_IrmweJJZLgzPXYfDgvsHkm = nl_7211dd6e_203;
-                    stateOutput_189 = restoredState_191;
-                    initialOutputs_190 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
+                    var createdAddButton = newAddState.__p_NnFkHHWsyCkMS5FO627p20;
+                    createdAddButton = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NnMwBBQctPtZL8UV534b04"), "Button", "ImGui.Widgets");
+                    newAddState.__p_NnFkHHWsyCkMS5FO627p20 = createdAddButton;
+                    var createdAddKey = newAddState.__p_IrmweJJZLgzPXYfDgvsHkm;
+                    createdAddKey = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IrmweJJZLgzPXYfDgvsHkm"), "IsKeyPressed", "ImGui.Queries");
+                    newAddState.__p_IrmweJJZLgzPXYfDgvsHkm = createdAddKey;
+                    addCreateStateOutput = newAddState;
+                    addInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 });
                 
                 // The disabled flag is the result of the empty check. The context that comes out
                 // of this call continues the chain, so SameLine and Cancel are placed after the
                 // disabled block and are not themselves disabled.
-                nl_2d9e60fb_105 = nl_2d9e60fb_105.Update(nl_5bf27824_109, nl_a7ff3aa4_132, nl_02746e8f_104, nl_0f3152a834407d5686860f3278a30fa2, out VL.ImGui.Context nl_disabledContext);
+                disabledNode = disabledNode.Update(disabledRegion, afterFolderInput, disabledStyle, addDisabled, out VL.ImGui.Context afterDisabled);
                 // Read after Update so that it holds this frame's value. Index 0 matches the
                 // single AddOutput above.
-                bool nl_addRequested = (bool)((global::System.Collections.Generic.IReadOnlyList<object>)nl_5bf27824_109.OutputValues)[0];
+                bool addRequested = (bool)((global::System.Collections.Generic.IReadOnlyList<object>)disabledRegion.OutputValues)[0];
                 // The registry entry's type is passed as the full type name string of
                 // ChannelHubFolder, not as a Type. The slot value itself is only used to name the
                 // type.
-                _CoreLibBasics_.Primitive.TypeHelpers._Operations_.TypeOf<VL.Core.Reactive.ChannelHubFolder>(nl_1352bd8a_103, out System.Type nl_folderType);
-                string nl_folderTypeName = nl_folderType.FullName;
-                var nl_doAddChannel = restoredState_100.__p_B5CFsINIWgkNFX7K7DayKn;
+                _CoreLibBasics_.Primitive.TypeHelpers._Operations_.TypeOf<VL.Core.Reactive.ChannelHubFolder>(folderDefault, out System.Type folderType);
+                string folderTypeName = folderType.FullName;
+                var doAddNode = state.__p_B5CFsINIWgkNFX7K7DayKn;
                 // The hub, folder type name, request flag, typed name and parent are all passed
                 // every frame. Whether anything is added depends on the request flag handed in.
-                nl_doAddChannel = nl_doAddChannel.Update(channelHubIn_358, nl_folderTypeName, nl_addRequested, nl_b5ded9094, parentIn_362);
+                doAddNode = doAddNode.Update(hub, folderTypeName, addRequested, folderName, parentName);
                 
-                var nl_fs_sameLine = restoredState_100.__p_MjStrihWOsCLJ4UC5Lb03l;
-                float nl_sameLineOffset = 0f;
+                var sameLineNode = state.__p_MjStrihWOsCLJ4UC5Lb03l;
+                float sameLineOffset = 0f;
                 // A spacing of -1 makes ImGui use the style's default item spacing. An offset of 0
                 // places Cancel right after the previous item, so Cancel sits beside Add.
-                float nl_sameLineSpacing = -1f;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_sameLine.Inputs[0], ref nl_disabledContext);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_sameLine.Inputs[1], ref nl_sameLineOffset);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_sameLine.Inputs[2], ref nl_sameLineSpacing);
-                nl_fs_sameLine.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_sameLine.Outputs[0], out VL.ImGui.Context nl_sameLineContext);
+                float sameLineSpacing = -1f;
+                VL.AppServices.CompilationHelper.WritePin(sameLineNode.Inputs[0], ref afterDisabled);
+                VL.AppServices.CompilationHelper.WritePin(sameLineNode.Inputs[1], ref sameLineOffset);
+                VL.AppServices.CompilationHelper.WritePin(sameLineNode.Inputs[2], ref sameLineSpacing);
+                sameLineNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(sameLineNode.Outputs[0], out VL.ImGui.Context afterSameLine);
                 
-                var nl_fs_cancel = restoredState_100.__p_AwHioE9kv7KNy6DhuCKgGw;
-                VL.Lib.Reactive.IChannel<System.Reactive.Unit> nl_cancelChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), restoredState_100.__monadicValue_AR8O1sZiyuWQVwmMBllqr3);
-                Stride.Core.Mathematics.Vector2 nl_cancelSize = __v_QleYNE7J3RnLZfOqdG1gX1;
-                VL.ImGui.IStyle nl_cancelStyle = null;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_cancel.Inputs[0], ref nl_sameLineContext);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_cancel.Inputs[1], ref nl_cancelChannel);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_cancel.Inputs[2], ref nl_1c0277ce_104);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_cancel.Inputs[3], ref nl_cancelSize);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_cancel.Inputs[4], ref nl_cancelStyle);
-                nl_fs_cancel.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_cancel.Outputs[0], out VL.ImGui.Context nl_cancelContext);
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_cancel.Outputs[1], out bool nl_cancelClicked);
+                var cancelButtonNode = state.__p_AwHioE9kv7KNy6DhuCKgGw;
+                VL.Lib.Reactive.IChannel<System.Reactive.Unit> cancelButtonChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), state.__monadicValue_AR8O1sZiyuWQVwmMBllqr3);
+                Stride.Core.Mathematics.Vector2 cancelButtonSize = __v_QleYNE7J3RnLZfOqdG1gX1;
+                VL.ImGui.IStyle cancelButtonStyle = null;
+                VL.AppServices.CompilationHelper.WritePin(cancelButtonNode.Inputs[0], ref afterSameLine);
+                VL.AppServices.CompilationHelper.WritePin(cancelButtonNode.Inputs[1], ref cancelButtonChannel);
+                VL.AppServices.CompilationHelper.WritePin(cancelButtonNode.Inputs[2], ref cancelLabel);
+                VL.AppServices.CompilationHelper.WritePin(cancelButtonNode.Inputs[3], ref cancelButtonSize);
+                VL.AppServices.CompilationHelper.WritePin(cancelButtonNode.Inputs[4], ref cancelButtonStyle);
+                cancelButtonNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(cancelButtonNode.Outputs[0], out VL.ImGui.Context afterCancelButton);
+                VL.AppServices.CompilationHelper.ReadPin(cancelButtonNode.Outputs[1], out bool cancelButtonPressed);
                 
-                var nl_fs_escape = restoredState_100.__p_COsSVTAWwuvLcSPZjpdDRi;
+                var cancelKeyNode = state.__p_COsSVTAWwuvLcSPZjpdDRi;
                 // Repeat is off here as well, so holding Escape is reported as one press.
-                bool nl_escapeRepeat = false;
-                VL.ImGui.IStyle nl_escapeStyle = null;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_escape.Inputs[0], ref nl_cancelContext);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_escape.Inputs[1], ref nl_0ae92222_105);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_escape.Inputs[2], ref nl_escapeRepeat);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_escape.Inputs[3], ref nl_escapeStyle);
-                nl_fs_escape.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_escape.Outputs[0], out VL.ImGui.Context nl_escapeContext);
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_escape.Outputs[1], out bool nl_escapePressed);
+                bool cancelKeyRepeat = false;
+                VL.ImGui.IStyle cancelKeyStyle = null;
+                VL.AppServices.CompilationHelper.WritePin(cancelKeyNode.Inputs[0], ref afterCancelButton);
+                VL.AppServices.CompilationHelper.WritePin(cancelKeyNode.Inputs[1], ref cancelKey);
+                VL.AppServices.CompilationHelper.WritePin(cancelKeyNode.Inputs[2], ref cancelKeyRepeat);
+                VL.AppServices.CompilationHelper.WritePin(cancelKeyNode.Inputs[3], ref cancelKeyStyle);
+                cancelKeyNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(cancelKeyNode.Outputs[0], out VL.ImGui.Context afterCancelKey);
+                VL.AppServices.CompilationHelper.ReadPin(cancelKeyNode.Outputs[1], out bool cancelKeyPressed);
                 
                 // Cancel and Escape both close the popup. Neither of them touches the channel hub.
-                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(nl_cancelClicked, nl_escapePressed, out bool nl_closePopup);
-                var nl_fs_close = restoredState_100.__p_VG1RXrLHvZkNCtgo8pyiYN;
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_close.Inputs[0], ref nl_escapeContext);
-                VL.AppServices.CompilationHelper.WritePin(nl_fs_close.Inputs[1], ref nl_closePopup);
-                nl_fs_close.Update();
-                VL.AppServices.CompilationHelper.ReadPin(nl_fs_close.Outputs[0], out VL.ImGui.Context nl_closeContext);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(cancelButtonPressed, cancelKeyPressed, out bool closePopup);
+                var closePopupNode = state.__p_VG1RXrLHvZkNCtgo8pyiYN;
+                VL.AppServices.CompilationHelper.WritePin(closePopupNode.Inputs[0], ref afterCancelKey);
+                VL.AppServices.CompilationHelper.WritePin(closePopupNode.Inputs[1], ref closePopup);
+                closePopupNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin(closePopupNode.Outputs[0], out VL.ImGui.Context afterClosePopup);
                 
                 // The same copy-or-mutate rule as in the nested region, applied to all twelve node
                 // slots. A slot added to the state class must also be added to the comparison, the
                 // copy and the in-place writes. Otherwise its new reference is silently dropped.
                 if (__GetContext__().IsImmutable)
                 {
-                    if (!(object.Equals((object)nl_fs_360, (object)restoredState_100.__p_JSaazdzYdNiQV0aaO8h91m) && object.Equals((object)nl_fs_139, (object)restoredState_100.__p_AuWAE2oD100PnCg04L4nRn) && object.Equals((object)nl_fs_218, (object)restoredState_100.__p_MFUqrT7Jt0wQCNdQd2T13J) && object.Equals((object)nl_fs_117, (object)restoredState_100.__p_NusSQ8KAfCqLeyvrf0GEFz) && object.Equals((object)nl_fs_324, (object)restoredState_100.__p_S1NKNsYnrO2PuuI4QGJEoo) && object.Equals((object)nl_5bf27824_109, (object)restoredState_100.__customRegion_JMmeWEE3uQpOSE7oRWo7s6) && object.Equals((object)nl_2d9e60fb_105, (object)restoredState_100.__p_JMmeWEE3uQpOSE7oRWo7s6) && object.Equals((object)nl_doAddChannel, (object)restoredState_100.__p_B5CFsINIWgkNFX7K7DayKn) && object.Equals((object)nl_fs_sameLine, (object)restoredState_100.__p_MjStrihWOsCLJ4UC5Lb03l) && object.Equals((object)nl_fs_cancel, (object)restoredState_100.__p_AwHioE9kv7KNy6DhuCKgGw) && object.Equals((object)nl_fs_escape, (object)restoredState_100.__p_COsSVTAWwuvLcSPZjpdDRi) && object.Equals((object)nl_fs_close, (object)restoredState_100.__p_VG1RXrLHvZkNCtgo8pyiYN)))
+                    if (!(object.Equals((object)textNode, (object)state.__p_JSaazdzYdNiQV0aaO8h91m) && object.Equals((object)appearingNode, (object)state.__p_AuWAE2oD100PnCg04L4nRn) && object.Equals((object)focusNode, (object)state.__p_MFUqrT7Jt0wQCNdQd2T13J) && object.Equals((object)folderWidthNode, (object)state.__p_NusSQ8KAfCqLeyvrf0GEFz) && object.Equals((object)folderInputNode, (object)state.__p_S1NKNsYnrO2PuuI4QGJEoo) && object.Equals((object)disabledRegion, (object)state.__customRegion_JMmeWEE3uQpOSE7oRWo7s6) && object.Equals((object)disabledNode, (object)state.__p_JMmeWEE3uQpOSE7oRWo7s6) && object.Equals((object)doAddNode, (object)state.__p_B5CFsINIWgkNFX7K7DayKn) && object.Equals((object)sameLineNode, (object)state.__p_MjStrihWOsCLJ4UC5Lb03l) && object.Equals((object)cancelButtonNode, (object)state.__p_AwHioE9kv7KNy6DhuCKgGw) && object.Equals((object)cancelKeyNode, (object)state.__p_COsSVTAWwuvLcSPZjpdDRi) && object.Equals((object)closePopupNode, (object)state.__p_VG1RXrLHvZkNCtgo8pyiYN)))
                     {
-                        restoredState_100 = new __OnwPtX5RqLSLXiDTeFfN2t(restoredState_100)
+                        state = new __OnwPtX5RqLSLXiDTeFfN2t(state)
                         {
-                            __p_JSaazdzYdNiQV0aaO8h91m = nl_fs_360,
-                            __p_AuWAE2oD100PnCg04L4nRn = nl_fs_139,
-                            __p_MFUqrT7Jt0wQCNdQd2T13J = nl_fs_218,
-                            __p_NusSQ8KAfCqLeyvrf0GEFz = nl_fs_117,
-                            __p_S1NKNsYnrO2PuuI4QGJEoo = nl_fs_324,
-                            __customRegion_JMmeWEE3uQpOSE7oRWo7s6 = nl_5bf27824_109,
-                            __p_JMmeWEE3uQpOSE7oRWo7s6 = nl_2d9e60fb_105,
-                            __p_B5CFsINIWgkNFX7K7DayKn = nl_doAddChannel,
-                            __p_MjStrihWOsCLJ4UC5Lb03l = nl_fs_sameLine,
-                            __p_AwHioE9kv7KNy6DhuCKgGw = nl_fs_cancel,
-                            __p_COsSVTAWwuvLcSPZjpdDRi = nl_fs_escape,
-                            __p_VG1RXrLHvZkNCtgo8pyiYN = nl_fs_close
+                            __p_JSaazdzYdNiQV0aaO8h91m = textNode,
+                            __p_AuWAE2oD100PnCg04L4nRn = appearingNode,
+                            __p_MFUqrT7Jt0wQCNdQd2T13J = focusNode,
+                            __p_NusSQ8KAfCqLeyvrf0GEFz = folderWidthNode,
+                            __p_S1NKNsYnrO2PuuI4QGJEoo = folderInputNode,
+                            __customRegion_JMmeWEE3uQpOSE7oRWo7s6 = disabledRegion,
+                            __p_JMmeWEE3uQpOSE7oRWo7s6 = disabledNode,
+                            __p_B5CFsINIWgkNFX7K7DayKn = doAddNode,
+                            __p_MjStrihWOsCLJ4UC5Lb03l = sameLineNode,
+                            __p_AwHioE9kv7KNy6DhuCKgGw = cancelButtonNode,
+                            __p_COsSVTAWwuvLcSPZjpdDRi = cancelKeyNode,
+                            __p_VG1RXrLHvZkNCtgo8pyiYN = closePopupNode
                         };
                     }
                 }
                 else
                 {
-                    restoredState_100.__p_JSaazdzYdNiQV0aaO8h91m = nl_fs_360;
-                    restoredState_100.__p_AuWAE2oD100PnCg04L4nRn = nl_fs_139;
-                    restoredState_100.__p_MFUqrT7Jt0wQCNdQd2T13J = nl_fs_218;
-                    restoredState_100.__p_NusSQ8KAfCqLeyvrf0GEFz = nl_fs_117;
-                    restoredState_100.__p_S1NKNsYnrO2PuuI4QGJEoo = nl_fs_324;
-                    restoredState_100.__customRegion_JMmeWEE3uQpOSE7oRWo7s6 = nl_5bf27824_109;
-                    restoredState_100.__p_JMmeWEE3uQpOSE7oRWo7s6 = nl_2d9e60fb_105;
-                    restoredState_100.__p_B5CFsINIWgkNFX7K7DayKn = nl_doAddChannel;
-                    restoredState_100.__p_MjStrihWOsCLJ4UC5Lb03l = nl_fs_sameLine;
-                    restoredState_100.__p_AwHioE9kv7KNy6DhuCKgGw = nl_fs_cancel;
-                    restoredState_100.__p_COsSVTAWwuvLcSPZjpdDRi = nl_fs_escape;
-                    restoredState_100.__p_VG1RXrLHvZkNCtgo8pyiYN = nl_fs_close;
+                    state.__p_JSaazdzYdNiQV0aaO8h91m = textNode;
+                    state.__p_AuWAE2oD100PnCg04L4nRn = appearingNode;
+                    state.__p_MFUqrT7Jt0wQCNdQd2T13J = focusNode;
+                    state.__p_NusSQ8KAfCqLeyvrf0GEFz = folderWidthNode;
+                    state.__p_S1NKNsYnrO2PuuI4QGJEoo = folderInputNode;
+                    state.__customRegion_JMmeWEE3uQpOSE7oRWo7s6 = disabledRegion;
+                    state.__p_JMmeWEE3uQpOSE7oRWo7s6 = disabledNode;
+                    state.__p_B5CFsINIWgkNFX7K7DayKn = doAddNode;
+                    state.__p_MjStrihWOsCLJ4UC5Lb03l = sameLineNode;
+                    state.__p_AwHioE9kv7KNy6DhuCKgGw = cancelButtonNode;
+                    state.__p_COsSVTAWwuvLcSPZjpdDRi = cancelKeyNode;
+                    state.__p_VG1RXrLHvZkNCtgo8pyiYN = closePopupNode;
                 }
-                stateOutput_14 = restoredState_100;
+                stateOutput = state;
                 // The outer region declares no outputs, so this spread is always empty.
-                outputs_15 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
             });
             
-            inline_108.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput_144, global::System.Collections.Generic.IReadOnlyList<object> inputs_145) =>
+            customRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object disposeStateInput, global::System.Collections.Generic.IReadOnlyList<object> disposeInputs) =>
             {
-                using var itemFrame_42 = __GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__OnwPtX5RqLSLXiDTeFfN2t>(stateInput_144, nc_97));
+                using var disposeFrame = __GetAppHost__().MakeCurrentIfNone();
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__OnwPtX5RqLSLXiDTeFfN2t>(disposeStateInput, nodeContext));
             });
             
             // Runs once per region instance. It creates every node used in the body and the two
             // channels. The sub-context ids here must match the ones on the state fields so that
             // the nodes are identified consistently.
-            inline_108.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs_64, out object stateOutput_65, out global::VL.Lib.Collections.Spread<object> initialOutputs_66) =>
+            customRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object createStateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
-                using var itemFrame_62 = __GetAppHost__().MakeCurrentIfNone();
-                var state_63 = new __OnwPtX5RqLSLXiDTeFfN2t()
+                using var createFrame = __GetAppHost__().MakeCurrentIfNone();
+                var newState = new __OnwPtX5RqLSLXiDTeFfN2t()
                 {
-                    __monadicValue_Swe5U9JDAlAO74w0aLUean = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<string>, string>(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Swo3U3JEPhOP96w0iFNvaq")),
-                    __monadicValue_AR8O1sZiyuWQVwmMBllqr3 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AR3X8xIamfVYZehNKqltq5"))
+                    __monadicValue_Swe5U9JDAlAO74w0aLUean = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<string>, string>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Swo3U3JEPhOP96w0iFNvaq")),
+                    __monadicValue_AR8O1sZiyuWQVwmMBllqr3 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AR3X8xIamfVYZehNKqltq5"))
                 };
-                state_63.__p_JSaazdzYdNiQV0aaO8h91m = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JSsztutYlPxWC5gwH8a10n"), "Text", "ImGui.Widgets");
-                state_63.__p_S1NKNsYnrO2PuuI4QGJEoo = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "S1OFVtZumD8ZkoN6ETVAja"), "Input (String)", "ImGui.Widgets");
-                state_63.__p_NusSQ8KAfCqLeyvrf0GEFz = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NueUH6EIxEgYkeojv1LOUl"), "SetNextItemWidth", "ImGui.Commands");
-                state_63.__p_MFUqrT7Jt0wQCNdQd2T13J = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MFAqsL8En6sPPHlEy0B33R"), "SetKeyboardFocusHere", "ImGui.Commands");
-                state_63.__p_AuWAE2oD100PnCg04L4nRn = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AuIMQ8tI919DkMz80B0uEz"), "IsWindowAppearing", "ImGui.Queries");
-                state_63.__p_AwHioE9kv7KNy6DhuCKgGw = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AwQhfI5mz1PUk1FbvHNhLn"), "Button", "ImGui.Widgets");
-                state_63.__p_MjStrihWOsCLJ4UC5Lb03l = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MjHnaiyQOkKLB9KQ3Ak19v"), "SameLine", "ImGui.Commands");
-                state_63.__p_JMmeWEE3uQpOSE7oRWo7s6 = _VL_ImGui_.ImGui.Widgets.Disabled_P.Create(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JMixKWX7tYpAHZ2mYAq5f1"));
-                state_63.__p_B5CFsINIWgkNFX7K7DayKn = DoAddChannelAndClosePopup_P.Create(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "B5YQvQWUDckEMH5L0KpuAi"));
-                state_63.__p_VG1RXrLHvZkNCtgo8pyiYN = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VG3SLsVMwLkWPqzp9uekGI"), "CloseCurrentPopup", "ImGui.Commands");
-                state_63.__p_COsSVTAWwuvLcSPZjpdDRi = VL.AppServices.CompilationHelper.CreateNodeById(nc_97.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "COsSVTAWwuvLcSPZjpdDRi"), "IsKeyPressed", "ImGui.Queries");
-                stateOutput_65 = state_63;
-                initialOutputs_66 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
+                newState.__p_JSaazdzYdNiQV0aaO8h91m = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JSsztutYlPxWC5gwH8a10n"), "Text", "ImGui.Widgets");
+                newState.__p_S1NKNsYnrO2PuuI4QGJEoo = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "S1OFVtZumD8ZkoN6ETVAja"), "Input (String)", "ImGui.Widgets");
+                newState.__p_NusSQ8KAfCqLeyvrf0GEFz = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NueUH6EIxEgYkeojv1LOUl"), "SetNextItemWidth", "ImGui.Commands");
+                newState.__p_MFUqrT7Jt0wQCNdQd2T13J = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MFAqsL8En6sPPHlEy0B33R"), "SetKeyboardFocusHere", "ImGui.Commands");
+                newState.__p_AuWAE2oD100PnCg04L4nRn = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AuIMQ8tI919DkMz80B0uEz"), "IsWindowAppearing", "ImGui.Queries");
+                newState.__p_AwHioE9kv7KNy6DhuCKgGw = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "AwQhfI5mz1PUk1FbvHNhLn"), "Button", "ImGui.Widgets");
+                newState.__p_MjStrihWOsCLJ4UC5Lb03l = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "MjHnaiyQOkKLB9KQ3Ak19v"), "SameLine", "ImGui.Commands");
+                newState.__p_JMmeWEE3uQpOSE7oRWo7s6 = _VL_ImGui_.ImGui.Widgets.Disabled_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JMixKWX7tYpAHZ2mYAq5f1"));
+                newState.__p_B5CFsINIWgkNFX7K7DayKn = DoAddChannelAndClosePopup_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "B5YQvQWUDckEMH5L0KpuAi"));
+                newState.__p_VG1RXrLHvZkNCtgo8pyiYN = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VG3SLsVMwLkWPqzp9uekGI"), "CloseCurrentPopup", "ImGui.Commands");
+                newState.__p_COsSVTAWwuvLcSPZjpdDRi = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "COsSVTAWwuvLcSPZjpdDRi"), "IsKeyPressed", "ImGui.Queries");
+                createStateOutput = newState;
+                initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { });
             });
             
             // The region is passed as the body of the child window. The child window's size comes
             // from the slot Vector2, and its child flags and window flags are both None.
-            var tmp_107 = inline_102.Update(inline_99, inline_108, inline_103, inline_98, inline_104, inline_105, inline_106, out Context_Out, out bool inline_107);
-            var inline_109 = __GetContext__().IsImmutable;
+            var updatedChildWindow = childWindow.Update(context, customRegion, label, size, childFlags, windowFlags, style, out Context_Out, out bool requireRerender);
+            var isImmutable = __GetContext__().IsImmutable;
             // In an immutable context a changed region or child window produces a new AddFolder_P,
             // leaving the caller's instance untouched. In a mutable context the fields are
             // overwritten and this is returned.
-            var tmp_110 = new System.Func<AddFolder_P>(() =>
+            var computeResult = new System.Func<AddFolder_P>(() =>
             {
-                if (inline_109)
+                if (isImmutable)
                 {
-                    if (object.Equals((object)inline_108, (object)__customRegion_RKZlm0L24QNMyEUYbVA3oI) && object.Equals((object)tmp_107, (object)__p_RKZlm0L24QNMyEUYbVA3oI))
+                    if (object.Equals((object)customRegion, (object)__customRegion_RKZlm0L24QNMyEUYbVA3oI) && object.Equals((object)updatedChildWindow, (object)__p_RKZlm0L24QNMyEUYbVA3oI))
                         return this;
                     else
                     {
                         var res = new AddFolder_P(this);
-                        res.__customRegion_RKZlm0L24QNMyEUYbVA3oI = inline_108;
-                        res.__p_RKZlm0L24QNMyEUYbVA3oI = tmp_107;
+                        res.__customRegion_RKZlm0L24QNMyEUYbVA3oI = customRegion;
+                        res.__p_RKZlm0L24QNMyEUYbVA3oI = updatedChildWindow;
                         return res;
                     }
                 }
-                __customRegion_RKZlm0L24QNMyEUYbVA3oI = inline_108;
-                __p_RKZlm0L24QNMyEUYbVA3oI = tmp_107;
+                __customRegion_RKZlm0L24QNMyEUYbVA3oI = customRegion;
+                __p_RKZlm0L24QNMyEUYbVA3oI = updatedChildWindow;
                 return this;
             });
-            return tmp_110();
+            return computeResult();
         }
 
         /// <summary>
@@ -493,16 +493,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             // nested patch creation then fails with a catchable error instead of a process-ending
             // stack overflow.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_96 = Node_Context;
-            var inline_97 = __p_RKZlm0L24QNMyEUYbVA3oI;
-            inline_97 = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nc_96.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RKCjg7Y09HGVcYUOnQL2rM"));
-            var inline_100 = this;
+            var context = Node_Context;
+            var childWindow = __p_RKZlm0L24QNMyEUYbVA3oI;
+            childWindow = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RKCjg7Y09HGVcYUOnQL2rM"));
+            var instance = this;
             
-            inline_100.__p_RKZlm0L24QNMyEUYbVA3oI = inline_97;
+            instance.__p_RKZlm0L24QNMyEUYbVA3oI = childWindow;
             // The region is left null on purpose. Update builds it on first use, and its
             // PatchCreator then creates the inner state.
-            inline_100.__customRegion_RKZlm0L24QNMyEUYbVA3oI = null;
-            return inline_100;
+            instance.__customRegion_RKZlm0L24QNMyEUYbVA3oI = null;
+            return instance;
             #pragma warning restore 162
         }
 
@@ -513,11 +513,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public AddFolder_P __CreateDefault__()
         {
-            var inline_96 = this;
+            var instance = this;
             
-            inline_96.__p_RKZlm0L24QNMyEUYbVA3oI = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.CreateDefault();
-            inline_96.__customRegion_RKZlm0L24QNMyEUYbVA3oI = null;
-            return inline_96;
+            instance.__p_RKZlm0L24QNMyEUYbVA3oI = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.CreateDefault();
+            instance.__customRegion_RKZlm0L24QNMyEUYbVA3oI = null;
+            return instance;
         }
         
         public void Dispose()
@@ -538,7 +538,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         {
             // Makes this instance's app host current, only if none is current yet, before
             // disposing, so nodes disposed from outside a frame can still find their host.
-            using var f = __GetAppHost__().MakeCurrentIfNone();
+            using var frame = __GetAppHost__().MakeCurrentIfNone();
             Dispose();
         }
 
