@@ -6,22 +6,22 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void SelectModule([global::VL.Core.Import.PinAttribute(Name = "Input")] BindingDescription_R Input_In, [global::VL.Core.Import.PinAttribute(Name = "Module")] out global::VL.Core.Reactive.IModule Module_Out)
 		{
-			// When there is no first result, the supplied Default module is returned instead.
-			Input_In.Split(out var UI_Element, out var First_Or_Default, out var Results, out var Default);
+			// When the description has no binding, its own module is returned instead.
+			Input_In.Split(out var ChannelPath, out var Binding, out var ExistingBindings, out var DescriptionModule);
 		
-			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(First_Or_Default, out var HasValue, out var Fall_Through_3);
-			global::VL.Core.Reactive.IModule IfElse_5;
-			if(HasValue)
+			global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Binding, out var HasBinding, out var NoBinding);
+			global::VL.Core.Reactive.IModule SelectedModule;
+			if(HasBinding)
 			{
 		
-				IfElse_5 = First_Or_Default.Module;
+				SelectedModule = Binding.Module;
 			}
 			else
 			{ 
-				IfElse_5 = Default;
+				SelectedModule = DescriptionModule;
 			}
 		
-			Module_Out = IfElse_5;
+			Module_Out = SelectedModule;
 		}
 		
 		
@@ -29,51 +29,51 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void CollectValues([global::VL.Core.Import.PinAttribute(Name = "Input")] PublicChannelItem_C Input_In, [global::VL.Core.Import.PinAttribute(Name = "Parent")] string Parent_In, [global::VL.Core.Import.PinAttribute(Name = "Dictionary")] global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Dictionary_In, [global::VL.Core.Import.PinAttribute(Name = "Output")] out global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Output_Out)
 		{
-			Input_In.Split(out var Path, out var Caption, out var Children, out var current, out var ID, out var Description);
+			Input_In.Split(out var Path, out var ParentPath, out var Children, out var Channel, out var Name, out var TypeChannel);
 		
-			global::_VL_Collections_.Collections.Sequence._Operations_.IsEmpty<PublicChannelItem_C>(Children, out var Success_4);
-			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder IfElse_10;
+			global::_VL_Collections_.Collections.Sequence._Operations_.IsEmpty<PublicChannelItem_C>(Children, out var IsLeaf);
+			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Builder;
 			// Only leaf items, those without children, contribute a value. Inner items are walked
 			// for their children only.
-			if(Success_4)
+			if(IsLeaf)
 			{
 		
 				// Keys are made relative by removing the parent path text. For example, with path
 				// "Root.A.B" and parent "Root.A" the key becomes ".B", which ApplyValues rebuilds
 				// by prefixing a root path.
-				global::_CoreLibBasics_.Primitive.String._Operations_.StartsWith(Path, Parent_In, ComparisonType, out var StartsWith_6);
-				string Result_7 = Path;
-				if(StartsWith_6)
+				global::_CoreLibBasics_.Primitive.String._Operations_.StartsWith(Path, Parent_In, ComparisonType, out var StartsWithParent);
+				string Key = Path;
+				if(StartsWithParent)
 				{
-					Result_7 = Result_7.Substring(Parent_In.Length);
+					Key = Key.Substring(Parent_In.Length);
 				}
-				global::VL.Lib.Reactive.IChannel<object> Split_23;
-				object Convert_Value_24;
-				global::_VL_Reactive_.Reactive.Channel._Operations_.Value<object>(current, out Split_23, out Convert_Value_24);
-				global::System.Collections.Generic.KeyValuePair<string, object> Create_9 = new global::System.Collections.Generic.KeyValuePair<string, object>(Result_7, Convert_Value_24);
+				global::VL.Lib.Reactive.IChannel<object> ValueChannel;
+				object Value;
+				global::_VL_Reactive_.Reactive.Channel._Operations_.Value<object>(Channel, out ValueChannel, out Value);
+				global::System.Collections.Generic.KeyValuePair<string, object> Entry = new global::System.Collections.Generic.KeyValuePair<string, object>(Key, Value);
 				// ImmutableDictionary builders throw on a duplicate key, so two leaves that reduce
 				// to the same relative key make the copy fail.
-				Dictionary_In.Add( Create_9);
-				IfElse_10 = Dictionary_In;
+				Dictionary_In.Add( Entry);
+				Builder = Dictionary_In;
 			}
 			else
 			{ 
-				IfElse_10 = Dictionary_In;
+				Builder = Dictionary_In;
 			}
 		
-			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Aggregate_15 = IfElse_10;
+			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Accumulated = Builder;
 			// The same builder is threaded through the whole subtree in child order, and the same
 			// parent is passed down so every key is relative to the starting item.
 			for(int i = 0; i < Children.Count; i++)
 			{
 				var ChannelBrowserItem = Children[i];
-				global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Output_18;
-				CollectValues(ChannelBrowserItem, Parent_In, Aggregate_15, out Output_18);
-				Aggregate_15 = Output_18;
+				global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder ChildOutput;
+				CollectValues(ChannelBrowserItem, Parent_In, Accumulated, out ChildOutput);
+				Accumulated = ChildOutput;
 			}
 		
-			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Auto_136 = Aggregate_15;
-			Output_Out = Auto_136;
+			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Result = Accumulated;
+			Output_Out = Result;
 		}
 		
 		
@@ -81,30 +81,30 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void ApplyValues([global::VL.Core.Import.PinAttribute(Name = "Input")] global::System.Collections.Immutable.ImmutableDictionary<string, object> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Root Path")] string Root_Path_In, [global::VL.Core.Import.PinAttribute(Name = "Item")] PublicChannelItem_C Item_In, [global::VL.Core.Import.PinAttribute(Name = "UndoRedo")] global::_VL_Reactive_.Reactive.UndoRedo_C UndoRedo_In)
 		{
-			Item_In.Split(out var Path, out var Caption, out var Children, out var current, out var ID, out var Description);
+			Item_In.Split(out var Path, out var ParentPath, out var Children, out var Channel, out var Name, out var TypeChannel);
 		
 			foreach(var KeyValuePair in Input_In)
 			{
 				global::_VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<string, object>(KeyValuePair, out var Key, out var Value);
-				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Root_Path_In, Key, out var Result_5);
+				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Root_Path_In, Key, out var FullPath);
 				// A value is applied only where root path plus key equals this item's full path
 				// exactly. Unmatched keys are ignored.
-				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(Result_5, Path, out var Equality_8);
-				if(Equality_8)
+				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(FullPath, Path, out var IsMatch);
+				if(IsMatch)
 				{
-					ApplyValue(current, Value, UndoRedo_In);
+					ApplyValue(Channel, Value, UndoRedo_In);
 				}
 			}
 		
-			global::System.Collections.Immutable.ImmutableDictionary<string, object> Auto_155 = Input_In;
-			string Auto_156 = Root_Path_In;
-			global::_VL_Reactive_.Reactive.UndoRedo_C Auto_157 = UndoRedo_In;
+			global::System.Collections.Immutable.ImmutableDictionary<string, object> Values = Input_In;
+			string RootPath = Root_Path_In;
+			global::_VL_Reactive_.Reactive.UndoRedo_C UndoRedo = UndoRedo_In;
 			// Recursion covers the whole subtree, and every match is pushed separately onto the
 			// undo stack.
 			for(int i = 0; i < Children.Count; i++)
 			{
 				var ChannelBrowserItem = Children[i];
-				ApplyValues(Auto_155, Auto_156, ChannelBrowserItem, Auto_157);
+				ApplyValues(Values, RootPath, ChannelBrowserItem, UndoRedo);
 			}
 		}
 		
@@ -116,72 +116,72 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 			var closure = new PasteRegionClosure();
 			closure.Context = global::VL.Core.NodeContext.CurrentRoot;
 		
-			string auto_135 = Input_In;
+			string Text = Input_In;
 		
 			// The parse and deserialize steps run inside a Try region so that exceptions come back
-			// through Success_5 instead of escaping the paste command.
-			global::_CoreLibBasics_.Control.Try_P auto_176 = global::_CoreLibBasics_.Control.Try_P.Create(closure.Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Q6n9jL9rbAaOX08A8VVzJg"));
-			var Node_156 = new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-			Node_156.newPatchSymbol = 49650307;
-			Node_156.BeginChanges();
-			Node_156.AddIncomingLink(typeof(string), 0);
-			Node_156.AddOutput("", typeof(global::System.Collections.Immutable.ImmutableDictionary<string, object>), 0, false);
-			Node_156.SetInputValues(global::System.Array.Empty<object>());
-			Node_156.SetIncomingLinkValues(new object[] { auto_135 });
-			Node_156.EndChanges();
+			// through Success instead of escaping the paste command.
+			global::_CoreLibBasics_.Control.Try_P TryNode = global::_CoreLibBasics_.Control.Try_P.Create(closure.Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Q6n9jL9rbAaOX08A8VVzJg"));
+			var Region = new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+			Region.newPatchSymbol = 49650307;
+			Region.BeginChanges();
+			Region.AddIncomingLink(typeof(string), 0);
+			Region.AddOutput("", typeof(global::System.Collections.Immutable.ImmutableDictionary<string, object>), 0, false);
+			Region.SetInputValues(global::System.Array.Empty<object>());
+			Region.SetIncomingLinkValues(new object[] { Text });
+			Region.EndChanges();
 		
 			closure.FallbackAppHost = global::VL.Core.AppHost.Current;
-			Node_156.PatchUpdator = closure.UpdatePatch;
-			Node_156.PatchDisposer = closure.DisposePatch;
-			Node_156.PatchCreator = closure.CreatePatch;
-			global::_CoreLibBasics_.Control.Try_P Node_159 = auto_176.Update(Node_156, false, false, false, out var Success_5, out var HasExceptions_6, out var Value_7, out var Exceptions_8);
-			global::System.Collections.Generic.IReadOnlyList<object> Auto_389 = Node_156.OutputValues;
+			Region.PatchUpdator = closure.UpdatePatch;
+			Region.PatchDisposer = closure.DisposePatch;
+			Region.PatchCreator = closure.CreatePatch;
+			global::_CoreLibBasics_.Control.Try_P UpdatedTryNode = TryNode.Update(Region, false, false, false, out var Success, out var HasExceptions, out var ErrorMessage, out var Exceptions);
+			global::System.Collections.Generic.IReadOnlyList<object> RegionOutputs = Region.OutputValues;
 			// The region declares a single output of this dictionary type, so index 0 and this
 			// cast match the AddOutput call above.
-			var Node_163 = (global::System.Collections.Immutable.ImmutableDictionary<string, object>)Auto_389[0];
+			var PastedValues = (global::System.Collections.Immutable.ImmutableDictionary<string, object>)RegionOutputs[0];
 		
-			var Auto_395 = Node_163;
-			var Auto_396 = Item_In;
-			var Auto_397 = Item_In;
-			var Auto_398 = UndoRedo_In;
-			var Auto_399 = UndoRedo_In;
+			var Values = PastedValues;
+			var ItemForApply = Item_In;
+			var ItemForSplit = Item_In;
+			var UndoRedoForSingle = UndoRedo_In;
+			var UndoRedoForMany = UndoRedo_In;
 			// Pasting is skipped entirely when the protected region reported a failure, for
 			// example on text that is not valid XML or does not deserialize to a dictionary, so
 			// bad clipboard text changes no channel.
-			if(Success_5)
+			if(Success)
 			{
-				int Node_167 = ExpectedSingleCount;
-				global::_VL_Collections_.Collections.Sequence._Operations_.Count<global::System.Collections.Generic.KeyValuePair<string, object>>(Auto_395, out var Result_170);
-				global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(Result_170, Node_167, out var Node_169);
-				Auto_397.Split(out var Path_401, out var Caption_402, out var Children_403, out var Channel_404, out var ID_405, out var Description_406);
-				global::VL.Lib.Reactive.IChannel Auto_400 = Channel_404;
-				bool Node_172;
+				int SingleCount = ExpectedSingleCount;
+				global::_VL_Collections_.Collections.Sequence._Operations_.Count<global::System.Collections.Generic.KeyValuePair<string, object>>(Values, out var EntryCount);
+				global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(EntryCount, SingleCount, out var IsSingle);
+				ItemForSplit.Split(out var ItemPath, out var ItemParentPath, out var ItemChildren, out var ItemChannel, out var ItemName, out var ItemTypeChannel);
+				global::VL.Lib.Reactive.IChannel TargetChannel = ItemChannel;
+				bool IsMany;
 				// With exactly one entry its key is ignored and the value goes straight to this
 				// item's channel. This lets a value copied from one leaf be pasted onto a
 				// differently named channel.
-				if(Node_169)
+				if(IsSingle)
 				{
-					global::System.Collections.Generic.KeyValuePair<string, object> Arg_175 = DefaultEntry;
-					global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<global::System.Collections.Immutable.ImmutableDictionary<string, object>, global::System.Collections.Generic.KeyValuePair<string, object>>(Auto_395, Arg_175, out var Result_179, out var Default_180);
-					object Auto_401 = Default_180.Value;
-					ApplyValue(Auto_400, Auto_401, Auto_398);
+					global::System.Collections.Generic.KeyValuePair<string, object> DefaultPair = DefaultEntry;
+					global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<global::System.Collections.Immutable.ImmutableDictionary<string, object>, global::System.Collections.Generic.KeyValuePair<string, object>>(Values, DefaultPair, out var EntriesOut, out var FirstEntry);
+					object FirstValue = FirstEntry.Value;
+					ApplyValue(TargetChannel, FirstValue, UndoRedoForSingle);
 				}
-				global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(Result_170, Node_167, out Node_172);
+				global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(EntryCount, SingleCount, out IsMany);
 				// With more than one entry, keys are matched against paths relative to this item's
 				// own path, the same root CopyValues strips. Zero entries fall through both
 				// branches and change nothing.
-				if(Node_172)
+				if(IsMany)
 				{
-					if(Success_5)
+					if(Success)
 					{
-						ApplyValues(Auto_395, Path_401, Auto_396, Auto_399);
+						ApplyValues(Values, ItemPath, ItemForApply, UndoRedoForMany);
 					}
 				}
 			}
 			// Both the region and the Try wrapper are created per call, so they are disposed here
 			// before returning.
-			global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Node_156);
-			global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Node_159);
+			global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Region);
+			global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(UpdatedTryNode);
 		}
 		
 		
@@ -189,20 +189,20 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void ApplyValue([global::VL.Core.Import.PinAttribute(Name = "Input")] global::VL.Lib.Reactive.IChannel Input_In, [global::VL.Core.Import.PinAttribute(Name = "Value")] object Value_In, [global::VL.Core.Import.PinAttribute(Name = "UndoRedo")] global::_VL_Reactive_.Reactive.UndoRedo_C UndoRedo_In)
 		{
-			global::_VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(Input_In, out var RawInput, out var ValueType);
+			global::_VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(Input_In, out var RawInput, out var ChannelValueType);
 		
-			global::_CoreLibBasics_.Primitive.Object._Operations_.GetType(Value_In, out var ValueType_197);
-			global::VL.Lib.Reactive.IChannel Pad_213 = Input_In;
+			global::_CoreLibBasics_.Primitive.Object._Operations_.GetType(Value_In, out var ValueRuntimeType);
+			global::VL.Lib.Reactive.IChannel TargetChannel = Input_In;
 			// The value is pushed only when its runtime type equals the channel's value type
 			// exactly. Other values are dropped silently, so a pasted value of a different type
 			// never reaches the channel.
-			if(ValueType == ValueType_197)
+			if(ChannelValueType == ValueRuntimeType)
 			{
-				double Pad_214 = 500d;
-				string Pad_215 = "";
+				double Time = 500d;
+				string Author = "";
 				// Writing through UndoRedo rather than setting the channel directly makes each
 				// applied value undoable.
-				global::_VL_Reactive_.Reactive.UndoRedo_C Pad_216 = UndoRedo_In.PushValue(Pad_214, Pad_213, Value_In, Pad_215);
+				global::_VL_Reactive_.Reactive.UndoRedo_C UpdatedUndoRedo = UndoRedo_In.PushValue(Time, TargetChannel, Value_In, Author);
 			}
 		}
 		
@@ -211,26 +211,26 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void CopyValues([global::VL.Core.Import.PinAttribute(Name = "Item")] PublicChannelItem_C Item_In, [global::VL.Core.Import.PinAttribute(Name = "Result")] out string Result_Out)
 		{
-			global::VL.Core.NodeContext Lib_296 = global::VL.Core.NodeContext.CurrentRoot;
-			PublicChannelItem_C Lib_297 = Item_In;
+			global::VL.Core.NodeContext RootContext = global::VL.Core.NodeContext.CurrentRoot;
+			PublicChannelItem_C Item = Item_In;
 			Item_In.Path_(out var Path_Out);
-			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Lib_299;
-			global::_VL_Collections_.Collections.Builder.DictionaryBuilder._Operations_.Create<string, object>(Lib_296.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "H7qDmYwIrZQUZRZiCMVCEw"), out Lib_299);
-			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder Lib_298;
+			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder EmptyBuilder;
+			global::_VL_Collections_.Collections.Builder.DictionaryBuilder._Operations_.Create<string, object>(RootContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "H7qDmYwIrZQUZRZiCMVCEw"), out EmptyBuilder);
+			global::System.Collections.Immutable.ImmutableDictionary<string, object>.Builder FilledBuilder;
 			// The item's own path is the parent, so the stored keys are relative. This is what
 			// lets PasteValues apply the text to another item with the same child layout.
-			CollectValues(Lib_297, Path_Out, Lib_299, out Lib_298);
-			global::System.Collections.Immutable.ImmutableDictionary<string, object> Lib_300 = Lib_298.ToImmutable();
-			global::VL.Core.NodeContext Lib_301 = Lib_296.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CNFLfqyTZrPRLXHsh09vPy");
-			bool Lib_302 = false;
-			global::System.Xml.Linq.XElement Lib_303;
+			CollectValues(Item, Path_Out, EmptyBuilder, out FilledBuilder);
+			global::System.Collections.Immutable.ImmutableDictionary<string, object> Values = FilledBuilder.ToImmutable();
+			global::VL.Core.NodeContext SerializeContext = RootContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "CNFLfqyTZrPRLXHsh09vPy");
+			bool ThrowOnError = false;
+			global::System.Xml.Linq.XElement Xml;
 			// The result is XML text, the format the paste region parses back with XML Parse and
 			// Deserialize.
-			global::_System_Serialization_.System.Serialization._Operations_.Serialize<global::System.Collections.Immutable.ImmutableDictionary<string, object>>(Lib_300, Lib_301, Lib_302, out Lib_303);
-			string ToString_555;
-			global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(Lib_303, out ToString_555);
-			string Auto_557 = ToString_555;
-			Result_Out = Auto_557;
+			global::_System_Serialization_.System.Serialization._Operations_.Serialize<global::System.Collections.Immutable.ImmutableDictionary<string, object>>(Values, SerializeContext, ThrowOnError, out Xml);
+			string XmlText;
+			global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(Xml, out XmlText);
+			string Result = XmlText;
+			Result_Out = Result;
 		}
 		
 		
@@ -238,67 +238,67 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void GetNiceName([global::VL.Core.Import.PinAttribute(Name = "Node Path")] global::VL.Core.NodePath Node_Path_In, [global::VL.Core.Import.PinAttribute(Name = "Path")] out string Path_Out, [global::VL.Core.Import.PinAttribute(Name = "Label")] out string Label_Out)
 		{
-			global::_System_Reflection_.System.Reflection.NodePath._Operations_.Stack(Node_Path_In, out var Node_182, out var Stack_181);
+			global::_System_Reflection_.System.Reflection.NodePath._Operations_.Stack(Node_Path_In, out var NodePathOut, out var IdStack);
 			// The first id of the stack is skipped and is never part of the label or path.
-			global::_VL_Collections_.Collections.Sequence._Operations_.Skip<global::VL.Core.UniqueId>(Stack_181, 1, out var Skip_183);
-			global::VL.Model.Solution Node_185 = global::VL.Model.Solution.Current;
-			global::VL.Lib.Collections.Spread<global::VL.Model.Element> Auto_624 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Model.Element>();
-			var Node_179 = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.Model.Element>(Auto_624, 16);
+			global::_VL_Collections_.Collections.Sequence._Operations_.Skip<global::VL.Core.UniqueId>(IdStack, 1, out var Ids);
+			global::VL.Model.Solution CurrentSolution = global::VL.Model.Solution.Current;
+			global::VL.Lib.Collections.Spread<global::VL.Model.Element> Elements = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Model.Element>();
+			var ElementsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.Model.Element>(Elements, 16);
 			try
 			{
-				foreach(var Node_174 in Skip_183)
+				foreach(var Id in Ids)
 				{
-					var Node_176 = Node_185.GetDescendent(Node_174);
-					Node_179.Add(Node_176);
+					var Descendent = CurrentSolution.GetDescendent(Id);
+					ElementsBuilder.Add(Descendent);
 				}
 			}
 			finally
 			{
 		
-				Auto_624 = Node_179.Commit();
+				Elements = ElementsBuilder.Commit();
 			}
 		
 			// Elements that are not nodes are dropped before names are joined.
-			global::_VL_Collections_.Collections.Sequence._Operations_.OfType<global::VL.Model.Node>(Auto_624, out var Result_633);
-			string Auto_627 = "";
-			int Auto_628 = 0;
-			int Auto_629 = 0;
-			foreach(var NodeOrPatch in Result_633)
+			global::_VL_Collections_.Collections.Sequence._Operations_.OfType<global::VL.Model.Node>(Elements, out var Nodes);
+			string Joined = "";
+			int LastIndex = 0;
+			int Index = 0;
+			foreach(var NodeOrPatch in Nodes)
 			{
-				int Reinterpret_1023 = Auto_629;
-				string ToString_660 = (( object )NodeOrPatch.Name).ToString();
-				string Auto_1026 = Auto_627;
-				string Node_301 = ">";
-				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(ToString_660, Node_301, out var Plus_304);
+				int CurrentIndex = Index;
+				string NodeName = (( object )NodeOrPatch.Name).ToString();
+				string JoinedSoFar = Joined;
+				string Separator = ">";
+				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(NodeName, Separator, out var NameWithSeparator);
 				// Each name is put in front of the text built so far, so the order is reversed.
 				// For example, nodes A, B, C give "C>B>A>".
-				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Plus_304, Auto_1026, out var Plus_303);
-				Auto_627 = Plus_303;
+				global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(NameWithSeparator, JoinedSoFar, out var NewJoined);
+				Joined = NewJoined;
 				// After the loop this holds the index of the last node, which is the node count
 				// minus one.
-				Auto_628 = Reinterpret_1023;
-				Auto_629++;
+				LastIndex = CurrentIndex;
+				Index++;
 			}
 		
-			string Node_251 = Auto_627;
-			global::_CoreLibBasics_.Primitive.String._Operations_.Length(Auto_627, out var Length_250);
-			int Node_254 = 1;
-			global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(Length_250, Node_254, out var Subtract_253);
-			int Node_256 = 0;
+			string JoinedNames = Joined;
+			global::_CoreLibBasics_.Primitive.String._Operations_.Length(Joined, out var JoinedLength);
+			int TrailingLength = 1;
+			global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(JoinedLength, TrailingLength, out var TrimmedLength);
+			int Start = 0;
 			// The last character, the trailing ">", is cut off, so the example becomes "C>B>A".
-			global::_CoreLibBasics_.Primitive.String._Operations_.Substring_Length(Node_251, Node_256, global::System.Math.Max(Subtract_253, 0), out var Node_257);
-			int Node_258 = Auto_628;
-			int Node_260 = 5;
+			global::_CoreLibBasics_.Primitive.String._Operations_.Substring_Length(JoinedNames, Start, global::System.Math.Max(TrimmedLength, 0), out var TrimmedPath);
+			int Depth = LastIndex;
+			int IndentPerLevel = 5;
 			// PadLeft takes a total width, not an indent. With 3 nodes the width is 10, so a
 			// 4-letter name gets 6 leading spaces, and a name of 10 or more characters gets none.
-			global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(Node_258, Node_260, out var Multiply_259);
-			global::VL.Model.Node Auto_630 = null;
+			global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(Depth, IndentPerLevel, out var PadWidth);
+			global::VL.Model.Node NoNode = null;
 			// The label uses the first node's name, while Path lists the nodes in reverse order.
-			global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<global::System.Collections.Generic.IEnumerable<global::VL.Model.Node>, global::VL.Model.Node>(Result_633, Auto_630, out var Result_629, out var Default_630);
-			global::_CoreLibBasics_.Primitive.String._Operations_.PadLeft((( object )Default_630?.Name)?.ToString() ?? "", Multiply_259, out var Result_661);
-			string Auto_631 = Result_661;
-			Path_Out = Node_257;
-			Label_Out = Auto_631;
+			global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<global::System.Collections.Generic.IEnumerable<global::VL.Model.Node>, global::VL.Model.Node>(Nodes, NoNode, out var NodesOut, out var FirstNode);
+			global::_CoreLibBasics_.Primitive.String._Operations_.PadLeft((( object )FirstNode?.Name)?.ToString() ?? "", PadWidth, out var PaddedLabel);
+			string Label = PaddedLabel;
+			Path_Out = TrimmedPath;
+			Label_Out = Label;
 		}
 		
 		
@@ -306,14 +306,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void ChannelHasAccessorNodes<T>([global::VL.Core.Import.PinAttribute(Name = "Input")] global::VL.Lib.Reactive.IChannel<T> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Result")] out bool Result_Out)
 		{
-			global::VL.Lib.Reactive.IChannel<global::System.Collections.Concurrent.ConcurrentDictionary<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode>> Reader_493;
-			global::System.Collections.Concurrent.ConcurrentDictionary<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode> ConvertTo_494;
-			global::VL.Lib.Reactive.IChannel UntypedInput_492 = Input_In;
-			global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::System.Collections.Concurrent.ConcurrentDictionary<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode>>(UntypedInput_492.AccessorNodes.Nodes, out Reader_493, out ConvertTo_494);
+			global::VL.Lib.Reactive.IChannel<global::System.Collections.Concurrent.ConcurrentDictionary<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode>> NodesChannel;
+			global::System.Collections.Concurrent.ConcurrentDictionary<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode> Nodes;
+			global::VL.Lib.Reactive.IChannel UntypedInput = Input_In;
+			global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::System.Collections.Concurrent.ConcurrentDictionary<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode>>(UntypedInput.AccessorNodes.Nodes, out NodesChannel, out Nodes);
 			// A channel counts as used when at least one accessor node is registered with it.
-			global::_VL_Collections_.Collections.Sequence._Operations_.Any<global::System.Collections.Generic.KeyValuePair<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode>>(ConvertTo_494, out var Any_495);
-			bool Reinterpret_497 = Any_495;
-			Result_Out = Reinterpret_497;
+			global::_VL_Collections_.Collections.Sequence._Operations_.Any<global::System.Collections.Generic.KeyValuePair<global::VL.Core.UniqueId, global::VL.Lib.Reactive.AccessorNodes.AccessorNode>>(Nodes, out var HasNodes);
+			bool Result = HasNodes;
+			Result_Out = Result;
 		}
 		
 		
@@ -321,15 +321,15 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void RemoveUnused<T, T2>([global::VL.Core.Import.PinAttribute(Name = "Input")] global::System.Collections.Generic.KeyValuePair<string, global::VL.Lib.Reactive.IChannel<T>> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Channel Hub")] T2 Channel_Hub_In) where T2 : global::VL.Core.Reactive.IChannelHub
 		{
-			global::_VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<string, global::VL.Lib.Reactive.IChannel<T>>(Input_In, out var Key_504, out var Value_505);
-			ChannelHasAccessorNodes<T>(Value_505, out var Result_684);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Result_684, out var Node_254);
-			global::VL.Core.Reactive.IChannelHub Auto_640 = Channel_Hub_In;
+			global::_VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<string, global::VL.Lib.Reactive.IChannel<T>>(Input_In, out var Key, out var Channel);
+			ChannelHasAccessorNodes<T>(Channel, out var HasNodes);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(HasNodes, out var IsUnused);
+			global::VL.Core.Reactive.IChannelHub Hub = Channel_Hub_In;
 			// A hub channel is removed by its key only when no accessor node uses it. The result
 			// of TryRemoveChannel is not checked.
-			if(Node_254)
+			if(IsUnused)
 			{
-				global::_AppControl_.Application.ChannelHub._Operations_.TryRemoveChannel(Auto_640, Key_504, out var Result_633);
+				global::_AppControl_.Application.ChannelHub._Operations_.TryRemoveChannel(Hub, Key, out var Removed);
 			}
 		}
 		
@@ -338,23 +338,23 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		public static void CollectChildrenWithoutNodes([global::VL.Core.Import.PinAttribute(Name = "Input")] PublicChannelItem_C Input_In, [global::VL.Core.Import.PinAttribute(Name = "Children")] global::System.Collections.Generic.List<string> Children_In)
 		{
-			Input_In.Split(out var Path, out var Caption, out var Children, out var current, out var ID, out var Description);
-			global::System.Collections.Generic.List<string> Node_177 = Children_In;
-			ChannelHasAccessorNodes<object>(current, out var Result_178);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Result_178, out var Node_174);
-			global::System.Collections.Generic.List<string> Auto_698 = Node_177;
+			Input_In.Split(out var Path, out var ParentPath, out var Children, out var Channel, out var Name, out var TypeChannel);
+			global::System.Collections.Generic.List<string> PathList = Children_In;
+			ChannelHasAccessorNodes<object>(Channel, out var HasNodes);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(HasNodes, out var HasNoNodes);
+			global::System.Collections.Generic.List<string> TargetList = PathList;
 			// Inner items are tested too, not only leaves, and paths are appended to the caller's
 			// list in pre-order: parent first, then children.
-			if(Node_174)
+			if(HasNoNodes)
 			{
-				Auto_698.Add( Path);
+				TargetList.Add( Path);
 			}
 		
-			global::System.Collections.Generic.List<string> Auto_697 = Children_In;
+			global::System.Collections.Generic.List<string> ChildList = Children_In;
 			for(int i = 0; i < Children.Count; i++)
 			{
 				var ChannelBrowserItem = Children[i];
-				CollectChildrenWithoutNodes(ChannelBrowserItem, Auto_697);
+				CollectChildrenWithoutNodes(ChannelBrowserItem, ChildList);
 			}
 		}
 		
