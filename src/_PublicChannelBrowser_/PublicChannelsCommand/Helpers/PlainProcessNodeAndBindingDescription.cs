@@ -77,18 +77,18 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             #pragma warning disable 0162
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
-            var LibSend_30 = Node_Context;
+            var nodeContext = Node_Context;
             @_ = Instance_In;
-            object obj_31 = Instance_In;
+            object instance = Instance_In;
             // The sender is created before the instance is published. Its sub-context ties its
             // identity to this node's definition.
-            var q_createContext = __p_T6GELlWKyysL4Zlo2MjPNY = _CoreLibBasics_.Control.Send_Global_P.Create(LibSend_30.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"T6GELlWKyysL4Zlo2MjPNY"));
+            var sendGlobal = __p_T6GELlWKyysL4Zlo2MjPNY = _CoreLibBasics_.Control.Send_Global_P.Create(nodeContext.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"T6GELlWKyysL4Zlo2MjPNY"));
 
-            string name_20 = "___AddOrEditBindingDialog";
+            string channelName = "___AddOrEditBindingDialog";
             // This publishes the process node app-wide under the add-or-edit-binding dialog's
             // name, so anything listening for that name can reach this instance. The returned
             // sender is stored so it is disposed with this node.
-            __p_T6GELlWKyysL4Zlo2MjPNY = q_createContext.Update(obj_31, name_20, out var update_Section);
+            __p_T6GELlWKyysL4Zlo2MjPNY = sendGlobal.Update(instance, channelName, out var channelOut);
 
             return this;
             #pragma warning restore 0162

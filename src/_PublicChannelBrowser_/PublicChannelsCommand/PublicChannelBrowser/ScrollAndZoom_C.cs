@@ -56,7 +56,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
         {
             // An app host is made current only if none is, so disposal works when called from
             // outside the node's own evaluation.
-            using (var f = this.__GetAppHost__().MakeCurrentIfNone())
+            using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 this.Dispose();
             }
@@ -183,11 +183,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             var initialZoom = __slot_K4cfLPSz2OnO65iteUrCUr;
             var state = this.__p_JljDjwyuatEMZrbuXaZfBo;
             var nodeContext = originalContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JljDjwyuatEMZrbuXaZfBo");
-            var on = __v_CgoR8XiLXCMM61ymqJYAGk;
+            var initialScrollData = __v_CgoR8XiLXCMM61ymqJYAGk;
             // The channel holder must be created and stored before Channel_ is called. Each
             // operation returns the holder state, which is written back to the field after every
             // step so the field always holds the latest state.
-            state = global::_VL_Reactive_.Reactive.Channel_P<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nodeContext, on);
+            state = global::_VL_Reactive_.Reactive.Channel_P<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nodeContext, initialScrollData);
             this.__p_JljDjwyuatEMZrbuXaZfBo = state;
             VL.Lib.Reactive.IChannel<global::_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> channel;
             state = state.Channel_(out channel);
