@@ -249,7 +249,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             , [VL.Core.Import.PinAttribute(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
             var __node__ = this;
-            var nc_26 = __GetContext__();
+            var nodeContext = __GetContext__();
             // --- Pins ---
             var __cp_PvWHaWkzBR5PFU86hDYgfx = default(VL.Lib.Collections.Spread<SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>>);
             var __slot1_TtYiHSJxOfALhlrO3qn0k3 = __slot_TtYiHSJxOfALhlrO3qn0k3;
@@ -258,20 +258,20 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             var __if_EjA7WEbWkh7OcUxieW21rl = default(__Pe1XmyFvLGUOp8Ucs4pXuu);
             var __if_JaBOSw9Z2oyOOx4NHAU0z6 = default(__AYNS7l6p5xNMQmvmUQmQfg);
             var __if_VOgTRHf9EJbMj8y3G5XeG5 = default(__FR6xLI3c9CCOKysTH73DHs);
-            var Context_In0 = Context_In;
-            Input_In.Channel_(out var channel_0);
-            // Splits the accessor set of the channel into its current value. Only sourceNodes1 is
+            var contextIn = Context_In;
+            Input_In.Channel_(out var channel);
+            // Splits the accessor set of the channel into its current value. Only accessorNodes is
             // used below, as key/value pairs whose key is dropped.
-            _VL_Reactive_.Reactive.Channel._Operations_.Value(((VL.Lib.Reactive.IChannel)channel_0).AccessorNodes.Nodes, out var nodesChannel_1, out var sourceNodes1);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value(((VL.Lib.Reactive.IChannel)channel).AccessorNodes.Nodes, out var nodesChannel, out var accessorNodes);
             // The builder starts from last frame's spread with an initial capacity of 16. Commit
             // in the finally block means the field is always assigned, even if enumeration throws.
             var __spreadbuilder_PvWHaWkzBR5PFU86hDYgfx = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__cp_PvWHaWkzBR5PFU86hDYgfx, 16);
             try
             {
-                foreach (var kv in sourceNodes1)
+                foreach (var kv in accessorNodes)
                 {
-                    _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split(kv, out var _k, out var an_657);
-                    _Operations_.GetNiceName(an_657.Path, out var name_528, out var __split7_c6LsJO5MoNNPacNKBD7Gy1);
+                    _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split(kv, out var accessorId, out var accessorNode);
+                    _Operations_.GetNiceName(accessorNode.Path, out var nicePath, out var __split7_c6LsJO5MoNNPacNKBD7Gy1);
                     // Only accessors whose second nice-name part is not null, empty or whitespace
                     // are kept. That part later becomes the submenu label, and the count that
                     // picks the branch is taken after this filter, so unnamed accessors affect
@@ -279,7 +279,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     var __expression_JBXcvL29DDLPL0scAWsk7Y = !string.IsNullOrWhiteSpace(__split7_c6LsJO5MoNNPacNKBD7Gy1);
                     if ((__expression_JBXcvL29DDLPL0scAWsk7Y))
                     {
-                        __spreadbuilder_PvWHaWkzBR5PFU86hDYgfx.Add(SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RK4NMUVl5LOXB4E12HAQ2R"), an_657, name_528, __split7_c6LsJO5MoNNPacNKBD7Gy1));
+                        __spreadbuilder_PvWHaWkzBR5PFU86hDYgfx.Add(SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RK4NMUVl5LOXB4E12HAQ2R"), accessorNode, nicePath, __split7_c6LsJO5MoNNPacNKBD7Gy1));
                     }
                 }
             }
@@ -288,16 +288,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 __cp_PvWHaWkzBR5PFU86hDYgfx = __spreadbuilder_PvWHaWkzBR5PFU86hDYgfx.Commit();
             }
             // The count is taken after filtering, so it reflects only the named accessors.
-            var count2 = __cp_PvWHaWkzBR5PFU86hDYgfx.Count;
+            var accessorCount = __cp_PvWHaWkzBR5PFU86hDYgfx.Count;
             var __Conditional2_OGzjDpg6PDmJRxWY274qyz = default(VL.ImGui.Context);
             // The three branches below are chosen by the accessor count: 0 matches this slot, 1
             // matches the slot tested next, and anything above 1 opens the submenu. Exactly one
             // branch draws per frame, and the ImGui context is threaded through each branch in
             // order, so later branches see what earlier ones produced.
-            var __expression_owC95NSsXQCPz9zNAE201U = count2 == __slot4_TJFAulNHyMnOZ0mo17vhH5;
+            var __expression_owC95NSsXQCPz9zNAE201U = accessorCount == __slot4_TJFAulNHyMnOZ0mo17vhH5;
             // Restore rebinds the branch state to the node context. It runs every frame, even when
             // the branch is skipped, so that state survives frames where the branch is inactive.
-            __if_EjA7WEbWkh7OcUxieW21rl = VL.AppServices.CompilationHelper.Restore<__Pe1XmyFvLGUOp8Ucs4pXuu>(this.__if_EjA7WEbWkh7OcUxieW21rl, nc_26);
+            __if_EjA7WEbWkh7OcUxieW21rl = VL.AppServices.CompilationHelper.Restore<__Pe1XmyFvLGUOp8Ucs4pXuu>(this.__if_EjA7WEbWkh7OcUxieW21rl, nodeContext);
             // With no accessors a plain "Jump To Node" item is still drawn so the menu entry stays
             // visible. Its clicked output is read but never acted on, so selecting it opens
             // nothing.
@@ -308,139 +308,138 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 if (!(__if_EjA7WEbWkh7OcUxieW21rl != null))
                 {
                     __if_EjA7WEbWkh7OcUxieW21rl = new __Pe1XmyFvLGUOp8Ucs4pXuu
-                    {__monadicValue_M9M0Dbag8WKLh8SzzvHHuH = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "M9I0Hvji6NKWy6QxhqYDxN")), __monadicValue_Dx8XNrusT2KOiIATJhzKNp = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Dx3IXqwwS1UKhONZLaeBOm"))};
+                    {__monadicValue_M9M0Dbag8WKLh8SzzvHHuH = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "M9I0Hvji6NKWy6QxhqYDxN")), __monadicValue_Dx8XNrusT2KOiIATJhzKNp = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Dx3IXqwwS1UKhONZLaeBOm"))};
                     VL.Core.IVLNode __temp__ = __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ;
                     if (!(__temp__ != null))
                     {
-                        __temp__ = VL.AppServices.CompilationHelper.CreateNodeById(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Cb84yN1oF2PEUKGnPp39ZD"), "MenuItem", "ImGui.Widgets");
+                        __temp__ = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Cb84yN1oF2PEUKGnPp39ZD"), "MenuItem", "ImGui.Widgets");
                         __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ = __temp__;
                     }
                 }
-                var node_758 = __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ;
-                var Context_In_515 = Context_In0;
+                var menuItem = __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ;
+                var itemContextIn = contextIn;
                 // A fresh default Unit channel is copied into the persistent channel held in the
                 // branch state. Pins then receive the same channel instance every frame.
-                var channel_516 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __if_EjA7WEbWkh7OcUxieW21rl.__monadicValue_M9M0Dbag8WKLh8SzzvHHuH);
-                var name_517 = "Jump To Node";
-                var shortcut_518 = "";
-                var inline_519 = false;
-                var disabled_520 = false;
+                var itemChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __if_EjA7WEbWkh7OcUxieW21rl.__monadicValue_M9M0Dbag8WKLh8SzzvHHuH);
+                var itemLabel = "Jump To Node";
+                var itemShortcut = "";
+                var itemEnabled = false;
+                var itemToggle = false;
                 // The selected state comes from the shared static channel that starts as False. It
                 // is copied into the per-branch channel rather than bound directly.
-                var selectedChannel_521 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_Dx8XNrusT2KOiIATJhzKNp, __if_EjA7WEbWkh7OcUxieW21rl.__monadicValue_Dx8XNrusT2KOiIATJhzKNp);
-                var status_522 = default(VL.ImGui.IStyle);
-                var inputs3 = node_758.Inputs;
+                var itemSelectedChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_Dx8XNrusT2KOiIATJhzKNp, __if_EjA7WEbWkh7OcUxieW21rl.__monadicValue_Dx8XNrusT2KOiIATJhzKNp);
+                var itemStyle = default(VL.ImGui.IStyle);
+                var itemInputs = menuItem.Inputs;
                 // The MenuItem inputs are written in this order: context, channel, label,
-                // shortcut, enabled (inline), toggle (disabled), selected channel, style. Changing the
+                // shortcut, enabled, toggle, selected channel, style. Changing the
                 // order would feed values into the wrong pins.
-                VL.AppServices.CompilationHelper.WritePin(inputs3[0], ref Context_In_515);
-                VL.AppServices.CompilationHelper.WritePin(inputs3[1], ref channel_516);
-                VL.AppServices.CompilationHelper.WritePin(inputs3[2], ref name_517);
-                VL.AppServices.CompilationHelper.WritePin(inputs3[3], ref shortcut_518);
-                VL.AppServices.CompilationHelper.WritePin(inputs3[4], ref inline_519);
-                VL.AppServices.CompilationHelper.WritePin(inputs3[5], ref disabled_520);
-                VL.AppServices.CompilationHelper.WritePin(inputs3[6], ref selectedChannel_521);
-                VL.AppServices.CompilationHelper.WritePin(inputs3[7], ref status_522);
-                node_758.Update();
-                var outputs4 = node_758.Outputs;
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[0], ref itemContextIn);
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[1], ref itemChannel);
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[2], ref itemLabel);
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[3], ref itemShortcut);
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[4], ref itemEnabled);
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[5], ref itemToggle);
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[6], ref itemSelectedChannel);
+                VL.AppServices.CompilationHelper.WritePin(itemInputs[7], ref itemStyle);
+                menuItem.Update();
+                var itemOutputs = menuItem.Outputs;
                 // The outputs are read as context, clicked and selected. Only the context is used
                 // from this zero-count item.
-                VL.AppServices.CompilationHelper.ReadPin(outputs4[0], out VL.ImGui.Context Context_Out_523);
-                VL.AppServices.CompilationHelper.ReadPin(outputs4[1], out System.Boolean clicked_524);
-                VL.AppServices.CompilationHelper.ReadPin(outputs4[2], out System.Boolean selected_525);
-                __Conditional2_OGzjDpg6PDmJRxWY274qyz = Context_Out_523;
+                VL.AppServices.CompilationHelper.ReadPin(itemOutputs[0], out VL.ImGui.Context itemContext);
+                VL.AppServices.CompilationHelper.ReadPin(itemOutputs[1], out System.Boolean itemClicked);
+                VL.AppServices.CompilationHelper.ReadPin(itemOutputs[2], out System.Boolean itemSelected);
+                __Conditional2_OGzjDpg6PDmJRxWY274qyz = itemContext;
                 // In an immutable context the branch state is replaced only when the node
                 // reference changed, which keeps the existing object when nothing moved. In a
                 // mutable context the field is written in place.
                 if ((__node__.__GetContext__().IsImmutable))
                 {
-                    __if_EjA7WEbWkh7OcUxieW21rl = object.Equals(node_758, __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ) ? __if_EjA7WEbWkh7OcUxieW21rl : new __Pe1XmyFvLGUOp8Ucs4pXuu(__if_EjA7WEbWkh7OcUxieW21rl) { __p_Cb02iP1rI8ENQNHyMf14QZ = node_758 };
+                    __if_EjA7WEbWkh7OcUxieW21rl = object.Equals(menuItem, __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ) ? __if_EjA7WEbWkh7OcUxieW21rl : new __Pe1XmyFvLGUOp8Ucs4pXuu(__if_EjA7WEbWkh7OcUxieW21rl) { __p_Cb02iP1rI8ENQNHyMf14QZ = menuItem };
                 }
                 else
                 {
-                    __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ = node_758;
+                    __if_EjA7WEbWkh7OcUxieW21rl.__p_Cb02iP1rI8ENQNHyMf14QZ = menuItem;
                 }
             }
             else
             {
                 // When the zero-count branch is skipped, the incoming context passes through
                 // untouched. The next branch therefore starts from the caller's context.
-                __Conditional2_OGzjDpg6PDmJRxWY274qyz = Context_In0;
+                __Conditional2_OGzjDpg6PDmJRxWY274qyz = contextIn;
             }
             // A lone accessor gets one direct item, and clicking it jumps straight to that node.
-            // For example, with count2 = 1 the item opens slice 0 of the filtered spread.
-            var __expression_V2ZrCGHeWeTNcYehCZTSy2 = count2 == __slot3_EJqS4XSQ98FPIg9Elo4KAl;
-            __if_JaBOSw9Z2oyOOx4NHAU0z6 = VL.AppServices.CompilationHelper.Restore<__AYNS7l6p5xNMQmvmUQmQfg>(this.__if_JaBOSw9Z2oyOOx4NHAU0z6, nc_26);
+            // For example, with accessorCount = 1 the item opens slice 0 of the filtered spread.
+            var __expression_V2ZrCGHeWeTNcYehCZTSy2 = accessorCount == __slot3_EJqS4XSQ98FPIg9Elo4KAl;
+            __if_JaBOSw9Z2oyOOx4NHAU0z6 = VL.AppServices.CompilationHelper.Restore<__AYNS7l6p5xNMQmvmUQmQfg>(this.__if_JaBOSw9Z2oyOOx4NHAU0z6, nodeContext);
             if ((__expression_V2ZrCGHeWeTNcYehCZTSy2))
             {
                 if (!(__if_JaBOSw9Z2oyOOx4NHAU0z6 != null))
                 {
                     __if_JaBOSw9Z2oyOOx4NHAU0z6 = new __AYNS7l6p5xNMQmvmUQmQfg
-                    {__monadicValue_JRraZYD9fZ0LmVRCdJ8Wgi = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JRkcAPW7lJ7UiYLGyG3Ohl")), __monadicValue_SAC2jIRmfAlOiSKJfofE6s = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "SAH9sZCxxOjScBQZeapP9i"))};
+                    {__monadicValue_JRraZYD9fZ0LmVRCdJ8Wgi = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JRkcAPW7lJ7UiYLGyG3Ohl")), __monadicValue_SAC2jIRmfAlOiSKJfofE6s = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "SAH9sZCxxOjScBQZeapP9i"))};
                     VL.Core.IVLNode __temp__ = __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI;
                     if (!(__temp__ != null))
                     {
-                        __temp__ = VL.AppServices.CompilationHelper.CreateNodeById(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UQ5Cl9CBBLsWnNfl0jWYrI"), "MenuItem", "ImGui.Widgets");
+                        __temp__ = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "UQ5Cl9CBBLsWnNfl0jWYrI"), "MenuItem", "ImGui.Widgets");
                         __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI = __temp__;
                     }
                 }
                 // This item chains onto the context left by the zero-count step, not onto the
                 // original input.
-                var Context_In_526 = __Conditional2_OGzjDpg6PDmJRxWY274qyz;
-                var node_686 = __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI;
-                var channel_527 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __if_JaBOSw9Z2oyOOx4NHAU0z6.__monadicValue_JRraZYD9fZ0LmVRCdJ8Wgi);
-                var name_528 = "Jump To Node";
-                var shortcut_529 = "";
-                // Unlike the zero-count item, this item is enabled, with true on the enabled pin
-                // (inline).
-                var inline_530 = true;
-                var disabled_531 = false;
-                var selectedChannel_532 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_SAC2jIRmfAlOiSKJfofE6s, __if_JaBOSw9Z2oyOOx4NHAU0z6.__monadicValue_SAC2jIRmfAlOiSKJfofE6s);
-                var status_533 = default(VL.ImGui.IStyle);
-                var inputs5 = node_686.Inputs;
-                VL.AppServices.CompilationHelper.WritePin(inputs5[0], ref Context_In_526);
-                VL.AppServices.CompilationHelper.WritePin(inputs5[1], ref channel_527);
-                VL.AppServices.CompilationHelper.WritePin(inputs5[2], ref name_528);
-                VL.AppServices.CompilationHelper.WritePin(inputs5[3], ref shortcut_529);
-                VL.AppServices.CompilationHelper.WritePin(inputs5[4], ref inline_530);
-                VL.AppServices.CompilationHelper.WritePin(inputs5[5], ref disabled_531);
-                VL.AppServices.CompilationHelper.WritePin(inputs5[6], ref selectedChannel_532);
-                VL.AppServices.CompilationHelper.WritePin(inputs5[7], ref status_533);
-                node_686.Update();
-                var outputs6 = node_686.Outputs;
-                VL.AppServices.CompilationHelper.ReadPin(outputs6[0], out VL.ImGui.Context Context_Out_534);
-                VL.AppServices.CompilationHelper.ReadPin(outputs6[1], out System.Boolean clicked_535);
-                VL.AppServices.CompilationHelper.ReadPin(outputs6[2], out System.Boolean selected_536);
-                var __expression_FpMkWbmSB0WIn5cIHUSRJY = clicked_535;
-                var defaultValue_537 = __v_LVLQA0GS4hfLsufT7vrJn8;
-                var index_538 = 0;
+                var singleContextIn = __Conditional2_OGzjDpg6PDmJRxWY274qyz;
+                var singleItem = __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI;
+                var singleChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __if_JaBOSw9Z2oyOOx4NHAU0z6.__monadicValue_JRraZYD9fZ0LmVRCdJ8Wgi);
+                var singleLabel = "Jump To Node";
+                var singleShortcut = "";
+                // Unlike the zero-count item, this item is enabled, with true on the enabled pin.
+                var singleEnabled = true;
+                var singleToggle = false;
+                var singleSelectedChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_SAC2jIRmfAlOiSKJfofE6s, __if_JaBOSw9Z2oyOOx4NHAU0z6.__monadicValue_SAC2jIRmfAlOiSKJfofE6s);
+                var singleStyle = default(VL.ImGui.IStyle);
+                var singleInputs = singleItem.Inputs;
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[0], ref singleContextIn);
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[1], ref singleChannel);
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[2], ref singleLabel);
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[3], ref singleShortcut);
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[4], ref singleEnabled);
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[5], ref singleToggle);
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[6], ref singleSelectedChannel);
+                VL.AppServices.CompilationHelper.WritePin(singleInputs[7], ref singleStyle);
+                singleItem.Update();
+                var singleOutputs = singleItem.Outputs;
+                VL.AppServices.CompilationHelper.ReadPin(singleOutputs[0], out VL.ImGui.Context singleContext);
+                VL.AppServices.CompilationHelper.ReadPin(singleOutputs[1], out System.Boolean singleClicked);
+                VL.AppServices.CompilationHelper.ReadPin(singleOutputs[2], out System.Boolean singleSelected);
+                var __expression_FpMkWbmSB0WIn5cIHUSRJY = singleClicked;
+                var defaultAccessor = __v_LVLQA0GS4hfLsufT7vrJn8;
+                var firstIndex = 0;
                 // The default value guards the empty case. This branch only runs when the count is
                 // 1, so index 0 always hits a real entry here.
-                _VL_Collections_.Collections.Spread._Operations_.GetSlice(__cp_PvWHaWkzBR5PFU86hDYgfx, defaultValue_537, index_538, out var Input_In_538);
-                Input_In_538.Split(out var node_539, out var _2, out var _3);
-                var ID_540 = node_539.ID;
-                var openUpstream_541 = false;
+                _VL_Collections_.Collections.Spread._Operations_.GetSlice(__cp_PvWHaWkzBR5PFU86hDYgfx, defaultAccessor, firstIndex, out var onlyAccessor);
+                onlyAccessor.Split(out var onlyAccessorNode, out var _2, out var _3);
+                var onlyNodeId = onlyAccessorNode.ID;
+                var openUpstream = false;
                 // Jumping is edge-triggered by clicked. The false flag is passed as openUpstream
                 // to ShowPatchOfNode.
                 if ((__expression_FpMkWbmSB0WIn5cIHUSRJY))
                 {
-                    VL.Lang.PublicAPI.SessionNodes.ShowPatchOfNode(ID_540, openUpstream_541);
+                    VL.Lang.PublicAPI.SessionNodes.ShowPatchOfNode(onlyNodeId, openUpstream);
                 }
                 // Writing the context back lets the submenu branch continue from it.
-                __Conditional2_OGzjDpg6PDmJRxWY274qyz = Context_Out_534;
+                __Conditional2_OGzjDpg6PDmJRxWY274qyz = singleContext;
                 if ((__node__.__GetContext__().IsImmutable))
                 {
-                    __if_JaBOSw9Z2oyOOx4NHAU0z6 = object.Equals(node_686, __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI) ? __if_JaBOSw9Z2oyOOx4NHAU0z6 : new __AYNS7l6p5xNMQmvmUQmQfg(__if_JaBOSw9Z2oyOOx4NHAU0z6) { __p_UQ1Yh1NADHeLvFye8uRJvI = node_686 };
+                    __if_JaBOSw9Z2oyOOx4NHAU0z6 = object.Equals(singleItem, __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI) ? __if_JaBOSw9Z2oyOOx4NHAU0z6 : new __AYNS7l6p5xNMQmvmUQmQfg(__if_JaBOSw9Z2oyOOx4NHAU0z6) { __p_UQ1Yh1NADHeLvFye8uRJvI = singleItem };
                 }
                 else
                 {
-                    __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI = node_686;
+                    __if_JaBOSw9Z2oyOOx4NHAU0z6.__p_UQ1Yh1NADHeLvFye8uRJvI = singleItem;
                 }
             }
             // Two or more accessors go into a "Jump To Node In .." submenu, one item per accessor.
             // The count is strictly greater than this slot, so a count of 1 never reaches here.
-            var __expression_owC95NSsXQCPz9zNAE201U_1 = count2 > __slot1_TtYiHSJxOfALhlrO3qn0k3;
-            __if_VOgTRHf9EJbMj8y3G5XeG5 = VL.AppServices.CompilationHelper.Restore<__FR6xLI3c9CCOKysTH73DHs>(this.__if_VOgTRHf9EJbMj8y3G5XeG5, nc_26);
+            var __expression_owC95NSsXQCPz9zNAE201U_1 = accessorCount > __slot1_TtYiHSJxOfALhlrO3qn0k3;
+            __if_VOgTRHf9EJbMj8y3G5XeG5 = VL.AppServices.CompilationHelper.Restore<__FR6xLI3c9CCOKysTH73DHs>(this.__if_VOgTRHf9EJbMj8y3G5XeG5, nodeContext);
             if ((__expression_owC95NSsXQCPz9zNAE201U_1))
             {
                 // The Menu node and its region are created on first use and then reused while the
@@ -451,18 +450,18 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                     _VL_ImGui_.ImGui.Widgets.Menu_P __temp__ = __if_VOgTRHf9EJbMj8y3G5XeG5.__p_NO9CirNNFjqMf72aOUPiMd;
                     if (!(__temp__ != null))
                     {
-                        __temp__ = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NO8EjcNBFssGn58nAOJnDm"));
+                        __temp__ = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NO8EjcNBFssGn58nAOJnDm"));
                         __if_VOgTRHf9EJbMj8y3G5XeG5.__p_NO9CirNNFjqMf72aOUPiMd = __temp__;
                     }
                 }
-                var node_710 = __if_VOgTRHf9EJbMj8y3G5XeG5.__p_NO9CirNNFjqMf72aOUPiMd;
-                var Context_In_596 = __Conditional2_OGzjDpg6PDmJRxWY274qyz;
-                var name_597 = "Jump To Node In ..";
-                var enabled_598 = true;
-                var status_599 = default(VL.ImGui.IStyle);
+                var menu = __if_VOgTRHf9EJbMj8y3G5XeG5.__p_NO9CirNNFjqMf72aOUPiMd;
+                var menuContextIn = __Conditional2_OGzjDpg6PDmJRxWY274qyz;
+                var menuLabel = "Jump To Node In ..";
+                var menuEnabled = true;
+                var menuStyle = default(VL.ImGui.IStyle);
                 // The full filtered spread is handed to the region as its only incoming link. The
                 // region reads it back from index 0 of the link list.
-                var sv_2_600 = __cp_PvWHaWkzBR5PFU86hDYgfx;
+                var accessorsLink = __cp_PvWHaWkzBR5PFU86hDYgfx;
                 // The region object is reused from the stored state when present. Its incoming
                 // links, values and delegates are set again every frame, between BeginChanges and
                 // EndChanges.
@@ -471,36 +470,36 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 __region_NO9CirNNFjqMf72aOUPiMd_601.BeginChanges();
                 __region_NO9CirNNFjqMf72aOUPiMd_601.AddIncomingLink(typeof(VL.Lib.Collections.Spread<SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>>), 0);
                 __region_NO9CirNNFjqMf72aOUPiMd_601.SetInputValues(System.Array.Empty<System.Object>());
-                __region_NO9CirNNFjqMf72aOUPiMd_601.SetIncomingLinkValues(new System.Object[] { sv_2_600 });
+                __region_NO9CirNNFjqMf72aOUPiMd_601.SetIncomingLinkValues(new System.Object[] { accessorsLink });
                 __region_NO9CirNNFjqMf72aOUPiMd_601.EndChanges();
                 // The body runs inside the menu only while ImGui has it open. It sorts the
                 // accessors and draws one item each.
-                __region_NO9CirNNFjqMf72aOUPiMd_601.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((System.Object _STATE_Input_602, System.Collections.Generic.IReadOnlyList<System.Object> _INPUTS_Input_603, System.Collections.Generic.IReadOnlyList<System.Object> _LINKS_Input_604, out System.Object _STATE_Output_605, out VL.Lib.Collections.Spread<System.Object> _OUTPUTS_Output_606) => {
+                __region_NO9CirNNFjqMf72aOUPiMd_601.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((System.Object menuStateInput, System.Collections.Generic.IReadOnlyList<System.Object> menuInputs, System.Collections.Generic.IReadOnlyList<System.Object> menuIncomingLinks, out System.Object menuStateOutput, out VL.Lib.Collections.Spread<System.Object> menuOutputs) => {
                     using (__node__.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        var sortedNodes_607 = (System.Collections.Generic.IEnumerable<SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>>)(_LINKS_Input_604[0]);
-                        var __loopState_FeSN2oM45SBQBULdG7a4kB = VL.AppServices.CompilationHelper.Restore<__ATqyZNLuVVBQNezKgTXaQN>(_STATE_Input_602, nc_26);
+                        var unsortedAccessors = (System.Collections.Generic.IEnumerable<SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>>)(menuIncomingLinks[0]);
+                        var __loopState_FeSN2oM45SBQBULdG7a4kB = VL.AppServices.CompilationHelper.Restore<__ATqyZNLuVVBQNezKgTXaQN>(menuStateInput, nodeContext);
                         // Items are ordered by the OrderKey of each record. The displayed label is
                         // a separate field, so the visible order can differ from alphabetical
                         // order of the labels.
-                        _VL_Collections_.Collections.Sequence._Operations_.OrderBy(sortedNodes_607, new System.Func<SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>, System.String>(
-                            delegate (SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String> Input_In_609)
+                        _VL_Collections_.Collections.Sequence._Operations_.OrderBy(unsortedAccessors, new System.Func<SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String>, System.String>(
+                            delegate (SomePatchIdentifier_R<VL.Lib.Reactive.AccessorNodes.AccessorNode, System.String, System.String> entryToOrder)
                             {
                                 using (__node__.__GetAppHost__().MakeCurrentIfNone())
                                 {
-                                    Input_In_609.OrderKey(out var __split3_c6LsJO5MoNNPacNKBD7Gy1_610);
+                                    entryToOrder.OrderKey(out var __split3_c6LsJO5MoNNPacNKBD7Gy1_610);
                                     return __split3_c6LsJO5MoNNPacNKBD7Gy1_610;
                                 }
                             })
-, out var inline8_608);
+, out var sortedAccessors);
                         // The loop lifetime manager keeps one item state per position across
                         // frames. When its stored state is default, an empty manager is created.
                         var __loop_FeSN2oM45SBQBULdG7a4kB_builder_611 = __loopState_FeSN2oM45SBQBULdG7a4kB.__loop_FeSN2oM45SBQBULdG7a4kB.IsDefault ? new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<System.Object>()) : __loopState_FeSN2oM45SBQBULdG7a4kB.__loop_FeSN2oM45SBQBULdG7a4kB;
-                        var __loop_FeSN2oM45SBQBULdG7a4kB_iterator_612 = __loop_FeSN2oM45SBQBULdG7a4kB_builder_611.GetIterator(nc_26);
+                        var __loop_FeSN2oM45SBQBULdG7a4kB_iterator_612 = __loop_FeSN2oM45SBQBULdG7a4kB_builder_611.GetIterator(nodeContext);
                         try
                         {
-                            var i_613 = 0;
-                            foreach (var x8_614 in inline8_608)
+                            var position = 0;
+                            foreach (var entry in sortedAccessors)
                             {
                                 // A position without stored state gets new channels and a new
                                 // MenuItem node. When the list grows, only the new tail positions
@@ -508,63 +507,63 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                                 if (!(__loop_FeSN2oM45SBQBULdG7a4kB_iterator_612.MoveNext<__FjWENI4xLowLRLQQ5NEVNb>(out var __conditional18_5DglGAfe9pgay8b7XRUbQh)))
                                 {
                                     __conditional18_5DglGAfe9pgay8b7XRUbQh = new __FjWENI4xLowLRLQQ5NEVNb()
-                                    {__monadicValue_ElrMYoWXsgrLUyr7wyYgpU = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ElqCQgHIdkxFXnj9hsDjmX")), __monadicValue_QHI8VkQ7kgXPbvU2u7Qlaq = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QHB5EmS4wiFHydT3r3Eayk"))};
+                                    {__monadicValue_ElrMYoWXsgrLUyr7wyYgpU = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "ElqCQgHIdkxFXnj9hsDjmX")), __monadicValue_QHI8VkQ7kgXPbvU2u7Qlaq = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QHB5EmS4wiFHydT3r3Eayk"))};
                                     __loop_FeSN2oM45SBQBULdG7a4kB_iterator_612.Add(__conditional18_5DglGAfe9pgay8b7XRUbQh);
                                     VL.Core.IVLNode __temp__ = __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH;
                                     if (!(__temp__ != null))
                                     {
-                                        __temp__ = VL.AppServices.CompilationHelper.CreateNodeById(nc_26.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IIWNatL4NhlQVHj87pNtdE"), "MenuItem", "ImGui.Widgets");
+                                        __temp__ = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "IIWNatL4NhlQVHj87pNtdE"), "MenuItem", "ImGui.Widgets");
                                         __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH = __temp__;
                                     }
                                 }
                                 // Each record splits into the accessor node and two strings. The
                                 // third field is used as the item label.
-                                x8_614.Split(out var node_615, out var _2_5DglGAfe9pgay8b7XRUbQh, out var _3_5DglGAfe9pgay8b7XRUbQh);
-                                var node_616 = __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH;
+                                entry.Split(out var entryNode, out var _2_5DglGAfe9pgay8b7XRUbQh, out var _3_5DglGAfe9pgay8b7XRUbQh);
+                                var entryItem = __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH;
                                 // Loop items get a null context instead of the menu's context.
-                                var Context_In_617 = null as VL.ImGui.Context;
-                                var channel_618 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __conditional18_5DglGAfe9pgay8b7XRUbQh.__monadicValue_ElrMYoWXsgrLUyr7wyYgpU);
-                                var name_619 = _3_5DglGAfe9pgay8b7XRUbQh;
-                                var shortcut_620 = "";
-                                var inline_621 = true;
-                                var disabled_622 = false;
-                                var selectedChannel_623 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_QHI8VkQ7kgXPbvU2u7Qlaq, __conditional18_5DglGAfe9pgay8b7XRUbQh.__monadicValue_QHI8VkQ7kgXPbvU2u7Qlaq);
-                                var status_624 = default(VL.ImGui.IStyle);
-                                var inputs17 = node_616.Inputs;
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[0], ref Context_In_617);
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[1], ref channel_618);
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[2], ref name_619);
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[3], ref shortcut_620);
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[4], ref inline_621);
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[5], ref disabled_622);
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[6], ref selectedChannel_623);
-                                VL.AppServices.CompilationHelper.WritePin(inputs17[7], ref status_624);
-                                node_616.Update();
-                                var outputs18 = node_616.Outputs;
-                                VL.AppServices.CompilationHelper.ReadPin(outputs18[0], out VL.ImGui.Context Context_Out_625);
-                                VL.AppServices.CompilationHelper.ReadPin(outputs18[1], out System.Boolean clicked_626);
-                                VL.AppServices.CompilationHelper.ReadPin(outputs18[2], out System.Boolean selected_627);
-                                var __expression1_Cb4Ib1FQLGfO4SoREYsor9 = node_615;
-                                var ID1_628 = __expression1_Cb4Ib1FQLGfO4SoREYsor9.ID;
-                                var openUpstream1_629 = false;
+                                var entryContextIn = null as VL.ImGui.Context;
+                                var entryChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __conditional18_5DglGAfe9pgay8b7XRUbQh.__monadicValue_ElrMYoWXsgrLUyr7wyYgpU);
+                                var entryLabel = _3_5DglGAfe9pgay8b7XRUbQh;
+                                var entryShortcut = "";
+                                var entryEnabled = true;
+                                var entryToggle = false;
+                                var entrySelectedChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_QHI8VkQ7kgXPbvU2u7Qlaq, __conditional18_5DglGAfe9pgay8b7XRUbQh.__monadicValue_QHI8VkQ7kgXPbvU2u7Qlaq);
+                                var entryStyle = default(VL.ImGui.IStyle);
+                                var entryInputs = entryItem.Inputs;
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[0], ref entryContextIn);
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[1], ref entryChannel);
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[2], ref entryLabel);
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[3], ref entryShortcut);
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[4], ref entryEnabled);
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[5], ref entryToggle);
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[6], ref entrySelectedChannel);
+                                VL.AppServices.CompilationHelper.WritePin(entryInputs[7], ref entryStyle);
+                                entryItem.Update();
+                                var entryOutputs = entryItem.Outputs;
+                                VL.AppServices.CompilationHelper.ReadPin(entryOutputs[0], out VL.ImGui.Context entryContext);
+                                VL.AppServices.CompilationHelper.ReadPin(entryOutputs[1], out System.Boolean entryClicked);
+                                VL.AppServices.CompilationHelper.ReadPin(entryOutputs[2], out System.Boolean entrySelected);
+                                var __expression1_Cb4Ib1FQLGfO4SoREYsor9 = entryNode;
+                                var entryNodeId = __expression1_Cb4Ib1FQLGfO4SoREYsor9.ID;
+                                var entryOpenUpstream = false;
                                 // Clicking an item opens the patch of that item's own accessor
                                 // node, by its ID.
-                                if ((clicked_626))
+                                if ((entryClicked))
                                 {
-                                    VL.Lang.PublicAPI.SessionNodes.ShowPatchOfNode(ID1_628, openUpstream1_629);
+                                    VL.Lang.PublicAPI.SessionNodes.ShowPatchOfNode(entryNodeId, entryOpenUpstream);
                                 }
                                 if ((__node__.__GetContext__().IsImmutable))
                                 {
-                                    __conditional18_5DglGAfe9pgay8b7XRUbQh = object.Equals(node_616, __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH) ? __conditional18_5DglGAfe9pgay8b7XRUbQh : new __FjWENI4xLowLRLQQ5NEVNb(__conditional18_5DglGAfe9pgay8b7XRUbQh) { __p_IITDryX6EnfOMGm29bShxH = node_616 };
+                                    __conditional18_5DglGAfe9pgay8b7XRUbQh = object.Equals(entryItem, __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH) ? __conditional18_5DglGAfe9pgay8b7XRUbQh : new __FjWENI4xLowLRLQQ5NEVNb(__conditional18_5DglGAfe9pgay8b7XRUbQh) { __p_IITDryX6EnfOMGm29bShxH = entryItem };
                                 }
                                 else
                                 {
-                                    __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH = node_616;
+                                    __conditional18_5DglGAfe9pgay8b7XRUbQh.__p_IITDryX6EnfOMGm29bShxH = entryItem;
                                 }
                                 // Update stores the possibly replaced item state at the current
                                 // position.
                                 __loop_FeSN2oM45SBQBULdG7a4kB_iterator_612.Update(__conditional18_5DglGAfe9pgay8b7XRUbQh);
-                                i_613 = i_613 + 1;
+                                position = position + 1;
                             }
                         }
                         finally
@@ -582,34 +581,34 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                         {
                             __loopState_FeSN2oM45SBQBULdG7a4kB.__loop_FeSN2oM45SBQBULdG7a4kB = __loop_FeSN2oM45SBQBULdG7a4kB_builder_611;
                         }
-                        _STATE_Output_605 = __loopState_FeSN2oM45SBQBULdG7a4kB;
+                        menuStateOutput = __loopState_FeSN2oM45SBQBULdG7a4kB;
                         // The region produces no outputs, so an empty object spread is returned.
-                        _OUTPUTS_Output_606 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        menuOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 });
                 // The disposer restores the loop state and disposes it. Disposal of the items is
                 // left to the state object's own Dispose.
-                __region_NO9CirNNFjqMf72aOUPiMd_601.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((_STATE_In_639, _INPUTS_In_640) => {
+                __region_NO9CirNNFjqMf72aOUPiMd_601.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((menuDisposeStateInput, menuDisposeInputs) => {
                     using (__node__.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        var __loopState_639 = VL.AppServices.CompilationHelper.Restore<__ATqyZNLuVVBQNezKgTXaQN>(_STATE_In_639, nc_26);
+                        var __loopState_639 = VL.AppServices.CompilationHelper.Restore<__ATqyZNLuVVBQNezKgTXaQN>(menuDisposeStateInput, nodeContext);
                         VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loopState_639);
                     }
                 });
                 // The creator seeds the region with an empty loop-state holder, which makes the
                 // body build its lifetime manager on first run.
-                __region_NO9CirNNFjqMf72aOUPiMd_601.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((System.Collections.Generic.IReadOnlyList<System.Object> _INPUTS_661, out System.Object _STATE_662, out VL.Lib.Collections.Spread<System.Object> _OUTPUTS_663) => {
+                __region_NO9CirNNFjqMf72aOUPiMd_601.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((System.Collections.Generic.IReadOnlyList<System.Object> menuInitialInputs, out System.Object menuCreateStateOutput, out VL.Lib.Collections.Spread<System.Object> menuInitialOutputs) => {
                     using (__node__.__GetAppHost__().MakeCurrentIfNone())
                     {
                         var __loop_FeSN2oM45SBQBULdG7a4kB_664 = new __ATqyZNLuVVBQNezKgTXaQN();
-                        _STATE_662 = __loop_FeSN2oM45SBQBULdG7a4kB_664;
-                        _OUTPUTS_663 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
+                        menuCreateStateOutput = __loop_FeSN2oM45SBQBULdG7a4kB_664;
+                        menuInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<System.Object>());
                     }
                 });
                 // Menu returns a possibly new node instance, and that instance replaces the stored
                 // one.
-                _VL_ImGui_.ImGui.Widgets.Menu_P __temp__1 = node_710.Update(__region_NO9CirNNFjqMf72aOUPiMd_601, Context_In_596, name_597, enabled_598, status_599, out VL.ImGui.Context Context_Out_630);
-                __Conditional2_OGzjDpg6PDmJRxWY274qyz = Context_Out_630;
+                _VL_ImGui_.ImGui.Widgets.Menu_P __temp__1 = menu.Update(__region_NO9CirNNFjqMf72aOUPiMd_601, menuContextIn, menuLabel, menuEnabled, menuStyle, out VL.ImGui.Context menuContext);
+                __Conditional2_OGzjDpg6PDmJRxWY274qyz = menuContext;
                 if ((__node__.__GetContext__().IsImmutable))
                 {
                     // In an immutable context the branch state is copied only when the region or
@@ -625,8 +624,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
             // The output context is whatever the last active branch produced, or the input context
             // when all branches were skipped. With count 0, 1 or more, exactly one branch changes
             // it.
-            var Context_Out1_631 = __Conditional2_OGzjDpg6PDmJRxWY274qyz;
-            Context_Out = Context_Out1_631;
+            var contextOut = __Conditional2_OGzjDpg6PDmJRxWY274qyz;
+            Context_Out = contextOut;
             var __node_632 = this;
             if ((__GetContext__().IsImmutable))
             {
