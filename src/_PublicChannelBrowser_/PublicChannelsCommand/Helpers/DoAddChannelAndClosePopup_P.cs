@@ -388,16 +388,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
         {
             var __context__ = base.__GetContext__();
             var __closure__ = new __DoClosure__ { __owner__ = this, __context__ = __context__ };
-            string Input_In_9 = Input_In;
-            string Type_Of_Values_In_10 = Type_Of_Values_In;
-            bool Condition_In_11 = Condition_In;
-            VL.Core.Reactive.IChannelHub Channel_Hub_In_12 = Channel_Hub_In;
-            string Parent_In_13 = Parent_In;
+            string channelName = Input_In;
+            string typeOfValues = Type_Of_Values_In;
+            bool condition = Condition_In;
+            VL.Core.Reactive.IChannelHub channelHub = Channel_Hub_In;
+            string parent = Parent_In;
             var __PatchNode__ = VL.AppServices.CompilationHelper.Restore<__CWT68BbW5ayPRMCmesH0kL>(this.__if_BcnAYVYexOsO88Ugag3RGt, __context__);
             // Everything inside this branch runs only on frames where Condition is true. On other
             // frames the stored region state is kept but nothing is added to the hub and no popup
             // is closed.
-            if (Condition_In_11)
+            if (condition)
             {
                 // The Do region and the CloseCurrentPopup node are created lazily, on the first
                 // frame Condition is true, and are then reused across later frames through the
@@ -434,7 +434,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
                 __customRegion_L6Zg8PuiwrxLUHIGcgIevj_10.AddOutput("", typeof(VL.ImGui.Context), 0, false);
                 __customRegion_L6Zg8PuiwrxLUHIGcgIevj_10.SetInputValues(System.Array.Empty<object>());
                 // The values are passed in the same order as the links declared above.
-                __customRegion_L6Zg8PuiwrxLUHIGcgIevj_10.SetIncomingLinkValues(new object[] { Input_In_9, Type_Of_Values_In_10, Channel_Hub_In_12, Parent_In_13 });
+                __customRegion_L6Zg8PuiwrxLUHIGcgIevj_10.SetIncomingLinkValues(new object[] { channelName, typeOfValues, channelHub, parent });
                 __customRegion_L6Zg8PuiwrxLUHIGcgIevj_10.EndChanges();
                 __customRegion_L6Zg8PuiwrxLUHIGcgIevj_10.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure__.__PatchUpdate__);
                 __customRegion_L6Zg8PuiwrxLUHIGcgIevj_10.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure__.__PatchDispose__);
