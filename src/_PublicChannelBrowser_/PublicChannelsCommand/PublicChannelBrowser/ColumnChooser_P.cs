@@ -88,10 +88,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
         {
             // The context is captured once here, because all region callbacks below close over it.
             // Every sub-context made at region creation hangs off this node.
-            var nc_27 = this.__GetContext__();
+            var nodeContext = this.__GetContext__();
             // These are the four column labels from the static slot: Value, Presets, Bindings,
             // Monitor, in that order.
-            IEnumerable<string> Label_3 = __slot_R4Mk8oqg5DRN0H0nHfoPGC;
+            IEnumerable<string> columnLabels = __slot_R4Mk8oqg5DRN0H0nHfoPGC;
             // The default item spacing is (0.01, 0), so the column buttons sit almost edge to edge
             // horizontally with no vertical gap.
             Stride.Core.Mathematics.Vector2 spacing = __slot_OJeW9sZWbyfQLAkWzqgKul;
@@ -125,10 +125,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             buttonsRegion.AddIncomingLink(typeof(Spread<string>), 0);
             buttonsRegion.AddIncomingLink(typeof(IChannel<Spread<string>>), 1);
             buttonsRegion.SetInputValues(System.Array.Empty<object>());
-            buttonsRegion.SetIncomingLinkValues(new object[] { Label_3, Visible_Colums_In });
+            buttonsRegion.SetIncomingLinkValues(new object[] { columnLabels, Visible_Colums_In });
             buttonsRegion.EndChanges();
             // The creator, updater and disposer delegates are reassigned every frame, because they
-            // close over this call's locals (nc_27, Label_3).
+            // close over this call's locals (nodeContext, columnLabels).
             buttonsRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateButtonsRegion);
             buttonsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeButtonsRegion);
             buttonsRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateButtonsRegion);
@@ -186,7 +186,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                     var visibleColumns = (IChannel<Spread<string>>)incomingLinks[1];
                     // Restore turns the opaque state object from the region back into the typed
                     // state holder.
-                    var state = VL.AppServices.CompilationHelper.Restore<__Dju3dHdeiYvOeTLkSp5Vkt>(stateInput, nc_27);
+                    var state = VL.AppServices.CompilationHelper.Restore<__Dju3dHdeiYvOeTLkSp5Vkt>(stateInput, nodeContext);
 
                     var buttons = state.__p_Dc9gS7hrn9ONE0sCHdK2my;
                     VL.ImGui.Context buttonsContext = null;
@@ -221,7 +221,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                 {
                     // The state is restored and disposed; its fields are released through the
                     // holder's IDisposable implementation.
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Dju3dHdeiYvOeTLkSp5Vkt>(stateInput, nc_27));
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Dju3dHdeiYvOeTLkSp5Vkt>(stateInput, nodeContext));
                 }
             }
 
@@ -230,9 +230,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                 using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     var state = new __Dju3dHdeiYvOeTLkSp5Vkt();
-                    // The labels are bound at creation time from Label_3. This is the only place
+                    // The labels are bound at creation time from columnLabels. This is the only place
                     // they are passed in.
-                    state.__p_Dc9gS7hrn9ONE0sCHdK2my = _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.ColumnChooser.Buttons_Multiple_P.Create(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Dc1tU7iug6KQM9kXPeO9ta"), Label_3);
+                    state.__p_Dc9gS7hrn9ONE0sCHdK2my = _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.ColumnChooser.Buttons_Multiple_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Dc1tU7iug6KQM9kXPeO9ta"), columnLabels);
 
                     stateOutput = state;
                     initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
@@ -245,7 +245,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                 {
                     // This is the context handed in by the group, via incoming link 0.
                     var context = (VL.ImGui.Context)incomingLinks[0];
-                    var state = VL.AppServices.CompilationHelper.Restore<__AHf8YxBBhgbL8JpQO2gKup>(stateInput, nc_27);
+                    var state = VL.AppServices.CompilationHelper.Restore<__AHf8YxBBhgbL8JpQO2gKup>(stateInput, nodeContext);
                     // The SameLine spacing is 0.2, read from the static slot. The offset below is
                     // 0, so the button follows the previous item at that spacing instead of at a
                     // fixed x position.
@@ -276,7 +276,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                     channel = channel.Value(out var playMode);
 
                     // Theme colors
-                    var themeContext = nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EqtqKSeRgWhLNf2aN5tlpW");
+                    var themeContext = nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EqtqKSeRgWhLNf2aN5tlpW");
                     // The theme is received from the enclosing context, with an empty key. The
                     // eleven colours are split by position, and the button below uses entries 1,
                     // 2, 4, 8 and 10, so reordering the theme changes which colour goes where.
@@ -371,7 +371,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             {
                 using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__AHf8YxBBhgbL8JpQO2gKup>(stateInput, nc_27));
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__AHf8YxBBhgbL8JpQO2gKup>(stateInput, nodeContext));
                 }
             }
 
@@ -384,7 +384,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                     // Changing the slot afterwards does not affect an existing region.
                     string iconName = __slot_IUjHtN5pV8DNJPhSTHXapZ;
 
-                    var icons = _PublicChannelBrowser_.__auto.Icons_P.Create(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "B6lKnySksR3FikqDNhC9yj"));
+                    var icons = _PublicChannelBrowser_.__auto.Icons_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "B6lKnySksR3FikqDNhC9yj"));
                     // The Icons node is stored before its Update runs, and stored again
                     // afterwards. The state then always holds the latest instance, even though
                     // Update may return a different one.
@@ -395,13 +395,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
                     // not look it up every frame.
                     state.__slot_H2qzCaNB79LMy7o8R9DR5H = playModeIcon;
 
-                    state.__p_FPZABTbG6MfN8rtCTzYay5 = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FPRBBDwY2PxS5dgNHhDao4"));
-                    state.__p_KsaAPhngKATN8badVZXG3T = VL.AppServices.CompilationHelper.CreateNodeById(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KscEJqzrPEDG4aebYYKC9O"), "SameLine", "ImGui.Commands");
+                    state.__p_FPZABTbG6MfN8rtCTzYay5 = _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.UnderlinedIconButton_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FPRBBDwY2PxS5dgNHhDao4"));
+                    state.__p_KsaAPhngKATN8badVZXG3T = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KscEJqzrPEDG4aebYYKC9O"), "SameLine", "ImGui.Commands");
                     // The play-mode channel is created with false as its initial value.
-                    state.__p_Ngkss6DU9QnOd2r7zDbq0S = _VL_Reactive_.Reactive.Channel_P<bool>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Nguwh4FH9RoUd4n1cTip2W"), false);
-                    state.__p_RjDq15rRQ9ALXIaMN8nnJW = VL.AppServices.CompilationHelper.CreateNodeById(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RjHn76mFH4ERLUsBW3vbZA"), "GetFontSize", "ImGui.Queries");
-                    state.__p_V3yGeH57ZbCMkZSaUv8cep = VL.AppServices.CompilationHelper.CreateNodeById(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "V3aFwS11XvQTtXHdRg5evf"), "IsItemHovered", "ImGui.Queries");
-                    state.__p_FLWJkDxwdt3ObwOfUVjHsw = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nc_27.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FLTHxPlpfv6CnrHdYHrDug"));
+                    state.__p_Ngkss6DU9QnOd2r7zDbq0S = _VL_Reactive_.Reactive.Channel_P<bool>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Nguwh4FH9RoUd4n1cTip2W"), false);
+                    state.__p_RjDq15rRQ9ALXIaMN8nnJW = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RjHn76mFH4ERLUsBW3vbZA"), "GetFontSize", "ImGui.Queries");
+                    state.__p_V3yGeH57ZbCMkZSaUv8cep = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "V3aFwS11XvQTtXHdRg5evf"), "IsItemHovered", "ImGui.Queries");
+                    state.__p_FLWJkDxwdt3ObwOfUVjHsw = _PublicChannelBrowser_.__auto.ShowTooltip_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FLTHxPlpfv6CnrHdYHrDug"));
 
                     stateOutput = state;
                     initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());

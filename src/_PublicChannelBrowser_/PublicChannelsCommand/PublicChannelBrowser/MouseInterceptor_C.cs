@@ -431,7 +431,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             
             public void @PatchUpdate_(object @stateInput, System.Collections.Generic.IReadOnlyList<object> @inputs, System.Collections.Generic.IReadOnlyList<object> @incomingLinks, out object @stateOutput, out Spread<object> @outputs)
             {
-                using (var appFrame_1 = @___parent___.__GetAppHost__().MakeCurrentIfNone())
+                using (var appFrame = @___parent___.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var @net3_In = VL.AppServices.CompilationHelper.CastOrNew<VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>>(@inputs[0]);
                     var @net12_In = VL.AppServices.CompilationHelper.CastOrNew<VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>>(@incomingLinks[0]);
@@ -450,7 +450,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             
             public void @PatchDispose_(object @stateInput, System.Collections.Generic.IReadOnlyList<object> @inputs)
             {
-                using (var appFrame_2 = @___parent___.__GetAppHost__().MakeCurrentIfNone())
+                using (var appFrame = @___parent___.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var @net3_In = VL.AppServices.CompilationHelper.CastOrNew<VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>>(@inputs[0]);
                     var @state_In = VL.AppServices.CompilationHelper.RestoreOrNew<NotifyRegionState>(@stateInput, @___nodeContext___);
@@ -459,7 +459,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
             
             public void @PatchInit_(System.Collections.Generic.IReadOnlyList<object> @initialInputs, out object @stateOutput, out Spread<object> @initialOutputs)
             {
-                using (var appFrame_3 = @___parent___.__GetAppHost__().MakeCurrentIfNone())
+                using (var appFrame = @___parent___.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var @net3_In = VL.AppServices.CompilationHelper.CastOrNew<VL.Lib.Reactive.IChannel<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.IState>>(@initialInputs[0]);
                     var @state_In = VL.AppServices.CompilationHelper.RestoreOrNew<NotifyRegionState>(default(object), default(VL.Core.NodeContext));
