@@ -278,11 +278,11 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __p_E4UPdMNju8MMSVZvMyHREA = getFontSize_60;
             Vector2 IconDim_63;
             _CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(fontSize_62, out IconDim_63);
-            var x_64 = nc_38.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","PfJKx0EmAqkAqi6mM8X4Vu");
+            var themeContext_64 = nc_38.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","PfJKx0EmAqkAqi6mM8X4Vu");
             var input_75 = "";
             var enabled_76 = true;
             global::_VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme_73;
-            _CoreLibBasics_.Control._Operations_.Receive_Local<global::_VL_Themes_.Graphics.Themes.ColorTheme_R>(x_64, input_75, enabled_76, out colorTheme_73);
+            _CoreLibBasics_.Control._Operations_.Receive_Local<global::_VL_Themes_.Graphics.Themes.ColorTheme_R>(themeContext_64, input_75, enabled_76, out colorTheme_73);
             Stride.Core.Mathematics.Color4 Background_regular_77;
             Stride.Core.Mathematics.Color4 Background_Hinted_78;
             Stride.Core.Mathematics.Color4 Background_Inactive_79;
@@ -295,8 +295,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             Stride.Core.Mathematics.Color4 IconSelected_Color_86;
             Stride.Core.Mathematics.Color4 IconMarked_Color_87;
             colorTheme_73.Split(out Background_regular_77, out Background_Hinted_78, out Background_Inactive_79, out Background_Hightlight_80, out Background_Warning_81, out Background_Error_82, out Backround_NoData_83, out Accent_84, out Icon_Color_85, out IconSelected_Color_86, out IconMarked_Color_87);
-            var x_74 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Inactive_79;
-            var x_89 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_regular_77;
+            var inactiveColor_74 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Inactive_79;
+            var regularColor_89 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_regular_77;
             bool changedNotAdhoc_92;
             // The save button's enabled state hinges on this: viewChanged AND NOT isAdhoc, ORed with
             // isAdhoc on the next line. With viewChanged=false and isAdhoc=false the result is false,
@@ -339,7 +339,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             // The order of this array must match the AddIncomingLink indices above and the casts
             // in SaveRegionUpdate. Slots 8 and 9 both carry changedNotAdhoc_92, and slot 11 carries
             // changedOrAdhoc_93.
-            newCustomRegion.SetIncomingLinkValues(new object[] { view_manager_59, saveAsPopup_69, isAdhoc_70, IconDim_63, x_74, colorTheme_73, picture_40, x_89, changedNotAdhoc_92, changedNotAdhoc_92, Background_Warning_81, changedOrAdhoc_93, icon_idle_90, Background_Hinted_78, Background_Hightlight_80 });
+            newCustomRegion.SetIncomingLinkValues(new object[] { view_manager_59, saveAsPopup_69, isAdhoc_70, IconDim_63, inactiveColor_74, colorTheme_73, picture_40, regularColor_89, changedNotAdhoc_92, changedNotAdhoc_92, Background_Warning_81, changedOrAdhoc_93, icon_idle_90, Background_Hinted_78, Background_Hightlight_80 });
             newCustomRegion.EndChanges();
             // The delegates are reassigned every frame so that they point at this frame's closure,
             // which carries the current Owner and NodeContext.
@@ -348,8 +348,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             newCustomRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.SaveRegionCreate);
             disabledSave_95 = disabledSave_95.Update(newCustomRegion, context_56, style_91, saveDisabled_94, out var ctx_65);
             __p_LDhYhe42eSgM5h6dzCXoDv = disabledSave_95;
-            var x_114 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Inactive_79;
-            var x_115 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_regular_77;
+            var inactiveColor_114 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Inactive_79;
+            var regularColor_115 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_regular_77;
             var isItemHovered_96 = __p_DBoyjH9RZ0jNcVElaTVYRy;
             var flags_97 = __v_PemMXCiVVUhQHOPPi2bwbh;
             var inputs_98 = isItemHovered_96.Inputs;
@@ -400,7 +400,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             newCustomRegion2.SetInputValues(System.Array.Empty<object>());
             // The order must match the casts in RevertRegionUpdate. Slot 7 (changedNotAdhoc_92) gates the
             // revert, so revert only acts when viewChanged is set and isAdhoc is not.
-            newCustomRegion2.SetIncomingLinkValues(new object[] { IconDim_63, x_114, x_115, icon_idle_90, changedNotAdhoc_92, Background_Hinted_78, picture_46, changedNotAdhoc_92, view_manager_47, Background_Warning_81 });
+            newCustomRegion2.SetIncomingLinkValues(new object[] { IconDim_63, inactiveColor_114, regularColor_115, icon_idle_90, changedNotAdhoc_92, Background_Hinted_78, picture_46, changedNotAdhoc_92, view_manager_47, Background_Warning_81 });
             newCustomRegion2.EndChanges();
             newCustomRegion2.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.RevertRegionUpdate);
             newCustomRegion2.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.RevertRegionDispose);
@@ -433,8 +433,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             CompilationHelper.ReadPin<Context>(outputs_132[0], out context_128);
             __p_Cg12QxaYtLtNQ5tddt0hku = sameLine_126;
             var context_127 = context_128;
-            var inTint_133 = x_89;
-            var outTint_134 = x_74;
+            var inTint_133 = regularColor_89;
+            var outTint_134 = inactiveColor_74;
             var expandAllButton_135 = __p_KuLamAsanBDLi74yolOBja;
             var selected_136 = false;
             var availableColor_137 = default(global::VL.Core.Optional<Stride.Core.Mathematics.Color4>);
@@ -470,8 +470,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             CompilationHelper.ReadPin<Context>(outputs_157[0], out context_153);
             __p_BUeI0ak0xp7OSh7bfMQYWT = sameLine_151;
             var context_152 = context_153;
-            var inTint_158 = x_89;
-            var outTint_159 = x_74;
+            var inTint_158 = regularColor_89;
+            var outTint_159 = inactiveColor_74;
             var collapseAllButton_160 = __p_Uaj8z90o1iQNfZqgqTD7QO;
             var selected_161 = false;
             var availableColor_162 = default(global::VL.Core.Optional<Stride.Core.Mathematics.Color4>);
@@ -512,7 +512,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __p_S7pahAu1XKIPROFpMyLpXn = channel_186;
             channel_186 = channel_186.Value(out var onlyFolders_187);
             __p_S7pahAu1XKIPROFpMyLpXn = channel_186;
-            var inTint_183 = x_89;
+            var inTint_183 = regularColor_89;
             var outTint_184 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Warning_81;
             var foldersButton_188 = __p_B1nx6Q4qzmZPUdJ5CxQk2c;
             var selected_189 = onlyFolders_187;
@@ -551,8 +551,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             CompilationHelper.ReadPin<Context>(outputs_210[0], out context_206);
             __p_HcBjq94MwMlLXArJ0RPBoR = sameLine_204;
             var context_205 = context_206;
-            var inTint_211 = x_89;
-            var outTint_212 = x_74;
+            var inTint_211 = regularColor_89;
+            var outTint_212 = inactiveColor_74;
             var clearButton_213 = __p_JC1UrCcKkwqNr6fZECqaJC;
             var selected_214 = false;
             var availableColor_215 = default(global::VL.Core.Optional<Stride.Core.Mathematics.Color4>);
@@ -579,7 +579,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             foldersTooltip_228 = foldersTooltip_228.Update(tooltip_226, hoverMainIconButton_227);
             __p_CuDxMLuVpRwMwPcNMWhLiG = foldersTooltip_228;
             var onlyFolders_230 = onlyFolders_187;
-            var tint_231 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Warning_81;
+            var warningColor_231 = (global::VL.Core.Optional<Stride.Core.Mathematics.Color4>)Background_Warning_81;
             var isItemHovered_232 = __p_CMsRx8K8EuRMU1Zr2CsBvj;
             var flags_233 = __v_OJMSXdHHSO9LsFVypZZpl8;
             var inputs_234 = isItemHovered_232.Inputs;
@@ -606,8 +606,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             CompilationHelper.ReadPin<Context>(outputs_245[0], out context_241);
             __p_OTTVBBb59DPO7dinmlC6eT = sameLine_239;
             var context_240 = context_241;
-            var inTint_246 = x_89;
-            var outTint_247 = tint_231;
+            var inTint_246 = regularColor_89;
+            var outTint_247 = warningColor_231;
             var moreButton_248 = __p_H12CSR9xNq8Ov14o6opeob;
             var selected_249 = false;
             var availableColor_250 = default(global::VL.Core.Optional<Stride.Core.Mathematics.Color4>);
@@ -693,39 +693,39 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             __p_Jmbj4dS26xqPjq8GyrIcJ8 = expandAllTooltip_309;
             var expandCollapse_268 = ExpandCollapse_In;
             var tree_270 = Tree_In;
-            var expendCollapse_271 = collapseAll_168;
+            var collapseAllClicked_271 = collapseAll_168;
             // This branch runs on the frame the button whose result is named collapseAll reports a
             // click. Every path that CollectCollapsable gathers from the tree is written to the
             // ExpandCollapse channel as a set. An empty tree writes an empty set.
-            if (expendCollapse_271)
+            if (collapseAllClicked_271)
             {
                 var list_318 = new System.Collections.Generic.List<string>();
                 var ForEach_320_index81_335 = 0;
                 foreach (var Tree_319 in tree_270)
                 {
                     var pathList_321 = list_318;
-                    var expandedPaths_332 = pathList_321;
+                    var paths_332 = pathList_321;
                     // The list is shared across roots and CollectCollapsable appends into it.
                     // Duplicate paths collapse when the HashSet is built.
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewTopMenu._Operations_.CollectCollapsable(Tree_319, expandedPaths_332);
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewTopMenu._Operations_.CollectCollapsable(Tree_319, paths_332);
                     list_318 = pathList_321;
                     ForEach_320_index81_335++;
                 }
-                _VL_Collections_.Collections.HashSet._Operations_.CreateRange<System.String>(list_318, out var expandedPathsSet_322);
+                _VL_Collections_.Collections.HashSet._Operations_.CreateRange<System.String>(list_318, out var collapsablePathsSet_322);
                 var file_323 = "";
                 var enabled_324 = true;
-                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableHashSet<System.String>>, System.Collections.Immutable.ImmutableHashSet<System.String>>(expandCollapse_268, expandedPathsSet_322, file_323, enabled_324, out var expand_325);
+                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableHashSet<System.String>>, System.Collections.Immutable.ImmutableHashSet<System.String>>(expandCollapse_268, collapsablePathsSet_322, file_323, enabled_324, out var signalOut_325);
             }
             var expandCollapse_326 = ExpandCollapse_In;
-            var expendCollapse_327 = expandAll_143;
+            var expandAllClicked_327 = expandAll_143;
             // This branch writes the default (empty) set. It runs after the block above, so if
             // both buttons report a click in one frame, this write is the last one.
-            if (expendCollapse_327)
+            if (expandAllClicked_327)
             {
                 var value_328 = __v_AaVWf5EjSVkPRWYwyZtuEC;
                 var file_329 = "";
                 var enabled_330 = true;
-                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableHashSet<System.String>>, System.Collections.Immutable.ImmutableHashSet<System.String>>(expandCollapse_326, value_328, file_329, enabled_330, out var collapse_331);
+                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<global::VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableHashSet<System.String>>, System.Collections.Immutable.ImmutableHashSet<System.String>>(expandCollapse_326, value_328, file_329, enabled_330, out var signalOut_331);
             }
             Tree = Tree_In;
             var hoverMainIconButton_336 = collapseAllHovered_174;
