@@ -271,20 +271,20 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
                 // SyncToChannelView keeps its state across calls and maps the item's children to
                 // child rows. Because it stays alive between calls, a repeated SetItem goes
                 // through the same sync instance rather than a fresh one.
-                IEnumerable<PublicChannelItem_C> _slot = Children;
-                var __rx = __p_G3CzPpcNXnHL1zph5LaBUv;
-                __rx = __rx.Update(_slot, out var _1);
-                __p_G3CzPpcNXnHL1zph5LaBUv = __rx;
-                this.Children = _1;
+                IEnumerable<PublicChannelItem_C> itemChildren = Children;
+                var syncToChannelView = __p_G3CzPpcNXnHL1zph5LaBUv;
+                syncToChannelView = syncToChannelView.Update(itemChildren, out var childViews);
+                __p_G3CzPpcNXnHL1zph5LaBUv = syncToChannelView;
+                this.Children = childViews;
             }
 
             {
                 // A row can collapse when it has at least one child row or when its channel counts
                 // as a folder, so an empty folder still shows as collapsible.
-                _VL_Collections_.Collections.Sequence._Operations_.Any<ChannelView_C>((IEnumerable<ChannelView_C>)this.Children, out var _slot);
-                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelView._Operations_.IsFolder(Channel, out var _1);
-                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(_slot, _1, out var _2);
-                this.Collapsable = _2;
+                _VL_Collections_.Collections.Sequence._Operations_.Any<ChannelView_C>((IEnumerable<ChannelView_C>)this.Children, out var hasChildRows);
+                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ChannelView._Operations_.IsFolder(Channel, out var isFolder);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.OR(hasChildRows, isFolder, out var collapsable);
+                this.Collapsable = collapsable;
             }
         }
 
@@ -306,71 +306,71 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
         // A row is drawn in full when its height was flagged as changed or when it may be in view;
         // otherwise only a same-height spacer is emitted, so the table keeps its total height and
         // scroll position while skipping the content of off-screen rows.
-        bool _v7 = Local_Height_Changed;
-        var _slot = Row_Bounds;
-        var _slot1 = Visible_Rect;
-        var _slot2 = Context_In;
+        bool heightChanged = Local_Height_Changed;
+        var rowBounds = Row_Bounds;
+        var visibleRect = Visible_Rect;
+        var contextIn = Context_In;
         // Row_Bounds is empty until the row has been drawn once. Without bounds there is nothing
         // to test against, so the row counts as visible and draws, which produces its first
         // bounds.
-        var _2 = _slot.HasValue;
-        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(_2, out var _3);
-        RectangleF _5;
-        bool _4;
-        if (_2)
+        var hasBounds = rowBounds.HasValue;
+        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(hasBounds, out var noBounds);
+        RectangleF bounds;
+        bool mayBeVisible;
+        if (hasBounds)
         {
-            var _slot3 = _slot.Value;
+            var lastBounds = rowBounds.Value;
             // The test uses the bounds from the last drawn frame, so a row that scrolls into view
             // draws from the next frame on, not the frame it enters.
-            _CoreLibBasics_._2D.Collision._Operations_.RectIntersectsRect(_slot1, _slot3, out var _6);
-            _4 = _6;
-            _5 = _slot3;
+            _CoreLibBasics_._2D.Collision._Operations_.RectIntersectsRect(visibleRect, lastBounds, out var intersects);
+            mayBeVisible = intersects;
+            bounds = lastBounds;
         }
         else
         {
-            _4 = _3;
-            // This default rectangle never sizes a spacer: with no bounds _1 is already true, so
-            // the spacer branch below is only reached when _5 holds real bounds.
-            _5 = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            mayBeVisible = noBounds;
+            // This default rectangle never sizes a spacer: with no bounds draw is already true, so
+            // the spacer branch below is only reached when bounds holds the stored row bounds.
+            bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
         }
 
         // Local_Height_Changed overrides culling so a row whose content grew or shrank is measured
         // again even while outside the visible rect. Otherwise its stored height would stay stale.
-        _CoreLibBasics_.Primitive.Boolean._Operations_.OR(_v7, _4, out var _1);
+        _CoreLibBasics_.Primitive.Boolean._Operations_.OR(heightChanged, mayBeVisible, out var draw);
         _ = __p_MEOIRFahTHPMJSJUV1De8Q;
-        ChannelView_C _VValue = this;
-        VL.ImGui.Context _7;
-        if (_1)
+        ChannelView_C channelView = this;
+        VL.ImGui.Context context;
+        if (draw)
         {
-            _VValue.DrawContent(_slot2, out var _14);
-            _7 = _14;
+            channelView.DrawContent(contextIn, out var drawnContext);
+            context = drawnContext;
         }
         else
         {
-            _7 = _slot2;
+            context = contextIn;
         }
 
-        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(_1, out var _9);
+        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(draw, out var culled);
         // The spacer's two nodes live in a state object kept across frames, restored here and
         // stored back at the end, so they are created once per row and not on every culled frame.
-        var _10 = VL.AppServices.CompilationHelper.Restore<ChannelView_C.__VNiakK8uQk6P4lTKyFFTck>(__if_V21PAijktypLB0H2Yc4yaw, node_context);
-        if (_9)
+        var spacerState = VL.AppServices.CompilationHelper.Restore<ChannelView_C.__VNiakK8uQk6P4lTKyFFTck>(__if_V21PAijktypLB0H2Yc4yaw, node_context);
+        if (culled)
         {
             // Built lazily on the first frame this row is culled; rows that always stay in view
             // never allocate it.
-            if (_10 is null)
+            if (spacerState is null)
             {
-                _10 = new ChannelView_C.__VNiakK8uQk6P4lTKyFFTck();
+                spacerState = new ChannelView_C.__VNiakK8uQk6P4lTKyFFTck();
                 {
-                    var slot = _10.__p_KYBaErwdRRuPo4XwF4mFZd;
+                    var slot = spacerState.__p_KYBaErwdRRuPo4XwF4mFZd;
                     slot = VL.AppServices.CompilationHelper.CreateNodeById(node_context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "KYVqEoxoQOdJb8XyL7cCHm"), "TableNextColumn", "ImGui.Commands");
-                    _10.__p_KYBaErwdRRuPo4XwF4mFZd = slot;
+                    spacerState.__p_KYBaErwdRRuPo4XwF4mFZd = slot;
                 }
 
                 {
-                    var slot = _10.__p_BtmU2GOfWyyOPToJnQKgsQ;
+                    var slot = spacerState.__p_BtmU2GOfWyyOPToJnQKgsQ;
                     slot = VL.AppServices.CompilationHelper.CreateNodeById(node_context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "BtfN3OQtSmkWDXiVgPUhfT"), "Dummy", "ImGui.Widgets");
-                    _10.__p_BtmU2GOfWyyOPToJnQKgsQ = slot;
+                    spacerState.__p_BtmU2GOfWyyOPToJnQKgsQ = slot;
                 }
             }
 
@@ -378,41 +378,41 @@ public sealed partial class ChannelView_C : PatchedObject<ChannelView_C>, IDispo
             // the height comes from this row's last bounds less the cell padding the table puts
             // above and below the Dummy. For example, a width of 0, a row 22 high and a padding
             // of 2 give a Dummy of (0, 18), which keeps the row as tall as it was when drawn.
-            var _12 = __slot_AHGo65mjI3oPk9qZKy8FkL;
-            var _13 = _7;
+            var spacerWidth = __slot_AHGo65mjI3oPk9qZKy8FkL;
+            var nextColumnContextIn = context;
             // The column advance must come before the Dummy so the spacer lands in the same table
             // cell the drawn content would occupy.
-            var __rx = _10.__p_KYBaErwdRRuPo4XwF4mFZd;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__rx.Inputs[0], ref _13);
-            __rx.Update();
-            var outputs = __rx.Outputs;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(outputs[0], out var _15);
-            VL.AppServices.CompilationHelper.ReadPin<bool>(outputs[1], out var _17);
-            var _16 = _15;
+            var nextColumnNode = spacerState.__p_KYBaErwdRRuPo4XwF4mFZd;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(nextColumnNode.Inputs[0], ref nextColumnContextIn);
+            nextColumnNode.Update();
+            var outputs = nextColumnNode.Outputs;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(outputs[0], out var nextColumnContext);
+            VL.AppServices.CompilationHelper.ReadPin<bool>(outputs[1], out var columnVisible);
+            var dummyContextIn = nextColumnContext;
             {
-                _CoreLibBasics_._2D.Rectangle._Operations_.Height(_5, out var _18);
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Cell_Padding, __slot_RZIQiYUjlZBOyqoQ3Idv2T, out var _21);
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(_18, _21, out var _19);
-                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(_12, _19, out var _20);
-                var __rx1 = _10.__p_BtmU2GOfWyyOPToJnQKgsQ;
-                var inputs1 = __rx1.Inputs;
-                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(inputs1[0], ref _16);
-                VL.AppServices.CompilationHelper.WritePin<Vector2>(inputs1[1], ref _20);
-                __rx1.Update();
-                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__rx1.Outputs[0], out var _22);
-                _7 = _22;
+                _CoreLibBasics_._2D.Rectangle._Operations_.Height(bounds, out var rowHeight);
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Cell_Padding, __slot_RZIQiYUjlZBOyqoQ3Idv2T, out var padding);
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(rowHeight, padding, out var spacerHeight);
+                _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(spacerWidth, spacerHeight, out var spacerSize);
+                var dummyNode = spacerState.__p_BtmU2GOfWyyOPToJnQKgsQ;
+                var dummyInputs = dummyNode.Inputs;
+                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(dummyInputs[0], ref dummyContextIn);
+                VL.AppServices.CompilationHelper.WritePin<Vector2>(dummyInputs[1], ref spacerSize);
+                dummyNode.Update();
+                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(dummyNode.Outputs[0], out var dummyContext);
+                context = dummyContext;
                 // Node handles are written back after the update so the next culled frame reuses
                 // the same instances.
-                _10.__p_KYBaErwdRRuPo4XwF4mFZd = __rx;
-                _10.__p_BtmU2GOfWyyOPToJnQKgsQ = __rx1;
+                spacerState.__p_KYBaErwdRRuPo4XwF4mFZd = nextColumnNode;
+                spacerState.__p_BtmU2GOfWyyOPToJnQKgsQ = dummyNode;
             }
 
             // Stored only when the spacer ran; on drawn frames the field keeps its earlier value
             // for later reuse.
-            __if_V21PAijktypLB0H2Yc4yaw = _10;
+            __if_V21PAijktypLB0H2Yc4yaw = spacerState;
         }
 
-        Context_Out = _7;
+        Context_Out = context;
         return this;
     }
 }
