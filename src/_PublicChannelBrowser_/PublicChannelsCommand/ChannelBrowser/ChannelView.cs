@@ -31,44 +31,44 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
                 // released on exit.
                 using (AppHost.Frame frame = byy.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    // The incoming links are read by fixed position: 0 reset flag, 1 view spread,
-                    // 2 colour, 3 bounds, 4 main view, 5 show flag. Reordering the links without
-                    // changing these indices breaks every cast below.
-                    bool resetCamera = (bool)(incomingLinks_123[0]);
-                    VL.Lib.Collections.Spread<ChannelView_C> views = (VL.Lib.Collections.Spread<ChannelView_C>)(incomingLinks_123[1]);
+                    // The incoming links are read by fixed position: 0 IsFlat, 1 child views,
+                    // 2 colour, 3 visible rect, 4 owner view, 5 height-changed flag. Reordering
+                    // the links without changing these indices breaks every cast below.
+                    bool isFlat = (bool)(incomingLinks_123[0]);
+                    VL.Lib.Collections.Spread<ChannelView_C> children = (VL.Lib.Collections.Spread<ChannelView_C>)(incomingLinks_123[1]);
                     Optional<Color4> color = (Optional<Color4>)(incomingLinks_123[2]);
-                    RectangleF bounds = (RectangleF)(incomingLinks_123[3]);
-                    ChannelView_C mainView = (ChannelView_C)(incomingLinks_123[4]);
-                    bool showValue = (bool)(incomingLinks_123[5]);
+                    RectangleF visibleRect = (RectangleF)(incomingLinks_123[3]);
+                    ChannelView_C ownerView = (ChannelView_C)(incomingLinks_123[4]);
+                    bool heightChanged = (bool)(incomingLinks_123[5]);
                     // The state object is only restored and passed back unchanged; this update
                     // neither reads nor changes it.
                     __JSbEpGBugwJM6yZeujjaWW state = global::VL.AppServices.CompilationHelper.Restore<__JSbEpGBugwJM6yZeujjaWW>(stateInput_121, nc_49);
                     VL.ImGui.Context inputContext = null;
                     VL.ImGui.Context context;
-                    // The main view is always updated first with a null input context; the context
+                    // The owner view is always updated first with a null input context; the context
                     // it hands back seeds the chain of channel views.
-                    mainView.UpdateInternal(inputContext, out context);
+                    ownerView.UpdateInternal(inputContext, out context);
                     VL.ImGui.Context currentContext = context;
-                    bool currentShowValue = showValue;
+                    bool currentHeightChanged = heightChanged;
                     // The index is counted up once per view but never read, so it ends equal to
                     // the view count (three views leave it at 3).
                     int index = 0;
-                    var span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<ChannelView_C>(views);
+                    var span = VL.Core.CompilerServices.CollectionExtensions.AsSpan<ChannelView_C>(children);
                     var count = span.Length;
-                    // Each view is updated with the context and show-value flag the previous view
+                    // Each view is updated with the context and height-changed flag the previous view
                     // returned, so the order of the spread is the draw order and no view can be
                     // updated out of sequence. With an empty spread the loop never runs and only
-                    // the main view's update takes effect.
+                    // the owner view's update takes effect.
                     for (int i = 0; i < count; i++)
                     {
                         var view = span[i];
                         VL.ImGui.Context viewContext = currentContext;
-                        var viewShowValue = currentShowValue;
-                        bool nextShowValue;
+                        var viewHeightChanged = currentHeightChanged;
+                        bool nextHeightChanged;
                         VL.ImGui.Context nextContext;
-                        view.Update(viewContext, color, resetCamera, viewShowValue, bounds, out nextShowValue, out nextContext);
+                        view.Update(viewContext, color, isFlat, viewHeightChanged, visibleRect, out nextHeightChanged, out nextContext);
                         currentContext = nextContext;
-                        currentShowValue = nextShowValue;
+                        currentHeightChanged = nextHeightChanged;
                         index++;
                     }
                     // The state that came in goes back out, and the output spread is always empty
@@ -108,8 +108,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (AppHost.Frame frame = byy.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var stateInput_151 = new __JSbEpGBugwJM6yZeujjaWW();
-                    stateOutput_153 = stateInput_151;
+                    var newState_151 = new __JSbEpGBugwJM6yZeujjaWW();
+                    stateOutput_153 = newState_151;
                     initialOutputs_154 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
@@ -165,8 +165,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (AppHost.Frame frame = byy.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var stateInput_188 = new __DHv6ef6u0fgOFKvxUbwYcf();
-                    stateOutput_190 = stateInput_188;
+                    var newState_188 = new __DHv6ef6u0fgOFKvxUbwYcf();
+                    stateOutput_190 = newState_188;
                     initialOutputs_191 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
@@ -217,8 +217,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (AppHost.Frame frame = byy.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var stateInput_278 = new __LifbLyL41vnNHpimixrxq1();
-                    stateOutput_280 = stateInput_278;
+                    var newState_278 = new __LifbLyL41vnNHpimixrxq1();
+                    stateOutput_280 = newState_278;
                     initialOutputs_281 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
@@ -274,8 +274,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             {
                 using (AppHost.Frame frame = byy.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var stateInput_309 = new __NWdmYPAEtjVOlBDfRQAMfh();
-                    stateOutput_311 = stateInput_309;
+                    var newState_309 = new __NWdmYPAEtjVOlBDfRQAMfh();
+                    stateOutput_311 = newState_309;
                     initialOutputs_312 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects
                     (
                     Array.Empty<object>());
