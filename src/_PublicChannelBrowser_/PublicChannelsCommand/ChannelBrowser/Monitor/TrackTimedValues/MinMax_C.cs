@@ -90,9 +90,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Tr
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public MinMax_C<T> Reset()
         {
-             bool Split_o_10_Result;
-            Split_o_10_Result = __slot_D5jSHJhT3iQNPAQKiRHQhb;
-            HasValue = Split_o_10_Result;
+             bool hasValue;
+            hasValue = __slot_D5jSHJhT3iQNPAQKiRHQhb;
+            HasValue = hasValue;
             return this;
         }
         
@@ -101,28 +101,28 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Tr
         [return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
         public MinMax_C<T> GetRange([global::VL.Core.Import.PinAttribute(Name = "Output")] out  global::VL.Core.Optional<VL.Lib.Mathematics.Range<T>>  Output_Out)
         {
-             bool Split_o_9_Result;
-            Split_o_9_Result = HasValue;
-             T Split_o_0_Result;
-            Split_o_0_Result = Min;
-             T Split_o_6_Result;
-            Split_o_6_Result = Max;
-             global::VL.Core.Optional<VL.Lib.Mathematics.Range<T>>  NoValue_o_1_Output;
-            _CoreLibBasics_.Primitive.Optional._Operations_.NoValue<global::VL.Lib.Mathematics.Range<T>>(out NoValue_o_1_Output);
-             global::VL.Core.Optional<VL.Lib.Mathematics.Range<T>>  Branch_o_2_Output;
-             if (Split_o_9_Result)
+             bool hasValue;
+            hasValue = HasValue;
+             T min;
+            min = Min;
+             T max;
+            max = Max;
+             global::VL.Core.Optional<VL.Lib.Mathematics.Range<T>>  noRange;
+            _CoreLibBasics_.Primitive.Optional._Operations_.NoValue<global::VL.Lib.Mathematics.Range<T>>(out noRange);
+             global::VL.Core.Optional<VL.Lib.Mathematics.Range<T>>  range;
+             if (hasValue)
             {
-                 global::VL.Lib.Mathematics.Range<T> Join_o_3_Output;
-                _CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<T>(Split_o_0_Result, Split_o_6_Result, out Join_o_3_Output);
-                Branch_o_2_Output = Join_o_3_Output;
+                 global::VL.Lib.Mathematics.Range<T> joinedRange;
+                _CoreLibBasics_.Math.Ranges.Range._Operations_.Range_Join<T>(min, max, out joinedRange);
+                range = joinedRange;
             }
             else
             {
-                Branch_o_2_Output = NoValue_o_1_Output;
+                range = noRange;
             }
-             global::VL.Core.Optional<VL.Lib.Mathematics.Range<T>>  Split_o_8_Result;
-            Split_o_8_Result = Branch_o_2_Output;
-            Output_Out = Split_o_8_Result;
+             global::VL.Core.Optional<VL.Lib.Mathematics.Range<T>>  output;
+            output = range;
+            Output_Out = output;
             return this;
         }
         
