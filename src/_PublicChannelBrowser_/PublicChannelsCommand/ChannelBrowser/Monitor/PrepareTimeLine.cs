@@ -28,22 +28,22 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KmgfhD6IfASQLQ9jTafjne", Name = "PrepareTimeLine")]
         public static void PrepareTimeLine([global::VL.Core.Import.PinAttribute(Name = "View Size")]  [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("2.65, -1.52", false)] global::Stride.Core.Mathematics.Vector2 View_Size_In, [global::VL.Core.Import.PinAttribute(Name = "TimeAndData Rectangle")] global::Stride.Core.Mathematics.RectangleF TimeAndData_Rectangle_In, [global::VL.Core.Import.PinAttribute(Name = "View Rectangle")] out global::Stride.Core.Mathematics.RectangleF View_Rectangle_Out, [global::VL.Core.Import.PinAttribute(Name = "Matrix")] out global::Stride.Core.Mathematics.Matrix Matrix_Out)
         {
-            global::Stride.Core.Mathematics.RectangleF ViewRectangle_o_1_Output;
+            global::Stride.Core.Mathematics.RectangleF viewRectangle;
             // Fits the view rectangle at the stored view position with the given size; 3E-02f is
             // passed through to ViewRectangle as is. The default view size has a negative height,
             // so the rectangle may be flipped vertically.
-            _PublicChannelBrowser_.TransformHelpers._Operations_.ViewRectangle(3E-02f, __v_HLZevk462jDMSLcYJN0nlC, View_Size_In, out ViewRectangle_o_1_Output);
-            global::Stride.Core.Mathematics.RectangleF Rectangle_o_8_Output;
-            Rectangle_o_8_Output = ViewRectangle_o_1_Output;
-            global::Stride.Core.Mathematics.Matrix MapRectsMatrix_o_2_Output;
+            _PublicChannelBrowser_.TransformHelpers._Operations_.ViewRectangle(3E-02f, __v_HLZevk462jDMSLcYJN0nlC, View_Size_In, out viewRectangle);
+            global::Stride.Core.Mathematics.RectangleF viewRectangleOut;
+            viewRectangleOut = viewRectangle;
+            global::Stride.Core.Mathematics.Matrix mapMatrix;
             // Builds the matrix that maps the time-and-data rectangle onto the view rectangle just
             // computed, so both outputs describe the same fitted area and must come from the same
             // ViewRectangle result.
-            _PublicChannelBrowser_.TransformHelpers._Operations_.MapRectsMatrix(TimeAndData_Rectangle_In, ViewRectangle_o_1_Output, out MapRectsMatrix_o_2_Output);
-            global::Stride.Core.Mathematics.Matrix Matrix_3_Output;
-            Matrix_3_Output = MapRectsMatrix_o_2_Output;
-            View_Rectangle_Out = Rectangle_o_8_Output;
-            Matrix_Out = Matrix_3_Output;
+            _PublicChannelBrowser_.TransformHelpers._Operations_.MapRectsMatrix(TimeAndData_Rectangle_In, viewRectangle, out mapMatrix);
+            global::Stride.Core.Mathematics.Matrix matrixOut;
+            matrixOut = mapMatrix;
+            View_Rectangle_Out = viewRectangleOut;
+            Matrix_Out = matrixOut;
         }
         
     }
@@ -56,104 +56,104 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.Ti
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "QCHqS8PWsmgNjbyt51q8Vr", Name = "RelativeTo")]
         public static void RelativeTo<T,T2>([global::VL.Core.Import.PinAttribute(Name = "Input", IsState = true)] global::VL.HDE.TimedValue<T> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Previous")] global::VL.HDE.TimedValue<T2> Previous_In, [global::VL.Core.Import.PinAttribute(Name = "Distance")] out double Distance_Out)
         {
-             bool IsAssigned_o_5_Output;
-             bool Is_Assigned_o_5_Output2;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Previous_In, out IsAssigned_o_5_Output, out Is_Assigned_o_5_Output2);
-             double PositiveInfinity_o_4_Output;
-            _CoreLibBasics_.Primitive.Float64._Operations_.PositiveInfinity(out PositiveInfinity_o_4_Output);
-             double From_o_1_Output;
-            From_o_1_Output = Input_In.From;
-             double Minus_o_0_Output;
-             if (IsAssigned_o_5_Output)
+             bool hasPrevious;
+             bool noPrevious;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Previous_In, out hasPrevious, out noPrevious);
+             double infinity;
+            _CoreLibBasics_.Primitive.Float64._Operations_.PositiveInfinity(out infinity);
+             double inputFrom;
+            inputFrom = Input_In.From;
+             double distance;
+             if (hasPrevious)
             {
-                 double From_o_1_Output2;
-                From_o_1_Output2 = Previous_In.From;
-                 double Minus_o_0_Output2;
+                 double previousFrom;
+                previousFrom = Previous_In.From;
+                 double fromDifference;
                 // Example: Input.From 10.5 and Previous.From 10.2 give a distance of 0.3. A
                 // previous sample that starts later gives a negative value.
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(From_o_1_Output, From_o_1_Output2, out Minus_o_0_Output2);
-                Minus_o_0_Output = Minus_o_0_Output2;
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(inputFrom, previousFrom, out fromDifference);
+                distance = fromDifference;
             }
             else
             {
-                Minus_o_0_Output = PositiveInfinity_o_4_Output;
+                distance = infinity;
             }
-            double Split_o_7_Result;
-            Split_o_7_Result = Minus_o_0_Output;
-            Distance_Out = Split_o_7_Result;
+            double distanceOut;
+            distanceOut = distance;
+            Distance_Out = distanceOut;
         }
         
         [ShowCategory(false)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "SGX03JVdGhkPCfiPnwGH7x", Name = "AverageDuration")]
         public static void AverageDuration<T2,T>([global::VL.Core.Import.PinAttribute(Name = "Previous")] global::VL.HDE.TimedValue<T2> Previous_In, [global::VL.Core.Import.PinAttribute(Name = "Input", IsState = true)] global::VL.HDE.TimedValue<T> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Average Duration")] out double Average_Duration_Out)
         {
-             bool IsAssigned_o_0_Output;
-             bool Is_Assigned_o_0_Output2;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Previous_In, out IsAssigned_o_0_Output, out Is_Assigned_o_0_Output2);
-             double Minus_o_11_Output;
+             bool hasPrevious;
+             bool noPrevious;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Previous_In, out hasPrevious, out noPrevious);
+             double inputDuration;
             // Computed before the branch because both outcomes need this sample's own To minus
             // From.
-            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Input_In.To, Input_In.From, out Minus_o_11_Output);
-             double Branch_o_3_Output;
-             if (IsAssigned_o_0_Output)
+            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Input_In.To, Input_In.From, out inputDuration);
+             double averageDuration;
+             if (hasPrevious)
             {
-                 double Duration_o_4_Output;
-                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TimedValue._Operations_.Duration(Previous_In, out Duration_o_4_Output);
-                 double OperatorPlus_o_5_Output;
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(Duration_o_4_Output, Minus_o_11_Output, out OperatorPlus_o_5_Output);
-                 double OperatorDivide_o_0_Output;
+                 double previousDuration;
+                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TimedValue._Operations_.Duration(Previous_In, out previousDuration);
+                 double durationSum;
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(previousDuration, inputDuration, out durationSum);
+                 double halfSum;
                 // Example: previous duration 0.2 and current duration 0.4 give (0.2 + 0.4) / 2 =
                 // 0.3.
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(OperatorPlus_o_5_Output, 2D, out OperatorDivide_o_0_Output);
-                Branch_o_3_Output = OperatorDivide_o_0_Output;
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(durationSum, 2D, out halfSum);
+                averageDuration = halfSum;
             }
             else
             {
-                Branch_o_3_Output = Minus_o_11_Output;
+                averageDuration = inputDuration;
             }
-            double Split_o_7_Result;
-            Split_o_7_Result = Branch_o_3_Output;
-            Average_Duration_Out = Split_o_7_Result;
+            double averageDurationOut;
+            averageDurationOut = averageDuration;
+            Average_Duration_Out = averageDurationOut;
         }
         
         [ShowCategory(false)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "HuL4H7d5lmWMgoMTApFFvI", Name = "HalfDurationOfCombinedTimeSpan")]
         public static void HalfDurationOfCombinedTimeSpan<T,T2>([global::VL.Core.Import.PinAttribute(Name = "Input", IsState = true)] global::VL.HDE.TimedValue<T> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Previous")] global::VL.HDE.TimedValue<T2> Previous_In, [global::VL.Core.Import.PinAttribute(Name = "Average Duration")] out double Average_Duration_Out)
         {
-             bool IsAssigned_o_0_Output;
-             bool Is_Assigned_o_0_Output2;
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Previous_In, out IsAssigned_o_0_Output, out Is_Assigned_o_0_Output2);
-             double PositiveInfinity_o_4_Output;
-            _CoreLibBasics_.Primitive.Float64._Operations_.PositiveInfinity(out PositiveInfinity_o_4_Output);
-             double Minus_o_0_Output;
-             double To_o_1_Output;
-            To_o_1_Output = Input_In.To;
-            if (IsAssigned_o_0_Output)
+             bool hasPrevious;
+             bool noPrevious;
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Previous_In, out hasPrevious, out noPrevious);
+             double infinity;
+            _CoreLibBasics_.Primitive.Float64._Operations_.PositiveInfinity(out infinity);
+             double halfSpan;
+             double inputTo;
+            inputTo = Input_In.To;
+            if (hasPrevious)
             {
-                 double Minus_o_0_Output2;
+                 double combinedSpan;
                 // Example: Previous.From 1.0 and Input.To 1.6 give (1.6 - 1.0) / 2 = 0.3. With
                 // gaps or overlap this differs from AverageDuration.
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(To_o_1_Output, Previous_In.From, out Minus_o_0_Output2);
-                 double OperatorDivide_o_0_Output;
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(Minus_o_0_Output2, 2D, out OperatorDivide_o_0_Output);
-                Minus_o_0_Output = OperatorDivide_o_0_Output;
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(inputTo, Previous_In.From, out combinedSpan);
+                 double halfCombinedSpan;
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(combinedSpan, 2D, out halfCombinedSpan);
+                halfSpan = halfCombinedSpan;
             }
             else
             {
-                Minus_o_0_Output = PositiveInfinity_o_4_Output;
+                halfSpan = infinity;
             }
-            double Split_o_1_Result;
-            Split_o_1_Result = Minus_o_0_Output;
-            Average_Duration_Out = Split_o_1_Result;
+            double halfSpanOut;
+            halfSpanOut = halfSpan;
+            Average_Duration_Out = halfSpanOut;
         }
         
         [ShowCategory(false)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "Hlo1BvG1VmkNyXJxbSMsmO", Name = "Duration")]
         public static void Duration<T>([global::VL.Core.Import.PinAttribute(Name = "Input", IsState = true)] global::VL.HDE.TimedValue<T> Input_In, [global::VL.Core.Import.PinAttribute(Name = "Duration")] out double Duration_Out)
         {
-             double Minus_o_0_Output;
-            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Input_In.To, Input_In.From, out Minus_o_0_Output);
-            Duration_Out = Minus_o_0_Output;
+             double duration;
+            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Input_In.To, Input_In.From, out duration);
+            Duration_Out = duration;
         }
         
     }
