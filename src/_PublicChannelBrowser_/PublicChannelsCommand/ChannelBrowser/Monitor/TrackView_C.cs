@@ -254,26 +254,26 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var tansitions_Runtime = this.Tansitions_Runtime;
             var time_Precise = this.Time_Precise;
             var past_Layer = this.Past_Layer;
-            var alpha_00 = __slot_QNJLPwdMhAQOAa98mBdq45;
-            var alpha_01 = __slot_JlBNhn2JnXpNLfvNJ6s0n9;
-            var alpha_02 = __slot_La8sgyQBBreOXv4qM4TGxF;
+            var pastFillAlpha = __slot_QNJLPwdMhAQOAa98mBdq45;
+            var currentFillAlpha = __slot_JlBNhn2JnXpNLfvNJ6s0n9;
+            var handleFillAlpha = __slot_La8sgyQBBreOXv4qM4TGxF;
             // Time and Time_Precise are read once here. Everything in this frame uses the values
             // set by the last Config, even if Config runs again during the frame.
             double time = this.Time_Precise;
             var window = this.Time_Window;
-            var value_02 = this.Time;
-            var value_03 = this.Time;
-            var color_00 = __slot_KKHgrzjSCh7NfNUMDbDr01;
-            var relativeDistance = __slot_IwZg3ly1CwCNJPNkuOtbvk;
-            var value_04 = this.Time;
+            var timeForPlayback = this.Time;
+            var timeForScrub = this.Time;
+            var fixedRed = __slot_KKHgrzjSCh7NfNUMDbDr01;
+            var lineAlpha = __slot_IwZg3ly1CwCNJPNkuOtbvk;
+            var timeForMarker = this.Time;
             var appHost = this.AppHost;
-            var value_05 = this.Time;
+            var timeForTooltip = this.Time;
             var current_Layer = this.Current_Layer;
-            var value = this.Time;
+            var timeForAppend = this.Time;
             var timeWindow = this.Time_Window;
-            var color_01 = __slot_M2dyzPSLPJ0LZWcqJJTmyD;
-            var color_02 = __slot_Ay16Oy1geFENI8hLQNDfxZ;
-            var xShift = this.Time;
+            var fixedGreenCyan = __slot_M2dyzPSLPJ0LZWcqJJTmyD;
+            var fixedGrey = __slot_Ay16Oy1geFENI8hLQNDfxZ;
+            var storedTime = this.Time;
             var track = Track_In;
             // These two numbers are handed unchanged to the transition queue each frame.
             var loadOutsideTimedData_ = 400;
@@ -282,7 +282,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // layers, Sample and the scrub write all read the sequence it returns.
             __p_KAWx16gbxYKL08C2IXuEPz = (__p_KAWx16gbxYKL08C2IXuEPz.Update(loadOutsideTimedData_, tansitions_Runtime, time_Precise, track, delayTime, out var transitions, out var transitionAtTime));
             this.Transitions = transitions;
-            var atotransitions = transitions;
+            var transitionsToAppend = transitions;
             // Both layers are reset before the loop, so transitions from the previous frame never
             // carry over into this frame's drawing.
             var resetPastLayer = past_Layer.Reset();
@@ -294,16 +294,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // Each transition is appended to both layers. The active transition at the current
             // time is passed along with it, and the time window, both time values and the
             // transform are passed too.
-            foreach (var td in atotransitions)
+            foreach (var transitionItem in transitionsToAppend)
             {
-                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TrackView._Operations_.AppendTransition(timeWindow, td, loopPastLayer, loopCurrentLayer, transitionAtTime, value, time, transform);
+                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TrackView._Operations_.AppendTransition(timeWindow, transitionItem, loopPastLayer, loopCurrentLayer, transitionAtTime, timeForAppend, time, transform);
                 index += 1;
             }
             var appendedPastLayer = loopPastLayer;
             // The past colour keeps the hue and saturation of the fixed grey. Its brightness goes
             // halfway to the theme's secondary brightness and it takes the secondary alpha. With
             // grey brightness 0.76 and secondary brightness 0.2, the result is 0.48.
-            _CoreLibBasics_.Color.RGBA._Operations_.ToHSV(color_02, out var hue, out var saturation, out var brightness, out var alpha);
+            _CoreLibBasics_.Color.RGBA._Operations_.ToHSV(fixedGrey, out var hue, out var saturation, out var brightness, out var alpha);
             var themeReader = this.__p_DHfwT0UKKH8OKVpKbFfGqG;
             themeReader = themeReader.Split(out var theme);
             __p_DHfwT0UKKH8OKVpKbFfGqG = themeReader;
@@ -316,8 +316,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             var pastBaseColor = pastColor;
             // The fill variant is the base colour with alpha 0.39. The outline layer receives the
             // unmodified base colour.
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(pastBaseColor, alpha_00, out var pastFillColor);
-            _CoreLibBasics_.Color.RGBA._Operations_.ToHSV(color_01, out var currentHue, out var currentSaturation, out var currentBrightness, out var currentAlpha);
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(pastBaseColor, pastFillAlpha, out var pastFillColor);
+            _CoreLibBasics_.Color.RGBA._Operations_.ToHSV(fixedGreenCyan, out var currentHue, out var currentSaturation, out var currentBrightness, out var currentAlpha);
             var blend_01 = 0.5f;
             // The current colour is built the same way from the fixed green-cyan, so both states
             // follow the theme's brightness while keeping their own hues.
@@ -325,18 +325,18 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             _CoreLibBasics_.Color.RGBA._Operations_.FromHSV(currentHue, currentSaturation, mixedBrightness, secondaryAlpha, out var currentColor);
             __slot_RKqrFcpd9WQPLJiuXZrf3v = currentColor;
             var currentBaseColor = currentColor;
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(currentBaseColor, alpha_01, out var currentFillColor);
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(currentBaseColor, currentFillAlpha, out var currentFillColor);
             var handleBlend = 0.71f;
             // The handle colour moves 71 percent of the way from the current colour toward the
             // secondary colour, then takes alpha 0.86 for its fill.
             _CoreLibBasics_.Color.RGBA._Operations_.Lerp(currentBaseColor, secondaryColor, handleBlend, out var handleColor);
             __slot_IZ5VLDiI1wSL5gDguXhbec = handleColor;
             var handleBaseColor = handleColor;
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(handleBaseColor, alpha_02, out var handleFillColor);
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(handleBaseColor, handleFillAlpha, out var handleFillColor);
             // The past-layer object is given the fill colours and the current-layer object the
             // base colours. The two outputs go into the main group one after the other.
-            appendedPastLayer.Update(pastFillColor, currentFillColor, handleFillColor, Show_Handles_In, out var layer_00);
-            loopCurrentLayer.Update(pastBaseColor, currentBaseColor, handleBaseColor, Show_Handles_In, out var layer_03);
+            appendedPastLayer.Update(pastFillColor, currentFillColor, handleFillColor, Show_Handles_In, out var pastTrackLayer);
+            loopCurrentLayer.Update(pastBaseColor, currentBaseColor, handleBaseColor, Show_Handles_In, out var currentTrackLayer);
             var current_Layer_2 = loopCurrentLayer;
             var past_Layer_1 = loopPastLayer;
             // Config comes before Update and GetValueRange, so the value range is computed from
@@ -360,105 +360,105 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // The cursor line is drawn at the raw pixel x from the view's top to its bottom. Only
             // the scrub offset and the sampled value use the transformed position.
             _CoreLibBasics_._2D.Vector2._Operations_.Transform(cursorPixelPos, invertedMatrix, out var transformed);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(cursorPixelPos, out var x, out var y);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(cursorPixelPos, out var cursorPixelX, out var cursorPixelY);
             _CoreLibBasics_._2D.Rectangle._Operations_.Top(View_Rectangle_In, out var top);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(x, top, out var top_1);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(cursorPixelX, top, out var cursorLineTop);
             _CoreLibBasics_._2D.Rectangle._Operations_.Bottom(View_Rectangle_In, out var bottom);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(x, bottom, out var bottom_1);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(cursorPixelX, bottom, out var cursorLineBottom);
             var importTheme = __p_Hzud568HxauMUpHgn2rj7j;
-            __p_Hzud568HxauMUpHgn2rj7j = importTheme = (importTheme.Split(out var @out_1));
-            @out_1.Split(out var color_1, out var secondaryColor_1, out var replacementColor_1, out var contrastColor_1, out var penInactiveColor_1, out var penActiveColor_1, out var penEmptyColor_1, out var styleColor_1, out var selectionShadowColor_1, out var deviceCharacteristicsColor_1, out var errorColor_1);
+            __p_Hzud568HxauMUpHgn2rj7j = importTheme = (importTheme.Split(out var theme_1));
+            theme_1.Split(out var color_1, out var secondaryColor_1, out var replacementColor_1, out var contrastColor_1, out var penInactiveColor_1, out var penActiveColor_1, out var penEmptyColor_1, out var styleColor_1, out var selectionShadowColor_1, out var deviceCharacteristicsColor_1, out var errorColor_1);
             // The cursor line uses the second theme reader's secondary colour at alpha 0.8. A
             // stroke width of 0 is passed to the stroke paint.
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(secondaryColor_1, relativeDistance, out var c_4);
-            __slot_S3FK1PiT0zyPfe9SCbNJ1Y = (c_4);
-            var secondaryColor_2 = c_4;
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(secondaryColor_1, lineAlpha, out var cursorColor);
+            __slot_S3FK1PiT0zyPfe9SCbNJ1Y = (cursorColor);
+            var cursorStrokeColor = cursorColor;
             var cursorStroke = __p_UUe3h9Wyb5ePhmEELQQQMg;
             var cursorPaintInput = __v_ITrvi4AyfWHMdIvD6boGVY;
             var cursorStrokeWidth = 0f;
             var cursorJoin = __v_BvseTBK4au0PgmlZTF7RnU;
             var cursorCap = __v_FBXvdQw0LlMPh5umRw6dge;
             var cursorMiter = 0f;
-            __p_UUe3h9Wyb5ePhmEELQQQMg = (cursorStroke.Update(cursorPaintInput, secondaryColor_2, cursorStrokeWidth, cursorJoin, cursorCap, cursorMiter, out var value_24));
+            __p_UUe3h9Wyb5ePhmEELQQQMg = (cursorStroke.Update(cursorPaintInput, cursorStrokeColor, cursorStrokeWidth, cursorJoin, cursorCap, cursorMiter, out var cursorPaint));
             var show_Cursor_In = Show_Cursor_In;
-            __p_GpUoiw6WkJTLs3DtKiFBP9 = (__p_GpUoiw6WkJTLs3DtKiFBP9.Update(top_1, bottom_1, value_24, show_Cursor_In, out var layer_19));
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(transformed, out var x_1, out var out_2);
+            __p_GpUoiw6WkJTLs3DtKiFBP9 = (__p_GpUoiw6WkJTLs3DtKiFBP9.Update(cursorLineTop, cursorLineBottom, cursorPaint, show_Cursor_In, out var cursorLineLayer));
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(transformed, out var scrubCursorTime, out var scrubCursorY);
             // Scrub offset in track units is the current time minus the cursor x after the inverse
             // transform. With Time 100 and the cursor at x 90, the offset is 10.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(value_03, x_1, out var obj);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(timeForScrub, scrubCursorTime, out var scrubOffset);
             __slot_QtqJDgoiJOXLANSDPgRZJX = scrubButton;
             var scrubActive = __slot_QtqJDgoiJOXLANSDPgRZJX;
-            var toggleNext = __p_D6EG0Lz6nG2L11YjdDdjdp;
+            var toggleEdge = __p_D6EG0Lz6nG2L11YjdDdjdp;
             // The toggle button is passed through edge detection first, so one press flips the
             // latch once rather than on every frame it is down.
-            __p_D6EG0Lz6nG2L11YjdDdjdp = toggleNext = (toggleNext.Update(toggleButton, out var flipped, out var changed_00));
-            var toggleReceive = __p_Q0knwsDxYmMNY4L7Ja9TmD;
-            if (flipped)
+            __p_D6EG0Lz6nG2L11YjdDdjdp = toggleEdge = (toggleEdge.Update(toggleButton, out var togglePressed, out var toggleReleased));
+            var latch = __p_Q0knwsDxYmMNY4L7Ja9TmD;
+            if (togglePressed)
             {
-                __p_Q0knwsDxYmMNY4L7Ja9TmD = toggleReceive = (toggleReceive.Flip());
+                __p_Q0knwsDxYmMNY4L7Ja9TmD = latch = (latch.Flip());
             }
-            __p_Q0knwsDxYmMNY4L7Ja9TmD = toggleReceive = (toggleReceive.GetValue(out var value_27));
-            var toggleNext_0 = __p_NgIU6prXqZzOHCyXFs3Wpb;
-            // A second edge detector on the latched value turns a change of the latch into a
-            // one-frame pulse. That pulse lets the held offset be captured when the latch changes
+            __p_Q0knwsDxYmMNY4L7Ja9TmD = latch = (latch.GetValue(out var latched));
+            var latchEdge = __p_NgIU6prXqZzOHCyXFs3Wpb;
+            // A second edge detector on the latched value turns the latch switching on into a
+            // one-frame pulse. That pulse lets the held offset be captured when the latch turns on
             // even without the scrub button.
-            __p_NgIU6prXqZzOHCyXFs3Wpb = toggleNext_0 = (toggleNext_0.Update(value_27, out var flipped_00, out var changed_01));
+            __p_NgIU6prXqZzOHCyXFs3Wpb = latchEdge = (latchEdge.Update(latched, out var latchTurnedOn, out var latchTurnedOff));
             // The offset is captured while the scrub button is held, or on the single frame the
             // latch edge reports. Otherwise the value captured last is kept.
-            var isActive_I = (scrubActive || flipped_00);
-            var signal = __p_OwRUaWdnt6zM5CMtS9a2jV;
-            __p_OwRUaWdnt6zM5CMtS9a2jV = signal = (signal.SetValue(obj, (isActive_I)));
-            __p_OwRUaWdnt6zM5CMtS9a2jV = signal = (signal.GetValue(out var value_29));
+            var isActive_I = (scrubActive || latchTurnedOn);
+            var sampleAndHold = __p_OwRUaWdnt6zM5CMtS9a2jV;
+            __p_OwRUaWdnt6zM5CMtS9a2jV = sampleAndHold = (sampleAndHold.SetValue(scrubOffset, (isActive_I)));
+            __p_OwRUaWdnt6zM5CMtS9a2jV = sampleAndHold = (sampleAndHold.GetValue(out var heldOffset));
             // Playback time is the current time minus the held offset, so a held position moves
             // along with time. With an offset of 10 and Time moving from 100 to 105, it goes from
             // 90 to 95.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(value_02, value_29, out var playbackTime);
-            var zero = 0.0f;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(playbackTime, zero, out var vector);
-            var value_30 = Transform_In;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(timeForPlayback, heldOffset, out var playbackTime);
+            var playbackY = 0.0f;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(playbackTime, playbackY, out var playbackPoint);
+            var playbackTransform = Transform_In;
             // The playback time is mapped forward through the transform to get its pixel x, and
             // the line spans the full height of the view.
-            _CoreLibBasics_._2D.Vector2._Operations_.Transform(vector, value_30, out var transformed_3);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(transformed_3, out var x_2, out var y_1);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(x_2, top, out var top_2);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(x_2, bottom, out var bottom_2);
+            _CoreLibBasics_._2D.Vector2._Operations_.Transform(playbackPoint, playbackTransform, out var playbackPixelPos);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(playbackPixelPos, out var playbackPixelX, out var playbackPixelY);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(playbackPixelX, top, out var playbackLineTop);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(playbackPixelX, bottom, out var playbackLineBottom);
             // The playback line and the time marker both use the fixed red at different alphas,
             // 0.8 here and 0.15 for the marker.
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(color_00, relativeDistance, out var c_5);
-            var relativeColor = c_5;
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(fixedRed, lineAlpha, out var playbackColor);
+            var playbackStrokeColor = playbackColor;
             var playbackStroke = __p_PwH1BhMQKeBMdI9gqXoINj;
             var playbackPaintInput = __v_PDpqgtoFPmaLV4OonRYuLB;
             var playbackStrokeWidth = 0f;
             var playbackJoin = __v_CyEW3Hw4vWSNXpW0ghCPHH;
             var playbackCap = __v_S6JBekRF51gNU4eDSK0kY6;
             var playbackMiter = 0f;
-            __p_PwH1BhMQKeBMdI9gqXoINj = (playbackStroke.Update(playbackPaintInput, relativeColor, playbackStrokeWidth, playbackJoin, playbackCap, playbackMiter, out var value_31));
+            __p_PwH1BhMQKeBMdI9gqXoINj = (playbackStroke.Update(playbackPaintInput, playbackStrokeColor, playbackStrokeWidth, playbackJoin, playbackCap, playbackMiter, out var playbackPaint));
             // The playback line, the time marker and the value writes are all gated on live
             // scrubbing or the latch being on. The Show Cursor input does not gate them.
-            var show_Cursor_In_0 = (scrubActive || value_27);
+            var scrubbing = (scrubActive || latched);
             var playbackLine = __p_L2E9qktqxSiLRTWx0h0hma;
-            __p_L2E9qktqxSiLRTWx0h0hma = (playbackLine.Update(top_2, bottom_2, value_31, show_Cursor_In_0, out var layer_52));
+            __p_L2E9qktqxSiLRTWx0h0hma = (playbackLine.Update(playbackLineTop, playbackLineBottom, playbackPaint, scrubbing, out var playbackLineLayer));
             var cursorGroup = __p_TDCIXibKRyFOfwc544zive;
-            var a = false;
-            var flag = true;
+            var cursorFoldTransforms = false;
+            var cursorResampleGroup = true;
             // Items are added in order: mouse layer, cursor line, playback line. The builder
             // starts from the previous spread so the spread can be reused when its items are
             // unchanged.
             var cursorLayersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_TDCIXibKRyFOfwc544zive, 3);
             cursorLayersBuilder.Add(mouseLayer);
-            cursorLayersBuilder.Add(layer_19);
-            cursorLayersBuilder.Add(layer_52);
-            var value_38 = cursorLayersBuilder.Commit();
-            __pin_group_Input_In_TDCIXibKRyFOfwc544zive = value_38;
-            __p_TDCIXibKRyFOfwc544zive = (cursorGroup.Update(value_38, a, flag, out var layers));
-            var value_40 = View_Rectangle_In;
+            cursorLayersBuilder.Add(cursorLineLayer);
+            cursorLayersBuilder.Add(playbackLineLayer);
+            var cursorLayers = cursorLayersBuilder.Commit();
+            __pin_group_Input_In_TDCIXibKRyFOfwc544zive = cursorLayers;
+            __p_TDCIXibKRyFOfwc544zive = (cursorGroup.Update(cursorLayers, cursorFoldTransforms, cursorResampleGroup, out var cursorGroupLayer));
+            var viewRectangle = View_Rectangle_In;
             var sampler = this;
             _CoreLibBasics_._3D.Matrix._Operations_.Invert(Transform_In, out var inverseTransform);
             // This repeats the inverse mapping so the tooltip gets the time under the cursor along
             // with the value sampled there.
             _CoreLibBasics_._2D.Vector2._Operations_.Transform(cursorPixelPos, inverseTransform, out var cursorTrackPos);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(cursorTrackPos, out var x_3, out var out_3);
-            sampler.Sample(x_3, out var value_41);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(cursorTrackPos, out var cursorTime, out var cursorTrackY);
+            sampler.Sample(cursorTime, out var cursorValue);
             // The viewer branch runs only for a nonzero value. With 0, the viewer layer is the
             // empty default and no viewer state is created.
             var showValueViewer = 0;
@@ -484,10 +484,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
                 var path = default(System.Collections.Generic.HashSet<object>);
                 var viewerContext = VL.UI.ViewerContext.New(viewerFlag, nodeContext_0, type, path);
                 var viewer = viewerState.__p_PVU1h6b4VWrMYoJqGYYm7P;
-                viewer = viewer.Update(value_41, false, viewerContext, out var widget);
-                var a_0 = 1f;
-                _CoreLibBasics_._2D.Rectangle._Operations_.SetWidth(value_40, a_0, __v_CThCe0bFLKiPcH0cPb7D44, out var rectangle_13);
-                _CoreLibBasics_._2D.Rectangle._Operations_.SetPositionX(rectangle_13, x, __v_A6c31XdR5NVPzXqLRV94K4, out var rectangle_14);
+                viewer = viewer.Update(cursorValue, false, viewerContext, out var widget);
+                var viewerWidth = 1f;
+                _CoreLibBasics_._2D.Rectangle._Operations_.SetWidth(viewRectangle, viewerWidth, __v_CThCe0bFLKiPcH0cPb7D44, out var rectangle_13);
+                _CoreLibBasics_._2D.Rectangle._Operations_.SetPositionX(rectangle_13, cursorPixelX, __v_A6c31XdR5NVPzXqLRV94K4, out var rectangle_14);
                 _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(rectangle_14, out var vector_27);
                 _CoreLibBasics_._2D.Rectangle._Operations_.Size(rectangle_13, out var vector_26);
                 var placer = viewerState.__p_IyZmRtgxQ9lPRf4gNbN4mu;
@@ -501,71 +501,71 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             {
                 viewerLayer = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
             }
-            var value_43 = 0.0f;
+            var markerY = 0.0f;
             // The current time is mapped to pixels. The marker rectangle is anchored top-left at
             // that x on the view's top edge, with a size of 17.72 by 17.72.
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(value_04, value_43, out var vector_15);
-            var value_44 = Transform_In;
-            _CoreLibBasics_._2D.Vector2._Operations_.Transform(vector_15, value_44, out var currentTimePos);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(currentTimePos, out var x_5, out var out_5);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(x_5, top, out var top_4);
-            var aboveAlpha = 0.15f;
-            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(color_00, aboveAlpha, out var c_7);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(timeForMarker, markerY, out var currentTimePoint);
+            var markerTransform = Transform_In;
+            _CoreLibBasics_._2D.Vector2._Operations_.Transform(currentTimePoint, markerTransform, out var currentTimePos);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(currentTimePos, out var currentTimePixelX, out var currentTimePixelY);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(currentTimePixelX, top, out var markerTopLeft);
+            var markerAlpha = 0.15f;
+            _CoreLibBasics_.Color.RGBA._Operations_.SetAlpha(fixedRed, markerAlpha, out var markerColor);
             var markerFill = __p_Q5Gnya4WrMoLZyInc2lNxm;
             var markerPaintInput = __v_U0edqSQCvYFP6WElG71Ivc;
             var markerShader = default(SkiaSharp.SKShader);
-            __p_Q5Gnya4WrMoLZyInc2lNxm = (markerFill.Update(markerPaintInput, c_7, markerShader, out var paint_2));
-            var nextRectangle = __p_KGRdcu6WQy9LuprAAJtbtN;
-            __p_KGRdcu6WQy9LuprAAJtbtN = nextRectangle = (nextRectangle.Update(top_4, __v_FHiQudrqFMRN6mjzXpkbnW, __v_TAFeOM5DgVzN37AIRp1z72, paint_2, show_Cursor_In_0, out var layer_88));
+            __p_Q5Gnya4WrMoLZyInc2lNxm = (markerFill.Update(markerPaintInput, markerColor, markerShader, out var markerPaint));
+            var markerRectangle = __p_KGRdcu6WQy9LuprAAJtbtN;
+            __p_KGRdcu6WQy9LuprAAJtbtN = markerRectangle = (markerRectangle.Update(markerTopLeft, __v_FHiQudrqFMRN6mjzXpkbnW, __v_TAFeOM5DgVzN37AIRp1z72, markerPaint, scrubbing, out var markerLayer));
             var mainGroup = __p_Idlxs3X5E9sP5OCANsmHJR;
             var emptyLayer = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
-            var a_1 = false;
-            var flag_0 = true;
+            var mainFoldTransforms = false;
+            var mainResampleGroup = true;
             // Draw order follows the order items are added: marker, past layer, current layer,
             // cursor group, viewer, then an empty layer.
             var mainLayersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_Idlxs3X5E9sP5OCANsmHJR, 6);
-            mainLayersBuilder.Add(layer_88);
-            mainLayersBuilder.Add(layer_00);
-            mainLayersBuilder.Add(layer_03);
-            mainLayersBuilder.Add(layers);
+            mainLayersBuilder.Add(markerLayer);
+            mainLayersBuilder.Add(pastTrackLayer);
+            mainLayersBuilder.Add(currentTrackLayer);
+            mainLayersBuilder.Add(cursorGroupLayer);
             mainLayersBuilder.Add(viewerLayer);
             mainLayersBuilder.Add(emptyLayer);
             var mainLayers = mainLayersBuilder.Commit();
             __pin_group_Input_In_Idlxs3X5E9sP5OCANsmHJR = mainLayers;
-            __p_Idlxs3X5E9sP5OCANsmHJR = (mainGroup.Update(mainLayers, a_1, flag_0, out var output_53));
+            __p_Idlxs3X5E9sP5OCANsmHJR = (mainGroup.Update(mainLayers, mainFoldTransforms, mainResampleGroup, out var mainGroupLayer));
             var track_2 = Track_In;
             var scrubber = this;
             // Every frame this gate is open, the value at the playback time is written to the
             // channel. The write repeats even when the playback time has not changed.
-            if (show_Cursor_In_0)
+            if (scrubbing)
             {
                 // Sampling runs after Transitions was refreshed at the start of Update, so it
                 // reads this frame's transitions.
                 scrubber.Sample(playbackTime, out var scrubValue);
                 _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor.TrackView._Operations_.SetValueAsync(appHost, track_2, scrubValue);
             }
-            var output_69 = output_53;
-            double value_4 = x_3;
-            double time_Precise_0 = value_05;
+            var output = mainGroupLayer;
+            double tooltipTime = cursorTime;
+            double tooltipNow = timeForTooltip;
             // The tooltip payload carries the cursor time in track units, the value sampled there
-            // and the current precise time. It is shown only when Show Cursor is on.
-            var timeAndValue = _PublicChannelBrowser_.__auto.TimeAndValue_R.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FU5A0S37n1rO1tDP49c0FT"), value_4, value_41, time_Precise_0);
+            // and the current Time as Now. It is shown only when Show Cursor is on.
+            var timeAndValue = _PublicChannelBrowser_.__auto.TimeAndValue_R.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FU5A0S37n1rO1tDP49c0FT"), tooltipTime, cursorValue, tooltipNow);
             var tooltipWrapper = __p_NBA8GtEzsQyLbEZVjL7Ue5;
             _PublicChannelBrowser_.TooltipWrapper._Operations_.Update(tooltipWrapper, timeAndValue, out tooltipWrapper);
             __p_NBA8GtEzsQyLbEZVjL7Ue5 = tooltipWrapper;
-            var value_47 = Show_Cursor_In;
+            var showCursor = Show_Cursor_In;
             object tooltipObject = tooltipWrapper;
             var showTooltip = __p_MYo8i7Ms51JLWIUuL5QtEL;
-            showTooltip = showTooltip.Update(tooltipObject, value_47);
+            showTooltip = showTooltip.Update(tooltipObject, showCursor);
             __p_MYo8i7Ms51JLWIUuL5QtEL = showTooltip;
-            var value_48 = valueRange;
+            var valueRangeOut = valueRange;
             // These copies store theme colours and the current time on the instance. Nothing in
             // Update reads them back.
             __slot_JcxWZ8nGessNgitV7Umhv7 = (replacementColor);
             __slot_TKXqQjc70xPMfmzz21lsU3 = (penInactiveColor);
-            __slot_V0rWGj9fqr3MdHvfE1JubK = (xShift);
-            Output_Out = output_69;
-            Value_Range_Out = value_48;
+            __slot_V0rWGj9fqr3MdHvfE1JubK = (storedTime);
+            Output_Out = output;
+            Value_Range_Out = valueRangeOut;
             return this;
         }
         #endregion
