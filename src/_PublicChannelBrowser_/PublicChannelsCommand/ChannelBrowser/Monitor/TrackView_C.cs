@@ -608,40 +608,40 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public TrackView_C Sample([VL.Core.Import.PinAttribute(Name = "Time")] float Time_In, [VL.Core.Import.PinAttribute(Name = "Object")] out object Object_Out)
         {
-            var value = this.Time;
+            var now = this.Time;
             var transitions = Transitions;
-            var atDescendings = Transitions;
-            var atTrack = this.TrackTimedValues;
+            var transitionsToSearch = Transitions;
+            var trackValues = this.TrackTimedValues;
             double atTime = Time_In;
             // This is true only for times ahead of the current time. It forces the latest
             // transition to be used when that transition also runs past now.
-            var request = Time_In > value;
-            var else_ = null as _AppControl_.Application.Transitions.ITransition_I;
+            var inFuture = Time_In > now;
+            var defaultTransition = null as _AppControl_.Application.Transitions.ITransition_I;
             // On an empty sequence this yields null, which makes stopsLater false and leaves the
             // reverse search as the only source.
-            _VL_Collections_.Collections.Sequence._Operations_.LastOrDefault<System.Collections.Generic.IEnumerable<_AppControl_.Application.Transitions.ITransition_I>, _AppControl_.Application.Transitions.ITransition_I>(transitions, else_, out var remaining, out var lastTransition);
-            double otherwise = value;
+            _VL_Collections_.Collections.Sequence._Operations_.LastOrDefault<System.Collections.Generic.IEnumerable<_AppControl_.Application.Transitions.ITransition_I>, _AppControl_.Application.Transitions.ITransition_I>(transitions, defaultTransition, out var remaining, out var lastTransition);
+            double nowDouble = now;
             _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(lastTransition, out var isAssigned, out var isNotAssigned);
             bool stopsLater;
             if (isAssigned)
             {
                 lastTransition.StoppingTime(out var stoppingTime);
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreater(stoppingTime, otherwise, out var isLater);
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreater(stoppingTime, nowDouble, out var isLater);
                 stopsLater = isLater;
             }
             else
             {
                 stopsLater = false;
             }
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(request, stopsLater, out var useLast);
-            double value_0 = Time_In;
-            _VL_Collections_.Collections.Sequence._Operations_.Reverse<_AppControl_.Application.Transitions.ITransition_I>(atDescendings, out var reversed);
-            double value1 = Time_In;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(inFuture, stopsLater, out var useLast);
+            double queryTime_0 = Time_In;
+            _VL_Collections_.Collections.Sequence._Operations_.Reverse<_AppControl_.Application.Transitions.ITransition_I>(transitionsToSearch, out var reversed);
+            double queryTime1 = Time_In;
             _CoreLibBasics_.Primitive.Float32._Operations_.PositiveInfinity(out var infinity);
-            double otherwise_0 = infinity;
+            double initialWindowEnd = infinity;
             _CoreLibBasics_.Primitive.Object._Operations_.NULL<_AppControl_.Application.Transitions.ITransition_I>(out var noTransition);
-            _AppControl_.Application.Transitions.ITransition_I transitionCallback = noTransition;
-            var otherwise_1 = otherwise_0;
+            _AppControl_.Application.Transitions.ITransition_I foundSoFar = noTransition;
+            var windowEnd = initialWindowEnd;
             var index = 0;
             // Walk the transitions newest first. Each item's end is clipped to the start of the
             // window the newer items left, beginning at positive infinity, so an older transition
@@ -652,36 +652,36 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
                 item.StartingTime(out var startingTime);
                 // Both bounds are strict, so a time exactly on a start or end matches neither side
                 // of it, and the search falls through to older items or to the track values.
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(value_0, startingTime, out var startedBefore);
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorGreaterThan(queryTime_0, startingTime, out var startedBefore);
                 item.StoppingTime(out var stoppingTime_0);
                 // Example: with A from 0 to 10 and B from 5 to 20, time 7 hits B first (5 < 7 <
                 // 20). Time 3 misses B (3 is not above 5), so the clipped end becomes min(10, 20)
                 // = 10 and A is taken (0 < 3 < 10).
-                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<double, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(stoppingTime_0, otherwise_1, out var endTime);
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorLessThan(value1, endTime, out var endsAfter);
+                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<double, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(stoppingTime_0, windowEnd, out var endTime);
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorLessThan(queryTime1, endTime, out var endsAfter);
                 _CoreLibBasics_.Primitive.Boolean._Operations_.AND(startedBefore, endsAfter, out var isInside);
-                var beside = isInside;
-                var next = item;
-                var otherwise_2 = transitionCallback;
-                _CoreLibBasics_.Control._Operations_.Switch_Boolean<_AppControl_.Application.Transitions.ITransition_I>(isInside, otherwise_2, next, out var selected);
-                transitionCallback = selected;
-                otherwise_1 = endTime;
-                if (beside)
+                var stopSearch = isInside;
+                var candidate = item;
+                var previousFound = foundSoFar;
+                _CoreLibBasics_.Control._Operations_.Switch_Boolean<_AppControl_.Application.Transitions.ITransition_I>(isInside, previousFound, candidate, out var selected);
+                foundSoFar = selected;
+                windowEnd = endTime;
+                if (stopSearch)
                 {
                     break;
                 }
                 index += 1;
             }
-            var foundTransition = transitionCallback;
+            var foundTransition = foundSoFar;
             // The latest transition overrides the search result only when the time lies in the
             // future and that transition stops after the current time.
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<_AppControl_.Application.Transitions.ITransition_I>(useLast, foundTransition, lastTransition, out var activeTransition);
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(activeTransition, out var isAssigned_0, out var isNotAssigned_0);
-            double value_3 = Time_In;
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(activeTransition, out var hasActive, out var noActive);
+            double queryTime_3 = Time_In;
             object transitionValue;
-            if (isAssigned_0)
+            if (hasActive)
             {
-                activeTransition.Sample(value_3, out var sampled);
+                activeTransition.Sample(queryTime_3, out var sampled);
                 transitionValue = sampled;
             }
             else
@@ -691,9 +691,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             object atValue;
             // When no transition covers the time, the value comes from the timed track values. The
             // default object from the other branch is then discarded.
-            if (isNotAssigned_0)
+            if (noActive)
             {
-                atTrack.Sample(atTime, out var trackValue);
+                trackValues.Sample(atTime, out var trackValue);
                 atValue = trackValue;
             }
             else
@@ -703,9 +703,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.Monitor
             // These copies keep the last query and its branch decisions on the instance. Sample
             // writes them on every call, including calls made from Update.
             __slot_GPClUs6oLTgOZ5HJEEs5ja = (Time_In);
-            __slot_D0hKysFQWhnOh7fGj3wHoB = (request);
+            __slot_D0hKysFQWhnOh7fGj3wHoB = (inFuture);
             __slot_U1uJhC05k8xPiKx4p9817T = (stopsLater);
-            __slot_NT7ee6aDcx1LiI1badW1mN = (isAssigned_0);
+            __slot_NT7ee6aDcx1LiI1badW1mN = (hasActive);
             Object_Out = atValue;
             return this;
         }
