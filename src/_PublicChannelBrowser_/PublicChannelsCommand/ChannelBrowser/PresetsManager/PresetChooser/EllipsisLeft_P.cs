@@ -85,110 +85,110 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         {
             var nc_11 = __GetContext__();
 
-            var int_In = __slot_NqlFpTGDfEkNL4jzPlqmA4;
-            var elipsis_In = __slot_AkyjUkkdNoIN7VKgYaxpYi;
+            var pieceLength = __slot_NqlFpTGDfEkNL4jzPlqmA4;
+            var ellipsis = __slot_AkyjUkkdNoIN7VKgYaxpYi;
 
-            VL.Lib.Collections.Spread<string> reverse;
+            VL.Lib.Collections.Spread<string> pieces;
             // The pieces are split from the left, then reversed, so the loop visits the last piece
             // first.
-            _CoreLibBasics_.Primitive.String._Operations_.Split_Count(Input_In, int_In, out reverse);
-            VL.Lib.Collections.Spread<string> reverse_0;
-            _VL_Collections_.Collections.Spread._Operations_.Reverse(reverse, out reverse_0);
-            VL.Lib.Collections.Spread<string> input0;
-            input0 = reverse_0;
-            var input1 = Width_In;
+            _CoreLibBasics_.Primitive.String._Operations_.Split_Count(Input_In, pieceLength, out pieces);
+            VL.Lib.Collections.Spread<string> reversedPieces;
+            _VL_Collections_.Collections.Spread._Operations_.Reverse(pieces, out reversedPieces);
+            VL.Lib.Collections.Spread<string> piecesFromEnd;
+            piecesFromEnd = reversedPieces;
+            var width = Width_In;
 
-            var node = __p_FKMZvN8VZ6fLbs48Y0NDwS;
+            var ellipsisSizeNode = __p_FKMZvN8VZ6fLbs48Y0NDwS;
             // A default context is passed, so the measurement relies on whatever ImGui context
             // CalcTextSize resolves by itself.
             VL.ImGui.Context Ctx_In = default;
-            VL.Core.IVLPin[] pins15 = node.Inputs;
-            VL.AppServices.CompilationHelper.WritePin(pins15[0], ref Ctx_In);
-            VL.AppServices.CompilationHelper.WritePin(pins15[1], ref elipsis_In);
+            VL.Core.IVLPin[] ellipsisInputs = ellipsisSizeNode.Inputs;
+            VL.AppServices.CompilationHelper.WritePin(ellipsisInputs[0], ref Ctx_In);
+            VL.AppServices.CompilationHelper.WritePin(ellipsisInputs[1], ref ellipsis);
             // This measures the ellipsis alone. Its width is subtracted from Width before any text
             // is tried, so the text plus ".." stays within Width.
-            node.Update();
-            VL.Core.IVLPin[] pins16 = node.Outputs;
+            ellipsisSizeNode.Update();
+            VL.Core.IVLPin[] ellipsisOutputs = ellipsisSizeNode.Outputs;
             VL.ImGui.Context Ctx_Out;
-            VL.AppServices.CompilationHelper.ReadPin(pins16[0], out Ctx_Out);
-            Stride.Core.Mathematics.Vector2 Size_Out;
-            VL.AppServices.CompilationHelper.ReadPin(pins16[1], out Size_Out);
-            float x;
-            _CoreLibBasics_._2D.Vector2._Operations_.X(Size_Out, out x);
-            float o1;
+            VL.AppServices.CompilationHelper.ReadPin(ellipsisOutputs[0], out Ctx_Out);
+            Stride.Core.Mathematics.Vector2 ellipsisSize;
+            VL.AppServices.CompilationHelper.ReadPin(ellipsisOutputs[1], out ellipsisSize);
+            float ellipsisWidth;
+            _CoreLibBasics_._2D.Vector2._Operations_.X(ellipsisSize, out ellipsisWidth);
+            float budget;
             // This can go negative when Width is smaller than "..". Then the first measured piece
             // already fails the test, and the result is just "..".
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(input1, x, out o1);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(width, ellipsisWidth, out budget);
 
             string output;
             output = "";
             // One CalcTextSize node per loop position is kept across frames by the lifetime
             // manager. Positions not reached this frame are released on Commit.
-            var iterator_8 = !__loop_CFFzEZsuPaMMFDRAmbJbRc.IsDefault ? __loop_CFFzEZsuPaMMFDRAmbJbRc : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new List<object>());
-            var enumerator_9 = iterator_8.GetIterator(nc_11);
-            var break_10 = false;
+            var lifetime = !__loop_CFFzEZsuPaMMFDRAmbJbRc.IsDefault ? __loop_CFFzEZsuPaMMFDRAmbJbRc : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new List<object>());
+            var iterator = lifetime.GetIterator(nc_11);
+            var truncated = false;
             try
             {
                 System.Int32 index_4 = 0;
-                foreach (var value_In in input0.AsSpan())
+                foreach (var piece in piecesFromEnd.AsSpan())
                 {
                     // The first time a position is reached, a measuring node is created for it;
                     // later frames reuse it.
-                    if (!enumerator_9.MoveNext<__En6IIZkQuMNN61XiIFc1Fy>(out var state_6))
+                    if (!iterator.MoveNext<__En6IIZkQuMNN61XiIFc1Fy>(out var state_6))
                     {
                         state_6 = new __En6IIZkQuMNN61XiIFc1Fy();
-                        enumerator_9.Add(state_6);
-                        var node_44 = state_6.__p_RsffmfhEPhAM9G6CAzwYuj;
+                        iterator.Add(state_6);
+                        var newSizeNode = state_6.__p_RsffmfhEPhAM9G6CAzwYuj;
 
                         // Create VL.Core.IVLNode node
-                        node_44 = VL.AppServices.CompilationHelper.CreateNodeById(nc_11.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RsfdpznIQrXW9F2UEfkRuc"), "CalcTextSize", "ImGui.Queries");
-                        state_6.__p_RsffmfhEPhAM9G6CAzwYuj = node_44;
+                        newSizeNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_11.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RsfdpznIQrXW9F2UEfkRuc"), "CalcTextSize", "ImGui.Queries");
+                        state_6.__p_RsffmfhEPhAM9G6CAzwYuj = newSizeNode;
                     }
-                    string simple;
+                    string candidate;
                     // The piece goes in front of what was kept so far, which keeps the text's
                     // original order while it grows leftward.
-                    _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(value_In, output, out simple);
-                    string Text_In;
-                    Text_In = simple;
-                    var node_56 = state_6.__p_RsffmfhEPhAM9G6CAzwYuj;
+                    _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(piece, output, out candidate);
+                    string candidateText;
+                    candidateText = candidate;
+                    var sizeNode = state_6.__p_RsffmfhEPhAM9G6CAzwYuj;
 
                     // Update VL.Core.IVLNode node
                     VL.ImGui.Context Ctx_In_62 = default;
-                    VL.Core.IVLPin[] pins_65 = node_56.Inputs;
-                    VL.AppServices.CompilationHelper.WritePin(pins_65[0], ref Ctx_In_62);
-                    VL.AppServices.CompilationHelper.WritePin(pins_65[1], ref Text_In);
-                    node_56.Update();
-                    VL.Core.IVLPin[] pins_66 = node_56.Outputs;
+                    VL.Core.IVLPin[] sizeInputs = sizeNode.Inputs;
+                    VL.AppServices.CompilationHelper.WritePin(sizeInputs[0], ref Ctx_In_62);
+                    VL.AppServices.CompilationHelper.WritePin(sizeInputs[1], ref candidateText);
+                    sizeNode.Update();
+                    VL.Core.IVLPin[] sizeOutputs = sizeNode.Outputs;
                     VL.ImGui.Context Ctx_Out_67;
-                    VL.AppServices.CompilationHelper.ReadPin(pins_66[0], out Ctx_Out_67);
-                    Stride.Core.Mathematics.Vector2 Size_Out_67;
-                    VL.AppServices.CompilationHelper.ReadPin(pins_66[1], out Size_Out_67);
-                    float x_67;
-                    _CoreLibBasics_._2D.Vector2._Operations_.X(Size_Out_67, out x_67);
-                    bool o1_67;
+                    VL.AppServices.CompilationHelper.ReadPin(sizeOutputs[0], out Ctx_Out_67);
+                    Stride.Core.Mathematics.Vector2 candidateSize;
+                    VL.AppServices.CompilationHelper.ReadPin(sizeOutputs[1], out candidateSize);
+                    float candidateWidth;
+                    _CoreLibBasics_._2D.Vector2._Operations_.X(candidateSize, out candidateWidth);
+                    bool fits;
                     // The test is strict: a candidate that measures exactly the budget counts as
                     // not fitting.
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(x_67, o1, out o1_67);
-                    bool o1_68;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(o1_67, out o1_68);
-                    var continue_6 = o1_68;
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(candidateWidth, budget, out fits);
+                    bool doesNotFit;
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(fits, out doesNotFit);
+                    var stop = doesNotFit;
 
-                    var o = output;
-                    string if_Out_75;
+                    var keptSoFar = output;
+                    string kept;
                     // The candidate is kept only if it fit. Otherwise output stays at the last
                     // text that fit, so the result never goes over the budget.
-                    _CoreLibBasics_.Control._Operations_.Switch_Boolean(o1_67, o, simple, out if_Out_75);
+                    _CoreLibBasics_.Control._Operations_.Switch_Boolean(fits, keptSoFar, candidate, out kept);
                     if (nc_11.IsImmutable)
-                        {if (!Equals(node_56, state_6.__p_RsffmfhEPhAM9G6CAzwYuj)) state_6 = new __En6IIZkQuMNN61XiIFc1Fy(state_6) { __p_RsffmfhEPhAM9G6CAzwYuj = node_56};}
+                        {if (!Equals(sizeNode, state_6.__p_RsffmfhEPhAM9G6CAzwYuj)) state_6 = new __En6IIZkQuMNN61XiIFc1Fy(state_6) { __p_RsffmfhEPhAM9G6CAzwYuj = sizeNode};}
 
-                    else state_6.__p_RsffmfhEPhAM9G6CAzwYuj = node_56;
-                    enumerator_9.Update(state_6);
-                    output = if_Out_75;
+                    else state_6.__p_RsffmfhEPhAM9G6CAzwYuj = sizeNode;
+                    iterator.Update(state_6);
+                    output = kept;
                     // The loop stops at the first piece that doesn't fit. Pieces further left are
                     // never measured, and their slots are released on Commit.
-                    if (continue_6)
+                    if (stop)
                     {
-                        break_10 = continue_6;
+                        truncated = stop;
 
                         break;
                     }
@@ -200,34 +200,34 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             {
                 // Commit runs in finally, so the slot bookkeeping is settled even when the loop
                 // breaks or throws.
-                iterator_8 = enumerator_9.Commit();
+                lifetime = iterator.Commit();
             }
-            string if_Out;
+            string result;
             // ".." is added only when the loop broke. Text that fits entirely comes back
             // unchanged.
-            if (break_10)
+            if (truncated)
             {
                 string withEllipsis;
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(elipsis_In, output, out withEllipsis);
-                if_Out = withEllipsis;
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(ellipsis, output, out withEllipsis);
+                result = withEllipsis;
             }
             else
-                if_Out = output;
-            var out_Out = if_Out;
-            var on_27 = this;
+                result = output;
+            var resultOut = result;
+            var self = this;
 
-            Output_Out = out_Out;
+            Output_Out = resultOut;
             if (nc_11.IsImmutable)
             {
                 // A copy is returned only when the node or the loop state changed, compared by
                 // reference.
-                if (Equals(node, __p_FKMZvN8VZ6fLbs48Y0NDwS) && !(iterator_8 != __loop_CFFzEZsuPaMMFDRAmbJbRc))
-                    return on_27;
-                return new EllipsisLeft_P(this) { __p_FKMZvN8VZ6fLbs48Y0NDwS = node, __loop_CFFzEZsuPaMMFDRAmbJbRc = iterator_8 };
+                if (Equals(ellipsisSizeNode, __p_FKMZvN8VZ6fLbs48Y0NDwS) && !(lifetime != __loop_CFFzEZsuPaMMFDRAmbJbRc))
+                    return self;
+                return new EllipsisLeft_P(this) { __p_FKMZvN8VZ6fLbs48Y0NDwS = ellipsisSizeNode, __loop_CFFzEZsuPaMMFDRAmbJbRc = lifetime };
             }
-            __p_FKMZvN8VZ6fLbs48Y0NDwS = node;
-            __loop_CFFzEZsuPaMMFDRAmbJbRc = iterator_8;
-            return on_27;
+            __p_FKMZvN8VZ6fLbs48Y0NDwS = ellipsisSizeNode;
+            __loop_CFFzEZsuPaMMFDRAmbJbRc = lifetime;
+            return self;
         }
 
         [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Internal)]
