@@ -79,13 +79,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         {
             var nc_11 = __GetContext__();
 
-            var _in = Input_In;
+            var items = Input_In;
 
-            var as_12 = __p_DWYgap8hiXOOPWls1v6usQ;
+            var synchronizer = __p_DWYgap8hiXOOPWls1v6usQ;
             // The key is the item object itself. The same item on the next frame reuses its view;
             // an equal but distinct item, or a duplicate, depends on how the synchronizer compares
             // object keys.
-            var by_13 = new System.Func<PresetItem_C, object>((item_In_3) =>
+            var keyOf = new System.Func<PresetItem_C, object>((item_In_3) =>
             {
               using var frame = __GetAppHost__().MakeCurrentIfNone();
               {
@@ -94,67 +94,67 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             });
             // Runs for each item that already has state. It pushes the current item into the
             // stored view and returns both the possibly replaced state and the view to output.
-            var do_14 = new System.Func<System.Object, PresetItem_C, System.Tuple<System.Object, PresetItemView_C>>((s_8, item_In_9) =>
+            var updateView = new System.Func<System.Object, PresetItem_C, System.Tuple<System.Object, PresetItemView_C>>((state_8, item_In_9) =>
             {
               using var frame = __GetAppHost__().MakeCurrentIfNone();
               {
-                var restore = VL.AppServices.CompilationHelper.Restore<__MIG1HSoXvDJLCqJ18Q6vko>(s_8, nc_11);
+                var restored = VL.AppServices.CompilationHelper.Restore<__MIG1HSoXvDJLCqJ18Q6vko>(state_8, nc_11);
                 var item_In = item_In_9;
-                var list = restore.__p_JiIBsFzVbm4OHLRimaIhY0;
+                var view = restored.__p_JiIBsFzVbm4OHLRimaIhY0;
                 // Update(PresetItem_C item_In)
                 {
                   // SetItem's result is reassigned rather than discarded, so a view that hands
                   // back a new instance replaces the old one in the state.
-                  list = list.SetItem(item_In);
+                  view = view.SetItem(item_In);
                 }
-                var out_Out = list;
+                var viewOut = view;
                 // In an immutable context, state is copied only when the view changed. If nothing
                 // changed, the same state object goes back and the synchronizer sees no change.
                 if (nc_11.IsImmutable)
                 {
-                  if (!Equals(list, restore.__p_JiIBsFzVbm4OHLRimaIhY0))
-                    restore = new __MIG1HSoXvDJLCqJ18Q6vko(restore) { __p_JiIBsFzVbm4OHLRimaIhY0 = list };
+                  if (!Equals(view, restored.__p_JiIBsFzVbm4OHLRimaIhY0))
+                    restored = new __MIG1HSoXvDJLCqJ18Q6vko(restored) { __p_JiIBsFzVbm4OHLRimaIhY0 = view };
                 }
                 else
-                  restore.__p_JiIBsFzVbm4OHLRimaIhY0 = list;
-                return Tuple.Create<object, PresetItemView_C>(restore, out_Out);
+                  restored.__p_JiIBsFzVbm4OHLRimaIhY0 = view;
+                return Tuple.Create<object, PresetItemView_C>(restored, viewOut);
               }
             });
             // Runs once per new key. It creates the view with its own sub-context and returns a
             // fresh state holding it.
-            var if_16 = new System.Func<PresetItem_C, object>((initial_Item_In_17) =>
+            var createState = new System.Func<PresetItem_C, object>((initial_Item_In_17) =>
             {
               using var frame = __GetAppHost__().MakeCurrentIfNone();
               {
                 var state = new __MIG1HSoXvDJLCqJ18Q6vko();
                 var initial_Item_In = initial_Item_In_17;
-                var list_18 = state.__p_JiIBsFzVbm4OHLRimaIhY0;
+                var newView = state.__p_JiIBsFzVbm4OHLRimaIhY0;
                 // Create(PresetItem_C initial_Item_In)
                 {
-                  list_18 = PresetItemView_C.Create(nc_11.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JiMFuAsRlm9DXPWmmpCbL9"), initial_Item_In);
+                  newView = PresetItemView_C.Create(nc_11.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "JiMFuAsRlm9DXPWmmpCbL9"), initial_Item_In);
                 }
-                state.__p_JiIBsFzVbm4OHLRimaIhY0 = list_18;
+                state.__p_JiIBsFzVbm4OHLRimaIhY0 = newView;
                 return state;
               }
             });
-            var and_15 = as_12;
-            VL.Lib.Collections.Spread<PresetItemView_C> list_21;
-            // Update calls if_16 for new keys and do_14 for every key that is kept, then outputs
-            // the views in Input's order.
-            and_15.Update(_in, by_13, if_16, do_14, out list_21);
-            var out_Out_23 = list_21;
-            var on_20 = this;
-            Outputs_Out = out_Out_23;
+            var sync = synchronizer;
+            VL.Lib.Collections.Spread<PresetItemView_C> views;
+            // Update calls createState for new keys and updateView for every key that is kept,
+            // then outputs the views in Input's order.
+            sync.Update(items, keyOf, createState, updateView, out views);
+            var viewsOut = views;
+            var self = this;
+            Outputs_Out = viewsOut;
             // In immutable mode the node returns a copy only if the synchronizer reference
             // changed; otherwise it returns this, so callers can compare by reference.
             if (nc_11.IsImmutable)
             {
-              if (Equals(as_12, __p_DWYgap8hiXOOPWls1v6usQ))
-                return on_20;
-              return new SyncToPresetTree_P(this) { __p_DWYgap8hiXOOPWls1v6usQ = as_12 };
+              if (Equals(synchronizer, __p_DWYgap8hiXOOPWls1v6usQ))
+                return self;
+              return new SyncToPresetTree_P(this) { __p_DWYgap8hiXOOPWls1v6usQ = synchronizer };
             }
-            __p_DWYgap8hiXOOPWls1v6usQ = as_12;
-            return on_20;
+            __p_DWYgap8hiXOOPWls1v6usQ = synchronizer;
+            return self;
         }
 
         [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Internal)]
