@@ -88,141 +88,141 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.FilterUI
         {
             VL.Core.NodeContext nc = base.__GetContext__();
             var @__xOffset = __slot_VfrzKQbJjyxL0LKpeleEzS;
-            var @String = __slot_RAXHmlEyNAEOVLvHhQcW6H;
-            VL.ImGui.Context FhL8wXoRZWwOvgtO7QB8zB = Context_In;
-            VL.Core.IVLNode FjQ7WNp6MqFO3Fu2E9R8Zz = __p_NfTYGunqjLzO7x1yzAJOvw;
-            var VXmF5cSgXiULvy3IKAmxFR = 0f;
-            var VXmF5cSgXiULvy3IKAmxFR0 = 0f;
-            var pins = FjQ7WNp6MqFO3Fu2E9R8Zz.Inputs;
+            var label = __slot_RAXHmlEyNAEOVLvHhQcW6H;
+            VL.ImGui.Context sameLineContextIn = Context_In;
+            VL.Core.IVLNode sameLineNode = __p_NfTYGunqjLzO7x1yzAJOvw;
+            var offsetFromStartX = 0f;
+            var spacing = 0f;
+            var sameLineInputs = sameLineNode.Inputs;
             // SameLine has to run before GetCursorPos. If it runs after, the cursor position read
             // below belongs to the next line and the button wraps under the filter.
-            VL.AppServices.CompilationHelper.WritePin(pins[0], ref FhL8wXoRZWwOvgtO7QB8zB);
+            VL.AppServices.CompilationHelper.WritePin(sameLineInputs[0], ref sameLineContextIn);
             // Both SameLine numeric inputs are passed as zero. The button's placement comes only
             // from the SetCursorPosX step below.
-            VL.AppServices.CompilationHelper.WritePin(pins[1], ref VXmF5cSgXiULvy3IKAmxFR);
-            VL.AppServices.CompilationHelper.WritePin(pins[2], ref VXmF5cSgXiULvy3IKAmxFR0);
-            FjQ7WNp6MqFO3Fu2E9R8Zz.Update();
-            VL.ImGui.Context wetTqMf7fqFP19ztjXM6N9;
-            VL.AppServices.CompilationHelper.ReadPin(FjQ7WNp6MqFO3Fu2E9R8Zz.Outputs[0], out wetTqMf7fqFP19ztjXM6N9);
-            VL.ImGui.Context FOdN906MYYvOssX0AGXZYr = wetTqMf7fqFP19ztjXM6N9;
-            VL.Core.IVLNode rHLIgJAOoS5M7qlU8nYehm = __p_MFBmJX4lPuxMC7BUSupE0O;
+            VL.AppServices.CompilationHelper.WritePin(sameLineInputs[1], ref offsetFromStartX);
+            VL.AppServices.CompilationHelper.WritePin(sameLineInputs[2], ref spacing);
+            sameLineNode.Update();
+            VL.ImGui.Context sameLineContext;
+            VL.AppServices.CompilationHelper.ReadPin(sameLineNode.Outputs[0], out sameLineContext);
+            VL.ImGui.Context getCursorPosContextIn = sameLineContext;
+            VL.Core.IVLNode getCursorPosNode = __p_MFBmJX4lPuxMC7BUSupE0O;
             // GetCursorPos gets the context that SameLine returned, not Context_In. Chaining the
             // context this way is what fixes the order of the ImGui calls.
-            VL.AppServices.CompilationHelper.WritePin(rHLIgJAOoS5M7qlU8nYehm.Inputs[0], ref FOdN906MYYvOssX0AGXZYr);
-            rHLIgJAOoS5M7qlU8nYehm.Update();
-            var pins1 = rHLIgJAOoS5M7qlU8nYehm.Outputs;
-            VL.ImGui.Context JpDGcVzjW5TMvpd53Ndw3u;
-            VL.AppServices.CompilationHelper.ReadPin(pins1[0], out JpDGcVzjW5TMvpd53Ndw3u);
-            Stride.Core.Mathematics.Vector2 YgwxvJa58ZKN1AUeFCWCEi;
-            VL.AppServices.CompilationHelper.ReadPin(pins1[1], out YgwxvJa58ZKN1AUeFCWCEi);
-            VL.ImGui.Context yfR7XbZo1bqPuVuoexFqoH = JpDGcVzjW5TMvpd53Ndw3u;
-            float uXBuAJodgJmLIPHC08CXix;
+            VL.AppServices.CompilationHelper.WritePin(getCursorPosNode.Inputs[0], ref getCursorPosContextIn);
+            getCursorPosNode.Update();
+            var getCursorPosOutputs = getCursorPosNode.Outputs;
+            VL.ImGui.Context getCursorPosContext;
+            VL.AppServices.CompilationHelper.ReadPin(getCursorPosOutputs[0], out getCursorPosContext);
+            Stride.Core.Mathematics.Vector2 cursorPos;
+            VL.AppServices.CompilationHelper.ReadPin(getCursorPosOutputs[1], out cursorPos);
+            VL.ImGui.Context setCursorPosXContextIn = getCursorPosContext;
+            float cursorX;
             // Only the X component of the cursor is used. Y stays wherever SameLine left it, so
             // the button lines up vertically with the filter.
-            _CoreLibBasics_._2D.Vector2._Operations_.X(YgwxvJa58ZKN1AUeFCWCEi, out uXBuAJodgJmLIPHC08CXix);
-            float YOoQ4B9l5HZKZuNccmFp7x;
+            _CoreLibBasics_._2D.Vector2._Operations_.X(cursorPos, out cursorX);
+            float buttonX;
             // The button starts 0.02 left of where the cursor sits after SameLine. For example, a
             // cursor X of 0.50 gives 0.48. A larger slot value moves the button further left and
             // can overlap the widget before it.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(uXBuAJodgJmLIPHC08CXix, @__xOffset, out YOoQ4B9l5HZKZuNccmFp7x);
-            VL.Core.IVLNode xX9uI3auz6RMhUSV2JPqfd = __p_H5C5OvB3AX5Ph2oPxwWtUo;
-            var pins2 = xX9uI3auz6RMhUSV2JPqfd.Inputs;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(cursorX, @__xOffset, out buttonX);
+            VL.Core.IVLNode setCursorPosXNode = __p_H5C5OvB3AX5Ph2oPxwWtUo;
+            var setCursorPosXInputs = setCursorPosXNode.Inputs;
             // SetCursorPosX must take the context that GetCursorPos returned, so that the write
             // happens after the read.
-            VL.AppServices.CompilationHelper.WritePin(pins2[0], ref yfR7XbZo1bqPuVuoexFqoH);
-            VL.AppServices.CompilationHelper.WritePin(pins2[1], ref YOoQ4B9l5HZKZuNccmFp7x);
-            xX9uI3auz6RMhUSV2JPqfd.Update();
-            VL.ImGui.Context d2, outHelperUpdate2, yG09fg4Pw7cMZZA2Uwdc5r;
-            VL.AppServices.CompilationHelper.ReadPin(xX9uI3auz6RMhUSV2JPqfd.Outputs[0], out yG09fg4Pw7cMZZA2Uwdc5r);
-            d2 = yG09fg4Pw7cMZZA2Uwdc5r;
-            outHelperUpdate2 = d2;
+            VL.AppServices.CompilationHelper.WritePin(setCursorPosXInputs[0], ref setCursorPosXContextIn);
+            VL.AppServices.CompilationHelper.WritePin(setCursorPosXInputs[1], ref buttonX);
+            setCursorPosXNode.Update();
+            VL.ImGui.Context cursorMovedContext, buttonContextIn, setCursorPosXContext;
+            VL.AppServices.CompilationHelper.ReadPin(setCursorPosXNode.Outputs[0], out setCursorPosXContext);
+            cursorMovedContext = setCursorPosXContext;
+            buttonContextIn = cursorMovedContext;
             // The theme is looked up through a sub-context of this node. Each Update receives
             // whatever colour theme is currently published there.
-            var nDGWEt4F1qyO9Wlu22pR0i = nc.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LqP76jSuyOqPRaKZXfT0dz");
-            var QPOgdCzTxkCJRBmmPFOF4B = "";
-            var vvd2d75k3AYLBkHaizLL4p = true;
-            _VL_Themes_.Graphics.Themes.ColorTheme_R gLJAOOHTxXZPhtnMszQTYs;
-            _CoreLibBasics_.Control._Operations_.Receive_Local(nDGWEt4F1qyO9Wlu22pR0i, QPOgdCzTxkCJRBmmPFOF4B, vvd2d75k3AYLBkHaizLL4p, out gLJAOOHTxXZPhtnMszQTYs);
+            var themeContext = nc.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "LqP76jSuyOqPRaKZXfT0dz");
+            var themeName = "";
+            var receiveEnabled = true;
+            _VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme;
+            _CoreLibBasics_.Control._Operations_.Receive_Local(themeContext, themeName, receiveEnabled, out colorTheme);
             Stride.Core.Mathematics.Color4 _Background, _Border, _BorderShadow, _Button, _ButtonActive, _ButtonHovered, _Text, _TextDisabled, _TextSelectedBg, _TitleBg, _TitleBgActive;
             // Only BorderShadow and Button are used from the theme. The other split colours are
             // discarded.
-            gLJAOOHTxXZPhtnMszQTYs.Split(out _Background, out _Border, out _BorderShadow, out _Button, out _ButtonActive, out _ButtonHovered, out _Text, out _TextDisabled, out _TextSelectedBg, out _TitleBg, out _TitleBgActive);
-            var fwTLHqJfFDJLmrFAEUkNW0 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(_BorderShadow);
+            colorTheme.Split(out _Background, out _Border, out _BorderShadow, out _Button, out _ButtonActive, out _ButtonHovered, out _Text, out _TextDisabled, out _TextSelectedBg, out _TitleBg, out _TitleBgActive);
+            var borderShadowColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(_BorderShadow);
             // The theme's Button colour is written to two style pins, so those two style colours
             // on this button are always the same.
-            var c0ZVvHJT1DaNfo994gc6uz = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(_Button);
-            var ssKUXP0Kd96NNtyaQfCPly = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(_Button);
-            VL.Core.IVLNode qYAooihupXGP1yJEW9JOFk = __p_SKcNekM361GPUCy8a9O35n;
+            var buttonColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(_Button);
+            var buttonColor2 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(_Button);
+            VL.Core.IVLNode setButtonStyleNode = __p_SKcNekM361GPUCy8a9O35n;
             // A null Style input means the style is built only from the colours given here, not
             // stacked onto an incoming style.
-            VL.ImGui.IStyle qYAooihupXGP1yJEW9JOFk_Style = null;
-            VL.Core.Optional<Stride.Core.Mathematics.Vector2> qYAooihupXGP1yJEW9JOFk_ButtonSize;
+            VL.ImGui.IStyle styleIn = null;
+            VL.Core.Optional<Stride.Core.Mathematics.Vector2> styleButtonSize;
             // A default (empty) Optional leaves the button size out of the style, so Size on the
             // Button node decides it.
-            qYAooihupXGP1yJEW9JOFk_ButtonSize = default;
-            var pins3 = qYAooihupXGP1yJEW9JOFk.Inputs;
-            VL.AppServices.CompilationHelper.WritePin(pins3[0], ref qYAooihupXGP1yJEW9JOFk_Style);
-            VL.AppServices.CompilationHelper.WritePin(pins3[1], ref fwTLHqJfFDJLmrFAEUkNW0);
-            VL.AppServices.CompilationHelper.WritePin(pins3[2], ref c0ZVvHJT1DaNfo994gc6uz);
-            VL.AppServices.CompilationHelper.WritePin(pins3[3], ref ssKUXP0Kd96NNtyaQfCPly);
-            VL.AppServices.CompilationHelper.WritePin(pins3[4], ref qYAooihupXGP1yJEW9JOFk_ButtonSize);
-            qYAooihupXGP1yJEW9JOFk.Update();
-            VL.ImGui.IStyle qYAooihupXGP1yJEW9JOFk_Output;
-            VL.AppServices.CompilationHelper.ReadPin(qYAooihupXGP1yJEW9JOFk.Outputs[0], out qYAooihupXGP1yJEW9JOFk_Output);
-            VL.ImGui.IStyle Clear4X3nug6wF7V2TVe2qWaLx3 = qYAooihupXGP1yJEW9JOFk_Output;
-            VL.Core.IVLNode Jv2lD3rW3ObMWykpcVDgOA = __p_K6bT9oUia5hPaynnWKtt4I;
+            styleButtonSize = default;
+            var setButtonStyleInputs = setButtonStyleNode.Inputs;
+            VL.AppServices.CompilationHelper.WritePin(setButtonStyleInputs[0], ref styleIn);
+            VL.AppServices.CompilationHelper.WritePin(setButtonStyleInputs[1], ref borderShadowColor);
+            VL.AppServices.CompilationHelper.WritePin(setButtonStyleInputs[2], ref buttonColor);
+            VL.AppServices.CompilationHelper.WritePin(setButtonStyleInputs[3], ref buttonColor2);
+            VL.AppServices.CompilationHelper.WritePin(setButtonStyleInputs[4], ref styleButtonSize);
+            setButtonStyleNode.Update();
+            VL.ImGui.IStyle buttonStyle;
+            VL.AppServices.CompilationHelper.ReadPin(setButtonStyleNode.Outputs[0], out buttonStyle);
+            VL.ImGui.IStyle clearStyle = buttonStyle;
+            VL.Core.IVLNode buttonNode = __p_K6bT9oUia5hPaynnWKtt4I;
             // The channel sent to the Button is a copy made from the stored channel each frame.
             // The widget never holds the field's own instance.
-            var Fys5PnZxOp8OF3YbLUyLNA = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __monadicValue_EJkjJGXlOHPOtF98qTFvQw);
+            var clickChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), __monadicValue_EJkjJGXlOHPOtF98qTFvQw);
             // A size of 0,0 is passed to the Button node. The button's size is then left to the
             // Button node and its label.
-            var OgLctwejRM72k36amTWEZf = __v_N1eOitTLgMoOqaLM8SU605;
-            var pins4 = Jv2lD3rW3ObMWykpcVDgOA.Inputs;
+            var buttonSize = __v_N1eOitTLgMoOqaLM8SU605;
+            var buttonInputs = buttonNode.Inputs;
             // The Button draws with the context produced after the cursor move, so it appears at
             // the shifted X.
-            VL.AppServices.CompilationHelper.WritePin(pins4[0], ref outHelperUpdate2);
-            VL.AppServices.CompilationHelper.WritePin(pins4[1], ref Fys5PnZxOp8OF3YbLUyLNA);
-            VL.AppServices.CompilationHelper.WritePin(pins4[2], ref @String);
-            VL.AppServices.CompilationHelper.WritePin(pins4[3], ref OgLctwejRM72k36amTWEZf);
+            VL.AppServices.CompilationHelper.WritePin(buttonInputs[0], ref buttonContextIn);
+            VL.AppServices.CompilationHelper.WritePin(buttonInputs[1], ref clickChannel);
+            VL.AppServices.CompilationHelper.WritePin(buttonInputs[2], ref label);
+            VL.AppServices.CompilationHelper.WritePin(buttonInputs[3], ref buttonSize);
             // The style from SetButtonStyle is passed to the Button. The colours therefore apply
             // to this button only, through its style input.
-            VL.AppServices.CompilationHelper.WritePin(pins4[4], ref Clear4X3nug6wF7V2TVe2qWaLx3);
-            Jv2lD3rW3ObMWykpcVDgOA.Update();
-            var pins5 = Jv2lD3rW3ObMWykpcVDgOA.Outputs;
-            VL.ImGui.Context pG6SxjpBLdOOcpNILFaFD1;
-            VL.AppServices.CompilationHelper.ReadPin(pins5[0], out pG6SxjpBLdOOcpNILFaFD1);
-            bool FLO50clODFnLnGD95kSQE6;
-            VL.AppServices.CompilationHelper.ReadPin(pins5[1], out FLO50clODFnLnGD95kSQE6);
-            VL.ImGui.Context NyZhMrs4RFOOtbNxkzf7uY = pG6SxjpBLdOOcpNILFaFD1;
-            var GaEOf64Tp4zMMNMuXOO9vA = FLO50clODFnLnGD95kSQE6;
-            Context_Out = NyZhMrs4RFOOtbNxkzf7uY;
+            VL.AppServices.CompilationHelper.WritePin(buttonInputs[4], ref clearStyle);
+            buttonNode.Update();
+            var buttonOutputs = buttonNode.Outputs;
+            VL.ImGui.Context buttonContext;
+            VL.AppServices.CompilationHelper.ReadPin(buttonOutputs[0], out buttonContext);
+            bool clicked;
+            VL.AppServices.CompilationHelper.ReadPin(buttonOutputs[1], out clicked);
+            VL.ImGui.Context contextOut = buttonContext;
+            var bang = clicked;
+            Context_Out = contextOut;
             // Bang mirrors the Button node's second output on the frame this Update runs. It
             // carries no state between frames.
-            Bang_Out = GaEOf64Tp4zMMNMuXOO9vA;
+            Bang_Out = bang;
             var instance = this;
             // In an immutable context the node fields are never overwritten. A new instance is
             // returned only if some node reference differs from the stored one. Otherwise this
             // instance is returned unchanged.
             if (base.__GetContext__().IsImmutable)
             {
-                instance = object.Equals(FjQ7WNp6MqFO3Fu2E9R8Zz, __p_NfTYGunqjLzO7x1yzAJOvw) && object.Equals(rHLIgJAOoS5M7qlU8nYehm, __p_MFBmJX4lPuxMC7BUSupE0O) && object.Equals(xX9uI3auz6RMhUSV2JPqfd, __p_H5C5OvB3AX5Ph2oPxwWtUo) && object.Equals(qYAooihupXGP1yJEW9JOFk, __p_SKcNekM361GPUCy8a9O35n) && object.Equals(Jv2lD3rW3ObMWykpcVDgOA, __p_K6bT9oUia5hPaynnWKtt4I) ? instance : new ClearButton_P(this)
+                instance = object.Equals(sameLineNode, __p_NfTYGunqjLzO7x1yzAJOvw) && object.Equals(getCursorPosNode, __p_MFBmJX4lPuxMC7BUSupE0O) && object.Equals(setCursorPosXNode, __p_H5C5OvB3AX5Ph2oPxwWtUo) && object.Equals(setButtonStyleNode, __p_SKcNekM361GPUCy8a9O35n) && object.Equals(buttonNode, __p_K6bT9oUia5hPaynnWKtt4I) ? instance : new ClearButton_P(this)
                 {
-                    __p_NfTYGunqjLzO7x1yzAJOvw = FjQ7WNp6MqFO3Fu2E9R8Zz,
-                    __p_MFBmJX4lPuxMC7BUSupE0O = rHLIgJAOoS5M7qlU8nYehm,
-                    __p_H5C5OvB3AX5Ph2oPxwWtUo = xX9uI3auz6RMhUSV2JPqfd,
-                    __p_SKcNekM361GPUCy8a9O35n = qYAooihupXGP1yJEW9JOFk,
-                    __p_K6bT9oUia5hPaynnWKtt4I = Jv2lD3rW3ObMWykpcVDgOA
+                    __p_NfTYGunqjLzO7x1yzAJOvw = sameLineNode,
+                    __p_MFBmJX4lPuxMC7BUSupE0O = getCursorPosNode,
+                    __p_H5C5OvB3AX5Ph2oPxwWtUo = setCursorPosXNode,
+                    __p_SKcNekM361GPUCy8a9O35n = setButtonStyleNode,
+                    __p_K6bT9oUia5hPaynnWKtt4I = buttonNode
                 };
             }
             else
             {
                 // In a mutable context the node references are written back in place and this
                 // instance is returned.
-                __p_NfTYGunqjLzO7x1yzAJOvw = FjQ7WNp6MqFO3Fu2E9R8Zz;
-                __p_MFBmJX4lPuxMC7BUSupE0O = rHLIgJAOoS5M7qlU8nYehm;
-                __p_H5C5OvB3AX5Ph2oPxwWtUo = xX9uI3auz6RMhUSV2JPqfd;
-                __p_SKcNekM361GPUCy8a9O35n = qYAooihupXGP1yJEW9JOFk;
-                __p_K6bT9oUia5hPaynnWKtt4I = Jv2lD3rW3ObMWykpcVDgOA;
+                __p_NfTYGunqjLzO7x1yzAJOvw = sameLineNode;
+                __p_MFBmJX4lPuxMC7BUSupE0O = getCursorPosNode;
+                __p_H5C5OvB3AX5Ph2oPxwWtUo = setCursorPosXNode;
+                __p_SKcNekM361GPUCy8a9O35n = setButtonStyleNode;
+                __p_K6bT9oUia5hPaynnWKtt4I = buttonNode;
             }
             return instance;
         }
