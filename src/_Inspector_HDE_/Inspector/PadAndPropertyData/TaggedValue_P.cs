@@ -110,47 +110,47 @@ namespace _Inspector_HDE_.Inspector.PadAndPropertyData
         // The context is captured once so the region delegates below use the same one as this
         // call.
         var __gather_context__ = __GetContext__();
-        var __gtempvar_0 = __slot_EHNMWOsoGxXN5Is6ghSelu;
-        var __gtempvar_1 = __slot_P12PpS3RfBhMhpiqyOddL3;
+        var editorFlag2 = __slot_EHNMWOsoGxXN5Is6ghSelu;
+        var itemWidth = __slot_P12PpS3RfBhMhpiqyOddL3;
         
-        var __out_2 = default(VL.ImGui.Context);
-        var __out_3 = default(VL.ImGui.Context);
-        var __out_4 = default(bool);
-        var __out_5 = default(VL.ImGui.Context);
-        var __out_6 = default(VL.ImGui.Context);
-        var __out_7 = default(bool);
-        var __out_8 = default(VL.ImGui.Context);
-        var __out_9 = default(bool);
+        var textContext = default(VL.ImGui.Context);
+        var valueColumnContext = default(VL.ImGui.Context);
+        var valueColumnVisible = default(bool);
+        var widthContext = default(VL.ImGui.Context);
+        var editorContext = default(VL.ImGui.Context);
+        var editorChanged = default(bool);
+        var nextRowContext = default(VL.ImGui.Context);
+        var nextRowVisible = default(bool);
         
         // ImGui draws in call order, so the steps below must stay in sequence. The order is:
         // label, next column, width, editor, next column. Each step takes the ImGui context
         // produced by the step before it.
-        var __gtempvar_10 = Context_In;
-        var __gtempvar_11 = Text_In;
-        var __gtempvar_12 = false;
-        VL.ImGui.IStyle __gtempvar_13 = null;
-        var __gtempvar_14 = __p_VGCPyxuD481NpUqLOmsTQS;
-        var __gtempvar_15 = __gtempvar_14.Inputs;
+        var textContextIn = Context_In;
+        var text = Text_In;
+        var textFlag = false;
+        VL.ImGui.IStyle textStyle = null;
+        var textNode = __p_VGCPyxuD481NpUqLOmsTQS;
+        var textInputs = textNode.Inputs;
         // Pin indices follow the Text node's input order: context, text, a flag and a style. The
         // style is deliberately null here, so the label uses whatever style is current.
-        CompilationHelper.WritePin<VL.ImGui.Context>(__gtempvar_15[0], ref __gtempvar_10);
-        CompilationHelper.WritePin<string>(__gtempvar_15[1], ref __gtempvar_11);
-        CompilationHelper.WritePin<bool>(__gtempvar_15[2], ref __gtempvar_12);
-        CompilationHelper.WritePin<VL.ImGui.IStyle>(__gtempvar_15[3], ref __gtempvar_13);
-        __gtempvar_14.Update();
-        CompilationHelper.ReadPin<VL.ImGui.Context>(__gtempvar_14.Outputs[0], out __out_2);
+        CompilationHelper.WritePin<VL.ImGui.Context>(textInputs[0], ref textContextIn);
+        CompilationHelper.WritePin<string>(textInputs[1], ref text);
+        CompilationHelper.WritePin<bool>(textInputs[2], ref textFlag);
+        CompilationHelper.WritePin<VL.ImGui.IStyle>(textInputs[3], ref textStyle);
+        textNode.Update();
+        CompilationHelper.ReadPin<VL.ImGui.Context>(textNode.Outputs[0], out textContext);
             // The region object is created lazily on first Update, because __Create__ and
             // __CreateDefault__ leave it null. It is kept only through the assignments at the end
             // of this method.
-            var __gtempvar_16 = __customRegion_VaurR2dS4lzMp9wkJLj1zJ ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            __gtempvar_16.newPatchSymbol = 61457901;
-            __gtempvar_16.BeginChanges();
-            __gtempvar_16.SetInputValues(System.Array.Empty<object>());
-            __gtempvar_16.SetIncomingLinkValues(System.Array.Empty<object>());
-            __gtempvar_16.EndChanges();
+            var forEachRegion = __customRegion_VaurR2dS4lzMp9wkJLj1zJ ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            forEachRegion.newPatchSymbol = 61457901;
+            forEachRegion.BeginChanges();
+            forEachRegion.SetInputValues(System.Array.Empty<object>());
+            forEachRegion.SetIncomingLinkValues(System.Array.Empty<object>());
+            forEachRegion.EndChanges();
             // The region has no inputs or outputs. Its state is only restored and passed along
             // unchanged.
-            __gtempvar_16.PatchUpdator = 
+            forEachRegion.PatchUpdator = 
        (object stateInput_17, IReadOnlyList<object> inputs_18, IReadOnlyList<object> incomingLinks_19, out object stateOutput_20, out Spread<object> outputs_21) =>
        {
            using (var frame = __GetAppHost__().MakeCurrentIfNone())
@@ -160,7 +160,7 @@ namespace _Inspector_HDE_.Inspector.PadAndPropertyData
                outputs_21 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
            }
        };
-            __gtempvar_16.PatchDisposer = 
+            forEachRegion.PatchDisposer = 
        (object stateInput_24, IReadOnlyList<object> inputs_25) =>
        {
            using (var frame = __GetAppHost__().MakeCurrentIfNone())
@@ -168,7 +168,7 @@ namespace _Inspector_HDE_.Inspector.PadAndPropertyData
                CompilationHelper.Restore<__DEqrOtpibc1PaL43UhIbQA>(stateInput_24, __gather_context__);
            }
        };
-            __gtempvar_16.PatchCreator = 
+            forEachRegion.PatchCreator = 
        (IReadOnlyList<object> initialInputs_27, out object stateOutput_28, out Spread<object> initialOutputs_29) =>
        {
            using (var frame = __GetAppHost__().MakeCurrentIfNone())
@@ -180,38 +180,38 @@ namespace _Inspector_HDE_.Inspector.PadAndPropertyData
        };
             // The ForEach (Channel) result only matters for state. Its returned instance is stored
             // so it can be compared in the immutable branch.
-            var __gtempvar_30 = __p_VaurR2dS4lzMp9wkJLj1zJ.Update((VL.Core.PublicAPI.ICustomRegion)__gtempvar_16, true, false);
-            var __gtempvar_31 = __out_2;
+            var forEachNode = __p_VaurR2dS4lzMp9wkJLj1zJ.Update((VL.Core.PublicAPI.ICustomRegion)forEachRegion, true, false);
+            var valueColumnContextIn = textContext;
             // This moves from the label column to the value column. It must run before
             // SetNextItemWidth, because that width applies to the next item in the current column.
-            var __gtempvar_32 = __p_SrpX2k0FUFlOXYooQpvg4T;
-            CompilationHelper.WritePin<VL.ImGui.Context>(__gtempvar_32.Inputs[0], ref __gtempvar_31);
-            __gtempvar_32.Update();
-            CompilationHelper.ReadPin<VL.ImGui.Context>(__gtempvar_32.Outputs[0], out __out_3);
-            CompilationHelper.ReadPin<bool>(__gtempvar_32.Outputs[1], out __out_4);
-            var __gtempvar_33 = __out_3;
+            var valueColumnNode = __p_SrpX2k0FUFlOXYooQpvg4T;
+            CompilationHelper.WritePin<VL.ImGui.Context>(valueColumnNode.Inputs[0], ref valueColumnContextIn);
+            valueColumnNode.Update();
+            CompilationHelper.ReadPin<VL.ImGui.Context>(valueColumnNode.Outputs[0], out valueColumnContext);
+            CompilationHelper.ReadPin<bool>(valueColumnNode.Outputs[1], out valueColumnVisible);
+            var widthContextIn = valueColumnContext;
             // SetNextItemWidth affects only the very next widget. Nothing may be drawn between it
             // and the editor, or the width lands on the wrong item.
-            var __gtempvar_34 = __p_HSBy1Zqk681NJ8KT4ev9j1;
-            CompilationHelper.WritePin<VL.ImGui.Context>(__gtempvar_34.Inputs[0], ref __gtempvar_33);
-            CompilationHelper.WritePin<float>(__gtempvar_34.Inputs[1], ref __gtempvar_1);
-            __gtempvar_34.Update();
-            CompilationHelper.ReadPin<VL.ImGui.Context>(__gtempvar_34.Outputs[0], out __out_5);
-            var __gtempvar_35 = Style_In;
-            var __gtempvar_36 = Factory_In;
+            var setWidthNode = __p_HSBy1Zqk681NJ8KT4ev9j1;
+            CompilationHelper.WritePin<VL.ImGui.Context>(setWidthNode.Inputs[0], ref widthContextIn);
+            CompilationHelper.WritePin<float>(setWidthNode.Inputs[1], ref itemWidth);
+            setWidthNode.Update();
+            CompilationHelper.ReadPin<VL.ImGui.Context>(setWidthNode.Outputs[0], out widthContext);
+            var style = Style_In;
+            var factory = Factory_In;
             // A new default channel is created on every call, and an empty label is passed,
             // because the row's text is already drawn in the left column.
-            var __gtempvar_37 = _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateDefault();
-            var __gtempvar_38 = "";
-            var __gtempvar_39 = false;
-            var __gtempvar_40 = __p_BGkieREJivENIATM2L9emR.Update(__out_5, __gtempvar_37, __gtempvar_38, __gtempvar_35, __gtempvar_39, __gtempvar_36, __gtempvar_0, out __out_6, out __out_7);
+            var channel = _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateDefault();
+            var label = "";
+            var viewOnly = false;
+            var objectEditor = __p_BGkieREJivENIATM2L9emR.Update(widthContext, channel, label, style, viewOnly, factory, editorFlag2, out editorContext, out editorChanged);
             // This moves past the value column so the next row starts at its first column.
-            var __gtempvar_41 = __p_Kgi0UwdpT7oPMuTX3RCTRQ;
-            CompilationHelper.WritePin<VL.ImGui.Context>(__gtempvar_41.Inputs[0], ref __out_6);
-            __gtempvar_41.Update();
-            CompilationHelper.ReadPin<VL.ImGui.Context>(__gtempvar_41.Outputs[0], out __out_8);
-            CompilationHelper.ReadPin<bool>(__gtempvar_41.Outputs[1], out __out_9);
-            Context_Out = __out_8;
+            var nextRowNode = __p_Kgi0UwdpT7oPMuTX3RCTRQ;
+            CompilationHelper.WritePin<VL.ImGui.Context>(nextRowNode.Inputs[0], ref editorContext);
+            nextRowNode.Update();
+            CompilationHelper.ReadPin<VL.ImGui.Context>(nextRowNode.Outputs[0], out nextRowContext);
+            CompilationHelper.ReadPin<bool>(nextRowNode.Outputs[1], out nextRowVisible);
+            Context_Out = nextRowContext;
             var __result__ = this;
             // With an immutable context the current instance is never changed. If any node or
             // region reference differs, a copy is returned that carries the new references. If
@@ -219,20 +219,20 @@ namespace _Inspector_HDE_.Inspector.PadAndPropertyData
             // reference.
             if (__gather_context__.IsImmutable)
             {
-                var newInstance = object.Equals(__gtempvar_14, __p_VGCPyxuD481NpUqLOmsTQS)
-                 && object.Equals(__gtempvar_16, __customRegion_VaurR2dS4lzMp9wkJLj1zJ)
-                 && object.Equals(__gtempvar_30, __p_VaurR2dS4lzMp9wkJLj1zJ)
-                 && object.Equals(__gtempvar_32, __p_SrpX2k0FUFlOXYooQpvg4T)
-                 && object.Equals(__gtempvar_34, __p_HSBy1Zqk681NJ8KT4ev9j1)
-                 && object.Equals(__gtempvar_40, __p_BGkieREJivENIATM2L9emR)
-                 && object.Equals(__gtempvar_41, __p_Kgi0UwdpT7oPMuTX3RCTRQ) ? __result__ : new TaggedValue_P(this)
-                {__p_VGCPyxuD481NpUqLOmsTQS = __gtempvar_14, 
-__customRegion_VaurR2dS4lzMp9wkJLj1zJ = __gtempvar_16, 
-__p_VaurR2dS4lzMp9wkJLj1zJ = __gtempvar_30, 
-__p_SrpX2k0FUFlOXYooQpvg4T = __gtempvar_32, 
-__p_HSBy1Zqk681NJ8KT4ev9j1 = __gtempvar_34, 
-__p_BGkieREJivENIATM2L9emR = __gtempvar_40, 
-__p_Kgi0UwdpT7oPMuTX3RCTRQ = __gtempvar_41}
+                var newInstance = object.Equals(textNode, __p_VGCPyxuD481NpUqLOmsTQS)
+                 && object.Equals(forEachRegion, __customRegion_VaurR2dS4lzMp9wkJLj1zJ)
+                 && object.Equals(forEachNode, __p_VaurR2dS4lzMp9wkJLj1zJ)
+                 && object.Equals(valueColumnNode, __p_SrpX2k0FUFlOXYooQpvg4T)
+                 && object.Equals(setWidthNode, __p_HSBy1Zqk681NJ8KT4ev9j1)
+                 && object.Equals(objectEditor, __p_BGkieREJivENIATM2L9emR)
+                 && object.Equals(nextRowNode, __p_Kgi0UwdpT7oPMuTX3RCTRQ) ? __result__ : new TaggedValue_P(this)
+                {__p_VGCPyxuD481NpUqLOmsTQS = textNode, 
+__customRegion_VaurR2dS4lzMp9wkJLj1zJ = forEachRegion, 
+__p_VaurR2dS4lzMp9wkJLj1zJ = forEachNode, 
+__p_SrpX2k0FUFlOXYooQpvg4T = valueColumnNode, 
+__p_HSBy1Zqk681NJ8KT4ev9j1 = setWidthNode, 
+__p_BGkieREJivENIATM2L9emR = objectEditor, 
+__p_Kgi0UwdpT7oPMuTX3RCTRQ = nextRowNode}
 ;
                 
                 
@@ -242,19 +242,19 @@ __p_Kgi0UwdpT7oPMuTX3RCTRQ = __gtempvar_41}
             {
                         // With a mutable context the new references are written in place, and this
                         // same instance is returned.
-                        __p_VGCPyxuD481NpUqLOmsTQS = __gtempvar_14;
+                        __p_VGCPyxuD481NpUqLOmsTQS = textNode;
                    
-            __customRegion_VaurR2dS4lzMp9wkJLj1zJ = __gtempvar_16;
+            __customRegion_VaurR2dS4lzMp9wkJLj1zJ = forEachRegion;
                    
-            __p_VaurR2dS4lzMp9wkJLj1zJ = __gtempvar_30;
+            __p_VaurR2dS4lzMp9wkJLj1zJ = forEachNode;
                    
-            __p_SrpX2k0FUFlOXYooQpvg4T = __gtempvar_32;
+            __p_SrpX2k0FUFlOXYooQpvg4T = valueColumnNode;
                    
-            __p_HSBy1Zqk681NJ8KT4ev9j1 = __gtempvar_34;
+            __p_HSBy1Zqk681NJ8KT4ev9j1 = setWidthNode;
                    
-            __p_BGkieREJivENIATM2L9emR = __gtempvar_40;
+            __p_BGkieREJivENIATM2L9emR = objectEditor;
                    
-            __p_Kgi0UwdpT7oPMuTX3RCTRQ = __gtempvar_41;
+            __p_Kgi0UwdpT7oPMuTX3RCTRQ = nextRowNode;
             }
             return __result__;
             
@@ -270,34 +270,34 @@ __p_Kgi0UwdpT7oPMuTX3RCTRQ = __gtempvar_41}
                 RuntimeHelpers.EnsureSufficientExecutionStack();
                 var __gather_context__ = Node_Context;
                 
-        var __created_node_4 = __p_VGCPyxuD481NpUqLOmsTQS;
+        var textNode = __p_VGCPyxuD481NpUqLOmsTQS;
         // Each child node gets its own sub-context, keyed by its element id. That id must not
         // change, or the child loses its identity.
-        __created_node_4 = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VGDKzsrQ631YbHqJDfjOKH"), "Text", "ImGui.Widgets");
-        var __created_node_6 = __p_Kgi0UwdpT7oPMuTX3RCTRQ;
-        __created_node_6 = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Kgb9WvuyH9yVTuQZ5QEWCY"), "TableNextColumn", "ImGui.Commands");
-        var __created_node_8 = __p_BGkieREJivENIATM2L9emR;
-        __created_node_8 = _VL_ImGui_.ImGui.Editors.ObjectEditor_P.Create(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BGvlgHAZsaGSTPEX9Q2suF"));
-        var __created_node_10 = __p_HSBy1Zqk681NJ8KT4ev9j1;
-        __created_node_10 = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HSYg5Ufi979GJ2SA1cx1v8"), "SetNextItemWidth", "ImGui.Commands");
-        var __created_node_12 = __p_SrpX2k0FUFlOXYooQpvg4T;
-        __created_node_12 = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SrsE3l3UHMlZMFnuKklv3F"), "TableNextColumn", "ImGui.Commands");
-        var __created_node_14 = __p_VaurR2dS4lzMp9wkJLj1zJ;
-        __created_node_14 = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VatvA9cP9vrLb1liGVg4rK"));
+        textNode = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VGDKzsrQ631YbHqJDfjOKH"), "Text", "ImGui.Widgets");
+        var nextRowNode = __p_Kgi0UwdpT7oPMuTX3RCTRQ;
+        nextRowNode = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Kgb9WvuyH9yVTuQZ5QEWCY"), "TableNextColumn", "ImGui.Commands");
+        var objectEditor = __p_BGkieREJivENIATM2L9emR;
+        objectEditor = _VL_ImGui_.ImGui.Editors.ObjectEditor_P.Create(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BGvlgHAZsaGSTPEX9Q2suF"));
+        var setWidthNode = __p_HSBy1Zqk681NJ8KT4ev9j1;
+        setWidthNode = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HSYg5Ufi979GJ2SA1cx1v8"), "SetNextItemWidth", "ImGui.Commands");
+        var valueColumnNode = __p_SrpX2k0FUFlOXYooQpvg4T;
+        valueColumnNode = CompilationHelper.CreateNodeById(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SrsE3l3UHMlZMFnuKklv3F"), "TableNextColumn", "ImGui.Commands");
+        var forEachNode = __p_VaurR2dS4lzMp9wkJLj1zJ;
+        forEachNode = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(__gather_context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VatvA9cP9vrLb1liGVg4rK"));
                 
                 var vlObject = this;
                 
-                        __p_VGCPyxuD481NpUqLOmsTQS = __created_node_4;
+                        __p_VGCPyxuD481NpUqLOmsTQS = textNode;
                    
-                        __p_Kgi0UwdpT7oPMuTX3RCTRQ = __created_node_6;
+                        __p_Kgi0UwdpT7oPMuTX3RCTRQ = nextRowNode;
                    
-                        __p_BGkieREJivENIATM2L9emR = __created_node_8;
+                        __p_BGkieREJivENIATM2L9emR = objectEditor;
                    
-                        __p_HSBy1Zqk681NJ8KT4ev9j1 = __created_node_10;
+                        __p_HSBy1Zqk681NJ8KT4ev9j1 = setWidthNode;
                    
-                        __p_SrpX2k0FUFlOXYooQpvg4T = __created_node_12;
+                        __p_SrpX2k0FUFlOXYooQpvg4T = valueColumnNode;
                    
-                        __p_VaurR2dS4lzMp9wkJLj1zJ = __created_node_14;
+                        __p_VaurR2dS4lzMp9wkJLj1zJ = forEachNode;
                    
         // The region object is created on first Update, not here.
         __customRegion_VaurR2dS4lzMp9wkJLj1zJ = null;
