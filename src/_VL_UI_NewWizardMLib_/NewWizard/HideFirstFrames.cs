@@ -80,112 +80,112 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             [SerializedDefaultValue("2", false), Pin(Name = "Frames")] int Frames_In,
             [Pin(Name = "Output")] out ILayer Output_Out)
         {
-            var nc_1 = __GetContext__();
+            var nodeContext = __GetContext__();
 
             /* Patch OnOpen (CoreLibBasics.Control) */
-            var __arg_In_2 = Input_In;
-            var __p_2 = __p_AgbNajzztmsOhXPtbGgkKp;
+            var inputLayer = Input_In;
+            var onOpen = __p_AgbNajzztmsOhXPtbGgkKp;
             // Do is passed as false on every call, so OnOpen fires only from its own first-update
             // state and never on request.
-            var __arg_Do_2 = default(bool);
-            bool __arg_If_2;
-            {__p_2 = __p_2.Update(__arg_Do_2, out __arg_If_2);
+            var doOnOpen = default(bool);
+            bool justOpened;
+            {onOpen = onOpen.Update(doOnOpen, out justOpened);
             }
-            var __arg_If_2_Out = __arg_If_2;
+            var justOpenedOut = justOpened;
 
-            var __arg_Frames_3 = Frames_In;
-            var __arg_Mode_3 = true;
-            var __arg_ResetOnDisable_3 = false;
+            var frames = Frames_In;
+            var mode = true;
+            var resetOnDisable = false;
 
-            var __p_1 = __p_VLOpCjDWOMKLbI0lwFAy84;
+            var monoFlop = __p_VLOpCjDWOMKLbI0lwFAy84;
             // The OnOpen pulse starts the monoflop; with Mode true and ResetOnDisable false it
             // holds its output for Frames frames. For example, with the default of 2 frames the
             // layer is hidden on the first two updates and shown from the third.
-            var __arg_If_3_Out = __arg_If_2_Out;
-            bool __arg_Out_3;
-            bool __arg_Changed_3;
-            {__p_1 = __p_VLOpCjDWOMKLbI0lwFAy84.Update(__arg_If_3_Out, __arg_Frames_3, __arg_Mode_3, __arg_ResetOnDisable_3, out __arg_Out_3, out __arg_Changed_3);
+            var trigger = justOpenedOut;
+            bool hiding;
+            bool monoFlopChanged;
+            {monoFlop = __p_VLOpCjDWOMKLbI0lwFAy84.Update(trigger, frames, mode, resetOnDisable, out hiding, out monoFlopChanged);
             }
-            var __arg_In_5 = __arg_In_2;
-            var __retval_4 = default(ILayer);
+            var layer = inputLayer;
+            var branchResult = default(ILayer);
             // Restores the state of the conditional region from the previous frame; the result is
             // null on the first frame or when the branch has never run.
-            HideFirstFrames_P.__PfgPlSx9fVQNUeRZdQLmlo __if_0 =
-                CompilationHelper.Restore<__PfgPlSx9fVQNUeRZdQLmlo>(__if_GeK910VCUzeMJMXRxOqVQ6, nc_1);
+            HideFirstFrames_P.__PfgPlSx9fVQNUeRZdQLmlo hideBranchState =
+                CompilationHelper.Restore<__PfgPlSx9fVQNUeRZdQLmlo>(__if_GeK910VCUzeMJMXRxOqVQ6, nodeContext);
             // Only while the monoflop output is high is the layer drawn through an alpha-zero
             // paint; otherwise the input layer passes through unchanged, so after the set number
             // of frames the node costs nothing extra.
-            if (__arg_Out_3)
+            if (hiding)
             {
                 // The Precompose and SetAlpha nodes are created lazily the first time the hide
                 // branch runs, and their state is kept in one object so that it survives frames in
                 // which the branch is skipped.
-                if (__if_0 == null)
+                if (hideBranchState == null)
                 {
-                    __if_0 = new HideFirstFrames_P.__PfgPlSx9fVQNUeRZdQLmlo();
-                    var p__2_1_2_1_2 = __if_0.__p_L2O7iKg08uTL4ttreTB9H6;
-                    p__2_1_2_1_2 = Precompose_P.Create(nc_1.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "L2B8qDm12jKJ7fpyoCE7E0"));
-                    __if_0.__p_L2O7iKg08uTL4ttreTB9H6 = p__2_1_2_1_2;
-                    var p__2_1_1_2_1 = __if_0.__p_Cw3LoWrVEKILZ04pSf4fQe;
-                    p__2_1_1_2_1 = SetAlpha_P.Create(nc_1.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Cw2TmJzCJRHIQ22xGg3jUc"));
-                    __if_0.__p_Cw3LoWrVEKILZ04pSf4fQe = p__2_1_1_2_1;
+                    hideBranchState = new HideFirstFrames_P.__PfgPlSx9fVQNUeRZdQLmlo();
+                    var newPrecompose = hideBranchState.__p_L2O7iKg08uTL4ttreTB9H6;
+                    newPrecompose = Precompose_P.Create(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "L2B8qDm12jKJ7fpyoCE7E0"));
+                    hideBranchState.__p_L2O7iKg08uTL4ttreTB9H6 = newPrecompose;
+                    var newSetAlpha = hideBranchState.__p_Cw3LoWrVEKILZ04pSf4fQe;
+                    newSetAlpha = SetAlpha_P.Create(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Cw2TmJzCJRHIQ22xGg3jUc"));
+                    hideBranchState.__p_Cw3LoWrVEKILZ04pSf4fQe = newSetAlpha;
                 }
 
-                var p__2_1_1_1 = __if_0.__p_Cw3LoWrVEKILZ04pSf4fQe;
+                var setAlpha = hideBranchState.__p_Cw3LoWrVEKILZ04pSf4fQe;
                 /* Read Property (SkiaPaint) */
-                var __p_R_7 = __v_RLNqHNspW3CNGekx4DbflS;
+                var paint = __v_RLNqHNspW3CNGekx4DbflS;
                 // Alpha 0 makes the precomposed layer fully transparent; it is still drawn, so any
                 // resources it allocates are warmed up while nothing is visible.
-                var __arg_Alpha_8 = 0.0f;
-                p__2_1_1_1 = p__2_1_1_1.Update(__p_R_7, __arg_Alpha_8, out var __arg_Out_8);
-                var __arg_Paint_7_Out = __arg_Out_8;
+                var alpha = 0.0f;
+                setAlpha = setAlpha.Update(paint, alpha, out var transparentPaint);
+                var precomposePaint = transparentPaint;
 
-                var p__2_1_2_1 = __if_0.__p_L2O7iKg08uTL4ttreTB9H6;
-                p__2_1_2_1 = p__2_1_2_1.Update(__arg_In_5, __arg_Paint_7_Out, out var __arg_Out_7);
-                var __retval_6 = __arg_Out_7;
+                var precompose = hideBranchState.__p_L2O7iKg08uTL4ttreTB9H6;
+                precompose = precompose.Update(layer, precomposePaint, out var precomposed);
+                var hiddenLayer = precomposed;
 
-                __retval_4 = __retval_6;
+                branchResult = hiddenLayer;
                 // In an immutable context the region state is copied rather than mutated, and only
                 // when a child node returned a new instance, so that older snapshots of this node
                 // stay valid.
-                if (nc_1.IsImmutable)
+                if (nodeContext.IsImmutable)
                 {
-                    if (!Object.Equals(p__2_1_1_1, __if_0.__p_Cw3LoWrVEKILZ04pSf4fQe) || !Object.Equals(p__2_1_2_1, __if_0.__p_L2O7iKg08uTL4ttreTB9H6)) __if_0 = new __PfgPlSx9fVQNUeRZdQLmlo(__if_0)
+                    if (!Object.Equals(setAlpha, hideBranchState.__p_Cw3LoWrVEKILZ04pSf4fQe) || !Object.Equals(precompose, hideBranchState.__p_L2O7iKg08uTL4ttreTB9H6)) hideBranchState = new __PfgPlSx9fVQNUeRZdQLmlo(hideBranchState)
                     {
-                        __p_Cw3LoWrVEKILZ04pSf4fQe = p__2_1_1_1, 
-                        __p_L2O7iKg08uTL4ttreTB9H6 = p__2_1_2_1
+                        __p_Cw3LoWrVEKILZ04pSf4fQe = setAlpha, 
+                        __p_L2O7iKg08uTL4ttreTB9H6 = precompose
                     };
                 }
                 else
                 {
-                    __if_0.__p_Cw3LoWrVEKILZ04pSf4fQe = p__2_1_1_1;
-                    __if_0.__p_L2O7iKg08uTL4ttreTB9H6 = p__2_1_2_1;
+                    hideBranchState.__p_Cw3LoWrVEKILZ04pSf4fQe = setAlpha;
+                    hideBranchState.__p_L2O7iKg08uTL4ttreTB9H6 = precompose;
                 }
             }
             else
-                __retval_4 = __arg_In_5;
-            var Output_In_6 = __retval_4;
+                branchResult = layer;
+            var outputIn = branchResult;
 
-            var __retval_9 = Output_In_6;
-            Output_Out = __retval_9;
+            var output = outputIn;
+            Output_Out = output;
 
             /* Return State */
             var this_ = this;
             // The same copy-on-change rule applies to the whole node: a new instance is returned
             // only when a child state differs, while a mutable context updates the fields in place
             // and returns this.
-            if (nc_1.IsImmutable)
+            if (nodeContext.IsImmutable)
             {
-                if (!Object.Equals(__p_2, __p_AgbNajzztmsOhXPtbGgkKp) || !Object.Equals(__p_1, __p_VLOpCjDWOMKLbI0lwFAy84) || !Object.Equals(__if_0, __if_GeK910VCUzeMJMXRxOqVQ6)) this_ = new HideFirstFrames_P(this)
+                if (!Object.Equals(onOpen, __p_AgbNajzztmsOhXPtbGgkKp) || !Object.Equals(monoFlop, __p_VLOpCjDWOMKLbI0lwFAy84) || !Object.Equals(hideBranchState, __if_GeK910VCUzeMJMXRxOqVQ6)) this_ = new HideFirstFrames_P(this)
                     {
-                        __p_AgbNajzztmsOhXPtbGgkKp = __p_2, __p_VLOpCjDWOMKLbI0lwFAy84 = __p_1, __if_GeK910VCUzeMJMXRxOqVQ6 = __if_0
+                        __p_AgbNajzztmsOhXPtbGgkKp = onOpen, __p_VLOpCjDWOMKLbI0lwFAy84 = monoFlop, __if_GeK910VCUzeMJMXRxOqVQ6 = hideBranchState
                     };
             }
             else
             {
-                __p_AgbNajzztmsOhXPtbGgkKp = __p_2;
-                __p_VLOpCjDWOMKLbI0lwFAy84 = __p_1;
-                __if_GeK910VCUzeMJMXRxOqVQ6 = __if_0;
+                __p_AgbNajzztmsOhXPtbGgkKp = onOpen;
+                __p_VLOpCjDWOMKLbI0lwFAy84 = monoFlop;
+                __if_GeK910VCUzeMJMXRxOqVQ6 = hideBranchState;
             }
             return this_;
         }
@@ -197,16 +197,16 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             // Patches can nest deeply, so this throws an InsufficientExecutionStackException
             // before the stack actually overflows.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_10 = Node_Context;
-            var __p_2 = this.__p_AgbNajzztmsOhXPtbGgkKp;
+            var nodeContext = Node_Context;
+            var onOpen = this.__p_AgbNajzztmsOhXPtbGgkKp;
             /* new patch OnOpen */
-            __p_2 = OnOpen_P.Create(nc_10.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "AgbNajzztmsOhXPtbGgkKp"));
-            var __p_1 = this.__p_VLOpCjDWOMKLbI0lwFAy84;
+            onOpen = OnOpen_P.Create(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "AgbNajzztmsOhXPtbGgkKp"));
+            var monoFlop = this.__p_VLOpCjDWOMKLbI0lwFAy84;
             /* new patch MonoFlop (FrameBased Version 1) */
-            __p_1 = MonoFlop_FrameBased_Version_1_P.Create(nc_10.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "VLQvLoAFSHSJjG7zfTMc60"));
+            monoFlop = MonoFlop_FrameBased_Version_1_P.Create(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "VLQvLoAFSHSJjG7zfTMc60"));
             var this_ = this;
-            this_.__p_AgbNajzztmsOhXPtbGgkKp = __p_2;
-            this_.__p_VLOpCjDWOMKLbI0lwFAy84 = __p_1;
+            this_.__p_AgbNajzztmsOhXPtbGgkKp = onOpen;
+            this_.__p_VLOpCjDWOMKLbI0lwFAy84 = monoFlop;
             return this_;
         }
 
@@ -390,92 +390,92 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
             [Pin(Name = "Input")] System.Windows.Forms.Form Input_In,
             [Pin(Name = "Messages")] IObservable<bool> Messages_In)
         {
-            var nc_9 = __GetContext__();
+            var nodeContext = __GetContext__();
 
             /* Patch ForEach (Reactive) */
-            var Input_0 = Input_In;
-            var __arg_Observable_0 = Messages_In;
-            var __p_0 = __p_MBullSmzVG5O6XCzBJkUJO;
-            var __arg_Defaults_0 = false;
+            var form = Input_In;
+            var messages = Messages_In;
+            var forEach = __p_MBullSmzVG5O6XCzBJkUJO;
+            var reset = false;
             // Runs once for each message from the Messages observable, on whatever thread the
             // source uses; the form is changed directly here with no marshalling to the UI thread
             // shown.
-            var __arg_Func_0 = new Func<object, bool, Tuple<object, System.Windows.Forms.Control>>((object s_6, bool /*Boolean*/ Input_1_In_7) =>
+            var onMessage = new Func<object, bool, Tuple<object, System.Windows.Forms.Control>>((object stateIn, bool /*Boolean*/ message) =>
             {
                 // The app host is made current for the callback because it may run outside the
                 // update call that set up this node.
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var ThisApp_In_10 = CompilationHelper.Restore<BringToFront_P.__OqgZmNM2TzyP7lX9oM7blO>(s_6, nc_9);
+                    var state = CompilationHelper.Restore<BringToFront_P.__OqgZmNM2TzyP7lX9oM7blO>(stateIn, nodeContext);
 
                     /* Patch Equals (Boolean) */
-                    var __arg_Boolean_1_Equals_11 = Input_1_In_7;
+                    var messageValue = message;
                     // A message is acted on only when it equals true, so false messages pass
                     // through the ForEach and leave the form untouched.
                     var __slot_C7z8qwGNgunQVzhFyPoabg = BringToFront_P.__slot_C7z8qwGNgunQVzhFyPoabg;
-                    var __arg_Boolean_2_Equals_11 = __slot_C7z8qwGNgunQVzhFyPoabg;
-                    bool __arg_Result_11;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.OperatorEquals(__arg_Boolean_1_Equals_11, __arg_Boolean_2_Equals_11, out __arg_Result_11);
-                    var __arg_If_10 = __arg_Result_11;
-                    var __arg_Value_10 = System.Windows.Forms.FormWindowState.Normal;
-                    var Form_10 = Input_0;
-                    System.Windows.Forms.Form? __retval_10;
+                    var trueValue = __slot_C7z8qwGNgunQVzhFyPoabg;
+                    bool isTrue;
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.OperatorEquals(messageValue, trueValue, out isTrue);
+                    var raise = isTrue;
+                    var normalState = System.Windows.Forms.FormWindowState.Normal;
+                    var targetForm = form;
+                    System.Windows.Forms.Form? restoredForm;
                     // The window state is reset to Normal before the form is brought to the front,
                     // so a minimized or maximized window is restored first and then raised.
-                    if (__arg_If_10)
+                    if (raise)
                     {
                         /* Set WindowState */
-                        Form_10.WindowState = __arg_Value_10;
-                        __retval_10 = Form_10;
+                        targetForm.WindowState = normalState;
+                        restoredForm = targetForm;
                     }
                     else
-                        __retval_10 = Form_10;
-                    var Control_10 = __retval_10;
+                        restoredForm = targetForm;
+                    var control = restoredForm;
 
-                    System.Windows.Forms.Control? __retval_11;
-                    if (__arg_If_10)
+                    System.Windows.Forms.Control? raisedControl;
+                    if (raise)
                     {
                         /* BringToFront */
-                        Control_10.BringToFront();
-                        __retval_11 = Control_10;
+                        control.BringToFront();
+                        raisedControl = control;
                     }
                     else
-                        __retval_11 = Control_10;
-                    var __retval_9 = __retval_11;
+                        raisedControl = control;
+                    var emittedControl = raisedControl;
 
                     // The per-subscription state goes out unchanged together with the form, which
                     // the ForEach emits as its Control result.
-                    return Tuple.Create((object)ThisApp_In_10, __retval_9);
+                    return Tuple.Create((object)state, emittedControl);
                 }
             });
             // Builds a fresh, stateless state object for each subscription the ForEach creates.
-            var __arg_Cons_0 = new Func<object>(() =>
+            var createState = new Func<object>(() =>
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
                     return new BringToFront_P.__OqgZmNM2TzyP7lX9oM7blO();
                 }
             });
-            var __p_0_Out = __arg_Func_0;
-            IObservable<System.Windows.Forms.Control> __retval_12;
+            var updateFunc = onMessage;
+            IObservable<System.Windows.Forms.Control> controls;
             // The resulting observable of controls is not used. The call mainly keeps the
             // subscription to Messages alive and swaps it when the input observable changes.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, System.Windows.Forms.Control>(__p_0, __arg_Observable_0, __arg_Defaults_0, __arg_Cons_0, __p_0_Out, out var __arg_Cons_0_Out, out __retval_12);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, System.Windows.Forms.Control>(forEach, messages, reset, createState, updateFunc, out var newForEach, out controls);
 
             /* Return State */
             var this_ = this;
-            if (nc_9.IsImmutable)
+            if (nodeContext.IsImmutable)
             {
                 // Only a changed ForEach state makes an immutable context produce a new instance
                 // of this node.
-                if (!Object.Equals(__arg_Cons_0_Out, __p_MBullSmzVG5O6XCzBJkUJO)) this_ = new BringToFront_P(this)
+                if (!Object.Equals(newForEach, __p_MBullSmzVG5O6XCzBJkUJO)) this_ = new BringToFront_P(this)
                 {
-                    __p_MBullSmzVG5O6XCzBJkUJO = __arg_Cons_0_Out
+                    __p_MBullSmzVG5O6XCzBJkUJO = newForEach
                 };
             }
             else
             {
-                __p_MBullSmzVG5O6XCzBJkUJO = __arg_Cons_0_Out;
+                __p_MBullSmzVG5O6XCzBJkUJO = newForEach;
             }
             return this_;
         }
@@ -485,12 +485,12 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         public BringToFront_P __Create__([Pin(Name = "Node Context", Visibility = (PinVisibility)2)] NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_10 = Node_Context;
-            var __arg_NodeContext_0 = nc_10;
-            var __p_0 = this.__p_MBullSmzVG5O6XCzBJkUJO;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, System.Windows.Forms.Control>(__arg_NodeContext_0.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "MBudqUtgIP6J1XSjNLcJVN"), out var __p_0_Out);
+            var nodeContext = Node_Context;
+            var forEachParentContext = nodeContext;
+            var forEach = this.__p_MBullSmzVG5O6XCzBJkUJO;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, System.Windows.Forms.Control>(forEachParentContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "MBudqUtgIP6J1XSjNLcJVN"), out var createdForEach);
             var this_ = this;
-            this_.__p_MBullSmzVG5O6XCzBJkUJO = __p_0_Out;
+            this_.__p_MBullSmzVG5O6XCzBJkUJO = createdForEach;
             return this_;
         }
 
