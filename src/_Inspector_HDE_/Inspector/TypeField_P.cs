@@ -194,20 +194,20 @@ namespace _Inspector_HDE_.Inspector
         {
             // Captured once so the local callbacks below restore their state against this
             // instance's context.
-            var nc_64 = this.__GetContext__();
-            string __cv_Text_In_1 = __slot_ENeFazcCyqHP6fSIfFaZsB;
-            ImGuiInputTextFlags __cv_Flags_In_2 = __slot_QcyLpDvpRpKPX8eMlcs36m;
-            ImGuiInputTextFlags __cv_Flags_In_3 = __slot_KodhF2b6VllPEnjMx1LTS9;
-            ImGuiInputTextFlags __cv_Flags_In_4 = __slot_Saob9EHYGJZPjfeflbhdRf;
-            ImGuiInputTextFlags __cv_Flags_In_5 = __slot_VTHndYNidRvLCk8L2jyOlJ;
-            ImGuiInputTextFlags __cv_Flags_In_6 = __slot_IKuy9kecPJaMiVS422E39O;
-            ImGuiInputTextFlags __cv_Flags_In_7 = __slot_NofwVh6Z2ayNRwoVck1LA4;
-            var __auto_7 = String_to_Insert;
-            var __auto_8 = String_To_Search;
-            var __auto_9 = Index_To_Insert;
-            var __auto_10 = Stops;
-            var __auto_11 = Filed_Value;
-            var __auto_12 = Field_Value;
+            var nodeContext = this.__GetContext__();
+            string labelText = __slot_ENeFazcCyqHP6fSIfFaZsB;
+            ImGuiInputTextFlags escapeClearsAll = __slot_QcyLpDvpRpKPX8eMlcs36m;
+            ImGuiInputTextFlags callbackCompletion = __slot_KodhF2b6VllPEnjMx1LTS9;
+            ImGuiInputTextFlags callbackEdit = __slot_Saob9EHYGJZPjfeflbhdRf;
+            ImGuiInputTextFlags autoSelectAll = __slot_VTHndYNidRvLCk8L2jyOlJ;
+            ImGuiInputTextFlags enterReturnsTrue = __slot_IKuy9kecPJaMiVS422E39O;
+            ImGuiInputTextFlags callbackAlways = __slot_NofwVh6Z2ayNRwoVck1LA4;
+            var stringToInsert = String_to_Insert;
+            var stringToSearch = String_To_Search;
+            var indexToInsert = Index_To_Insert;
+            var stops = Stops;
+            var filedValue = Filed_Value;
+            var fieldValue = Field_Value;
             // Created lazily inside InsertPendingString and reused across its calls within this
             // Update.
             global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator insertPatchUpdator = null;
@@ -218,13 +218,13 @@ namespace _Inspector_HDE_.Inspector
             // before them.
             var labelNode = __p_GtDDHlYS0L3MBGB1PzY4xV;
             var labelContext = Context_In;
-            bool __cv_AllowClickWindowToHide_In_13 = false;
-            VL.ImGui.IStyle __cv_Style_In_14 = null;
+            bool allowClickWindowToHide = false;
+            VL.ImGui.IStyle labelStyle = null;
             var labelInputs = labelNode.Inputs;
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(labelInputs[0], ref labelContext);
-            global::VL.AppServices.CompilationHelper.WritePin<string>(labelInputs[1], ref __cv_Text_In_1);
-            global::VL.AppServices.CompilationHelper.WritePin<bool>(labelInputs[2], ref __cv_AllowClickWindowToHide_In_13);
-            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(labelInputs[3], ref __cv_Style_In_14);
+            global::VL.AppServices.CompilationHelper.WritePin<string>(labelInputs[1], ref labelText);
+            global::VL.AppServices.CompilationHelper.WritePin<bool>(labelInputs[2], ref allowClickWindowToHide);
+            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(labelInputs[3], ref labelStyle);
             labelNode.Update();
             global::VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(labelNode.Outputs[0], out var labelContextOut);
 
@@ -257,16 +257,16 @@ namespace _Inspector_HDE_.Inspector
             // The flags are OR'ed together: EscapeClearsAll, CallbackCompletion, CallbackEdit,
             // AutoSelectAll, EnterReturnsTrue and CallbackAlways. With EnterReturnsTrue set,
             // `modified` below is true on Enter rather than on every keystroke.
-            var __localvar_136_Flags_In_1 = __cv_Flags_In_2 | __cv_Flags_In_3;
-            __localvar_136_Flags_In_1 = __localvar_136_Flags_In_1 | __cv_Flags_In_4;
-            __localvar_136_Flags_In_1 = __localvar_136_Flags_In_1 | __cv_Flags_In_5;
-            __localvar_136_Flags_In_1 = __localvar_136_Flags_In_1 | __cv_Flags_In_6;
-            __localvar_136_Flags_In_1 = __localvar_136_Flags_In_1 | __cv_Flags_In_7;
+            var inputFlags = escapeClearsAll | callbackCompletion;
+            inputFlags = inputFlags | callbackEdit;
+            inputFlags = inputFlags | autoSelectAll;
+            inputFlags = inputFlags | enterReturnsTrue;
+            inputFlags = inputFlags | callbackAlways;
             var inputNode = __p_UpTooyXVNOhNxp4mGOJSxb;
-            string __cv_Label_In_2 = "";
+            string inputLabel = "";
             // Maximum input buffer size handed to the widget. Longer type names cannot be typed.
-            int __cv_BufferSize_In_7 = 100;
-            VL.ImGui.IStyle __cv_Style_1_3 = null;
+            int bufferSize = 100;
+            VL.ImGui.IStyle inputStyle = null;
             // The handler pins follow the widget's order: create, char filter, then completion,
             // edit, always and resize-type callbacks. Swapping delegates between pins changes
             // which ImGui event runs which logic.
@@ -279,17 +279,17 @@ namespace _Inspector_HDE_.Inspector
             var inputInputs = inputNode.Inputs;
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(inputInputs[0], ref inputContext);
             // The widget shows and writes Filed_Value, while the edit callback writes Field_Value.
-            global::VL.AppServices.CompilationHelper.WritePin<IChannel<string>>(inputInputs[1], ref __auto_11);
-            global::VL.AppServices.CompilationHelper.WritePin<string>(inputInputs[2], ref __cv_Label_In_2);
-            global::VL.AppServices.CompilationHelper.WritePin<int>(inputInputs[3], ref __cv_BufferSize_In_7);
-            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.ImGuiInputTextFlags>(inputInputs[4], ref __localvar_136_Flags_In_1);
+            global::VL.AppServices.CompilationHelper.WritePin<IChannel<string>>(inputInputs[1], ref filedValue);
+            global::VL.AppServices.CompilationHelper.WritePin<string>(inputInputs[2], ref inputLabel);
+            global::VL.AppServices.CompilationHelper.WritePin<int>(inputInputs[3], ref bufferSize);
+            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.ImGuiInputTextFlags>(inputInputs[4], ref inputFlags);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.CreateHandler>(inputInputs[5], ref createState);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.CharFilterHandler>(inputInputs[6], ref charFilter);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[7], ref insertPending);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[8], ref textEdited);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[9], ref searchFromCursor);
             global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.TextCallbackHandler>(inputInputs[10], ref keepState);
-            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(inputInputs[11], ref __cv_Style_1_3);
+            global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(inputInputs[11], ref inputStyle);
             inputNode.Update();
             var inputOutputs = inputNode.Outputs;
             global::VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(inputOutputs[0], out var inputContextOut);
@@ -426,7 +426,7 @@ namespace _Inspector_HDE_.Inspector
             forEachRegion.AddInput("", typeof(string), 0, true);
             forEachRegion.AddIncomingLink(typeof(IChannel<string>), 0);
             forEachRegion.SetInputValues(new object[] { Type_In });
-            forEachRegion.SetIncomingLinkValues(new object[] { __auto_11 });
+            forEachRegion.SetIncomingLinkValues(new object[] { filedValue });
             forEachRegion.EndChanges();
             forEachRegion.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(ForwardTypeToField);
             forEachRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeForEachState);
@@ -514,7 +514,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nc_64);
+                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nodeContext);
                     allowCharacter = __slot_LN8Cxzm4E8sPPs6uH4Cr2Q;
                     stateOutput = state;
                 }
@@ -526,7 +526,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nc_64);
+                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nodeContext);
                     char closeChar = __slot_GBoiAmu7zqGMgZtlUdTwWU;
                     string text = data.Text;
                     // Index of the character just before the cursor. The scan runs only when this
@@ -539,7 +539,7 @@ namespace _Inspector_HDE_.Inspector
                         // Last stop character at or before lookBehind. For example, with
                         // "List<Int" and the cursor at 8, '<' at 4 is found, giving wordStart 5
                         // and the word "Int".
-                        int stopIndex = text.LastIndexOfAny(__auto_10, lookBehind);
+                        int stopIndex = text.LastIndexOfAny(stops, lookBehind);
                         // A stop at index 0 counts as not found, as does -1.
                         _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(stopIndex, 0, out bool stopFound);
                         // The most recent '>' at or before the cursor. Comparing it with 0 or 1
@@ -557,11 +557,11 @@ namespace _Inspector_HDE_.Inspector
                         // included in the word.
                         _CoreLibBasics_.Primitive.String._Operations_.Substring(text, wordStart, out string word);
                         _CoreLibBasics_.Primitive.String._Operations_.Trim(word, out string trimmedWord);
-                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(__auto_8, trimmedWord, "", true, out _);
+                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(stringToSearch, trimmedWord, "", true, out _);
                         // The pending insert is cleared only when a '>' was found past the
                         // threshold, meaning the user typed past a closed generic.
-                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(__auto_7, "", "", closedAfterStop, out _);
-                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<int>, int>(__auto_9, wordStart, "", true, out _);
+                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(stringToInsert, "", "", closedAfterStop, out _);
+                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<int>, int>(indexToInsert, wordStart, "", true, out _);
                     }
                     stateOutput = state;
                 }
@@ -573,7 +573,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nc_64);
+                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nodeContext);
                     string text = data.Text;
                     var changedNode = state.__p_BgWWabtFWIxPbN5preLuVp;
                     changedNode = changedNode.Update(text, out bool textChanged, out _);
@@ -582,8 +582,8 @@ namespace _Inspector_HDE_.Inspector
                         _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(text, out bool textEmpty);
                         // Emptying the field resets the search. Non-empty edits leave search
                         // updates to the cursor callback.
-                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(__auto_8, "", "", textEmpty, out _);
-                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(__auto_12, text, "", true, out _);
+                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(stringToSearch, "", "", textEmpty, out _);
+                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(fieldValue, text, "", true, out _);
                     }
                     // Copy-on-write for the callback state. In immutable contexts the state object
                     // is replaced and never mutated in place.
@@ -604,21 +604,21 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nc_64);
-                    _VL_Reactive_.Reactive.Channel._Operations_.Value<string>(__auto_7, out _, out string pending);
+                    var state = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nodeContext);
+                    _VL_Reactive_.Reactive.Channel._Operations_.Value<string>(stringToInsert, out _, out string pending);
                     _CoreLibBasics_.Primitive.String._Operations_.NE(pending, "", out bool hasPending);
                     // The per-insert state is created on the first pending pick and kept in the
                     // outer state's slot, so the Do node survives across frames.
-                    var insertState = global::VL.AppServices.CompilationHelper.Restore<__CebTc6L4IYhM372CxO3b6M>(state.__if_OiYkp81jNVFOHTehsazoG8, nc_64);
+                    var insertState = global::VL.AppServices.CompilationHelper.Restore<__CebTc6L4IYhM372CxO3b6M>(state.__if_OiYkp81jNVFOHTehsazoG8, nodeContext);
                     if (hasPending)
                     {
                         if (insertState == null)
                         {
                             insertState = new __CebTc6L4IYhM372CxO3b6M();
-                            insertState.__p_LFRklpkGmOXPjDanlmF6ph = _CoreLibBasics_.Control.Do_P.Create(nc_64.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "LFStzatMqDRQtBdkikR0he"));
+                            insertState.__p_LFRklpkGmOXPjDanlmF6ph = _CoreLibBasics_.Control.Do_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "LFStzatMqDRQtBdkikR0he"));
                         }
                         string text = data.Text;
-                        _VL_Reactive_.Reactive.Channel._Operations_.Value<int>(__auto_9, out _, out int insertIndex);
+                        _VL_Reactive_.Reactive.Channel._Operations_.Value<int>(indexToInsert, out _, out int insertIndex);
                         _CoreLibBasics_.Primitive.String._Operations_.Substring_Length(text, 0, insertIndex, out string head);
                         _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(head, pending, out string newText);
                         // Writing data.Text replaces the whole buffer. Text after insertIndex is
@@ -633,7 +633,7 @@ namespace _Inspector_HDE_.Inspector
                         // The Do region gets the new text and the String_to_Insert channel. Its
                         // body clears that channel so the pick is applied once.
                         doRegion.SetInputValues(new object[] { newText });
-                        doRegion.SetIncomingLinkValues(new object[] { __auto_7 });
+                        doRegion.SetIncomingLinkValues(new object[] { stringToInsert });
                         doRegion.EndChanges();
                         doRegion.PatchUpdator = insertPatchUpdator ?? (insertPatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(ClearInsertUpdate));
                         doRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(ClearInsertDispose);
@@ -674,7 +674,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     _ = (string)inputs[0];
                     var insertChannel = (IChannel<string>)incomingLinks[0];
-                    var regionState = global::VL.AppServices.CompilationHelper.Restore<__DW3gXl89CRtOCYRCxgBXZh>(stateInput, nc_64);
+                    var regionState = global::VL.AppServices.CompilationHelper.Restore<__DW3gXl89CRtOCYRCxgBXZh>(stateInput, nodeContext);
                     _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(insertChannel, "", "", true, out _);
                     stateOutput = regionState;
                     outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
@@ -686,7 +686,7 @@ namespace _Inspector_HDE_.Inspector
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)inputs[0];
-                    global::VL.AppServices.CompilationHelper.Restore<__DW3gXl89CRtOCYRCxgBXZh>(stateInput, nc_64);
+                    global::VL.AppServices.CompilationHelper.Restore<__DW3gXl89CRtOCYRCxgBXZh>(stateInput, nodeContext);
                 }
             }
 
@@ -706,7 +706,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    stateOutput = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nc_64);
+                    stateOutput = global::VL.AppServices.CompilationHelper.Restore<__BL8z1MDZ9PQLSyhlJLZMwq>(stateInput, nodeContext);
                 }
             }
 
@@ -717,7 +717,7 @@ namespace _Inspector_HDE_.Inspector
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var state = new __BL8z1MDZ9PQLSyhlJLZMwq();
-                    var changedContext = nc_64.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BgZRcezLLWtDyC6yriLmDf");
+                    var changedContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BgZRcezLLWtDyC6yriLmDf");
                     state.__p_BgWWabtFWIxPbN5preLuVp = _CoreLibBasics_.Control.Changed_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(changedContext, true);
                     stateOutput = state;
                 }
@@ -731,7 +731,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     string typeValue = (string)inputs[0];
                     var fieldChannel = (IChannel<string>)incomingLinks[0];
-                    var regionState = global::VL.AppServices.CompilationHelper.Restore<__VFcoOMllUT3LPFu3NBuUrS>(stateInput, nc_64);
+                    var regionState = global::VL.AppServices.CompilationHelper.Restore<__VFcoOMllUT3LPFu3NBuUrS>(stateInput, nodeContext);
                     _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<string>, string>(fieldChannel, typeValue, "", true, out _);
                     stateOutput = regionState;
                     outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
@@ -743,7 +743,7 @@ namespace _Inspector_HDE_.Inspector
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)inputs[0];
-                    global::VL.AppServices.CompilationHelper.Restore<__VFcoOMllUT3LPFu3NBuUrS>(stateInput, nc_64);
+                    global::VL.AppServices.CompilationHelper.Restore<__VFcoOMllUT3LPFu3NBuUrS>(stateInput, nodeContext);
                 }
             }
 
@@ -1074,156 +1074,156 @@ namespace _Inspector_HDE_.Inspector
         {
             // Guards against deep recursion when patches nest creation.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __currentNodeContext_66 = Node_Context;
-            var __currentNodeContext_67 = __slot_VQRkEkBpSoCO9kOjIuIIjv;
-            var __currentNodeContext_338 = __p_BxQ5MWVDGAwOFjrUsKTMkw;
+            var nodeContext = Node_Context;
+            var stopCharacters = __slot_VQRkEkBpSoCO9kOjIuIIjv;
+            var stringToInsertNode = __p_BxQ5MWVDGAwOFjrUsKTMkw;
             
             
-            var __nodeContext_342 = __currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BxL8SNIRTPoXIomCxKGTrw");
-            string __cv_Default_In_182 = "";
+            var stringToInsertContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BxL8SNIRTPoXIomCxKGTrw");
+            string stringToInsertDefault = "";
             // Each channel is created with a default of "" (or 0 for the index). Readers treat ""
             // as "no value".
-            __currentNodeContext_338 = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(__nodeContext_342, __cv_Default_In_182);
-            VL.Lib.Reactive.IChannel<string> __result_469 = null!;
-            __currentNodeContext_338 = __currentNodeContext_338.Channel_(out __result_469);
-            string __result_508 = null!;
-            __currentNodeContext_338 = __currentNodeContext_338.Value(out __result_508);
+            stringToInsertNode = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(stringToInsertContext, stringToInsertDefault);
+            VL.Lib.Reactive.IChannel<string> stringToInsertChannel = null!;
+            stringToInsertNode = stringToInsertNode.Channel_(out stringToInsertChannel);
+            string initialStringToInsert = null!;
+            stringToInsertNode = stringToInsertNode.Value(out initialStringToInsert);
             
-            var __nodeContext_340 = __p_CFPemNw45ueP3wFSaQqUCI;
-            
-            
-            var __nodeContext_344 = __currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CFXcuYf03uaD7iIUvAlXFF");
-            int __cv_Default_In_157 = 0;
-            __nodeContext_340 = _VL_Reactive_.Reactive.Channel_P<int>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(__nodeContext_344, __cv_Default_In_157);
-            VL.Lib.Reactive.IChannel<int> __result_450 = null!;
-            __nodeContext_340 = __nodeContext_340.Channel_(out __result_450);
-            int __result_491 = default!;
-            __nodeContext_340 = __nodeContext_340.Value(out __result_491);
-            
-            var __localvar_8_Channel_334 = __p_GAwwiLkSQmKNa8ZYb6IRKT;
+            var indexToInsertNode = __p_CFPemNw45ueP3wFSaQqUCI;
             
             
-            var __nodeContext_334 = __currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GAwyoNbNMfWCq0CRm1QEDA");
-            string __cv_Default_In_180 = "";
-            __localvar_8_Channel_334 = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(__nodeContext_334, __cv_Default_In_180);
-            VL.Lib.Reactive.IChannel<string> __result_454 = null!;
-            __localvar_8_Channel_334 = __localvar_8_Channel_334.Channel_(out __result_454);
-            string __result_498 = null!;
-            __localvar_8_Channel_334 = __localvar_8_Channel_334.Value(out __result_498);
+            var indexToInsertContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CFXcuYf03uaD7iIUvAlXFF");
+            int indexToInsertDefault = 0;
+            indexToInsertNode = _VL_Reactive_.Reactive.Channel_P<int>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(indexToInsertContext, indexToInsertDefault);
+            VL.Lib.Reactive.IChannel<int> indexToInsertChannel = null!;
+            indexToInsertNode = indexToInsertNode.Channel_(out indexToInsertChannel);
+            int initialIndexToInsert = default!;
+            indexToInsertNode = indexToInsertNode.Value(out initialIndexToInsert);
             
-            var __nodeContext_343 = __p_I74izT7uu1SNrTVphYoghy;
+            var stringToSearchNode = __p_GAwwiLkSQmKNa8ZYb6IRKT;
             
             
-            var __nodeContext_345 = __currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "I75amV3wh1OEmZUlcLplyz");
-            string __cv_Default_In_158 = "";
-            __nodeContext_343 = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(__nodeContext_345, __cv_Default_In_158);
-            VL.Lib.Reactive.IChannel<string> __result_462 = null!;
-            __nodeContext_343 = __nodeContext_343.Channel_(out __result_462);
-            string __result_483 = null!;
-            __nodeContext_343 = __nodeContext_343.Value(out __result_483);
+            var stringToSearchContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GAwyoNbNMfWCq0CRm1QEDA");
+            string stringToSearchDefault = "";
+            stringToSearchNode = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(stringToSearchContext, stringToSearchDefault);
+            VL.Lib.Reactive.IChannel<string> stringToSearchChannel = null!;
+            stringToSearchNode = stringToSearchNode.Channel_(out stringToSearchChannel);
+            string initialStringToSearch = null!;
+            stringToSearchNode = stringToSearchNode.Value(out initialStringToSearch);
+            
+            var stringOnClickNode = __p_I74izT7uu1SNrTVphYoghy;
+            
+            
+            var stringOnClickContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "I75amV3wh1OEmZUlcLplyz");
+            string stringOnClickDefault = "";
+            stringOnClickNode = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(stringOnClickContext, stringOnClickDefault);
+            VL.Lib.Reactive.IChannel<string> stringOnClickChannel = null!;
+            stringOnClickNode = stringOnClickNode.Channel_(out stringOnClickChannel);
+            string initialStringOnClick = null!;
+            stringOnClickNode = stringOnClickNode.Value(out initialStringOnClick);
             
             // The stop characters come from the static spread slot, taken as an array for
             // LastIndexOfAny.
-            _VL_Collections_.Collections.Spread._Operations_.GetInternalArray<char>(__currentNodeContext_67, out var __localvar_10_GetInternalArray_107);
+            _VL_Collections_.Collections.Spread._Operations_.GetInternalArray<char>(stopCharacters, out var stopsArray);
             
-            var __nodeContext_336 = __p_PTWN9SF8AidOcP10LqwQzf;
-            
-            
-            var __nodeContext_333 = __currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PTAT7FU4QtcAcR64BbvAdk");
-            string __cv_Default_In_175 = "";
-            __nodeContext_336 = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(__nodeContext_333, __cv_Default_In_175);
-            VL.Lib.Reactive.IChannel<string> __result_440 = null!;
-            __nodeContext_336 = __nodeContext_336.Channel_(out __result_440);
-            string __result_482 = null!;
-            __nodeContext_336 = __nodeContext_336.Value(out __result_482);
-            
-            var __nodeContext_335 = __p_Vf0wGTm8OrKPu3vjrVixyU;
+            var filedValueNode = __p_PTWN9SF8AidOcP10LqwQzf;
             
             
-            var __nodeContext_363 = __currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Vf2uRQc6JyHDq3kiaEbhbC");
-            string __cv_Default_In_207 = "";
-            __nodeContext_335 = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(__nodeContext_363, __cv_Default_In_207);
-            VL.Lib.Reactive.IChannel<string> __result_490 = null!;
-            __nodeContext_335 = __nodeContext_335.Channel_(out __result_490);
-            string __result_503 = null!;
-            __nodeContext_335 = __nodeContext_335.Value(out __result_503);
-            var __nodeContext_341 = __p_GtDDHlYS0L3MBGB1PzY4xV;
-            __nodeContext_341 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GtDHVfSY2K9NLVD9SfD9jL"), "Text", "ImGui.Widgets");
+            var filedValueContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PTAT7FU4QtcAcR64BbvAdk");
+            string filedValueDefault = "";
+            filedValueNode = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(filedValueContext, filedValueDefault);
+            VL.Lib.Reactive.IChannel<string> filedValueChannel = null!;
+            filedValueNode = filedValueNode.Channel_(out filedValueChannel);
+            string initialFiledValue = null!;
+            filedValueNode = filedValueNode.Value(out initialFiledValue);
             
-            var __nodeContext_347 = __p_AUhOeJeYQOqNloOOlfX5Td;
-            __nodeContext_347 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AUjCaBwFZCeYshAVpcD1Fp"), "TableNextColumn", "ImGui.Commands");
+            var fieldValueNode = __p_Vf0wGTm8OrKPu3vjrVixyU;
             
-            var __nodeContext_346 = __p_Qv8WQT3nybiLwQHyPrMHip;
-            __nodeContext_346 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Qv5GSB9ciaeHwWMhIsQXky"), "SetNextItemWidth", "ImGui.Commands");
             
-            var __nodeContext_348 = __p_ItZC8L3eirvLNvKkikj9C2;
-            __nodeContext_348 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "ItZC8L3eirvLNvKkikj9C2"), "GetContentRegionAvail", "ImGui.Queries");
+            var fieldValueContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Vf2uRQc6JyHDq3kiaEbhbC");
+            string fieldValueDefault = "";
+            fieldValueNode = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(fieldValueContext, fieldValueDefault);
+            VL.Lib.Reactive.IChannel<string> fieldValueChannel = null!;
+            fieldValueNode = fieldValueNode.Channel_(out fieldValueChannel);
+            string initialFieldValue = null!;
+            fieldValueNode = fieldValueNode.Value(out initialFieldValue);
+            var labelNode = __p_GtDDHlYS0L3MBGB1PzY4xV;
+            labelNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GtDHVfSY2K9NLVD9SfD9jL"), "Text", "ImGui.Widgets");
             
-            var __nodeContext_362 = __p_Gcm2egknvxrOa3Mos7CLff;
-            __nodeContext_362 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Gcf7zgighydHh8Xkl9MUqw"), "TableNextColumn", "ImGui.Commands");
+            var firstColumnNode = __p_AUhOeJeYQOqNloOOlfX5Td;
+            firstColumnNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AUjCaBwFZCeYshAVpcD1Fp"), "TableNextColumn", "ImGui.Commands");
             
-            var __nodeContext_359 = __p_DrbyhWe6Q3qL3OXuslvqVw;
-            __nodeContext_359 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DrofqOs3A6qM7QCypojfOf"), "IsItemDeactivated", "ImGui.Queries");
+            var widthNode = __p_Qv8WQT3nybiLwQHyPrMHip;
+            widthNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Qv5GSB9ciaeHwWMhIsQXky"), "SetNextItemWidth", "ImGui.Commands");
             
-            var __nodeContext_355 = __p_T9rnvlfuSs5PGY6dCAbbAw;
-            __nodeContext_355 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "T9hasobkEw3WKO6kLVraSz"), "IsItemActive", "ImGui.Queries");
+            var regionNode = __p_ItZC8L3eirvLNvKkikj9C2;
+            regionNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "ItZC8L3eirvLNvKkikj9C2"), "GetContentRegionAvail", "ImGui.Queries");
             
-            var __nodeContext_361 = __p_DvTREhzhGPENiKVAVp4FaP;
-            __nodeContext_361 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DvNKCssjTTLOzJNBXm9PsQ"), "IsItemActivated", "ImGui.Queries");
+            var secondColumnNode = __p_Gcm2egknvxrOa3Mos7CLff;
+            secondColumnNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Gcf7zgighydHh8Xkl9MUqw"), "TableNextColumn", "ImGui.Commands");
             
-            var __nodeContext_351 = __p_UpTooyXVNOhNxp4mGOJSxb;
-            __nodeContext_351 = global::VL.AppServices.CompilationHelper.CreateNodeById(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UpHblnGRKEtDtm6uYTCMza"), "Input (String Callback)", "ImGui.Widgets");
+            var deactivatedNode = __p_DrbyhWe6Q3qL3OXuslvqVw;
+            deactivatedNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DrofqOs3A6qM7QCypojfOf"), "IsItemDeactivated", "ImGui.Queries");
             
-            var __nodeContext_357 = __p_OPghepKG4hVL9yz8tbvTna;
-            __nodeContext_357 = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OPpgwsFP0ePF5qi3vliZwc"));
+            var activeNode = __p_T9rnvlfuSs5PGY6dCAbbAw;
+            activeNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "T9hasobkEw3WKO6kLVraSz"), "IsItemActive", "ImGui.Queries");
             
-            var __nodeContext_354 = __p_Nfut4T7bqLBOjMixN643zT;
-            __nodeContext_354 = TypeOverlayController_P.Create(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Nfmf4O1ioOZFdAnpT670kJ"));
+            var activatedNode = __p_DvTREhzhGPENiKVAVp4FaP;
+            activatedNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DvNKCssjTTLOzJNBXm9PsQ"), "IsItemActivated", "ImGui.Queries");
             
-            var __nodeContext_364 = __p_EDTw5G9r63aOjbda4RC9nL;
+            var inputNode = __p_UpTooyXVNOhNxp4mGOJSxb;
+            inputNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UpHblnGRKEtDtm6uYTCMza"), "Input (String Callback)", "ImGui.Widgets");
+            
+            var forEachNode = __p_OPghepKG4hVL9yz8tbvTna;
+            forEachNode = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OPpgwsFP0ePF5qi3vliZwc"));
+            
+            var overlayController = __p_Nfut4T7bqLBOjMixN643zT;
+            overlayController = TypeOverlayController_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Nfmf4O1ioOZFdAnpT670kJ"));
+            
+            var holdLatest = __p_EDTw5G9r63aOjbda4RC9nL;
             // HoldLatest starts with "", so no click is reported before the overlay sends one.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<string>(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "EDCv3S2a18cHhewg4XO4hX"), "", out __nodeContext_364);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<string>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "EDCv3S2a18cHhewg4XO4hX"), "", out holdLatest);
             
-            var __nodeContext_365 = __p_Gg5XBM0VpocPqfwvxhNm5Z;
+            var frameDelay = __p_Gg5XBM0VpocPqfwvxhNm5Z;
             // Starts false, so the first frame never closes the overlay.
-            __nodeContext_365 = _CoreLibBasics_.Control.FrameDelay_P<bool>.Create(__currentNodeContext_66.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Gg7XCV6JhtxOcqmbhuNk4E"), false);
-            var __localvar_38_TypeField_3 = this;
-            __p_BxQ5MWVDGAwOFjrUsKTMkw = __currentNodeContext_338;
-            String_to_Insert = __result_469;
-            __p_CFPemNw45ueP3wFSaQqUCI = __nodeContext_340;
-            Index_To_Insert = __result_450;
-            __p_GAwwiLkSQmKNa8ZYb6IRKT = __localvar_8_Channel_334;
-            String_To_Search = __result_454;
-            __p_I74izT7uu1SNrTVphYoghy = __nodeContext_343;
-            String_on_Click = __result_462;
-            Stops = __localvar_10_GetInternalArray_107;
-            __p_PTWN9SF8AidOcP10LqwQzf = __nodeContext_336;
-            Filed_Value = __result_440;
-            __p_Vf0wGTm8OrKPu3vjrVixyU = __nodeContext_335;
-            Field_Value = __result_490;
-            __p_GtDDHlYS0L3MBGB1PzY4xV = __nodeContext_341;
-            __p_AUhOeJeYQOqNloOOlfX5Td = __nodeContext_347;
-            __p_Qv8WQT3nybiLwQHyPrMHip = __nodeContext_346;
-            __p_ItZC8L3eirvLNvKkikj9C2 = __nodeContext_348;
-            __p_Gcm2egknvxrOa3Mos7CLff = __nodeContext_362;
-            __p_DrbyhWe6Q3qL3OXuslvqVw = __nodeContext_359;
-            __p_T9rnvlfuSs5PGY6dCAbbAw = __nodeContext_355;
-            __p_DvTREhzhGPENiKVAVp4FaP = __nodeContext_361;
-            __p_UpTooyXVNOhNxp4mGOJSxb = __nodeContext_351;
-            __p_OPghepKG4hVL9yz8tbvTna = __nodeContext_357;
-            __p_Nfut4T7bqLBOjMixN643zT = __nodeContext_354;
-            __p_EDTw5G9r63aOjbda4RC9nL = __nodeContext_364;
-            __p_Gg5XBM0VpocPqfwvxhNm5Z = __nodeContext_365;
+            frameDelay = _CoreLibBasics_.Control.FrameDelay_P<bool>.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Gg7XCV6JhtxOcqmbhuNk4E"), false);
+            var instance = this;
+            __p_BxQ5MWVDGAwOFjrUsKTMkw = stringToInsertNode;
+            String_to_Insert = stringToInsertChannel;
+            __p_CFPemNw45ueP3wFSaQqUCI = indexToInsertNode;
+            Index_To_Insert = indexToInsertChannel;
+            __p_GAwwiLkSQmKNa8ZYb6IRKT = stringToSearchNode;
+            String_To_Search = stringToSearchChannel;
+            __p_I74izT7uu1SNrTVphYoghy = stringOnClickNode;
+            String_on_Click = stringOnClickChannel;
+            Stops = stopsArray;
+            __p_PTWN9SF8AidOcP10LqwQzf = filedValueNode;
+            Filed_Value = filedValueChannel;
+            __p_Vf0wGTm8OrKPu3vjrVixyU = fieldValueNode;
+            Field_Value = fieldValueChannel;
+            __p_GtDDHlYS0L3MBGB1PzY4xV = labelNode;
+            __p_AUhOeJeYQOqNloOOlfX5Td = firstColumnNode;
+            __p_Qv8WQT3nybiLwQHyPrMHip = widthNode;
+            __p_ItZC8L3eirvLNvKkikj9C2 = regionNode;
+            __p_Gcm2egknvxrOa3Mos7CLff = secondColumnNode;
+            __p_DrbyhWe6Q3qL3OXuslvqVw = deactivatedNode;
+            __p_T9rnvlfuSs5PGY6dCAbbAw = activeNode;
+            __p_DvTREhzhGPENiKVAVp4FaP = activatedNode;
+            __p_UpTooyXVNOhNxp4mGOJSxb = inputNode;
+            __p_OPghepKG4hVL9yz8tbvTna = forEachNode;
+            __p_Nfut4T7bqLBOjMixN643zT = overlayController;
+            __p_EDTw5G9r63aOjbda4RC9nL = holdLatest;
+            __p_Gg5XBM0VpocPqfwvxhNm5Z = frameDelay;
             // Left null here; Update creates the region on first use.
             __customRegion_OPghepKG4hVL9yz8tbvTna = null;
-            return __localvar_38_TypeField_3;
+            return instance;
         }
         
         [return: PinAttribute(IsState = true)]
         [SmellAttribute(SymbolSmell.Internal)]
         public TypeField_P __CreateDefault__()
         {
-            var __result_477 = this;
+            var instance = this;
             // Default instance used when no context exists. Widget nodes stay null, so Update
             // needs an instance from Create.
             String_to_Insert = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<string>();
@@ -1253,7 +1253,7 @@ namespace _Inspector_HDE_.Inspector
             this.__p_I74izT7uu1SNrTVphYoghy = _VL_Reactive_.Reactive.Channel_P<string>.CreateDefault<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>();
             this.__p_PTWN9SF8AidOcP10LqwQzf = _VL_Reactive_.Reactive.Channel_P<string>.CreateDefault<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>();
             this.__p_Vf0wGTm8OrKPu3vjrVixyU = _VL_Reactive_.Reactive.Channel_P<string>.CreateDefault<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>();
-            return __result_477;
+            return instance;
         }
 
         public TypeField_P()
