@@ -77,82 +77,82 @@ namespace _Inspector_HDE_.Inspector
         [return: Pin(Name = "State Output", IsState = true)]
         public ResetButtonStyle_P Update([Pin(Name = "Input")] global::VL.ImGui.IStyle Input_In, [Pin(Name = "Output")] out global::VL.ImGui.IStyle Output_Out)
         {
-            var __tempvar__Ox4lpBs1mEYOIdIctq2ZIm = __slot_Q0jTtGeTAdAOIcfg8wNsuc;
-            var temp__LywEmDdpq95PdxQVW6lCGH = __slot_K5gLw21T51SLjNSJ8xOtK1;
+            var white = __slot_Q0jTtGeTAdAOIcfg8wNsuc;
+            var padding = __slot_K5gLw21T51SLjNSJ8xOtK1;
             var instance = this;
             // The same white Color4 slot feeds both pins 2 and 3 of SetButtonStyle, so hovered and
             // active colours stay identical; changing one without the other needs a separate slot.
-            var __p_0 = (Optional<global::Stride.Core.Mathematics.Color4>)__tempvar__Ox4lpBs1mEYOIdIctq2ZIm;
-            var __p_1 = (Optional<global::Stride.Core.Mathematics.Color4>)__tempvar__Ox4lpBs1mEYOIdIctq2ZIm;
-            var __p_2 = __p_MoPdw1scftpNmSzflRgJwm;
-            var __p_3 = (global::VL.ImGui.IStyle)Input_In;
+            var buttonHovered = (Optional<global::Stride.Core.Mathematics.Color4>)white;
+            var buttonActive = (Optional<global::Stride.Core.Mathematics.Color4>)white;
+            var setButtonStyle = __p_MoPdw1scftpNmSzflRgJwm;
+            var buttonStyleInput = (global::VL.ImGui.IStyle)Input_In;
             // An empty Optional leaves that style property as it is in the incoming style, so pins
             // 1 and 4 pass through unchanged.
-            var __p_4 = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
-            var __p_6 = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2>);
-            var __pin_Idpfm5N9jIVL2nlj9RwQ34LaWmChMsdr = __p_2.Inputs;
+            var buttonColor = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            var buttonTextAlign = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2>);
+            var buttonStyleInputs = setButtonStyle.Inputs;
             // Pin indices follow the order of SetButtonStyle's inputs: 0 style, 1 to 3 colours, 4
             // a Vector2. Reordering the writes without matching the node's pins would put values
             // on the wrong property.
-            CompilationHelper.WritePin(__pin_Idpfm5N9jIVL2nlj9RwQ34LaWmChMsdr[0], ref __p_3);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(__pin_Idpfm5N9jIVL2nlj9RwQ34LaWmChMsdr[1], ref __p_4);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(__pin_Idpfm5N9jIVL2nlj9RwQ34LaWmChMsdr[2], ref __p_0);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(__pin_Idpfm5N9jIVL2nlj9RwQ34LaWmChMsdr[3], ref __p_1);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Vector2>>(__pin_Idpfm5N9jIVL2nlj9RwQ34LaWmChMsdr[4], ref __p_6);
+            CompilationHelper.WritePin(buttonStyleInputs[0], ref buttonStyleInput);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(buttonStyleInputs[1], ref buttonColor);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(buttonStyleInputs[2], ref buttonHovered);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(buttonStyleInputs[3], ref buttonActive);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Vector2>>(buttonStyleInputs[4], ref buttonTextAlign);
             // Update must run after every input pin is written and before the output is read, or
             // the node reports a style built from the previous frame's inputs.
-            __p_2.Update();
-            CompilationHelper.ReadPin(__p_2.Outputs[0], out global::VL.ImGui.IStyle __temp__p_MoPdw1scftpNmSzflRgJwm);
-            var __p_7 = __temp__p_MoPdw1scftpNmSzflRgJwm;
+            setButtonStyle.Update();
+            CompilationHelper.ReadPin(setButtonStyle.Outputs[0], out global::VL.ImGui.IStyle buttonStyleOutput);
+            var buttonStyle = buttonStyleOutput;
             // The padding slot holds (0.05, -0.03); the negative Y is passed on as stored, with no
             // clamping in this method.
-            var __p_8 = (Optional<global::Stride.Core.Mathematics.Vector2>)temp__LywEmDdpq95PdxQVW6lCGH;
-            var __p_9 = __p_T6cjz0LPbs5MAZEOzcSJZt;
+            var framePadding = (Optional<global::Stride.Core.Mathematics.Vector2>)padding;
+            var setFrameStyle = __p_T6cjz0LPbs5MAZEOzcSJZt;
             // SetFrameStyle takes the button-styled result, so the frame settings are layered on
             // top of the button settings; swapping the two nodes would change which style is the
             // base.
-            var __p_10 = (global::VL.ImGui.IStyle)__p_7;
-            var __p_11 = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
-            var __p_12 = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
-            var __p_13 = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            var frameStyleInput = (global::VL.ImGui.IStyle)buttonStyle;
+            var frameBg = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            var frameBgHovered = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            var frameBgActive = (global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>)default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
             // Rounding is the only float that is set (0.26); pin 6 stays empty and keeps the
             // incoming value.
-            var __p_14 = (global::VL.Core.Optional<float>)__v_KQACoNg3EGhNHitp8xUyly;
-            var __p_15 = (global::VL.Core.Optional<float>)default(global::VL.Core.Optional<float>);
-            var __pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz = __p_9.Inputs;
-            CompilationHelper.WritePin(__pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz[0], ref __p_10);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(__pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz[1], ref __p_11);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(__pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz[2], ref __p_12);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(__pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz[3], ref __p_13);
-            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Vector2>>(__pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz[4], ref __p_8);
-            CompilationHelper.WritePin<Optional<float>>(__pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz[5], ref __p_14);
-            CompilationHelper.WritePin<Optional<float>>(__pin_5l3nVf4r9hRMfvIDwfx1S2bS9ilqBKHz[6], ref __p_15);
-            __p_9.Update();
-            CompilationHelper.ReadPin(__p_9.Outputs[0], out global::VL.ImGui.IStyle __temp__p_T6cjz0LPbs5MAZEOzcSJZt);
-            Output_Out = __temp__p_T6cjz0LPbs5MAZEOzcSJZt;
+            var frameRounding = (global::VL.Core.Optional<float>)__v_KQACoNg3EGhNHitp8xUyly;
+            var frameBorderSize = (global::VL.Core.Optional<float>)default(global::VL.Core.Optional<float>);
+            var frameStyleInputs = setFrameStyle.Inputs;
+            CompilationHelper.WritePin(frameStyleInputs[0], ref frameStyleInput);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(frameStyleInputs[1], ref frameBg);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(frameStyleInputs[2], ref frameBgHovered);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(frameStyleInputs[3], ref frameBgActive);
+            CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Vector2>>(frameStyleInputs[4], ref framePadding);
+            CompilationHelper.WritePin<Optional<float>>(frameStyleInputs[5], ref frameRounding);
+            CompilationHelper.WritePin<Optional<float>>(frameStyleInputs[6], ref frameBorderSize);
+            setFrameStyle.Update();
+            CompilationHelper.ReadPin(setFrameStyle.Outputs[0], out global::VL.ImGui.IStyle frameStyleOutput);
+            Output_Out = frameStyleOutput;
             var __result__ = instance;
             // In an immutable context the instance is never mutated: a copy is made only when a
             // node reference changed, otherwise the same instance is returned so callers can
             // detect "no change" by reference.
             if (base.__GetContext__().IsImmutable)
             {
-                if (object.Equals(__p_2, __p_MoPdw1scftpNmSzflRgJwm) && object.Equals(__p_9, __p_T6cjz0LPbs5MAZEOzcSJZt))
+                if (object.Equals(setButtonStyle, __p_MoPdw1scftpNmSzflRgJwm) && object.Equals(setFrameStyle, __p_T6cjz0LPbs5MAZEOzcSJZt))
                 {
                     __result__ = this;
                 }
                 else
                 {
                     __result__ = new ResetButtonStyle_P(this);
-                    __result__.__p_MoPdw1scftpNmSzflRgJwm = __p_2;
-                    __result__.__p_T6cjz0LPbs5MAZEOzcSJZt = __p_9;
+                    __result__.__p_MoPdw1scftpNmSzflRgJwm = setButtonStyle;
+                    __result__.__p_T6cjz0LPbs5MAZEOzcSJZt = setFrameStyle;
                 }
             }
             else
             {
                 // In a mutable context the node fields are overwritten in place and the returned
                 // state is this same instance.
-                __p_MoPdw1scftpNmSzflRgJwm = __p_2;
-                __p_T6cjz0LPbs5MAZEOzcSJZt = __p_9;
+                __p_MoPdw1scftpNmSzflRgJwm = setButtonStyle;
+                __p_T6cjz0LPbs5MAZEOzcSJZt = setFrameStyle;
             }
             return __result__;
         }
@@ -163,21 +163,21 @@ namespace _Inspector_HDE_.Inspector
         {
             // Guards against stack overflow from deeply nested node creation by throwing early.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __context__ = Node_Context;
-            var __p_T6cjz0LPbs5MAZEOzcSJZt_temp_ = __p_T6cjz0LPbs5MAZEOzcSJZt;
+            var nodeContext = Node_Context;
+            var setFrameStyle = __p_T6cjz0LPbs5MAZEOzcSJZt;
             {
                 // Each node gets a sub context keyed by its persistent id, so its identity stays
                 // stable across recompiles.
-                __p_T6cjz0LPbs5MAZEOzcSJZt_temp_ = global::VL.AppServices.CompilationHelper.CreateNodeById(__context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "T6bek0UNpe3KYHIVpbTIPg"), "SetFrameStyle", "ImGui.Styling");
+                setFrameStyle = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "T6bek0UNpe3KYHIVpbTIPg"), "SetFrameStyle", "ImGui.Styling");
             }
-            var __p_MoPdw1scftpNmSzflRgJwm_temp_ = __p_MoPdw1scftpNmSzflRgJwm;
+            var setButtonStyle = __p_MoPdw1scftpNmSzflRgJwm;
             {
-                __p_MoPdw1scftpNmSzflRgJwm_temp_ = global::VL.AppServices.CompilationHelper.CreateNodeById(__context__.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MoIhs7hqbpvEeTsapQxHwm"), "SetButtonStyle", "ImGui.Styling");
+                setButtonStyle = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MoIhs7hqbpvEeTsapQxHwm"), "SetButtonStyle", "ImGui.Styling");
             }
-            var __instance_0 = this;
-            __instance_0.__p_T6cjz0LPbs5MAZEOzcSJZt = __p_T6cjz0LPbs5MAZEOzcSJZt_temp_;
-            __instance_0.__p_MoPdw1scftpNmSzflRgJwm = __p_MoPdw1scftpNmSzflRgJwm_temp_;
-            return __instance_0;
+            var instance = this;
+            instance.__p_T6cjz0LPbs5MAZEOzcSJZt = setFrameStyle;
+            instance.__p_MoPdw1scftpNmSzflRgJwm = setButtonStyle;
+            return instance;
         }
         
         [Smell(SymbolSmell.Hidden)]
@@ -186,10 +186,10 @@ namespace _Inspector_HDE_.Inspector
         {
             // The default instance has no nodes; calling Update on it would dereference null node
             // fields.
-            var __instance_0 = this;
-            __instance_0.__p_MoPdw1scftpNmSzflRgJwm = null;
-            __instance_0.__p_T6cjz0LPbs5MAZEOzcSJZt = null;
-            return __instance_0;
+            var instance = this;
+            instance.__p_MoPdw1scftpNmSzflRgJwm = null;
+            instance.__p_T6cjz0LPbs5MAZEOzcSJZt = null;
+            return instance;
         }
         
         public void Dispose()
