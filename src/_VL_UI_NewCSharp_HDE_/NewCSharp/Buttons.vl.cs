@@ -52,69 +52,69 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
         public global::_VL_UI_NewCSharp_HDE_.NewCSharp.Buttons_P Update([global::VL.Core.Import.PinAttribute(Name = "Context")] global::VL.ImGui.Context Context_In, [global::VL.Core.Import.PinAttribute(Name = "Controller")] global::_VL_UI_NewCSharp_HDE_.NewCSharp.Controller_C Controller_In, [global::VL.Core.Import.PinAttribute(Name = "Context")] out global::VL.ImGui.Context Context_Out)
         {
-            var __v1 = __slot_PWsTUhmooVQMAq6lhn4n0p;
-            var __v2 = __slot_Hteahr2zViQNNVZaVRHBvb;
-            var __v3 = Context_In;
+            var createLabel = __slot_PWsTUhmooVQMAq6lhn4n0p;
+            var helpLabel = __slot_Hteahr2zViQNNVZaVRHBvb;
+            var contextIn = Context_In;
             
             // IsCreateEnabled returns a controller value and, as an out value, the enabled flag;
-            // the returned value is kept in __v16 so CreateFile can be called on it later in this
-            // frame.
-            var __v4 = Controller_In.IsCreateEnabled(out var __v4_buttonEnabled);
+            // the returned value is copied to fileController so CreateFile can be called on it
+            // later in this frame.
+            var createController = Controller_In.IsCreateEnabled(out var createEnabled);
             // The button's label comes from the slot filled in __Create__; after CreateDefault
             // that slot holds an empty string.
-            var __v5 = __p_I7hvl6NpyKHMK8wSoUHvzO.Update(__v3, __v1, __v4_buttonEnabled, out var __v5_context, out var __v5_buttonHasBeenClicked);
-            var __v6 = __p_Bss4tsMJ76XPtPn5XmzDv1;
-            var __v8 = __v6;
-            var __v8_Context = __v5_context;
+            var createButton = __p_I7hvl6NpyKHMK8wSoUHvzO.Update(contextIn, createLabel, createEnabled, out var createContext, out var createClicked);
+            var storedSameLine = __p_Bss4tsMJ76XPtPn5XmzDv1;
+            var sameLine = storedSameLine;
+            var sameLineContextIn = createContext;
             
             // Zero offset and -1 spacing are handed to SameLine unchanged; together they place the
             // Help button on the same line as Create.
-            var __v8_offsetFromStartX = 0f;
-            var __v8_spacing = -1f;
-            var __v8_context = (VL.ImGui.Context)default(VL.ImGui.Context);
-            var __v10 = __v8.Inputs;
+            var offsetFromStartX = 0f;
+            var spacing = -1f;
+            var sameLineContext = (VL.ImGui.Context)default(VL.ImGui.Context);
+            var sameLineInputs = sameLine.Inputs;
             // Pins are set by index, so the order Context, offset, spacing must match the inputs
             // of the SameLine node created in __Create__.
-            VL.AppServices.CompilationHelper.WritePin(__v10[0], ref __v8_Context);
-            VL.AppServices.CompilationHelper.WritePin(__v10[1], ref __v8_offsetFromStartX);
-            VL.AppServices.CompilationHelper.WritePin(__v10[2], ref __v8_spacing);
+            VL.AppServices.CompilationHelper.WritePin(sameLineInputs[0], ref sameLineContextIn);
+            VL.AppServices.CompilationHelper.WritePin(sameLineInputs[1], ref offsetFromStartX);
+            VL.AppServices.CompilationHelper.WritePin(sameLineInputs[2], ref spacing);
             // SameLine is a dynamically created node: inputs are written, Update runs, then the
             // output context is read back. After CreateDefault the node is null and this call
             // would fail.
-            __v8.Update();
-            VL.AppServices.CompilationHelper.ReadPin(__v8.Outputs[0], out __v8_context);
+            sameLine.Update();
+            VL.AppServices.CompilationHelper.ReadPin(sameLine.Outputs[0], out sameLineContext);
             // Help is drawn with the context SameLine returned, so it lands after Create on one
             // line.
-            var __v11 = __p_Do4IOzOfRpQMqNS1djZaGZ.Update(__v8_context, __v2, out var __v11context, out var __v11has_been_clicked);
-            var __v12 = Controller_In;
+            var helpButton = __p_Do4IOzOfRpQMqNS1djZaGZ.Update(sameLineContext, helpLabel, out var helpContext, out var helpClicked);
+            var helpController = Controller_In;
             // Clicks are checked only after both buttons are drawn; opening help never affects
             // what Create draws this frame.
-            if (__v11has_been_clicked)
+            if (helpClicked)
             {
                     // The controller returned by OpenHelp is held only in a local and is not
                     // passed back out of this method.
-                    __v12 = __v12.OpenHelp();
+                    helpController = helpController.OpenHelp();
             }
             
-            var __v15 = __v11context;
-            var __v16 = __v4;
+            var outputContext = helpContext;
+            var fileController = createController;
             // CreateFile runs only on a frame where the Create button reports a click; its result
             // is not stored beyond this frame.
-            if (__v5_buttonHasBeenClicked)
+            if (createClicked)
             {
-                    __v16 = __v16.CreateFile();
+                    fileController = fileController.CreateFile();
             }
             
-            Context_Out = __v15;
+            Context_Out = outputContext;
             
             // In an immutable context the instance is returned as is when all three children are
             // unchanged, otherwise a copy with the new children; the label slots are never changed
             // here.
             if (this.__GetContext__().IsImmutable)
-                return object.Equals(__v5, __p_I7hvl6NpyKHMK8wSoUHvzO) && object.Equals(__v8, __p_Bss4tsMJ76XPtPn5XmzDv1) && object.Equals(__v11, __p_Do4IOzOfRpQMqNS1djZaGZ) ? this : new global::_VL_UI_NewCSharp_HDE_.NewCSharp.Buttons_P(this) { __p_I7hvl6NpyKHMK8wSoUHvzO = __v5, __p_Bss4tsMJ76XPtPn5XmzDv1 = __v8, __p_Do4IOzOfRpQMqNS1djZaGZ = __v11 };
-            __p_I7hvl6NpyKHMK8wSoUHvzO = __v5;
-            __p_Bss4tsMJ76XPtPn5XmzDv1 = __v8;
-            __p_Do4IOzOfRpQMqNS1djZaGZ = __v11;
+                return object.Equals(createButton, __p_I7hvl6NpyKHMK8wSoUHvzO) && object.Equals(sameLine, __p_Bss4tsMJ76XPtPn5XmzDv1) && object.Equals(helpButton, __p_Do4IOzOfRpQMqNS1djZaGZ) ? this : new global::_VL_UI_NewCSharp_HDE_.NewCSharp.Buttons_P(this) { __p_I7hvl6NpyKHMK8wSoUHvzO = createButton, __p_Bss4tsMJ76XPtPn5XmzDv1 = sameLine, __p_Do4IOzOfRpQMqNS1djZaGZ = helpButton };
+            __p_I7hvl6NpyKHMK8wSoUHvzO = createButton;
+            __p_Bss4tsMJ76XPtPn5XmzDv1 = sameLine;
+            __p_Do4IOzOfRpQMqNS1djZaGZ = helpButton;
             return this;
         }
 
@@ -123,26 +123,26 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
         public global::_VL_UI_NewCSharp_HDE_.NewCSharp.Buttons_P __Create__([global::VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (global::VL.Model.PinVisibility)2)] global::VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __Node_Context__ = Node_Context;
+            var nodeContext = Node_Context;
             // Both texts are fetched once at creation and cached in slots, so later text changes
             // are not seen until the panel is recreated.
-            global::_VL_UI_NewCSharp_HDE_.NewCSharp.Texts._Operations_.CreateButton(out string __v0_Create);
-            global::_VL_UI_NewCSharp_HDE_.NewCSharp.Texts._Operations_.HelpButton(out string __v0_Help);
+            global::_VL_UI_NewCSharp_HDE_.NewCSharp.Texts._Operations_.CreateButton(out string createText);
+            global::_VL_UI_NewCSharp_HDE_.NewCSharp.Texts._Operations_.HelpButton(out string helpText);
 
-            var __v1 = __p_I7hvl6NpyKHMK8wSoUHvzO /* CreateButton_P */;
-            __v1 = _VL_UI_NewWizardMLib_.NewWizard.CreateButton_P.Create(__Node_Context__.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "I7nma9HpsSVPN0bPsNDraY"));
+            var createButton = __p_I7hvl6NpyKHMK8wSoUHvzO /* CreateButton_P */;
+            createButton = _VL_UI_NewWizardMLib_.NewWizard.CreateButton_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "I7nma9HpsSVPN0bPsNDraY"));
             
-            var __v2 = __p_Bss4tsMJ76XPtPn5XmzDv1 /* IVLNode */;
+            var sameLine = __p_Bss4tsMJ76XPtPn5XmzDv1 /* IVLNode */;
             // SameLine is resolved by name and category at run time rather than bound to a type;
             // renaming either breaks the lookup.
-            __v2 = VL.AppServices.CompilationHelper.CreateNodeById(__Node_Context__.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Bsf9unQK40SPoSb7ZovZh6"), "SameLine", "ImGui.Commands");
-            var __v3 = __p_Do4IOzOfRpQMqNS1djZaGZ /* SecondaryButton_P */;
-            __v3 = global::_VL_UI_NewWizardMLib_.NewWizard.SecondaryButton_P.Create(__Node_Context__.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Do4KRrXhInYQfNK4juBdAR"));
-            __slot_PWsTUhmooVQMAq6lhn4n0p = __v0_Create;
-            __slot_Hteahr2zViQNNVZaVRHBvb = __v0_Help;
-            __p_I7hvl6NpyKHMK8wSoUHvzO = __v1;
-            __p_Bss4tsMJ76XPtPn5XmzDv1 = __v2;
-            __p_Do4IOzOfRpQMqNS1djZaGZ = __v3;
+            sameLine = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Bsf9unQK40SPoSb7ZovZh6"), "SameLine", "ImGui.Commands");
+            var helpButton = __p_Do4IOzOfRpQMqNS1djZaGZ /* SecondaryButton_P */;
+            helpButton = global::_VL_UI_NewWizardMLib_.NewWizard.SecondaryButton_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Do4KRrXhInYQfNK4juBdAR"));
+            __slot_PWsTUhmooVQMAq6lhn4n0p = createText;
+            __slot_Hteahr2zViQNNVZaVRHBvb = helpText;
+            __p_I7hvl6NpyKHMK8wSoUHvzO = createButton;
+            __p_Bss4tsMJ76XPtPn5XmzDv1 = sameLine;
+            __p_Do4IOzOfRpQMqNS1djZaGZ = helpButton;
             return this;
         }
 
