@@ -71,66 +71,66 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             public IEnumerable<Template_R> Templates_11;
             public WindowFactory Input_31;
 
-            internal void UpdateWindow(object stateInput_16, out object stateOutput_17, out IWindow window_18)
+            internal void UpdateWindow(object stateInput, out object stateOutput, out IWindow window)
             {
-                using (AppHost.Frame f_19 = Owner.__GetAppHost__().MakeCurrentIfNone())
+                using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The state passed in is whatever CreateWindow or the last UpdateWindow
                     // returned. Restore brings it back to the typed holder for this node context.
-                    var c_20 = AppServices.CompilationHelper.Restore<__GiCoKqCBoV2PTrteZnqfV5>(stateInput_16, nc_22);
-                    var s_21 = c_20.__p_JMCIw99xkpbPtB8RsyphKb;
+                    var windowState = AppServices.CompilationHelper.Restore<__GiCoKqCBoV2PTrteZnqfV5>(stateInput, nc_22);
+                    var app = windowState.__p_JMCIw99xkpbPtB8RsyphKb;
                     // The current Templates go to the app on every frame, and the SkiaWindow it
                     // gives back is what the factory sees as the window.
-                    s_21 = s_21.Update(Templates_11, out SkiaWindow app_23);
-                    window_18 = app_23;
+                    app = app.Update(Templates_11, out SkiaWindow skiaWindow);
+                    window = skiaWindow;
                     if (Owner.__GetContext__().IsImmutable)
                     {
                         // In an immutable context the holder is copied only when the app instance
                         // changed. When it stayed the same, the same holder is handed back so that
                         // equality checks further up still succeed.
-                        var c_20_24 = Equals(s_21, c_20.__p_JMCIw99xkpbPtB8RsyphKb) ? c_20 : new __GiCoKqCBoV2PTrteZnqfV5(c_20) { __p_JMCIw99xkpbPtB8RsyphKb = s_21 };
-                        c_20 = c_20_24;
+                        var newWindowState = Equals(app, windowState.__p_JMCIw99xkpbPtB8RsyphKb) ? windowState : new __GiCoKqCBoV2PTrteZnqfV5(windowState) { __p_JMCIw99xkpbPtB8RsyphKb = app };
+                        windowState = newWindowState;
                     }
                     else
                     {
                         // In a mutable context the holder is updated in place and handed back as
                         // the same object.
-                        c_20.__p_JMCIw99xkpbPtB8RsyphKb = s_21;
+                        windowState.__p_JMCIw99xkpbPtB8RsyphKb = app;
                     }
-                    stateOutput_17 = c_20;
+                    stateOutput = windowState;
                 }
             }
 
-            internal void CreateWindow(WindowContext windowContext_24, out object stateOutput_25)
+            internal void CreateWindow(WindowContext windowContext, out object stateOutput)
             {
-                using (AppHost.Frame f_26 = Owner.__GetAppHost__().MakeCurrentIfNone())
+                using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var c_27 = new __GiCoKqCBoV2PTrteZnqfV5();
-                    var s_28 = c_27.__p_JMCIw99xkpbPtB8RsyphKb;
+                    var windowState = new __GiCoKqCBoV2PTrteZnqfV5();
+                    var app = windowState.__p_JMCIw99xkpbPtB8RsyphKb;
                     // The app gets its own sub-context, keyed by its element id, along with the
                     // WindowContext the factory provides.
-                    s_28 = NewCSharpFileApp_P.Create(nc_22.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "JMPSh04hpzcIbQ7NznshTa"), windowContext_24);
-                    c_27.__p_JMCIw99xkpbPtB8RsyphKb = s_28;
-                    stateOutput_25 = c_27;
+                    app = NewCSharpFileApp_P.Create(nc_22.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "JMPSh04hpzcIbQ7NznshTa"), windowContext);
+                    windowState.__p_JMCIw99xkpbPtB8RsyphKb = app;
+                    stateOutput = windowState;
                 }
             }
 
-            internal Tuple<object, bool> OnTriggered(object s_36, bool trigger_In_37)
+            internal Tuple<object, bool> OnTriggered(object stateInput, bool triggerIn)
             {
-                using (AppHost.Frame f_37 = Owner.__GetAppHost__().MakeCurrentIfNone())
+                using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state_38 = AppServices.CompilationHelper.Restore<__SXpc6mxkVBNMuifB2UD0eM>(s_36, nc_22);
-                    var trigger_39 = trigger_In_37;
+                    var state = AppServices.CompilationHelper.Restore<__SXpc6mxkVBNMuifB2UD0eM>(stateInput, nc_22);
+                    var trigger = triggerIn;
                     // Every trigger calls EnsureWindow, whatever the bool value is. The value is
                     // passed through unchanged, so a false still brings the window up.
                     Input_31.EnsureWindow();
-                    return Tuple.Create<object, bool>(state_38, trigger_39);
+                    return Tuple.Create<object, bool>(state, trigger);
                 }
             }
 
             internal object CreateTriggerState()
             {
-                using (AppHost.Frame f_43 = Owner.__GetAppHost__().MakeCurrentIfNone())
+                using (AppHost.Frame frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     return new __SXpc6mxkVBNMuifB2UD0eM();
                 }
@@ -189,52 +189,52 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             var closure = new UpdateClosure();
             closure.Owner = this;
             closure.nc_22 = __GetContext__();
-            var label_1 = __slot_Qygu7CtJcsmMJchak8FeNA;
-            var control_2 = __slot_LeK8aWHdzuUMmoNumBDoLM;
-            var shift_3 = __slot_C2dqwQIODyPM6YzHrZ2VyR;
-            var alt_4 = __slot_KseTRnvRgjNOBMQyfcjeG9;
-            var key_5 = __slot_JObcq5Cg4H6LlHK6KlIPqz;
-            var Templates_11 = Templates;
+            var label = __slot_Qygu7CtJcsmMJchak8FeNA;
+            var control = __slot_LeK8aWHdzuUMmoNumBDoLM;
+            var shift = __slot_C2dqwQIODyPM6YzHrZ2VyR;
+            var alt = __slot_KseTRnvRgjNOBMQyfcjeG9;
+            var key = __slot_JObcq5Cg4H6LlHK6KlIPqz;
+            var templates = Templates;
             // The shortcut is built by OR-ing the flag values, so Control, Shift, Alt and C
             // together give the Ctrl+Shift+Alt+C binding. The order of the ORs does not matter,
             // but dropping any one term changes the chord.
-            var shortcut_6 = control_2 | shift_3;
-            shortcut_6 |= alt_4;
-            shortcut_6 |= key_5;
-            var command_7 = __p_DArj52lqARqOxaoEr5U6tr;
-            command_7.Update(label_1, true, shortcut_6, true, out IObservable<bool> IsTriggered_13);
-            closure.Templates_11 = Templates_11;
-            var windowFactory_30 = __p_GRNbFLpmdxzMx1vr8v28Tu;
+            var shortcut = control | shift;
+            shortcut |= alt;
+            shortcut |= key;
+            var command = __p_DArj52lqARqOxaoEr5U6tr;
+            command.Update(label, true, shortcut, true, out IObservable<bool> isTriggered);
+            closure.Templates_11 = templates;
+            var windowFactory = __p_GRNbFLpmdxzMx1vr8v28Tu;
             // The window type is registered under the name "CSharp". The factory calls
             // CreateWindow once for a new window and UpdateWindow on each frame after that. Both
             // go through the closure built in this Update call.
-            windowFactory_30.Update("CSharp", new CreateHandler(closure.CreateWindow), new UpdateHandler(closure.UpdateWindow), out int nextWindowType_40);
-            closure.Input_31 = windowFactory_30;
-            var forEach_32 = __p_SKase2sXFivMur2anGXrTz;
+            windowFactory.Update("CSharp", new CreateHandler(closure.CreateWindow), new UpdateHandler(closure.UpdateWindow), out int windowCount);
+            closure.Input_31 = windowFactory;
+            var forEach = __p_SKase2sXFivMur2anGXrTz;
             // Each value from IsTriggered goes through OnTriggered with its own state, made by
             // CreateTriggerState. The output stream is not used further, so the trigger matters
             // only for its side effect of showing the window.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(forEach_32, IsTriggered_13, false, new Func<object>(closure.CreateTriggerState), new Func<object, bool, Tuple<object, bool>>(closure.OnTriggered), out forEach_32, out IObservable<bool> output_33);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(forEach, isTriggered, false, new Func<object>(closure.CreateTriggerState), new Func<object, bool, Tuple<object, bool>>(closure.OnTriggered), out forEach, out IObservable<bool> output);
             var result = this;
             if (__GetContext__().IsImmutable)
             {
                 // In an immutable context a new instance is made only when one of the three
                 // managed parts changed. Otherwise this is returned, so callers can tell that
                 // nothing changed by comparing references.
-                var o = Equals(command_7, __p_DArj52lqARqOxaoEr5U6tr) && Equals(windowFactory_30, __p_GRNbFLpmdxzMx1vr8v28Tu) && Equals(forEach_32, __p_SKase2sXFivMur2anGXrTz) ? this : new NewCSharpFileCommand_P(this)
+                var target = Equals(command, __p_DArj52lqARqOxaoEr5U6tr) && Equals(windowFactory, __p_GRNbFLpmdxzMx1vr8v28Tu) && Equals(forEach, __p_SKase2sXFivMur2anGXrTz) ? this : new NewCSharpFileCommand_P(this)
                 {
-                    __p_DArj52lqARqOxaoEr5U6tr = command_7,
-                    __p_GRNbFLpmdxzMx1vr8v28Tu = windowFactory_30,
-                    __p_SKase2sXFivMur2anGXrTz = forEach_32,
+                    __p_DArj52lqARqOxaoEr5U6tr = command,
+                    __p_GRNbFLpmdxzMx1vr8v28Tu = windowFactory,
+                    __p_SKase2sXFivMur2anGXrTz = forEach,
                 };
-                result = o;
+                result = target;
             }
             else
             {
                 // In a mutable context the fields are overwritten in place, and this is returned.
-                __p_DArj52lqARqOxaoEr5U6tr = command_7;
-                __p_GRNbFLpmdxzMx1vr8v28Tu = windowFactory_30;
-                __p_SKase2sXFivMur2anGXrTz = forEach_32;
+                __p_DArj52lqARqOxaoEr5U6tr = command;
+                __p_GRNbFLpmdxzMx1vr8v28Tu = windowFactory;
+                __p_SKase2sXFivMur2anGXrTz = forEach;
             }
             return result;
         }
@@ -271,29 +271,29 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             // This throws InsufficientExecutionStackException when the stack is nearly used up,
             // rather than letting a deeply nested creation overflow it.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var N_72 = Node_Context;
-            TemplatesReader_P templatesReader_65 = __p_UXO6zz8iPINLiMlAqJAaet;
+            var nodeContext = Node_Context;
+            TemplatesReader_P templatesReader = __p_UXO6zz8iPINLiMlAqJAaet;
             // The reader is created before anything else, because the Templates spread it yields
             // is stored together with the other fields below.
-            templatesReader_65 = TemplatesReader_P.Create(N_72.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "UXG6ec1xTIWIiBaCmSPdbl"));
-            Spread<Template_R> templatesSpread_73;
+            templatesReader = TemplatesReader_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "UXG6ec1xTIWIiBaCmSPdbl"));
+            Spread<Template_R> templates;
             // The templates are read once here, when the command is created. Update never reads
             // them again, so Templates only changes through __With__ or on a new Create.
-            templatesReader_65 = templatesReader_65.Update(out templatesSpread_73);
-            Command command_65_69 = __p_DArj52lqARqOxaoEr5U6tr;
-            command_65_69 = new Command();
-            WindowFactory windowFactory_65_69 = __p_GRNbFLpmdxzMx1vr8v28Tu;
-            windowFactory_65_69 = new WindowFactory(N_72.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "GRWdPEetwplHz2oc2v42Eb"));
-            ForEach<object, bool, bool> forEach_76_70 = __p_SKase2sXFivMur2anGXrTz;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(N_72.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "SKmwj8xWSjuGux6oxVYmTm"), out forEach_76_70);
+            templatesReader = templatesReader.Update(out templates);
+            Command command = __p_DArj52lqARqOxaoEr5U6tr;
+            command = new Command();
+            WindowFactory windowFactory = __p_GRNbFLpmdxzMx1vr8v28Tu;
+            windowFactory = new WindowFactory(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "GRWdPEetwplHz2oc2v42Eb"));
+            ForEach<object, bool, bool> forEach = __p_SKase2sXFivMur2anGXrTz;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "SKmwj8xWSjuGux6oxVYmTm"), out forEach);
             var result = this;
             // All fields are assigned at the end, once every part has been built. If an earlier
             // step throws, this instance is left as it was.
-            __p_UXO6zz8iPINLiMlAqJAaet = templatesReader_65;
-            Templates = templatesSpread_73;
-            __p_DArj52lqARqOxaoEr5U6tr = command_65_69;
-            __p_GRNbFLpmdxzMx1vr8v28Tu = windowFactory_65_69;
-            __p_SKase2sXFivMur2anGXrTz = forEach_76_70;
+            __p_UXO6zz8iPINLiMlAqJAaet = templatesReader;
+            Templates = templates;
+            __p_DArj52lqARqOxaoEr5U6tr = command;
+            __p_GRNbFLpmdxzMx1vr8v28Tu = windowFactory;
+            __p_SKase2sXFivMur2anGXrTz = forEach;
             return result;
         }
 
@@ -372,15 +372,16 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             var result = this;
             if (__GetContext__().IsImmutable)
             {
-                // When every argument equals the current value, o is this itself. The assignments
-                // below then only write back values that are equal to the ones already there.
-                var o = Equals(Templates, this.Templates) && Equals(__p_DArj52lqARqOxaoEr5U6tr, this.__p_DArj52lqARqOxaoEr5U6tr) && Equals(__p_GRNbFLpmdxzMx1vr8v28Tu, this.__p_GRNbFLpmdxzMx1vr8v28Tu) && Equals(__p_SKase2sXFivMur2anGXrTz, this.__p_SKase2sXFivMur2anGXrTz) && Equals(__p_UXO6zz8iPINLiMlAqJAaet, this.__p_UXO6zz8iPINLiMlAqJAaet) ? this : new NewCSharpFileCommand_P(this);
-                o.Templates = Templates;
-                o.__p_DArj52lqARqOxaoEr5U6tr = __p_DArj52lqARqOxaoEr5U6tr;
-                o.__p_GRNbFLpmdxzMx1vr8v28Tu = __p_GRNbFLpmdxzMx1vr8v28Tu;
-                o.__p_SKase2sXFivMur2anGXrTz = __p_SKase2sXFivMur2anGXrTz;
-                o.__p_UXO6zz8iPINLiMlAqJAaet = __p_UXO6zz8iPINLiMlAqJAaet;
-                result = o;
+                // When every argument equals the current value, target is this itself. The
+                // assignments below then only write back values that are equal to the ones already
+                // there.
+                var target = Equals(Templates, this.Templates) && Equals(__p_DArj52lqARqOxaoEr5U6tr, this.__p_DArj52lqARqOxaoEr5U6tr) && Equals(__p_GRNbFLpmdxzMx1vr8v28Tu, this.__p_GRNbFLpmdxzMx1vr8v28Tu) && Equals(__p_SKase2sXFivMur2anGXrTz, this.__p_SKase2sXFivMur2anGXrTz) && Equals(__p_UXO6zz8iPINLiMlAqJAaet, this.__p_UXO6zz8iPINLiMlAqJAaet) ? this : new NewCSharpFileCommand_P(this);
+                target.Templates = Templates;
+                target.__p_DArj52lqARqOxaoEr5U6tr = __p_DArj52lqARqOxaoEr5U6tr;
+                target.__p_GRNbFLpmdxzMx1vr8v28Tu = __p_GRNbFLpmdxzMx1vr8v28Tu;
+                target.__p_SKase2sXFivMur2anGXrTz = __p_SKase2sXFivMur2anGXrTz;
+                target.__p_UXO6zz8iPINLiMlAqJAaet = __p_UXO6zz8iPINLiMlAqJAaet;
+                result = target;
             }
             else
             {
