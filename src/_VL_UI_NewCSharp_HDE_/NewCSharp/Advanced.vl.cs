@@ -53,27 +53,27 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
         public global::_VL_UI_NewCSharp_HDE_.NewCSharp.Advanced_P Update([global::VL.Core.Import.PinAttribute(Name = "Context")] global::VL.ImGui.Context Context_In, [global::VL.Core.Import.PinAttribute(Name = "Controller")] global::_VL_UI_NewCSharp_HDE_.NewCSharp.Controller_C Controller_In, [global::VL.Core.Import.PinAttribute(Name = "Context")] out global::VL.ImGui.Context Context_Out)
         {
-            var __v1 = __slot_CsDZIHxUH2HOlELxV9YQis;
-            var __v2 = Context_In;
+            var title = __slot_CsDZIHxUH2HOlELxV9YQis;
+            var contextIn = Context_In;
             
             // Filename_ yields two outputs: the first goes to the field as is, and the second is a
             // channel whose current value is read out and passed on.
-            Controller_In.Filename_(out var __v3_l, out var __v3_r);
-            @_VL_Reactive_.Reactive.Channel._Operations_.Value(__v3_r, out var __v3_l__v3_r__v, out var __v3_l__v3_r__v_v);
+            Controller_In.Filename_(out var filename, out var filenameWarning);
+            @_VL_Reactive_.Reactive.Channel._Operations_.Value(filenameWarning, out var filenameWarningChannel, out var warning);
             // The label comes from the static slot and the empty string is passed as the fourth
             // argument; the context produced here is what ProjectChooser receives, so the field is
             // drawn before the chooser.
-            var __v4 = __p_Qx7tR3Ju8y3NpnhTlKrptE.Update(__v2, __v1, __v3_l, "", __v3_l__v3_r__v_v, out var __v6);
-            var __v7 = __p_F1E6V7LFXrgPc1CeMdOiDR.Update(__v6, Controller_In, out var __v8);
-            Context_Out = __v8;
+            var nameField = __p_Qx7tR3Ju8y3NpnhTlKrptE.Update(contextIn, title, filename, "", warning, out var nameFieldContext);
+            var projectChooser = __p_F1E6V7LFXrgPc1CeMdOiDR.Update(nameFieldContext, Controller_In, out var projectChooserContext);
+            Context_Out = projectChooserContext;
             
             // In an immutable context this instance is never mutated: it is returned unchanged
             // when both children compare equal, otherwise a copy carrying the new children is
             // returned.
             if (this.__GetContext__().IsImmutable)
-                return object.Equals(__v4, __p_Qx7tR3Ju8y3NpnhTlKrptE) && object.Equals(__v7, __p_F1E6V7LFXrgPc1CeMdOiDR) ? this : new global::_VL_UI_NewCSharp_HDE_.NewCSharp.Advanced_P(this) { __p_Qx7tR3Ju8y3NpnhTlKrptE = __v4, __p_F1E6V7LFXrgPc1CeMdOiDR = __v7 };
-            __p_Qx7tR3Ju8y3NpnhTlKrptE = __v4;
-            __p_F1E6V7LFXrgPc1CeMdOiDR = __v7;
+                return object.Equals(nameField, __p_Qx7tR3Ju8y3NpnhTlKrptE) && object.Equals(projectChooser, __p_F1E6V7LFXrgPc1CeMdOiDR) ? this : new global::_VL_UI_NewCSharp_HDE_.NewCSharp.Advanced_P(this) { __p_Qx7tR3Ju8y3NpnhTlKrptE = nameField, __p_F1E6V7LFXrgPc1CeMdOiDR = projectChooser };
+            __p_Qx7tR3Ju8y3NpnhTlKrptE = nameField;
+            __p_F1E6V7LFXrgPc1CeMdOiDR = projectChooser;
             return this;
         }
 
@@ -83,16 +83,16 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             // Throws InsufficientExecutionStackException before deep nesting of child creation can
             // overflow the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __Node_Context__ = Node_Context;
-            var __v0 = __p_Qx7tR3Ju8y3NpnhTlKrptE /* NameField_P */;
+            var nodeContext = Node_Context;
+            var nameField = __p_Qx7tR3Ju8y3NpnhTlKrptE /* NameField_P */;
             // Each child gets its own sub-context keyed by its persistent id, which must match the
             // field's ElementAttribute id.
-            __v0 = global::_VL_UI_NewWizardMLib_.NewWizard.NameField_P.Create(__Node_Context__.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Qx2dX5Wy3y0CfjaKqWtbnL"));
+            nameField = global::_VL_UI_NewWizardMLib_.NewWizard.NameField_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Qx2dX5Wy3y0CfjaKqWtbnL"));
             
-            var __v1 = __p_F1E6V7LFXrgPc1CeMdOiDR /* ProjectChooser_P */;
-            __v1 = global::_VL_UI_NewCSharp_HDE_.NewCSharp.ProjectChooser_P.Create(__Node_Context__.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "F1A0Y6WBAeoVw9RaOpCvSQ"));
-            __p_Qx7tR3Ju8y3NpnhTlKrptE = __v0;
-            __p_F1E6V7LFXrgPc1CeMdOiDR = __v1;
+            var projectChooser = __p_F1E6V7LFXrgPc1CeMdOiDR /* ProjectChooser_P */;
+            projectChooser = global::_VL_UI_NewCSharp_HDE_.NewCSharp.ProjectChooser_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "F1A0Y6WBAeoVw9RaOpCvSQ"));
+            __p_Qx7tR3Ju8y3NpnhTlKrptE = nameField;
+            __p_F1E6V7LFXrgPc1CeMdOiDR = projectChooser;
             return this;
         }
 
