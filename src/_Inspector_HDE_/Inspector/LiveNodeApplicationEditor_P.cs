@@ -148,8 +148,8 @@ namespace _Inspector_HDE_.Inspector
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
         public LiveNodeApplicationEditor_P Update([global::VL.Core.Import.PinAttribute(Name = "Input")] global::VL.Lang.PublicAPI.ILiveNodeApplication Input_In, [global::VL.Core.Import.PinAttribute(Name = "Context")] global::VL.ImGui.Context Context_In, [global::VL.Core.Import.PinAttribute(Name = "Pinned")] global::VL.Lib.Reactive.IChannel<System.Boolean> Pinned_In, [global::VL.Core.Import.PinAttribute(Name = "Pins Collapsed")] global::VL.Lib.Reactive.IChannel<System.Boolean> Pins_Collapsed_In, [global::VL.Core.Import.PinAttribute(Name = "Context")] out global::VL.ImGui.Context Context_Out, [global::VL.Core.Import.PinAttribute(Name = "Title")] out string Title_Out)
         {
-            var ToAppHost = this;
-            var FNCTX_4 = this.__GetContext__();
+            var owner = this;
+            var nodeContext = this.__GetContext__();
             var titleWindowPadding = __slot_R4GvfvJ0km7MPz0aUWLxbf;
             var titleChildFlags = __slot_INlyGcw3McCM0SB1wsLsX9;
             var pinsWindowPadding = __slot_ECiD4uugyP5Ovqiqx6tYBl;
@@ -174,8 +174,8 @@ namespace _Inspector_HDE_.Inspector
             // The dispose counter is always 0 and the decision is always false. The cache below is
             // recomputed only when the pins spread differs from the one it last saw, and
             // DisposeOutputs is never reached.
-            System.Int32 FCacheDispose = 0;
-            global::System.Boolean FCacheDisposeDecision = (false);
+            System.Int32 cacheDisposeCount = 0;
+            global::System.Boolean disposeCachedOutputs = (false);
             var cache = __cache_R0vRRzsu6fxLhoFGOmVdJC;
             // The cache is created lazily on the first Update. __Create__ and __CreateDefault__
             // both leave it null. Its seed outputs are two empty spreads, so splitPins is well
@@ -193,9 +193,9 @@ namespace _Inspector_HDE_.Inspector
             // The input/output split is recomputed only when a different pins spread comes in.
             // While the node's pin list stays the same, the two filtered spreads from the last
             // frame are reused and no predicate runs.
-            if ((FCacheDispose != 0) || cache.InputsChanged(cacheInputs))
+            if ((cacheDisposeCount != 0) || cache.InputsChanged(cacheInputs))
             {
-                if (FCacheDisposeDecision)
+                if (disposeCachedOutputs)
                 {
                     cache.DisposeOutputs();
                 }
@@ -206,7 +206,7 @@ namespace _Inspector_HDE_.Inspector
                 // empty sections.
                 var isInputPredicate = new global::System.Func<global::VL.Lang.PublicAPI.ILiveDataHub, System.Int32, System.Boolean>((pin, index) =>
                 {
-                    using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
+                    using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
                     return pin.Info.IsInput;
                 }
                 );
@@ -214,7 +214,7 @@ namespace _Inspector_HDE_.Inspector
                 global::_VL_Collections_.Collections.Spread._Operations_.Where<VL.Lang.PublicAPI.ILiveDataHub>(pins, isInputPredicate, out inputPinsFiltered);
                 var isOutputPredicate = new global::System.Func<global::VL.Lang.PublicAPI.ILiveDataHub, System.Int32, System.Boolean>((pin, index) =>
                 {
-                    using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
+                    using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
                     global::System.Boolean isOutput;
                     // This is the exact complement of the input predicate. A pin counts as an
                     // output whenever it is not an input, so there is no third category that could
@@ -228,14 +228,14 @@ namespace _Inspector_HDE_.Inspector
                 splitPins = new global::System.ValueTuple<global::VL.Lib.Collections.Spread<VL.Lang.PublicAPI.ILiveDataHub>, global::VL.Lib.Collections.Spread<VL.Lang.PublicAPI.ILiveDataHub>>(inputPinsFiltered, outputPinsFiltered);
                 // Only on this path are the fresh outputs handed to the cache. The else branch
                 // passes the inputs alone, so the cache keeps the outputs it already holds.
-                cache = cache.Update(cacheInputs, FNCTX_4.IsImmutable, FCacheDisposeDecision, null, splitPins);
+                cache = cache.Update(cacheInputs, nodeContext.IsImmutable, disposeCachedOutputs, null, splitPins);
             }
             else
             {
                 // Updating with unchanged inputs still runs, so the cache can keep its bookkeeping
                 // for this frame, including immutable-context handling, without replacing its
                 // outputs.
-                cache.Update(cacheInputs, FNCTX_4.IsImmutable, FCacheDisposeDecision);
+                cache.Update(cacheInputs, nodeContext.IsImmutable, disposeCachedOutputs);
             }
             
             global::VL.Lib.Collections.Spread<VL.Lang.PublicAPI.ILiveDataHub> inputPinsSpread = splitPins.Item1;
@@ -256,18 +256,18 @@ namespace _Inspector_HDE_.Inspector
             global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.Context>(frameHeightNode.Inputs[0], ref frameHeightContext);
             frameHeightNode.Update();
             global::VL.Core.IVLPin[] frameHeightOutputs = frameHeightNode.Outputs;
-            global::VL.ImGui.Context FCtxOut;
-            global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(frameHeightOutputs[0], out FCtxOut);
-            System.Single Padding;
-            // This second output is the frame height including item spacing. Despite its name,
-            // Padding is used below as the height of the title strip, not as padding.
-            global::VL.AppServices.CompilationHelper.ReadPin<System.Single>(frameHeightOutputs[1], out Padding);
+            global::VL.ImGui.Context frameHeightContextOut;
+            global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(frameHeightOutputs[0], out frameHeightContextOut);
+            System.Single frameHeightWithSpacing;
+            // This second output is the frame height including item spacing. It is used below as
+            // the height of the title strip.
+            global::VL.AppServices.CompilationHelper.ReadPin<System.Single>(frameHeightOutputs[1], out frameHeightWithSpacing);
             
             Vector2 titleSize;
             // The title strip is zero wide and one framed row high. With a frame height of 19 and
             // 4 of spacing, the size is (0, 23). A zero width is taken by ImGui child windows to
             // mean all remaining width, so the strip spans the panel.
-            global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, Padding, out titleSize);
+            global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, frameHeightWithSpacing, out titleSize);
             // The title strip shows no scrollbar and ignores the mouse wheel. Scrolling over the
             // title therefore passes to the enclosing window instead of nudging the one-row strip.
             var titleWindowFlags = __v_N2PXvRj82xaLwEe6iThcaR | __v_JZqrS6rxpLYMnO6Zr8P8hX;
@@ -277,39 +277,39 @@ namespace _Inspector_HDE_.Inspector
             Optional<Vector2> titlePadding = titleWindowPadding;
             var titleStyleNode = __p_ITqjDj9Kh7cPfVyJb1Mp7D;
             VL.ImGui.IStyle titleStyleIn = null;
-            Optional<Color4> titleColor1 = default;
-            Optional<Color4> titleColor2 = default;
-            Optional<Color4> titleColor3 = default;
-            Optional<Color4> titleColor4 = default;
-            Optional<Color4> titleColor5 = default;
-            Optional<Color4> titleColor6 = default;
-            Optional<Color4> titleColor7 = default;
-            Optional<Color4> titleColor8 = default;
-            Optional<Vector2> titleVector9 = default;
-            Optional<Vector2> titleVector10 = default;
-            Optional<System.Single> titleFloat12 = default;
-            Optional<System.Single> titleFloat13 = default;
+            Optional<Color4> titleWindowBg = default;
+            Optional<Color4> titleTitleBg = default;
+            Optional<Color4> titleTitleBgActive = default;
+            Optional<Color4> titleTitleBgCollapsed = default;
+            Optional<Color4> titleMenuBarBg = default;
+            Optional<Color4> titleResizeGrip = default;
+            Optional<Color4> titleResizeGripHovered = default;
+            Optional<Color4> titleResizeGripActive = default;
+            Optional<Vector2> titleWindowMinSize = default;
+            Optional<Vector2> titleWindowTitleAlign = default;
+            Optional<System.Single> titleWindowRounding = default;
+            Optional<System.Single> titleWindowBorderSize = default;
             {
                 var pinValues = titleStyleNode.Inputs;
                 // Only the padding pin (index 11) carries a value. All other style inputs are left
                 // empty, so those properties stay as the surrounding style has them. A null base
                 // style means this style starts fresh and is not chained onto another one.
                 global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pinValues[0], ref titleStyleIn);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[1], ref titleColor1);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[2], ref titleColor2);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[3], ref titleColor3);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[4], ref titleColor4);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[5], ref titleColor5);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[6], ref titleColor6);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[7], ref titleColor7);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[8], ref titleColor8);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[9], ref titleVector9);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[10], ref titleVector10);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[1], ref titleWindowBg);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[2], ref titleTitleBg);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[3], ref titleTitleBgActive);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[4], ref titleTitleBgCollapsed);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[5], ref titleMenuBarBg);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[6], ref titleResizeGrip);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[7], ref titleResizeGripHovered);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[8], ref titleResizeGripActive);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[9], ref titleWindowMinSize);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[10], ref titleWindowTitleAlign);
                 // The padding must go into pin index 11. Writing it to any other index would set a
                 // different style property while the padding stays unchanged.
                 global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[11], ref titlePadding);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[12], ref titleFloat12);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[13], ref titleFloat13);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[12], ref titleWindowRounding);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[13], ref titleWindowBorderSize);
             }
             titleStyleNode.Update();
             VL.ImGui.IStyle titleStyle;
@@ -347,7 +347,7 @@ namespace _Inspector_HDE_.Inspector
             // region's only output.
             titleRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) =>
             {
-                using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
+                using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
                 var patch = (VL.Lang.PublicAPI.ILiveElement)incomingLinks[0];
                 var pinned = (VL.Lib.Reactive.IChannel<global::System.Boolean>)incomingLinks[1];
                 var pinsCollapsed = (VL.Lib.Reactive.IChannel<global::System.Boolean>)incomingLinks[2];
@@ -356,7 +356,7 @@ namespace _Inspector_HDE_.Inspector
                 // The state object of the previous frame is restored here. It was first built by
                 // PatchCreator, which means the title, same-line and header-button nodes persist
                 // across frames and are not rebuilt.
-                var state = global::VL.AppServices.CompilationHelper.Restore<__MxkKTvRvEoRPlJYZ6uDPXN>(stateInput, FNCTX_4);
+                var state = global::VL.AppServices.CompilationHelper.Restore<__MxkKTvRvEoRPlJYZ6uDPXN>(stateInput, nodeContext);
                 
                 var liveNodeTitle = state.__p_Ey7QbCJVjaBL8Ybf8UXZft;
                 // A null context is passed to the first widget in the region, and the region is
@@ -392,7 +392,7 @@ namespace _Inspector_HDE_.Inspector
                 // If none changed, the same state instance is returned, so equality checks further
                 // up see no change either. In a mutable context the fields are simply overwritten
                 // in place.
-                if (ToAppHost.__GetContext__().IsImmutable)
+                if (owner.__GetContext__().IsImmutable)
                 {
                     __MxkKTvRvEoRPlJYZ6uDPXN newState;
                     if (!object.Equals(liveNodeTitle, state.__p_Ey7QbCJVjaBL8Ybf8UXZft) || !object.Equals(sameLine, state.__p_Sljf0BLplgkOyio50uRnu3) || !object.Equals(headerButtons, state.__p_FE58EqNKNwwLw4WVeAIYCQ))
@@ -426,20 +426,20 @@ namespace _Inspector_HDE_.Inspector
             // this patch.
             titleRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) =>
             {
-                using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__MxkKTvRvEoRPlJYZ6uDPXN>(stateInput, FNCTX_4));
+                using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__MxkKTvRvEoRPlJYZ6uDPXN>(stateInput, nodeContext));
             }
             );
             titleRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
-                using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
+                using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
                 // A fresh state is built when the region needs a new patch instance. Each child
                 // node gets its own sub-context keyed to its element id, so its identity stays the
                 // same across frames.
                 var state = new __MxkKTvRvEoRPlJYZ6uDPXN();
-                state.__p_FE58EqNKNwwLw4WVeAIYCQ = HeaderButtons_P.Create(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FE08PfPIJalTr1SBeDPZIJ"));
-                state.__p_Sljf0BLplgkOyio50uRnu3 = global::VL.AppServices.CompilationHelper.CreateNodeById(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Slgp1NUfsogBbfl89oBgy9"), "SameLine", "ImGui.Commands");
-                state.__p_Ey7QbCJVjaBL8Ybf8UXZft = LiveNodeTitle_P.Create(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ey5QqZHTowXT3Ash6XLWwe"));
+                state.__p_FE58EqNKNwwLw4WVeAIYCQ = HeaderButtons_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FE08PfPIJalTr1SBeDPZIJ"));
+                state.__p_Sljf0BLplgkOyio50uRnu3 = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Slgp1NUfsogBbfl89oBgy9"), "SameLine", "ImGui.Commands");
+                state.__p_Ey7QbCJVjaBL8Ybf8UXZft = LiveNodeTitle_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ey5QqZHTowXT3Ash6XLWwe"));
                 stateOutput = state;
                 // Until the updater has run once, the region reports an empty title. Title_Out can
                 // therefore be empty on the first frame.
@@ -451,7 +451,7 @@ namespace _Inspector_HDE_.Inspector
             // The title window is drawn into the context returned by the frame-height query, not
             // directly into Context_In. This keeps the query ahead of the title window in the draw
             // order.
-            titleWindow = titleWindow.Update(FCtxOut, titleRegion, titleWindowName, titleSize, titleChildFlags, titleWindowFlags, titleStyle, out titleWindowContext, out titleWindowHovered);
+            titleWindow = titleWindow.Update(frameHeightContextOut, titleRegion, titleWindowName, titleSize, titleChildFlags, titleWindowFlags, titleStyle, out titleWindowContext, out titleWindowHovered);
             
             var cursorPosNode = __p_Bk8edz3G4mNN44pMw1zj46;
             // The cursor position is captured right after the title window, before the separator
@@ -491,7 +491,7 @@ namespace _Inspector_HDE_.Inspector
             global::VL.ImGui.Context setCursorContext;
             global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Context>(setCursorNode.Outputs[0], out setCursorContext);
             
-            var themeContext = FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "RKHvhHgV20CBHnHayusbvi");
+            var themeContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "RKHvhHgV20CBHnHayusbvi");
             global::_VL_Themes_.Graphics.Themes.ColorTheme_R theme;
             // The colour theme is received locally under the key "Theme". If the key changes here,
             // it must change on the sending side too.
@@ -509,8 +509,8 @@ namespace _Inspector_HDE_.Inspector
             Optional<Color4> separatorColorHovered = default;
             Optional<Color4> separatorColorActive = default;
             Optional<System.Single> separatorSize = default;
-            Optional<Vector2> separatorVector5 = default;
-            Optional<Vector2> separatorVector6 = default;
+            Optional<Vector2> separatorTextAlign = default;
+            Optional<Vector2> separatorTextPadding = default;
             {
                 var pinValues = separatorStyleNode.Inputs;
                 global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pinValues[0], ref separatorStyleBase);
@@ -520,8 +520,8 @@ namespace _Inspector_HDE_.Inspector
                 global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[2], ref separatorColorHovered);
                 global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[3], ref separatorColorActive);
                 global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[4], ref separatorSize);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[5], ref separatorVector5);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[6], ref separatorVector6);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[5], ref separatorTextAlign);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[6], ref separatorTextPadding);
             }
             separatorStyleNode.Update();
             VL.ImGui.IStyle separatorStyle;
@@ -529,39 +529,39 @@ namespace _Inspector_HDE_.Inspector
             
             Optional<Vector2> pinsPadding = pinsWindowPadding;
             var pinsWindowStyleNode = __p_M62cBNv2oDPNTPjad6QAbo;
-            Optional<Color4> pinsColor1 = default;
-            Optional<Color4> pinsColor2 = default;
-            Optional<Color4> pinsColor3 = default;
-            Optional<Color4> pinsColor4 = default;
-            Optional<Color4> pinsColor5 = default;
-            Optional<Color4> pinsColor6 = default;
-            Optional<Color4> pinsColor7 = default;
-            Optional<Color4> pinsColor8 = default;
-            Optional<Vector2> pinsVector9 = default;
-            Optional<Vector2> pinsVector10 = default;
-            Optional<System.Single> pinsFloat12 = default;
-            Optional<System.Single> pinsFloat13 = default;
+            Optional<Color4> pinsWindowBg = default;
+            Optional<Color4> pinsTitleBg = default;
+            Optional<Color4> pinsTitleBgActive = default;
+            Optional<Color4> pinsTitleBgCollapsed = default;
+            Optional<Color4> pinsMenuBarBg = default;
+            Optional<Color4> pinsResizeGrip = default;
+            Optional<Color4> pinsResizeGripHovered = default;
+            Optional<Color4> pinsResizeGripActive = default;
+            Optional<Vector2> pinsWindowMinSize = default;
+            Optional<Vector2> pinsWindowTitleAlign = default;
+            Optional<System.Single> pinsWindowRounding = default;
+            Optional<System.Single> pinsWindowBorderSize = default;
             {
                 var pinValues = pinsWindowStyleNode.Inputs;
                 // The pins window style is chained onto the separator style instead of starting
                 // from null. The final style applied to the pins window therefore carries the
                 // separator colour as well as its own padding.
                 global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pinValues[0], ref separatorStyle);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[1], ref pinsColor1);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[2], ref pinsColor2);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[3], ref pinsColor3);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[4], ref pinsColor4);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[5], ref pinsColor5);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[6], ref pinsColor6);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[7], ref pinsColor7);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[8], ref pinsColor8);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[9], ref pinsVector9);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[10], ref pinsVector10);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[1], ref pinsWindowBg);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[2], ref pinsTitleBg);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[3], ref pinsTitleBgActive);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[4], ref pinsTitleBgCollapsed);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[5], ref pinsMenuBarBg);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[6], ref pinsResizeGrip);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[7], ref pinsResizeGripHovered);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[8], ref pinsResizeGripActive);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[9], ref pinsWindowMinSize);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[10], ref pinsWindowTitleAlign);
                 // The padding goes into pin 11 here too, just as for the title. Its slot is also
                 // (0, 0), so the pin sections sit flush inside the pins window.
                 global::VL.AppServices.CompilationHelper.WritePin<Optional<Vector2>>(pinValues[11], ref pinsPadding);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[12], ref pinsFloat12);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[13], ref pinsFloat13);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[12], ref pinsWindowRounding);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[13], ref pinsWindowBorderSize);
             }
             pinsWindowStyleNode.Update();
             VL.ImGui.IStyle pinsWindowStyle;
@@ -569,25 +569,25 @@ namespace _Inspector_HDE_.Inspector
             
             Optional<Color4> scrollColorOptional = scrollColor;
             var scrollStyleNode = __p_OuNwo6EjvXVOZGw2PtXSkj;
-            Optional<Color4> scrollColor1 = default;
-            Optional<Color4> scrollColor3 = default;
-            Optional<Color4> scrollColor4 = default;
-            Optional<System.Single> scrollFloat5 = default;
-            Optional<System.Single> scrollFloat6 = default;
+            Optional<Color4> scrollbarBg = default;
+            Optional<Color4> scrollbarGrabHovered = default;
+            Optional<Color4> scrollbarGrabActive = default;
+            Optional<System.Single> scrollbarSize = default;
+            Optional<System.Single> scrollbarRounding = default;
             {
                 var pinValues = scrollStyleNode.Inputs;
                 // The scroll style is chained onto the pins window style. The single style passed
                 // to the pins window thus combines separator colour, window padding and scroll
                 // colour. If the chain order is broken, the earlier properties are dropped.
                 global::VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pinValues[0], ref pinsWindowStyle);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[1], ref scrollColor1);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[1], ref scrollbarBg);
                 // The theme's scroll colour goes into the second colour pin (index 2), not the
                 // first. Index 1 stays empty.
                 global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[2], ref scrollColorOptional);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[3], ref scrollColor3);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[4], ref scrollColor4);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[5], ref scrollFloat5);
-                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[6], ref scrollFloat6);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[3], ref scrollbarGrabHovered);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<Color4>>(pinValues[4], ref scrollbarGrabActive);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[5], ref scrollbarSize);
+                global::VL.AppServices.CompilationHelper.WritePin<Optional<System.Single>>(pinValues[6], ref scrollbarRounding);
             }
             scrollStyleNode.Update();
             VL.ImGui.IStyle pinsStyle;
@@ -628,7 +628,7 @@ namespace _Inspector_HDE_.Inspector
             // context of the one before.
             pinsRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) =>
             {
-                using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
+                using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
                 var inputsCollapsed = (VL.Lib.Reactive.IChannel<global::System.Boolean>)incomingLinks[0];
                 var outputsCollapsed = (VL.Lib.Reactive.IChannel<global::System.Boolean>)incomingLinks[1];
                 // Index 2 is used by the output section and index 3 by the input section. Both
@@ -641,7 +641,7 @@ namespace _Inspector_HDE_.Inspector
                 var outputSectionLearnMode = (VL.Lib.Reactive.IChannel<global::System.Boolean>)incomingLinks[6];
                 var outputPinList = (System.Collections.Generic.IEnumerable<global::VL.Lang.PublicAPI.ILiveDataHub>)incomingLinks[7];
                 var inputPinList = (System.Collections.Generic.IEnumerable<global::VL.Lang.PublicAPI.ILiveDataHub>)incomingLinks[8];
-                var state = global::VL.AppServices.CompilationHelper.Restore<__R7AKoL4J4rfLXMwqdS95Sd>(stateInput, FNCTX_4);
+                var state = global::VL.AppServices.CompilationHelper.Restore<__R7AKoL4J4rfLXMwqdS95Sd>(stateInput, nodeContext);
                 // The section headings and the is-input flags come from static slots: "Input Pins"
                 // with true, and "Output Pins" with false. The flag tells each section which side
                 // of the node it shows, so it has to stay paired with the matching pin list.
@@ -685,7 +685,7 @@ namespace _Inspector_HDE_.Inspector
                 
                 // This is the same copy-on-change rule as in the title region. A new state is made
                 // only when one of the four child nodes differs from what was stored.
-                if (ToAppHost.__GetContext__().IsImmutable)
+                if (owner.__GetContext__().IsImmutable)
                 {
                     __R7AKoL4J4rfLXMwqdS95Sd newState;
                     if (!object.Equals(inputSection, state.__p_QRCYhxPERpqLD1afXThZ4l) || !object.Equals(dummy, state.__p_J7i31kizqonP9tcpikoNoo) || !object.Equals(outputSection, state.__p_Eh5cxg4oWaeM0OCcYzxBn5) || !object.Equals(contextMenu, state.__p_R1VpVDSumTNNCIkv7qaHWH))
@@ -719,23 +719,23 @@ namespace _Inspector_HDE_.Inspector
             );
             pinsRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs) =>
             {
-                using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
+                using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
                 // The state is restored and disposed with the sections, spacer and menu when the
                 // region drops this patch.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__R7AKoL4J4rfLXMwqdS95Sd>(stateInput, FNCTX_4));
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<__R7AKoL4J4rfLXMwqdS95Sd>(stateInput, nodeContext));
             }
             );
             pinsRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
-                using VL.Core.AppHost.Frame frame = ToAppHost.__GetAppHost__().MakeCurrentIfNone();
+                using VL.Core.AppHost.Frame frame = owner.__GetAppHost__().MakeCurrentIfNone();
                 var state = new __R7AKoL4J4rfLXMwqdS95Sd();
                 // The two sections are separate instances with separate sub-contexts. Input and
                 // output sections keep independent widget state, even though they share the
                 // collapsed and selection channels.
-                state.__p_QRCYhxPERpqLD1afXThZ4l = Section_P.Create(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "QRHMgpDXOtoGN7erNWwR3b"));
-                state.__p_Eh5cxg4oWaeM0OCcYzxBn5 = Section_P.Create(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Eh4ttx1eCfmO8KPeYvzGy8"));
-                state.__p_J7i31kizqonP9tcpikoNoo = global::VL.AppServices.CompilationHelper.CreateNodeById(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "J7i31kizqonP9tcpikoNoo"), "Dummy", "ImGui.Widgets");
-                state.__p_R1VpVDSumTNNCIkv7qaHWH = PinNameContextMenu_P.Create(FNCTX_4.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "R1WoHUCrhDNKHBgb3vsUWN"));
+                state.__p_QRCYhxPERpqLD1afXThZ4l = Section_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "QRHMgpDXOtoGN7erNWwR3b"));
+                state.__p_Eh5cxg4oWaeM0OCcYzxBn5 = Section_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Eh4ttx1eCfmO8KPeYvzGy8"));
+                state.__p_J7i31kizqonP9tcpikoNoo = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "J7i31kizqonP9tcpikoNoo"), "Dummy", "ImGui.Widgets");
+                state.__p_R1VpVDSumTNNCIkv7qaHWH = PinNameContextMenu_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "R1WoHUCrhDNKHBgb3vsUWN"));
                 stateOutput = state;
                 initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
             }
@@ -763,19 +763,19 @@ namespace _Inspector_HDE_.Inspector
             Context_Out = helpWindowContext;
             Title_Out = title;
             
-            var __r5 = this;
+            var result = this;
             // In an immutable context a new editor instance is returned only when at least one
             // child node, cache or region changed identity. Otherwise the same instance is
             // returned, and callers that compare instances see no change. In a mutable context the
             // fields are overwritten in place and this instance is returned.
-            if (FNCTX_4.IsImmutable)
+            if (nodeContext.IsImmutable)
             {
-                LiveNodeApplicationEditor_P __r7;
+                LiveNodeApplicationEditor_P updated;
                 if (!object.Equals(learnMode, __p_CzCkrcXvDY2MMR8PBfQzEw) || !object.Equals(selectedPinNode, __p_PooOthN0FcZO4Vb2Wxpjfm) || !object.Equals(cache, __cache_R0vRRzsu6fxLhoFGOmVdJC) || !object.Equals(collapsedNode, __p_VbOERjaGMPkLMz1cIl6Y6u) || !object.Equals(frameHeightNode, __p_LFsijC12P9oP8KuZfqRJPx) || !object.Equals(titleStyleNode, __p_ITqjDj9Kh7cPfVyJb1Mp7D) || !object.Equals(titleRegion, __customRegion_LSaNio22DS0MQ9UYGG8GK1) || !object.Equals(titleWindow, __p_LSaNio22DS0MQ9UYGG8GK1) || !object.Equals(cursorPosNode, __p_Bk8edz3G4mNN44pMw1zj46) || !object.Equals(separatorNode, __p_F6GtsJopxD3MznDE2qDjLY) || !object.Equals(setCursorNode, __p_CWvik8KDAVrPgxXNIi24qC) || !object.Equals(separatorStyleNode, __p_GaerSLPjxUyN7VA8T8ZZXJ) || !object.Equals(pinsWindowStyleNode, __p_M62cBNv2oDPNTPjad6QAbo) || !object.Equals(scrollStyleNode, __p_OuNwo6EjvXVOZGw2PtXSkj) || !object.Equals(pinsRegion, __customRegion_E7hftuKaSmAPzA3NBgEHzJ) || !object.Equals(pinsWindow, __p_E7hftuKaSmAPzA3NBgEHzJ) || !object.Equals(helpWindow, __p_FcHI8sRVm0zLu8lqURfUzj))
                 {
-                    __r7 = new LiveNodeApplicationEditor_P(this);
+                    updated = new LiveNodeApplicationEditor_P(this);
                     {
-                        var instance = __r7;
+                        var instance = updated;
                         instance.__p_CzCkrcXvDY2MMR8PBfQzEw = learnMode;
                         instance.__p_PooOthN0FcZO4Vb2Wxpjfm = selectedPinNode;
                         instance.__cache_R0vRRzsu6fxLhoFGOmVdJC = cache;
@@ -797,15 +797,15 @@ namespace _Inspector_HDE_.Inspector
                 }
                 else
                 {
-                    __r7 = __r5;
+                    updated = result;
                 }
                 
-                __r5 = __r7;
+                result = updated;
             }
             else
             {
                 {
-                    var instance = __r5;
+                    var instance = result;
                     instance.__p_CzCkrcXvDY2MMR8PBfQzEw = learnMode;
                     instance.__p_PooOthN0FcZO4Vb2Wxpjfm = selectedPinNode;
                     instance.__cache_R0vRRzsu6fxLhoFGOmVdJC = cache;
@@ -826,7 +826,7 @@ namespace _Inspector_HDE_.Inspector
                 }
             }
             
-            return __r5;
+            return result;
         }
         
         [global::VL.Core.Import.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
