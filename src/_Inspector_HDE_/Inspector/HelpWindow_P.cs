@@ -116,26 +116,26 @@ namespace _Inspector_HDE_.Inspector
                 // The theme is received from the surrounding context under the key "Theme". Its
                 // colours drive the window background and the button colours.
                 _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(themeContext, themeKey, themeDefault, out _VL_Themes_.Graphics.Themes.ColorTheme_R theme);
-                theme.Split(out Color4 themeColor0, out Color4 themeColor1, out Color4 themeColor2, out Color4 themeColor3, out Color4 themeColor4, out Color4 themeColor5, out Color4 themeColor6, out Color4 themeColor7, out Color4 themeColor8, out Color4 themeColor9, out Color4 themeColor10);
+                theme.Split(out Color4 themeBackground, out Color4 themeComplemented, out Color4 themeLight, out Color4 themeDark, out Color4 themeSelectionColor, out Color4 themeFillColor, out Color4 themeSelectedFillColor, out Color4 themeFontColor, out Color4 themeFillColorHighContrast, out Color4 themeHighContrastFillColorComplemented, out Color4 themeFontColorHighContrast);
 
                 // Theme colour index 2 is the window background. Indices 5 and 6 below are the
                 // button normal, hover and active colours, with hover and active sharing index 6.
-                Optional<Color4> windowBackground = themeColor2;
+                Optional<Color4> windowBackground = themeLight;
                 // The window padding comes from a fixed slot holding (0.12, 0.03).
                 Optional<Vector2> windowPadding = windowPaddingValue;
                 IVLNode setWindowStyle = state.__p_UlXVXF8byEFOrLboyoLcmb;
                 VL.ImGui.IStyle styleIn = null;
-                Optional<Color4> unsetColor2 = default;
-                Optional<Color4> unsetColor3 = default;
-                Optional<Color4> unsetColor4 = default;
-                Optional<Color4> unsetColor5 = default;
-                Optional<Color4> unsetColor6 = default;
-                Optional<Color4> unsetColor7 = default;
-                Optional<Color4> unsetColor8 = default;
-                Optional<Vector2> unsetPadding9 = default;
-                Optional<Vector2> unsetPadding10 = default;
-                Optional<float> unsetValue12 = default;
-                Optional<float> unsetValue13 = default;
+                Optional<Color4> unsetTitleBg = default;
+                Optional<Color4> unsetTitleBgActive = default;
+                Optional<Color4> unsetTitleBgCollapsed = default;
+                Optional<Color4> unsetMenuBarBg = default;
+                Optional<Color4> unsetResizeGrip = default;
+                Optional<Color4> unsetResizeGripHovered = default;
+                Optional<Color4> unsetResizeGripActive = default;
+                Optional<Vector2> unsetMinSize = default;
+                Optional<Vector2> unsetTitleAlign = default;
+                Optional<float> unsetRounding = default;
+                Optional<float> unsetBorderSize = default;
                 var windowStylePins = setWindowStyle.Inputs;
                 // Pins 0 to 13 of SetWindowStyle are written positionally. Only pin 1 (the
                 // background) and pin 11 (the padding) carry values; every other pin gets an unset
@@ -143,24 +143,24 @@ namespace _Inspector_HDE_.Inspector
                 // different style property.
                 CompilationHelper.WritePin(windowStylePins[0], ref styleIn);
                 CompilationHelper.WritePin(windowStylePins[1], ref windowBackground);
-                CompilationHelper.WritePin(windowStylePins[2], ref unsetColor2);
-                CompilationHelper.WritePin(windowStylePins[3], ref unsetColor3);
-                CompilationHelper.WritePin(windowStylePins[4], ref unsetColor4);
-                CompilationHelper.WritePin(windowStylePins[5], ref unsetColor5);
-                CompilationHelper.WritePin(windowStylePins[6], ref unsetColor6);
-                CompilationHelper.WritePin(windowStylePins[7], ref unsetColor7);
-                CompilationHelper.WritePin(windowStylePins[8], ref unsetColor8);
-                CompilationHelper.WritePin(windowStylePins[9], ref unsetPadding9);
-                CompilationHelper.WritePin(windowStylePins[10], ref unsetPadding10);
+                CompilationHelper.WritePin(windowStylePins[2], ref unsetTitleBg);
+                CompilationHelper.WritePin(windowStylePins[3], ref unsetTitleBgActive);
+                CompilationHelper.WritePin(windowStylePins[4], ref unsetTitleBgCollapsed);
+                CompilationHelper.WritePin(windowStylePins[5], ref unsetMenuBarBg);
+                CompilationHelper.WritePin(windowStylePins[6], ref unsetResizeGrip);
+                CompilationHelper.WritePin(windowStylePins[7], ref unsetResizeGripHovered);
+                CompilationHelper.WritePin(windowStylePins[8], ref unsetResizeGripActive);
+                CompilationHelper.WritePin(windowStylePins[9], ref unsetMinSize);
+                CompilationHelper.WritePin(windowStylePins[10], ref unsetTitleAlign);
                 CompilationHelper.WritePin(windowStylePins[11], ref windowPadding);
-                CompilationHelper.WritePin(windowStylePins[12], ref unsetValue12);
-                CompilationHelper.WritePin(windowStylePins[13], ref unsetValue13);
+                CompilationHelper.WritePin(windowStylePins[12], ref unsetRounding);
+                CompilationHelper.WritePin(windowStylePins[13], ref unsetBorderSize);
                 setWindowStyle.Update();
                 CompilationHelper.ReadPin(setWindowStyle.Outputs[0], out VL.ImGui.IStyle windowStyle);
 
-                Optional<Color4> buttonColor = themeColor5;
-                Optional<Color4> buttonHoverColor = themeColor6;
-                Optional<Color4> buttonActiveColor = themeColor6;
+                Optional<Color4> buttonColor = themeFillColor;
+                Optional<Color4> buttonHoverColor = themeSelectedFillColor;
+                Optional<Color4> buttonActiveColor = themeSelectedFillColor;
 
                 var fullscreen = state.__p_AnmwRkVrOeTPR6Ca4LH9lh;
                 VL.ImGui.Context fullscreenContextIn = null;
@@ -214,7 +214,7 @@ namespace _Inspector_HDE_.Inspector
                 // The window is drawn inside the fullscreen context, with the custom region as its
                 // content. The flags and theme style prepared above take effect only here, so
                 // anything that changes them has to happen before this call.
-                window = window.Update(fullscreenContext, customRegion, title, visible, collapsed, closing, bounds, windowStyle, flags, lifespan, out VL.ImGui.Context windowContext, out bool windowOut2, out bool windowOut3);
+                window = window.Update(fullscreenContext, customRegion, title, visible, collapsed, closing, bounds, windowStyle, flags, lifespan, out VL.ImGui.Context windowContext, out bool windowChanged, out bool windowClosed);
                 contextOut = windowContext;
 
                 // In an immutable context, the state is copied only when one of the child nodes
@@ -556,141 +556,141 @@ namespace _Inspector_HDE_.Inspector
             /// cursor must be set after the body and before the button, or the button is placed
             /// where the body ended.
             /// </summary>
-            internal void UpdatePatch(object stateInput_70, IReadOnlyList<object> inputs_71, IReadOnlyList<object> incomingLinks_72, out object stateOutput_73, out Spread<object> outputs_74)
+            internal void UpdatePatch(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
-                using (var appHost_2 = Owner.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The casts follow the link order declared in Update; see the comment there.
-                    var __in1__0 = (ILiveNodeApplication)incomingLinks_72[0];
-                    var __in2__1 = (IChannel<bool>)incomingLinks_72[1];
-                    var __in3__2 = (Optional<Color4>)incomingLinks_72[2];
-                    var __in4__3 = (Optional<Color4>)incomingLinks_72[3];
-                    var __in5__4 = (Optional<Color4>)incomingLinks_72[4];
-                    var __selfWithState__10 = CompilationHelper.Restore<__VztgoWg5wppN7T3slEpY9l>(stateInput_70, Context);
-                    var __v_N0BxnlwrxYrPxbcoKvvtTC__11 = HelpWindow_P.__slot_BnnXI2Psr29OxmbSWRA4jR;
-                    var __v_GBJ0koUiU2KNK0SMWUQzxT__12 = HelpWindow_P.__slot_PPy2PEayC5bNxSzt6lM8rc;
-                    var __v_I6xB09OJYOHMx76SG7lMzW__13 = HelpWindow_P.__slot_Bfdo4cTN12eQAVsxd0R8vb;
-                    var __v_H67AQ5K5p3YQPQWZqWZC83__14 = HelpWindow_P.__slot_VQQFm7VnzsdORoAgPrpccZ;
+                    var application = (ILiveNodeApplication)incomingLinks[0];
+                    var enabledChannel = (IChannel<bool>)incomingLinks[1];
+                    var buttonColor = (Optional<Color4>)incomingLinks[2];
+                    var buttonHoverColor = (Optional<Color4>)incomingLinks[3];
+                    var buttonActiveColor = (Optional<Color4>)incomingLinks[4];
+                    var state = CompilationHelper.Restore<__VztgoWg5wppN7T3slEpY9l>(stateInput, Context);
+                    var closeButtonRightOffset = HelpWindow_P.__slot_BnnXI2Psr29OxmbSWRA4jR;
+                    var closeButtonY = HelpWindow_P.__slot_PPy2PEayC5bNxSzt6lM8rc;
+                    var closeButtonRounding = HelpWindow_P.__slot_Bfdo4cTN12eQAVsxd0R8vb;
+                    var closeButtonPadding = HelpWindow_P.__slot_VQQFm7VnzsdORoAgPrpccZ;
 
-                    var help = __selfWithState__10.__p_SPfVjdCtOj7Mx8SZzz6VdP;
-                    VL.ImGui.Context __in1__77 = null;
+                    var help = state.__p_SPfVjdCtOj7Mx8SZzz6VdP;
+                    VL.ImGui.Context helpContextIn = null;
                     // The help body starts from a null context, and its output context feeds the
                     // size query, so the later steps run after the body has drawn.
-                    help = help.Update(__in1__77, __in1__0, out VL.ImGui.Context __out1__74);
+                    help = help.Update(helpContextIn, application, out VL.ImGui.Context helpContext);
 
-                    var getWindowSize = __selfWithState__10.__p_R27NdIESBHcLwCewHEiHxd;
-                    VL.ImGui.IStyle __in2__80 = null;
-                    var __nodePinsin_75 = getWindowSize.Inputs;
-                    CompilationHelper.WritePin(__nodePinsin_75[0], ref __out1__74);
-                    CompilationHelper.WritePin(__nodePinsin_75[1], ref __in2__80);
+                    var getWindowSize = state.__p_R27NdIESBHcLwCewHEiHxd;
+                    VL.ImGui.IStyle windowSizeStyle = null;
+                    var windowSizeInputs = getWindowSize.Inputs;
+                    CompilationHelper.WritePin(windowSizeInputs[0], ref helpContext);
+                    CompilationHelper.WritePin(windowSizeInputs[1], ref windowSizeStyle);
                     getWindowSize.Update();
-                    var __nodePinsout_78 = getWindowSize.Outputs;
-                    CompilationHelper.ReadPin(__nodePinsout_78[0], out VL.ImGui.Context __out1__134);
-                    CompilationHelper.ReadPin(__nodePinsout_78[1], out Vector2 __out2__138);
-                    var __result_133 = __out1__134;
-                    _CoreLibBasics_._2D.Vector2._Operations_.X(__out2__138, out float __result_142);
+                    var windowSizeOutputs = getWindowSize.Outputs;
+                    CompilationHelper.ReadPin(windowSizeOutputs[0], out VL.ImGui.Context windowSizeContext);
+                    CompilationHelper.ReadPin(windowSizeOutputs[1], out Vector2 windowSize);
+                    var windowSizeContextOut = windowSizeContext;
+                    _CoreLibBasics_._2D.Vector2._Operations_.X(windowSize, out float windowWidth);
                     // The close button's cursor X is the window width minus 0.49, with Y fixed at
                     // 0.07, so the button tracks the right edge as the window resizes. For a width
                     // of 4.0 the cursor lands at (3.51, 0.07). A window narrower than 0.49 gives a
                     // negative X.
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(__result_142, __v_N0BxnlwrxYrPxbcoKvvtTC__11, out float __result_143);
-                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(__result_143, __v_GBJ0koUiU2KNK0SMWUQzxT__12, out Vector2 __result_144);
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(windowWidth, closeButtonRightOffset, out float closeButtonX);
+                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(closeButtonX, closeButtonY, out Vector2 closeButtonPosition);
 
-                    var setCursorPosition = __selfWithState__10.__p_LYUnhvxIZA0LWeArlIQ1Ad;
-                    VL.ImGui.Context ctx__153 = __result_133;
-                    Vector2 position__157 = __result_144;
-                    var __pins90273__155 = setCursorPosition.Inputs;
-                    CompilationHelper.WritePin(__pins90273__155[0], ref ctx__153);
-                    CompilationHelper.WritePin(__pins90273__155[1], ref position__157);
+                    var setCursorPosition = state.__p_LYUnhvxIZA0LWeArlIQ1Ad;
+                    VL.ImGui.Context setCursorContextIn = windowSizeContextOut;
+                    Vector2 cursorPosition = closeButtonPosition;
+                    var setCursorInputs = setCursorPosition.Inputs;
+                    CompilationHelper.WritePin(setCursorInputs[0], ref setCursorContextIn);
+                    CompilationHelper.WritePin(setCursorInputs[1], ref cursorPosition);
                     setCursorPosition.Update();
-                    CompilationHelper.ReadPin(setCursorPosition.Outputs[0], out VL.ImGui.Context ctx__162);
-                    VL.ImGui.Context ctx__87 = ctx__162;
+                    CompilationHelper.ReadPin(setCursorPosition.Outputs[0], out VL.ImGui.Context setCursorContext);
+                    VL.ImGui.Context buttonContextIn = setCursorContext;
 
-                    var setButtonStyle = __selfWithState__10.__p_OVGQkn5tSwbQLxkjje8ZeX;
-                    VL.ImGui.IStyle style__89 = null;
-                    Optional<Vector2> padding__98 = default;
-                    var __pins90298__881 = setButtonStyle.Inputs;
-                    CompilationHelper.WritePin(__pins90298__881[0], ref style__89);
+                    var setButtonStyle = state.__p_OVGQkn5tSwbQLxkjje8ZeX;
+                    VL.ImGui.IStyle buttonStyleIn = null;
+                    Optional<Vector2> buttonTextAlign = default;
+                    var buttonStyleInputs = setButtonStyle.Inputs;
+                    CompilationHelper.WritePin(buttonStyleInputs[0], ref buttonStyleIn);
                     // Links 2 to 4 are the normal, hover and active button colours from the theme.
-                    // The padding pin is left unset.
-                    CompilationHelper.WritePin(__pins90298__881[1], ref __in3__2);
-                    CompilationHelper.WritePin(__pins90298__881[2], ref __in4__3);
-                    CompilationHelper.WritePin(__pins90298__881[3], ref __in5__4);
-                    CompilationHelper.WritePin(__pins90298__881[4], ref padding__98);
+                    // The text-align pin is left unset.
+                    CompilationHelper.WritePin(buttonStyleInputs[1], ref buttonColor);
+                    CompilationHelper.WritePin(buttonStyleInputs[2], ref buttonHoverColor);
+                    CompilationHelper.WritePin(buttonStyleInputs[3], ref buttonActiveColor);
+                    CompilationHelper.WritePin(buttonStyleInputs[4], ref buttonTextAlign);
                     setButtonStyle.Update();
-                    CompilationHelper.ReadPin(setButtonStyle.Outputs[0], out VL.ImGui.IStyle style__226);
-                    var __result_83 = style__226;
+                    CompilationHelper.ReadPin(setButtonStyle.Outputs[0], out VL.ImGui.IStyle buttonStyleOut);
+                    var buttonStyle = buttonStyleOut;
 
-                    Optional<Vector2> padding__621 = __v_H67AQ5K5p3YQPQWZqWZC83__14;
-                    Optional<float> rounding__623 = __v_I6xB09OJYOHMx76SG7lMzW__13;
-                    var setFrameStyle = __selfWithState__10.__p_SB3oc91cWAaL83eRWRNK2F;
-                    Optional<Color4> color__613 = default;
-                    Optional<Color4> color__614 = default;
-                    Optional<Color4> color__615 = default;
-                    Optional<float> borderSize__624 = default;
-                    var __pins90357__871 = setFrameStyle.Inputs;
+                    Optional<Vector2> framePadding = closeButtonPadding;
+                    Optional<float> frameRounding = closeButtonRounding;
+                    var setFrameStyle = state.__p_SB3oc91cWAaL83eRWRNK2F;
+                    Optional<Color4> frameBg = default;
+                    Optional<Color4> frameBgHovered = default;
+                    Optional<Color4> frameBgActive = default;
+                    Optional<float> frameBorderSize = default;
+                    var frameStyleInputs = setFrameStyle.Inputs;
                     // The frame style is layered on top of the button style output, so both styles
                     // reach the button through one style value.
-                    CompilationHelper.WritePin(__pins90357__871[0], ref __result_83);
-                    CompilationHelper.WritePin(__pins90357__871[1], ref color__613);
-                    CompilationHelper.WritePin(__pins90357__871[2], ref color__614);
-                    CompilationHelper.WritePin(__pins90357__871[3], ref color__615);
-                    CompilationHelper.WritePin(__pins90357__871[4], ref padding__621);
-                    CompilationHelper.WritePin(__pins90357__871[5], ref rounding__623);
-                    CompilationHelper.WritePin(__pins90357__871[6], ref borderSize__624);
+                    CompilationHelper.WritePin(frameStyleInputs[0], ref buttonStyle);
+                    CompilationHelper.WritePin(frameStyleInputs[1], ref frameBg);
+                    CompilationHelper.WritePin(frameStyleInputs[2], ref frameBgHovered);
+                    CompilationHelper.WritePin(frameStyleInputs[3], ref frameBgActive);
+                    CompilationHelper.WritePin(frameStyleInputs[4], ref framePadding);
+                    CompilationHelper.WritePin(frameStyleInputs[5], ref frameRounding);
+                    CompilationHelper.WritePin(frameStyleInputs[6], ref frameBorderSize);
                     setFrameStyle.Update();
-                    CompilationHelper.ReadPin(setFrameStyle.Outputs[0], out VL.ImGui.IStyle style__842);
-                    var __result_225 = style__842;
+                    CompilationHelper.ReadPin(setFrameStyle.Outputs[0], out VL.ImGui.IStyle frameStyleOut);
+                    var closeButtonStyle = frameStyleOut;
 
-                    var button = __selfWithState__10.__p_TcIRBEPijbWMwK6WoUzT8x;
+                    var button = state.__p_TcIRBEPijbWMwK6WoUzT8x;
                     // The button's channel is reused from state so that its identity stays stable
                     // across frames.
-                    IChannel<Unit> unit__1034 = CompilationHelper.CopyAndReturn<IChannel<Unit>, Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<Unit>(), __selfWithState__10.__monadicValue_EIYYLavXM7QQB76rVdw0RK);
-                    string label__785 = "X";
-                    Vector2 size__1038 = HelpWindow_P.__v_SXBX0UUKZckPmJkSxYiZhl;
-                    var __pins90394__1028 = button.Inputs;
-                    CompilationHelper.WritePin(__pins90394__1028[0], ref ctx__87);
-                    CompilationHelper.WritePin(__pins90394__1028[1], ref unit__1034);
-                    CompilationHelper.WritePin(__pins90394__1028[2], ref label__785);
-                    CompilationHelper.WritePin(__pins90394__1028[3], ref size__1038);
-                    CompilationHelper.WritePin(__pins90394__1028[4], ref __result_225);
+                    IChannel<Unit> buttonChannel = CompilationHelper.CopyAndReturn<IChannel<Unit>, Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<Unit>(), state.__monadicValue_EIYYLavXM7QQB76rVdw0RK);
+                    string buttonLabel = "X";
+                    Vector2 buttonSize = HelpWindow_P.__v_SXBX0UUKZckPmJkSxYiZhl;
+                    var buttonInputs = button.Inputs;
+                    CompilationHelper.WritePin(buttonInputs[0], ref buttonContextIn);
+                    CompilationHelper.WritePin(buttonInputs[1], ref buttonChannel);
+                    CompilationHelper.WritePin(buttonInputs[2], ref buttonLabel);
+                    CompilationHelper.WritePin(buttonInputs[3], ref buttonSize);
+                    CompilationHelper.WritePin(buttonInputs[4], ref closeButtonStyle);
                     button.Update();
-                    var __pins90390__942 = button.Outputs;
-                    CompilationHelper.ReadPin(__pins90390__942[0], out VL.ImGui.Context ctx__1089);
-                    CompilationHelper.ReadPin(__pins90390__942[1], out bool __v_IZMxLbx3dedLHxPAdnjCGT__1091);
-                    var ctx__677 = ctx__1089;
+                    var buttonOutputs = button.Outputs;
+                    CompilationHelper.ReadPin(buttonOutputs[0], out VL.ImGui.Context buttonContext);
+                    CompilationHelper.ReadPin(buttonOutputs[1], out bool buttonClicked);
+                    var tooltipContextIn = buttonContext;
 
-                    var parentForm = __selfWithState__10.__p_FXsmyfHiEycQaf3VI8ItlC;
+                    var parentForm = state.__p_FXsmyfHiEycQaf3VI8ItlC;
                     // The parent form is handed to the tooltip, together with the text from
                     // HideHelp and a hover delay of 0.1.
-                    parentForm = parentForm.Update(out System.Windows.Forms.Form formIn_680);
-                    _Inspector_HDE_.Inspector.Texts._Operations_.HideHelp(out string result_37);
-                    var tooltip = __selfWithState__10.__p_E37F4PwAFfUP6bv8xlYZWi;
-                    var hoverTime__384 = 0.1f;
-                    var hiding__381 = false;
-                    tooltip = tooltip.Update(ctx__677, formIn_680, result_37, hoverTime__384, hiding__381, out VL.ImGui.Context ctx__382);
+                    parentForm = parentForm.Update(out System.Windows.Forms.Form form);
+                    _Inspector_HDE_.Inspector.Texts._Operations_.HideHelp(out string hideHelpText);
+                    var tooltip = state.__p_E37F4PwAFfUP6bv8xlYZWi;
+                    var hoverTime = 0.1f;
+                    var hiding = false;
+                    tooltip = tooltip.Update(tooltipContextIn, form, hideHelpText, hoverTime, hiding, out VL.ImGui.Context tooltipContext);
 
                     // The button output is true only on the frame it is clicked. That single frame
                     // is enough to switch Enabled off through the call below.
-                    var condition__672 = __v_IZMxLbx3dedLHxPAdnjCGT__1091;
-                    var init__121 = false;
-                    var key__122 = "";
+                    var closeClicked = buttonClicked;
+                    var enabledValue = false;
+                    var author = "";
                     // The button's click result is written into the Enabled channel. A click
                     // pushes false and turns the whole overlay off on this frame. SetValue is
                     // driven by the button's output every frame, so changing this call also
                     // changes how often the channel is written.
-                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<bool>, bool>(__in2__1, init__121, key__122, condition__672, out IChannel<bool> __result_671);
+                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<bool>, bool>(enabledChannel, enabledValue, author, closeClicked, out IChannel<bool> enabledChannelOut);
 
                     if (Owner.__GetContext__().IsImmutable)
                     {
                         __VztgoWg5wppN7T3slEpY9l newState;
-                        if (object.Equals(help, __selfWithState__10.__p_SPfVjdCtOj7Mx8SZzz6VdP) && object.Equals(getWindowSize, __selfWithState__10.__p_R27NdIESBHcLwCewHEiHxd) && object.Equals(setCursorPosition, __selfWithState__10.__p_LYUnhvxIZA0LWeArlIQ1Ad) && object.Equals(setButtonStyle, __selfWithState__10.__p_OVGQkn5tSwbQLxkjje8ZeX) && object.Equals(setFrameStyle, __selfWithState__10.__p_SB3oc91cWAaL83eRWRNK2F) && object.Equals(button, __selfWithState__10.__p_TcIRBEPijbWMwK6WoUzT8x) && object.Equals(parentForm, __selfWithState__10.__p_FXsmyfHiEycQaf3VI8ItlC) && object.Equals(tooltip, __selfWithState__10.__p_E37F4PwAFfUP6bv8xlYZWi))
+                        if (object.Equals(help, state.__p_SPfVjdCtOj7Mx8SZzz6VdP) && object.Equals(getWindowSize, state.__p_R27NdIESBHcLwCewHEiHxd) && object.Equals(setCursorPosition, state.__p_LYUnhvxIZA0LWeArlIQ1Ad) && object.Equals(setButtonStyle, state.__p_OVGQkn5tSwbQLxkjje8ZeX) && object.Equals(setFrameStyle, state.__p_SB3oc91cWAaL83eRWRNK2F) && object.Equals(button, state.__p_TcIRBEPijbWMwK6WoUzT8x) && object.Equals(parentForm, state.__p_FXsmyfHiEycQaf3VI8ItlC) && object.Equals(tooltip, state.__p_E37F4PwAFfUP6bv8xlYZWi))
                         {
-                            newState = __selfWithState__10;
+                            newState = state;
                         }
                         else
                         {
-                            newState = new __VztgoWg5wppN7T3slEpY9l(__selfWithState__10);
+                            newState = new __VztgoWg5wppN7T3slEpY9l(state);
                             newState.__p_SPfVjdCtOj7Mx8SZzz6VdP = help;
                             newState.__p_R27NdIESBHcLwCewHEiHxd = getWindowSize;
                             newState.__p_LYUnhvxIZA0LWeArlIQ1Ad = setCursorPosition;
@@ -700,70 +700,70 @@ namespace _Inspector_HDE_.Inspector
                             newState.__p_FXsmyfHiEycQaf3VI8ItlC = parentForm;
                             newState.__p_E37F4PwAFfUP6bv8xlYZWi = tooltip;
                         }
-                        __selfWithState__10 = newState;
+                        state = newState;
                     }
                     else
                     {
-                        __selfWithState__10.__p_SPfVjdCtOj7Mx8SZzz6VdP = help;
-                        __selfWithState__10.__p_R27NdIESBHcLwCewHEiHxd = getWindowSize;
-                        __selfWithState__10.__p_LYUnhvxIZA0LWeArlIQ1Ad = setCursorPosition;
-                        __selfWithState__10.__p_OVGQkn5tSwbQLxkjje8ZeX = setButtonStyle;
-                        __selfWithState__10.__p_SB3oc91cWAaL83eRWRNK2F = setFrameStyle;
-                        __selfWithState__10.__p_TcIRBEPijbWMwK6WoUzT8x = button;
-                        __selfWithState__10.__p_FXsmyfHiEycQaf3VI8ItlC = parentForm;
-                        __selfWithState__10.__p_E37F4PwAFfUP6bv8xlYZWi = tooltip;
+                        state.__p_SPfVjdCtOj7Mx8SZzz6VdP = help;
+                        state.__p_R27NdIESBHcLwCewHEiHxd = getWindowSize;
+                        state.__p_LYUnhvxIZA0LWeArlIQ1Ad = setCursorPosition;
+                        state.__p_OVGQkn5tSwbQLxkjje8ZeX = setButtonStyle;
+                        state.__p_SB3oc91cWAaL83eRWRNK2F = setFrameStyle;
+                        state.__p_TcIRBEPijbWMwK6WoUzT8x = button;
+                        state.__p_FXsmyfHiEycQaf3VI8ItlC = parentForm;
+                        state.__p_E37F4PwAFfUP6bv8xlYZWi = tooltip;
                     }
-                    stateOutput_73 = __selfWithState__10;
+                    stateOutput = state;
                     // The region produces no outputs; the close action works only through the
                     // Enabled channel.
-                    outputs_74 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
 
-            internal void DisposePatch(object stateInput_142, IReadOnlyList<object> inputs_143)
+            internal void DisposePatch(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (var appHost_70 = Owner.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // Restores the state against this context and then disposes it.
-                    var __state__142 = CompilationHelper.Restore<__VztgoWg5wppN7T3slEpY9l>(stateInput_142, Context);
-                    CompilationHelper.ShieldedDisposeForManagedFields(__state__142);
+                    var state = CompilationHelper.Restore<__VztgoWg5wppN7T3slEpY9l>(stateInput, Context);
+                    CompilationHelper.ShieldedDisposeForManagedFields(state);
                 }
             }
 
-            internal void CreatePatch(IReadOnlyList<object> initialInputs_145, out object stateOutput_146, out Spread<object> initialOutputs_147)
+            internal void CreatePatch(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
             {
-                using (var appHost_144 = Owner.__GetAppHost__().MakeCurrentIfNone())
+                using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // Creates all child nodes and the button channel once, when the region starts.
                     // UpdatePatch expects every one of these fields to be set.
-                    var stateOutput_146_init = new __VztgoWg5wppN7T3slEpY9l();
-                    stateOutput_146_init.__monadicValue_EIYYLavXM7QQB76rVdw0RK = CompilationHelper.CreateMonadicValue<IChannel<Unit>, Unit>(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "EIOILobCC0KWD77pAah4HF"));
-                    var p_SPfVjdCtOj7Mx8SZzz6VdP = stateOutput_146_init.__p_SPfVjdCtOj7Mx8SZzz6VdP;
-                    p_SPfVjdCtOj7Mx8SZzz6VdP = Help_P.Create(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SPxEvgXhUp1Rn9JUbm3PfX"));
-                    stateOutput_146_init.__p_SPfVjdCtOj7Mx8SZzz6VdP = p_SPfVjdCtOj7Mx8SZzz6VdP;
-                    var p_LYUnhvxIZA0LWeArlIQ1Ad = stateOutput_146_init.__p_LYUnhvxIZA0LWeArlIQ1Ad;
-                    p_LYUnhvxIZA0LWeArlIQ1Ad = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "LYWhgzoPHE6UDyEurDV8Sn"), "SetCursorPosition", "ImGui.Commands");
-                    stateOutput_146_init.__p_LYUnhvxIZA0LWeArlIQ1Ad = p_LYUnhvxIZA0LWeArlIQ1Ad;
-                    var p_R27NdIESBHcLwCewHEiHxd = stateOutput_146_init.__p_R27NdIESBHcLwCewHEiHxd;
-                    p_R27NdIESBHcLwCewHEiHxd = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "R28BrFRZYRdQrGhoIGhQlk"), "GetWindowSize", "ImGui.Queries");
-                    stateOutput_146_init.__p_R27NdIESBHcLwCewHEiHxd = p_R27NdIESBHcLwCewHEiHxd;
-                    var p_TcIRBEPijbWMwK6WoUzT8x = stateOutput_146_init.__p_TcIRBEPijbWMwK6WoUzT8x;
-                    p_TcIRBEPijbWMwK6WoUzT8x = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TcKETURultABzZ1SgOuC8e"), "Button", "ImGui.Widgets");
-                    stateOutput_146_init.__p_TcIRBEPijbWMwK6WoUzT8x = p_TcIRBEPijbWMwK6WoUzT8x;
-                    var p_SB3oc91cWAaL83eRWRNK2F = stateOutput_146_init.__p_SB3oc91cWAaL83eRWRNK2F;
-                    p_SB3oc91cWAaL83eRWRNK2F = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SB5ar60fIFcZ28gTJSME7W"), "SetFrameStyle", "ImGui.Styling");
-                    stateOutput_146_init.__p_SB3oc91cWAaL83eRWRNK2F = p_SB3oc91cWAaL83eRWRNK2F;
-                    var p_OVGQkn5tSwbQLxkjje8ZeX = stateOutput_146_init.__p_OVGQkn5tSwbQLxkjje8ZeX;
-                    p_OVGQkn5tSwbQLxkjje8ZeX = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OVRFoh6wQjrTPjohoa2YxM"), "SetButtonStyle", "ImGui.Styling");
-                    stateOutput_146_init.__p_OVGQkn5tSwbQLxkjje8ZeX = p_OVGQkn5tSwbQLxkjje8ZeX;
-                    var p_E37F4PwAFfUP6bv8xlYZWi = stateOutput_146_init.__p_E37F4PwAFfUP6bv8xlYZWi;
-                    p_E37F4PwAFfUP6bv8xlYZWi = HDETooltip_P.Create(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "E33S5DxLLzVT7vl9rdXNXx"));
-                    stateOutput_146_init.__p_E37F4PwAFfUP6bv8xlYZWi = p_E37F4PwAFfUP6bv8xlYZWi;
-                    var p_FXsmyfHiEycQaf3VI8ItlC = stateOutput_146_init.__p_FXsmyfHiEycQaf3VI8ItlC;
-                    p_FXsmyfHiEycQaf3VI8ItlC = ParentForm_P.Create(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FXywypObJjpZok7BU3IrpD"));
-                    stateOutput_146_init.__p_FXsmyfHiEycQaf3VI8ItlC = p_FXsmyfHiEycQaf3VI8ItlC;
-                    stateOutput_146 = stateOutput_146_init;
-                    initialOutputs_147 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
+                    var state = new __VztgoWg5wppN7T3slEpY9l();
+                    state.__monadicValue_EIYYLavXM7QQB76rVdw0RK = CompilationHelper.CreateMonadicValue<IChannel<Unit>, Unit>(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "EIOILobCC0KWD77pAah4HF"));
+                    var help = state.__p_SPfVjdCtOj7Mx8SZzz6VdP;
+                    help = Help_P.Create(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SPxEvgXhUp1Rn9JUbm3PfX"));
+                    state.__p_SPfVjdCtOj7Mx8SZzz6VdP = help;
+                    var setCursorPosition = state.__p_LYUnhvxIZA0LWeArlIQ1Ad;
+                    setCursorPosition = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "LYWhgzoPHE6UDyEurDV8Sn"), "SetCursorPosition", "ImGui.Commands");
+                    state.__p_LYUnhvxIZA0LWeArlIQ1Ad = setCursorPosition;
+                    var getWindowSize = state.__p_R27NdIESBHcLwCewHEiHxd;
+                    getWindowSize = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "R28BrFRZYRdQrGhoIGhQlk"), "GetWindowSize", "ImGui.Queries");
+                    state.__p_R27NdIESBHcLwCewHEiHxd = getWindowSize;
+                    var button = state.__p_TcIRBEPijbWMwK6WoUzT8x;
+                    button = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TcKETURultABzZ1SgOuC8e"), "Button", "ImGui.Widgets");
+                    state.__p_TcIRBEPijbWMwK6WoUzT8x = button;
+                    var setFrameStyle = state.__p_SB3oc91cWAaL83eRWRNK2F;
+                    setFrameStyle = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SB5ar60fIFcZ28gTJSME7W"), "SetFrameStyle", "ImGui.Styling");
+                    state.__p_SB3oc91cWAaL83eRWRNK2F = setFrameStyle;
+                    var setButtonStyle = state.__p_OVGQkn5tSwbQLxkjje8ZeX;
+                    setButtonStyle = CompilationHelper.CreateNodeById(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OVRFoh6wQjrTPjohoa2YxM"), "SetButtonStyle", "ImGui.Styling");
+                    state.__p_OVGQkn5tSwbQLxkjje8ZeX = setButtonStyle;
+                    var tooltip = state.__p_E37F4PwAFfUP6bv8xlYZWi;
+                    tooltip = HDETooltip_P.Create(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "E33S5DxLLzVT7vl9rdXNXx"));
+                    state.__p_E37F4PwAFfUP6bv8xlYZWi = tooltip;
+                    var parentForm = state.__p_FXsmyfHiEycQaf3VI8ItlC;
+                    parentForm = ParentForm_P.Create(Context.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FXywypObJjpZok7BU3IrpD"));
+                    state.__p_FXsmyfHiEycQaf3VI8ItlC = parentForm;
+                    stateOutput = state;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }
             }
         }
