@@ -105,22 +105,22 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             ChildWindowRegion __region__ = new ChildWindowRegion();
             __region__.Owner = this;
             __region__.RegionNodeContext = __GetContext__();
-            global::ImGuiNET.ImGuiWindowFlags NoScrollWithMouse_NigS3jlf40UM7euEalDcyF = __slot_NigS3jlf40UM7euEalDcyF;
-            global::ImGuiNET.ImGuiWindowFlags NoScrollbar_Sow8Fk7QiPtOezf23mkdgZ = __slot_Sow8Fk7QiPtOezf23mkdgZ;
+            global::ImGuiNET.ImGuiWindowFlags noScrollWithMouse = __slot_NigS3jlf40UM7euEalDcyF;
+            global::ImGuiNET.ImGuiWindowFlags noScrollbar = __slot_Sow8Fk7QiPtOezf23mkdgZ;
             global::Stride.Core.Mathematics.Vector2 __v_NxI6pTHIT5eQRm3d4Ikukq = __slot_NxI6pTHIT5eQRm3d4Ikukq;
             global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity> __slot_FNkZwg1GxxJPkPQc6mfV1U_ = __slot_FNkZwg1GxxJPkPQc6mfV1U;
             string __slot_Hly0BNVu7ghLOubGOZoMTY_ = __slot_Hly0BNVu7ghLOubGOZoMTY;
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> __slot_APx2QOi0Y6hPzluNHL0rkL_ = __slot_APx2QOi0Y6hPzluNHL0rkL;
             string __slot_NPH7kUegs8uMhIkYRq8ZvU_ = __slot_NPH7kUegs8uMhIkYRq8ZvU;
-            VL.ImGui.Context Context_In_ = Context_In;
+            VL.ImGui.Context dummyInputContext = Context_In;
             global::VL.Core.IVLNode __p_ILx1AXbuwPBLY8mSU09xAM_ = __p_ILx1AXbuwPBLY8mSU09xAM;
-            global::Stride.Core.Mathematics.Vector2 Size_JOsLV7tqo88PdmeXa419MW = __v_JOsLV7tqo88PdmeXa419MW;
+            global::Stride.Core.Mathematics.Vector2 dummySize = __v_JOsLV7tqo88PdmeXa419MW;
             {
                 global::VL.Core.IVLPin[] inputs = __p_ILx1AXbuwPBLY8mSU09xAM_.Inputs;
                 // The Dummy reserves a zero-size item before the header, using the Size constant
                 // of 0, 0. Its output context is chained into the font-size query.
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref Context_In_);
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[1], ref Size_JOsLV7tqo88PdmeXa419MW);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref dummyInputContext);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[1], ref dummySize);
             }
             __p_ILx1AXbuwPBLY8mSU09xAM_.Update();
             VL.ImGui.Context dummyContext;
@@ -136,11 +136,11 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             }
             __p_Hh2ftqlr9swNhFUmnh8Q9g_.Update();
             VL.ImGui.Context fontSizeContext;
-            float FontSize_param_;
+            float fontSize;
             {
                 global::VL.Core.IVLPin[] outputs = __p_Hh2ftqlr9swNhFUmnh8Q9g_.Outputs;
                 global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out fontSizeContext);
-                global::VL.AppServices.CompilationHelper.ReadPin(outputs[1], out FontSize_param_);
+                global::VL.AppServices.CompilationHelper.ReadPin(outputs[1], out fontSize);
             }
             VL.ImGui.Context frameHeightInputContext = fontSizeContext;
             global::VL.Core.IVLNode __p_PmJpJHN4yz3PhDwMBG6zl8_ = __p_PmJpJHN4yz3PhDwMBG6zl8;
@@ -150,86 +150,86 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             }
             __p_PmJpJHN4yz3PhDwMBG6zl8_.Update();
             VL.ImGui.Context frameHeightContext;
-            float FrameHeight_param_;
+            float frameHeight;
             {
                 global::VL.Core.IVLPin[] outputs = __p_PmJpJHN4yz3PhDwMBG6zl8_.Outputs;
                 global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out frameHeightContext);
-                global::VL.AppServices.CompilationHelper.ReadPin(outputs[1], out FrameHeight_param_);
+                global::VL.AppServices.CompilationHelper.ReadPin(outputs[1], out frameHeight);
             }
             VL.ImGui.Context childWindowInputContext = frameHeightContext;
             global::_CoreLibBasics_.Control.OnOpen_P __p_Qm8TJ1JcCalMxCqveU3qlM_ = __p_Qm8TJ1JcCalMxCqveU3qlM;
-            bool OnOpen_Input_param_ = false;
-            bool Rendered_param_;
+            bool onOpenOnce = false;
+            bool rendered;
             // OnOpen is fed a constant false. Its Rendered output is what arrives as link 0 in the
             // region.
             __p_Qm8TJ1JcCalMxCqveU3qlM_ = __p_Qm8TJ1JcCalMxCqveU3qlM_.Update(
-                OnOpen_Input_param_,
-                out Rendered_param_);
-            global::System.Collections.Generic.Dictionary<global::VL.Lang.MessageSeverity, int> Input_In_ = Input_In;
-            global::VL.Lib.Reactive.IChannel<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R> Filter_In_ = Filter_In;
+                onOpenOnce,
+                out rendered);
+            global::System.Collections.Generic.Dictionary<global::VL.Lang.MessageSeverity, int> messageCounts = Input_In;
+            global::VL.Lib.Reactive.IChannel<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R> filterForSeverities = Filter_In;
             global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>> __p_LpqE25jcysjOBhE6UrluxB_ = __p_LpqE25jcysjOBhE6UrluxB;
-            global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>> Value_oAmW58t7ksBPGrIoy0mzaJ_param_;
+            global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>> severitiesChannel;
             // This narrows the filter channel to its "Severities" member. Writes from the toggles
             // go back into the shared ErrorFilter.
             __p_LpqE25jcysjOBhE6UrluxB_ = __p_LpqE25jcysjOBhE6UrluxB_.Update(
-                Filter_In_,
+                filterForSeverities,
                 __slot_NPH7kUegs8uMhIkYRq8ZvU_,
-                out Value_oAmW58t7ksBPGrIoy0mzaJ_param_);
-            global::VL.Lib.Reactive.IChannel<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R> Filter_In__1_ = Filter_In;
+                out severitiesChannel);
+            global::VL.Lib.Reactive.IChannel<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R> filterForFilterString = Filter_In;
             global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, string> __p_QOO9YiztfsUNAysoi0dltM_ = __p_QOO9YiztfsUNAysoi0dltM;
-            global::VL.Lib.Reactive.IChannel<string> Value_oAmW58t7ksBPGrIoy0mzaJ_param__1_;
+            global::VL.Lib.Reactive.IChannel<string> filterStringChannel;
             // This narrows the same filter channel to its "Filter String" member for the text
             // field.
             __p_QOO9YiztfsUNAysoi0dltM_ = __p_QOO9YiztfsUNAysoi0dltM_.Update(
-                Filter_In__1_,
+                filterForFilterString,
                 __slot_Hly0BNVu7ghLOubGOZoMTY_,
-                out Value_oAmW58t7ksBPGrIoy0mzaJ_param__1_);
-            float FontSize_link_ = FontSize_param_;
-            float x_param_ = FontSize_param_;
-            float y_param_ = FrameHeight_param_;
-            float Sum_param_;
+                out filterStringChannel);
+            float fontSizeLink = fontSize;
+            float fontSizeTerm = fontSize;
+            float frameHeightTerm = frameHeight;
+            float rowHeight;
             {
                 // The child window is one font size taller than a framed widget, so the 3x-scaled
                 // buttons and the field fit. For example, a font size of 13 and a frame height of
                 // 19 give a height of 32.
-                global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(x_param_, y_param_, out Sum_param_);
+                global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(fontSizeTerm, frameHeightTerm, out rowHeight);
             }
-            global::Stride.Core.Mathematics.Vector2 Size_param_;
+            global::Stride.Core.Mathematics.Vector2 childWindowSize;
             {
                 // A width of 0 lets ImGui stretch the child window across the available width.
-                global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, Sum_param_, out Size_param_);
+                global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, rowHeight, out childWindowSize);
             }
             // Both flags keep the mouse wheel and the scrollbar from moving this fixed header row.
-            global::ImGuiNET.ImGuiWindowFlags Flags_param_ = NoScrollWithMouse_NigS3jlf40UM7euEalDcyF | NoScrollbar_Sow8Fk7QiPtOezf23mkdgZ;
-            global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2> Padding_param_ = __v_NxI6pTHIT5eQRm3d4Ikukq;
+            global::ImGuiNET.ImGuiWindowFlags windowFlags = noScrollWithMouse | noScrollbar;
+            global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2> padding = __v_NxI6pTHIT5eQRm3d4Ikukq;
             global::VL.Core.IVLNode __p_CZqAp3gXKauNesVwGcDKn4_ = __p_CZqAp3gXKauNesVwGcDKn4;
             // A null input style means SetFrameStyle starts fresh. Only Padding is set, and the
             // other Optional values are left unset so the theme defaults stay in force.
-            VL.ImGui.IStyle Style_In_param_ = null;
-            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> Background_param_ = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
-            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> BackgroundHovered_param_ = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
-            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> BackgroundActive_param_ = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
-            global::VL.Core.Optional<float> Rounding_param_ = default(global::VL.Core.Optional<float>);
-            global::VL.Core.Optional<float> BorderSize_param_ = default(global::VL.Core.Optional<float>);
+            VL.ImGui.IStyle styleInput = null;
+            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> background = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> backgroundHovered = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> backgroundActive = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
+            global::VL.Core.Optional<float> rounding = default(global::VL.Core.Optional<float>);
+            global::VL.Core.Optional<float> borderSize = default(global::VL.Core.Optional<float>);
             {
                 global::VL.Core.IVLPin[] inputs = __p_CZqAp3gXKauNesVwGcDKn4_.Inputs;
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref Style_In_param_);
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[1], ref Background_param_);
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[2], ref BackgroundHovered_param_);
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[3], ref BackgroundActive_param_);
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[4], ref Padding_param_);
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[5], ref Rounding_param_);
-                global::VL.AppServices.CompilationHelper.WritePin(inputs[6], ref BorderSize_param_);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[0], ref styleInput);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[1], ref background);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[2], ref backgroundHovered);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[3], ref backgroundActive);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[4], ref padding);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[5], ref rounding);
+                global::VL.AppServices.CompilationHelper.WritePin(inputs[6], ref borderSize);
             }
             __p_CZqAp3gXKauNesVwGcDKn4_.Update();
-            VL.ImGui.IStyle Style_param_;
+            VL.ImGui.IStyle frameStyle;
             {
                 global::VL.Core.IVLPin[] outputs = __p_CZqAp3gXKauNesVwGcDKn4_.Outputs;
-                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out Style_param_);
+                global::VL.AppServices.CompilationHelper.ReadPin(outputs[0], out frameStyle);
             }
             global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P __p_AHlmZFfMKgxQDsfblDr75S_ = __p_AHlmZFfMKgxQDsfblDr75S;
-            string Label_param_ = "";
-            global::ImGuiNET.ImGuiChildFlags ChildFlags_param_ = __v_H7hJgnLWYV2NiBusyjnyFD;
+            string label = "";
+            global::ImGuiNET.ImGuiChildFlags childFlags = __v_H7hJgnLWYV2NiBusyjnyFD;
             // On the first Update, or after CreateDefault/__Create__ leave this field null, a new
             // region is made. Later updates reuse the stored one so the state of the patch inside
             // it is kept.
@@ -252,25 +252,25 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             // The order here must match the types registered in AddIncomingLink and the index
             // casts in UpdatePatch. Swapping two entries causes an InvalidCastException inside the
             // region. The severity spread fills both slot 2 and slot 6.
-            __customRegion_AHlmZFfMKgxQDsfblDr75S_.SetIncomingLinkValues(new object[] { Rendered_param_, Input_In_, __slot_FNkZwg1GxxJPkPQc6mfV1U_, Value_oAmW58t7ksBPGrIoy0mzaJ_param_, Value_oAmW58t7ksBPGrIoy0mzaJ_param__1_, __slot_APx2QOi0Y6hPzluNHL0rkL_, __slot_FNkZwg1GxxJPkPQc6mfV1U_, FontSize_link_ });
+            __customRegion_AHlmZFfMKgxQDsfblDr75S_.SetIncomingLinkValues(new object[] { rendered, messageCounts, __slot_FNkZwg1GxxJPkPQc6mfV1U_, severitiesChannel, filterStringChannel, __slot_APx2QOi0Y6hPzluNHL0rkL_, __slot_FNkZwg1GxxJPkPQc6mfV1U_, fontSizeLink });
             __customRegion_AHlmZFfMKgxQDsfblDr75S_.EndChanges();
             __customRegion_AHlmZFfMKgxQDsfblDr75S_.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__region__.UpdatePatch);
             __customRegion_AHlmZFfMKgxQDsfblDr75S_.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__region__.DisposePatch);
             __customRegion_AHlmZFfMKgxQDsfblDr75S_.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__region__.CreatePatch);
-            global::VL.ImGui.Context Context_Out_;
-            bool IsVisible_param_;
+            global::VL.ImGui.Context childWindowContext;
+            bool isVisible;
             __p_AHlmZFfMKgxQDsfblDr75S_ = __p_AHlmZFfMKgxQDsfblDr75S_.Update(
                 childWindowInputContext,
                 __customRegion_AHlmZFfMKgxQDsfblDr75S_,
-                Label_param_,
-                Size_param_,
-                ChildFlags_param_,
-                Flags_param_,
-                Style_param_,
-                out Context_Out_,
-                out IsVisible_param_);
+                label,
+                childWindowSize,
+                childFlags,
+                windowFlags,
+                frameStyle,
+                out childWindowContext,
+                out isVisible);
             {
-                Context_Out = Context_Out_;
+                Context_Out = childWindowContext;
             }
             _VL_ErrorView_.ErrorView.ErrorView.TopRow_P __target__ = this;
             // When the context is immutable, an unchanged set of nodes returns this same instance.
@@ -287,17 +287,17 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     && object.Equals(__customRegion_AHlmZFfMKgxQDsfblDr75S_, __customRegion_AHlmZFfMKgxQDsfblDr75S)
                     && object.Equals(__p_AHlmZFfMKgxQDsfblDr75S_, __p_AHlmZFfMKgxQDsfblDr75S))
                     return __target__;
-                var o = new TopRow_P(this);
-                o.__p_ILx1AXbuwPBLY8mSU09xAM = __p_ILx1AXbuwPBLY8mSU09xAM_;
-                o.__p_Hh2ftqlr9swNhFUmnh8Q9g = __p_Hh2ftqlr9swNhFUmnh8Q9g_;
-                o.__p_PmJpJHN4yz3PhDwMBG6zl8 = __p_PmJpJHN4yz3PhDwMBG6zl8_;
-                o.__p_Qm8TJ1JcCalMxCqveU3qlM = __p_Qm8TJ1JcCalMxCqveU3qlM_;
-                o.__p_LpqE25jcysjOBhE6UrluxB = __p_LpqE25jcysjOBhE6UrluxB_;
-                o.__p_QOO9YiztfsUNAysoi0dltM = __p_QOO9YiztfsUNAysoi0dltM_;
-                o.__p_CZqAp3gXKauNesVwGcDKn4 = __p_CZqAp3gXKauNesVwGcDKn4_;
-                o.__customRegion_AHlmZFfMKgxQDsfblDr75S = __customRegion_AHlmZFfMKgxQDsfblDr75S_;
-                o.__p_AHlmZFfMKgxQDsfblDr75S = __p_AHlmZFfMKgxQDsfblDr75S_;
-                __target__ = o;
+                var copy = new TopRow_P(this);
+                copy.__p_ILx1AXbuwPBLY8mSU09xAM = __p_ILx1AXbuwPBLY8mSU09xAM_;
+                copy.__p_Hh2ftqlr9swNhFUmnh8Q9g = __p_Hh2ftqlr9swNhFUmnh8Q9g_;
+                copy.__p_PmJpJHN4yz3PhDwMBG6zl8 = __p_PmJpJHN4yz3PhDwMBG6zl8_;
+                copy.__p_Qm8TJ1JcCalMxCqveU3qlM = __p_Qm8TJ1JcCalMxCqveU3qlM_;
+                copy.__p_LpqE25jcysjOBhE6UrluxB = __p_LpqE25jcysjOBhE6UrluxB_;
+                copy.__p_QOO9YiztfsUNAysoi0dltM = __p_QOO9YiztfsUNAysoi0dltM_;
+                copy.__p_CZqAp3gXKauNesVwGcDKn4 = __p_CZqAp3gXKauNesVwGcDKn4_;
+                copy.__customRegion_AHlmZFfMKgxQDsfblDr75S = __customRegion_AHlmZFfMKgxQDsfblDr75S_;
+                copy.__p_AHlmZFfMKgxQDsfblDr75S = __p_AHlmZFfMKgxQDsfblDr75S_;
+                __target__ = copy;
             }
             else
             {
@@ -321,55 +321,55 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             // deeply, instead of crashing the process.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             global::VL.Core.NodeContext nodeContext = Node_Context;
-            global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity> OnIndirect_DWaeXP5IHsyLbG5fCqVQz8;
+            global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity> messageSeverities;
             {
                 // The severity list is fixed once at creation and is not refreshed in Update.
-                global::_VL_ErrorView_.ErrorView.ErrorView.ProcessMessages._Operations_.MessageSeverities(out OnIndirect_DWaeXP5IHsyLbG5fCqVQz8);
+                global::_VL_ErrorView_.ErrorView.ErrorView.ProcessMessages._Operations_.MessageSeverities(out messageSeverities);
             }
-            global::_VL_LogView_.System.Logging.LogUI.Utils.Theme_P Theme_p_SHFcP3YuofwPlxCgD49vaf = __p_SHFcP3YuofwPlxCgD49vaf;
-            Theme_p_SHFcP3YuofwPlxCgD49vaf = global::_VL_LogView_.System.Logging.LogUI.Utils.Theme_P.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "SHFcN3PextiBkiLoL20cox"));
-            global::_VL_Themes_.Graphics.Themes.ColorTheme_R Theme_pin_SRwlgGcUOBVOwjRswNP4AP;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> Colors_pin_jvYzO52EVgyOM2KgkUniEH;
-            Theme_p_SHFcP3YuofwPlxCgD49vaf = Theme_p_SHFcP3YuofwPlxCgD49vaf.Update(
-                out Theme_pin_SRwlgGcUOBVOwjRswNP4AP,
-                out Colors_pin_jvYzO52EVgyOM2KgkUniEH);
-            int StartIndex_ = 0;
-            int Count_ = 4;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> SubSpread_zuiFY61mfZJNAz1FDpFKCE;
+            global::_VL_LogView_.System.Logging.LogUI.Utils.Theme_P theme = __p_SHFcP3YuofwPlxCgD49vaf;
+            theme = global::_VL_LogView_.System.Logging.LogUI.Utils.Theme_P.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "SHFcN3PextiBkiLoL20cox"));
+            global::_VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme;
+            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> themeColors;
+            theme = theme.Update(
+                out colorTheme,
+                out themeColors);
+            int startIndex = 0;
+            int severityCount = 4;
+            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> severityColors;
             {
                 // Only the first four theme colours are used, one per severity button. If the
                 // theme has fewer than four colours, GetSpread returns a shorter spread.
-                global::_VL_Collections_.Collections.Spread._Operations_.GetSpread(Colors_pin_jvYzO52EVgyOM2KgkUniEH, StartIndex_, Count_, out SubSpread_zuiFY61mfZJNAz1FDpFKCE);
+                global::_VL_Collections_.Collections.Spread._Operations_.GetSpread(themeColors, startIndex, severityCount, out severityColors);
             }
-            global::_CoreLibBasics_.Control.OnOpen_P OnOpen_p_Qm8TJ1JcCalMxCqveU3qlM = __p_Qm8TJ1JcCalMxCqveU3qlM;
-            OnOpen_p_Qm8TJ1JcCalMxCqveU3qlM = global::_CoreLibBasics_.Control.OnOpen_P.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Qm7SC3WxMgyDbRjvkR9qpW"));
-            global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>> Select_ByPath_p_LpqE25jcysjOBhE6UrluxB = __p_LpqE25jcysjOBhE6UrluxB;
-            Select_ByPath_p_LpqE25jcysjOBhE6UrluxB = global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>>.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "LplQ54uiyesPDzH7RqzthL"));
-            global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, string> Select_ByPath_p_QOO9YiztfsUNAysoi0dltM = __p_QOO9YiztfsUNAysoi0dltM;
-            Select_ByPath_p_QOO9YiztfsUNAysoi0dltM = global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, string>.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "QOO9YiztfsUNAysoi0dltM"));
-            global::VL.Core.IVLNode p_Hh2ftqlr9swNhFUmnh8Q9g = __p_Hh2ftqlr9swNhFUmnh8Q9g;
-            p_Hh2ftqlr9swNhFUmnh8Q9g = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Hh7wepap1nuYjOTxiu4M6q"), @"GetFontSize", "ImGui.Queries");
-            global::VL.Core.IVLNode p_ILx1AXbuwPBLY8mSU09xAM = __p_ILx1AXbuwPBLY8mSU09xAM;
-            p_ILx1AXbuwPBLY8mSU09xAM = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "ILg0GVxxyFKYX9fUV60eOX"), @"Dummy", "ImGui.Widgets");
-            global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P ChildWindow_P_p_AHlmZFfMKgxQDsfblDr75S = __p_AHlmZFfMKgxQDsfblDr75S;
-            ChildWindow_P_p_AHlmZFfMKgxQDsfblDr75S = global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "AHuxGIlCNfpNOvvpuFr27S"));
-            global::VL.Core.IVLNode p_PmJpJHN4yz3PhDwMBG6zl8 = __p_PmJpJHN4yz3PhDwMBG6zl8;
-            p_PmJpJHN4yz3PhDwMBG6zl8 = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "PmTkYEX4cz9SwGuUSA0vm6"), @"GetFrameHeight", "ImGui.Queries");
-            global::VL.Core.IVLNode p_CZqAp3gXKauNesVwGcDKn4 = __p_CZqAp3gXKauNesVwGcDKn4;
-            p_CZqAp3gXKauNesVwGcDKn4 = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "CZoEu3sIKjoNxhTeZzUAy5"), @"SetFrameStyle", "ImGui.Styling");
+            global::_CoreLibBasics_.Control.OnOpen_P onOpen = __p_Qm8TJ1JcCalMxCqveU3qlM;
+            onOpen = global::_CoreLibBasics_.Control.OnOpen_P.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Qm7SC3WxMgyDbRjvkR9qpW"));
+            global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>> selectSeverities = __p_LpqE25jcysjOBhE6UrluxB;
+            selectSeverities = global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>>.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "LplQ54uiyesPDzH7RqzthL"));
+            global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, string> selectFilterString = __p_QOO9YiztfsUNAysoi0dltM;
+            selectFilterString = global::_VL_Reactive_.Reactive.Channel.Select_ByPath_P<global::_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R, string>.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "QOO9YiztfsUNAysoi0dltM"));
+            global::VL.Core.IVLNode getFontSize = __p_Hh2ftqlr9swNhFUmnh8Q9g;
+            getFontSize = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Hh7wepap1nuYjOTxiu4M6q"), @"GetFontSize", "ImGui.Queries");
+            global::VL.Core.IVLNode dummy = __p_ILx1AXbuwPBLY8mSU09xAM;
+            dummy = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "ILg0GVxxyFKYX9fUV60eOX"), @"Dummy", "ImGui.Widgets");
+            global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P childWindow = __p_AHlmZFfMKgxQDsfblDr75S;
+            childWindow = global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "AHuxGIlCNfpNOvvpuFr27S"));
+            global::VL.Core.IVLNode getFrameHeight = __p_PmJpJHN4yz3PhDwMBG6zl8;
+            getFrameHeight = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "PmTkYEX4cz9SwGuUSA0vm6"), @"GetFrameHeight", "ImGui.Queries");
+            global::VL.Core.IVLNode setFrameStyle = __p_CZqAp3gXKauNesVwGcDKn4;
+            setFrameStyle = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "CZoEu3sIKjoNxhTeZzUAy5"), @"SetFrameStyle", "ImGui.Styling");
             _VL_ErrorView_.ErrorView.ErrorView.TopRow_P createResult = this;
             {
-                createResult.__slot_FNkZwg1GxxJPkPQc6mfV1U = OnIndirect_DWaeXP5IHsyLbG5fCqVQz8;
-                createResult.__p_SHFcP3YuofwPlxCgD49vaf = Theme_p_SHFcP3YuofwPlxCgD49vaf;
-                createResult.__slot_APx2QOi0Y6hPzluNHL0rkL = SubSpread_zuiFY61mfZJNAz1FDpFKCE;
-                createResult.__p_Qm8TJ1JcCalMxCqveU3qlM = OnOpen_p_Qm8TJ1JcCalMxCqveU3qlM;
-                createResult.__p_LpqE25jcysjOBhE6UrluxB = Select_ByPath_p_LpqE25jcysjOBhE6UrluxB;
-                createResult.__p_QOO9YiztfsUNAysoi0dltM = Select_ByPath_p_QOO9YiztfsUNAysoi0dltM;
-                createResult.__p_Hh2ftqlr9swNhFUmnh8Q9g = p_Hh2ftqlr9swNhFUmnh8Q9g;
-                createResult.__p_ILx1AXbuwPBLY8mSU09xAM = p_ILx1AXbuwPBLY8mSU09xAM;
-                createResult.__p_AHlmZFfMKgxQDsfblDr75S = ChildWindow_P_p_AHlmZFfMKgxQDsfblDr75S;
-                createResult.__p_PmJpJHN4yz3PhDwMBG6zl8 = p_PmJpJHN4yz3PhDwMBG6zl8;
-                createResult.__p_CZqAp3gXKauNesVwGcDKn4 = p_CZqAp3gXKauNesVwGcDKn4;
+                createResult.__slot_FNkZwg1GxxJPkPQc6mfV1U = messageSeverities;
+                createResult.__p_SHFcP3YuofwPlxCgD49vaf = theme;
+                createResult.__slot_APx2QOi0Y6hPzluNHL0rkL = severityColors;
+                createResult.__p_Qm8TJ1JcCalMxCqveU3qlM = onOpen;
+                createResult.__p_LpqE25jcysjOBhE6UrluxB = selectSeverities;
+                createResult.__p_QOO9YiztfsUNAysoi0dltM = selectFilterString;
+                createResult.__p_Hh2ftqlr9swNhFUmnh8Q9g = getFontSize;
+                createResult.__p_ILx1AXbuwPBLY8mSU09xAM = dummy;
+                createResult.__p_AHlmZFfMKgxQDsfblDr75S = childWindow;
+                createResult.__p_PmJpJHN4yz3PhDwMBG6zl8 = getFrameHeight;
+                createResult.__p_CZqAp3gXKauNesVwGcDKn4 = setFrameStyle;
                 // The region starts as null and is built lazily in the first Update.
                 createResult.__customRegion_AHlmZFfMKgxQDsfblDr75S = default(global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion);
             }
@@ -481,20 +481,20 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             {
                 if (object.Equals(__slot_FNkZwg1GxxJPkPQc6mfV1U, this.__slot_FNkZwg1GxxJPkPQc6mfV1U) && object.Equals(__slot_APx2QOi0Y6hPzluNHL0rkL, this.__slot_APx2QOi0Y6hPzluNHL0rkL) && object.Equals(__p_ILx1AXbuwPBLY8mSU09xAM, this.__p_ILx1AXbuwPBLY8mSU09xAM) && object.Equals(__p_Hh2ftqlr9swNhFUmnh8Q9g, this.__p_Hh2ftqlr9swNhFUmnh8Q9g) && object.Equals(__p_PmJpJHN4yz3PhDwMBG6zl8, this.__p_PmJpJHN4yz3PhDwMBG6zl8) && object.Equals(__p_Qm8TJ1JcCalMxCqveU3qlM, this.__p_Qm8TJ1JcCalMxCqveU3qlM) && object.Equals(__p_LpqE25jcysjOBhE6UrluxB, this.__p_LpqE25jcysjOBhE6UrluxB) && object.Equals(__p_QOO9YiztfsUNAysoi0dltM, this.__p_QOO9YiztfsUNAysoi0dltM) && object.Equals(__p_CZqAp3gXKauNesVwGcDKn4, this.__p_CZqAp3gXKauNesVwGcDKn4) && object.Equals(__p_AHlmZFfMKgxQDsfblDr75S, this.__p_AHlmZFfMKgxQDsfblDr75S) && object.Equals(__customRegion_AHlmZFfMKgxQDsfblDr75S, this.__customRegion_AHlmZFfMKgxQDsfblDr75S) && object.Equals(__p_SHFcP3YuofwPlxCgD49vaf, this.__p_SHFcP3YuofwPlxCgD49vaf))
                     return __target__;
-                var o = new TopRow_P(this);
-                o.__slot_FNkZwg1GxxJPkPQc6mfV1U = __slot_FNkZwg1GxxJPkPQc6mfV1U;
-                o.__slot_APx2QOi0Y6hPzluNHL0rkL = __slot_APx2QOi0Y6hPzluNHL0rkL;
-                o.__p_ILx1AXbuwPBLY8mSU09xAM = __p_ILx1AXbuwPBLY8mSU09xAM;
-                o.__p_Hh2ftqlr9swNhFUmnh8Q9g = __p_Hh2ftqlr9swNhFUmnh8Q9g;
-                o.__p_PmJpJHN4yz3PhDwMBG6zl8 = __p_PmJpJHN4yz3PhDwMBG6zl8;
-                o.__p_Qm8TJ1JcCalMxCqveU3qlM = __p_Qm8TJ1JcCalMxCqveU3qlM;
-                o.__p_LpqE25jcysjOBhE6UrluxB = __p_LpqE25jcysjOBhE6UrluxB;
-                o.__p_QOO9YiztfsUNAysoi0dltM = __p_QOO9YiztfsUNAysoi0dltM;
-                o.__p_CZqAp3gXKauNesVwGcDKn4 = __p_CZqAp3gXKauNesVwGcDKn4;
-                o.__p_AHlmZFfMKgxQDsfblDr75S = __p_AHlmZFfMKgxQDsfblDr75S;
-                o.__customRegion_AHlmZFfMKgxQDsfblDr75S = __customRegion_AHlmZFfMKgxQDsfblDr75S;
-                o.__p_SHFcP3YuofwPlxCgD49vaf = __p_SHFcP3YuofwPlxCgD49vaf;
-                __target__ = o;
+                var copy = new TopRow_P(this);
+                copy.__slot_FNkZwg1GxxJPkPQc6mfV1U = __slot_FNkZwg1GxxJPkPQc6mfV1U;
+                copy.__slot_APx2QOi0Y6hPzluNHL0rkL = __slot_APx2QOi0Y6hPzluNHL0rkL;
+                copy.__p_ILx1AXbuwPBLY8mSU09xAM = __p_ILx1AXbuwPBLY8mSU09xAM;
+                copy.__p_Hh2ftqlr9swNhFUmnh8Q9g = __p_Hh2ftqlr9swNhFUmnh8Q9g;
+                copy.__p_PmJpJHN4yz3PhDwMBG6zl8 = __p_PmJpJHN4yz3PhDwMBG6zl8;
+                copy.__p_Qm8TJ1JcCalMxCqveU3qlM = __p_Qm8TJ1JcCalMxCqveU3qlM;
+                copy.__p_LpqE25jcysjOBhE6UrluxB = __p_LpqE25jcysjOBhE6UrluxB;
+                copy.__p_QOO9YiztfsUNAysoi0dltM = __p_QOO9YiztfsUNAysoi0dltM;
+                copy.__p_CZqAp3gXKauNesVwGcDKn4 = __p_CZqAp3gXKauNesVwGcDKn4;
+                copy.__p_AHlmZFfMKgxQDsfblDr75S = __p_AHlmZFfMKgxQDsfblDr75S;
+                copy.__customRegion_AHlmZFfMKgxQDsfblDr75S = __customRegion_AHlmZFfMKgxQDsfblDr75S;
+                copy.__p_SHFcP3YuofwPlxCgD49vaf = __p_SHFcP3YuofwPlxCgD49vaf;
+                __target__ = copy;
             }
             else
             {
@@ -631,8 +631,8 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     }
 
                     global::_VL_LogView_.System.Logging.LogUI.Widgets.SeverityFilter_P<global::VL.Lang.MessageSeverity> __p_LbJlDGuu83POFPcXRjNdoi_ = state.__p_LbJlDGuu83POFPcXRjNdoi;
-                    VL.ImGui.Context Context_new_ = null;
-                    VL.ImGui.Context Context_Out_;
+                    VL.ImGui.Context severityFilterInputContext = null;
+                    VL.ImGui.Context severityFilterContext;
                     // The severity toggles start with a null context and write their selection
                     // into the "Severities" channel. They are drawn first so that SameLine can
                     // place the filter field on the same row.
@@ -640,28 +640,28 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                         global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::VL.Lang.MessageSeverity>>,
                         __AdaptiveImplementations__NvrJR8vzkhkO4R5kvwG38N
                         >(
-                        Context_new_,
+                        severityFilterInputContext,
                         Input,
                         Filter,
                         Severities,
                         Height,
                         Colors,
                         Count,
-                        out Context_Out_);
+                        out severityFilterContext);
 
                     global::VL.Core.IVLNode __p_MzmLsUy0ZqzN6Hj54dWLQq_ = state.__p_MzmLsUy0ZqzN6Hj54dWLQq;
                     VL.ImGui.IStyle Style = null;
                     {
                         global::VL.Core.IVLPin[] pins = __p_MzmLsUy0ZqzN6Hj54dWLQq_.Inputs;
-                        global::VL.AppServices.CompilationHelper.WritePin(pins[0], ref Context_Out_);
+                        global::VL.AppServices.CompilationHelper.WritePin(pins[0], ref severityFilterContext);
                         global::VL.AppServices.CompilationHelper.WritePin(pins[1], ref Style);
                     }
                     __p_MzmLsUy0ZqzN6Hj54dWLQq_.Update();
-                    VL.ImGui.Context Context_In_1;
+                    VL.ImGui.Context contentRegionContext;
                     global::Stride.Core.Mathematics.Vector2 RegionMax;
                     {
                         global::VL.Core.IVLPin[] pins = __p_MzmLsUy0ZqzN6Hj54dWLQq_.Outputs;
-                        global::VL.AppServices.CompilationHelper.ReadPin(pins[0], out Context_In_1);
+                        global::VL.AppServices.CompilationHelper.ReadPin(pins[0], out contentRegionContext);
                         global::VL.AppServices.CompilationHelper.ReadPin(pins[1], out RegionMax);
                     }
                     float X;
@@ -683,15 +683,15 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     float Spacing = -1f;
                     {
                         global::VL.Core.IVLPin[] pins = __p_NfasFgWmyQ0Oca9a7P1ugX_.Inputs;
-                        global::VL.AppServices.CompilationHelper.WritePin(pins[0], ref Context_In_1);
+                        global::VL.AppServices.CompilationHelper.WritePin(pins[0], ref contentRegionContext);
                         global::VL.AppServices.CompilationHelper.WritePin(pins[1], ref OffsetFromStart);
                         global::VL.AppServices.CompilationHelper.WritePin(pins[2], ref Spacing);
                     }
                     __p_NfasFgWmyQ0Oca9a7P1ugX_.Update();
-                    VL.ImGui.Context Context_In_2;
+                    VL.ImGui.Context sameLineContext;
                     {
                         global::VL.Core.IVLPin[] pins = __p_NfasFgWmyQ0Oca9a7P1ugX_.Outputs;
-                        global::VL.AppServices.CompilationHelper.ReadPin(pins[0], out Context_In_2);
+                        global::VL.AppServices.CompilationHelper.ReadPin(pins[0], out sameLineContext);
                     }
 
                     global::VL.Core.IVLNode __p_RcOazlYqMHaLwmoBpQv7ZW_ = state.__p_RcOazlYqMHaLwmoBpQv7ZW;
@@ -701,7 +701,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     int Target = 0;
                     {
                         global::VL.Core.IVLPin[] pins = __p_RcOazlYqMHaLwmoBpQv7ZW_.Inputs;
-                        global::VL.AppServices.CompilationHelper.WritePin(pins[0], ref Context_In_2);
+                        global::VL.AppServices.CompilationHelper.WritePin(pins[0], ref sameLineContext);
                         global::VL.AppServices.CompilationHelper.WritePin(pins[1], ref Target);
                         // The focus request receives the Rendered flag from OnOpen. This ties the
                         // focus to when the view opens, not to every frame, so typing in other
@@ -709,18 +709,18 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                         global::VL.AppServices.CompilationHelper.WritePin(pins[2], ref Rendered);
                     }
                     __p_RcOazlYqMHaLwmoBpQv7ZW_.Update();
-                    VL.ImGui.Context Context_In_3;
+                    VL.ImGui.Context focusContext;
                     {
                         global::VL.Core.IVLPin[] pins = __p_RcOazlYqMHaLwmoBpQv7ZW_.Outputs;
-                        global::VL.AppServices.CompilationHelper.ReadPin(pins[0], out Context_In_3);
+                        global::VL.AppServices.CompilationHelper.ReadPin(pins[0], out focusContext);
                     }
 
                     global::_VL_LogView_.System.Logging.LogUI.Widgets.FilterField_P __p_NPMSQEKt0kML0QIQLaGXYp_ = state.__p_NPMSQEKt0kML0QIQLaGXYp;
-                    VL.ImGui.Context Context_Out_2;
+                    VL.ImGui.Context filterFieldContext;
                     // The filter field uses the same Height as the severity buttons, so both
                     // controls line up in one row. It writes into the "Filter String" channel
                     // selected from the shared filter.
-                    __p_NPMSQEKt0kML0QIQLaGXYp_ = __p_NPMSQEKt0kML0QIQLaGXYp_.Update(Context_In_3, Height, FilterString, out Context_Out_2);
+                    __p_NPMSQEKt0kML0QIQLaGXYp_ = __p_NPMSQEKt0kML0QIQLaGXYp_.Update(focusContext, Height, FilterString, out filterFieldContext);
 
                     // This follows the same copy-on-write rule as the outer patch. In an immutable
                     // context, the state object is only replaced when a node has changed.
@@ -732,13 +732,13 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                             && object.Equals(__p_RcOazlYqMHaLwmoBpQv7ZW_, state.__p_RcOazlYqMHaLwmoBpQv7ZW)
                             && object.Equals(__p_NPMSQEKt0kML0QIQLaGXYp_, state.__p_NPMSQEKt0kML0QIQLaGXYp)))
                         {
-                            var o = new TopRow_P.__UVnpTLhAIqQM4AOQmtRAiT(state);
-                            o.__p_LbJlDGuu83POFPcXRjNdoi = __p_LbJlDGuu83POFPcXRjNdoi_;
-                            o.__p_MzmLsUy0ZqzN6Hj54dWLQq = __p_MzmLsUy0ZqzN6Hj54dWLQq_;
-                            o.__p_NfasFgWmyQ0Oca9a7P1ugX = __p_NfasFgWmyQ0Oca9a7P1ugX_;
-                            o.__p_RcOazlYqMHaLwmoBpQv7ZW = __p_RcOazlYqMHaLwmoBpQv7ZW_;
-                            o.__p_NPMSQEKt0kML0QIQLaGXYp = __p_NPMSQEKt0kML0QIQLaGXYp_;
-                            state = o;
+                            var copy = new TopRow_P.__UVnpTLhAIqQM4AOQmtRAiT(state);
+                            copy.__p_LbJlDGuu83POFPcXRjNdoi = __p_LbJlDGuu83POFPcXRjNdoi_;
+                            copy.__p_MzmLsUy0ZqzN6Hj54dWLQq = __p_MzmLsUy0ZqzN6Hj54dWLQq_;
+                            copy.__p_NfasFgWmyQ0Oca9a7P1ugX = __p_NfasFgWmyQ0Oca9a7P1ugX_;
+                            copy.__p_RcOazlYqMHaLwmoBpQv7ZW = __p_RcOazlYqMHaLwmoBpQv7ZW_;
+                            copy.__p_NPMSQEKt0kML0QIQLaGXYp = __p_NPMSQEKt0kML0QIQLaGXYp_;
+                            state = copy;
                         }
                     }
                     else
