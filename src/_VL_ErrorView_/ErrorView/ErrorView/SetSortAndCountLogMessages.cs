@@ -82,52 +82,52 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
         [return: global::VL.Core.Import.PinAttribute(IsState=true)]
         public _VL_ErrorView_.ErrorView.ErrorView.SetSort_P Update([global::VL.Core.Import.PinAttribute(Name="Input")] global::VL.ImGui.Widgets.TableColumnSortSpecs Input_In, [global::VL.Core.Import.PinAttribute(Name="Filter")] global::VL.Lib.Reactive.IChannel<_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R> Filter_In)
         {
-            var __self__ = __slot_BhvFmwk7z16MkXfAVLVytm;
-            var __self__1 = __slot_MXSyAbAVOInNi1sY3a5Fc6;
-            var Input_In1 = Input_In;
-            var Filter_In1 = Filter_In;
-            var __original__ = __p_JevQOYSvMQINptbulpOLkM;
-            global::VL.Lib.Reactive.IChannel<int> bv;
+            var columnIndexPath = __slot_BhvFmwk7z16MkXfAVLVytm;
+            var sortDirectionPath = __slot_MXSyAbAVOInNi1sY3a5Fc6;
+            var sortSpecs = Input_In;
+            var filterForColumnIndex = Filter_In;
+            var selectColumnIndex = __p_JevQOYSvMQINptbulpOLkM;
+            global::VL.Lib.Reactive.IChannel<int> columnIndexMember;
             // Selects the member named by the "Column Index" slot inside the shared filter
-            // channel. bv is a channel bound to that one member.
-            __original__ = __original__.Update(channel: Filter_In1, name: __self__, byPath: out bv); 
+            // channel. columnIndexMember is a channel bound to that one member.
+            selectColumnIndex = selectColumnIndex.Update(channel: filterForColumnIndex, name: columnIndexPath, byPath: out columnIndexMember); 
             
-            uint internalVar_194eac7667944af1a5a85f8ba1c8c837;
-            short internalVar_f09c5e1fe1ef443c9726c5ec495ebda6;
-            short internalVar_4430410515b841b3a2ea365787a9a101;
-            global::ImGuiNET.ImGuiSortDirection internalVar_7fefe1498c0b4cc68c4328f4d91f4379;
+            uint columnUserId;
+            short columnIndex;
+            short sortOrder;
+            global::ImGuiNET.ImGuiSortDirection sortDirection;
             // Splits the sort spec into four parts. Only the first short and the direction are
             // used below. The uint and the second short are ignored.
-            Input_In1.Deconstruct(out internalVar_194eac7667944af1a5a85f8ba1c8c837, out internalVar_f09c5e1fe1ef443c9726c5ec495ebda6, out internalVar_4430410515b841b3a2ea365787a9a101, out internalVar_7fefe1498c0b4cc68c4328f4d91f4379);
+            sortSpecs.Deconstruct(out columnUserId, out columnIndex, out sortOrder, out sortDirection);
             
-            int internalVar_d07a90aa1b1a49deb055a2506b6ff89d;
+            int columnIndexAsInt;
             // The first short from Deconstruct is widened to int for the int-typed "Column Index"
             // member. Widening never overflows, so 3 stays 3 and -1 stays -1.
-            global::_CoreLibBasics_.Primitive.Integer16._Operations_.ToInt32(x: internalVar_f09c5e1fe1ef443c9726c5ec495ebda6, res: out internalVar_d07a90aa1b1a49deb055a2506b6ff89d);
+            global::_CoreLibBasics_.Primitive.Integer16._Operations_.ToInt32(x: columnIndex, res: out columnIndexAsInt);
             
-            string internalVar_e8b606d943a44562a43e35fbcdd8933c = default(string);
-            bool internalVar_192a9f562f484257945957c0c198dce4 = default(bool);
-            bool internalVar_9584fc60ade8446684470ce7c6bb6441 = true;
-            global::VL.Lib.Reactive.IChannel<int> internalVar_0a8b9f0b9a214cdfbb1064b73852ce80;
+            string columnIndexName = default(string);
+            bool columnIndexEnsureSchemaVersion = default(bool);
+            bool columnIndexCreateDefault = true;
+            global::VL.Lib.Reactive.IChannel<int> columnIndexResult;
             // Writes the column index into the member channel. createDefault is true, so a value
             // is produced when the channel has none.
-            global::_VL_Reactive_.Reactive.Channel._Operations_.EnsureValue<global::VL.Lib.Reactive.IChannel<int>, int>(channel: bv, value: internalVar_d07a90aa1b1a49deb055a2506b6ff89d, name: internalVar_e8b606d943a44562a43e35fbcdd8933c, ensureSchemaVersion: internalVar_192a9f562f484257945957c0c198dce4, createDefault: internalVar_9584fc60ade8446684470ce7c6bb6441, r: out internalVar_0a8b9f0b9a214cdfbb1064b73852ce80);
+            global::_VL_Reactive_.Reactive.Channel._Operations_.EnsureValue<global::VL.Lib.Reactive.IChannel<int>, int>(channel: columnIndexMember, value: columnIndexAsInt, name: columnIndexName, ensureSchemaVersion: columnIndexEnsureSchemaVersion, createDefault: columnIndexCreateDefault, r: out columnIndexResult);
             
             
-            global::VL.Lib.Reactive.IChannel<_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R> Filter_In2 = Filter_In;
-            var __original__9 = __p_BuEmhMqZycdPaP3i3ORa7f;
-            global::VL.Lib.Reactive.IChannel<global::ImGuiNET.ImGuiSortDirection> cv;
+            global::VL.Lib.Reactive.IChannel<_VL_ErrorView_.ErrorView.ErrorView.ErrorFilter_R> filterForSortDirection = Filter_In;
+            var selectSortDirection = __p_BuEmhMqZycdPaP3i3ORa7f;
+            global::VL.Lib.Reactive.IChannel<global::ImGuiNET.ImGuiSortDirection> sortDirectionMember;
             // Same as above for the member named "Sort Direction". It goes through a separate
             // Select node so that each member keeps its own binding.
-            __original__9 = __original__9.Update(channel: Filter_In2, name: __self__1, byPath: out cv); 
+            selectSortDirection = selectSortDirection.Update(channel: filterForSortDirection, name: sortDirectionPath, byPath: out sortDirectionMember); 
             
-            string internalVar_7850d5e635c647daa7890e4c41a0d775 = default(string);
-            bool internalVar_feec21ba2e8a4874aeac169d46471b96 = default(bool);
-            bool internalVar_3f18c845fac04fe593ca59ff89f75e6c = true;
-            global::VL.Lib.Reactive.IChannel<global::ImGuiNET.ImGuiSortDirection> internalVar_7b228d9512c34e4da57004bd144818d6;
+            string sortDirectionName = default(string);
+            bool sortDirectionEnsureSchemaVersion = default(bool);
+            bool sortDirectionCreateDefault = true;
+            global::VL.Lib.Reactive.IChannel<global::ImGuiNET.ImGuiSortDirection> sortDirectionResult;
             // Writes the ImGui sort direction unchanged, with no conversion, into the filter's
             // direction member.
-            global::_VL_Reactive_.Reactive.Channel._Operations_.EnsureValue<global::VL.Lib.Reactive.IChannel<global::ImGuiNET.ImGuiSortDirection>, global::ImGuiNET.ImGuiSortDirection>(channel: cv, value: internalVar_7fefe1498c0b4cc68c4328f4d91f4379, name: internalVar_7850d5e635c647daa7890e4c41a0d775, ensureSchemaVersion: internalVar_feec21ba2e8a4874aeac169d46471b96, createDefault: internalVar_3f18c845fac04fe593ca59ff89f75e6c, r: out internalVar_7b228d9512c34e4da57004bd144818d6);
+            global::_VL_Reactive_.Reactive.Channel._Operations_.EnsureValue<global::VL.Lib.Reactive.IChannel<global::ImGuiNET.ImGuiSortDirection>, global::ImGuiNET.ImGuiSortDirection>(channel: sortDirectionMember, value: sortDirection, name: sortDirectionName, ensureSchemaVersion: sortDirectionEnsureSchemaVersion, createDefault: sortDirectionCreateDefault, r: out sortDirectionResult);
             
             
             
@@ -139,7 +139,7 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             {
                 // The sort spec is compared by value through the default comparer. The Select
                 // nodes are compared with object.Equals.
-                if (EqualityComparer<global::VL.ImGui.Widgets.TableColumnSortSpecs>.Default.Equals(Input_In, __slot_AbIz3cs2q5DMktvO0TM3GD) && object.Equals(__original__, __p_JevQOYSvMQINptbulpOLkM) && object.Equals(__original__9, __p_BuEmhMqZycdPaP3i3ORa7f)) { 
+                if (EqualityComparer<global::VL.ImGui.Widgets.TableColumnSortSpecs>.Default.Equals(Input_In, __slot_AbIz3cs2q5DMktvO0TM3GD) && object.Equals(selectColumnIndex, __p_JevQOYSvMQINptbulpOLkM) && object.Equals(selectSortDirection, __p_BuEmhMqZycdPaP3i3ORa7f)) { 
                     // Do nothing
                 }
                 else
@@ -147,8 +147,8 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                     // Copy on Write
                     @this = new SetSort_P(this);
                     @this.__slot_AbIz3cs2q5DMktvO0TM3GD = Input_In;
-                    @this.__p_JevQOYSvMQINptbulpOLkM = __original__;
-                    @this.__p_BuEmhMqZycdPaP3i3ORa7f = __original__9;
+                    @this.__p_JevQOYSvMQINptbulpOLkM = selectColumnIndex;
+                    @this.__p_BuEmhMqZycdPaP3i3ORa7f = selectSortDirection;
                 }
             }
             else
@@ -156,8 +156,8 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
                 // In a mutable context the fields are overwritten in place and this same instance
                 // is returned.
                 __slot_AbIz3cs2q5DMktvO0TM3GD = Input_In;
-                __p_JevQOYSvMQINptbulpOLkM = __original__;
-                __p_BuEmhMqZycdPaP3i3ORa7f = __original__9;
+                __p_JevQOYSvMQINptbulpOLkM = selectColumnIndex;
+                __p_BuEmhMqZycdPaP3i3ORa7f = selectSortDirection;
             }
             return @this;
         }
@@ -343,113 +343,113 @@ namespace _VL_ErrorView_.ErrorView.ErrorView
             var ctx = __GetContext__();
             // TotalCount is part of the cache key, so any new message that raises the total forces
             // a recount.
-            var internalVar_80d25af8e48849a3b5df8afac3bcc059 = LogRecorder_In.TotalCount;
+            var totalCount = LogRecorder_In.TotalCount;
             
             
-            global::VL.Lib.Reactive.IChannel<_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R> internalVar_7e08883ed15f4bb180be9f8071859b5e;
-            global::_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R internalVar_59c8ee559225488ea80809d1fc8bc968;
-            global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R>(channel: State_In, byPath: out internalVar_7e08883ed15f4bb180be9f8071859b5e, value: out internalVar_59c8ee559225488ea80809d1fc8bc968);
+            global::VL.Lib.Reactive.IChannel<_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R> stateByPath;
+            global::_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R logViewState;
+            global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::_VL_LogView_.System.Logging.LogUI.Utils.LogViewState_R>(channel: State_In, byPath: out stateByPath, value: out logViewState);
             
-            bool internalVar_3a065fde150541429c9cfa109d3861b1;
-            bool internalVar_07dfcff090074dbd8b9535d147332cc5;
-            global::_VL_LogView_.System.Logging.LogUI.Widgets.FilterRecord_R internalVar_add009b463884a78a1d3492f45ed7f7e;
+            bool debug;
+            bool isFiltered;
+            global::_VL_LogView_.System.Logging.LogUI.Widgets.FilterRecord_R filterRecord;
             // Only the third part, the filter record, is used. The two booleans are ignored.
-            internalVar_59c8ee559225488ea80809d1fc8bc968.Split(out internalVar_3a065fde150541429c9cfa109d3861b1, out internalVar_07dfcff090074dbd8b9535d147332cc5, out internalVar_add009b463884a78a1d3492f45ed7f7e);
+            logViewState.Split(out debug, out isFiltered, out filterRecord);
             
-            global::VL.Lib.Collections.Spread<global::Microsoft.Extensions.Logging.LogLevel> internalVar_fcd96096db7c44099d9b11976680ed06;
-            string internalVar_565d56aa9e634186be493125290dac1e;
+            global::VL.Lib.Collections.Spread<global::Microsoft.Extensions.Logging.LogLevel> logLevels;
+            string filterText;
             // Only the level spread feeds the count. The string part of the filter does not affect
             // the result.
-            internalVar_add009b463884a78a1d3492f45ed7f7e.Split(out internalVar_fcd96096db7c44099d9b11976680ed06, out internalVar_565d56aa9e634186be493125290dac1e);
+            filterRecord.Split(out logLevels, out filterText);
             
-            var selfRef = LogRecorder_In;
-            int resultAsBox;
-            var internalVar_7cf37ac595484c468d2079369deac649 = __cache_QYTgsY6P0V1PFcKqMrccfX;
+            var recorder = LogRecorder_In;
+            int cachedCount;
+            var cache = __cache_QYTgsY6P0V1PFcKqMrccfX;
             // This flag is set to 0 and never changed, so InputsChanged alone decides whether the
             // recount runs.
-            int if_bf262eaba9aa4a16892d8ecb0ea478d9 = 0;
+            int forceRecount = 0;
             // The cache is created lazily on the first Update, with an initial output of 0. Create
             // and CreateDefault leave it null.
-            if (internalVar_7cf37ac595484c468d2079369deac649 == null) internalVar_7cf37ac595484c468d2079369deac649 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<int, VL.Lib.Collections.Spread<Microsoft.Extensions.Logging.LogLevel>>, System.ValueTuple<int>>(System.ValueTuple.Create<int>(0));
+            if (cache == null) cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<int, VL.Lib.Collections.Spread<Microsoft.Extensions.Logging.LogLevel>>, System.ValueTuple<int>>(System.ValueTuple.Create<int>(0));
             // The cache key is the recorder's TotalCount paired with the selected levels. The sum
             // is recomputed only when one of them differs from the last call. For example, with
             // total 10 and levels {Error, Warning} counting 3 and 2, the output is 5. A later call
             // with total still 10 and the same spread returns the stored 5 without calling
             // GetCount.
-            System.ValueTuple<int, global::VL.Lib.Collections.Spread<global::Microsoft.Extensions.Logging.LogLevel>> internalVar_bf61f674890147e2b6c8f79cf1b8991f = new System.ValueTuple<int, VL.Lib.Collections.Spread<Microsoft.Extensions.Logging.LogLevel>>(internalVar_80d25af8e48849a3b5df8afac3bcc059, internalVar_fcd96096db7c44099d9b11976680ed06);
+            System.ValueTuple<int, global::VL.Lib.Collections.Spread<global::Microsoft.Extensions.Logging.LogLevel>> cacheKey = new System.ValueTuple<int, VL.Lib.Collections.Spread<Microsoft.Extensions.Logging.LogLevel>>(totalCount, logLevels);
             
-            var internaRef60d066c1e4e447819096e7afa747a713 = default(bool);
+            var copyMutableValues = default(bool);
             // The previous output is read first, so the unchanged-input path below still has a
             // value to return.
-            System.ValueTuple<int> internalVar_f77e15367ba74b06bb5a221b33d40e88 = internalVar_7cf37ac595484c468d2079369deac649.Outputs;
-            if (if_bf262eaba9aa4a16892d8ecb0ea478d9 != 0
-                || internalVar_7cf37ac595484c468d2079369deac649.InputsChanged(inputs: internalVar_bf61f674890147e2b6c8f79cf1b8991f)
+            System.ValueTuple<int> cacheOutputs = cache.Outputs;
+            if (forceRecount != 0
+                || cache.InputsChanged(inputs: cacheKey)
                 ) {
                 // The flag is false here, so previous outputs are never disposed. They are plain
                 // ints in any case.
-                if (internaRef60d066c1e4e447819096e7afa747a713) internalVar_7cf37ac595484c468d2079369deac649.DisposeOutputs();
+                if (copyMutableValues) cache.DisposeOutputs();
                 # region LogLevels
                 // An empty level selection makes the loop run zero times, so the output is 0
                 // rather than the total count.
-                System.ReadOnlySpan<Microsoft.Extensions.Logging.LogLevel> count = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(internalVar_fcd96096db7c44099d9b11976680ed06);
-                int internalVar_8f2a7bb98ed646e4825ba40874b89dab = 0;
+                System.ReadOnlySpan<Microsoft.Extensions.Logging.LogLevel> levels = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(logLevels);
+                int sum = 0;
                 int index = 0;
                 // ForEach begin
-                for (int i1 = 0; i1 < count.Length; ++i1)
+                for (int i1 = 0; i1 < levels.Length; ++i1)
                 {
-                    Microsoft.Extensions.Logging.LogLevel level = count[i1];
+                    Microsoft.Extensions.Logging.LogLevel level = levels[i1];
                     {
                         // Each selected level adds its own count. If the same level appears twice
                         // in the spread, it is counted twice.
-                        var logCount = selfRef.GetCount(level);
+                        var logCount = recorder.GetCount(level);
                         int Res;
-                        global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(x1: logCount, x2: internalVar_8f2a7bb98ed646e4825ba40874b89dab, res: out Res);
+                        global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(x1: logCount, x2: sum, res: out Res);
                         
-                        internalVar_8f2a7bb98ed646e4825ba40874b89dab = Res;
+                        sum = Res;
                     }
                     index++;
                 }
                 
                 // ForEach end
-                internalVar_f77e15367ba74b06bb5a221b33d40e88 = ValueTuple.Create(
-                    internalVar_8f2a7bb98ed646e4825ba40874b89dab);
+                cacheOutputs = ValueTuple.Create(
+                    sum);
                 #endregion
                 
                 
                 // On a recount, the cache stores both the new key and the new sum. The next call
                 // compares against these.
-                internalVar_7cf37ac595484c468d2079369deac649 = internalVar_7cf37ac595484c468d2079369deac649.Update(inputs: internalVar_bf61f674890147e2b6c8f79cf1b8991f, isImmutable: ctx.IsImmutable, makeMutableValuesCopy: internaRef60d066c1e4e447819096e7afa747a713, lastResult: null, outputs: internalVar_f77e15367ba74b06bb5a221b33d40e88);
+                cache = cache.Update(inputs: cacheKey, isImmutable: ctx.IsImmutable, makeMutableValuesCopy: copyMutableValues, lastResult: null, outputs: cacheOutputs);
             } else {
                 // With no change, only the cache's state is refreshed. The outputs read above stay
                 // as they were.
-                internalVar_7cf37ac595484c468d2079369deac649.Update(inputs: internalVar_bf61f674890147e2b6c8f79cf1b8991f, isImmutable: ctx.IsImmutable, makeMutableValuesCopy: internaRef60d066c1e4e447819096e7afa747a713);
+                cache.Update(inputs: cacheKey, isImmutable: ctx.IsImmutable, makeMutableValuesCopy: copyMutableValues);
             }
             
-            resultAsBox = internalVar_f77e15367ba74b06bb5a221b33d40e88.Item1;
+            cachedCount = cacheOutputs.Item1;
             
-            int internalVar_55111e41a76847dd9033540f2c6ad567 = resultAsBox;
+            int messageCount = cachedCount;
             
             
             
             var resultingInstance = this;
-            Output_Out = internalVar_55111e41a76847dd9033540f2c6ad567;
+            Output_Out = messageCount;
             // The cache reference is the only state. An immutable context gets a new instance only
             // when Update replaced the cache object.
             if (__GetContext__().IsImmutable)
             {
-                if (object.Equals(internalVar_7cf37ac595484c468d2079369deac649, __cache_QYTgsY6P0V1PFcKqMrccfX)) { 
+                if (object.Equals(cache, __cache_QYTgsY6P0V1PFcKqMrccfX)) { 
                     // Do nothing
                 }
                 else
                 {
                     // Copy on Write
                     resultingInstance = new CountLogMessages_P(this);
-                    resultingInstance.__cache_QYTgsY6P0V1PFcKqMrccfX = internalVar_7cf37ac595484c468d2079369deac649;
+                    resultingInstance.__cache_QYTgsY6P0V1PFcKqMrccfX = cache;
                 }
             }
             else
             {
-                __cache_QYTgsY6P0V1PFcKqMrccfX = internalVar_7cf37ac595484c468d2079369deac649;
+                __cache_QYTgsY6P0V1PFcKqMrccfX = cache;
             }
             return resultingInstance;
         }
