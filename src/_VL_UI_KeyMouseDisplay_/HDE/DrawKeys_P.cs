@@ -108,21 +108,21 @@ namespace _VL_UI_KeyMouseDisplay_.HDE {
         [return: Pin(Name="State Output", IsState=true)]
         [ShowCategoryAttribute(true)]
         public DrawKeys_P Update([Pin(Name="Keys")] string Keys_In, [Pin(Name="Output")] out VL.Skia.ILayer Output_Out, [Pin(Name="Width")] out float Width_Out) {
-            var @__instance__ = this.__GetContext__();
-            var offsety = ((float)(__slot_UhZRzNafiGBO33hEush8EV));
-            var spacing_In = ((float)(__slot_BDWRd7lgyLsNOZbDAJRC8x));
-            VL.Lib.Collections.Spread<System.String> @split;
+            var nodeContext = this.__GetContext__();
+            var margin = ((float)(__slot_UhZRzNafiGBO33hEush8EV));
+            var spacing = ((float)(__slot_BDWRd7lgyLsNOZbDAJRC8x));
+            VL.Lib.Collections.Spread<System.String> keyNames;
             // The separator is the full " + " with its spaces, so "Ctrl+A" stays one key.
             // RemoveEmptyEntries drops empty pieces, so leading, trailing or doubled separators
             // add no empty key caps. An empty Keys string yields no keys at all.
-            _CoreLibBasics_.Primitive.String._Operations_.Split_String(((global::System.String)(Keys_In)), " + ", __v_DgSf2L0vwEmLhiSfI2V36K, out @split);
-            // acc is the running x position of the next key. It starts at the left margin and
+            _CoreLibBasics_.Primitive.String._Operations_.Split_String(((global::System.String)(Keys_In)), " + ", __v_DgSf2L0vwEmLhiSfI2V36K, out keyNames);
+            // keyX is the running x position of the next key. It starts at the left margin and
             // grows by each key's width plus the spacing.
-            var acc = ((float)(offsety));
+            var keyX = ((float)(margin));
             LifetimeManager __loop_out = ((LifetimeManager)((this.__loop_PmwcoKntDm8PXTM16dmMaH.IsDefault ? new LifetimeManager(new System.Collections.Generic.List<object>()) : this.__loop_PmwcoKntDm8PXTM16dmMaH)));
-            var __iter = __loop_out.GetIterator(@__instance__);
-            var __outb = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(this.__cp_P37qNzJjs6zN0g2rHkklL4, 16);
-            VL.Lib.Collections.Spread<VL.Skia.ILayer> __outb_out;
+            var __iter = __loop_out.GetIterator(nodeContext);
+            var layersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(this.__cp_P37qNzJjs6zN0g2rHkklL4, 16);
+            VL.Lib.Collections.Spread<VL.Skia.ILayer> keyLayers;
             System.Collections.Generic.IEnumerable<VL.Skia.ILayer> __p_BpUbfRgU3QNOwJnGtHfFSx_in;
             Group_Spectral_P __p_BpUbfRgU3QNOwJnGtHfFSx_out;
             bool __p_BpUbfRgU3QNOwJnGtHfFSx_b0;
@@ -130,11 +130,11 @@ namespace _VL_UI_KeyMouseDisplay_.HDE {
             VL.Skia.ILayer __p_BpUbfRgU3QNOwJnGtHfFSx_out0;
             VL.Skia.ILayer keyLayer;
             float keyWidth;
-            float f2_out;
+            float width;
             DrawKeys_P @__P_state_out;
             try {
                 var __elementIndex = 0;
-                var __inpSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan(@split);
+                var __inpSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan(keyNames);
                 for (var __inputIndex = 0; __inputIndex < __inpSpan.Length; __inputIndex++) {
                     var key = __inpSpan[__inputIndex];
                     __H4TmJ6NhehEQVVm1OEy7lC __state_default;
@@ -145,46 +145,46 @@ namespace _VL_UI_KeyMouseDisplay_.HDE {
                       __state_default = new __H4TmJ6NhehEQVVm1OEy7lC();
                       __iter.Add(__state_default);
                       DrawKey_P @__p_T25TuK8cK78NVrQFwRsepF_default;
-                      @__p_T25TuK8cK78NVrQFwRsepF_default = DrawKey_P.Create(@__instance__.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "T25TuK8cK78NVrQFwRsepF"));
+                      @__p_T25TuK8cK78NVrQFwRsepF_default = DrawKey_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "T25TuK8cK78NVrQFwRsepF"));
                       __state_default.__p_T25TuK8cK78NVrQFwRsepF = @__p_T25TuK8cK78NVrQFwRsepF_default;
                     }
-                    // The key is placed with x = acc and y fixed at 0.5. This placement runs
-                    // before acc is advanced by this key's width.
-                    var vector2_join = ((float)(acc));
-                    var vector2_join1 = ((float)(0.5f));
-                    Vector2 @__v2;
-                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(vector2_join, vector2_join1, out @__v2);
-                    var simple = ((Vector2)(@__v2));
-                    var simple1 = ((global::System.String)(key));
-                    var drawKey_P = __state_default.__p_T25TuK8cK78NVrQFwRsepF;
-                    drawKey_P = drawKey_P.Update(simple, simple1, out keyLayer, out keyWidth);
-                    float float32_operatorplus;
-                    // The next x is keyWidth + acc + spacing. This sum is computed from the width
+                    // The key is placed with x = keyX and y fixed at 0.5. This placement runs
+                    // before keyX is advanced by this key's width.
+                    var keyPositionX = ((float)(keyX));
+                    var keyPositionY = ((float)(0.5f));
+                    Vector2 joinedPosition;
+                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(keyPositionX, keyPositionY, out joinedPosition);
+                    var keyPosition = ((Vector2)(joinedPosition));
+                    var keyText = ((global::System.String)(key));
+                    var drawKey = __state_default.__p_T25TuK8cK78NVrQFwRsepF;
+                    drawKey = drawKey.Update(keyPosition, keyText, out keyLayer, out keyWidth);
+                    float nextKeyX;
+                    // The next x is keyWidth + keyX + spacing. This sum is computed from the width
                     // this key just reported, so the advance always matches the drawn key.
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(keyWidth, acc, out float32_operatorplus);
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(float32_operatorplus, spacing_In, out float32_operatorplus);
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(keyWidth, keyX, out nextKeyX);
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(nextKeyX, spacing, out nextKeyX);
                     // In an immutable context the stored state is never changed in place. A copy
                     // is made only when DrawKey returned a different instance, so an unchanged key
                     // keeps the same state object.
-                    if (__instance__.IsImmutable) {
+                    if (nodeContext.IsImmutable) {
                         var @__state_immutable = __state_default;
-                        if (!object.Equals(drawKey_P, @__state_immutable.__p_T25TuK8cK78NVrQFwRsepF)) {
+                        if (!object.Equals(drawKey, @__state_immutable.__p_T25TuK8cK78NVrQFwRsepF)) {
                           @__state_immutable = new __H4TmJ6NhehEQVVm1OEy7lC(__state_default);
-                          @__state_immutable.__p_T25TuK8cK78NVrQFwRsepF = drawKey_P;
+                          @__state_immutable.__p_T25TuK8cK78NVrQFwRsepF = drawKey;
                         }
                         __state_default = @__state_immutable;
                     }
                     else {
-                      __state_default.__p_T25TuK8cK78NVrQFwRsepF = drawKey_P;
+                      __state_default.__p_T25TuK8cK78NVrQFwRsepF = drawKey;
                     }
                     // The state must be written back to the iterator before the next MoveNext.
                     // Otherwise this position would not keep the updated DrawKey on the next
                     // frame.
                     __iter.Update(__state_default);
-                    __outb.Add(keyLayer);
-                    // acc is advanced only after the layer is added. That order makes each key's x
+                    layersBuilder.Add(keyLayer);
+                    // keyX is advanced only after the layer is added. That order makes each key's x
                     // depend only on the keys before it.
-                    acc = float32_operatorplus;
+                    keyX = nextKeyX;
                     __elementIndex = __elementIndex + 1;
                 }
             }
@@ -193,35 +193,35 @@ namespace _VL_UI_KeyMouseDisplay_.HDE {
                 // a key update throws. The committed states match the number of keys processed
                 // this frame.
                 __loop_out = __iter.Commit();
-                __outb_out = __outb.Commit();
+                keyLayers = layersBuilder.Commit();
             }
             // The per-key layers are passed in split order to one Group, which yields the single
             // combined output layer.
-            __p_BpUbfRgU3QNOwJnGtHfFSx_in = __outb_out;
+            __p_BpUbfRgU3QNOwJnGtHfFSx_in = keyLayers;
             __p_BpUbfRgU3QNOwJnGtHfFSx_out = ((Group_Spectral_P)(this.__p_BpUbfRgU3QNOwJnGtHfFSx));
             __p_BpUbfRgU3QNOwJnGtHfFSx_b0 = false;
             __p_BpUbfRgU3QNOwJnGtHfFSx_b1 = true;
             __p_BpUbfRgU3QNOwJnGtHfFSx_out = __p_BpUbfRgU3QNOwJnGtHfFSx_out.Update(__p_BpUbfRgU3QNOwJnGtHfFSx_in, __p_BpUbfRgU3QNOwJnGtHfFSx_b0, __p_BpUbfRgU3QNOwJnGtHfFSx_b1, out __p_BpUbfRgU3QNOwJnGtHfFSx_out0);
-            var alignright = __p_BpUbfRgU3QNOwJnGtHfFSx_out0;
-            float float32_operatorminus;
-            // The returned width is acc + (offsety - spacing). After the loop, acc holds the left
+            var keysLayer = __p_BpUbfRgU3QNOwJnGtHfFSx_out0;
+            float marginMinusSpacing;
+            // The returned width is keyX + (margin - spacing). After the loop, keyX holds the left
             // margin plus every key width plus one spacing per key. Swapping the last spacing for
-            // the margin gives equal margins on both sides. With widths 0.3 and 0.5: acc = 0.16 +
+            // the margin gives equal margins on both sides. With widths 0.3 and 0.5: keyX = 0.16 +
             // 0.3 + 0.12 + 0.5 + 0.12 = 1.2, so width = 1.2 + 0.04 = 1.24, which is 0.8 + 0.12 + 2
             // * 0.16. With no keys the width is 0.16 + 0.04 = 0.2, not zero.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(((float)(offsety)), ((float)(spacing_In)), out float32_operatorminus);
-            float float32_operatorplus1;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(((float)(acc)), float32_operatorminus, out float32_operatorplus1);
-            f2_out = ((float)(float32_operatorplus1));
-            Output_Out = ((VL.Skia.ILayer)(alignright));
-            Width_Out = ((float)(f2_out));
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(((float)(margin)), ((float)(spacing)), out marginMinusSpacing);
+            float totalWidth;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(((float)(keyX)), marginMinusSpacing, out totalWidth);
+            width = ((float)(totalWidth));
+            Output_Out = ((VL.Skia.ILayer)(keysLayer));
+            Width_Out = ((float)(width));
             var __state_new2 = this;
             if (this.__GetContext__().IsImmutable) {
                 var @__state_immutable0 = this;
                 // When the loop state, layer list and group are all unchanged, the same instance
                 // is returned. Callers in an immutable context can then detect "no change" by
                 // reference.
-                if (!(((VL.AppServices.CompilerServices.Intrinsics.LifetimeManager)(__loop_PmwcoKntDm8PXTM16dmMaH)) != __loop_out) && object.Equals(this.__cp_P37qNzJjs6zN0g2rHkklL4, __outb_out) && object.Equals(this.__p_BpUbfRgU3QNOwJnGtHfFSx, __p_BpUbfRgU3QNOwJnGtHfFSx_out)) {
+                if (!(((VL.AppServices.CompilerServices.Intrinsics.LifetimeManager)(__loop_PmwcoKntDm8PXTM16dmMaH)) != __loop_out) && object.Equals(this.__cp_P37qNzJjs6zN0g2rHkklL4, keyLayers) && object.Equals(this.__p_BpUbfRgU3QNOwJnGtHfFSx, __p_BpUbfRgU3QNOwJnGtHfFSx_out)) {
                     @__state_immutable0 = this;
                 }
                 else {
@@ -229,7 +229,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE {
                     // instance untouched.
                     @__state_immutable0 = new DrawKeys_P(this);
                     @__state_immutable0.__loop_PmwcoKntDm8PXTM16dmMaH = __loop_out;
-                    @__state_immutable0.__cp_P37qNzJjs6zN0g2rHkklL4 = __outb_out;
+                    @__state_immutable0.__cp_P37qNzJjs6zN0g2rHkklL4 = keyLayers;
                     @__state_immutable0.__p_BpUbfRgU3QNOwJnGtHfFSx = __p_BpUbfRgU3QNOwJnGtHfFSx_out;
                 }
                 __state_new2 = @__state_immutable0;
@@ -238,7 +238,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE {
                 // In a mutable context the fields are overwritten in place and this same instance
                 // is returned.
                 this.__loop_PmwcoKntDm8PXTM16dmMaH = __loop_out;
-                this.__cp_P37qNzJjs6zN0g2rHkklL4 = __outb_out;
+                this.__cp_P37qNzJjs6zN0g2rHkklL4 = keyLayers;
                 this.__p_BpUbfRgU3QNOwJnGtHfFSx = __p_BpUbfRgU3QNOwJnGtHfFSx_out;
             }
             @__P_state_out = __state_new2;
@@ -250,13 +250,13 @@ namespace _VL_UI_KeyMouseDisplay_.HDE {
         public DrawKeys_P __Create__([Pin(Visibility=VL.Model.PinVisibility.Hidden, Name="Node Context")] NodeContext Node_Context) {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             //node created
-            var CreateGroup_out = ((NodeContext)(Node_Context));
+            var nodeContext = ((NodeContext)(Node_Context));
             // node created
-            Group_Spectral_P CreateGroup_Spectral;
-            CreateGroup_Spectral = Group_Spectral_P.Create(CreateGroup_out.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "BpUbfRgU3QNOwJnGtHfFSx"));
+            Group_Spectral_P group;
+            group = Group_Spectral_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "BpUbfRgU3QNOwJnGtHfFSx"));
             var @__RETURN_INSTANCE_HOLDER = this;
             // node assigned
-            this.__p_BpUbfRgU3QNOwJnGtHfFSx = CreateGroup_Spectral;
+            this.__p_BpUbfRgU3QNOwJnGtHfFSx = group;
             // A default LifetimeManager is a marker. Update sees IsDefault and builds a fresh list
             // on first use.
             this.__loop_PmwcoKntDm8PXTM16dmMaH = default(VL.AppServices.CompilerServices.Intrinsics.LifetimeManager);
