@@ -298,26 +298,26 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
             // Guards against stack overflow from deeply nested node creation by throwing early.
             RuntimeHelpers.EnsureSufficientExecutionStack();
             
-            var context1 = Node_Context;
+            var nodeContext = Node_Context;
             
             var drawImage = __p_GDNjfixgbcCNSkmsYF6Nhd;
-            drawImage = DrawImage_P.Create(context1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "GDNjfixgbcCNSkmsYF6Nhd"));
+            drawImage = DrawImage_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "GDNjfixgbcCNSkmsYF6Nhd"));
             
             var leftReader = __p_Fks9D5o1CVqPLQaNEHqDxU;
-            leftReader = ImageReader_P.Create(context1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "Fks9D5o1CVqPLQaNEHqDxU"));
+            leftReader = ImageReader_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "Fks9D5o1CVqPLQaNEHqDxU"));
             
             var middleReader = __p_NBjU23Ocy9TOd7UdfbyZdy;
-            middleReader = ImageReader_P.Create(context1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "NBjU23Ocy9TOd7UdfbyZdy"));
+            middleReader = ImageReader_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "NBjU23Ocy9TOd7UdfbyZdy"));
             
             var rightReader = __p_NOOVyrPTMZMONSaqCQvByN;
-            rightReader = ImageReader_P.Create(context1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "NOOVyrPTMZMONSaqCQvByN"));
+            rightReader = ImageReader_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "NOOVyrPTMZMONSaqCQvByN"));
             
             var backReader = __p_CuLaq3Z0gAyLXj90EBHLqi;
-            backReader = ImageReader_P.Create(context1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "CuLaq3Z0gAyLXj90EBHLqi"));
+            backReader = ImageReader_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "CuLaq3Z0gAyLXj90EBHLqi"));
             
             var forwardReader = __p_Eq1GL77xMzwLCtgysY815v;
-            forwardReader = ImageReader_P.Create(context1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "Eq1GL77xMzwLCtgysY815v"));
-            var output3 = this;
+            forwardReader = ImageReader_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "Eq1GL77xMzwLCtgysY815v"));
+            var createResult = this;
             // The image spread stays null until the first Update fills it.
             __pin_group_Input_In_I2xPRk9k3a1QV4SlwGuWiR = null;
             __p_GDNjfixgbcCNSkmsYF6Nhd = drawImage;
@@ -329,7 +329,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
             // Starts with an empty index spread so the first Update's builder has a valid spread
             // to compare with and reuse.
             __cp_POfAtFKs0XBN3OjfFH5nDn = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-            return output3;
+            return createResult;
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
         [return: Pin(IsState = true)]
         public DrawMouse_P __CreateDefault__()
         {
-            var output4 = this;
+            var createResult = this;
             __pin_group_Input_In_I2xPRk9k3a1QV4SlwGuWiR = null;
             __cp_POfAtFKs0XBN3OjfFH5nDn = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             __p_Fks9D5o1CVqPLQaNEHqDxU = ImageReader_P.CreateDefault();
@@ -349,7 +349,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
             __p_CuLaq3Z0gAyLXj90EBHLqi = ImageReader_P.CreateDefault();
             __p_Eq1GL77xMzwLCtgysY815v = ImageReader_P.CreateDefault();
             __p_GDNjfixgbcCNSkmsYF6Nhd = DrawImage_P.CreateDefault();
-            return output4;
+            return createResult;
         }
 
         /// <summary>
