@@ -212,32 +212,32 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 		public KeyMouseDisplayCommand_P Update()
 		{
 			var Node_Context = __GetContext__();
-			var __local__Name = __slot_G2VEFR9OsIsN6W2QMkoaq7;
+			var label = __slot_G2VEFR9OsIsN6W2QMkoaq7;
 			// The shortcut is the bitwise union of the two key flags, so the command is bound to
 			// Shift+F2 as one combination.
-			var __local__Shortcut = __v_OJLwXONKoAuOCpJ2VbFK4j|__v_IisOqjSc9H6OuWrMdxJUKa;
-			var __local__1 = __p_VerHuaGBKIWPDUoaIAP0zC;
+			var shortcut = __v_OJLwXONKoAuOCpJ2VbFK4j|__v_IisOqjSc9H6OuWrMdxJUKa;
+			var command = __p_VerHuaGBKIWPDUoaIAP0zC;
 			// Both flags passed to Command.Update are constant true here.
-			var __local__2 = true;
-			var __local__3 = true;
-			IObservable<bool> __local__4;
-			__local__1.Update(__local__Name,__local__2,__local__Shortcut,__local__3, out __local__4);
-			var __local__5 = __p_LnlKP2Bu29FOJJ1Aik5e4R;
-			var __local__6 = false;
+			var visible = true;
+			var enabled = true;
+			IObservable<bool> executed;
+			command.Update(label,visible,shortcut,enabled, out executed);
+			var holdLatest = __p_LnlKP2Bu29FOJJ1Aik5e4R;
+			var reset = false;
 			// HoldLatest keeps the most recent command signal between frames, starting from false,
 			// so the observable can be polled once per Update.
-			_VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(__local__5, __local__4, __local__6, out __local__5);
-			/*out*/bool __local__8;
-			/*out*/bool __local__9;
-			_VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(__local__5, out __local__5, out __local__8, out __local__9);
-			var __local__10 = __p_D2cIHHBtEfnNmapLTi9GsJ;
+			_VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(holdLatest, executed, reset, out holdLatest);
+			/*out*/bool latestValue;
+			/*out*/bool onData;
+			_VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(holdLatest, out holdLatest, out latestValue, out onData);
+			var toggle = __p_D2cIHHBtEfnNmapLTi9GsJ;
 			// The toggle flips only when HoldLatest reports a new value from the command in this
 			// frame. Every firing of Shift+F2 thus switches the display once, whatever the bool
 			// carried.
-			if (__local__9) __local__10 = __local__10.Flip();
-			/*out*/bool __local__11;
-			__local__10 = __local__10.GetValue(out __local__11);
-			var __local__12 = System.Convert.ToInt32(__local__11);
+			if (onData) toggle = toggle.Flip();
+			/*out*/bool toggleValue;
+			toggle = toggle.GetValue(out toggleValue);
+			var displayCount = System.Convert.ToInt32(toggleValue);
 			// The toggle state becomes the loop count: true gives 1 so one display lives, false
 			// gives 0 so the display is dropped at commit.
 			var __loop_Displays = !__loop_DDyzlfmjfsCN58HMKcvLe9.IsDefault ? __loop_DDyzlfmjfsCN58HMKcvLe9 : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>());
@@ -247,7 +247,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 				// Runs at most once per update, since the count comes from a bool. An iteration
 				// that does not run in a frame lets the lifetime manager release that slot's
 				// display when the iterator commits.
-				for (var __fcnt = 0; __fcnt < __local__12; __fcnt++)
+				for (var __fcnt = 0; __fcnt < displayCount; __fcnt++)
 				{
 					// A display is created only when the iterator holds no slot for this
 					// iteration. Turning the toggle off and back on therefore builds a fresh
@@ -257,17 +257,17 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 						__iterator.Add(__loop_Displays_iter = new __FxY4Fn8TuUyMDLDPPsChsk());
 						__loop_Displays_iter.__p_IzP4ir8eWYuNHXCmnLPKKk = KeyMouseDisplay_P.Create(Node_Context.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "IzP4ir8eWYuNHXCmnLPKKk"));
 					}
-					var __local__Display = __loop_Displays_iter.__p_IzP4ir8eWYuNHXCmnLPKKk;
-					__local__Display = __local__Display.Update();
+					var display = __loop_Displays_iter.__p_IzP4ir8eWYuNHXCmnLPKKk;
+					display = display.Update();
 					// In an immutable context the slot is copied before being changed, unless the
 					// display instance did not change. Earlier snapshots keep their own slot
 					// objects.
 					if (__GetContext__().IsImmutable)
 					{
-						__FxY4Fn8TuUyMDLDPPsChsk iter = object.Equals(__local__Display, __loop_Displays_iter.__p_IzP4ir8eWYuNHXCmnLPKKk) ? __loop_Displays_iter : new __FxY4Fn8TuUyMDLDPPsChsk(__loop_Displays_iter);iter.__p_IzP4ir8eWYuNHXCmnLPKKk = __local__Display;
+						__FxY4Fn8TuUyMDLDPPsChsk iter = object.Equals(display, __loop_Displays_iter.__p_IzP4ir8eWYuNHXCmnLPKKk) ? __loop_Displays_iter : new __FxY4Fn8TuUyMDLDPPsChsk(__loop_Displays_iter);iter.__p_IzP4ir8eWYuNHXCmnLPKKk = display;
 						__loop_Displays_iter = iter;
 					}
-					else __loop_Displays_iter.__p_IzP4ir8eWYuNHXCmnLPKKk = __local__Display;
+					else __loop_Displays_iter.__p_IzP4ir8eWYuNHXCmnLPKKk = display;
 					__iterator.Update(__loop_Displays_iter);
 				}
 			}
@@ -277,7 +277,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 				// Update throws. Without it, slots could be left uncommitted and displays leaked.
 				__loop_Displays = __iterator.Commit();
 			}
-			var __local__13 = this;
+			var resultingInstance = this;
 			// Immutable contexts return a new instance whenever any state field differs, so the
 			// caller must use the return value. Mutable contexts write the fields back in place
 			// and return this.
@@ -285,21 +285,21 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 			{
 				// The lifetime manager is compared with != while the other fields use
 				// object.Equals. Either way, any change forces a copy.
-				KeyMouseDisplayCommand_P outerResult = object.Equals(__local__1, __p_VerHuaGBKIWPDUoaIAP0zC) && object.Equals(__local__5, __p_LnlKP2Bu29FOJJ1Aik5e4R) && object.Equals(__local__10, __p_D2cIHHBtEfnNmapLTi9GsJ) && !(__loop_Displays != __loop_DDyzlfmjfsCN58HMKcvLe9) ? this : new KeyMouseDisplayCommand_P(this);
-				outerResult.__p_VerHuaGBKIWPDUoaIAP0zC = __local__1;
-				outerResult.__p_LnlKP2Bu29FOJJ1Aik5e4R = __local__5;
-				outerResult.__p_D2cIHHBtEfnNmapLTi9GsJ = __local__10;
+				KeyMouseDisplayCommand_P outerResult = object.Equals(command, __p_VerHuaGBKIWPDUoaIAP0zC) && object.Equals(holdLatest, __p_LnlKP2Bu29FOJJ1Aik5e4R) && object.Equals(toggle, __p_D2cIHHBtEfnNmapLTi9GsJ) && !(__loop_Displays != __loop_DDyzlfmjfsCN58HMKcvLe9) ? this : new KeyMouseDisplayCommand_P(this);
+				outerResult.__p_VerHuaGBKIWPDUoaIAP0zC = command;
+				outerResult.__p_LnlKP2Bu29FOJJ1Aik5e4R = holdLatest;
+				outerResult.__p_D2cIHHBtEfnNmapLTi9GsJ = toggle;
 				outerResult.__loop_DDyzlfmjfsCN58HMKcvLe9 = __loop_Displays;
-				__local__13 = outerResult;
+				resultingInstance = outerResult;
 			}
 			else
 			{
-				__p_VerHuaGBKIWPDUoaIAP0zC = __local__1;
-				__p_LnlKP2Bu29FOJJ1Aik5e4R = __local__5;
-				__p_D2cIHHBtEfnNmapLTi9GsJ = __local__10;
+				__p_VerHuaGBKIWPDUoaIAP0zC = command;
+				__p_LnlKP2Bu29FOJJ1Aik5e4R = holdLatest;
+				__p_D2cIHHBtEfnNmapLTi9GsJ = toggle;
 				__loop_DDyzlfmjfsCN58HMKcvLe9 = __loop_Displays;
 			}
-			return __local__13;
+			return resultingInstance;
 		}
 
 		[VL.Core.Import.Smell(VL.Core.SymbolSmell.Internal)]
@@ -307,44 +307,44 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 		public KeyMouseDisplayCommand_P __Create__([VL.Core.Import.Pin(Name = "Node Context", Visibility = PinVisibility.Hidden)] VL.Core.NodeContext Node_Context)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-			var __local__1 = Node_Context;
-			var __local__2 = __p_D2cIHHBtEfnNmapLTi9GsJ;
+			var nodeContext = Node_Context;
+			var toggle = __p_D2cIHHBtEfnNmapLTi9GsJ;
 			{
 				#pragma warning disable 0162 //-- disable warning about unreachable code
 				#pragma warning disable 0429 //-- disable warning about unreachable code
 			// Each child gets a sub-context keyed by its persistent id, so it is identified by
 			// that id rather than by creation order.
-			__local__2 = _CoreLibBasics_.Control.Toggle_P.Create(__local__1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "D2cIHHBtEfnNmapLTi9GsJ"));}
-			var __local__3 = __p_LnlKP2Bu29FOJJ1Aik5e4R;
+			toggle = _CoreLibBasics_.Control.Toggle_P.Create(nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "D2cIHHBtEfnNmapLTi9GsJ"));}
+			var holdLatest = __p_LnlKP2Bu29FOJJ1Aik5e4R;
 			{
 				#pragma warning disable 0162 //-- disable warning about unreachable code
 				#pragma warning disable 0429 //-- disable warning about unreachable code
-			var __local__4 = __local__1.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "LnlKP2Bu29FOJJ1Aik5e4R");
-			var __local__5 = false;
+			var holdLatestContext = nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "LnlKP2Bu29FOJJ1Aik5e4R");
+			var initialValue = false;
 			// HoldLatest is created with false as its initial value, matching the value passed in
 			// Update. Before the command fires, the latest value is false.
-			_VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<bool>(__local__4, __local__5, out __local__3);}
-			var __local__6 = __p_VerHuaGBKIWPDUoaIAP0zC;
+			_VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<bool>(holdLatestContext, initialValue, out holdLatest);}
+			var command = __p_VerHuaGBKIWPDUoaIAP0zC;
 			{
 				#pragma warning disable 0162 //-- disable warning about unreachable code
 				#pragma warning disable 0429 //-- disable warning about unreachable code
-			__local__6 = new VL.HDE.Command();}
-			var __local__7 = this;
+			command = new VL.HDE.Command();}
+			var createResult = this;
 			
-			__p_D2cIHHBtEfnNmapLTi9GsJ = __local__2;
-			__p_LnlKP2Bu29FOJJ1Aik5e4R = __local__3;
-			__p_VerHuaGBKIWPDUoaIAP0zC = __local__6;
+			__p_D2cIHHBtEfnNmapLTi9GsJ = toggle;
+			__p_LnlKP2Bu29FOJJ1Aik5e4R = holdLatest;
+			__p_VerHuaGBKIWPDUoaIAP0zC = command;
 			// The display list starts as default. Update then substitutes an empty manager on its
 			// first call, as the IsDefault check shows.
 			__loop_DDyzlfmjfsCN58HMKcvLe9 = default;
-			return __local__7;
+			return createResult;
 		}
 		      
 		[VL.Core.Import.Smell(VL.Core.SymbolSmell.Internal)]
 		[return: VL.Core.Import.Pin(IsState=true)]
 		public KeyMouseDisplayCommand_P __CreateDefault__()
 		{
-			var __local__1 = this;
+			var createResult = this;
 			{
 				#pragma warning disable 0162 //-- disable warning about unreachable code
 				#pragma warning disable 0429 //-- disable warning about unreachable code
@@ -360,7 +360,7 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 				#pragma warning disable 0429 //-- disable warning about unreachable code
 			__p_D2cIHHBtEfnNmapLTi9GsJ = _CoreLibBasics_.Control.Toggle_P.CreateDefault();}
 			__loop_DDyzlfmjfsCN58HMKcvLe9 = default;
-			return __local__1;
+			return createResult;
 		}
 
 				public void Dispose()
