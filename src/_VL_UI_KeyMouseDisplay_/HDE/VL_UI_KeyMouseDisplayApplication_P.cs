@@ -224,8 +224,8 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 			command.Update(label,visible,shortcut,enabled, out executed);
 			var holdLatest = __p_LnlKP2Bu29FOJJ1Aik5e4R;
 			var reset = false;
-			// HoldLatest keeps the most recent command signal between frames, starting from false,
-			// so the observable can be polled once per Update.
+			// HoldLatest keeps the most recent command signal between frames, so the observable can
+			// be polled once per Update. Reset is constant false, so the held value is never cleared.
 			_VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(holdLatest, executed, reset, out holdLatest);
 			/*out*/bool latestValue;
 			/*out*/bool onData;
@@ -321,8 +321,8 @@ namespace _VL_UI_KeyMouseDisplay_.HDE
 				#pragma warning disable 0429 //-- disable warning about unreachable code
 			var holdLatestContext = nodeContext.CreateSubContext("HdxjuanrTAgOVJrlFMdlRO", "LnlKP2Bu29FOJJ1Aik5e4R");
 			var initialValue = false;
-			// HoldLatest is created with false as its initial value, matching the value passed in
-			// Update. Before the command fires, the latest value is false.
+			// HoldLatest is created with false as its initial value (the false passed in Update is
+			// its Reset input). Before the command fires, the latest value is false.
 			_VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<bool>(holdLatestContext, initialValue, out holdLatest);}
 			var command = __p_VerHuaGBKIWPDUoaIAP0zC;
 			{
