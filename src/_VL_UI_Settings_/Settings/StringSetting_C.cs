@@ -177,149 +177,149 @@ namespace _VL_UI_Settings_.Settings
         public StringSetting_C Draw_([Pin(Name = "Context")] VL.ImGui.Context Context_In, [Pin(Name = "Colors")] Colors_R Colors_In, [Pin(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
             var Label = this.Label;
-            var __local_0 = __slot_LVhvph6MKJKLNl7EMJ7354;
+            var itemWidth = __slot_LVhvph6MKJKLNl7EMJ7354;
             var Value_In = __slot_ILOp9UJwqy1QGgxOaY6UsN;
-            var __local_1 = __slot_U0qkRvIWgbGO8qKiLJ9pZU;
+            var framePadding = __slot_U0qkRvIWgbGO8qKiLJ9pZU;
             var Default = this.Default;
             var Description = this.Description;
 
             // AlignTextToFramePadding comes before the label, so the label's text lines up
             // vertically with the framed input drawn on the same line.
-            VL.ImGui.Context __local_4 = Context_In;
-            var __local_5 = __p_KX0N737ZOb7LzIHMHnUGHp;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__local_5.Inputs[0], ref __local_4);
-            __local_5.Update();
-            VL.ImGui.Context __local_6;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__local_5.Outputs[0], out __local_6);
-            __p_KX0N737ZOb7LzIHMHnUGHp = __local_5;
-            var __local_7 = __local_6;
+            VL.ImGui.Context alignInputContext = Context_In;
+            var alignTextToFramePadding = __p_KX0N737ZOb7LzIHMHnUGHp;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(alignTextToFramePadding.Inputs[0], ref alignInputContext);
+            alignTextToFramePadding.Update();
+            VL.ImGui.Context alignedContext;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(alignTextToFramePadding.Outputs[0], out alignedContext);
+            __p_KX0N737ZOb7LzIHMHnUGHp = alignTextToFramePadding;
+            var newLineInputContext = alignedContext;
             // NewLine is issued before the label, so each row starts on its own line.
-            var __local_8 = __p_QajfXy0XaqyL04d9WwAhnD;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__local_8.Inputs[0], ref __local_7);
-            __local_8.Update();
-            VL.ImGui.Context __local_9;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__local_8.Outputs[0], out __local_9);
-            __p_QajfXy0XaqyL04d9WwAhnD = __local_8;
-            var __local_10 = __local_9;
-            var __local_11 = __p_NtMh24AdXHlO73MHMkcBG0;
-            VL.ImGui.Context __local_12;
+            var newLine = __p_QajfXy0XaqyL04d9WwAhnD;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(newLine.Inputs[0], ref newLineInputContext);
+            newLine.Update();
+            VL.ImGui.Context newLineContext;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(newLine.Outputs[0], out newLineContext);
+            __p_QajfXy0XaqyL04d9WwAhnD = newLine;
+            var labelInputContext = newLineContext;
+            var labelNode = __p_NtMh24AdXHlO73MHMkcBG0;
+            VL.ImGui.Context labelContext;
 
             // The label must be the item submitted just before IsItemHovered. Otherwise the hover
             // query would test a different item.
-            __local_11 = __local_11.Update(__local_10,Label, out __local_12);
-            __p_NtMh24AdXHlO73MHMkcBG0 = __local_11;
+            labelNode = labelNode.Update(labelInputContext,Label, out labelContext);
+            __p_NtMh24AdXHlO73MHMkcBG0 = labelNode;
             // Hover is tested here, right after the label. The result is held until the end for
             // the tooltip, because later widgets change what counts as the last item.
-            var __local_13 = __p_NwcsPgzPBHhOJKj5OIaOjC;
-            ImGuiNET.ImGuiHoveredFlags __local_14 = __v_MjLJPfNn0KQODyRnRwraSz;
-            VL.Core.IVLPin[] __local_15 = __local_13.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__local_15[0], ref __local_12);
-            VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(__local_15[1], ref __local_14);
-            __local_13.Update();
-            VL.Core.IVLPin[] __local_16 = __local_13.Outputs;
-            VL.ImGui.Context __local_17;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__local_16[0], out __local_17);
-            bool __local_18;
-            VL.AppServices.CompilationHelper.ReadPin<bool>(__local_16[1], out __local_18);
-            __p_NwcsPgzPBHhOJKj5OIaOjC = __local_13;
-            var __local_19 = __local_17;
-            var __local_20 = __p_PhIlqko6jzzOEMth2D6C2q;
+            var isItemHovered = __p_NwcsPgzPBHhOJKj5OIaOjC;
+            ImGuiNET.ImGuiHoveredFlags hoveredFlags = __v_MjLJPfNn0KQODyRnRwraSz;
+            VL.Core.IVLPin[] hoveredInputs = isItemHovered.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(hoveredInputs[0], ref labelContext);
+            VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(hoveredInputs[1], ref hoveredFlags);
+            isItemHovered.Update();
+            VL.Core.IVLPin[] hoveredOutputs = isItemHovered.Outputs;
+            VL.ImGui.Context hoveredContext;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(hoveredOutputs[0], out hoveredContext);
+            bool labelHovered;
+            VL.AppServices.CompilationHelper.ReadPin<bool>(hoveredOutputs[1], out labelHovered);
+            __p_NwcsPgzPBHhOJKj5OIaOjC = isItemHovered;
+            var sameLineInputContext = hoveredContext;
+            var sameLine = __p_PhIlqko6jzzOEMth2D6C2q;
             // These are ImGui's SameLine arguments: offset 0 continues right after the label, and
             // spacing -1 uses the style's default spacing.
-            float __local_21 = 0f;
-            float __local_22 = -1f;
-            VL.Core.IVLPin[] __local_23 = __local_20.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__local_23[0], ref __local_19);
-            VL.AppServices.CompilationHelper.WritePin<float>(__local_23[1], ref __local_21);
-            VL.AppServices.CompilationHelper.WritePin<float>(__local_23[2], ref __local_22);
-            __local_20.Update();
-            VL.ImGui.Context __local_24;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__local_20.Outputs[0], out __local_24);
-            __p_PhIlqko6jzzOEMth2D6C2q = __local_20;
-            var __local_25 = __local_24;
+            float sameLineOffset = 0f;
+            float sameLineSpacing = -1f;
+            VL.Core.IVLPin[] sameLineInputs = sameLine.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(sameLineInputs[0], ref sameLineInputContext);
+            VL.AppServices.CompilationHelper.WritePin<float>(sameLineInputs[1], ref sameLineOffset);
+            VL.AppServices.CompilationHelper.WritePin<float>(sameLineInputs[2], ref sameLineSpacing);
+            sameLine.Update();
+            VL.ImGui.Context sameLineContext;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(sameLine.Outputs[0], out sameLineContext);
+            __p_PhIlqko6jzzOEMth2D6C2q = sameLine;
+            var widthInputContext = sameLineContext;
             // The width comes from the shared static slot. It applies only to the next item
             // submitted, which is the text input below.
-            var __local_26 = __p_UrmxrAGiTSWO8RGysE1x5b;
-            VL.Core.IVLPin[] __local_27 = __local_26.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__local_27[0], ref __local_25);
-            VL.AppServices.CompilationHelper.WritePin<float>(__local_27[1], ref __local_0);
-            __local_26.Update();
-            VL.ImGui.Context __local_28;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__local_26.Outputs[0], out __local_28);
-            __p_UrmxrAGiTSWO8RGysE1x5b = __local_26;
-            var __local_29 = __local_28;
+            var setNextItemWidth = __p_UrmxrAGiTSWO8RGysE1x5b;
+            VL.Core.IVLPin[] widthInputs = setNextItemWidth.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(widthInputs[0], ref widthInputContext);
+            VL.AppServices.CompilationHelper.WritePin<float>(widthInputs[1], ref itemWidth);
+            setNextItemWidth.Update();
+            VL.ImGui.Context widthContext;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(setNextItemWidth.Outputs[0], out widthContext);
+            __p_UrmxrAGiTSWO8RGysE1x5b = setNextItemWidth;
+            var textInputContextIn = widthContext;
             // The static Vector2 slot goes to the style's fifth input. All the other style inputs
             // are left unset, so they keep their current values.
-            var __local_30 = (VL.Core.Optional<Stride.Core.Mathematics.Vector2>)__local_1;
-            var __local_31 = __p_QxIsagj1VMGLbWwybAoYcW;
+            var padding = (VL.Core.Optional<Stride.Core.Mathematics.Vector2>)framePadding;
+            var setFrameStyle = __p_QxIsagj1VMGLbWwybAoYcW;
             // A null IStyle input means no existing style is extended, only the values given here.
-            VL.ImGui.IStyle __local_32 = null;
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> __local_33;
-            __local_33 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> __local_34;
-            __local_34 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> __local_35;
-            __local_35 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            VL.Core.Optional<float> __local_36;
-            __local_36 = default(VL.Core.Optional<float>);
-            VL.Core.Optional<float> __local_37;
-            __local_37 = default(VL.Core.Optional<float>);
-            VL.Core.IVLPin[] __local_38 = __local_31.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(__local_38[0], ref __local_32);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(__local_38[1], ref __local_33);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(__local_38[2], ref __local_34);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(__local_38[3], ref __local_35);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(__local_38[4], ref __local_30);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<float>>(__local_38[5], ref __local_36);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<float>>(__local_38[6], ref __local_37);
-            __local_31.Update();
-            VL.ImGui.IStyle __local_39;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(__local_31.Outputs[0], out __local_39);
-            __p_QxIsagj1VMGLbWwybAoYcW = __local_31;
-            var __local_40 = __local_39;
-            var __local_41 = __p_P1EKAiH8BgwLM9GxB6uS2p;
+            VL.ImGui.IStyle styleInput = null;
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> background;
+            background = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> backgroundHovered;
+            backgroundHovered = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> backgroundActive;
+            backgroundActive = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            VL.Core.Optional<float> rounding;
+            rounding = default(VL.Core.Optional<float>);
+            VL.Core.Optional<float> borderSize;
+            borderSize = default(VL.Core.Optional<float>);
+            VL.Core.IVLPin[] frameStyleInputs = setFrameStyle.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(frameStyleInputs[0], ref styleInput);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(frameStyleInputs[1], ref background);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(frameStyleInputs[2], ref backgroundHovered);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(frameStyleInputs[3], ref backgroundActive);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(frameStyleInputs[4], ref padding);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<float>>(frameStyleInputs[5], ref rounding);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<float>>(frameStyleInputs[6], ref borderSize);
+            setFrameStyle.Update();
+            VL.ImGui.IStyle frameStyle;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(setFrameStyle.Outputs[0], out frameStyle);
+            __p_QxIsagj1VMGLbWwybAoYcW = setFrameStyle;
+            var textInputStyle = frameStyle;
+            var textInput = __p_P1EKAiH8BgwLM9GxB6uS2p;
             // The empty string goes to the input's string pin, and 100 to its int pin. The changed
             // flag and the returned text are read back but not used, because the channel already
             // carries the edited value.
-            string __local_42 = "";
-            int __local_43 = 100;
-            VL.ImGui.ImGuiInputTextFlags __local_44 = __v_QeUfof21andLISTelpVB0j;
-            VL.Core.IVLPin[] __local_45 = __local_41.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__local_45[0], ref __local_29);
-            VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<string>>(__local_45[1], ref Value_In);
-            VL.AppServices.CompilationHelper.WritePin<string>(__local_45[2], ref __local_42);
-            VL.AppServices.CompilationHelper.WritePin<int>(__local_45[3], ref __local_43);
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.ImGuiInputTextFlags>(__local_45[4], ref __local_44);
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(__local_45[5], ref __local_40);
-            __local_41.Update();
-            VL.Core.IVLPin[] __local_46 = __local_41.Outputs;
-            VL.ImGui.Context __local_47;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__local_46[0], out __local_47);
-            bool __local_48;
-            VL.AppServices.CompilationHelper.ReadPin<bool>(__local_46[1], out __local_48);
-            string __local_49;
-            VL.AppServices.CompilationHelper.ReadPin<string>(__local_46[2], out __local_49);
-            __p_P1EKAiH8BgwLM9GxB6uS2p = __local_41;
-            var __local_50 = __local_47;
-            var __local_51 = __p_F447MifJ0XCPywYKoBTE0p;
-            VL.ImGui.Context __local_52;
+            string textInputLabel = "";
+            int maxLength = 100;
+            VL.ImGui.ImGuiInputTextFlags textInputFlags = __v_QeUfof21andLISTelpVB0j;
+            VL.Core.IVLPin[] textInputInputs = textInput.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(textInputInputs[0], ref textInputContextIn);
+            VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<string>>(textInputInputs[1], ref Value_In);
+            VL.AppServices.CompilationHelper.WritePin<string>(textInputInputs[2], ref textInputLabel);
+            VL.AppServices.CompilationHelper.WritePin<int>(textInputInputs[3], ref maxLength);
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.ImGuiInputTextFlags>(textInputInputs[4], ref textInputFlags);
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(textInputInputs[5], ref textInputStyle);
+            textInput.Update();
+            VL.Core.IVLPin[] textInputOutputs = textInput.Outputs;
+            VL.ImGui.Context textInputContext;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(textInputOutputs[0], out textInputContext);
+            bool textChanged;
+            VL.AppServices.CompilationHelper.ReadPin<bool>(textInputOutputs[1], out textChanged);
+            string text;
+            VL.AppServices.CompilationHelper.ReadPin<string>(textInputOutputs[2], out text);
+            __p_P1EKAiH8BgwLM9GxB6uS2p = textInput;
+            var resetInputContext = textInputContext;
+            var resetToDefault = __p_F447MifJ0XCPywYKoBTE0p;
+            VL.ImGui.Context resetContext;
 
             // Reset is drawn after the input and writes Default into the same channel. A reset
             // made in this frame shows in the field on the next Draw.
-            __local_51 = __local_51.Update<VL.Lib.Reactive.IChannel<string>, string, __AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(__local_50,Value_In, Default, out __local_52);
-            __p_F447MifJ0XCPywYKoBTE0p = __local_51;
-            var __local_53 = __local_52;
-            var __local_54 = __local_18;
-            var __local_55 = __p_GSDtJT6DuGuPPqyMyuscOV;
+            resetToDefault = resetToDefault.Update<VL.Lib.Reactive.IChannel<string>, string, __AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(resetInputContext,Value_In, Default, out resetContext);
+            __p_F447MifJ0XCPywYKoBTE0p = resetToDefault;
+            var rowContext = resetContext;
+            var showTooltip = labelHovered;
+            var tooltip = __p_GSDtJT6DuGuPPqyMyuscOV;
 
             // Tooltip comes last and uses the hover state captured after the label, so it shows
             // only when the label itself is hovered.
-            __local_55 = __local_55.Update(Description, __local_54);
-            __p_GSDtJT6DuGuPPqyMyuscOV = __local_55;
+            tooltip = tooltip.Update(Description, showTooltip);
+            __p_GSDtJT6DuGuPPqyMyuscOV = tooltip;
 
             // The context returned is the one after the reset control. The tooltip node does not
             // take part in the context chain.
-            Context_Out = __local_53;
+            Context_Out = rowContext;
             return this;
         }
 
@@ -333,59 +333,59 @@ namespace _VL_UI_Settings_.Settings
             // Throws InsufficientExecutionStackException instead of overflowing the stack when
             // construction nests too deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var NodeContext = Node_Context;
+            var nodeContext = Node_Context;
             __slot_ILOp9UJwqy1QGgxOaY6UsN = Value_In;
-            string __local_0;
-            string __local_1;
-            string __local_2;
-            VL.Lib.Collections.Spread<string> __local_3;
-            string __local_4;
+            string category;
+            string label;
+            string description;
+            VL.Lib.Collections.Spread<string> tags;
+            string defaultValue;
             // GetInfo is resolved for this channel and string type through the adaptive
             // implementation. Its fifth output becomes Default.
-            _Operations_.GetInfo<VL.Lib.Reactive.IChannel<string>, string, __AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(Value_In, out __local_0, out __local_1, out __local_2, out __local_3, out __local_4);
-            Category = __local_0;
-            Label = __local_1;
-            Description = __local_2;
-            Tags = __local_3;
-            Default = __local_4;
+            _Operations_.GetInfo<VL.Lib.Reactive.IChannel<string>, string, __AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(Value_In, out category, out label, out description, out tags, out defaultValue);
+            Category = category;
+            Label = label;
+            Description = description;
+            Tags = tags;
+            Default = defaultValue;
             // Node creation order does not matter here. Draw fixes the drawing order on its own.
-            var __local_6 = __p_P1EKAiH8BgwLM9GxB6uS2p;
+            var textInput = __p_P1EKAiH8BgwLM9GxB6uS2p;
 
-            __local_6 = VL.AppServices.CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "P1DJEjJ6IfiST7UcV4jU0g"), "Input (String)", "ImGui.Widgets"); 
-            __p_P1EKAiH8BgwLM9GxB6uS2p = __local_6;
-            var __local_7 = __p_UrmxrAGiTSWO8RGysE1x5b;
+            textInput = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "P1DJEjJ6IfiST7UcV4jU0g"), "Input (String)", "ImGui.Widgets"); 
+            __p_P1EKAiH8BgwLM9GxB6uS2p = textInput;
+            var setNextItemWidth = __p_UrmxrAGiTSWO8RGysE1x5b;
 
-            __local_7 = VL.AppServices.CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "UrigeJJkEKCI3ARrqE1g8w"), "SetNextItemWidth", "ImGui.Commands"); 
-            __p_UrmxrAGiTSWO8RGysE1x5b = __local_7;
-            var __local_8 = __p_PhIlqko6jzzOEMth2D6C2q;
+            setNextItemWidth = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "UrigeJJkEKCI3ARrqE1g8w"), "SetNextItemWidth", "ImGui.Commands"); 
+            __p_UrmxrAGiTSWO8RGysE1x5b = setNextItemWidth;
+            var sameLine = __p_PhIlqko6jzzOEMth2D6C2q;
 
-            __local_8 = VL.AppServices.CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "PhEynkj6orzOCLft2O6F7b"), "SameLine", "ImGui.Commands"); 
-            __p_PhIlqko6jzzOEMth2D6C2q = __local_8;
-            var __local_9 = __p_NwcsPgzPBHhOJKj5OIaOjC;
+            sameLine = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "PhEynkj6orzOCLft2O6F7b"), "SameLine", "ImGui.Commands"); 
+            __p_PhIlqko6jzzOEMth2D6C2q = sameLine;
+            var isItemHovered = __p_NwcsPgzPBHhOJKj5OIaOjC;
 
-            __local_9 = VL.AppServices.CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "NwawEntWLKhQNDu5PTuQhV"), "IsItemHovered", "ImGui.Queries"); 
-            __p_NwcsPgzPBHhOJKj5OIaOjC = __local_9;
-            var __local_5 = __p_NtMh24AdXHlO73MHMkcBG0;
-            __local_5 = Label_P.Create(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "NtJo57BdSKmZ27COFeqCF1"));
-            __p_NtMh24AdXHlO73MHMkcBG0 = __local_5;
-            var __local_10 = __p_QajfXy0XaqyL04d9WwAhnD;
+            isItemHovered = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "NwawEntWLKhQNDu5PTuQhV"), "IsItemHovered", "ImGui.Queries"); 
+            __p_NwcsPgzPBHhOJKj5OIaOjC = isItemHovered;
+            var labelNode = __p_NtMh24AdXHlO73MHMkcBG0;
+            labelNode = Label_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "NtJo57BdSKmZ27COFeqCF1"));
+            __p_NtMh24AdXHlO73MHMkcBG0 = labelNode;
+            var newLine = __p_QajfXy0XaqyL04d9WwAhnD;
 
-            __local_10 = VL.AppServices.CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "QaniXl3GnlqL83m3YwFzpA"), "NewLine", "ImGui.Commands"); 
-            __p_QajfXy0XaqyL04d9WwAhnD = __local_10;
-            var __local_11 = __p_KX0N737ZOb7LzIHMHnUGHp;
+            newLine = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "QaniXl3GnlqL83m3YwFzpA"), "NewLine", "ImGui.Commands"); 
+            __p_QajfXy0XaqyL04d9WwAhnD = newLine;
+            var alignTextToFramePadding = __p_KX0N737ZOb7LzIHMHnUGHp;
 
-            __local_11 = VL.AppServices.CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KX4P752IAd2VcRNDCfTKSv"), "AlignTextToFramePadding", "ImGui.Commands"); 
-            __p_KX0N737ZOb7LzIHMHnUGHp = __local_11;
-            var __local_12 = __p_QxIsagj1VMGLbWwybAoYcW;
+            alignTextToFramePadding = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KX4P752IAd2VcRNDCfTKSv"), "AlignTextToFramePadding", "ImGui.Commands"); 
+            __p_KX0N737ZOb7LzIHMHnUGHp = alignTextToFramePadding;
+            var setFrameStyle = __p_QxIsagj1VMGLbWwybAoYcW;
 
-            __local_12 = VL.AppServices.CompilationHelper.CreateNodeById(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "QxRdtit6ZCPHdMegjOaMvU"), "SetFrameStyle", "ImGui.Styling"); 
-            __p_QxIsagj1VMGLbWwybAoYcW = __local_12;
-            var __local_13 = __p_F447MifJ0XCPywYKoBTE0p;
-            __local_13 = ResetToDefault_P.Create(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "F454GlkR8DTLxdJBaVHN0e"));
-            __p_F447MifJ0XCPywYKoBTE0p = __local_13;
-            var __local_14 = __p_GSDtJT6DuGuPPqyMyuscOV;
-            __local_14 = global::_UIMHelper_.UI.ShowTooltip_P.Create(NodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "GSGxCM2UhJbYBbqObssmVO"));
-            __p_GSDtJT6DuGuPPqyMyuscOV = __local_14;
+            setFrameStyle = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "QxRdtit6ZCPHdMegjOaMvU"), "SetFrameStyle", "ImGui.Styling"); 
+            __p_QxIsagj1VMGLbWwybAoYcW = setFrameStyle;
+            var resetToDefault = __p_F447MifJ0XCPywYKoBTE0p;
+            resetToDefault = ResetToDefault_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "F454GlkR8DTLxdJBaVHN0e"));
+            __p_F447MifJ0XCPywYKoBTE0p = resetToDefault;
+            var tooltip = __p_GSDtJT6DuGuPPqyMyuscOV;
+            tooltip = global::_UIMHelper_.UI.ShowTooltip_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "GSGxCM2UhJbYBbqObssmVO"));
+            __p_GSDtJT6DuGuPPqyMyuscOV = tooltip;
 
             return this;
         }
