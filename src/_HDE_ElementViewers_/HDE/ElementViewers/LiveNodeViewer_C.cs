@@ -114,16 +114,16 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
     [return: VL.Core.Import.PinAttribute("*IsState/True/*")]
     public LiveNodeViewer_C Update_([VL.Core.Import.PinAttribute("*Name/Value/*")] VL.Lang.PublicAPI.ILiveNodeApplication Value_In, [VL.Core.Import.PinAttribute("*Name/Context/*")] VL.UI.ViewerContext Context_In, [VL.Core.Import.PinAttribute("*Name/Widget/*")] out VL.UI.IWidgetView Widget_Out)
     {
-      // Value_21 holds the advanced-timings setting. It is captured by the per-emission lambda
-      // below, so each emission uses the value from the Update call that created that lambda, not
-      // a value read at emission time.
-      bool Value_21;
-      var nc_36 = base.__GetContext__();
+      // showAdvancedTimings holds the advanced-timings setting. It is captured by the per-emission
+      // lambda below, so each emission uses the value from the Update call that created that
+      // lambda, not a value read at emission time.
+      bool showAdvancedTimings;
+      var nodeContext = base.__GetContext__();
       Stride.Core.Mathematics.Vector2 __v_AdCtTk1gA6tLNtMjTRRxvU = __slot_AdCtTk1gA6tLNtMjTRRxvU;
-      VL.Lang.PublicAPI.ILiveNodeApplication dcz = Value_In;
-      var element = dcz.Element;
-      _ = dcz.DataStream;
-      var isApplication = dcz.IsApplication;
+      VL.Lang.PublicAPI.ILiveNodeApplication liveNode = Value_In;
+      var element = liveNode.Element;
+      _ = liveNode.DataStream;
+      var isApplication = liveNode.IsApplication;
       VL.Model.Node fallbackNode = null;
       VL.Model.Node node;
       bool isNode;
@@ -132,286 +132,286 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       _CoreLibBasics_.Primitive.Object._Operations_.CastAs<VL.Model.Node>(element, fallbackNode, out node, out isNode);
       // IsUnused from this info decides, together with isApplication, whether the inspection
       // choice depends on the timings.
-      VL.Lang.PublicAPI.INodeInfo c = VL.Lang.PublicAPI.ElementHelpers.ComputeElementInfo(node);
-      System.Boolean on;
-      _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(c.IsUnused, out on);
-      System.Boolean or;
+      VL.Lang.PublicAPI.INodeInfo nodeInfo = VL.Lang.PublicAPI.ElementHelpers.ComputeElementInfo(node);
+      System.Boolean isUsed;
+      _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(nodeInfo.IsUnused, out isUsed);
+      System.Boolean isUsedApplication;
       // The result is true only when the node is not unused and the value is an application. It is
       // turned into an index further down (false → 0, true → 1) for the Switch that picks between
       // the constant true and the called flag of the timings.
-      _CoreLibBasics_.Primitive.Boolean._Operations_.AND(on, isApplication, out or);
-      var add = Context_In;
-      _HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C and = __p_QZ5TLrHbhmQQU8YfmpsQSP;
-      var czq = false;
-      VL.UI.IWidget czr;
+      _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isUsed, isApplication, out isUsedApplication);
+      var context = Context_In;
+      _HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C descriptionViewer = __p_QZ5TLrHbhmQQU8YfmpsQSP;
+      var recreate = false;
+      VL.UI.IWidget descriptionWidget;
       // The description widget is built from the element info with its flag fixed to false. It
       // becomes the first row of the tooltip.
-      and = and.Update(c, czq, add, out czr);
-      __p_QZ5TLrHbhmQQU8YfmpsQSP = and;
-      var Context_19 = Context_In;
-      var Context_20 = Context_In;
-      VL.Lib.Reactive.IChannel<System.Boolean> czs;
+      descriptionViewer = descriptionViewer.Update(nodeInfo, recreate, context, out descriptionWidget);
+      __p_QZ5TLrHbhmQQU8YfmpsQSP = descriptionViewer;
+      var simpleTimingsContext = Context_In;
+      var advancedTimingsContext = Context_In;
+      VL.Lib.Reactive.IChannel<System.Boolean> showAdvancedTimingsChannel;
       // Both settings are read on every Update, so toggling them takes effect on the next frame
       // without rebuilding the viewer.
-      _HDE_StylesAndSettings_.HDE.Settings._Operations_.TooltipShowAdvancedTimings(out Value_21, out czs);
-      System.Boolean czt;
-      VL.Lib.Reactive.IChannel<System.Boolean> czu;
-      _HDE_StylesAndSettings_.HDE.Settings._Operations_.TooltipShowTimings(out czt, out czu);
-      var czv = Value_In.TimingStream;
-      var czw = __v_PUAbG2IIlA7Oi02lO0flpq;
-      System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>> czx;
+      _HDE_StylesAndSettings_.HDE.Settings._Operations_.TooltipShowAdvancedTimings(out showAdvancedTimings, out showAdvancedTimingsChannel);
+      System.Boolean showTimings;
+      VL.Lib.Reactive.IChannel<System.Boolean> showTimingsChannel;
+      _HDE_StylesAndSettings_.HDE.Settings._Operations_.TooltipShowTimings(out showTimings, out showTimingsChannel);
+      var timingStream = Value_In.TimingStream;
+      var defaultTimingStream = __v_PUAbG2IIlA7Oi02lO0flpq;
+      System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>> selectedTimingStream;
       // Picks the source for the timing widgets according to the show-timings setting. It is
       // either the node's own TimingStream or the static default observable
       // __v_PUAbG2IIlA7Oi02lO0flpq. When
       // the default is chosen, the ForEach below is fed the default observable in place of the
       // node's timings.
-      _CoreLibBasics_.Control._Operations_.Switch_Boolean<System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>>>(czt, czw, czv, out czx);
-      VL.Lib.Reactive.ForEach<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<VL.UI.IWidget, bool>> czy = __p_RmqdD3vkSDUNcOwD9k6cc8;
-      var czz = false;
+      _CoreLibBasics_.Control._Operations_.Switch_Boolean<System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>>>(showTimings, defaultTimingStream, timingStream, out selectedTimingStream);
+      VL.Lib.Reactive.ForEach<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<VL.UI.IWidget, bool>> timingsForEach = __p_RmqdD3vkSDUNcOwD9k6cc8;
+      var resetTimings = false;
       // This body runs once per timing emission, not once per Update. It restores its own state
-      // object from the opaque state s_33, updates both timing widgets, and returns the new state
-      // together with a (widget, called) pair. The state fields are written back at the end of the
+      // object from the opaque parameter state, updates both timing widgets, and returns the new
+      // state together with a (widget, called) pair. The state fields are written back at the end of the
       // body, only after all the work is done, and the state object is returned with them, so the
       // ForEach carries them into the next emission.
-      var daa = new System.Func<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<System.Object, System.Tuple<VL.UI.IWidget, bool>>>((System.Object s_33, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData> Timings_In_34) =>
+      var updateTimings = new System.Func<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<System.Object, System.Tuple<VL.UI.IWidget, bool>>>((System.Object state, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData> timings) =>
       {
         // Emissions can arrive outside the app host's scope, for example from a reactive thread.
         // This makes the host current for the duration of the body if none is current.
-        using(var dat = base.__GetAppHost__().MakeCurrentIfNone())
+        using(var appHostScope = base.__GetAppHost__().MakeCurrentIfNone())
         {
-          var ddy = VL.AppServices.CompilationHelper.Restore<__COmgNu2k4nwPOhtTwjzkBn>(s_33, nc_36);
-          var dcy = Timings_In_34;
-          var ddf = ddy.__p_A26qitF7hWdQUxQhCJcgKx;
-          VL.UI.IWidget ddg;
-          ddf = ddf.Update_(dcy, Context_19, out ddg);
-          var ddh = Timings_In_34;
-          var ddi = ddy.__p_JZZcJ0HDRD2QE5IhQgiGBI;
-          VL.UI.IWidget ddj;
-          ddi = ddi.Update_(ddh, Context_20, out ddj);
-          VL.UI.IWidget ddk;
+          var regionState = VL.AppServices.CompilationHelper.Restore<__COmgNu2k4nwPOhtTwjzkBn>(state, nodeContext);
+          var simpleTimingsInput = timings;
+          var simpleTimings = regionState.__p_A26qitF7hWdQUxQhCJcgKx;
+          VL.UI.IWidget simpleTimingsWidget;
+          simpleTimings = simpleTimings.Update_(simpleTimingsInput, simpleTimingsContext, out simpleTimingsWidget);
+          var advancedTimingsInput = timings;
+          var advancedTimings = regionState.__p_JZZcJ0HDRD2QE5IhQgiGBI;
+          VL.UI.IWidget advancedTimingsWidget;
+          advancedTimings = advancedTimings.Update_(advancedTimingsInput, advancedTimingsContext, out advancedTimingsWidget);
+          VL.UI.IWidget timingsWidget;
           // Both the simple and the advanced widget are updated on every emission. Only the one
           // selected by the advanced-timings setting is shown, so the other keeps its state and is
           // ready when the setting flips.
-          _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.UI.IWidget>(Value_21, ddg, ddj, out ddk);
-          var ddl = ddy.__p_OU5pKRiqK3kQG7BbB6VNFE;
-          var ddm = __v_MB6gj1tr9HILVdSTQqCVfL;
-          ddl = ddl.Update(ddm);
-          var ddn = ddl;
+          _CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.UI.IWidget>(showAdvancedTimings, simpleTimingsWidget, advancedTimingsWidget, out timingsWidget);
+          var spacer = regionState.__p_OU5pKRiqK3kQG7BbB6VNFE;
+          var spacerSize = __v_MB6gj1tr9HILVdSTQqCVfL;
+          spacer = spacer.Update(spacerSize);
+          var spacerWidget = spacer;
           // The spread is built from the spacer widget followed by the chosen timings widget. Cons
           // wraps it, and the result becomes the column content. Order matters: the spacer
           // comes above the timings.
-          VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> ddo = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(ddy.__pin_group_Input_In_JJzdSl9jqCJLpY8RGciLJz, 2);
-          ddo.Add(ddn);
-          ddo.Add(ddk);
-          VL.Lib.Collections.Spread<VL.UI.IWidget> ddp = ddo.Commit();
-          VL.Lib.Collections.Spread<VL.UI.IWidget> ddq;
-          _VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(ddp, out ddq);
-          var ddr = ddq;
-          var dds = ddy.__p_R1N1PcWWkNiLRDIGoykL7F;
-          var ddt = false;
-          dds = dds.Update(ddr, ddt);
-          bool ddu;
+          VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> columnItemsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(regionState.__pin_group_Input_In_JJzdSl9jqCJLpY8RGciLJz, 2);
+          columnItemsBuilder.Add(spacerWidget);
+          columnItemsBuilder.Add(timingsWidget);
+          VL.Lib.Collections.Spread<VL.UI.IWidget> columnItems = columnItemsBuilder.Commit();
+          VL.Lib.Collections.Spread<VL.UI.IWidget> columnWidgets;
+          _VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(columnItems, out columnWidgets);
+          var widgets = columnWidgets;
+          var column = regionState.__p_R1N1PcWWkNiLRDIGoykL7F;
+          var keepOriginalWidth = false;
+          column = column.Update(widgets, keepOriginalWidth);
+          bool gotCalled;
           // The flag travels with the widget in one tuple. This keeps the "was called" test paired
           // with the widget built from the same emission, so HoldLatest can never mix a widget
           // from one emission with a flag from another.
-          _HDE_ElementViewers_.HDE.ElementViewers.LiveNodeViewer._Operations_.GotCalled(Timings_In_34, out ddu);
-          System.Tuple<VL.UI.IWidget, System.Boolean> ddv;
-          _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Create<VL.UI.IWidget, System.Boolean>(dds, ddu, out ddv);
-          var ddw = ddv;
-          ddy.__p_A26qitF7hWdQUxQhCJcgKx = ddf;
-          ddy.__p_JZZcJ0HDRD2QE5IhQgiGBI = ddi;
-          ddy.__p_OU5pKRiqK3kQG7BbB6VNFE = ddl;
-          ddy.__pin_group_Input_In_JJzdSl9jqCJLpY8RGciLJz = ddp;
-          ddy.__p_R1N1PcWWkNiLRDIGoykL7F = dds;
-          return System.Tuple.Create<System.Object, System.Tuple<VL.UI.IWidget, System.Boolean>>(ddy, ddw);
+          _HDE_ElementViewers_.HDE.ElementViewers.LiveNodeViewer._Operations_.GotCalled(timings, out gotCalled);
+          System.Tuple<VL.UI.IWidget, System.Boolean> widgetAndCalled;
+          _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Create<VL.UI.IWidget, System.Boolean>(column, gotCalled, out widgetAndCalled);
+          var result = widgetAndCalled;
+          regionState.__p_A26qitF7hWdQUxQhCJcgKx = simpleTimings;
+          regionState.__p_JZZcJ0HDRD2QE5IhQgiGBI = advancedTimings;
+          regionState.__p_OU5pKRiqK3kQG7BbB6VNFE = spacer;
+          regionState.__pin_group_Input_In_JJzdSl9jqCJLpY8RGciLJz = columnItems;
+          regionState.__p_R1N1PcWWkNiLRDIGoykL7F = column;
+          return System.Tuple.Create<System.Object, System.Tuple<VL.UI.IWidget, System.Boolean>>(regionState, result);
         }
       });
       // This is the state factory for a new ForEach subscription. It creates fresh spacer, column
-      // and timing widgets under sub-contexts of nc_36, so each subscription owns its own widget
-      // instances. Their disposal is handled by the nested class's Dispose.
-      System.Func<System.Object> dab = () =>
+      // and timing widgets under sub-contexts of nodeContext, so each subscription owns its own
+      // widget instances. Their disposal is handled by the nested class's Dispose.
+      System.Func<System.Object> createState = () =>
       {
-        using(var ddz = base.__GetAppHost__().MakeCurrentIfNone())
+        using(var appHostScope = base.__GetAppHost__().MakeCurrentIfNone())
         {
-          var def = new __COmgNu2k4nwPOhtTwjzkBn (){__pin_group_Input_In_JJzdSl9jqCJLpY8RGciLJz = null};
-          var dea = def.__p_OU5pKRiqK3kQG7BbB6VNFE;
-          dea = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(nc_36.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "OU2uQMocZ7aHG4TqI7FNCF"));
-          def.__p_OU5pKRiqK3kQG7BbB6VNFE = dea;
-          var deb = def.__p_R1N1PcWWkNiLRDIGoykL7F;
-          deb = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(nc_36.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "R1V0QxVTgCyYQXVJisdL6Z"));
-          def.__p_R1N1PcWWkNiLRDIGoykL7F = deb;
-          var dec = def.__p_A26qitF7hWdQUxQhCJcgKx;
-          dec = SimpleTimingsWidget_P.Create(nc_36.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "A21dpgJ9nNkBGdOhSOlkVe"));
-          def.__p_A26qitF7hWdQUxQhCJcgKx = dec;
-          var ded = def.__p_JZZcJ0HDRD2QE5IhQgiGBI;
-          ded = AdvancedTimingsWidget_P.Create(nc_36.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JZKuA4RDJS9XI8WaSrxGDU"));
-          def.__p_JZZcJ0HDRD2QE5IhQgiGBI = ded;
-          return def;
+          var newState = new __COmgNu2k4nwPOhtTwjzkBn (){__pin_group_Input_In_JJzdSl9jqCJLpY8RGciLJz = null};
+          var spacer = newState.__p_OU5pKRiqK3kQG7BbB6VNFE;
+          spacer = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "OU2uQMocZ7aHG4TqI7FNCF"));
+          newState.__p_OU5pKRiqK3kQG7BbB6VNFE = spacer;
+          var column = newState.__p_R1N1PcWWkNiLRDIGoykL7F;
+          column = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "R1V0QxVTgCyYQXVJisdL6Z"));
+          newState.__p_R1N1PcWWkNiLRDIGoykL7F = column;
+          var simpleTimings = newState.__p_A26qitF7hWdQUxQhCJcgKx;
+          simpleTimings = SimpleTimingsWidget_P.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "A21dpgJ9nNkBGdOhSOlkVe"));
+          newState.__p_A26qitF7hWdQUxQhCJcgKx = simpleTimings;
+          var advancedTimings = newState.__p_JZZcJ0HDRD2QE5IhQgiGBI;
+          advancedTimings = AdvancedTimingsWidget_P.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JZKuA4RDJS9XI8WaSrxGDU"));
+          newState.__p_JZZcJ0HDRD2QE5IhQgiGBI = advancedTimings;
+          return newState;
         }
       };
-      VL.Lib.Reactive.ForEach<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<VL.UI.IWidget, bool>> dda = czy;
-      System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>> ddb = czx;
-      bool ddc = czz;
-      System.IObservable<System.Tuple<VL.UI.IWidget, System.Boolean>> dac;
+      VL.Lib.Reactive.ForEach<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<VL.UI.IWidget, bool>> timingsForEachInput = timingsForEach;
+      System.IObservable<System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>> messages = selectedTimingStream;
+      bool reset = resetTimings;
+      System.IObservable<System.Tuple<VL.UI.IWidget, System.Boolean>> widgetAndCalledStream;
       // The ForEach is stepped here with the chosen timing observable. The false argument is the
-      // constant czz set where the ForEach is read from its field. The output observable dac feeds
-      // the HoldLatest update below.
-      _VL_Reactive_.Reactive.ForEach._Operations_.Update_H(dda, ddb, ddc, dab, daa, out czy, out dac);
-      __p_RmqdD3vkSDUNcOwD9k6cc8 = czy;
-      var dad = __p_BTxZJjKtxMJOg3nvGHlgT9;
-      var dae = __v_Mssd8dgfI2rOaynnj2QwDs;
-      dad = dad.Update(dae);
-      __p_BTxZJjKtxMJOg3nvGHlgT9 = dad;
-      var daf = Value_In;
-      _CoreLibBasics_.Control.Changed_P<VL.Lang.PublicAPI.ILiveNodeApplication> dag = __p_Rz9kYK5e2VAOGQbVfFPY9M;
-      // dah is the changed flag for the incoming value. It is passed to HoldLatest as its reset
+      // constant resetTimings set where the ForEach is read from its field. The output observable
+      // widgetAndCalledStream feeds the HoldLatest update below.
+      _VL_Reactive_.Reactive.ForEach._Operations_.Update_H(timingsForEachInput, messages, reset, createState, updateTimings, out timingsForEach, out widgetAndCalledStream);
+      __p_RmqdD3vkSDUNcOwD9k6cc8 = timingsForEach;
+      var emptyWidget = __p_BTxZJjKtxMJOg3nvGHlgT9;
+      var emptyWidgetSize = __v_Mssd8dgfI2rOaynnj2QwDs;
+      emptyWidget = emptyWidget.Update(emptyWidgetSize);
+      __p_BTxZJjKtxMJOg3nvGHlgT9 = emptyWidget;
+      var watchedValue = Value_In;
+      _CoreLibBasics_.Control.Changed_P<VL.Lang.PublicAPI.ILiveNodeApplication> changedCheck = __p_Rz9kYK5e2VAOGQbVfFPY9M;
+      // changed tells whether the incoming value changed. It is passed to HoldLatest as its reset
       // input, so hovering a different node does not keep showing the previous node's timings
       // widget.
-      dag = dag.Update(daf, out var dah, out var dai);
-      __p_Rz9kYK5e2VAOGQbVfFPY9M = dag;
-      VL.Lib.Reactive.HoldLatest<System.Tuple<VL.UI.IWidget, System.Boolean>> daj = __p_HKtFgMrJwErOz0bbiTBdS4;
+      changedCheck = changedCheck.Update(watchedValue, out var changed, out var unchanged);
+      __p_Rz9kYK5e2VAOGQbVfFPY9M = changedCheck;
+      VL.Lib.Reactive.HoldLatest<System.Tuple<VL.UI.IWidget, System.Boolean>> holdLatest = __p_HKtFgMrJwErOz0bbiTBdS4;
       // HoldLatest keeps the last (widget, called) pair, so a widget is available on frames with
       // no emission. Until the first emission it returns the initial pair built in __Create__: the
       // empty widget and false.
-      _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(daj, dac, dah, out daj);
-      __p_HKtFgMrJwErOz0bbiTBdS4 = daj;
+      _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(holdLatest, widgetAndCalledStream, changed, out holdLatest);
+      __p_HKtFgMrJwErOz0bbiTBdS4 = holdLatest;
       // This reads the held pair synchronously for the current frame. The pair is split further
       // down (Tuple_Split) into the widget and the called flag.
-      _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(daj, out daj, out var dak, out var dal);
-      __p_HKtFgMrJwErOz0bbiTBdS4 = daj;
-      var dam = __p_NbLWKdUT2kpQRwcqGFZh9V;
-      var dan = __v_ACHFbdRyfbhNQvWZJWf0Ls;
-      dam = dam.Update(dan);
-      __p_NbLWKdUT2kpQRwcqGFZh9V = dam;
-      System.Collections.Generic.IEnumerable<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R> dao;
+      _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(holdLatest, out holdLatest, out var latestWidgetAndCalled, out var holdLatestOnData);
+      __p_HKtFgMrJwErOz0bbiTBdS4 = holdLatest;
+      var messagesSpacer = __p_NbLWKdUT2kpQRwcqGFZh9V;
+      var messagesSpacerSize = __v_ACHFbdRyfbhNQvWZJWf0Ls;
+      messagesSpacer = messagesSpacer.Update(messagesSpacerSize);
+      __p_NbLWKdUT2kpQRwcqGFZh9V = messagesSpacer;
+      System.Collections.Generic.IEnumerable<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R> spacerSequence;
       // A single spacer is wrapped as a sequence so it can be concatenated with the message
       // widgets built next. The result puts the spacer, 0.05 high, above the messages.
-      _VL_Collections_.Collections.Sequence._Operations_.FromValue<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R>(dam, out dao);
-      var dap = dao;
-      var daq = Value_In.Messages;
-      var dar = __p_VnjipDTutYpLU5eXPAWXpJ;
-      var das = "";
-      VL.Lib.Collections.Spread<VL.UI.IWidget> dau;
+      _VL_Collections_.Collections.Sequence._Operations_.FromValue<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R>(messagesSpacer, out spacerSequence);
+      var spacerGroup = spacerSequence;
+      var nodeMessages = Value_In.Messages;
+      var messageWidgets = __p_VnjipDTutYpLU5eXPAWXpJ;
+      var nodename = "";
+      VL.Lib.Collections.Spread<VL.UI.IWidget> messageWidgetSpread;
       // Message widgets are rebuilt from the node's messages. An empty string and a null id are
       // passed, and the output spread is what gets stacked under the spacer.
-      dar = dar.Update(das, daq, default(System.Nullable<VL.Core.UniqueId>), out dau);
-      __p_VnjipDTutYpLU5eXPAWXpJ = dar;
-      var dav = dau;
-      VL.Core.Utils.CollectionBuilders.SpreadBuilder<System.Collections.Generic.IEnumerable<VL.UI.IWidget>> daw = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<VL.UI.IWidget>>(__pin_group_Input_In_CaQeFMzgXQWPGRmmwsCNsL, 2);
-      daw.Add(dap);
-      daw.Add(dav);
-      VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<VL.UI.IWidget>> dax = daw.Commit();
-      __pin_group_Input_In_CaQeFMzgXQWPGRmmwsCNsL = dax;
-      VL.Lib.Collections.Spread<VL.UI.IWidget> day;
+      messageWidgets = messageWidgets.Update(nodename, nodeMessages, default(System.Nullable<VL.Core.UniqueId>), out messageWidgetSpread);
+      __p_VnjipDTutYpLU5eXPAWXpJ = messageWidgets;
+      var messageGroup = messageWidgetSpread;
+      VL.Core.Utils.CollectionBuilders.SpreadBuilder<System.Collections.Generic.IEnumerable<VL.UI.IWidget>> groupsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<VL.UI.IWidget>>(__pin_group_Input_In_CaQeFMzgXQWPGRmmwsCNsL, 2);
+      groupsBuilder.Add(spacerGroup);
+      groupsBuilder.Add(messageGroup);
+      VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<VL.UI.IWidget>> groups = groupsBuilder.Commit();
+      __pin_group_Input_In_CaQeFMzgXQWPGRmmwsCNsL = groups;
+      VL.Lib.Collections.Spread<VL.UI.IWidget> spacerAndMessages;
       // Flattens the two groups into one spread. With no messages, the column still holds just the
       // spacer.
-      _VL_Collections_.Collections.Spread._Operations_.Concat<VL.UI.IWidget>(dax, out day);
-      var daz = day;
-      var dba = __p_IJgGBLwZf4gNsZKflC4DS0;
-      var dbb = false;
-      dba = dba.Update(daz, dbb);
-      __p_IJgGBLwZf4gNsZKflC4DS0 = dba;
-      var dbc = dba;
-      var dbd = Value_In;
-      int ddd = System.Convert.ToInt32(or);
-      VL.UI.IWidget dbe;
-      System.Boolean dbf;
-      _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Split<VL.UI.IWidget, bool>(dak, out dbe, out dbf);
-      var dbg = true;
-      VL.Core.Utils.CollectionBuilders.SpreadBuilder<bool> dbh = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(__pin_group_Input_In_Ig3kyBCL5mCPsoO9g1e7S2, 2);
-      dbh.Add(dbg);
-      dbh.Add(dbf);
-      VL.Lib.Collections.Spread<System.Boolean> dbi = dbh.Commit();
-      __pin_group_Input_In_Ig3kyBCL5mCPsoO9g1e7S2 = dbi;
-      System.Boolean dbj;
+      _VL_Collections_.Collections.Spread._Operations_.Concat<VL.UI.IWidget>(groups, out spacerAndMessages);
+      var messagesColumnInput = spacerAndMessages;
+      var messagesColumn = __p_IJgGBLwZf4gNsZKflC4DS0;
+      var messagesKeepOriginalWidth = false;
+      messagesColumn = messagesColumn.Update(messagesColumnInput, messagesKeepOriginalWidth);
+      __p_IJgGBLwZf4gNsZKflC4DS0 = messagesColumn;
+      var messagesColumnWidget = messagesColumn;
+      var elementForQuestion = Value_In;
+      int calledFlagIndex = System.Convert.ToInt32(isUsedApplication);
+      VL.UI.IWidget latestWidget;
+      System.Boolean latestCalled;
+      _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Split<VL.UI.IWidget, bool>(latestWidgetAndCalled, out latestWidget, out latestCalled);
+      var alwaysTrue = true;
+      VL.Core.Utils.CollectionBuilders.SpreadBuilder<bool> onDataChoicesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(__pin_group_Input_In_Ig3kyBCL5mCPsoO9g1e7S2, 2);
+      onDataChoicesBuilder.Add(alwaysTrue);
+      onDataChoicesBuilder.Add(latestCalled);
+      VL.Lib.Collections.Spread<System.Boolean> onDataChoices = onDataChoicesBuilder.Commit();
+      __pin_group_Input_In_Ig3kyBCL5mCPsoO9g1e7S2 = onDataChoices;
+      System.Boolean inspectionOnData;
       // With index 0 the spread yields the constant true. With index 1 it yields the flag from the
       // latest timing emission. So for a used application, the inspection decision waits on
       // whether the timings reported a call, while every other case passes true straight through.
-      _CoreLibBasics_.Control._Operations_.Switch<System.Boolean, __AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(ddd, dbi, out dbj);
-      var dbk = __p_PS7Zwd9TKc5MYCfDD5CbZT;
-      System.Boolean dbl;
-      dbk = dbk.Update(dbd, dbj, out dbl);
-      __p_PS7Zwd9TKc5MYCfDD5CbZT = dbk;
+      _CoreLibBasics_.Control._Operations_.Switch<System.Boolean, __AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(calledFlagIndex, onDataChoices, out inspectionOnData);
+      var addInspectionInfosQuestionmark = __p_PS7Zwd9TKc5MYCfDD5CbZT;
+      System.Boolean showInspectionInfos;
+      addInspectionInfosQuestionmark = addInspectionInfosQuestionmark.Update(elementForQuestion, inspectionOnData, out showInspectionInfos);
+      __p_PS7Zwd9TKc5MYCfDD5CbZT = addInspectionInfosQuestionmark;
       // Index 0 picks the held timings widget and index 1 picks the instance inspection text, as
-      // ordered in the spread dbs built below. A true from
+      // ordered in the spread bottomRowChoices built below. A true from
       // AddInstanceInspectionInfosQuestionmark therefore replaces the timings widget with the
       // inspection line.
-      int dde = System.Convert.ToInt32(dbl);
-      _CoreLibBasics_.Control.SPH_P<VL.UI.IWidget> dbm = __p_JCPtvRO7I96LvnAppQ0xUn;
+      int bottomRowIndex = System.Convert.ToInt32(showInspectionInfos);
+      _CoreLibBasics_.Control.SPH_P<VL.UI.IWidget> sampleAndHold = __p_JCPtvRO7I96LvnAppQ0xUn;
       // Sample-and-hold: the widget is taken only when the called flag is true, otherwise the
       // previously held widget stays. It starts as the empty widget passed to SPH_P.Create in
       // __Create__, so
       // timings only become visible after the node has reported a call.
-      dbm = dbm.SetValue(dbe, dbf);
-      __p_JCPtvRO7I96LvnAppQ0xUn = dbm;
-      VL.UI.IWidget dbn;
-      dbm = dbm.GetValue(out dbn);
-      __p_JCPtvRO7I96LvnAppQ0xUn = dbm;
-      var dbo = Value_In;
-      var dbp = __p_OOEYbgRTOT8MFL4J5kQvTh;
-      _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_SingleLine_R dbq;
-      dbp = dbp.Update(dbo, out dbq);
-      __p_OOEYbgRTOT8MFL4J5kQvTh = dbp;
-      var dbr = dbq;
-      VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> dbs = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(__pin_group_Input_In_VaOZs2wl980NsZjtCjJ5Ky, 2);
-      dbs.Add(dbn);
-      dbs.Add(dbr);
-      VL.Lib.Collections.Spread<VL.UI.IWidget> dbt = dbs.Commit();
-      __pin_group_Input_In_VaOZs2wl980NsZjtCjJ5Ky = dbt;
-      VL.UI.IWidget dbu;
-      _CoreLibBasics_.Control._Operations_.Switch<VL.UI.IWidget, __AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(dde, dbt, out dbu);
+      sampleAndHold = sampleAndHold.SetValue(latestWidget, latestCalled);
+      __p_JCPtvRO7I96LvnAppQ0xUn = sampleAndHold;
+      VL.UI.IWidget heldTimingsWidget;
+      sampleAndHold = sampleAndHold.GetValue(out heldTimingsWidget);
+      __p_JCPtvRO7I96LvnAppQ0xUn = sampleAndHold;
+      var elementForInfos = Value_In;
+      var addInspectionInfos = __p_OOEYbgRTOT8MFL4J5kQvTh;
+      _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_SingleLine_R inspectionInfosText;
+      addInspectionInfos = addInspectionInfos.Update(elementForInfos, out inspectionInfosText);
+      __p_OOEYbgRTOT8MFL4J5kQvTh = addInspectionInfos;
+      var inspectionInfosWidget = inspectionInfosText;
+      VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> bottomRowChoicesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(__pin_group_Input_In_VaOZs2wl980NsZjtCjJ5Ky, 2);
+      bottomRowChoicesBuilder.Add(heldTimingsWidget);
+      bottomRowChoicesBuilder.Add(inspectionInfosWidget);
+      VL.Lib.Collections.Spread<VL.UI.IWidget> bottomRowChoices = bottomRowChoicesBuilder.Commit();
+      __pin_group_Input_In_VaOZs2wl980NsZjtCjJ5Ky = bottomRowChoices;
+      VL.UI.IWidget bottomRow;
+      _CoreLibBasics_.Control._Operations_.Switch<VL.UI.IWidget, __AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(bottomRowIndex, bottomRowChoices, out bottomRow);
       // These are the three rows of the tooltip, from top to bottom: description from the adaptive
       // viewer, the spacer plus messages column, then either timings or inspection info. Changing
       // the Add order changes the visual order.
-      VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> dbv = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(__pin_group_Input_In_UDkj2WrLJa9M3l2jJG8wZF, 3);
-      dbv.Add(czr);
-      dbv.Add(dbc);
-      dbv.Add(dbu);
-      VL.Lib.Collections.Spread<VL.UI.IWidget> dbw = dbv.Commit();
-      __pin_group_Input_In_UDkj2WrLJa9M3l2jJG8wZF = dbw;
-      VL.Lib.Collections.Spread<VL.UI.IWidget> dbx;
-      _VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(dbw, out dbx);
+      VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.UI.IWidget> rowsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(__pin_group_Input_In_UDkj2WrLJa9M3l2jJG8wZF, 3);
+      rowsBuilder.Add(descriptionWidget);
+      rowsBuilder.Add(messagesColumnWidget);
+      rowsBuilder.Add(bottomRow);
+      VL.Lib.Collections.Spread<VL.UI.IWidget> rows = rowsBuilder.Commit();
+      __pin_group_Input_In_UDkj2WrLJa9M3l2jJG8wZF = rows;
+      VL.Lib.Collections.Spread<VL.UI.IWidget> tooltipRows;
+      _VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(rows, out tooltipRows);
       // The flag is stored in the serializable slot. Update itself does not read it back.
-      __slot_VPqkWxen8iQOJOQPvyeRWU = dbf;
-      var dby = dbx;
-      var dbz = __p_ThxWGOXGSMdOGSDpC6uHhd;
-      var dca = false;
-      dbz = dbz.Update(dby, dca);
-      __p_ThxWGOXGSMdOGSDpC6uHhd = dbz;
-      var dcb = dbz;
-      _HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_P dcc = __p_KucWUQ47YiCOpbcZoYF6Al;
-      _HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C dcd;
-      _VL_Skia_.Graphics.Skia.SkiaPaint_R dce;
-      Stride.Core.Mathematics.Color4 dcf;
-      Stride.Core.Mathematics.Color4 dcg;
-      Stride.Core.Mathematics.Color4 dch;
-      Stride.Core.Mathematics.Color4 dci;
-      _VL_Skia_.Graphics.Skia.SkiaPaint_R dcj;
-      _VL_Skia_.Graphics.Skia.SkiaPaint_R dck;
-      _VL_Skia_.Graphics.Skia.SkiaPaint_R dcl;
-      _VL_Skia_.Graphics.Skia.SkiaPaint_R dcm;
-      dcc = dcc.Update(out dcd, out dce, out dcf, out dcg, out dch, out dci, out dcj, out dck, out dcl, out dcm);
-      __p_KucWUQ47YiCOpbcZoYF6Al = dcc;
-      _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R dcn = __p_SHbWfK0BZNJPuAgdy16G9h;
-      var dco = __v_NTVk52VUIlBOf4iyCQh9Ky;
-      var dcp = true;
-      var dcq = __v_B4hosL7zaZTLI4hJIEXGtd;
-      var dcr = false;
-      var dcs = false;
+      __slot_VPqkWxen8iQOJOQPvyeRWU = latestCalled;
+      var outerColumnInput = tooltipRows;
+      var outerColumn = __p_ThxWGOXGSMdOGSDpC6uHhd;
+      var outerKeepOriginalWidth = false;
+      outerColumn = outerColumn.Update(outerColumnInput, outerKeepOriginalWidth);
+      __p_ThxWGOXGSMdOGSDpC6uHhd = outerColumn;
+      var outerColumnWidget = outerColumn;
+      _HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_P tooltipPaint = __p_KucWUQ47YiCOpbcZoYF6Al;
+      _HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C tooltipPaints;
+      _VL_Skia_.Graphics.Skia.SkiaPaint_R backgroundPaint;
+      Stride.Core.Mathematics.Color4 hintColor;
+      Stride.Core.Mathematics.Color4 warningColor;
+      Stride.Core.Mathematics.Color4 errorColor;
+      Stride.Core.Mathematics.Color4 runtimeErrorColor;
+      _VL_Skia_.Graphics.Skia.SkiaPaint_R font1;
+      _VL_Skia_.Graphics.Skia.SkiaPaint_R font2;
+      _VL_Skia_.Graphics.Skia.SkiaPaint_R font3;
+      _VL_Skia_.Graphics.Skia.SkiaPaint_R spacerPaint;
+      tooltipPaint = tooltipPaint.Update(out tooltipPaints, out backgroundPaint, out hintColor, out warningColor, out errorColor, out runtimeErrorColor, out font1, out font2, out font3, out spacerPaint);
+      __p_KucWUQ47YiCOpbcZoYF6Al = tooltipPaint;
+      _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R panel = __p_SHbWfK0BZNJPuAgdy16G9h;
+      var margin = __v_NTVk52VUIlBOf4iyCQh9Ky;
+      var backgroundEnabled = true;
+      var strokePaint = __v_B4hosL7zaZTLI4hJIEXGtd;
+      var strokeEnabled = false;
+      var clipEnabled = false;
       // The panel gets the outer column, a default margin, the padding from
       // __slot_AdCtTk1gA6tLNtMjTRRxvU, the
       // background paint from the tooltip paints, and a default stroke paint. The true and false
       // flags are passed through as literals.
-      dcn = dcn.Update(dcb, dco, __v_AdCtTk1gA6tLNtMjTRRxvU, dce, dcp, dcq, dcr, dcs);
-      __p_SHbWfK0BZNJPuAgdy16G9h = dcn;
-      var dct = dcn;
-      _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P dcu = __p_QX6Rs5WrthnMvRYFv0FOpq;
+      panel = panel.Update(outerColumnWidget, margin, __v_AdCtTk1gA6tLNtMjTRRxvU, backgroundPaint, backgroundEnabled, strokePaint, strokeEnabled, clipEnabled);
+      __p_SHbWfK0BZNJPuAgdy16G9h = panel;
+      var panelWidget = panel;
+      _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P toWidgetView = __p_QX6Rs5WrthnMvRYFv0FOpq;
       // The panel is converted into the widget view handed back to the caller. This is the only
       // output of Update besides the returned instance.
-      dcu = dcu.Update(dct, out var dcv);
-      __p_QX6Rs5WrthnMvRYFv0FOpq = dcu;
-      var dcw = dcv;
-      Widget_Out = dcw;
+      toWidgetView = toWidgetView.Update(panelWidget, out var widgetView);
+      __p_QX6Rs5WrthnMvRYFv0FOpq = toWidgetView;
+      var outputView = widgetView;
+      Widget_Out = outputView;
       return this;
     }
 
@@ -421,69 +421,69 @@ public sealed class LiveNodeViewer_C : VL.Core.PatchedObject<LiveNodeViewer_C>, 
       // Throws InsufficientExecutionStackException before building a deep tree of child nodes on a
       // nearly exhausted stack, rather than overflowing it.
       System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-      var czy = Node_Context;
+      var nodeContext = Node_Context;
       this.__pin_group_Input_In_CaQeFMzgXQWPGRmmwsCNsL = default(VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<VL.UI.IWidget>>);
       this.__pin_group_Input_In_Ig3kyBCL5mCPsoO9g1e7S2 = default(VL.Lib.Collections.Spread<System.Boolean>);
       this.__pin_group_Input_In_VaOZs2wl980NsZjtCjJ5Ky = default(VL.Lib.Collections.Spread<VL.UI.IWidget>);
       this.__pin_group_Input_In_UDkj2WrLJa9M3l2jJG8wZF = default(VL.Lib.Collections.Spread<VL.UI.IWidget>);
-      var d = _HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "QZ1QIrEqvdBTK0HvskdOPU"));
-      this.__p_QZ5TLrHbhmQQU8YfmpsQSP = d;
-      var @as = __p_KucWUQ47YiCOpbcZoYF6Al;
-      @as = _HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_P.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "KueBJA35KuRIzuiKsDX7Gl"));
-      this.__p_KucWUQ47YiCOpbcZoYF6Al = @as;
-      var by = __p_ThxWGOXGSMdOGSDpC6uHhd;
-      by = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "ThbDZQGPRQaLEDJlJ0aGgt"));
-      this.__p_ThxWGOXGSMdOGSDpC6uHhd = by;
-      var @do = __p_IJgGBLwZf4gNsZKflC4DS0;
-      @do = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "IJwZCGgWd7kIgDCxbP6MD5"));
-      this.__p_IJgGBLwZf4gNsZKflC4DS0 = @do;
-      var @if = __p_NbLWKdUT2kpQRwcqGFZh9V;
-      @if = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NbWTVdCW5rsKHcfnILAy4L"));
-      this.__p_NbLWKdUT2kpQRwcqGFZh9V = @if;
-      var @in = __p_VnjipDTutYpLU5eXPAWXpJ;
-      @in = MessageWidgets_C.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VntrrNWkvIhCO9eLHTZUrK"));
-      this.__p_VnjipDTutYpLU5eXPAWXpJ = @in;
-      var @is = __p_PS7Zwd9TKc5MYCfDD5CbZT;
-      @is = AddInstanceInspectionInfosQuestionmark_P.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PS1Mnu1LAg2WEAlRC3PqNC"));
-      this.__p_PS7Zwd9TKc5MYCfDD5CbZT = @is;
-      var on = __p_BTxZJjKtxMJOg3nvGHlgT9;
-      on = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "BTzTXiClxWXJi7zsCWmoF6"));
-      this.__p_BTxZJjKtxMJOg3nvGHlgT9 = on;
-      var czz = on;
-      var or = false;
-      System.Tuple<VL.UI.IWidget, System.Boolean> add;
+      var descriptionViewer = _HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "QZ1QIrEqvdBTK0HvskdOPU"));
+      this.__p_QZ5TLrHbhmQQU8YfmpsQSP = descriptionViewer;
+      var tooltipPaint = __p_KucWUQ47YiCOpbcZoYF6Al;
+      tooltipPaint = _HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_P.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "KueBJA35KuRIzuiKsDX7Gl"));
+      this.__p_KucWUQ47YiCOpbcZoYF6Al = tooltipPaint;
+      var outerColumn = __p_ThxWGOXGSMdOGSDpC6uHhd;
+      outerColumn = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "ThbDZQGPRQaLEDJlJ0aGgt"));
+      this.__p_ThxWGOXGSMdOGSDpC6uHhd = outerColumn;
+      var messagesColumn = __p_IJgGBLwZf4gNsZKflC4DS0;
+      messagesColumn = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "IJwZCGgWd7kIgDCxbP6MD5"));
+      this.__p_IJgGBLwZf4gNsZKflC4DS0 = messagesColumn;
+      var messagesSpacer = __p_NbLWKdUT2kpQRwcqGFZh9V;
+      messagesSpacer = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NbWTVdCW5rsKHcfnILAy4L"));
+      this.__p_NbLWKdUT2kpQRwcqGFZh9V = messagesSpacer;
+      var messageWidgets = __p_VnjipDTutYpLU5eXPAWXpJ;
+      messageWidgets = MessageWidgets_C.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VntrrNWkvIhCO9eLHTZUrK"));
+      this.__p_VnjipDTutYpLU5eXPAWXpJ = messageWidgets;
+      var addInspectionInfosQuestionmark = __p_PS7Zwd9TKc5MYCfDD5CbZT;
+      addInspectionInfosQuestionmark = AddInstanceInspectionInfosQuestionmark_P.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PS1Mnu1LAg2WEAlRC3PqNC"));
+      this.__p_PS7Zwd9TKc5MYCfDD5CbZT = addInspectionInfosQuestionmark;
+      var emptyWidget = __p_BTxZJjKtxMJOg3nvGHlgT9;
+      emptyWidget = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "BTzTXiClxWXJi7zsCWmoF6"));
+      this.__p_BTxZJjKtxMJOg3nvGHlgT9 = emptyWidget;
+      var initialWidget = emptyWidget;
+      var initialCalled = false;
+      System.Tuple<VL.UI.IWidget, System.Boolean> initialWidgetAndCalled;
       // The initial held pair is the empty widget with false. Until real timings arrive, the flag
       // keeps the sample-and-hold closed and the Switch in Update that reads the called flag gets
       // false.
-      _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Create<VL.UI.IWidget, System.Boolean>(czz, or, out add);
-      VL.Lib.Reactive.HoldLatest<System.Tuple<VL.UI.IWidget, System.Boolean>> and = __p_HKtFgMrJwErOz0bbiTBdS4;
-      _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HKlStGaJsYdUi1oymXTaJ2"), add, out and);
-      this.__p_HKtFgMrJwErOz0bbiTBdS4 = and;
-      VL.Lib.Reactive.ForEach<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<VL.UI.IWidget, bool>> czq = __p_RmqdD3vkSDUNcOwD9k6cc8;
-      _VL_Reactive_.Reactive.ForEach._Operations_.Create_H(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "RmlgH2znQJCCsJpI4o6mm5"), out czq);
-      this.__p_RmqdD3vkSDUNcOwD9k6cc8 = czq;
-      _CoreLibBasics_.Control.Changed_P<VL.Lang.PublicAPI.ILiveNodeApplication> czr = __p_Rz9kYK5e2VAOGQbVfFPY9M;
-      var daa = czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Rz6jWG0i7UVIMTwBlIQD0T");
-      var czs = true;
+      _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Create<VL.UI.IWidget, System.Boolean>(initialWidget, initialCalled, out initialWidgetAndCalled);
+      VL.Lib.Reactive.HoldLatest<System.Tuple<VL.UI.IWidget, System.Boolean>> holdLatest = __p_HKtFgMrJwErOz0bbiTBdS4;
+      _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.Tuple<VL.UI.IWidget, System.Boolean>>(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HKlStGaJsYdUi1oymXTaJ2"), initialWidgetAndCalled, out holdLatest);
+      this.__p_HKtFgMrJwErOz0bbiTBdS4 = holdLatest;
+      VL.Lib.Reactive.ForEach<System.Object, System.Collections.Generic.IEnumerable<VL.Lang.Symbols.TimingData>, System.Tuple<VL.UI.IWidget, bool>> timingsForEach = __p_RmqdD3vkSDUNcOwD9k6cc8;
+      _VL_Reactive_.Reactive.ForEach._Operations_.Create_H(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "RmlgH2znQJCCsJpI4o6mm5"), out timingsForEach);
+      this.__p_RmqdD3vkSDUNcOwD9k6cc8 = timingsForEach;
+      _CoreLibBasics_.Control.Changed_P<VL.Lang.PublicAPI.ILiveNodeApplication> changedCheck = __p_Rz9kYK5e2VAOGQbVfFPY9M;
+      var changedContext = nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Rz6jWG0i7UVIMTwBlIQD0T");
+      var changedOnCreate = true;
       // The true passed here is given to Changed at creation. The comparison type comes from the
       // adaptive implementations class.
-      czr = _CoreLibBasics_.Control.Changed_P<VL.Lang.PublicAPI.ILiveNodeApplication>.Create<__AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(daa, czs);
-      this.__p_Rz9kYK5e2VAOGQbVfFPY9M = czr;
-      var czt = on;
-      _CoreLibBasics_.Control.SPH_P<VL.UI.IWidget> czu = __p_JCPtvRO7I96LvnAppQ0xUn;
+      changedCheck = _CoreLibBasics_.Control.Changed_P<VL.Lang.PublicAPI.ILiveNodeApplication>.Create<__AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(changedContext, changedOnCreate);
+      this.__p_Rz9kYK5e2VAOGQbVfFPY9M = changedCheck;
+      var initialHeldWidget = emptyWidget;
+      _CoreLibBasics_.Control.SPH_P<VL.UI.IWidget> sampleAndHold = __p_JCPtvRO7I96LvnAppQ0xUn;
       // Sample-and-hold starts from the same empty widget instance that seeds HoldLatest, so both
       // show the same thing before any timing emission.
-      czu = _CoreLibBasics_.Control.SPH_P<VL.UI.IWidget>.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JCWqoZQ3N43CehEtrA0hRs"), czt);
-      this.__p_JCPtvRO7I96LvnAppQ0xUn = czu;
-      var czv = __p_OOEYbgRTOT8MFL4J5kQvTh;
-      czv = AddInstanceInspectionInfos_P.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "OOZTgbTQIW9GBK4J9uYsRa"));
-      this.__p_OOEYbgRTOT8MFL4J5kQvTh = czv;
-      var czw = __p_SHbWfK0BZNJPuAgdy16G9h;
-      czw = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "SHrEzP4SEOGQpRjrn29R7a"));
-      this.__p_SHbWfK0BZNJPuAgdy16G9h = czw;
-      var czx = __p_QX6Rs5WrthnMvRYFv0FOpq;
-      czx = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P.Create(czy.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "QX9Kj6XciitUzMEHi9BMhd"));
-      this.__p_QX6Rs5WrthnMvRYFv0FOpq = czx;
+      sampleAndHold = _CoreLibBasics_.Control.SPH_P<VL.UI.IWidget>.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JCWqoZQ3N43CehEtrA0hRs"), initialHeldWidget);
+      this.__p_JCPtvRO7I96LvnAppQ0xUn = sampleAndHold;
+      var addInspectionInfos = __p_OOEYbgRTOT8MFL4J5kQvTh;
+      addInspectionInfos = AddInstanceInspectionInfos_P.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "OOZTgbTQIW9GBK4J9uYsRa"));
+      this.__p_OOEYbgRTOT8MFL4J5kQvTh = addInspectionInfos;
+      var panel = __p_SHbWfK0BZNJPuAgdy16G9h;
+      panel = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "SHrEzP4SEOGQpRjrn29R7a"));
+      this.__p_SHbWfK0BZNJPuAgdy16G9h = panel;
+      var toWidgetView = __p_QX6Rs5WrthnMvRYFv0FOpq;
+      toWidgetView = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "QX9Kj6XciitUzMEHi9BMhd"));
+      this.__p_QX6Rs5WrthnMvRYFv0FOpq = toWidgetView;
       // The called flag starts false on a fresh instance.
       this.__slot_VPqkWxen8iQOJOQPvyeRWU = false;
       return this;
