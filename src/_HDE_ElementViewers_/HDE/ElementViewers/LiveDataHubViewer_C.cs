@@ -134,447 +134,447 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
         public _HDE_ElementViewers_.HDE.ElementViewers.LiveDataHubViewer_C Update_([VL.Core.Import.PinAttribute(Name = "Value")] VL.Lang.PublicAPI.ILiveDataHub Value_In, [VL.Core.Import.PinAttribute(Name = "Context")] VL.UI.ViewerContext Context_In, [VL.Core.Import.PinAttribute(Name = "Widget")] out VL.UI.IWidgetView Widget_Out)
         {
             var @__node__ = base.__GetContext__();
-            var @as = __slot_HiD2FKaMKLxMxQ1zFVcSmB;
-            var by = Value_In;
-            var dhi = Context_In.IsTooltip;
-            var @do = __p_AMNVepzQgyhQPGDFMPwmu2;
-            @do = @do.Update(out var @if, out var @in, out var @is, out var @on, out var @or, out var @add, out var @and, out var czq, out var czr, out var czs);
-            this.__p_AMNVepzQgyhQPGDFMPwmu2 = @do;
-            var czt = Context_In;
-            var czu = Context_In;
-            global::VL.Lang.PublicAPI.ILiveElement czv = Value_In;
-            global::VL.Lang.PublicAPI.ILiveElement czw = Value_In;
-            var czx = Value_In;
-            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R czy;
+            var padding = __slot_HiD2FKaMKLxMxQ1zFVcSmB;
+            var hub = Value_In;
+            var isTooltip = Context_In.IsTooltip;
+            var tooltipPaint = __p_AMNVepzQgyhQPGDFMPwmu2;
+            tooltipPaint = tooltipPaint.Update(out var tooltipPaints, out var backgroundPaint, out var hintColor, out var warningColor, out var errorColor, out var runtimeErrorColor, out var font1, out var font2, out var font3, out var spacerPaint);
+            this.__p_AMNVepzQgyhQPGDFMPwmu2 = tooltipPaint;
+            var tooltipContext = Context_In;
+            var defaultValueContext = Context_In;
+            global::VL.Lang.PublicAPI.ILiveElement tooltipLiveElement = Value_In;
+            global::VL.Lang.PublicAPI.ILiveElement elementForMessages = Value_In;
+            var elementForUnusedCheck = Value_In;
+            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R tooltipColumn;
             // The tooltip branch's sub-widgets live in one state object. It is restored here and
             // written back only when the branch runs, so the widgets survive frames in which no
             // tooltip is shown.
-            var czz = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__Ii7hl6xBa7KOz2ey4g4h5M>(__if_PaP446R0a8vPEob2gc32hP, @__node__);
-            global::VL.UI.ViewerContext daa;
-            bool dab;
-            global::VL.UI.IWidget dac;
-            global::VL.Lang.PublicAPI.ILiveElement dad;
-            global::VL.UI.IWidget dae;
-            LiveDataHubViewer_C.__ONr6csuLfDLPUhMwNjHYfk daf;
-            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R dag;
-            global::Stride.Core.Mathematics.Vector2 dah;
-            bool dai;
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R daj;
-            bool dak, dal;
-            global::VL.UI.IWidget dam;
-            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P dan;
-            global::VL.UI.IWidgetView dao;
-            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.OptimalFitWidget_View_C dap;
-            global::VL.UI.IWidgetView daq;
+            var tooltipState = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__Ii7hl6xBa7KOz2ey4g4h5M>(__if_PaP446R0a8vPEob2gc32hP, @__node__);
+            global::VL.UI.ViewerContext compactContext;
+            bool isNotTooltip;
+            global::VL.UI.IWidget tooltipColumnWidget;
+            global::VL.Lang.PublicAPI.ILiveElement compactLiveElement;
+            global::VL.UI.IWidget panelContent;
+            LiveDataHubViewer_C.__ONr6csuLfDLPUhMwNjHYfk compactState;
+            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R panel;
+            global::Stride.Core.Mathematics.Vector2 margin;
+            bool backgroundEnabled;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R strokePaint;
+            bool strokeEnabled, clipEnabled;
+            global::VL.UI.IWidget panelWidget;
+            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P toWidgetView;
+            global::VL.UI.IWidgetView widgetView;
+            _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.OptimalFitWidget_View_C optimalFit;
+            global::VL.UI.IWidgetView outputView;
             // Only a tooltip gets the full column of value, constant, messages, default and
             // moments. Every other context gets an empty column, and that column is replaced
             // further down by the compact live value.
-            if (dhi)
+            if (isTooltip)
             {
                 // The state object is built lazily on the first tooltip frame, with every
                 // sub-widget given its own sub-context under this definition.
-                if (czz is null)
+                if (tooltipState is null)
                 {
-                    czz = new LiveDataHubViewer_C.__Ii7hl6xBa7KOz2ey4g4h5M();
-                    czz.__p_PV6fDDpR0zuMUh74zJOY00 = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PV9eEKzO0daMLg75cXXJ81"));
-                    czz.__p_HTab1WJrG1gMLtMAtToglC = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HTza5CUiE6cSEeSAxZeumW"));
-                    czz.__p_OkdzADS8ai8Lee9Fg49uuN = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "OkitNRB9br4Qks4Lk74jyQ"));
-                    czz.__p_E7NXsFpcKngMgXmzLmTkTT = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "E7VKiBnxRisSzOfkQvLsTZ"));
-                    czz.__p_L6u2Xl7glP8Nk7H1Zf4RZd = MessageWidgets_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "L6j1Ld3roB3Ph4X0Pv1HDn"));
-                    czz.__p_H0ymPdTEW0kMj2IRokvIQp = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "H0kgXbQLU2rPq7KQlrgRDx"));
-                    czz.__p_UbFnJ9mrMH6M71FiCEdPkI = global::_VL_Skia_.Graphics.Skia.Paint.SetAlpha_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "UbTlI6xbRH5G89JeEJgEgO"));
+                    tooltipState = new LiveDataHubViewer_C.__Ii7hl6xBa7KOz2ey4g4h5M();
+                    tooltipState.__p_PV6fDDpR0zuMUh74zJOY00 = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "PV9eEKzO0daMLg75cXXJ81"));
+                    tooltipState.__p_HTab1WJrG1gMLtMAtToglC = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HTza5CUiE6cSEeSAxZeumW"));
+                    tooltipState.__p_OkdzADS8ai8Lee9Fg49uuN = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "OkitNRB9br4Qks4Lk74jyQ"));
+                    tooltipState.__p_E7NXsFpcKngMgXmzLmTkTT = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "E7VKiBnxRisSzOfkQvLsTZ"));
+                    tooltipState.__p_L6u2Xl7glP8Nk7H1Zf4RZd = MessageWidgets_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "L6j1Ld3roB3Ph4X0Pv1HDn"));
+                    tooltipState.__p_H0ymPdTEW0kMj2IRokvIQp = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "H0kgXbQLU2rPq7KQlrgRDx"));
+                    tooltipState.__p_UbFnJ9mrMH6M71FiCEdPkI = global::_VL_Skia_.Graphics.Skia.Paint.SetAlpha_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "UbTlI6xbRH5G89JeEJgEgO"));
                 }
-                var dar = __slot_CT2cNdbU7ftLkqcVMR1Oy2;
-                var das = __slot_DuEZ6nJsDICM3B58WJIrup;
-                var dat = false;
-                var dau = czz.__cache_LCuy44vGErLL9TQgnBsIVz;
+                var defaultViewerHeight = __slot_CT2cNdbU7ftLkqcVMR1Oy2;
+                var transparentAlpha = __slot_DuEZ6nJsDICM3B58WJIrup;
+                var makeMutableValuesCopy = false;
+                var hubInfoCache = tooltipState.__cache_LCuy44vGErLL9TQgnBsIVz;
                 // The cache starts with a default hub info as its output. That output is replaced
                 // the first time the input check reports a change.
-                if (dau is null)
+                if (hubInfoCache is null)
                 {
-                    dau = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lang.PublicAPI.ILiveDataHub>, System.ValueTuple<VL.Lang.PublicAPI.IDataHubInfo>>(System.ValueTuple.Create<VL.Lang.PublicAPI.IDataHubInfo>(default(VL.Lang.PublicAPI.IDataHubInfo)));
+                    hubInfoCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lang.PublicAPI.ILiveDataHub>, System.ValueTuple<VL.Lang.PublicAPI.IDataHubInfo>>(System.ValueTuple.Create<VL.Lang.PublicAPI.IDataHubInfo>(default(VL.Lang.PublicAPI.IDataHubInfo)));
                 }
-                var dav = System.ValueTuple.Create<VL.Lang.PublicAPI.ILiveDataHub>(by);
-                var daw = dau.Outputs;
+                var cacheInputs = System.ValueTuple.Create<VL.Lang.PublicAPI.ILiveDataHub>(hub);
+                var cacheOutputs = hubInfoCache.Outputs;
                 // The hub info is recomputed only when the hub instance changes. On other frames
                 // the cached info from the last computation is reused, and the cache is updated
                 // without new outputs.
-                if (dau.InputsChanged(dav))
+                if (hubInfoCache.InputsChanged(cacheInputs))
                 {
-                    var dhm = by.Element;
-                    VL.Model.DataHub ddj = null;
-                    var ddk = default(VL.Model.DataHub);
-                    var ddl = default(bool);
+                    var hubElement = hub.Element;
+                    VL.Model.DataHub fallbackHub = null;
+                    var dataHub = default(VL.Model.DataHub);
+                    var isDataHub = default(bool);
                     // If the element is not a DataHub, the cast yields the fallback, which is null
                     // here. The info is then computed from a null hub and the part.
-                    global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<VL.Model.DataHub>(dhm, ddj, out ddk, out ddl);
-                    var ddm = by.Part;
-                    daw = System.ValueTuple.Create<VL.Lang.PublicAPI.IDataHubInfo>(VL.Lang.PublicAPI.ElementHelpers.ComputeElementInfo(ddk, ddm));
+                    global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<VL.Model.DataHub>(hubElement, fallbackHub, out dataHub, out isDataHub);
+                    var part = hub.Part;
+                    cacheOutputs = System.ValueTuple.Create<VL.Lang.PublicAPI.IDataHubInfo>(VL.Lang.PublicAPI.ElementHelpers.ComputeElementInfo(dataHub, part));
                     // The new output is stored together with the input tuple, so the next frame
                     // with the same hub takes the else branch.
-                    dau = dau.Update(dav, __node__.IsImmutable, dat, ((object)(null)), daw);
+                    hubInfoCache = hubInfoCache.Update(cacheInputs, __node__.IsImmutable, makeMutableValuesCopy, ((object)(null)), cacheOutputs);
                 }
                 else
                 {
-                    dau.Update(dav, __node__.IsImmutable, dat);
+                    hubInfoCache.Update(cacheInputs, __node__.IsImmutable, makeMutableValuesCopy);
                 }
-                var dhn = daw.Item1;
-                object dax = dhn;
-                var day = dhn;
+                var hubInfo = cacheOutputs.Item1;
+                object hubInfoObject = hubInfo;
+                var hubInfoForContext = hubInfo;
                 // One viewer context is derived from the hub info and shared by the main value
                 // viewer, the constant viewer and the tooltip live value.
-                var daz = czt.FromDataHubInfo(day);
-                var dba = czz.__p_PV6fDDpR0zuMUh74zJOY00;
-                var dbb = false;
+                var hubContext = tooltipContext.FromDataHubInfo(hubInfoForContext);
+                var mainViewer = tooltipState.__p_PV6fDDpR0zuMUh74zJOY00;
+                var recreate = false;
                 // The main viewer gets the info object itself as its value. Its widget opens the
                 // spread that forms the column.
-                dba = dba.Update(dax, dbb, daz, out var dbc);
-                var dbd = dhn.HasConstantValue;
-                var dbe = czz.__p_H0ymPdTEW0kMj2IRokvIQp;
-                var dbf = __v_TVOHLofsQ2rPJlGJNPpatl;
+                mainViewer = mainViewer.Update(hubInfoObject, recreate, hubContext, out var mainWidget);
+                var hasConstantValue = hubInfo.HasConstantValue;
+                var constantPlaceholder = tooltipState.__p_H0ymPdTEW0kMj2IRokvIQp;
+                var constantPlaceholderSize = __v_TVOHLofsQ2rPJlGJNPpatl;
                 // This empty widget uses the default-sized vector. It stands in for the constant
                 // row whenever the hub has no constant value.
-                dbe = dbe.Update(dbf);
-                global::VL.UI.IWidget dbg = dbe;
-                var dbh = dhn;
+                constantPlaceholder = constantPlaceholder.Update(constantPlaceholderSize);
+                global::VL.UI.IWidget constantPlaceholderWidget = constantPlaceholder;
+                var constantHubInfo = hubInfo;
                 // The constant-value state is restored for every tooltip frame but created only
                 // when a constant exists. It is written back unconditionally, so a null state
                 // stays null.
-                var dbj = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__NqmXK3XL56cPXn0pyBVgs5>(czz.__if_N3WNcOBCFBvQI6uYYyFO0K, @__node__);
-                var dho = dhn;
-                global::VL.UI.IWidget dbi;
+                var constantState = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__NqmXK3XL56cPXn0pyBVgs5>(tooltipState.__if_N3WNcOBCFBvQI6uYYyFO0K, @__node__);
+                var elementInfo = hubInfo;
+                global::VL.UI.IWidget constantWidget;
                 // A constant value produces a "const: " label and a panel around the row of that
                 // label and the constant's own viewer widget. The panel is what takes the constant's slot in the column.
-                if (dbd)
+                if (hasConstantValue)
                 {
-                    if (dbj is null)
+                    if (constantState is null)
                     {
-                        dbj = new LiveDataHubViewer_C.__NqmXK3XL56cPXn0pyBVgs5();
-                        dbj.__p_VAK0WqBujDkMmenAxOuTor = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VAJ7UfOgvDrKqpwEyUyCwf"));
-                        dbj.__p_JHDDgL6jcJHLH5Al2B4CVq = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Row_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JHLJhR8ebSODF7Jc8P0ZRm"));
-                        dbj.__p_P2FecuOAqrcON5KcIX1KYj = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_SingleLine_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "P2BmuxTJuwmWM9CcME4LRz"));
-                        dbj.__p_Fx2cHbSws0HO9tEFWinwBy = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Fx6wHhUma9WB1yKRQvnxSv"));
+                        constantState = new LiveDataHubViewer_C.__NqmXK3XL56cPXn0pyBVgs5();
+                        constantState.__p_VAK0WqBujDkMmenAxOuTor = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VAJ7UfOgvDrKqpwEyUyCwf"));
+                        constantState.__p_JHDDgL6jcJHLH5Al2B4CVq = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Row_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JHLJhR8ebSODF7Jc8P0ZRm"));
+                        constantState.__p_P2FecuOAqrcON5KcIX1KYj = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_SingleLine_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "P2BmuxTJuwmWM9CcME4LRz"));
+                        constantState.__p_Fx2cHbSws0HO9tEFWinwBy = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Fx6wHhUma9WB1yKRQvnxSv"));
                     }
-                    var ddn = dbh.Value;
-                    var ddo = dbj.__p_VAK0WqBujDkMmenAxOuTor;
-                    var ddp = false;
-                    ddo = ddo.Update(ddn, ddp, daz, out var ddq);
-                    var ddr = dbj.__p_P2FecuOAqrcON5KcIX1KYj;
-                    var dds = "const: ";
-                    var ddt = false;
-                    var ddu = __v_BO5jKx3wLNkLlrMCSqqI3H;
-                    ddr = ddr.Update(dds, ddt, czr, ddu);
-                    global::VL.UI.IWidget ddv = ddr;
+                    var constantValue = constantHubInfo.Value;
+                    var constantViewer = constantState.__p_VAK0WqBujDkMmenAxOuTor;
+                    var constantRecreate = false;
+                    constantViewer = constantViewer.Update(constantValue, constantRecreate, hubContext, out var constantValueWidget);
+                    var constLabel = constantState.__p_P2FecuOAqrcON5KcIX1KYj;
+                    var constLabelText = "const: ";
+                    var constLabelCenterEllipsis = false;
+                    var constLabelAlignment = __v_BO5jKx3wLNkLlrMCSqqI3H;
+                    constLabel = constLabel.Update(constLabelText, constLabelCenterEllipsis, font3, constLabelAlignment);
+                    global::VL.UI.IWidget constLabelWidget = constLabel;
                     // The builder is handed last frame's two-item spread and then given exactly
                     // two widgets, the label and the value.
-                    var ddw = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(dbj.__pin_group_Input_In_Ik0i1b9SDlePcDuY7er1Ya, 2);
-                    ddw.Add(ddv);
-                    ddw.Add(ddq);
-                    var ddx = ddw.Commit();
-                    global::_VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(ddx, out var ddy);
-                    global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> ddz = ddy;
-                    var dea = dbj.__p_JHDDgL6jcJHLH5Al2B4CVq;
-                    dea = dea.Update(ddz);
-                    var deb = dbj.__p_Fx2cHbSws0HO9tEFWinwBy;
-                    var dec = __v_DhdVwuHCjTIPqTFxshbtG9;
-                    var ded = __v_NSTGQ7sVIBtNUOG9Uj4QV7;
-                    var dee = __v_LTEn2J8cZRIPsPqqdvMojK;
-                    var def = false;
-                    var deg = __v_LzSSmrYOWPjPxAuY6EwdV2;
-                    var deh = false;
-                    var dei = false;
+                    var constRowItemsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(constantState.__pin_group_Input_In_Ik0i1b9SDlePcDuY7er1Ya, 2);
+                    constRowItemsBuilder.Add(constLabelWidget);
+                    constRowItemsBuilder.Add(constantValueWidget);
+                    var constRowItems = constRowItemsBuilder.Commit();
+                    global::_VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(constRowItems, out var constRowWidgetSpread);
+                    global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> constRowWidgets = constRowWidgetSpread;
+                    var constRow = constantState.__p_JHDDgL6jcJHLH5Al2B4CVq;
+                    constRow = constRow.Update(constRowWidgets);
+                    var constPanel = constantState.__p_Fx2cHbSws0HO9tEFWinwBy;
+                    var constPanelMargin = __v_DhdVwuHCjTIPqTFxshbtG9;
+                    var constPanelPadding = __v_NSTGQ7sVIBtNUOG9Uj4QV7;
+                    var constBackgroundPaint = __v_LTEn2J8cZRIPsPqqdvMojK;
+                    var constBackgroundEnabled = false;
+                    var constStrokePaint = __v_LzSSmrYOWPjPxAuY6EwdV2;
+                    var constStrokeEnabled = false;
+                    var constClipEnabled = false;
                     // The panel uses margin (0, 0.02) and padding (0.14, 0) with the default
                     // background and stroke paints.
-                    deb = deb.Update(dea, dec, ded, dee, def, deg, deh, dei);
-                    dbi = deb;
-                    dbj.__p_VAK0WqBujDkMmenAxOuTor = ddo;
-                    dbj.__p_P2FecuOAqrcON5KcIX1KYj = ddr;
-                    dbj.__pin_group_Input_In_Ik0i1b9SDlePcDuY7er1Ya = ddx;
-                    dbj.__p_JHDDgL6jcJHLH5Al2B4CVq = dea;
-                    dbj.__p_Fx2cHbSws0HO9tEFWinwBy = deb;
+                    constPanel = constPanel.Update(constRow, constPanelMargin, constPanelPadding, constBackgroundPaint, constBackgroundEnabled, constStrokePaint, constStrokeEnabled, constClipEnabled);
+                    constantWidget = constPanel;
+                    constantState.__p_VAK0WqBujDkMmenAxOuTor = constantViewer;
+                    constantState.__p_P2FecuOAqrcON5KcIX1KYj = constLabel;
+                    constantState.__pin_group_Input_In_Ik0i1b9SDlePcDuY7er1Ya = constRowItems;
+                    constantState.__p_JHDDgL6jcJHLH5Al2B4CVq = constRow;
+                    constantState.__p_Fx2cHbSws0HO9tEFWinwBy = constPanel;
                 }
                 else
                 {
-                    dbi = dbg;
+                    constantWidget = constantPlaceholderWidget;
                 }
-                var dbk = dho.HasDefaultValue;
-                var dbl = dho;
-                var dhq = @__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "IAHqF2OIzsdZ3rjZ0AZ4mV");
-                var dbm = 0;
+                var hasDefaultValue = elementInfo.HasDefaultValue;
+                var defaultHubInfo = elementInfo;
+                var columnItemsContext = @__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "IAHqF2OIzsdZ3rjZ0AZ4mV");
+                var columnItemsCapacity = 0;
                 // The column's spread starts empty. Items are appended in a fixed order: main
                 // value, spacer plus messages, live or constant widget, default row, then the
                 // moments block.
-                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Create<VL.UI.IWidget>(dhq, dbm, out var dbn);
-                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(dbn, dbc, out var dbo);
-                var dbp = czz.__p_E7NXsFpcKngMgXmzLmTkTT;
-                var dbq = __v_CUryXVhLyGuOqGuaooLZ6m;
+                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Create<VL.UI.IWidget>(columnItemsContext, columnItemsCapacity, out var columnItems);
+                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(columnItems, mainWidget, out var columnItemsWithMain);
+                var messagesSpacer = tooltipState.__p_E7NXsFpcKngMgXmzLmTkTT;
+                var messagesSpacerSize = __v_CUryXVhLyGuOqGuaooLZ6m;
                 // A spacer 0.05 high sits above the messages, separating them from the main value.
-                dbp = dbp.Update(dbq);
-                global::_VL_Collections_.Collections.Sequence._Operations_.FromValue<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R>(dbp, out var dbr);
-                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> dbs = dbr;
-                var dbt = czw.Messages;
-                var dbu = czz.__p_L6u2Xl7glP8Nk7H1Zf4RZd;
-                var dbv = "";
+                messagesSpacer = messagesSpacer.Update(messagesSpacerSize);
+                global::_VL_Collections_.Collections.Sequence._Operations_.FromValue<_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R>(messagesSpacer, out var messagesSpacerSequence);
+                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> messagesSpacerGroup = messagesSpacerSequence;
+                var messages = elementForMessages.Messages;
+                var messageWidgets = tooltipState.__p_L6u2Xl7glP8Nk7H1Zf4RZd;
+                var nodename = "";
                 // Messages are built with an empty caption and no id filter.
-                dbu = dbu.Update(dbv, dbt, default(VL.Core.UniqueId?), out var dbx);
-                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> dby = dbx;
-                var dbz = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.Collections.Generic.IEnumerable<VL.UI.IWidget>>(czz.__pin_group_Input_In_SkSjpGrjstZLYQWZqQcSFw, 2);
-                dbz.Add(dbs);
-                dbz.Add(dby);
-                var dca = dbz.Commit();
+                messageWidgets = messageWidgets.Update(nodename, messages, default(VL.Core.UniqueId?), out var messageWidgetSpread);
+                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> messageGroup = messageWidgetSpread;
+                var messageGroupsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.Collections.Generic.IEnumerable<VL.UI.IWidget>>(tooltipState.__pin_group_Input_In_SkSjpGrjstZLYQWZqQcSFw, 2);
+                messageGroupsBuilder.Add(messagesSpacerGroup);
+                messageGroupsBuilder.Add(messageGroup);
+                var messageGroups = messageGroupsBuilder.Commit();
                 // The spacer and the message widgets are joined into one sequence so that one
                 // inner column holds both.
-                global::_VL_Collections_.Collections.Spread._Operations_.Concat<VL.UI.IWidget>(dca, out var dcb);
-                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> dcc = dcb;
-                var dcd = czz.__p_OkdzADS8ai8Lee9Fg49uuN;
-                var dce = false;
-                dcd = dcd.Update(dcc, dce);
-                global::VL.UI.IWidget dcf = dcd;
-                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(dbo, dcf, out var dcg);
-                global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dbd, out var dch);
-                global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(czx.IsCurrentlyUnused, out var dci);
-                global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(dch, dci, out var dcj);
-                var dcl = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__RJibQ5gmLk2OvfU1audn5l>(czz.__if_SSO8t2qgqawOYYaYw00cNM, @__node__);
-                global::VL.UI.IWidget dck;
-                if (dcj)
+                global::_VL_Collections_.Collections.Spread._Operations_.Concat<VL.UI.IWidget>(messageGroups, out var spacerAndMessages);
+                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> messagesColumnInput = spacerAndMessages;
+                var messagesColumn = tooltipState.__p_OkdzADS8ai8Lee9Fg49uuN;
+                var messagesKeepOriginalWidth = false;
+                messagesColumn = messagesColumn.Update(messagesColumnInput, messagesKeepOriginalWidth);
+                global::VL.UI.IWidget messagesColumnWidget = messagesColumn;
+                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(columnItemsWithMain, messagesColumnWidget, out var columnItemsWithMessages);
+                global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(hasConstantValue, out var hasNoConstantValue);
+                global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(elementForUnusedCheck.IsCurrentlyUnused, out var isCurrentlyUsed);
+                global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(hasNoConstantValue, isCurrentlyUsed, out var showLiveValue);
+                var tooltipLiveValueState = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__RJibQ5gmLk2OvfU1audn5l>(tooltipState.__if_SSO8t2qgqawOYYaYw00cNM, @__node__);
+                global::VL.UI.IWidget valueWidget;
+                if (showLiveValue)
                 {
-                    if (dcl is null)
+                    if (tooltipLiveValueState is null)
                     {
-                        dcl = new LiveDataHubViewer_C.__RJibQ5gmLk2OvfU1audn5l();
-                        dcl.__p_Rt4MiLyHCmDObZEIAofESz = AddLiveValue_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Rt0YtWrTBgNSpZELEjgDMr"));
+                        tooltipLiveValueState = new LiveDataHubViewer_C.__RJibQ5gmLk2OvfU1audn5l();
+                        tooltipLiveValueState.__p_Rt4MiLyHCmDObZEIAofESz = AddLiveValue_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Rt0YtWrTBgNSpZELEjgDMr"));
                     }
                     // The live value widget reads the element's data stream through the shared
                     // viewer context.
-                    var den = czv.DataStream;
-                    var deo = czv;
-                    var dep = dcl.__p_Rt4MiLyHCmDObZEIAofESz;
-                    dep = dep.Update(daz, den, deo, out var deq);
-                    dck = deq;
-                    dcl.__p_Rt4MiLyHCmDObZEIAofESz = dep;
+                    var tooltipDataStream = tooltipLiveElement.DataStream;
+                    var tooltipLiveHub = tooltipLiveElement;
+                    var tooltipAddLiveValue = tooltipLiveValueState.__p_Rt4MiLyHCmDObZEIAofESz;
+                    tooltipAddLiveValue = tooltipAddLiveValue.Update(hubContext, tooltipDataStream, tooltipLiveHub, out var tooltipLiveValueWidget);
+                    valueWidget = tooltipLiveValueWidget;
+                    tooltipLiveValueState.__p_Rt4MiLyHCmDObZEIAofESz = tooltipAddLiveValue;
                 }
                 else
                 {
-                    dck = dbi;
+                    valueWidget = constantWidget;
                 }
-                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(dcg, dck, out var dcm);
-                var dcn = czz.__p_UbFnJ9mrMH6M71FiCEdPkI;
+                global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(columnItemsWithMessages, valueWidget, out var columnItemsWithValue);
+                var setAlpha = tooltipState.__p_UbFnJ9mrMH6M71FiCEdPkI;
                 // The alpha here is 0, so the paint from TooltipPaint becomes fully transparent.
                 // That paint is used as the default panel's stroke.
-                dcn = dcn.Update(czq, das, out var dco);
-                var dcq = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__Poq926B04A2LvP9kg0zPBQ>(czz.__if_LEqMF9t7z5aPaUVnUZB5oT, @__node__);
-                VL.Lib.Collections.SpreadBuilder<VL.UI.IWidget> dcp;
+                setAlpha = setAlpha.Update(font2, transparentAlpha, out var transparentStrokePaint);
+                var defaultState = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__Poq926B04A2LvP9kg0zPBQ>(tooltipState.__if_LEqMF9t7z5aPaUVnUZB5oT, @__node__);
+                VL.Lib.Collections.SpreadBuilder<VL.UI.IWidget> columnItemsWithDefault;
                 // The default-value row is appended only when the hub has a default. Otherwise the
                 // spread continues unchanged.
-                if (dbk)
+                if (hasDefaultValue)
                 {
-                    if (dcq is null)
+                    if (defaultState is null)
                     {
-                        dcq = new LiveDataHubViewer_C.__Poq926B04A2LvP9kg0zPBQ();
-                        dcq.__p_VZL6rdptE9uL112CJv6zuz = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ObjectWidget_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VZE7jgjfJ6pF035VAz3tlo"));
-                        dcq.__p_BIL5HcefRWMPNcfW8YD998 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Row_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "BIR5IeryCSELFtfP2IB792"));
-                        dcq.__p_O15YF0uB64wLatX6yjsFu3 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_SingleLine_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "O13MB3cW80xVyhO0picKl5"));
-                        dcq.__p_FSkdsO01u2qOh224bUjZmB = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "FSepcU77k2nPk206pZbYpO"));
-                        dcq.__p_JChZAe4R8jiPyy64P9yTs5 = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JCpKYh0B0jgFbn41I9rSd4"));
-                        dcq.__p_FfMqpR1YdApLNkAEPCwIdH = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.FixedWidthWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "FfBjhB7XcOkEYvOWPZrIeJ"));
-                        dcq.__p_AVOKp5jM37vLMZXtcgl00p = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.FixedHeightWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "AVFHy4nY00sGPKBqfww76i"));
-                        dcq.__p_GZeDrDtzqrdOOmgaodQraL = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "GZeDrDtzqrdOOmgaodQraL"));
+                        defaultState = new LiveDataHubViewer_C.__Poq926B04A2LvP9kg0zPBQ();
+                        defaultState.__p_VZL6rdptE9uL112CJv6zuz = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ObjectWidget_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VZE7jgjfJ6pF035VAz3tlo"));
+                        defaultState.__p_BIL5HcefRWMPNcfW8YD998 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Row_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "BIR5IeryCSELFtfP2IB792"));
+                        defaultState.__p_O15YF0uB64wLatX6yjsFu3 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_SingleLine_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "O13MB3cW80xVyhO0picKl5"));
+                        defaultState.__p_FSkdsO01u2qOh224bUjZmB = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "FSepcU77k2nPk206pZbYpO"));
+                        defaultState.__p_JChZAe4R8jiPyy64P9yTs5 = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JCpKYh0B0jgFbn41I9rSd4"));
+                        defaultState.__p_FfMqpR1YdApLNkAEPCwIdH = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.FixedWidthWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "FfBjhB7XcOkEYvOWPZrIeJ"));
+                        defaultState.__p_AVOKp5jM37vLMZXtcgl00p = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.FixedHeightWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "AVFHy4nY00sGPKBqfww76i"));
+                        defaultState.__p_GZeDrDtzqrdOOmgaodQraL = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "GZeDrDtzqrdOOmgaodQraL"));
                     }
-                    var dhs = dcm;
-                    var des = dbl.DefaultValue;
-                    var det = dcq.__p_VZL6rdptE9uL112CJv6zuz;
-                    var deu = ((global::System.Globalization.CultureInfo)(null));
-                    var dev = "";
+                    var itemsBeforeDefault = columnItemsWithValue;
+                    var defaultValue = defaultHubInfo.DefaultValue;
+                    var defaultObjectWidget = defaultState.__p_VZL6rdptE9uL112CJv6zuz;
+                    var defaultCulture = ((global::System.Globalization.CultureInfo)(null));
+                    var stringToAvoid = "";
                     // The object widget formats the default value with no culture and an empty
                     // format. Its second output decides whether the row is shown.
-                    det = det.Update(des, czq, deu, dev, out var dew, out var dex);
+                    defaultObjectWidget = defaultObjectWidget.Update(defaultValue, font2, defaultCulture, stringToAvoid, out var defaultValueWidget, out var isDefaultValid);
                     // Converting that flag to an index selects from the two-item spread built
                     // below. Example: false gives 0 and the empty widget, true gives 1 and the
                     // "Default: " row.
-                    var dht = global::System.Convert.ToInt32(dex);
-                    var dey = dcq.__p_GZeDrDtzqrdOOmgaodQraL;
-                    var dez = __v_LbltdMYiwT8OeVVGCBLWip;
-                    dey = dey.Update(dez);
-                    global::VL.UI.IWidget dfa = dey;
-                    var dfb = dcq.__p_O15YF0uB64wLatX6yjsFu3;
-                    var dfc = "Default: ";
-                    var dfd = false;
-                    var dfe = __v_NbOVvRT989pPrj1mvqhGzw;
-                    dfb = dfb.Update(dfc, dfd, czq, dfe);
-                    global::VL.UI.IWidget dff = dfb;
-                    global::VL.UI.IWidget dfg = dew;
-                    var dfh = dcq.__p_FSkdsO01u2qOh224bUjZmB;
-                    var dfi = __v_OzWYiUczPxIO9H7Lipe1dl;
-                    var dfj = __v_CIGAIVqQfurOslXSKi8RuV;
-                    var dfk = __v_NYBwablbXy6NtUmIdWWI2u;
-                    var dfl = false;
-                    var dfm = true;
-                    var dfn = false;
+                    var defaultRowIndex = global::System.Convert.ToInt32(isDefaultValid);
+                    var noDefaultSpacer = defaultState.__p_GZeDrDtzqrdOOmgaodQraL;
+                    var noDefaultSpacerSize = __v_LbltdMYiwT8OeVVGCBLWip;
+                    noDefaultSpacer = noDefaultSpacer.Update(noDefaultSpacerSize);
+                    global::VL.UI.IWidget noDefaultWidget = noDefaultSpacer;
+                    var defaultLabel = defaultState.__p_O15YF0uB64wLatX6yjsFu3;
+                    var defaultLabelText = "Default: ";
+                    var defaultLabelCenterEllipsis = false;
+                    var defaultLabelAlignment = __v_NbOVvRT989pPrj1mvqhGzw;
+                    defaultLabel = defaultLabel.Update(defaultLabelText, defaultLabelCenterEllipsis, font2, defaultLabelAlignment);
+                    global::VL.UI.IWidget defaultLabelWidget = defaultLabel;
+                    global::VL.UI.IWidget defaultPanelContent = defaultValueWidget;
+                    var defaultPanel = defaultState.__p_FSkdsO01u2qOh224bUjZmB;
+                    var defaultPanelMargin = __v_OzWYiUczPxIO9H7Lipe1dl;
+                    var defaultPanelPadding = __v_CIGAIVqQfurOslXSKi8RuV;
+                    var defaultBackgroundPaint = __v_NYBwablbXy6NtUmIdWWI2u;
+                    var defaultBackgroundEnabled = false;
+                    var defaultStrokeEnabled = true;
+                    var defaultClipEnabled = false;
                     // The default panel uses padding (0.04, 0.03), the transparent stroke paint,
                     // and true for the flag in the seventh position.
-                    dfh = dfh.Update(dfg, dfi, dfj, dfk, dfl, dco, dfm, dfn);
-                    global::VL.UI.IWidget dfo = dfh;
-                    var dfp = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(dcq.__pin_group_Input_In_Mz2JVo4H2ODPbKDVIvqytW, 2);
-                    dfp.Add(dff);
-                    dfp.Add(dfo);
-                    var dfq = dfp.Commit();
-                    global::_VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(dfq, out var dfr);
-                    global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> dfs = dfr;
-                    var dft = dcq.__p_BIL5HcefRWMPNcfW8YD998;
-                    dft = dft.Update(dfs);
-                    global::VL.UI.IWidget dfu = dft;
-                    var dfv = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(dcq.__pin_group_Input_In_Kb4MvSivI99LBy0ckhY5Q7, 2);
-                    dfv.Add(dfa);
-                    dfv.Add(dfu);
-                    var dfw = dfv.Commit();
+                    defaultPanel = defaultPanel.Update(defaultPanelContent, defaultPanelMargin, defaultPanelPadding, defaultBackgroundPaint, defaultBackgroundEnabled, transparentStrokePaint, defaultStrokeEnabled, defaultClipEnabled);
+                    global::VL.UI.IWidget defaultPanelWidget = defaultPanel;
+                    var defaultRowItemsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(defaultState.__pin_group_Input_In_Mz2JVo4H2ODPbKDVIvqytW, 2);
+                    defaultRowItemsBuilder.Add(defaultLabelWidget);
+                    defaultRowItemsBuilder.Add(defaultPanelWidget);
+                    var defaultRowItems = defaultRowItemsBuilder.Commit();
+                    global::_VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(defaultRowItems, out var defaultRowWidgetSpread);
+                    global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> defaultRowWidgets = defaultRowWidgetSpread;
+                    var defaultRow = defaultState.__p_BIL5HcefRWMPNcfW8YD998;
+                    defaultRow = defaultRow.Update(defaultRowWidgets);
+                    global::VL.UI.IWidget defaultRowWidget = defaultRow;
+                    var defaultChoicesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(defaultState.__pin_group_Input_In_Kb4MvSivI99LBy0ckhY5Q7, 2);
+                    defaultChoicesBuilder.Add(noDefaultWidget);
+                    defaultChoicesBuilder.Add(defaultRowWidget);
+                    var defaultChoices = defaultChoicesBuilder.Commit();
                     // The Switch picks one widget by index. The order in which the two items are
-                    // added below must match the 0/1 meaning of the flag.
-                    _CoreLibBasics_.Control._Operations_.Switch<VL.UI.IWidget, __AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(dht, dfw, out var dfx);
-                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(dhs, dfx, out var dfy);
-                    dcp = dfy;
-                    var dfz = dcq.__p_JChZAe4R8jiPyy64P9yTs5;
-                    var dga = false;
+                    // added above must match the 0/1 meaning of the flag.
+                    _CoreLibBasics_.Control._Operations_.Switch<VL.UI.IWidget, __AdaptiveImplementations__QsvwBVssT9xLO3Td5ph2Z9>(defaultRowIndex, defaultChoices, out var chosenDefaultWidget);
+                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(itemsBeforeDefault, chosenDefaultWidget, out var itemsWithDefault);
+                    columnItemsWithDefault = itemsWithDefault;
+                    var defaultViewer = defaultState.__p_JChZAe4R8jiPyy64P9yTs5;
+                    var defaultRecreate = false;
                     // A second viewer for the default value is updated every frame. It runs inside
                     // a fixed-height wrapper of 0.14.
-                    dfz = dfz.Update(des, dga, czu, out var dgb);
-                    var dgc = dcq.__p_AVOKp5jM37vLMZXtcgl00p;
-                    dgc = dgc.Update(dgb, dar);
-                    global::VL.UI.IWidget dgd = dfb;
-                    var dge = dcq.__p_FfMqpR1YdApLNkAEPCwIdH;
-                    var dgf = 0.15f;
+                    defaultViewer = defaultViewer.Update(defaultValue, defaultRecreate, defaultValueContext, out var defaultViewerWidget);
+                    var defaultFixedHeight = defaultState.__p_AVOKp5jM37vLMZXtcgl00p;
+                    defaultFixedHeight = defaultFixedHeight.Update(defaultViewerWidget, defaultViewerHeight);
+                    global::VL.UI.IWidget defaultLabelToFix = defaultLabel;
+                    var defaultFixedWidth = defaultState.__p_FfMqpR1YdApLNkAEPCwIdH;
+                    var defaultLabelWidth = 0.15f;
                     // The "Default: " label is also wrapped at a fixed width of 0.15.
-                    dge = dge.Update(dgd, dgf);
-                    dcq.__p_VZL6rdptE9uL112CJv6zuz = det;
-                    dcq.__p_GZeDrDtzqrdOOmgaodQraL = dey;
-                    dcq.__p_O15YF0uB64wLatX6yjsFu3 = dfb;
-                    dcq.__p_FSkdsO01u2qOh224bUjZmB = dfh;
-                    dcq.__pin_group_Input_In_Mz2JVo4H2ODPbKDVIvqytW = dfq;
-                    dcq.__p_BIL5HcefRWMPNcfW8YD998 = dft;
-                    dcq.__pin_group_Input_In_Kb4MvSivI99LBy0ckhY5Q7 = dfw;
-                    dcq.__p_JChZAe4R8jiPyy64P9yTs5 = dfz;
-                    dcq.__p_AVOKp5jM37vLMZXtcgl00p = dgc;
-                    dcq.__p_FfMqpR1YdApLNkAEPCwIdH = dge;
+                    defaultFixedWidth = defaultFixedWidth.Update(defaultLabelToFix, defaultLabelWidth);
+                    defaultState.__p_VZL6rdptE9uL112CJv6zuz = defaultObjectWidget;
+                    defaultState.__p_GZeDrDtzqrdOOmgaodQraL = noDefaultSpacer;
+                    defaultState.__p_O15YF0uB64wLatX6yjsFu3 = defaultLabel;
+                    defaultState.__p_FSkdsO01u2qOh224bUjZmB = defaultPanel;
+                    defaultState.__pin_group_Input_In_Mz2JVo4H2ODPbKDVIvqytW = defaultRowItems;
+                    defaultState.__p_BIL5HcefRWMPNcfW8YD998 = defaultRow;
+                    defaultState.__pin_group_Input_In_Kb4MvSivI99LBy0ckhY5Q7 = defaultChoices;
+                    defaultState.__p_JChZAe4R8jiPyy64P9yTs5 = defaultViewer;
+                    defaultState.__p_AVOKp5jM37vLMZXtcgl00p = defaultFixedHeight;
+                    defaultState.__p_FfMqpR1YdApLNkAEPCwIdH = defaultFixedWidth;
                 }
                 else
                 {
-                    dcp = dcm;
+                    columnItemsWithDefault = columnItemsWithValue;
                 }
                 // Moments are listed only when the tooltip setting allows it and the element has
                 // at least one moment. An empty moment list adds nothing.
-                global::_HDE_StylesAndSettings_.HDE.Settings._Operations_.TooltipShowOperation(out var dcr, out var dcs);
-                var dct = ((VL.Lang.PublicAPI.IElementInfo)dho).Moments;
-                global::_VL_Collections_.Collections.Sequence._Operations_.Any<VL.Lang.PublicAPI.IMomentInfo>(dct, out var dcu);
-                global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(dcr, dcu, out var dcv);
-                var dcx = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__DWln1IDHnQbPuoXi9tRflV>(czz.__if_Cx9KxQSC8thOpuFnBkECMj, @__node__);
-                VL.Lib.Collections.SpreadBuilder<VL.UI.IWidget> dcw;
-                if (dcv)
+                global::_HDE_StylesAndSettings_.HDE.Settings._Operations_.TooltipShowOperation(out var showOperation, out var showOperationChannel);
+                var moments = ((VL.Lang.PublicAPI.IElementInfo)elementInfo).Moments;
+                global::_VL_Collections_.Collections.Sequence._Operations_.Any<VL.Lang.PublicAPI.IMomentInfo>(moments, out var hasMoments);
+                global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(showOperation, hasMoments, out var showMoments);
+                var momentsState = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__DWln1IDHnQbPuoXi9tRflV>(tooltipState.__if_Cx9KxQSC8thOpuFnBkECMj, @__node__);
+                VL.Lib.Collections.SpreadBuilder<VL.UI.IWidget> columnItemsWithMoments;
+                if (showMoments)
                 {
-                    if (dcx is null)
+                    if (momentsState is null)
                     {
-                        dcx = new LiveDataHubViewer_C.__DWln1IDHnQbPuoXi9tRflV();
-                        dcx.__p_Ac3zBPffzGuO2FxAtw8ft3 = MomentsWidget_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Ac5oBSgvsRuH2JhSsr4yt8"));
-                        dcx.__p_Kh0U2TdtjA1PHHOGF5P4yw = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Kh2D9HtkhC5EHTTSC8N2ra"));
-                        dcx.__p_NbwZrQFTQtmO8mtAIbDjLr = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NboAmLWAAjnQ3auMPnAbMn"));
+                        momentsState = new LiveDataHubViewer_C.__DWln1IDHnQbPuoXi9tRflV();
+                        momentsState.__p_Ac3zBPffzGuO2FxAtw8ft3 = MomentsWidget_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Ac5oBSgvsRuH2JhSsr4yt8"));
+                        momentsState.__p_Kh0U2TdtjA1PHHOGF5P4yw = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Kh2D9HtkhC5EHTTSC8N2ra"));
+                        momentsState.__p_NbwZrQFTQtmO8mtAIbDjLr = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NboAmLWAAjnQ3auMPnAbMn"));
                     }
-                    var dgo = dcx.__p_Ac3zBPffzGuO2FxAtw8ft3;
+                    var momentsWidget = momentsState.__p_Ac3zBPffzGuO2FxAtw8ft3;
                     // The moments widget is framed by spacers, 0.05 above and 0.02 below, appended
                     // in that order after the previous items.
-                    dgo = dgo.Update(dct, @and, out var dgp);
-                    global::VL.UI.IWidget dgq = dgp;
-                    var dhu = dcp;
-                    var dgr = dcx.__p_Kh0U2TdtjA1PHHOGF5P4yw;
-                    var dgs = __v_ODWnDp9D7OYOTE13uwl3fn;
-                    dgr = dgr.Update(dgs);
-                    global::VL.UI.IWidget dgt = dgr;
-                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(dhu, dgt, out var dgu);
-                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(dgu, dgq, out var dgv);
-                    var dgw = dcx.__p_NbwZrQFTQtmO8mtAIbDjLr;
-                    var dgx = __v_Tmx43J13fnfMNNBdxMSs6A;
-                    dgw = dgw.Update(dgx);
-                    global::VL.UI.IWidget dgy = dgw;
-                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(dgv, dgy, out var dgz);
-                    dcw = dgz;
-                    dcx.__p_Ac3zBPffzGuO2FxAtw8ft3 = dgo;
-                    dcx.__p_Kh0U2TdtjA1PHHOGF5P4yw = dgr;
-                    dcx.__p_NbwZrQFTQtmO8mtAIbDjLr = dgw;
+                    momentsWidget = momentsWidget.Update(moments, font1, out var momentsRow);
+                    global::VL.UI.IWidget momentsRowWidget = momentsRow;
+                    var itemsBeforeMoments = columnItemsWithDefault;
+                    var momentsTopSpacer = momentsState.__p_Kh0U2TdtjA1PHHOGF5P4yw;
+                    var momentsTopSpacerSize = __v_ODWnDp9D7OYOTE13uwl3fn;
+                    momentsTopSpacer = momentsTopSpacer.Update(momentsTopSpacerSize);
+                    global::VL.UI.IWidget momentsTopSpacerWidget = momentsTopSpacer;
+                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(itemsBeforeMoments, momentsTopSpacerWidget, out var itemsWithTopSpacer);
+                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(itemsWithTopSpacer, momentsRowWidget, out var itemsWithMoments);
+                    var momentsBottomSpacer = momentsState.__p_NbwZrQFTQtmO8mtAIbDjLr;
+                    var momentsBottomSpacerSize = __v_Tmx43J13fnfMNNBdxMSs6A;
+                    momentsBottomSpacer = momentsBottomSpacer.Update(momentsBottomSpacerSize);
+                    global::VL.UI.IWidget momentsBottomSpacerWidget = momentsBottomSpacer;
+                    global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<VL.UI.IWidget>(itemsWithMoments, momentsBottomSpacerWidget, out var itemsWithBottomSpacer);
+                    columnItemsWithMoments = itemsWithBottomSpacer;
+                    momentsState.__p_Ac3zBPffzGuO2FxAtw8ft3 = momentsWidget;
+                    momentsState.__p_Kh0U2TdtjA1PHHOGF5P4yw = momentsTopSpacer;
+                    momentsState.__p_NbwZrQFTQtmO8mtAIbDjLr = momentsBottomSpacer;
                 }
                 else
                 {
-                    dcw = dcp;
+                    columnItemsWithMoments = columnItemsWithDefault;
                 }
-                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> dcy = dcw;
-                var dcz = czz.__p_HTab1WJrG1gMLtMAtToglC;
-                var dda = false;
+                global::System.Collections.Generic.IEnumerable<VL.UI.IWidget> columnWidgets = columnItemsWithMoments;
+                var column = tooltipState.__p_HTab1WJrG1gMLtMAtToglC;
+                var keepOriginalWidth = false;
                 // The assembled spread becomes the outer column that forms the tooltip body.
-                dcz = dcz.Update(dcy, dda);
-                czy = dcz;
+                column = column.Update(columnWidgets, keepOriginalWidth);
+                tooltipColumn = column;
                 // All sub-widgets are written back after the layout is built, so the next frame's
                 // Restore sees this frame's instances.
-                czz.__cache_LCuy44vGErLL9TQgnBsIVz = dau;
-                czz.__p_PV6fDDpR0zuMUh74zJOY00 = dba;
-                czz.__p_H0ymPdTEW0kMj2IRokvIQp = dbe;
-                czz.__if_N3WNcOBCFBvQI6uYYyFO0K = dbj;
-                czz.__p_E7NXsFpcKngMgXmzLmTkTT = dbp;
-                czz.__p_L6u2Xl7glP8Nk7H1Zf4RZd = dbu;
-                czz.__pin_group_Input_In_SkSjpGrjstZLYQWZqQcSFw = dca;
-                czz.__p_OkdzADS8ai8Lee9Fg49uuN = dcd;
-                czz.__if_SSO8t2qgqawOYYaYw00cNM = dcl;
-                czz.__p_UbFnJ9mrMH6M71FiCEdPkI = dcn;
-                czz.__if_LEqMF9t7z5aPaUVnUZB5oT = dcq;
-                czz.__if_Cx9KxQSC8thOpuFnBkECMj = dcx;
-                czz.__p_HTab1WJrG1gMLtMAtToglC = dcz;
-                this.__if_PaP446R0a8vPEob2gc32hP = czz;
+                tooltipState.__cache_LCuy44vGErLL9TQgnBsIVz = hubInfoCache;
+                tooltipState.__p_PV6fDDpR0zuMUh74zJOY00 = mainViewer;
+                tooltipState.__p_H0ymPdTEW0kMj2IRokvIQp = constantPlaceholder;
+                tooltipState.__if_N3WNcOBCFBvQI6uYYyFO0K = constantState;
+                tooltipState.__p_E7NXsFpcKngMgXmzLmTkTT = messagesSpacer;
+                tooltipState.__p_L6u2Xl7glP8Nk7H1Zf4RZd = messageWidgets;
+                tooltipState.__pin_group_Input_In_SkSjpGrjstZLYQWZqQcSFw = messageGroups;
+                tooltipState.__p_OkdzADS8ai8Lee9Fg49uuN = messagesColumn;
+                tooltipState.__if_SSO8t2qgqawOYYaYw00cNM = tooltipLiveValueState;
+                tooltipState.__p_UbFnJ9mrMH6M71FiCEdPkI = setAlpha;
+                tooltipState.__if_LEqMF9t7z5aPaUVnUZB5oT = defaultState;
+                tooltipState.__if_Cx9KxQSC8thOpuFnBkECMj = momentsState;
+                tooltipState.__p_HTab1WJrG1gMLtMAtToglC = column;
+                this.__if_PaP446R0a8vPEob2gc32hP = tooltipState;
             }
             else
             {
-                czy = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.CreateDefault();
+                tooltipColumn = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.CreateDefault();
             }
-            daa = Context_In;
+            compactContext = Context_In;
             // Outside tooltips, a compact live value replaces the column. Its state is created
             // lazily and kept the same way as the tooltip state.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dhi, out dab);
-            dac = czy;
-            dad = Value_In;
-            daf = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__ONr6csuLfDLPUhMwNjHYfk>(__if_UcNAKn7ezhdLQXAA1osLvT, @__node__);
-            if (dab)
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isTooltip, out isNotTooltip);
+            tooltipColumnWidget = tooltipColumn;
+            compactLiveElement = Value_In;
+            compactState = VL.AppServices.CompilationHelper.Restore<LiveDataHubViewer_C.__ONr6csuLfDLPUhMwNjHYfk>(__if_UcNAKn7ezhdLQXAA1osLvT, @__node__);
+            if (isNotTooltip)
             {
-                if (daf is null)
+                if (compactState is null)
                 {
-                    daf = new LiveDataHubViewer_C.__ONr6csuLfDLPUhMwNjHYfk();
-                    daf.__p_MrWsEcSC7ohMdPALmlFs8S = AddLiveValue_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "MrTpInQW7pzNhLQZnyOv1R"));
+                    compactState = new LiveDataHubViewer_C.__ONr6csuLfDLPUhMwNjHYfk();
+                    compactState.__p_MrWsEcSC7ohMdPALmlFs8S = AddLiveValue_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "MrTpInQW7pzNhLQZnyOv1R"));
                 }
-                var dhd = dad.DataStream;
-                var dhe = dad;
-                var dhf = daf.__p_MrWsEcSC7ohMdPALmlFs8S;
-                dhf = dhf.Update(daa, dhd, dhe, out var dhg);
-                dae = dhg;
-                daf.__p_MrWsEcSC7ohMdPALmlFs8S = dhf;
-                this.__if_UcNAKn7ezhdLQXAA1osLvT = daf;
+                var compactDataStream = compactLiveElement.DataStream;
+                var compactHub = compactLiveElement;
+                var compactAddLiveValue = compactState.__p_MrWsEcSC7ohMdPALmlFs8S;
+                compactAddLiveValue = compactAddLiveValue.Update(compactContext, compactDataStream, compactHub, out var compactLiveValueWidget);
+                panelContent = compactLiveValueWidget;
+                compactState.__p_MrWsEcSC7ohMdPALmlFs8S = compactAddLiveValue;
+                this.__if_UcNAKn7ezhdLQXAA1osLvT = compactState;
             }
             else
             {
-                dae = dac;
+                panelContent = tooltipColumnWidget;
             }
-            dag = __p_HnkEJB8h3fXPpv3yMvepWN;
-            dah = __v_R2C2EhhqfqHN6nXzcqCOF7;
-            dai = true;
-            daj = __v_LKOohqdn4LpOOLMX9Uo084;
-            dak = false;
-            dal = false;
+            panel = __p_HnkEJB8h3fXPpv3yMvepWN;
+            margin = __v_R2C2EhhqfqHN6nXzcqCOF7;
+            backgroundEnabled = true;
+            strokePaint = __v_LKOohqdn4LpOOLMX9Uo084;
+            strokeEnabled = false;
+            clipEnabled = false;
             // Both variants are wrapped in the outer panel. It uses padding (0.06, 0.04), the
             // panel paint from TooltipPaint and the outer stroke paint.
-            dag = dag.Update(dae, dah, @as, @in, dai, daj, dak, dal);
-            __p_HnkEJB8h3fXPpv3yMvepWN = dag;
-            dam = dag;
-            dan = __p_GNyGs1psQnEQSzQZofbVFn;
+            panel = panel.Update(panelContent, margin, padding, backgroundPaint, backgroundEnabled, strokePaint, strokeEnabled, clipEnabled);
+            __p_HnkEJB8h3fXPpv3yMvepWN = panel;
+            panelWidget = panel;
+            toWidgetView = __p_GNyGs1psQnEQSzQZofbVFn;
             // The panel is turned into a widget view, and that view is fitted by the optimal-fit
             // widget before it becomes the output.
-            dan = dan.Update(dam, out dao);
-            __p_GNyGs1psQnEQSzQZofbVFn = dan;
-            dap = __p_Q1PlvWp0MXZOr30jnJjl3P;
-            dap = dap.Config(dao);
-            __p_Q1PlvWp0MXZOr30jnJjl3P = dap;
-            daq = dap;
-            Widget_Out = daq;
+            toWidgetView = toWidgetView.Update(panelWidget, out widgetView);
+            __p_GNyGs1psQnEQSzQZofbVFn = toWidgetView;
+            optimalFit = __p_Q1PlvWp0MXZOr30jnJjl3P;
+            optimalFit = optimalFit.Config(widgetView);
+            __p_Q1PlvWp0MXZOr30jnJjl3P = optimalFit;
+            outputView = optimalFit;
+            Widget_Out = outputView;
             return this;
         }
         
@@ -584,22 +584,22 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             // This guards against stack overflow when sub-widget construction nests deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var @__node__ = Node_Context;
-            var @if = __p_AMNVepzQgyhQPGDFMPwmu2;
+            var tooltipPaint = __p_AMNVepzQgyhQPGDFMPwmu2;
             // For 'VL.HDE.TooltipPaint' (AMNVepzQgyhQPGDFMPwmu2)
-            @if = global::_HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "AMNVepzQgyhQPGDFMPwmu2"));
-            __p_AMNVepzQgyhQPGDFMPwmu2 = @if;
-            var @in = __p_HnkEJB8h3fXPpv3yMvepWN;
+            tooltipPaint = global::_HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "AMNVepzQgyhQPGDFMPwmu2"));
+            __p_AMNVepzQgyhQPGDFMPwmu2 = tooltipPaint;
+            var panel = __p_HnkEJB8h3fXPpv3yMvepWN;
             // For 'VL.HDE.TooltipWidgets.PanelWidget' (HnkEJB8h3fXPpv3yMvepWN)
-            @in = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HnqCEF2y1ePOlq2jLuprRR"));
-            __p_HnkEJB8h3fXPpv3yMvepWN = @in;
-            var is_0 = __p_GNyGs1psQnEQSzQZofbVFn;
+            panel = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "HnqCEF2y1ePOlq2jLuprRR"));
+            __p_HnkEJB8h3fXPpv3yMvepWN = panel;
+            var toWidgetView = __p_GNyGs1psQnEQSzQZofbVFn;
             // For 'VL.HDE.ToWidgetView' (GNyGs1psQnEQSzQZofbVFn)
-            is_0 = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "GNnMj6uaZnBSOdEVmtqLNv"));
-            __p_GNyGs1psQnEQSzQZofbVFn = is_0;
-            var o1 = __p_Q1PlvWp0MXZOr30jnJjl3P;
+            toWidgetView = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetView_P.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "GNnMj6uaZnBSOdEVmtqLNv"));
+            __p_GNyGs1psQnEQSzQZofbVFn = toWidgetView;
+            var optimalFit = __p_Q1PlvWp0MXZOr30jnJjl3P;
             // For 'VL.HDE.OptimalFitWidget (View)' (Q1PlvWp0MXZOr30jnJjl3P)
-            o1 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.OptimalFitWidget_View_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Q1IeqHn9OSHZb56kdTqy1P"));
-            __p_Q1PlvWp0MXZOr30jnJjl3P = o1;
+            optimalFit = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.OptimalFitWidget_View_C.Create(@__node__.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Q1IeqHn9OSHZb56kdTqy1P"));
+            __p_Q1PlvWp0MXZOr30jnJjl3P = optimalFit;
             return this;
         }
         
