@@ -125,53 +125,53 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
             // The cut length comes from this static limit, not from the Count pin, so a longer
             // Value is shortened to at most 9999 characters whatever Count is set to.
-            var v_1 = __slot_O0uE7zRyowsPESm2HjwNJG;
-            _CoreLibBasics_.Primitive.String._Operations_.Length(Value_In, out var v_6);
+            var maxLength = __slot_O0uE7zRyowsPESm2HjwNJG;
+            _CoreLibBasics_.Primitive.String._Operations_.Length(Value_In, out var length);
             // Taking the minimum keeps the substring inside the string. For example, a
             // 20000-character value gives min(20000, 9999) = 9999, and a 12-character value gives
             // 12.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(v_6, v_1, out var v_5);
-            var v_4 = 0;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(length, maxLength, out var cutLength);
+            var startIndex = 0;
             // The text is taken from index 0, so the start is kept and the tail is dropped. An
             // empty Value has length 0 and yields an empty string.
-            _CoreLibBasics_.Primitive.String._Operations_.Substring_Length(Value_In, v_4, v_5, out var v_3);
-            var v_7 = Paint_In;
-            var v_8 = __p_KeqJDScPpJyQP0qPMBsTN1;
-            var v_9 = __v_SQb8SfOFqZzLfOITowIAtQ;
-            var v_10 = __v_RvoQfQ9QFdaLgNUvRmwgSl;
+            _CoreLibBasics_.Primitive.String._Operations_.Substring_Length(Value_In, startIndex, cutLength, out var cutText);
+            var inputPaint = Paint_In;
+            var setTextAlignment = __p_KeqJDScPpJyQP0qPMBsTN1;
+            var horizontalAlignment = __v_SQb8SfOFqZzLfOITowIAtQ;
+            var verticalAlignment = __v_RvoQfQ9QFdaLgNUvRmwgSl;
             // The alignment node runs on every Update, even when nothing changed, and yields the
             // paint that is stored. That paint is forced to left horizontal and top vertical
             // alignment no matter how the incoming paint is aligned.
-            v_8 = v_8.Update(v_7, v_9, v_10, out var v_11);
+            setTextAlignment = setTextAlignment.Update(inputPaint, horizontalAlignment, verticalAlignment, out var alignedPaint);
 
             #endregion temporal values
             #region new instance and updates
-            var v_2 = this;
-            TextWidget_MultiLine_R v_0;
+            var self = this;
+            TextWidget_MultiLine_R result;
             // The stored Value is the cut text, so the comparison is against the cut result, not
             // the raw input. Two inputs that share their first 9999 characters count as unchanged.
-            if (!(v_3 != Value) && Count_In == Count && Break_In == __slot_SDc0SFhlFF5QSl3NzZbdgG && Break_at_Words_In == __slot_Qkg3iMRQZslOxuNyj5PB4F && object.Equals(v_8, __p_KeqJDScPpJyQP0qPMBsTN1) && object.Equals(v_11, Paint))
+            if (!(cutText != Value) && Count_In == Count && Break_In == __slot_SDc0SFhlFF5QSl3NzZbdgG && Break_at_Words_In == __slot_Qkg3iMRQZslOxuNyj5PB4F && object.Equals(setTextAlignment, __p_KeqJDScPpJyQP0qPMBsTN1) && object.Equals(alignedPaint, Paint))
             {
                 // When every stored field matches, the same instance is returned. Callers can rely
                 // on reference equality to detect "no change".
-                v_0 = v_2;
+                result = self;
             }
             else
             {
                 // Any difference produces a copy, and the old instance is left untouched because
                 // instances are immutable.
-                v_0 = new _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R(this);
-                v_0.Value = v_3;
-                v_0.Count = Count_In;
-                v_0.__slot_SDc0SFhlFF5QSl3NzZbdgG = Break_In;
-                v_0.__slot_Qkg3iMRQZslOxuNyj5PB4F = Break_at_Words_In;
+                result = new _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R(this);
+                result.Value = cutText;
+                result.Count = Count_In;
+                result.__slot_SDc0SFhlFF5QSl3NzZbdgG = Break_In;
+                result.__slot_Qkg3iMRQZslOxuNyj5PB4F = Break_at_Words_In;
                 // The node state and its output paint are stored together, so the equality check
                 // on the next Update compares both.
-                v_0.__p_KeqJDScPpJyQP0qPMBsTN1 = v_8; v_0.Paint = v_11;
+                result.__p_KeqJDScPpJyQP0qPMBsTN1 = setTextAlignment; result.Paint = alignedPaint;
             }
             #endregion new instance and updates
             #region return update
-            return v_0;
+            return result;
             #endregion return update
         }
         
@@ -189,16 +189,16 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             [VL.Core.Import.Pin(Name = "Paint")]
             out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Paint_Out)
         {
-            var v_12 = Value;
-            var v_13 = Count;
-            var v_14 = __slot_SDc0SFhlFF5QSl3NzZbdgG;
-            var v_15 = __slot_Qkg3iMRQZslOxuNyj5PB4F;
-            var v_16 = Paint;
-            Value_Out = v_12;
-            Count_Out = v_13;
-            Break_Out = v_14;
-            Break_at_Words_Out = v_15;
-            Paint_Out = v_16;
+            var value = Value;
+            var count = Count;
+            var breakText = __slot_SDc0SFhlFF5QSl3NzZbdgG;
+            var breakAtWords = __slot_Qkg3iMRQZslOxuNyj5PB4F;
+            var paint = Paint;
+            Value_Out = value;
+            Count_Out = count;
+            Break_Out = breakText;
+            Break_at_Words_Out = breakAtWords;
+            Paint_Out = paint;
             // Split only reads fields and returns this instance unchanged.
             return this;
         }
@@ -216,8 +216,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         {
             // Each call creates a new view in a sub-context of this instance. The view is not
             // cached.
-            var v_17 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_View_C.Create(this.__GetContext__().CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "E5tUrPqaFOAMGmr4qfhakO"));
-            Result_Out = v_17;
+            var view = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_View_C.Create(this.__GetContext__().CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "E5tUrPqaFOAMGmr4qfhakO"));
+            Result_Out = view;
             return this;
         }
         #endregion outputs
@@ -227,12 +227,12 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         {
             // This throws instead of overflowing the stack when creation nests too deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var v_18 = Node_Context;
-            var v_19 = __p_KeqJDScPpJyQP0qPMBsTN1;
+            var nodeContext = Node_Context;
+            var setTextAlignment = __p_KeqJDScPpJyQP0qPMBsTN1;
             // The alignment node gets its own sub-context, keyed by its persistent id.
-            v_19 = _VL_Skia_.Graphics.Skia.Text.SetTextAlignment_P.Create(v_18.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "KepZODbXfWjFB7bCIJhGE5"));
-            var v_20 = this;
-            __p_KeqJDScPpJyQP0qPMBsTN1 = v_19;
+            setTextAlignment = _VL_Skia_.Graphics.Skia.Text.SetTextAlignment_P.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "KepZODbXfWjFB7bCIJhGE5"));
+            var self = this;
+            __p_KeqJDScPpJyQP0qPMBsTN1 = setTextAlignment;
             // A new instance starts with both break flags off, an empty Value, a default paint and
             // a Count of 0. These are not the pin defaults of 10 and true, which apply only
             // through Update.
@@ -241,14 +241,14 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             Value = "";
             Paint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
             Count = 0;
-            return v_20;
+            return self;
         }
 
         [VL.Core.Import.Smell((VL.Core.SymbolSmell)8)]
         [return: VL.Core.Import.Pin(IsState = true)]
         public TextWidget_MultiLine_R __CreateDefault__()
         {
-            var v_21 = this;
+            var self = this;
             __slot_Qkg3iMRQZslOxuNyj5PB4F = false;
             __slot_SDc0SFhlFF5QSl3NzZbdgG = false;
             Value = "";
@@ -257,14 +257,14 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // Unlike __Create__, the default takes the alignment node from its CreateDefault and
             // no node context is involved.
             __p_KeqJDScPpJyQP0qPMBsTN1 = _VL_Skia_.Graphics.Skia.Text.SetTextAlignment_P.CreateDefault();
-            return v_21;
+            return self;
         }
 
         VL.UI.IWidgetView VL.UI.IWidget.CreateView()
         {
             // An app host is made current only if none is active, so the view can be created from
             // outside the main loop.
-            using var f = __GetAppHost__().MakeCurrentIfNone();
+            using var appHostScope = __GetAppHost__().MakeCurrentIfNone();
             CreateView_(out var res);
             return res;
         }        
@@ -288,7 +288,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         void IDisposable.Dispose()
         {
             // The host is made current for the duration of disposal when none is active.
-            using var f = __GetAppHost__().MakeCurrentIfNone();
+            using var appHostScope = __GetAppHost__().MakeCurrentIfNone();
             this.Dispose();
         }
         
@@ -333,26 +333,26 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
         internal TextWidget_MultiLine_R __WITH__(bool __slot_Qkg3iMRQZslOxuNyj5PB4F, bool __slot_SDc0SFhlFF5QSl3NzZbdgG, string Value, _VL_Skia_.Graphics.Skia.SkiaPaint_R Paint, int Count, _VL_Skia_.Graphics.Skia.Text.SetTextAlignment_P __p_KeqJDScPpJyQP0qPMBsTN1)
         {
-            var v_22 = this;
-            TextWidget_MultiLine_R v_23;
+            var self = this;
+            TextWidget_MultiLine_R result;
             // When all given values equal the current ones, this instance is returned and no copy
             // is made.
             if (__slot_Qkg3iMRQZslOxuNyj5PB4F == this.__slot_Qkg3iMRQZslOxuNyj5PB4F && __slot_SDc0SFhlFF5QSl3NzZbdgG == this.__slot_SDc0SFhlFF5QSl3NzZbdgG && !(Value != this.Value) && object.Equals(Paint, this.Paint) && Count == this.Count && object.Equals(__p_KeqJDScPpJyQP0qPMBsTN1, this.__p_KeqJDScPpJyQP0qPMBsTN1))
             {
-                v_23 = v_22;
+                result = self;
             }
             else
             {
-                v_23 = new _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R(this);
-                v_23.__slot_Qkg3iMRQZslOxuNyj5PB4F = __slot_Qkg3iMRQZslOxuNyj5PB4F;
-                v_23.__slot_SDc0SFhlFF5QSl3NzZbdgG = __slot_SDc0SFhlFF5QSl3NzZbdgG;
-                v_23.Value = Value;
-                v_23.Paint = Paint;
-                v_23.Count = Count;
-                v_23.__p_KeqJDScPpJyQP0qPMBsTN1 = __p_KeqJDScPpJyQP0qPMBsTN1;
+                result = new _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R(this);
+                result.__slot_Qkg3iMRQZslOxuNyj5PB4F = __slot_Qkg3iMRQZslOxuNyj5PB4F;
+                result.__slot_SDc0SFhlFF5QSl3NzZbdgG = __slot_SDc0SFhlFF5QSl3NzZbdgG;
+                result.Value = Value;
+                result.Paint = Paint;
+                result.Count = Count;
+                result.__p_KeqJDScPpJyQP0qPMBsTN1 = __p_KeqJDScPpJyQP0qPMBsTN1;
             }
-            v_22 = v_23;
-            return v_22;
+            self = result;
+            return self;
         }
         
         protected override object __ReadProperty__(string key)
