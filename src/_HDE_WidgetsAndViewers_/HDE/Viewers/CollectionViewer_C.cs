@@ -49,8 +49,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // instance.
             Node_Context = Node_Context.WithDefinitionId("OAYn3xCHRk9QTt5LPcWHpI", "VaNKkGSLoNAD0KrpQDGsKw").WithIsImmutable(false);
             
-            var d = new CollectionViewer_C<T>(Node_Context, VL.Core.PatchedObject.NewIdentity());
-            return d.__Create__(Node_Context);
+            var instance = new CollectionViewer_C<T>(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return instance.__Create__(Node_Context);
         }
         
         [VL.Core.CompilerServices.CreateDefaultAttribute]
@@ -84,118 +84,118 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public CollectionViewer_C<T> Update_([VL.Core.Import.PinAttribute(Name="Value")] System.Collections.Generic.IReadOnlyCollection<T> Value_In, [VL.Core.Import.PinAttribute(Name="Context")] VL.UI.ViewerContext Context_In, [VL.Core.Import.PinAttribute(Name="Widget")] out VL.UI.IWidget Widget_Out)
         {
-            var nodeContext_1 = base.__GetContext__();
-            var _drv_1 = __slot_E1XVQJvSs5LOp7GYyjTxCT;
+            var nodeContext = base.__GetContext__();
+            var unused = __slot_E1XVQJvSs5LOp7GYyjTxCT;
             
-            var input_3 = Value_In;
-            var context_4 = Context_In;
+            var collection = Value_In;
+            var context = Context_In;
             
             {
-                var self_6 = __p_PIGFsfbkuirP8e8PSolVz8;
+                var tooMuch = __p_PIGFsfbkuirP8e8PSolVz8;
                 // The predicate passed to TooMuch decides which branch runs: true only when Count
                 // > 0, so an empty collection gets the fallback widget. A null collection would
                 // throw on Count here.
-                System.Func<System.Collections.Generic.IReadOnlyCollection<T>, System.Boolean> hasItems_7 = (Input_In_6) =>
+                System.Func<System.Collections.Generic.IReadOnlyCollection<T>, System.Boolean> hasItems = (items) =>
                 {
                     // The lambda may be invoked outside a frame, so it makes the app host current
                     // only if none is current yet.
                     using (VL.Core.AppHost.Frame currentFrame = base.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        int c = Input_In_6.Count;
+                        int count = items.Count;
                         int zero = 0;
                         bool greater;
                         
-                         _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(c, zero, out greater);
+                         _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(count, zero, out greater);
                         
                         
                         
-                        var result_8 = greater;
-                        return result_8;
+                        var isNotEmpty = greater;
+                        return isNotEmpty;
                     }
                 };
-                System.Boolean tooMuch_Yes_9;
-                VL.UI.IWidget tooMuch_Widget_10;
+                System.Boolean allFine;
+                VL.UI.IWidget tooMuchWidget;
                 
                 // The returned node replaces the stored one, because patched nodes may return a
                 // new instance from Update.
-                self_6 = self_6.Update(input_3, context_4, hasItems_7, out tooMuch_Yes_9, out tooMuch_Widget_10);
+                tooMuch = tooMuch.Update(collection, context, hasItems, out allFine, out tooMuchWidget);
                 
-                __p_PIGFsfbkuirP8e8PSolVz8 = self_6;
+                __p_PIGFsfbkuirP8e8PSolVz8 = tooMuch;
                 
-                var tooMuch_Yes_11 = tooMuch_Yes_9;
-                var tooMuch_Widget_12 = tooMuch_Widget_10;
+                var showDetails = allFine;
+                var fallbackWidget = tooMuchWidget;
                 
-                var value_14 = Value_In;
+                var objectValue = Value_In;
                 
-                var c_15 = Context_In;
+                var objectContext = Context_In;
                 
-                var c_16 = Context_In;
-                var de_18 = __if_U6DDATEVSeFMIpUO3hOLvh;
+                var depthContext = Context_In;
+                var storedBranchState = __if_U6DDATEVSeFMIpUO3hOLvh;
                 
                 // Restores the branch state kept from an earlier frame, or null if the branch has
                 // not run yet.
-                var self_19 = VL.AppServices.CompilationHelper.Restore<CollectionViewer_C<T>.__Hv8NAorhIc5LLi3LUnSdWT>(de_18, nodeContext_1);
+                var branchState = VL.AppServices.CompilationHelper.Restore<CollectionViewer_C<T>.__Hv8NAorhIc5LLi3LUnSdWT>(storedBranchState, nodeContext);
                 {
-                    VL.UI.IWidget result_23;
+                    VL.UI.IWidget widget;
                     // The yes output of TooMuch selects the detailed path; the false path takes
                     // TooMuch's own widget.
-                    if (tooMuch_Yes_11)
+                    if (showDetails)
                     {
                         // The three child viewers are created once, on the first frame with items,
                         // and reused after that. Their sub-contexts use fixed ids so each child
                         // keeps a stable identity.
-                        if (self_19 == null)
+                        if (branchState == null)
                         {
-                            self_19 = new CollectionViewer_C<T>.__Hv8NAorhIc5LLi3LUnSdWT();
-                            var self_20 = self_19.__p_BlOVg0JAwD6NVveXbFRPgQ;
-                            self_20 = CollectionViewerBig_C<T>.Create(nodeContext_1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "BlVTl1GGnQ3MMkuWqINZmX"));
-                            self_19.__p_BlOVg0JAwD6NVveXbFRPgQ = self_20;
-                            var self_22 = self_19.__p_QoE6UDEQ3tfL0m80ScbtXk;
-                            self_22 = ObjectViewer_C.Create(nodeContext_1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QoG5OANJ1mfY9v79JsscJm"));
-                            self_19.__p_QoE6UDEQ3tfL0m80ScbtXk = self_22;
-                            var self_24 = self_19.__p_QnWOscJdcPHNffMtU6hqOq;
-                            self_24 = SmallOrBigWidget_R.Create(nodeContext_1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QnQFewKxfWMUciKcI7bvWm"));
-                            self_19.__p_QnWOscJdcPHNffMtU6hqOq = self_24;
+                            branchState = new CollectionViewer_C<T>.__Hv8NAorhIc5LLi3LUnSdWT();
+                            var newBigViewer = branchState.__p_BlOVg0JAwD6NVveXbFRPgQ;
+                            newBigViewer = CollectionViewerBig_C<T>.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "BlVTl1GGnQ3MMkuWqINZmX"));
+                            branchState.__p_BlOVg0JAwD6NVveXbFRPgQ = newBigViewer;
+                            var newObjectViewer = branchState.__p_QoE6UDEQ3tfL0m80ScbtXk;
+                            newObjectViewer = ObjectViewer_C.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QoG5OANJ1mfY9v79JsscJm"));
+                            branchState.__p_QoE6UDEQ3tfL0m80ScbtXk = newObjectViewer;
+                            var newSmallOrBig = branchState.__p_QnWOscJdcPHNffMtU6hqOq;
+                            newSmallOrBig = SmallOrBigWidget_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QnQFewKxfWMUciKcI7bvWm"));
+                            branchState.__p_QnWOscJdcPHNffMtU6hqOq = newSmallOrBig;
                         }
                         // The depth is taken from the child-viewer context, one level below this
                         // viewer, so SmallOrBigWidget sees the nesting of the widgets it wraps.
-                        var depth_21 = c_16.ContextForChildViewer().Depth;
-                        var output_25 = self_19.__p_QoE6UDEQ3tfL0m80ScbtXk;
+                        var depth = depthContext.ContextForChildViewer().Depth;
+                        var objectViewer = branchState.__p_QoE6UDEQ3tfL0m80ScbtXk;
                         
                         // The compact object view and the expanded summary are both updated each
                         // frame, so either one is current when SmallOrBigWidget shows it.
-                        output_25 = output_25.Update_(value_14, c_15, out var widget_26);
+                        objectViewer = objectViewer.Update_(objectValue, objectContext, out var objectWidget);
                         
-                        var viewer_28 = widget_26;
-                        var output_29 = self_19.__p_BlOVg0JAwD6NVveXbFRPgQ;
+                        var smallWidget = objectWidget;
+                        var bigViewer = branchState.__p_BlOVg0JAwD6NVveXbFRPgQ;
                         
-                        output_29 = output_29.Update(input_3, context_4, out var summaryWidget_30);
+                        bigViewer = bigViewer.Update(collection, context, out var summaryWidget);
                         
-                        VL.UI.IWidget viewer_32 = summaryWidget_30;
-                        var clicked_33 = self_19.__p_QnWOscJdcPHNffMtU6hqOq;
+                        VL.UI.IWidget bigWidget = summaryWidget;
+                        var smallOrBig = branchState.__p_QnWOscJdcPHNffMtU6hqOq;
                         
                         // Gets the small (object view) and big (summary) widgets and returns the
                         // node whose state is the chosen result.
-                        clicked_33 = clicked_33.Update(depth_21, viewer_28, viewer_32);
-                        var result = clicked_33;
+                        smallOrBig = smallOrBig.Update(depth, smallWidget, bigWidget);
+                        var chosenWidget = smallOrBig;
                         // The updated children and branch state are stored back; without this, the
                         // next frame would restore stale instances.
-                        self_19.__p_QoE6UDEQ3tfL0m80ScbtXk = output_25;
-                        self_19.__p_BlOVg0JAwD6NVveXbFRPgQ = output_29;
-                        self_19.__p_QnWOscJdcPHNffMtU6hqOq = clicked_33;
+                        branchState.__p_QoE6UDEQ3tfL0m80ScbtXk = objectViewer;
+                        branchState.__p_BlOVg0JAwD6NVveXbFRPgQ = bigViewer;
+                        branchState.__p_QnWOscJdcPHNffMtU6hqOq = smallOrBig;
                         // Written only on the detailed path, so the children built there survive
                         // frames that take the fallback.
-                        __if_U6DDATEVSeFMIpUO3hOLvh = self_19;
-                        result_23 = result;
+                        __if_U6DDATEVSeFMIpUO3hOLvh = branchState;
+                        widget = chosenWidget;
                     }
                     else
                     {
-                        result_23 = tooMuch_Widget_12;
+                        widget = fallbackWidget;
                     }
                     
-                    var widget_17 = result_23;
+                    var outputWidget = widget;
                     
-                    Widget_Out = widget_17;
+                    Widget_Out = outputWidget;
                 }
             }
             
@@ -210,33 +210,33 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         {
             // Only the first N items are reported, e.g. for a 100-item list with the limit 5,
             // items 0 to 4 become checkpoints.
-            var drv_1 = __slot_RWwNJPv9DJtPBOxf0UvvVF;
+            var maxCount = __slot_RWwNJPv9DJtPBOxf0UvvVF;
             
-            var enum_2 =
+            var value =
             
                 Value_In;
             
             
             // Hard cast: a Value that is not IEnumerable throws here rather than reporting
             // nothing.
-            System.Collections.IEnumerable result_3;_CoreLibBasics_.Primitive.Object._Operations_.HardCast<System.Collections.IEnumerable>((System.Object) enum_2, out result_3);
-            System.Collections.Generic.IEnumerable<System.Object> result_4;
+            System.Collections.IEnumerable enumerable;_CoreLibBasics_.Primitive.Object._Operations_.HardCast<System.Collections.IEnumerable>((System.Object) value, out enumerable);
+            System.Collections.Generic.IEnumerable<System.Object> items;
             // Non-generic input is lifted to IEnumerable<object> so Take can bound it lazily, and
             // later items are never enumerated.
-            _VL_Collections_.Collections.Sequence._Operations_.Cast<System.Object>(result_3, out result_4);
-            System.Collections.Generic.IEnumerable<System.Object> result_5;
-            _VL_Collections_.Collections.Sequence._Operations_.Take<System.Object>(result_4, drv_1, out result_5);
+            _VL_Collections_.Collections.Sequence._Operations_.Cast<System.Object>(enumerable, out items);
+            System.Collections.Generic.IEnumerable<System.Object> firstItems;
+            _VL_Collections_.Collections.Sequence._Operations_.Take<System.Object>(items, maxCount, out firstItems);
             
             
             // Items are appended to the context's Checkpoints, which act as the child entries;
             // existing entries are kept.
-            var childrenData_7 = Context_In.Checkpoints;
-            int count_6 = 0;
+            var checkpoints = Context_In.Checkpoints;
+            int count = 0;
             
-            foreach (var item_10 in result_5)
+            foreach (var item in firstItems)
             {
-                childrenData_7.Add(item_10);
-                count_6++;
+                checkpoints.Add(item);
+                count++;
             }
             
             return this;
@@ -247,14 +247,14 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         {
             // Guards against stack overflow when viewer construction nests deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nodeContext_1 = Node_Context;
+            var nodeContext = Node_Context;
             {
-                var _selfDef_3 = __p_PIGFsfbkuirP8e8PSolVz8;
-                var def_2 = _selfDef_3;
+                var storedTooMuch = __p_PIGFsfbkuirP8e8PSolVz8;
+                var tooMuch = storedTooMuch;
                 // The TooMuch child gets a sub-context with a fixed id so its identity stays
                 // stable across rebuilds.
-                def_2 = TooMuch_Filtered_P<System.Collections.Generic.IReadOnlyCollection<T>>.Create(nodeContext_1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "PIBRjwkkrogN9c5KBmmHt6"));
-                __p_PIGFsfbkuirP8e8PSolVz8 = def_2;
+                tooMuch = TooMuch_Filtered_P<System.Collections.Generic.IReadOnlyCollection<T>>.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "PIBRjwkkrogN9c5KBmmHt6"));
+                __p_PIGFsfbkuirP8e8PSolVz8 = tooMuch;
             }
             return this;
         }
@@ -264,12 +264,12 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         public CollectionViewer_C<T> __CreateDefault__()
         {
             {
-                var _selfDef_2 = __p_PIGFsfbkuirP8e8PSolVz8;
-                var def_1 = _selfDef_2;
+                var storedTooMuch = __p_PIGFsfbkuirP8e8PSolVz8;
+                var tooMuch = storedTooMuch;
                 // The default path builds the child without a node context, matching
                 // CreateDefault.
-                def_1 = TooMuch_Filtered_P<System.Collections.Generic.IReadOnlyCollection<T>>.CreateDefault();
-                __p_PIGFsfbkuirP8e8PSolVz8 = def_1;
+                tooMuch = TooMuch_Filtered_P<System.Collections.Generic.IReadOnlyCollection<T>>.CreateDefault();
+                __p_PIGFsfbkuirP8e8PSolVz8 = tooMuch;
             }
             return this;
         }
