@@ -147,9 +147,9 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC
                     VL.Lib.Collections.SpreadBuilder<System.Tuple<string, string, bool>> documentedUnmarked;
                     VL.Lib.Collections.SpreadBuilder<string> undocumentedNames;
                     bool rebuildWidgets;
-                    VL.Lib.Collections.SpreadBuilder<string> daf;
-                    System.Collections.Generic.IEnumerable<System.Tuple<string, string, bool>> dag, dah, dai, daj;
-                    System.Collections.Generic.IEnumerable<string> dak;
+                    VL.Lib.Collections.SpreadBuilder<string> undocumentedNamesToList;
+                    System.Collections.Generic.IEnumerable<System.Tuple<string, string, bool>> documentedMarkedInput, documentedUnmarkedInput, documentedMarkedToTest, documentedUnmarkedToTest;
+                    System.Collections.Generic.IEnumerable<string> undocumentedNamesToTest;
                     bool widgetOutputsInitialized;
                     var widgetCache = __if_RZkeqXdhm65Os4JwtvjDcY.__cache_UL3ATi68seUQRDfpXYpvdb;
                     if (widgetCache is null)
@@ -272,466 +272,466 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC
                     // pack grouping above was recomputed. The static slot is false, so it cannot
                     // force a rebuild by itself.
                     _CoreLibBasics_.Primitive.Boolean._Operations_.OR(groupingChanged, forceWidgetsSlot, out rebuildWidgets);
-                    daf = undocumentedNames;
-                    dag = documentedMarked;
-                    dah = documentedUnmarked;
-                    dai = documentedMarked;
-                    daj = documentedUnmarked;
-                    dak = undocumentedNames;
+                    undocumentedNamesToList = undocumentedNames;
+                    documentedMarkedInput = documentedMarked;
+                    documentedUnmarkedInput = documentedUnmarked;
+                    documentedMarkedToTest = documentedMarked;
+                    documentedUnmarkedToTest = documentedUnmarked;
+                    undocumentedNamesToTest = undocumentedNames;
                     widgetOutputsInitialized = false;
                     if (rebuildWidgets || widgetCache.InputsChanged(widgetInputs))
                     {
                         if (widgetOutputsInitialized) widgetCache.DisposeOutputs();
                         
-                        var dbt = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__FV50srmADVrMZ3YTfyfm16>(widgetCache.State, node);
-                        if (dbt == null)
+                        var widgetState = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__FV50srmADVrMZ3YTfyfm16>(widgetCache.State, node);
+                        if (widgetState == null)
                         {
-                            dbt = new TOCLayout_P.__FV50srmADVrMZ3YTfyfm16();
-                            _MiteBex_.HelpBrowser.Paints.Paints_P dht = dbt.__p_D87QvE2cNuyQT9cfLQWFIS;
-                            dht = _MiteBex_.HelpBrowser.Paints.Paints_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "D83WqA2sLrkNL2xfYIOQZE"));
-                            dbt.__p_D87QvE2cNuyQT9cfLQWFIS = dht;
-                            _MiteBex_.HelpBrowser.Paints.TOCPaint_P diq = dbt.__p_AalI2rKII8gMptxbE59aWV;
-                            diq = _MiteBex_.HelpBrowser.Paints.TOCPaint_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AazP8hDTK9zSsatuI68hIU"));
-                            dbt.__p_AalI2rKII8gMptxbE59aWV = diq;
-                            _VL_Skia_.Graphics.Skia.Paint.Fill_P dir = dbt.__p_KOsSxhMzoBjOkeGVAvO91z;
-                            dir = _VL_Skia_.Graphics.Skia.Paint.Fill_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "KObHytYxtAeFmqESWoT23l"));
-                            dbt.__p_KOsSxhMzoBjOkeGVAvO91z = dir;
-                            _VL_Skia_.Graphics.Skia.Paint.SetColor_P dis = dbt.__p_E4aW02PQ28xLyJ0n4sUM70;
-                            dis = _VL_Skia_.Graphics.Skia.Paint.SetColor_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "E4bQ72YR40cBlV8q9kXJ22"));
-                            dbt.__p_E4aW02PQ28xLyJ0n4sUM70 = dis;
+                            widgetState = new TOCLayout_P.__FV50srmADVrMZ3YTfyfm16();
+                            _MiteBex_.HelpBrowser.Paints.Paints_P createdPaints = widgetState.__p_D87QvE2cNuyQT9cfLQWFIS;
+                            createdPaints = _MiteBex_.HelpBrowser.Paints.Paints_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "D83WqA2sLrkNL2xfYIOQZE"));
+                            widgetState.__p_D87QvE2cNuyQT9cfLQWFIS = createdPaints;
+                            _MiteBex_.HelpBrowser.Paints.TOCPaint_P createdTocPaint = widgetState.__p_AalI2rKII8gMptxbE59aWV;
+                            createdTocPaint = _MiteBex_.HelpBrowser.Paints.TOCPaint_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AazP8hDTK9zSsatuI68hIU"));
+                            widgetState.__p_AalI2rKII8gMptxbE59aWV = createdTocPaint;
+                            _VL_Skia_.Graphics.Skia.Paint.Fill_P createdFill = widgetState.__p_KOsSxhMzoBjOkeGVAvO91z;
+                            createdFill = _VL_Skia_.Graphics.Skia.Paint.Fill_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "KObHytYxtAeFmqESWoT23l"));
+                            widgetState.__p_KOsSxhMzoBjOkeGVAvO91z = createdFill;
+                            _VL_Skia_.Graphics.Skia.Paint.SetColor_P createdSetColor = widgetState.__p_E4aW02PQ28xLyJ0n4sUM70;
+                            createdSetColor = _VL_Skia_.Graphics.Skia.Paint.SetColor_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "E4bQ72YR40cBlV8q9kXJ22"));
+                            widgetState.__p_E4aW02PQ28xLyJ0n4sUM70 = createdSetColor;
                         }
                         
-                        _MiteBex_.HelpBrowser.Paints.Paints_P dbu = dbt.__p_D87QvE2cNuyQT9cfLQWFIS;
-                        dbu = dbu.Update(out Stride.Core.Mathematics.Color4 dbv, out Stride.Core.Mathematics.Color4 dbw, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dbx, out Stride.Core.Mathematics.Color4 dby, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dbz, out Stride.Core.Mathematics.Color4 dca, out Stride.Core.Mathematics.Color4 dcb, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcc, out Stride.Core.Mathematics.Color4 dcd, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dce, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcf, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcg, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dch, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dci, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcj, out Stride.Core.Mathematics.Color4 dck, out Stride.Core.Mathematics.Color4 dcl, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcm, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcn, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dco, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcp, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcq);
-                        _VL_Skia_.Graphics.Skia.Paint.SetColor_P dcr = dbt.__p_E4aW02PQ28xLyJ0n4sUM70;
-                        dcr = dcr.Update(dcc, dbw, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcs);
-                        _VL_Collections_.Collections.Sequence._Operations_.Any(dai, out bool dct);
-                        _MiteBex_.HelpBrowser.Paints.TOCPaint_P dcu = dbt.__p_AalI2rKII8gMptxbE59aWV;
-                        dcu = dcu.Update(out Stride.Core.Mathematics.Color4 dcv, out Stride.Core.Mathematics.Color4 dcw, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcx, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dcy, out Stride.Core.Mathematics.Color4 dcz);
-                        _VL_Skia_.Graphics.Skia.Paint.Fill_P dda = dbt.__p_KOsSxhMzoBjOkeGVAvO91z;
-                        var ddb = __v_RoNU9o2kmJBNtw34mfrT6b;
-                        SkiaSharp.SKShader ddc = null;
-                        dda = dda.Update(ddb, dcz, ddc, out _VL_Skia_.Graphics.Skia.SkiaPaint_R ddd);
-                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dde;
-                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ddh;
-                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ddk;
-                        var ddf = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J>(dbt.__if_VlP1e03937YLZyZ5wxDFoQ, node);
+                        _MiteBex_.HelpBrowser.Paints.Paints_P paints = widgetState.__p_D87QvE2cNuyQT9cfLQWFIS;
+                        paints = paints.Update(out Stride.Core.Mathematics.Color4 errorColor, out Stride.Core.Mathematics.Color4 mediaTypeColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R iconIdlePaint, out Stride.Core.Mathematics.Color4 iconIdleColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R iconActivePaint, out Stride.Core.Mathematics.Color4 iconActiveColor, out Stride.Core.Mathematics.Color4 underlineColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R textPaint, out Stride.Core.Mathematics.Color4 textColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R folderPaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R descriptionPaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R subfolderPaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R headlinePaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R typePaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R textHighlightPaint, out Stride.Core.Mathematics.Color4 textHighlightColor, out Stride.Core.Mathematics.Color4 textHighlightShadowColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R keyPaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R keyTextPaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R separatorLinePaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R descriptionTextPaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R actionTextPaint);
+                        _VL_Skia_.Graphics.Skia.Paint.SetColor_P setColor = widgetState.__p_E4aW02PQ28xLyJ0n4sUM70;
+                        setColor = setColor.Update(textPaint, mediaTypeColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R mediaTypeTextPaint);
+                        _VL_Collections_.Collections.Sequence._Operations_.Any(documentedMarkedToTest, out bool hasDocumentedMarked);
+                        _MiteBex_.HelpBrowser.Paints.TOCPaint_P tocPaint = widgetState.__p_AalI2rKII8gMptxbE59aWV;
+                        tocPaint = tocPaint.Update(out Stride.Core.Mathematics.Color4 tocBackgroundColor, out Stride.Core.Mathematics.Color4 tocShadowColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R tocHeadlinePaint, out _VL_Skia_.Graphics.Skia.SkiaPaint_R tocPackPaint, out Stride.Core.Mathematics.Color4 packHighlightColor);
+                        _VL_Skia_.Graphics.Skia.Paint.Fill_P fill = widgetState.__p_KOsSxhMzoBjOkeGVAvO91z;
+                        var fillInput = __v_RoNU9o2kmJBNtw34mfrT6b;
+                        SkiaSharp.SKShader fillShader = null;
+                        fill = fill.Update(fillInput, packHighlightColor, fillShader, out _VL_Skia_.Graphics.Skia.SkiaPaint_R packHighlightPaint);
+                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> markedBlock;
+                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> documentedBlock;
+                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> tocWidgets;
+                        var markedState = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J>(widgetState.__if_VlP1e03937YLZyZ5wxDFoQ, node);
                         // Marked packs come first and are followed by a spacer of (0, 0.2). With
                         // no marked packs this whole part, spacer included, is left out, so no gap
                         // appears at the top.
-                        if (dct)
+                        if (hasDocumentedMarked)
                         {
-                            if (ddf == null)
+                            if (markedState == null)
                             {
-                                ddf = new TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J();
-                                _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P ddw = ddf.__p_DD8CieYZJfkPCx3klUWRLJ;
-                                ddw = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "DD1QqdONLevWSh7gzFNFRE"));
-                                ddf.__p_DD8CieYZJfkPCx3klUWRLJ = ddw;
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C ddx = ddf.__p_GAJvEZKZWoKOVLGGlrQwrs;
-                                ddx = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "GAJvEZKZWoKOVLGGlrQwrs"));
-                                ddf.__p_GAJvEZKZWoKOVLGGlrQwrs = ddx;
+                                markedState = new TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J();
+                                _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P createdMarkedList = markedState.__p_DD8CieYZJfkPCx3klUWRLJ;
+                                createdMarkedList = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "DD1QqdONLevWSh7gzFNFRE"));
+                                markedState.__p_DD8CieYZJfkPCx3klUWRLJ = createdMarkedList;
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C createdMarkedSpacer = markedState.__p_GAJvEZKZWoKOVLGGlrQwrs;
+                                createdMarkedSpacer = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "GAJvEZKZWoKOVLGGlrQwrs"));
+                                markedState.__p_GAJvEZKZWoKOVLGGlrQwrs = createdMarkedSpacer;
                             }
                             
-                            Stride.Core.Mathematics.Vector2 ddq = __slot_UelkDWG2hppLIfDc7pYsnu;
-                            _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P ddr = ddf.__p_DD8CieYZJfkPCx3klUWRLJ;
-                            ddr = ddr.Update(dag, dcc, ddd, dcs, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dds);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C ddt = ddf.__p_GAJvEZKZWoKOVLGGlrQwrs;
-                            ddt = ddt.Update(ddq);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I ddu = ddt;
-                            _VL_Collections_.Collections.Spread._Operations_.Add(dds, ddu, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ddv);
-                            dde = ddv;
+                            Stride.Core.Mathematics.Vector2 markedSpacerSize = __slot_UelkDWG2hppLIfDc7pYsnu;
+                            _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P markedList = markedState.__p_DD8CieYZJfkPCx3klUWRLJ;
+                            markedList = markedList.Update(documentedMarkedInput, textPaint, packHighlightPaint, mediaTypeTextPaint, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> markedListWidgets);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C markedSpacer = markedState.__p_GAJvEZKZWoKOVLGGlrQwrs;
+                            markedSpacer = markedSpacer.Update(markedSpacerSize);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I markedSpacerView = markedSpacer;
+                            _VL_Collections_.Collections.Spread._Operations_.Add(markedListWidgets, markedSpacerView, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> markedWithSpacer);
+                            markedBlock = markedWithSpacer;
                             // The same copy-on-write rule applies here: compare the children,
                             // reuse the state when equal, copy it when not.
                             if (this.__GetContext__().IsImmutable)
                             {
-                                TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J dht;
-                                if (object.Equals(ddr, ddf.__p_DD8CieYZJfkPCx3klUWRLJ) && object.Equals(ddt, ddf.__p_GAJvEZKZWoKOVLGGlrQwrs))
+                                TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J newMarkedState;
+                                if (object.Equals(markedList, markedState.__p_DD8CieYZJfkPCx3klUWRLJ) && object.Equals(markedSpacer, markedState.__p_GAJvEZKZWoKOVLGGlrQwrs))
                                 {
-                                    dht = ddf;
+                                    newMarkedState = markedState;
                                 }
                                 else
                                 {
-                                    dht = new TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J(ddf);
-                                    dht.__p_DD8CieYZJfkPCx3klUWRLJ = ddr;
-                                    dht.__p_GAJvEZKZWoKOVLGGlrQwrs = ddt;
+                                    newMarkedState = new TOCLayout_P.__HSaMDzS3HFsQLQAP5dor9J(markedState);
+                                    newMarkedState.__p_DD8CieYZJfkPCx3klUWRLJ = markedList;
+                                    newMarkedState.__p_GAJvEZKZWoKOVLGGlrQwrs = markedSpacer;
                                 }
                                 
-                                ddf = dht;
+                                markedState = newMarkedState;
                             }
                             else
                             {
-                                ddf.__p_DD8CieYZJfkPCx3klUWRLJ = ddr;
-                                ddf.__p_GAJvEZKZWoKOVLGGlrQwrs = ddt;
+                                markedState.__p_DD8CieYZJfkPCx3klUWRLJ = markedList;
+                                markedState.__p_GAJvEZKZWoKOVLGGlrQwrs = markedSpacer;
                             }
                             
                         }
                         else
                         {
-                            dde = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>();
+                            markedBlock = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>();
                         }
                         
-                        _VL_Collections_.Collections.Sequence._Operations_.Any(daj, out bool ddg);
-                        var ddi = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt>(dbt.__if_AodU5CGMHZkOyiKMdlhmjq, node);
+                        _VL_Collections_.Collections.Sequence._Operations_.Any(documentedUnmarkedToTest, out bool hasDocumentedUnmarked);
+                        var unmarkedState = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt>(widgetState.__if_AodU5CGMHZkOyiKMdlhmjq, node);
                         // The unmarked documented list is placed after the marked block. When it
                         // is empty, the marked block alone passes through unchanged.
-                        if (ddg)
+                        if (hasDocumentedUnmarked)
                         {
-                            if (ddi == null)
+                            if (unmarkedState == null)
                             {
-                                ddi = new TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt()
+                                unmarkedState = new TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt()
                                 {
                                     __pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP = null
                                 };
-                                _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P def = ddi.__p_SLedbaZl9xROurIR2kAeuZ;
-                                def = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SLpdrgXl3kTHrnHV3fEouT"));
-                                ddi.__p_SLedbaZl9xROurIR2kAeuZ = def;
+                                _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P createdUnmarkedList = unmarkedState.__p_SLedbaZl9xROurIR2kAeuZ;
+                                createdUnmarkedList = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SLpdrgXl3kTHrnHV3fEouT"));
+                                unmarkedState.__p_SLedbaZl9xROurIR2kAeuZ = createdUnmarkedList;
                             }
                             
-                            _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P ddy = ddi.__p_SLedbaZl9xROurIR2kAeuZ;
-                            ddy = ddy.Update(dah, dcc, ddd, dcs, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ddz);
-                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dea = ddz;
-                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> deb = dde;
+                            _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout.TOCList_P unmarkedList = unmarkedState.__p_SLedbaZl9xROurIR2kAeuZ;
+                            unmarkedList = unmarkedList.Update(documentedUnmarkedInput, textPaint, packHighlightPaint, mediaTypeTextPaint, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> unmarkedListWidgets);
+                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> unmarkedListSequence = unmarkedListWidgets;
+                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> markedBlockSequence = markedBlock;
                             // The order of the two adds decides the display order: marked entries
                             // first, then the others.
-                            VL.Core.Utils.CollectionBuilders.SpreadBuilder<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>> dec = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>(ddi.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP, 2);
-                            dec.Add(deb);
-                            dec.Add(dea);
-                            VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>> ded = dec.Commit();
-                            _VL_Collections_.Collections.Spread._Operations_.Concat(ded, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dee);
-                            ddh = dee;
+                            VL.Core.Utils.CollectionBuilders.SpreadBuilder<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>> documentedPartsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>(unmarkedState.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP, 2);
+                            documentedPartsBuilder.Add(markedBlockSequence);
+                            documentedPartsBuilder.Add(unmarkedListSequence);
+                            VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>> documentedParts = documentedPartsBuilder.Commit();
+                            _VL_Collections_.Collections.Spread._Operations_.Concat(documentedParts, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> documentedConcat);
+                            documentedBlock = documentedConcat;
                             if (this.__GetContext__().IsImmutable)
                             {
-                                TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt dhv;
-                                if (object.Equals(ddy, ddi.__p_SLedbaZl9xROurIR2kAeuZ) && object.Equals(ded, ddi.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP))
+                                TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt newUnmarkedState;
+                                if (object.Equals(unmarkedList, unmarkedState.__p_SLedbaZl9xROurIR2kAeuZ) && object.Equals(documentedParts, unmarkedState.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP))
                                 {
-                                    dhv = ddi;
+                                    newUnmarkedState = unmarkedState;
                                 }
                                 else
                                 {
-                                    dhv = new TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt(ddi);
-                                    dhv.__p_SLedbaZl9xROurIR2kAeuZ = ddy;
-                                    dhv.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP = ded;
+                                    newUnmarkedState = new TOCLayout_P.__CpfBdx9u8JnMn0ZzPMDOpt(unmarkedState);
+                                    newUnmarkedState.__p_SLedbaZl9xROurIR2kAeuZ = unmarkedList;
+                                    newUnmarkedState.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP = documentedParts;
                                 }
                                 
-                                ddi = dhv;
+                                unmarkedState = newUnmarkedState;
                             }
                             else
                             {
-                                ddi.__p_SLedbaZl9xROurIR2kAeuZ = ddy;
-                                ddi.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP = ded;
+                                unmarkedState.__p_SLedbaZl9xROurIR2kAeuZ = unmarkedList;
+                                unmarkedState.__pin_group_Input_In_PhL6g2FCeBLPBGCCLqpJfP = documentedParts;
                             }
                             
                         }
                         else
                         {
-                            ddh = dde;
+                            documentedBlock = markedBlock;
                         }
                         
-                        _VL_Collections_.Collections.Sequence._Operations_.Any(dak, out bool ddj);
-                        var ddl = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz>(dbt.__if_EPjLNKQPZ1LPJArwCdjJkp, node);
+                        _VL_Collections_.Collections.Sequence._Operations_.Any(undocumentedNamesToTest, out bool hasUndocumented);
+                        var undocumentedState = VL.AppServices.CompilationHelper.Restore<TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz>(widgetState.__if_EPjLNKQPZ1LPJArwCdjJkp, node);
                         // The undocumented section is appended only when at least one such pack
                         // exists. It then brings its own divider and heading, so nothing empty is
                         // shown.
-                        if (ddj)
+                        if (hasUndocumented)
                         {
-                            if (ddl == null)
+                            if (undocumentedState == null)
                             {
-                                ddl = new TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz()
+                                undocumentedState = new TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz()
                                 {
                                     __cp_SjuZcvnPm6KOlugcygfHPe = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(),
                                     __pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb = null,
                                     __pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl = null,
                                     __pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv = null
                                 };
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C dgo = ddl.__p_CCLRab3yxYuQWHcNwkyFgc;
-                                dgo = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "CCQPkb8kjSiYFKhQwuaYhf"));
-                                ddl.__p_CCLRab3yxYuQWHcNwkyFgc = dgo;
-                                _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceWeight_P dgp = ddl.__p_IFiwnDdC66zNIFSAUxiCjx;
-                                dgp = _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceWeight_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "IFyccXfQ73mWZZMTRmcOxb"));
-                                ddl.__p_IFiwnDdC66zNIFSAUxiCjx = dgp;
-                                _VL_Skia_.Graphics.Skia.Paint.SetColor_P dgq = ddl.__p_IDHBwG00DHpLLFXJx7b0x8;
-                                dgq = _VL_Skia_.Graphics.Skia.Paint.SetColor_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "IDLCkL45XTyUDCIEp8t6f0"));
-                                ddl.__p_IDHBwG00DHpLLFXJx7b0x8 = dgq;
-                                _VL_Skia_.Graphics.Skia.Text.SetTextSize_P dgr = ddl.__p_KzQjkGQ9g1UNNkHulHPPW0;
-                                dgr = _VL_Skia_.Graphics.Skia.Text.SetTextSize_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "KzPfdWN8e8NNJjSktPCWA4"));
-                                ddl.__p_KzQjkGQ9g1UNNkHulHPPW0 = dgr;
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C dgs = ddl.__p_QROuSelOGOtPG4txm0KQqS;
-                                dgs = _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "QRUzDbsMGDaJX1kwv5UWaM"));
-                                ddl.__p_QROuSelOGOtPG4txm0KQqS = dgs;
-                                _VL_Skia_.Graphics.Skia.Paint.Stroke_P dgt = ddl.__p_CqncjyiiK35LUB0l4GKPGk;
-                                dgt = _VL_Skia_.Graphics.Skia.Paint.Stroke_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "CqnendnmQ09YMR5a9ANUCb"));
-                                ddl.__p_CqncjyiiK35LUB0l4GKPGk = dgt;
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C dgu = ddl.__p_S3gzhYIIhbyPTczwS0k2z4;
-                                dgu = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "S3ybeDRPjmkLMktaD2b6d3"));
-                                ddl.__p_S3gzhYIIhbyPTczwS0k2z4 = dgu;
-                                _VL_Skia_.Graphics.Skia.Text.SetTextSize_P dgv = ddl.__p_H7w3QO7BgJ2NnOpShKnu8l;
-                                dgv = _VL_Skia_.Graphics.Skia.Text.SetTextSize_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "H7k6FX6KqK1EwVmDxBca9j"));
-                                ddl.__p_H7w3QO7BgJ2NnOpShKnu8l = dgv;
-                                _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P dgw = ddl.__p_GWWFlYu6sTtP6YmFFWMwjl;
-                                dgw = _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "GWTFoLb0vRwU9RzAEFAiqn"));
-                                ddl.__p_GWWFlYu6sTtP6YmFFWMwjl = dgw;
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C dgx = ddl.__p_VgGYJMjg3SdNxJGQ7SFAEt;
-                                dgx = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "VgCHHLle9QcEaQPK0NEPGr"));
-                                ddl.__p_VgGYJMjg3SdNxJGQ7SFAEt = dgx;
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C dgy = ddl.__p_JlmqwerylqgLB7a4vic9DJ;
-                                dgy = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "JlmqwerylqgLB7a4vic9DJ"));
-                                ddl.__p_JlmqwerylqgLB7a4vic9DJ = dgy;
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C dgz = ddl.__p_SLygAsbxB8aMqdjyQBJLsc;
-                                dgz = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SLlcMtjxC8uDedqwEJHBlo"));
-                                ddl.__p_SLygAsbxB8aMqdjyQBJLsc = dgz;
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C createdHeading = undocumentedState.__p_CCLRab3yxYuQWHcNwkyFgc;
+                                createdHeading = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "CCQPkb8kjSiYFKhQwuaYhf"));
+                                undocumentedState.__p_CCLRab3yxYuQWHcNwkyFgc = createdHeading;
+                                _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceWeight_P createdSetTypefaceWeight = undocumentedState.__p_IFiwnDdC66zNIFSAUxiCjx;
+                                createdSetTypefaceWeight = _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceWeight_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "IFyccXfQ73mWZZMTRmcOxb"));
+                                undocumentedState.__p_IFiwnDdC66zNIFSAUxiCjx = createdSetTypefaceWeight;
+                                _VL_Skia_.Graphics.Skia.Paint.SetColor_P createdHeadingSetColor = undocumentedState.__p_IDHBwG00DHpLLFXJx7b0x8;
+                                createdHeadingSetColor = _VL_Skia_.Graphics.Skia.Paint.SetColor_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "IDLCkL45XTyUDCIEp8t6f0"));
+                                undocumentedState.__p_IDHBwG00DHpLLFXJx7b0x8 = createdHeadingSetColor;
+                                _VL_Skia_.Graphics.Skia.Text.SetTextSize_P createdHeadingSetTextSize = undocumentedState.__p_KzQjkGQ9g1UNNkHulHPPW0;
+                                createdHeadingSetTextSize = _VL_Skia_.Graphics.Skia.Text.SetTextSize_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "KzPfdWN8e8NNJjSktPCWA4"));
+                                undocumentedState.__p_KzQjkGQ9g1UNNkHulHPPW0 = createdHeadingSetTextSize;
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C createdDivider = undocumentedState.__p_QROuSelOGOtPG4txm0KQqS;
+                                createdDivider = _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "QRUzDbsMGDaJX1kwv5UWaM"));
+                                undocumentedState.__p_QROuSelOGOtPG4txm0KQqS = createdDivider;
+                                _VL_Skia_.Graphics.Skia.Paint.Stroke_P createdStroke = undocumentedState.__p_CqncjyiiK35LUB0l4GKPGk;
+                                createdStroke = _VL_Skia_.Graphics.Skia.Paint.Stroke_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "CqnendnmQ09YMR5a9ANUCb"));
+                                undocumentedState.__p_CqncjyiiK35LUB0l4GKPGk = createdStroke;
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C createdHeadingSpacer = undocumentedState.__p_S3gzhYIIhbyPTczwS0k2z4;
+                                createdHeadingSpacer = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "S3ybeDRPjmkLMktaD2b6d3"));
+                                undocumentedState.__p_S3gzhYIIhbyPTczwS0k2z4 = createdHeadingSpacer;
+                                _VL_Skia_.Graphics.Skia.Text.SetTextSize_P createdNameSetTextSize = undocumentedState.__p_H7w3QO7BgJ2NnOpShKnu8l;
+                                createdNameSetTextSize = _VL_Skia_.Graphics.Skia.Text.SetTextSize_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "H7k6FX6KqK1EwVmDxBca9j"));
+                                undocumentedState.__p_H7w3QO7BgJ2NnOpShKnu8l = createdNameSetTextSize;
+                                _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P createdSetLineHeight = undocumentedState.__p_GWWFlYu6sTtP6YmFFWMwjl;
+                                createdSetLineHeight = _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "GWTFoLb0vRwU9RzAEFAiqn"));
+                                undocumentedState.__p_GWWFlYu6sTtP6YmFFWMwjl = createdSetLineHeight;
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C createdColumn = undocumentedState.__p_VgGYJMjg3SdNxJGQ7SFAEt;
+                                createdColumn = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "VgCHHLle9QcEaQPK0NEPGr"));
+                                undocumentedState.__p_VgGYJMjg3SdNxJGQ7SFAEt = createdColumn;
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C createdIndent = undocumentedState.__p_JlmqwerylqgLB7a4vic9DJ;
+                                createdIndent = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "JlmqwerylqgLB7a4vic9DJ"));
+                                undocumentedState.__p_JlmqwerylqgLB7a4vic9DJ = createdIndent;
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C createdRow = undocumentedState.__p_SLygAsbxB8aMqdjyQBJLsc;
+                                createdRow = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SLlcMtjxC8uDedqwEJHBlo"));
+                                undocumentedState.__p_SLygAsbxB8aMqdjyQBJLsc = createdRow;
                             }
                             
-                            float deg = __slot_Lm31b9py64sOJiubtvJ0ie;
-                            float deh = __slot_PiYMeZL39c7MKtKJGfqkIP;
-                            string dei = __slot_AYgp7gdus91L4OOi2xQpsN;
-                            int dej = __slot_H8pDqMEEykqNl27KksYTRy;
-                            float dek = __slot_GOu5PnYCe9yNvsJ2ZzMD1o;
-                            Stride.Core.Mathematics.Color4 del = __slot_Vmigt9baOSvNYd32uPBtr1;
-                            Stride.Core.Mathematics.Vector2 dem = __slot_KL4XJsyGLk3Mt8iNmmXTZZ;
-                            Stride.Core.Mathematics.Vector2 den = __slot_M6yJgRaNdBEMU7cpjK21BG;
-                            Stride.Core.Mathematics.Vector2 deo = __slot_LxpgEsVFuxNP801FEaqlds;
-                            _VL_Skia_.Graphics.Skia.Text.SetTextSize_P dep = ddl.__p_H7w3QO7BgJ2NnOpShKnu8l;
+                            float nameTextSize = __slot_Lm31b9py64sOJiubtvJ0ie;
+                            float nameLineHeight = __slot_PiYMeZL39c7MKtKJGfqkIP;
+                            string headingText = __slot_AYgp7gdus91L4OOi2xQpsN;
+                            int headingWeight = __slot_H8pDqMEEykqNl27KksYTRy;
+                            float headingTextSize = __slot_GOu5PnYCe9yNvsJ2ZzMD1o;
+                            Stride.Core.Mathematics.Color4 headingColor = __slot_Vmigt9baOSvNYd32uPBtr1;
+                            Stride.Core.Mathematics.Vector2 dividerSize = __slot_KL4XJsyGLk3Mt8iNmmXTZZ;
+                            Stride.Core.Mathematics.Vector2 headingSpacerSize = __slot_M6yJgRaNdBEMU7cpjK21BG;
+                            Stride.Core.Mathematics.Vector2 indentSize = __slot_LxpgEsVFuxNP801FEaqlds;
+                            _VL_Skia_.Graphics.Skia.Text.SetTextSize_P nameSetTextSize = undocumentedState.__p_H7w3QO7BgJ2NnOpShKnu8l;
                             // The names use the text paint from the shared paints with size 0.09
                             // and line height 0.17. The heading below starts from another paint,
                             // so the two are styled independently.
-                            dep = dep.Update(dcs, deg, out _VL_Skia_.Graphics.Skia.SkiaPaint_R deq);
-                            _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P der = ddl.__p_GWWFlYu6sTtP6YmFFWMwjl;
-                            der = der.Update(deq, deh, out _VL_Skia_.Graphics.Skia.SkiaPaint_R des);
+                            nameSetTextSize = nameSetTextSize.Update(mediaTypeTextPaint, nameTextSize, out _VL_Skia_.Graphics.Skia.SkiaPaint_R nameSizedPaint);
+                            _VL_Skia_.Graphics.Skia.Text.SetLineHeight_P nameSetLineHeight = undocumentedState.__p_GWWFlYu6sTtP6YmFFWMwjl;
+                            nameSetLineHeight = nameSetLineHeight.Update(nameSizedPaint, nameLineHeight, out _VL_Skia_.Graphics.Skia.SkiaPaint_R namePaint);
                             // The lifetime manager keeps one regex/text state per loop position.
                             // This lets each name keep its widget between rebuilds, and items
                             // beyond the new count are dropped on commit.
-                            VL.AppServices.CompilerServices.Intrinsics.LifetimeManager det = !ddl.__loop_BIB1N7QsYH4NM0ROV69kSO.IsDefault ? ddl.__loop_BIB1N7QsYH4NM0ROV69kSO : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>());
-                            var deu = det.GetIterator(node);
-                            var dev = VL.Core.Utils.CollectionBuilders.GetBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(ddl.__cp_SjuZcvnPm6KOlugcygfHPe, 16);
-                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dew;
+                            VL.AppServices.CompilerServices.Intrinsics.LifetimeManager nameLifetimes = !undocumentedState.__loop_BIB1N7QsYH4NM0ROV69kSO.IsDefault ? undocumentedState.__loop_BIB1N7QsYH4NM0ROV69kSO : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>());
+                            var nameIterator = nameLifetimes.GetIterator(node);
+                            var nameWidgetsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(undocumentedState.__cp_SjuZcvnPm6KOlugcygfHPe, 16);
+                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> nameWidgets;
                             try
                             {
-                                int dha = 0;
-                                foreach (string dhy in daf)
+                                int nameIndex = 0;
+                                foreach (string packName in undocumentedNamesToList)
                                 {
-                                    if (!deu.MoveNext(out TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi dhc))
+                                    if (!nameIterator.MoveNext(out TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi nameState))
                                     {
-                                        dhc = new TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi();
-                                        deu.Add(dhc);
-                                        _VL_Regex_.Text.RegularExpressions.Replace_P dhl = dhc.__p_DGStRX0YMf2LNxVTK5fJmi;
-                                        dhl = _VL_Regex_.Text.RegularExpressions.Replace_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "DGJsHN4GYb6FDuTGI5xIam"));
-                                        dhc.__p_DGStRX0YMf2LNxVTK5fJmi = dhl;
-                                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C dhm = dhc.__p_O4dz0s27Kz3Ppp0YYZUsQp;
-                                        dhm = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "O4lb1o42Py9Pzs1IAZQxVe"));
-                                        dhc.__p_O4dz0s27Kz3Ppp0YYZUsQp = dhm;
+                                        nameState = new TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi();
+                                        nameIterator.Add(nameState);
+                                        _VL_Regex_.Text.RegularExpressions.Replace_P createdReplace = nameState.__p_DGStRX0YMf2LNxVTK5fJmi;
+                                        createdReplace = _VL_Regex_.Text.RegularExpressions.Replace_P.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "DGJsHN4GYb6FDuTGI5xIam"));
+                                        nameState.__p_DGStRX0YMf2LNxVTK5fJmi = createdReplace;
+                                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C createdNameText = nameState.__p_O4dz0s27Kz3Ppp0YYZUsQp;
+                                        createdNameText = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(node.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "O4lb1o42Py9Pzs1IAZQxVe"));
+                                        nameState.__p_O4dz0s27Kz3Ppp0YYZUsQp = createdNameText;
                                     }
                                     
-                                    string dhd = __slot_LUcJAOPmPW1OH7No4V43l5;
-                                    string dhe = dhy;
-                                    _VL_Regex_.Text.RegularExpressions.Replace_P dhf = dhc.__p_DGStRX0YMf2LNxVTK5fJmi;
-                                    string dhg = "";
-                                    System.Text.RegularExpressions.RegexOptions dhh = __v_BEfm9if48VXL1GmTx5wA53;
+                                    string prefixPattern = __slot_LUcJAOPmPW1OH7No4V43l5;
+                                    string replaceInput = packName;
+                                    _VL_Regex_.Text.RegularExpressions.Replace_P replace = nameState.__p_DGStRX0YMf2LNxVTK5fJmi;
+                                    string replacement = "";
+                                    System.Text.RegularExpressions.RegexOptions regexOptions = __v_BEfm9if48VXL1GmTx5wA53;
                                     // The "^VL." pattern with the Multiline option strips that
                                     // prefix at the start of the name only. For example, "VL.Skia"
                                     // becomes "Skia", and a name without the prefix passes through
                                     // unchanged. The dot is a regex wildcard, so any single
                                     // character after "VL" also matches.
-                                    dhf = dhf.Update(dhe, dhd, dhg, dhh, out string dhi);
-                                    _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C dhj = dhc.__p_O4dz0s27Kz3Ppp0YYZUsQp;
-                                    dhj = dhj.Update(dhi, des);
-                                    _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C dhk = dhj;
+                                    replace = replace.Update(replaceInput, prefixPattern, replacement, regexOptions, out string strippedName);
+                                    _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C nameText = nameState.__p_O4dz0s27Kz3Ppp0YYZUsQp;
+                                    nameText = nameText.Update(strippedName, namePaint);
+                                    _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C nameWidget = nameText;
                                     if (this.__GetContext__().IsImmutable)
                                     {
-                                        TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi dhz;
-                                        if (object.Equals(dhf, dhc.__p_DGStRX0YMf2LNxVTK5fJmi) && object.Equals(dhj, dhc.__p_O4dz0s27Kz3Ppp0YYZUsQp))
+                                        TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi newNameState;
+                                        if (object.Equals(replace, nameState.__p_DGStRX0YMf2LNxVTK5fJmi) && object.Equals(nameText, nameState.__p_O4dz0s27Kz3Ppp0YYZUsQp))
                                         {
-                                            dhz = dhc;
+                                            newNameState = nameState;
                                         }
                                         else
                                         {
-                                            dhz = new TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi(dhc);
-                                            dhz.__p_DGStRX0YMf2LNxVTK5fJmi = dhf;
-                                            dhz.__p_O4dz0s27Kz3Ppp0YYZUsQp = dhj;
+                                            newNameState = new TOCLayout_P.__A0fepdIubAwNMSeP3nhFvi(nameState);
+                                            newNameState.__p_DGStRX0YMf2LNxVTK5fJmi = replace;
+                                            newNameState.__p_O4dz0s27Kz3Ppp0YYZUsQp = nameText;
                                         }
                                         
-                                        dhc = dhz;
+                                        nameState = newNameState;
                                     }
                                     else
                                     {
-                                        dhc.__p_DGStRX0YMf2LNxVTK5fJmi = dhf;
-                                        dhc.__p_O4dz0s27Kz3Ppp0YYZUsQp = dhj;
+                                        nameState.__p_DGStRX0YMf2LNxVTK5fJmi = replace;
+                                        nameState.__p_O4dz0s27Kz3Ppp0YYZUsQp = nameText;
                                     }
                                     
-                                    deu.Update(dhc);
-                                    dev.Add(dhk);
-                                    dha++;
+                                    nameIterator.Update(nameState);
+                                    nameWidgetsBuilder.Add(nameWidget);
+                                    nameIndex++;
                                 }
                             }
                             finally
                             {
-                                det = deu.Commit();
-                                dew = dev.Commit();
+                                nameLifetimes = nameIterator.Commit();
+                                nameWidgets = nameWidgetsBuilder.Commit();
                             }
                             
-                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dex = dew;
-                            _VL_Skia_.Graphics.Skia.Paint.Stroke_P dey = ddl.__p_CqncjyiiK35LUB0l4GKPGk;
-                            var dez = __v_OhbfMsTVKO6LU3AgiTicni;
-                            const float dfa = 0f;
-                            SkiaSharp.SKStrokeJoin dfb = __v_TM9sD5YvIrOQHCq8gikawh;
-                            SkiaSharp.SKStrokeCap dfc = __v_G0szUHeBc3MLKg1sx23gI2;
-                            const float dfd = 0f;
-                            // The divider stroke uses colour dbw from the shared paints, with
-                            // width 0 and miter/butt ends.
-                            dey = dey.Update(dez, dbw, dfa, dfb, dfc, dfd, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dfe);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C dff = ddl.__p_QROuSelOGOtPG4txm0KQqS;
-                            const bool dfg = true;
+                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> nameWidgetsSequence = nameWidgets;
+                            _VL_Skia_.Graphics.Skia.Paint.Stroke_P dividerStroke = undocumentedState.__p_CqncjyiiK35LUB0l4GKPGk;
+                            var strokeInput = __v_OhbfMsTVKO6LU3AgiTicni;
+                            const float strokeWidth = 0f;
+                            SkiaSharp.SKStrokeJoin strokeJoin = __v_TM9sD5YvIrOQHCq8gikawh;
+                            SkiaSharp.SKStrokeCap strokeCap = __v_G0szUHeBc3MLKg1sx23gI2;
+                            const float strokeMiter = 0f;
+                            // The divider stroke uses the MediaType colour from the shared paints,
+                            // with width 0 and miter/butt ends.
+                            dividerStroke = dividerStroke.Update(strokeInput, mediaTypeColor, strokeWidth, strokeJoin, strokeCap, strokeMiter, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dividerPaint);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C divider = undocumentedState.__p_QROuSelOGOtPG4txm0KQqS;
+                            const bool dividerEnabled = true;
                             // The divider takes a size of (0, 0.15).
-                            dff = dff.Update(dem, dfe, dfg);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C dfh = dff;
-                            _VL_Skia_.Graphics.Skia.Text.SetTextSize_P dfi = ddl.__p_KzQjkGQ9g1UNNkHulHPPW0;
+                            divider = divider.Update(dividerSize, dividerPaint, dividerEnabled);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.HorizontalLineWidget_C dividerView = divider;
+                            _VL_Skia_.Graphics.Skia.Text.SetTextSize_P headingSetTextSize = undocumentedState.__p_KzQjkGQ9g1UNNkHulHPPW0;
                             // The heading uses text size 0.09, grey 0.48 and weight 700 on top of
-                            // paint dcc.
-                            dfi = dfi.Update(dcc, dek, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dfj);
-                            _VL_Skia_.Graphics.Skia.Paint.SetColor_P dfk = ddl.__p_IDHBwG00DHpLLFXJx7b0x8;
-                            dfk = dfk.Update(dfj, del, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dfl);
-                            _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceWeight_P dfm = ddl.__p_IFiwnDdC66zNIFSAUxiCjx;
-                            dfm = dfm.Update(dfl, dej, out _VL_Skia_.Graphics.Skia.SkiaPaint_R dfn);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C dfo = ddl.__p_CCLRab3yxYuQWHcNwkyFgc;
-                            dfo = dfo.Update(dei, dfn);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C dfp = dfo;
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C dfq = ddl.__p_S3gzhYIIhbyPTczwS0k2z4;
+                            // the shared text paint.
+                            headingSetTextSize = headingSetTextSize.Update(textPaint, headingTextSize, out _VL_Skia_.Graphics.Skia.SkiaPaint_R headingSizedPaint);
+                            _VL_Skia_.Graphics.Skia.Paint.SetColor_P headingSetColor = undocumentedState.__p_IDHBwG00DHpLLFXJx7b0x8;
+                            headingSetColor = headingSetColor.Update(headingSizedPaint, headingColor, out _VL_Skia_.Graphics.Skia.SkiaPaint_R headingColoredPaint);
+                            _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceWeight_P headingSetWeight = undocumentedState.__p_IFiwnDdC66zNIFSAUxiCjx;
+                            headingSetWeight = headingSetWeight.Update(headingColoredPaint, headingWeight, out _VL_Skia_.Graphics.Skia.SkiaPaint_R headingPaint);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C heading = undocumentedState.__p_CCLRab3yxYuQWHcNwkyFgc;
+                            heading = heading.Update(headingText, headingPaint);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C headingView = heading;
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C headingSpacer = undocumentedState.__p_S3gzhYIIhbyPTczwS0k2z4;
                             // A (0, 0.06) spacer separates the heading from the names.
-                            dfq = dfq.Update(den);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C dfr = dfq;
+                            headingSpacer = headingSpacer.Update(headingSpacerSize);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C headingSpacerView = headingSpacer;
                             // Inner column order: divider, heading, spacer, then the stripped
                             // names.
-                            var dfs = VL.Core.Utils.CollectionBuilders.GetBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(ddl.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb, 3);
-                            dfs.Add(dfh);
-                            dfs.Add(dfp);
-                            dfs.Add(dfr);
-                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dft = dfs.Commit();
-                            _VL_Collections_.Collections.Spread._Operations_.Cons(dft, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dfu);
-                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dfv = dfu;
-                            var dfw = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>(ddl.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl, 2);
-                            dfw.Add(dfv);
-                            dfw.Add(dex);
-                            VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>> dfx = dfw.Commit();
-                            _VL_Collections_.Collections.Spread._Operations_.Concat(dfx, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dfy);
-                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dfz = dfy;
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C dga = ddl.__p_VgGYJMjg3SdNxJGQ7SFAEt;
-                            const bool dgb = false;
-                            var dgc = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
-                            dga = dga.Update(dfz, dgb, dgc);
-                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dia = ddh;
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C dgd = ddl.__p_JlmqwerylqgLB7a4vic9DJ;
-                            dgd = dgd.Update(deo);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C dge = dgd;
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C dgf = dga;
+                            var headerBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(undocumentedState.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb, 3);
+                            headerBuilder.Add(dividerView);
+                            headerBuilder.Add(headingView);
+                            headerBuilder.Add(headingSpacerView);
+                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> headerWidgets = headerBuilder.Commit();
+                            _VL_Collections_.Collections.Spread._Operations_.Cons(headerWidgets, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> headerSpread);
+                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> headerSequence = headerSpread;
+                            var columnPartsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>>(undocumentedState.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl, 2);
+                            columnPartsBuilder.Add(headerSequence);
+                            columnPartsBuilder.Add(nameWidgetsSequence);
+                            VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>> columnParts = columnPartsBuilder.Commit();
+                            _VL_Collections_.Collections.Spread._Operations_.Concat(columnParts, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> columnChildren);
+                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> columnChildrenSequence = columnChildren;
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C undocumentedColumn = undocumentedState.__p_VgGYJMjg3SdNxJGQ7SFAEt;
+                            const bool columnKeepsOriginalWidth = false;
+                            var defaultColumnOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
+                            undocumentedColumn = undocumentedColumn.Update(columnChildrenSequence, columnKeepsOriginalWidth, defaultColumnOperator);
+                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> widgetsBeforeUndocumented = documentedBlock;
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C indent = undocumentedState.__p_JlmqwerylqgLB7a4vic9DJ;
+                            indent = indent.Update(indentSize);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C indentView = indent;
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Column_C undocumentedColumnView = undocumentedColumn;
                             // The (0.22, 0) empty widget placed before the column indents the
                             // whole undocumented block horizontally.
-                            var dgg = VL.Core.Utils.CollectionBuilders.GetBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(ddl.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv, 2);
-                            dgg.Add(dge);
-                            dgg.Add(dgf);
-                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dgh = dgg.Commit();
-                            _VL_Collections_.Collections.Spread._Operations_.Cons(dgh, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dgi);
-                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dgj = dgi;
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C dgk = ddl.__p_SLygAsbxB8aMqdjyQBJLsc;
-                            var dgl = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
-                            dgk = dgk.Update(dgj, dgl);
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C dgm = dgk;
+                            var rowBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(undocumentedState.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv, 2);
+                            rowBuilder.Add(indentView);
+                            rowBuilder.Add(undocumentedColumnView);
+                            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> rowWidgets = rowBuilder.Commit();
+                            _VL_Collections_.Collections.Spread._Operations_.Cons(rowWidgets, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> rowSpread);
+                            System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> rowSequence = rowSpread;
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C undocumentedRow = undocumentedState.__p_SLygAsbxB8aMqdjyQBJLsc;
+                            var defaultRowOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
+                            undocumentedRow = undocumentedRow.Update(rowSequence, defaultRowOperator);
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C undocumentedRowView = undocumentedRow;
                             // The indented row becomes the last child, after all documented
                             // entries.
-                            _VL_Collections_.Collections.Spread._Operations_.Add(dia, dgm, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> dgn);
-                            ddk = dgn;
+                            _VL_Collections_.Collections.Spread._Operations_.Add(widgetsBeforeUndocumented, undocumentedRowView, out VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> withUndocumented);
+                            tocWidgets = withUndocumented;
                             if (this.__GetContext__().IsImmutable)
                             {
-                                TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz dib;
-                                if (object.Equals(dep, ddl.__p_H7w3QO7BgJ2NnOpShKnu8l) && object.Equals(der, ddl.__p_GWWFlYu6sTtP6YmFFWMwjl) && !(det != ddl.__loop_BIB1N7QsYH4NM0ROV69kSO) && object.Equals(dew, ddl.__cp_SjuZcvnPm6KOlugcygfHPe) && object.Equals(dey, ddl.__p_CqncjyiiK35LUB0l4GKPGk) && object.Equals(dff, ddl.__p_QROuSelOGOtPG4txm0KQqS) && object.Equals(dfi, ddl.__p_KzQjkGQ9g1UNNkHulHPPW0) && object.Equals(dfk, ddl.__p_IDHBwG00DHpLLFXJx7b0x8) && object.Equals(dfm, ddl.__p_IFiwnDdC66zNIFSAUxiCjx) && object.Equals(dfo, ddl.__p_CCLRab3yxYuQWHcNwkyFgc) && object.Equals(dfq, ddl.__p_S3gzhYIIhbyPTczwS0k2z4) && object.Equals(dft, ddl.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb) && object.Equals(dfx, ddl.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl) && object.Equals(dga, ddl.__p_VgGYJMjg3SdNxJGQ7SFAEt) && object.Equals(dgd, ddl.__p_JlmqwerylqgLB7a4vic9DJ) && object.Equals(dgh, ddl.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv) && object.Equals(dgk, ddl.__p_SLygAsbxB8aMqdjyQBJLsc))
+                                TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz newUndocumentedState;
+                                if (object.Equals(nameSetTextSize, undocumentedState.__p_H7w3QO7BgJ2NnOpShKnu8l) && object.Equals(nameSetLineHeight, undocumentedState.__p_GWWFlYu6sTtP6YmFFWMwjl) && !(nameLifetimes != undocumentedState.__loop_BIB1N7QsYH4NM0ROV69kSO) && object.Equals(nameWidgets, undocumentedState.__cp_SjuZcvnPm6KOlugcygfHPe) && object.Equals(dividerStroke, undocumentedState.__p_CqncjyiiK35LUB0l4GKPGk) && object.Equals(divider, undocumentedState.__p_QROuSelOGOtPG4txm0KQqS) && object.Equals(headingSetTextSize, undocumentedState.__p_KzQjkGQ9g1UNNkHulHPPW0) && object.Equals(headingSetColor, undocumentedState.__p_IDHBwG00DHpLLFXJx7b0x8) && object.Equals(headingSetWeight, undocumentedState.__p_IFiwnDdC66zNIFSAUxiCjx) && object.Equals(heading, undocumentedState.__p_CCLRab3yxYuQWHcNwkyFgc) && object.Equals(headingSpacer, undocumentedState.__p_S3gzhYIIhbyPTczwS0k2z4) && object.Equals(headerWidgets, undocumentedState.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb) && object.Equals(columnParts, undocumentedState.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl) && object.Equals(undocumentedColumn, undocumentedState.__p_VgGYJMjg3SdNxJGQ7SFAEt) && object.Equals(indent, undocumentedState.__p_JlmqwerylqgLB7a4vic9DJ) && object.Equals(rowWidgets, undocumentedState.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv) && object.Equals(undocumentedRow, undocumentedState.__p_SLygAsbxB8aMqdjyQBJLsc))
                                 {
-                                    dib = ddl;
+                                    newUndocumentedState = undocumentedState;
                                 }
                                 else
                                 {
-                                    dib = new TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz(ddl);
-                                    dib.__p_H7w3QO7BgJ2NnOpShKnu8l = dep;
-                                    dib.__p_GWWFlYu6sTtP6YmFFWMwjl = der;
-                                    dib.__loop_BIB1N7QsYH4NM0ROV69kSO = det;
-                                    dib.__cp_SjuZcvnPm6KOlugcygfHPe = dew;
-                                    dib.__p_CqncjyiiK35LUB0l4GKPGk = dey;
-                                    dib.__p_QROuSelOGOtPG4txm0KQqS = dff;
-                                    dib.__p_KzQjkGQ9g1UNNkHulHPPW0 = dfi;
-                                    dib.__p_IDHBwG00DHpLLFXJx7b0x8 = dfk;
-                                    dib.__p_IFiwnDdC66zNIFSAUxiCjx = dfm;
-                                    dib.__p_CCLRab3yxYuQWHcNwkyFgc = dfo;
-                                    dib.__p_S3gzhYIIhbyPTczwS0k2z4 = dfq;
-                                    dib.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb = dft;
-                                    dib.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl = dfx;
-                                    dib.__p_VgGYJMjg3SdNxJGQ7SFAEt = dga;
-                                    dib.__p_JlmqwerylqgLB7a4vic9DJ = dgd;
-                                    dib.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv = dgh;
-                                    dib.__p_SLygAsbxB8aMqdjyQBJLsc = dgk;
+                                    newUndocumentedState = new TOCLayout_P.__KQIYxjIzlcnMg8qe4iXPWz(undocumentedState);
+                                    newUndocumentedState.__p_H7w3QO7BgJ2NnOpShKnu8l = nameSetTextSize;
+                                    newUndocumentedState.__p_GWWFlYu6sTtP6YmFFWMwjl = nameSetLineHeight;
+                                    newUndocumentedState.__loop_BIB1N7QsYH4NM0ROV69kSO = nameLifetimes;
+                                    newUndocumentedState.__cp_SjuZcvnPm6KOlugcygfHPe = nameWidgets;
+                                    newUndocumentedState.__p_CqncjyiiK35LUB0l4GKPGk = dividerStroke;
+                                    newUndocumentedState.__p_QROuSelOGOtPG4txm0KQqS = divider;
+                                    newUndocumentedState.__p_KzQjkGQ9g1UNNkHulHPPW0 = headingSetTextSize;
+                                    newUndocumentedState.__p_IDHBwG00DHpLLFXJx7b0x8 = headingSetColor;
+                                    newUndocumentedState.__p_IFiwnDdC66zNIFSAUxiCjx = headingSetWeight;
+                                    newUndocumentedState.__p_CCLRab3yxYuQWHcNwkyFgc = heading;
+                                    newUndocumentedState.__p_S3gzhYIIhbyPTczwS0k2z4 = headingSpacer;
+                                    newUndocumentedState.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb = headerWidgets;
+                                    newUndocumentedState.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl = columnParts;
+                                    newUndocumentedState.__p_VgGYJMjg3SdNxJGQ7SFAEt = undocumentedColumn;
+                                    newUndocumentedState.__p_JlmqwerylqgLB7a4vic9DJ = indent;
+                                    newUndocumentedState.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv = rowWidgets;
+                                    newUndocumentedState.__p_SLygAsbxB8aMqdjyQBJLsc = undocumentedRow;
                                 }
                                 
-                                ddl = dib;
+                                undocumentedState = newUndocumentedState;
                             }
                             else
                             {
-                                ddl.__p_H7w3QO7BgJ2NnOpShKnu8l = dep;
-                                ddl.__p_GWWFlYu6sTtP6YmFFWMwjl = der;
-                                ddl.__loop_BIB1N7QsYH4NM0ROV69kSO = det;
-                                ddl.__cp_SjuZcvnPm6KOlugcygfHPe = dew;
-                                ddl.__p_CqncjyiiK35LUB0l4GKPGk = dey;
-                                ddl.__p_QROuSelOGOtPG4txm0KQqS = dff;
-                                ddl.__p_KzQjkGQ9g1UNNkHulHPPW0 = dfi;
-                                ddl.__p_IDHBwG00DHpLLFXJx7b0x8 = dfk;
-                                ddl.__p_IFiwnDdC66zNIFSAUxiCjx = dfm;
-                                ddl.__p_CCLRab3yxYuQWHcNwkyFgc = dfo;
-                                ddl.__p_S3gzhYIIhbyPTczwS0k2z4 = dfq;
-                                ddl.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb = dft;
-                                ddl.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl = dfx;
-                                ddl.__p_VgGYJMjg3SdNxJGQ7SFAEt = dga;
-                                ddl.__p_JlmqwerylqgLB7a4vic9DJ = dgd;
-                                ddl.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv = dgh;
-                                ddl.__p_SLygAsbxB8aMqdjyQBJLsc = dgk;
+                                undocumentedState.__p_H7w3QO7BgJ2NnOpShKnu8l = nameSetTextSize;
+                                undocumentedState.__p_GWWFlYu6sTtP6YmFFWMwjl = nameSetLineHeight;
+                                undocumentedState.__loop_BIB1N7QsYH4NM0ROV69kSO = nameLifetimes;
+                                undocumentedState.__cp_SjuZcvnPm6KOlugcygfHPe = nameWidgets;
+                                undocumentedState.__p_CqncjyiiK35LUB0l4GKPGk = dividerStroke;
+                                undocumentedState.__p_QROuSelOGOtPG4txm0KQqS = divider;
+                                undocumentedState.__p_KzQjkGQ9g1UNNkHulHPPW0 = headingSetTextSize;
+                                undocumentedState.__p_IDHBwG00DHpLLFXJx7b0x8 = headingSetColor;
+                                undocumentedState.__p_IFiwnDdC66zNIFSAUxiCjx = headingSetWeight;
+                                undocumentedState.__p_CCLRab3yxYuQWHcNwkyFgc = heading;
+                                undocumentedState.__p_S3gzhYIIhbyPTczwS0k2z4 = headingSpacer;
+                                undocumentedState.__pin_group_Input_In_G3FgcuiyroVPUzO9x1myvb = headerWidgets;
+                                undocumentedState.__pin_group_Input_In_ANkRzoeyJO1P7HHVjTpjhl = columnParts;
+                                undocumentedState.__p_VgGYJMjg3SdNxJGQ7SFAEt = undocumentedColumn;
+                                undocumentedState.__p_JlmqwerylqgLB7a4vic9DJ = indent;
+                                undocumentedState.__pin_group_Input_In_E3Wi5ui5zfcOlLSdiNRIqv = rowWidgets;
+                                undocumentedState.__p_SLygAsbxB8aMqdjyQBJLsc = undocumentedRow;
                             }
                             
                         }
                         else
                         {
-                            ddk = ddh;
+                            tocWidgets = documentedBlock;
                         }
                         
                         if (this.__GetContext__().IsImmutable)
                         {
-                            TOCLayout_P.__FV50srmADVrMZ3YTfyfm16 dic;
-                            if (object.Equals(dbu, dbt.__p_D87QvE2cNuyQT9cfLQWFIS) && object.Equals(dcr, dbt.__p_E4aW02PQ28xLyJ0n4sUM70) && object.Equals(dcu, dbt.__p_AalI2rKII8gMptxbE59aWV) && object.Equals(dda, dbt.__p_KOsSxhMzoBjOkeGVAvO91z) && object.Equals(ddf, dbt.__if_VlP1e03937YLZyZ5wxDFoQ) && object.Equals(ddi, dbt.__if_AodU5CGMHZkOyiKMdlhmjq) && object.Equals(ddl, dbt.__if_EPjLNKQPZ1LPJArwCdjJkp))
+                            TOCLayout_P.__FV50srmADVrMZ3YTfyfm16 newWidgetState;
+                            if (object.Equals(paints, widgetState.__p_D87QvE2cNuyQT9cfLQWFIS) && object.Equals(setColor, widgetState.__p_E4aW02PQ28xLyJ0n4sUM70) && object.Equals(tocPaint, widgetState.__p_AalI2rKII8gMptxbE59aWV) && object.Equals(fill, widgetState.__p_KOsSxhMzoBjOkeGVAvO91z) && object.Equals(markedState, widgetState.__if_VlP1e03937YLZyZ5wxDFoQ) && object.Equals(unmarkedState, widgetState.__if_AodU5CGMHZkOyiKMdlhmjq) && object.Equals(undocumentedState, widgetState.__if_EPjLNKQPZ1LPJArwCdjJkp))
                             {
-                                dic = dbt;
+                                newWidgetState = widgetState;
                             }
                             else
                             {
-                                dic = new TOCLayout_P.__FV50srmADVrMZ3YTfyfm16(dbt);
-                                dic.__p_D87QvE2cNuyQT9cfLQWFIS = dbu;
-                                dic.__p_E4aW02PQ28xLyJ0n4sUM70 = dcr;
-                                dic.__p_AalI2rKII8gMptxbE59aWV = dcu;
-                                dic.__p_KOsSxhMzoBjOkeGVAvO91z = dda;
-                                dic.__if_VlP1e03937YLZyZ5wxDFoQ = ddf;
-                                dic.__if_AodU5CGMHZkOyiKMdlhmjq = ddi;
-                                dic.__if_EPjLNKQPZ1LPJArwCdjJkp = ddl;
+                                newWidgetState = new TOCLayout_P.__FV50srmADVrMZ3YTfyfm16(widgetState);
+                                newWidgetState.__p_D87QvE2cNuyQT9cfLQWFIS = paints;
+                                newWidgetState.__p_E4aW02PQ28xLyJ0n4sUM70 = setColor;
+                                newWidgetState.__p_AalI2rKII8gMptxbE59aWV = tocPaint;
+                                newWidgetState.__p_KOsSxhMzoBjOkeGVAvO91z = fill;
+                                newWidgetState.__if_VlP1e03937YLZyZ5wxDFoQ = markedState;
+                                newWidgetState.__if_AodU5CGMHZkOyiKMdlhmjq = unmarkedState;
+                                newWidgetState.__if_EPjLNKQPZ1LPJArwCdjJkp = undocumentedState;
                             }
                             
-                            dbt = dic;
+                            widgetState = newWidgetState;
                         }
                         else
                         {
-                            dbt.__p_D87QvE2cNuyQT9cfLQWFIS = dbu;
-                            dbt.__p_E4aW02PQ28xLyJ0n4sUM70 = dcr;
-                            dbt.__p_AalI2rKII8gMptxbE59aWV = dcu;
-                            dbt.__p_KOsSxhMzoBjOkeGVAvO91z = dda;
-                            dbt.__if_VlP1e03937YLZyZ5wxDFoQ = ddf;
-                            dbt.__if_AodU5CGMHZkOyiKMdlhmjq = ddi;
-                            dbt.__if_EPjLNKQPZ1LPJArwCdjJkp = ddl;
+                            widgetState.__p_D87QvE2cNuyQT9cfLQWFIS = paints;
+                            widgetState.__p_E4aW02PQ28xLyJ0n4sUM70 = setColor;
+                            widgetState.__p_AalI2rKII8gMptxbE59aWV = tocPaint;
+                            widgetState.__p_KOsSxhMzoBjOkeGVAvO91z = fill;
+                            widgetState.__if_VlP1e03937YLZyZ5wxDFoQ = markedState;
+                            widgetState.__if_AodU5CGMHZkOyiKMdlhmjq = unmarkedState;
+                            widgetState.__if_EPjLNKQPZ1LPJArwCdjJkp = undocumentedState;
                         }
                         
                         // Only this stored output is used when neither cache recomputes. The
                         // previous widget spread is therefore reused as is.
-                        widgetOutputs = System.ValueTuple.Create(ddk);
-                        widgetCache = widgetCache.Update(widgetInputs, node.IsImmutable, widgetOutputsInitialized, dbt, widgetOutputs);
+                        widgetOutputs = System.ValueTuple.Create(tocWidgets);
+                        widgetCache = widgetCache.Update(widgetInputs, node.IsImmutable, widgetOutputsInitialized, widgetState, widgetOutputs);
                     }
                     else
                     {
