@@ -94,13 +94,13 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         // background fill, the drop shadow and the scroll panel read colours and paints from their
         // outputs.
         var context = this.__GetContext__();
-        var vector_163 = __slot_QFKx3FdDfrJLQr9VNJpmlP;
-        var vector_164 = __slot_LPH1LEG4IgPQCKzqLrmlWI;
-        float scale_163 = __slot_NgaMCopJM25OFINXAa5RhW;
+        var panelPadding = __slot_QFKx3FdDfrJLQr9VNJpmlP;
+        var panelMargin = __slot_LPH1LEG4IgPQCKzqLrmlWI;
+        float scrollSpeed = __slot_NgaMCopJM25OFINXAa5RhW;
         var needsUpdate = Needs_Update;
         var bounds = Bounds_In;
         var width = Width_In;
-        var mainPaint_P_164 = this.__p_TDIRmozxF3zMiHs8eX8gBn;
+        var mainPaint = this.__p_TDIRmozxF3zMiHs8eX8gBn;
         var reload = false;
         
         _VL_Skia_.Graphics.Skia.SkiaPaint_R windowBackground;
@@ -128,19 +128,19 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         _VL_Skia_.Graphics.Skia.SkiaPaint_R scrollColor;
         // MainPaint runs every frame with a false reset. Only its second output (a fill colour)
         // and its last output (a paint for the scroll panel) are used here.
-        mainPaint_P_164 = mainPaint_P_164.Update(reload, out windowBackground, out backgroundColor, out textPaint, out defaultColor, out hoverColor, out activeColor, out buttonDefaultColor, out secondaryButtonDefaultColor, out buttonHoverColor, out buttonText, out secondaryButtonText, out scrollColor);
-        var tOCPaint_P_165 = this.__p_SLTaHKqnWIRMFsHOy7Ok6u;
-        Stride.Core.Mathematics.Color4 color4_313;
+        mainPaint = mainPaint.Update(reload, out windowBackground, out backgroundColor, out textPaint, out defaultColor, out hoverColor, out activeColor, out buttonDefaultColor, out secondaryButtonDefaultColor, out buttonHoverColor, out buttonText, out secondaryButtonText, out scrollColor);
+        var tocPaint = this.__p_SLTaHKqnWIRMFsHOy7Ok6u;
+        Stride.Core.Mathematics.Color4 tocBackgroundColor;
         
-        Stride.Core.Mathematics.Color4 color4_314;
+        Stride.Core.Mathematics.Color4 tocShadowColor;
         
-        _VL_Skia_.Graphics.Skia.SkiaPaint_R skiaPaint_R_347;
+        _VL_Skia_.Graphics.Skia.SkiaPaint_R tocHeadlinePaint;
         
-        _VL_Skia_.Graphics.Skia.SkiaPaint_R skiaPaint_R_348;
+        _VL_Skia_.Graphics.Skia.SkiaPaint_R tocPackPaint;
         
-        Stride.Core.Mathematics.Color4 color4_315;
+        Stride.Core.Mathematics.Color4 tocPackHighlightColor;
         // TOCPaint supplies the drop-shadow colour. Its other outputs are not read in this method.
-        tOCPaint_P_165 = tOCPaint_P_165.Update(out color4_313, out color4_314, out skiaPaint_R_347, out skiaPaint_R_348, out color4_315);
+        tocPaint = tocPaint.Update(out tocBackgroundColor, out tocShadowColor, out tocHeadlinePaint, out tocPackPaint, out tocPackHighlightColor);
         var forceRebuildCount = 0;
         var disposeCachedOutputs = false;
         // The cache holds the background layer and the panel rectangle. It is keyed on the pair
@@ -225,7 +225,7 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             
             var shadowBlur = __slot_SP9TpckOBl3MpITkjvwJa1;
             
-            var shadowColor = color4_314;
+            var shadowColor = tocShadowColor;
             
             var shadowMode = default(SkiaSharp.SKDropShadowImageFilterShadowMode);
             // The drop shadow uses two fixed vector slots, the TOCPaint colour and the default
@@ -235,8 +235,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
             
             var setImageFilter = backgroundState.__p_DDuNJj7SSjIMtkkFeSKE4G;
             
-            var sKImageFilter_3 = shadowFilter;
-            setImageFilter = setImageFilter.Update(fillPaint, sKImageFilter_3, out var shadowedPaint);
+            var imageFilter = shadowFilter;
+            setImageFilter = setImageFilter.Update(fillPaint, imageFilter, out var shadowedPaint);
             
             var backgroundRectangle = backgroundState.__p_LU7sBeNStDVPxYxHPJxF1V;
             
@@ -299,167 +299,167 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         System.ValueTuple<VL.Skia.ILayer, Stride.Core.Mathematics.RectangleF> cachedBackground = backgroundOutputs;
         var background = cachedBackground.Item1;
         var panelBounds = cachedBackground.Item2;
-        var tOCPack_Rs_32 = Packs_In;
-        var bool_222 = Is_Active_In;
-        var console_149 = this.__p_BBMrCF948UKNmMeomdKtCK;
+        var packs = Packs_In;
+        var isActive = Is_Active_In;
+        var console = this.__p_BBMrCF948UKNmMeomdKtCK;
         // The console layer is drawn last in the group, and it provides the mouse that drives both
         // the layout and the scroll panel.
-        _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(console_149, out console_149, out var iLayer_53, out var iMouse_33, out var iKeyboard_33, out var iTouchDevice_2, out var iObservable_32);
-        var reference_437 = State_In;
-        var iMouse_34 = iMouse_33;
-        var bool_223 = Force_Update_In;
-        bool compositeBoolean_389 = needsUpdate;
-        bool compositeBoolean_390 = bool_223;
+        _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(console, out console, out var consoleLayer, out var mouse, out var keyboard, out var touchDevice, out var notifications);
+        var layoutState = State_In;
+        var layoutMouse = mouse;
+        var forceUpdate = Force_Update_In;
+        bool rebuildOnNeedsUpdate = needsUpdate;
+        bool rebuildOnForce = forceUpdate;
         // The layout is told to rebuild when either the stored Needs_Update flag or the Force
         // Update input is true.
-        var boolean_189 = compositeBoolean_389 || compositeBoolean_390;
-        var tOCLayout_P_165 = this.__p_MpXjffSyB3EMbncFUiREWK;
+        var forceLayout = rebuildOnNeedsUpdate || rebuildOnForce;
+        var tocLayout = this.__p_MpXjffSyB3EMbncFUiREWK;
         // The layout returns the widget tree and a subject that receives click payloads. The click
         // subject is also handed out unchanged as Subject Click.
-        tOCLayout_P_165 = tOCLayout_P_165.Update(tOCPack_Rs_32, bool_222, iMouse_34, reference_437, boolean_189, out var widget_148, out var computeClick_17);
+        tocLayout = tocLayout.Update(packs, isActive, layoutMouse, layoutState, forceLayout, out var layoutColumn, out var clickSubject);
         
-        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I widgetView_IWidget_185 = widget_148;
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I panelContent = layoutColumn;
         
-        var scrollablePanelWidget_C_170 = this.__p_RRLorYU9xaZNzRNNgIdkdH;
+        var scrollPanel = this.__p_RRLorYU9xaZNzRNNgIdkdH;
         
-        var skiaPaint_R_352 = __v_Ah7OAKgJLjiOM6US8EqH5i;
+        var panelBackgroundPaint = __v_Ah7OAKgJLjiOM6US8EqH5i;
         
-        var compositeBoolean_391 = false;
+        var panelBackgroundEnabled = false;
         
-        var skiaPaint_R_353 = __v_SUOiv8ea9hFQDVs37zk8e8;
+        var panelStrokePaint = __v_SUOiv8ea9hFQDVs37zk8e8;
         
-        var compositeBoolean_392 = false;
+        var panelStrokeEnabled = false;
         
-        var vector2_167 = __v_Kz0FfpDVRmgL7g3nE5goip;
+        var scrollPosition = __v_Kz0FfpDVRmgL7g3nE5goip;
         
-        var widgetViewOperator_IWidget_34 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
+        var panelOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
         
-        var compositeBoolean_393 = false;
+        var setScroll = false;
         
-        var float_1352 = 0.0f;
+        var paddingRight = 0.0f;
         
-        var imMap_R_R_137 = __v_AAu4B2TqTO3Pnh7Wlh50ZR;
+        var overlay = __v_AAu4B2TqTO3Pnh7Wlh50ZR;
         
-        Stride.Core.Mathematics.RectangleF rectangleF_198;
+        Stride.Core.Mathematics.RectangleF scrollPanelBounds;
         
-        Stride.Core.Mathematics.Vector2 vector2_169;
-        // The scroll panel wraps the layout widget. It uses zero vectors and a scale of 1 from the
-        // slots, MainPaint's last paint, a default scroll position and an empty overlay
-        // dictionary.
-        scrollablePanelWidget_C_170 = scrollablePanelWidget_C_170.Update(widgetView_IWidget_185, vector_164, vector_163, skiaPaint_R_352, compositeBoolean_391, skiaPaint_R_353, compositeBoolean_392, scrollColor, scale_163, vector2_167, widgetViewOperator_IWidget_34, compositeBoolean_393, float_1352, iMouse_33, imMap_R_R_137, out rectangleF_198, out vector2_169);
-        Stride.Core.Mathematics.Vector2 vector2_170;
+        Stride.Core.Mathematics.Vector2 scroll;
+        // The scroll panel wraps the layout widget. It uses zero margin and padding and a scroll
+        // speed of 1 from the slots, MainPaint's last paint, a default scroll position and an
+        // empty overlay dictionary.
+        scrollPanel = scrollPanel.Update(panelContent, panelMargin, panelPadding, panelBackgroundPaint, panelBackgroundEnabled, panelStrokePaint, panelStrokeEnabled, scrollColor, scrollSpeed, scrollPosition, panelOperator, setScroll, paddingRight, mouse, overlay, out scrollPanelBounds, out scroll);
+        Stride.Core.Mathematics.Vector2 panelTopLeft;
         // The panel is placed at the top-left corner of the inflated cached rectangle. Its size is
         // passed twice, for both size inputs of PlaceWidget.
-        _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(panelBounds, out vector2_170);
-        Stride.Core.Mathematics.Vector2 vector2_171;
-        _CoreLibBasics_._2D.Rectangle._Operations_.Size(panelBounds, out vector2_171);
-        var placeWidget_P_98 = this.__p_EIFvVBQveXWOsrBTGS9QKK;
+        _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(panelBounds, out panelTopLeft);
+        Stride.Core.Mathematics.Vector2 panelSize;
+        _CoreLibBasics_._2D.Rectangle._Operations_.Size(panelBounds, out panelSize);
+        var placeWidget = this.__p_EIFvVBQveXWOsrBTGS9QKK;
         
-        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I widgetView_IWidget_186 = scrollablePanelWidget_C_170;
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I placedWidget = scrollPanel;
         
-        var vector2_172 = vector2_170;
+        var placePosition = panelTopLeft;
         
-        var vector2_173 = vector2_171;
+        var placeMinSize = panelSize;
         
-        var vector2_174 = vector2_171;
+        var placeMaxSize = panelSize;
         
-        var int32_514 = 1;
+        var askForLayoutEveryNthFrame = 1;
         
-        var bool_224 = false;
-        placeWidget_P_98 = placeWidget_P_98.Update(widgetView_IWidget_186, vector2_172, vector2_173, vector2_174, int32_514, bool_224, out var iLayer_54, out var rectangleF_199, out var bool_228);
-        var group_P_97 = this.__p_B6rluTKVT7ZMP8LZoLKPPs;
+        var placeForceLayout = false;
+        placeWidget = placeWidget.Update(placedWidget, placePosition, placeMinSize, placeMaxSize, askForLayoutEveryNthFrame, placeForceLayout, out var placedLayer, out var placedBounds, out var placeNeedsLayout);
+        var group = this.__p_B6rluTKVT7ZMP8LZoLKPPs;
         
-        var pin_51 = false;
+        var foldTransforms = false;
         
-        var pin_52 = true;
+        var resampleGroup = true;
         
         // The group is drawn in this order: background with shadow first, the placed panel over
         // it, then the console layer on top. The builder reuses the previous spread when the three
         // layers are unchanged.
-        var groupInputBuilder_82 = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs, 3);
-        groupInputBuilder_82.Add(background);
-        groupInputBuilder_82.Add(iLayer_54);
-        groupInputBuilder_82.Add(iLayer_53);
-        var spread_224 = groupInputBuilder_82.Commit();
-        group_P_97 = group_P_97.Update(spread_224, pin_51, pin_52, out var iLayer_55);
+        var groupInputBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs, 3);
+        groupInputBuilder.Add(background);
+        groupInputBuilder.Add(placedLayer);
+        groupInputBuilder.Add(consoleLayer);
+        var groupInput = groupInputBuilder.Commit();
+        group = group.Update(groupInput, foldTransforms, resampleGroup, out var groupLayer);
         
-        var reference_438 = State_In;
-        var onlyType_16 = this.__p_I4df05up43fLuTmRqGXeoi;
+        var favoritesState = State_In;
+        var stringFilter = this.__p_I4df05up43fLuTmRqGXeoi;
         // Only click payloads of type string get past this filter. Any other object sent on the
         // click subject is dropped before it reaches the favourites update.
-        onlyType_16 = onlyType_16.Update<__AdaptiveImplementations__Peg8lhjGcPWMrVJ0HzxhOA>(computeClick_17, out var iObservable_33, out var bool_225);
+        stringFilter = stringFilter.Update<__AdaptiveImplementations__Peg8lhjGcPWMrVJ0HzxhOA>(clickSubject, out var stringClicks, out var filterHasInput);
         
-        var forEachKeep_17 = this.__p_MYWgaYBCkmGPWBSWld3x0c;
+        var forEachKeep = this.__p_MYWgaYBCkmGPWBSWld3x0c;
         
-        var bool_226 = false;
+        var resetForEach = false;
         // This runs once per string click. It toggles or updates favourites in the shared browser
-        // state for the clicked entry, and it emits UpdateFavorites' result. The keep flag comes
-        // from a slot that is set to true.
-        System.Func<object, string, System.Tuple<object, bool, bool>> func_306 = delegate (object s_122, string Input_1_In_123)
+        // state for the clicked entry. The value sent on comes from a slot that is set to true,
+        // and UpdateFavorites' Keep result decides whether it is sent on at all.
+        System.Func<object, string, System.Tuple<object, bool, bool>> updateFavorites = delegate (object storedState, string clickedEntry)
         {
             // The app host is made current because the callback can fire outside the frame that
             // created it.
             using (VL.Core.AppHost.Frame __appHostFrame__ = __GetAppHost__().MakeCurrentIfNone())
             {
-                var state_122 = VL.AppServices.CompilationHelper.Restore<__P44bCUfSMmBOQ5aZz19kJb>(s_122, context);
-                var compositeBoolean_395 = __slot_N51Tim15O65LEt0WxIRM56;
-                global::_HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC._Operations_.UpdateFavorites(Input_1_In_123, reference_438, out var bool_227);
-                var boolean_191 = bool_227;
+                var subscriptionState = VL.AppServices.CompilationHelper.Restore<__P44bCUfSMmBOQ5aZz19kJb>(storedState, context);
+                var emittedValue = __slot_N51Tim15O65LEt0WxIRM56;
+                global::_HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC._Operations_.UpdateFavorites(clickedEntry, favoritesState, out var keep);
+                var keepResult = keep;
                 
-                var tuple_198 = System.Tuple.Create<object, bool, bool>(state_122, compositeBoolean_395, boolean_191);
-                return tuple_198;
+                var result = System.Tuple.Create<object, bool, bool>(subscriptionState, emittedValue, keepResult);
+                return result;
             }
             
         }
          ;
         // The per-subscription state for ForEach (Keep) holds nothing. It is created only so that
         // Restore has an object of the expected type.
-        var func_307 = new System.Func<object>(() =>
+        var createSubscriptionState = new System.Func<object>(() =>
         {
             using (VL.Core.AppHost.Frame __appHostFrame__ = __GetAppHost__().MakeCurrentIfNone())
             {
                 return new __P44bCUfSMmBOQ5aZz19kJb();
             }
         });
-        _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Update_H<object, string, bool>(forEachKeep_17, iObservable_33, bool_226, func_307, func_306, out forEachKeep_17, out var iObservable_34);
-        var subject_18 = computeClick_17;
-        var sampler_337 = this.__p_ROWwSbiydlxN9HD6dzIicJ;
+        _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Update_H<object, string, bool>(forEachKeep, stringClicks, resetForEach, createSubscriptionState, updateFavorites, out forEachKeep, out var favoriteResults);
+        var clickOutput = clickSubject;
+        var sampler = this.__p_ROWwSbiydlxN9HD6dzIicJ;
         // The sampler gathers the favourite results that arrived since the last frame. Its boolean
         // becomes the next Needs_Update, so a click that changed favourites causes the layout to
         // redraw on the following frame.
-        _VL_Reactive_.Reactive.Sampler._Operations_.Sample_H<bool>(sampler_337, iObservable_34, out sampler_337, out var spread_225, out var compositeBoolean_396);
-        Output_Out = iLayer_55;
-        Subject_Click_Out = subject_18;
-        var tOC_P_143 = this;
+        _VL_Reactive_.Reactive.Sampler._Operations_.Sample_H<bool>(sampler, favoriteResults, out sampler, out var sampledResults, out var favoritesChanged);
+        Output_Out = groupLayer;
+        Subject_Click_Out = clickOutput;
+        var self = this;
         // In an immutable context, this same instance is returned when every child and the flag
         // are unchanged. Otherwise a copy carries the new values, which keeps earlier snapshots
         // intact.
         if (this.__GetContext__().IsImmutable)
         {
-            if (object.Equals(mainPaint_P_164, this.__p_TDIRmozxF3zMiHs8eX8gBn) && object.Equals(tOCPaint_P_165, this.__p_SLTaHKqnWIRMFsHOy7Ok6u) && object.Equals(backgroundCache, this.__cache_NnsaYArQCEcNToqYVqABXh) && object.Equals(console_149, this.__p_BBMrCF948UKNmMeomdKtCK) && object.Equals(tOCLayout_P_165, this.__p_MpXjffSyB3EMbncFUiREWK) && object.Equals(scrollablePanelWidget_C_170, this.__p_RRLorYU9xaZNzRNNgIdkdH) && object.Equals(placeWidget_P_98, this.__p_EIFvVBQveXWOsrBTGS9QKK) && object.Equals(spread_224, this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(group_P_97, this.__p_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(onlyType_16, this.__p_I4df05up43fLuTmRqGXeoi) && object.Equals(forEachKeep_17, this.__p_MYWgaYBCkmGPWBSWld3x0c) && object.Equals(sampler_337, this.__p_ROWwSbiydlxN9HD6dzIicJ) && compositeBoolean_396 == Needs_Update)
+            if (object.Equals(mainPaint, this.__p_TDIRmozxF3zMiHs8eX8gBn) && object.Equals(tocPaint, this.__p_SLTaHKqnWIRMFsHOy7Ok6u) && object.Equals(backgroundCache, this.__cache_NnsaYArQCEcNToqYVqABXh) && object.Equals(console, this.__p_BBMrCF948UKNmMeomdKtCK) && object.Equals(tocLayout, this.__p_MpXjffSyB3EMbncFUiREWK) && object.Equals(scrollPanel, this.__p_RRLorYU9xaZNzRNNgIdkdH) && object.Equals(placeWidget, this.__p_EIFvVBQveXWOsrBTGS9QKK) && object.Equals(groupInput, this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(group, this.__p_B6rluTKVT7ZMP8LZoLKPPs) && object.Equals(stringFilter, this.__p_I4df05up43fLuTmRqGXeoi) && object.Equals(forEachKeep, this.__p_MYWgaYBCkmGPWBSWld3x0c) && object.Equals(sampler, this.__p_ROWwSbiydlxN9HD6dzIicJ) && favoritesChanged == Needs_Update)
             {
                 
-                return tOC_P_143;
+                return self;
                 
             }
             
             else
             {
-                tOC_P_143 = new TOC_P(this);
-                tOC_P_143.__p_TDIRmozxF3zMiHs8eX8gBn = mainPaint_P_164;
-                tOC_P_143.__p_SLTaHKqnWIRMFsHOy7Ok6u = tOCPaint_P_165;
-                tOC_P_143.__cache_NnsaYArQCEcNToqYVqABXh = backgroundCache;
-                tOC_P_143.__p_BBMrCF948UKNmMeomdKtCK = console_149;
-                tOC_P_143.__p_MpXjffSyB3EMbncFUiREWK = tOCLayout_P_165;
-                tOC_P_143.__p_RRLorYU9xaZNzRNNgIdkdH = scrollablePanelWidget_C_170;
-                tOC_P_143.__p_EIFvVBQveXWOsrBTGS9QKK = placeWidget_P_98;
-                tOC_P_143.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs = spread_224;
-                tOC_P_143.__p_B6rluTKVT7ZMP8LZoLKPPs = group_P_97;
-                tOC_P_143.__p_I4df05up43fLuTmRqGXeoi = onlyType_16;
-                tOC_P_143.__p_MYWgaYBCkmGPWBSWld3x0c = forEachKeep_17;
-                tOC_P_143.__p_ROWwSbiydlxN9HD6dzIicJ = sampler_337;
-                tOC_P_143.Needs_Update = compositeBoolean_396;
-                return tOC_P_143;
+                self = new TOC_P(this);
+                self.__p_TDIRmozxF3zMiHs8eX8gBn = mainPaint;
+                self.__p_SLTaHKqnWIRMFsHOy7Ok6u = tocPaint;
+                self.__cache_NnsaYArQCEcNToqYVqABXh = backgroundCache;
+                self.__p_BBMrCF948UKNmMeomdKtCK = console;
+                self.__p_MpXjffSyB3EMbncFUiREWK = tocLayout;
+                self.__p_RRLorYU9xaZNzRNNgIdkdH = scrollPanel;
+                self.__p_EIFvVBQveXWOsrBTGS9QKK = placeWidget;
+                self.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs = groupInput;
+                self.__p_B6rluTKVT7ZMP8LZoLKPPs = group;
+                self.__p_I4df05up43fLuTmRqGXeoi = stringFilter;
+                self.__p_MYWgaYBCkmGPWBSWld3x0c = forEachKeep;
+                self.__p_ROWwSbiydlxN9HD6dzIicJ = sampler;
+                self.Needs_Update = favoritesChanged;
+                return self;
                 
             }
             
@@ -467,20 +467,20 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
         
     else
         {
-            __p_TDIRmozxF3zMiHs8eX8gBn = mainPaint_P_164;
-            __p_SLTaHKqnWIRMFsHOy7Ok6u = tOCPaint_P_165;
+            __p_TDIRmozxF3zMiHs8eX8gBn = mainPaint;
+            __p_SLTaHKqnWIRMFsHOy7Ok6u = tocPaint;
             __cache_NnsaYArQCEcNToqYVqABXh = backgroundCache;
-            __p_BBMrCF948UKNmMeomdKtCK = console_149;
-            __p_MpXjffSyB3EMbncFUiREWK = tOCLayout_P_165;
-            __p_RRLorYU9xaZNzRNNgIdkdH = scrollablePanelWidget_C_170;
-            __p_EIFvVBQveXWOsrBTGS9QKK = placeWidget_P_98;
-            __pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs = spread_224;
-            __p_B6rluTKVT7ZMP8LZoLKPPs = group_P_97;
-            __p_I4df05up43fLuTmRqGXeoi = onlyType_16;
-            __p_MYWgaYBCkmGPWBSWld3x0c = forEachKeep_17;
-            __p_ROWwSbiydlxN9HD6dzIicJ = sampler_337;
-            Needs_Update = compositeBoolean_396;
-            return tOC_P_143;
+            __p_BBMrCF948UKNmMeomdKtCK = console;
+            __p_MpXjffSyB3EMbncFUiREWK = tocLayout;
+            __p_RRLorYU9xaZNzRNNgIdkdH = scrollPanel;
+            __p_EIFvVBQveXWOsrBTGS9QKK = placeWidget;
+            __pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs = groupInput;
+            __p_B6rluTKVT7ZMP8LZoLKPPs = group;
+            __p_I4df05up43fLuTmRqGXeoi = stringFilter;
+            __p_MYWgaYBCkmGPWBSWld3x0c = forEachKeep;
+            __p_ROWwSbiydlxN9HD6dzIicJ = sampler;
+            Needs_Update = favoritesChanged;
+            return self;
         }
         
     }
@@ -491,44 +491,44 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Learn
     {
         // Deep chains of nested nodes fail here with an exception before they overflow the stack.
         System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-        var nodeContext_1297 = Node_Context;
-        _VL_Skia_.Graphics.Skia.Group_P group_P_98 = __p_B6rluTKVT7ZMP8LZoLKPPs;
-        group_P_98 = _VL_Skia_.Graphics.Skia.Group_P.Create(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "B6uyoCXTP4CZM6UIsRVVPo"));
-        _MiteBex_.HelpBrowser.Paints.MainPaint_P mainPaint_P_165 = __p_TDIRmozxF3zMiHs8eX8gBn;
-        mainPaint_P_165 = _MiteBex_.HelpBrowser.Paints.MainPaint_P.Create(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "TDJCubbzN9wCpSi2rT9rHc"));
-        _MiteBex_.HelpBrowser.Paints.TOCPaint_P tOCPaint_P_165 = __p_SLTaHKqnWIRMFsHOy7Ok6u;
-        tOCPaint_P_165 = _MiteBex_.HelpBrowser.Paints.TOCPaint_P.Create(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SLGdYQqbHXWSLjNTc5Gv3q"));
-        _HelpbrowserMWidgets_.HelpBrowser.Widgets.PlaceWidget_P place_PlaceWidget_15 = __p_EIFvVBQveXWOsrBTGS9QKK;
-        place_PlaceWidget_15 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.PlaceWidget_P.Create(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "EIFvVBQveXWOsrBTGS9QKK"));
-        _HelpbrowserMWidgets_.HelpBrowser.Widgets.ScrollablePanelWidget_C scrollablePanelWidget_C_170 = __p_RRLorYU9xaZNzRNNgIdkdH;
-        scrollablePanelWidget_C_170 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.ScrollablePanelWidget_C.Create(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "RRXfgZB7buTAiYRYnXskxG"));
-        _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout_P tOCLayout_P_165 = __p_MpXjffSyB3EMbncFUiREWK;
-        tOCLayout_P_165 = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout_P.Create(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "MpXnmhZlC1HIcfdABrIFDQ"));
-        VL.Skia.Console console_150 = __p_BBMrCF948UKNmMeomdKtCK;
-        _VL_Skia_.Graphics.Skia.Console._Operations_.Create_H(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "BBZdOC782VWNtZeeuuVvBK"), out console_150);
-        VL.Lib.Reactive.ForEachKeep<object, string, bool> forEachKeep_18 = __p_MYWgaYBCkmGPWBSWld3x0c;
-        _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Create_H<object, string, bool>(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "MYGdvBOFmbWELHWRlf9u3m"), out forEachKeep_18);
-        _VL_Reactive_.Reactive.OfType_P<System.Reactive.Subjects.Subject<object>, string> onlyType_18 = __p_I4df05up43fLuTmRqGXeoi;
-        onlyType_18 = _VL_Reactive_.Reactive.OfType_P<System.Reactive.Subjects.Subject<object>, string>.Create<__AdaptiveImplementations__Peg8lhjGcPWMrVJ0HzxhOA>(nodeContext_1297.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "I4va08rw62vOjFcCaMVokn"));
-        VL.Lib.Reactive.Sampler<bool> sampler_338 = __p_ROWwSbiydlxN9HD6dzIicJ;
+        var nodeContext = Node_Context;
+        _VL_Skia_.Graphics.Skia.Group_P group = __p_B6rluTKVT7ZMP8LZoLKPPs;
+        group = _VL_Skia_.Graphics.Skia.Group_P.Create(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "B6uyoCXTP4CZM6UIsRVVPo"));
+        _MiteBex_.HelpBrowser.Paints.MainPaint_P mainPaint = __p_TDIRmozxF3zMiHs8eX8gBn;
+        mainPaint = _MiteBex_.HelpBrowser.Paints.MainPaint_P.Create(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "TDJCubbzN9wCpSi2rT9rHc"));
+        _MiteBex_.HelpBrowser.Paints.TOCPaint_P tocPaint = __p_SLTaHKqnWIRMFsHOy7Ok6u;
+        tocPaint = _MiteBex_.HelpBrowser.Paints.TOCPaint_P.Create(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "SLGdYQqbHXWSLjNTc5Gv3q"));
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.PlaceWidget_P placeWidget = __p_EIFvVBQveXWOsrBTGS9QKK;
+        placeWidget = _HelpbrowserMWidgets_.HelpBrowser.Widgets.PlaceWidget_P.Create(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "EIFvVBQveXWOsrBTGS9QKK"));
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.ScrollablePanelWidget_C scrollPanel = __p_RRLorYU9xaZNzRNNgIdkdH;
+        scrollPanel = _HelpbrowserMWidgets_.HelpBrowser.Widgets.ScrollablePanelWidget_C.Create(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "RRXfgZB7buTAiYRYnXskxG"));
+        _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout_P tocLayout = __p_MpXjffSyB3EMbncFUiREWK;
+        tocLayout = _HelpbrowserMPages_.HelpBrowser.Pages.Learn.TOC.TOCLayout_P.Create(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "MpXnmhZlC1HIcfdABrIFDQ"));
+        VL.Skia.Console console = __p_BBMrCF948UKNmMeomdKtCK;
+        _VL_Skia_.Graphics.Skia.Console._Operations_.Create_H(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "BBZdOC782VWNtZeeuuVvBK"), out console);
+        VL.Lib.Reactive.ForEachKeep<object, string, bool> forEachKeep = __p_MYWgaYBCkmGPWBSWld3x0c;
+        _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Create_H<object, string, bool>(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "MYGdvBOFmbWELHWRlf9u3m"), out forEachKeep);
+        _VL_Reactive_.Reactive.OfType_P<System.Reactive.Subjects.Subject<object>, string> stringFilter = __p_I4df05up43fLuTmRqGXeoi;
+        stringFilter = _VL_Reactive_.Reactive.OfType_P<System.Reactive.Subjects.Subject<object>, string>.Create<__AdaptiveImplementations__Peg8lhjGcPWMrVJ0HzxhOA>(nodeContext.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "I4va08rw62vOjFcCaMVokn"));
+        VL.Lib.Reactive.Sampler<bool> sampler = __p_ROWwSbiydlxN9HD6dzIicJ;
         // The sampler is created without a node context, unlike the other children.
-        sampler_338 = _VL_Reactive_.Reactive.Sampler._Operations_.CreateDefault_H<bool>();
-        TOC_P tOC_P_143 = this;
+        sampler = _VL_Reactive_.Reactive.Sampler._Operations_.CreateDefault_H<bool>();
+        TOC_P self = this;
         // The group input spread and the cache start as null. Both are filled on the first Update.
         this.__pin_group_Input_In_B6rluTKVT7ZMP8LZoLKPPs = null;
-        this.__p_B6rluTKVT7ZMP8LZoLKPPs = group_P_98;
-        this.__p_TDIRmozxF3zMiHs8eX8gBn = mainPaint_P_165;
-        this.__p_SLTaHKqnWIRMFsHOy7Ok6u = tOCPaint_P_165;
-        this.__p_EIFvVBQveXWOsrBTGS9QKK = place_PlaceWidget_15;
-        this.__p_RRLorYU9xaZNzRNNgIdkdH = scrollablePanelWidget_C_170;
-        this.__p_MpXjffSyB3EMbncFUiREWK = tOCLayout_P_165;
-        this.__p_BBMrCF948UKNmMeomdKtCK = console_150;
-        this.__p_MYWgaYBCkmGPWBSWld3x0c = forEachKeep_18;
-        this.__p_I4df05up43fLuTmRqGXeoi = onlyType_18;
-        this.__p_ROWwSbiydlxN9HD6dzIicJ = sampler_338;
+        this.__p_B6rluTKVT7ZMP8LZoLKPPs = group;
+        this.__p_TDIRmozxF3zMiHs8eX8gBn = mainPaint;
+        this.__p_SLTaHKqnWIRMFsHOy7Ok6u = tocPaint;
+        this.__p_EIFvVBQveXWOsrBTGS9QKK = placeWidget;
+        this.__p_RRLorYU9xaZNzRNNgIdkdH = scrollPanel;
+        this.__p_MpXjffSyB3EMbncFUiREWK = tocLayout;
+        this.__p_BBMrCF948UKNmMeomdKtCK = console;
+        this.__p_MYWgaYBCkmGPWBSWld3x0c = forEachKeep;
+        this.__p_I4df05up43fLuTmRqGXeoi = stringFilter;
+        this.__p_ROWwSbiydlxN9HD6dzIicJ = sampler;
         this.Needs_Update = false;
         this.__cache_NnsaYArQCEcNToqYVqABXh = null;
-        return tOC_P_143;
+        return self;
     }
     
     [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Internal)]
