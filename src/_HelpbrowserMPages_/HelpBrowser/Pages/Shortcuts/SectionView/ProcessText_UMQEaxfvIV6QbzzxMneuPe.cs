@@ -54,27 +54,27 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
             _CoreLibBasics_.Primitive.String._Operations_.Clean(pieces, out cleanedPieces);
             // The spacer gets a zero Vector2 as its input.
             Stride.Core.Mathematics.Vector2 spacerSize = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            int aia = 1;
+            int runSpacerUpdate = 1;
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C spacer = __p_T4kMIqHl3itO1n8U2enNIz;
-            if (aia != 0) {
+            if (runSpacerUpdate != 0) {
                 spacer = __p_T4kMIqHl3itO1n8U2enNIz.Update(spacerSize);
             }
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I spacerView = spacer;
-            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aek;
+            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> withSpacer;
             // The spacer goes in first, so it always sits at index 0 of the result, even when the
             // input produces no other widgets.
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(), spacerView, out aek);
-            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ael = aek;
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(), spacerView, out withSpacer);
+            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> widgetsBuilder = withSpacer;
             // On the first call the manager is null, and a new one is started empty.
-            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager aem = __loop_RWJuh7uoJn2PcBnUhwq877 ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager pieceLifetimes = __loop_RWJuh7uoJn2PcBnUhwq877 ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
             // The iterator hands back last frame's state for each position. When there are fewer
             // pieces than before, Commit drops the state left over at the end.
-            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator aen = aem.GetIterator(context);
-            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aeo;
-            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aep;
-            ProcessText_UMQEaxfvIV6QbzzxMneuPe aeq;
+            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator pieceIterator = pieceLifetimes.GetIterator(context);
+            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> finishedBuilder;
+            VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> result;
+            ProcessText_UMQEaxfvIV6QbzzxMneuPe self;
             try {
-                int aer = 0;
+                int pieceCounter = 0;
                 System.ReadOnlySpan<string> pieceSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(cleanedPieces);
                 // Each piece is classified by how many parts it splits into on kbd tags. Exactly 1
                 // part means plain text. More than 1 means the piece holds keys.
@@ -88,16 +88,16 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                     VL.Lib.Collections.Spread<string> parts;
                     int partCount;
                     bool hasKeys, isPlainText;
-                    VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> aff;
-                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW afg;
-                    VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> afh;
-                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH afi;
+                    VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> afterText;
+                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW textState;
+                    VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> afterKeys;
+                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH keyState;
                     // A new position, beyond last frame's count, gets fresh state with its own kbd
                     // splitter.
-                    if (!aen.MoveNext<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ>(out pieceState)) {
-                        aen.Add((object)(pieceState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ()));
-                        _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW afj = _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "L9yE1jA71O3Dml61eHPvdT", 274458u));
-                        pieceState.__p_L9zC5bC22M1Lxe36jUWmkA = afj;
+                    if (!pieceIterator.MoveNext<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ>(out pieceState)) {
+                        pieceIterator.Add((object)(pieceState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ()));
+                        _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW createdKbdSplit = _VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "L9yE1jA71O3Dml61eHPvdT", 274458u));
+                        pieceState.__p_L9zC5bC22M1Lxe36jUWmkA = createdKbdSplit;
                     }
                     // This uses the same lazy, capturing pattern style as the outer split, but on
                     // kbd tags. A kbd tag's inner text becomes its own part.
@@ -115,410 +115,410 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages.Shortcuts.SectionView {
                     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(partCount, plainTextPartCount, out isPlainText);
                     // Text-widget state is restored even when it will not be used this frame. This
                     // way it survives frames where the piece is not plain text.
-                    afg = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW>(pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff, context);
+                    textState = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW>(pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff, context);
                     // Plain-text branch. The piece becomes one multi-line text widget.
                     if (isPlainText) {
-                        string afk;
-                        VL.Lib.Collections.Spread<string> afl;
-                        string afm;
-                        int afn;
-                        bool afo, afp;
-                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C afq;
-                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I afr;
-                        VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> afs;
+                        string firstPartDefault;
+                        VL.Lib.Collections.Spread<string> partsPassedOn;
+                        string firstPart;
+                        int textCount;
+                        bool breakAtWords, textEnabled;
+                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C textWidget;
+                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I textView;
+                        VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> withText;
                         // The text widget is created the first time this position is plain text,
                         // then reused afterwards.
-                        if (afg == null) {
-                            afg = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW();
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C aft = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AlowfCZNUe4PORoxPp41FI", 274607u));
-                            afg.__p_AlzrcUXXVh3PJOnmNg44BF = aft;
+                        if (textState == null) {
+                            textState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW();
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C createdTextWidget = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AlowfCZNUe4PORoxPp41FI", 274607u));
+                            textState.__p_AlzrcUXXVh3PJOnmNg44BF = createdTextWidget;
                         }
-                        afk = "";
+                        firstPartDefault = "";
                         // With a count of exactly 1 there is always a first element. The ""
                         // default only guards the call.
-                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<string>, string>(parts, afk, out afl, out afm);
+                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<string>, string>(parts, firstPartDefault, out partsPassedOn, out firstPart);
                         // The 10 and the two true flags are passed through to the multi-line text
                         // widget unchanged.
-                        afn = 10;
-                        afo = true;
-                        afp = true;
-                        int aid = 1;
-                        afq = afg.__p_AlzrcUXXVh3PJOnmNg44BF;
-                        if (aid != 0) {
-                            afq = afg.__p_AlzrcUXXVh3PJOnmNg44BF.Update(afm, afn, afo, Text_Paint_In, afp);
+                        textCount = 10;
+                        breakAtWords = true;
+                        textEnabled = true;
+                        int runTextUpdate = 1;
+                        textWidget = textState.__p_AlzrcUXXVh3PJOnmNg44BF;
+                        if (runTextUpdate != 0) {
+                            textWidget = textState.__p_AlzrcUXXVh3PJOnmNg44BF.Update(firstPart, textCount, breakAtWords, Text_Paint_In, textEnabled);
                         }
-                        afr = afq;
+                        textView = textWidget;
                         // Appended after the widgets collected so far, so the order of the pieces
                         // is kept.
-                        _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(ael, afr, out afs);
-                        aff = afs;
+                        _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(widgetsBuilder, textView, out withText);
+                        afterText = withText;
                         // Immutable context: the state object is copied only when the widget
                         // instance changed. When nothing changed, the same object is kept, so
                         // equality checks further up stay cheap.
                         if (base.__GetContext__().IsImmutable) {
-                            ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW aie;
-                            if (System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C>.Default.Equals(afq, afg.__p_AlzrcUXXVh3PJOnmNg44BF)) {
-                                aie = afg;
+                            ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW newTextState;
+                            if (System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_MultiLine_C>.Default.Equals(textWidget, textState.__p_AlzrcUXXVh3PJOnmNg44BF)) {
+                                newTextState = textState;
                             } else {
-                                aie = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW(afg);
-                                aie.__p_AlzrcUXXVh3PJOnmNg44BF = afq;
+                                newTextState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__OQ2LgDADLprOJU6ohDTLuW(textState);
+                                newTextState.__p_AlzrcUXXVh3PJOnmNg44BF = textWidget;
                             }
-                            afg = aie;
+                            textState = newTextState;
                         } else {
-                            afg.__p_AlzrcUXXVh3PJOnmNg44BF = afq;
+                            textState.__p_AlzrcUXXVh3PJOnmNg44BF = textWidget;
                         }
                     } else {
-                        aff = ael;
+                        afterText = widgetsBuilder;
                     }
                     // Key state is restored whether or not keys are present this frame, for the
                     // same reason as the text state above.
-                    afi = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH>(pieceState.__if_SQymG39VUA1NrBmqLoVjw8, context);
+                    keyState = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH>(pieceState.__if_SQymG39VUA1NrBmqLoVjw8, context);
                     // Key branch. The piece holds at least one kbd tag.
                     if (hasKeys) {
-                        if (afi == null) {
-                            afi = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH();
+                        if (keyState == null) {
+                            keyState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH();
                         }
-                        string afu = "";
-                        int afv = 0;
-                        string afw;
+                        string leadingPartDefault = "";
+                        int leadingIndex = 0;
+                        string leadingPart;
                         // Looks at the first part only. Index 0 always exists here because count >
                         // 1.
-                        _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(parts, afu, afv, out afw);
-                        string afx = "";
-                        bool afy;
-                        // afy is true when the piece starts directly with a kbd tag. Regex.Split
+                        _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(parts, leadingPartDefault, leadingIndex, out leadingPart);
+                        string emptyText = "";
+                        bool startsWithKey;
+                        // startsWithKey is true when the piece starts directly with a kbd tag. Regex.Split
                         // then yields "" in front. For example, "<kbd>Ctrl</kbd><kbd>S</kbd>"
                         // gives "", "Ctrl", "", "S", "".
-                        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(afw, afx, out afy);
-                        bool afz;
-                        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(afy, out afz);
-                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C aga;
-                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q agb = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q>(afi.__if_HQOWVwohQRsPf0DjrQFrjx, context);
-                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I agc, agd;
-                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k age;
-                        VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> agf;
-                        VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> agg;
-                        VL.Lib.Collections.Spread<string> agh;
-                        System.Collections.Generic.IEnumerable<string> agi;
-                        KeySequence_DBXdxG9m80bOPaOLt2bGid agj;
-                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> agk;
-                        System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> agl;
-                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I agm;
-                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C agn;
-                        KeySequence_DBXdxG9m80bOPaOLt2bGid ago;
-                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C agp;
-                        int agq;
-                        System.ReadOnlySpan<string> agr;
-                        int ags;
+                        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(leadingPart, emptyText, out startsWithKey);
+                        bool startsWithText;
+                        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(startsWithKey, out startsWithText);
+                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C keyRow;
+                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q keyRowState = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q>(keyState.__if_HQOWVwohQRsPf0DjrQFrjx, context);
+                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I keyRowView, pieceWidget;
+                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k textFlowState;
+                        VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> withPiece;
+                        VL.Core.Utils.CollectionBuilders.SpreadBuilder<string> keysBuilder;
+                        VL.Lib.Collections.Spread<string> keys;
+                        System.Collections.Generic.IEnumerable<string> keySequenceInput;
+                        KeySequence_DBXdxG9m80bOPaOLt2bGid keySequence;
+                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> keyWidgets;
+                        System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> keyWidgetsSequence;
+                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I rowOperator;
+                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C row;
+                        KeySequence_DBXdxG9m80bOPaOLt2bGid createdKeySequence;
+                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C createdRow;
+                        int partCounter;
+                        System.ReadOnlySpan<string> partSpan;
+                        int spanIndex;
                         // Starts with a key: everything is treated as one key sequence drawn in a
                         // single row, and any text between the keys is dropped.
-                        if (afy) {
-                            if (agb == null) {
-                                agb = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q(){__cp_JxOPaxY5rpZMfqAf3w4dxk = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>()};
-                                ago = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "T64iZAxge82Iake04jTewX", 274511u));
-                                agb.__p_T62mOZafh82Oqyu72iDgcY = ago;
-                                agp = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "Kw79WIKFASHD5IFG9EnuTK", 274516u));
-                                agb.__p_Kw68CKWVOZHL1EDU9CzzZC = agp;
+                        if (startsWithKey) {
+                            if (keyRowState == null) {
+                                keyRowState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q(){__cp_JxOPaxY5rpZMfqAf3w4dxk = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>()};
+                                createdKeySequence = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "T64iZAxge82Iake04jTewX", 274511u));
+                                keyRowState.__p_T62mOZafh82Oqyu72iDgcY = createdKeySequence;
+                                createdRow = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "Kw79WIKFASHD5IFG9EnuTK", 274516u));
+                                keyRowState.__p_Kw68CKWVOZHL1EDU9CzzZC = createdRow;
                             }
                             // Reuses last frame's spread as a starting point for the builder. The
                             // initial capacity is 16.
-                            agg = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(agb.__cp_JxOPaxY5rpZMfqAf3w4dxk, 16);
+                            keysBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(keyRowState.__cp_JxOPaxY5rpZMfqAf3w4dxk, 16);
                             try {
-                                agq = 0;
-                                agr = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(parts);
-                                ags = 0;
-                                for (; ags < agr.Length; ags++) {
-                                    string agt = agr[ags];
-                                    int aig = agq;
-                                    int agu = __slot_UaupqkUV8yiMIWCzOZPTS4;
-                                    int agv;
+                                partCounter = 0;
+                                partSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(parts);
+                                spanIndex = 0;
+                                for (; spanIndex < partSpan.Length; spanIndex++) {
+                                    string part = partSpan[spanIndex];
+                                    int position = partCounter;
+                                    int modulus = __slot_UaupqkUV8yiMIWCzOZPTS4;
+                                    int remainder;
                                     // Captures from the kbd split always land at odd indices. For
                                     // example, in "", "Ctrl", "", "S", "" the keys "Ctrl" and "S"
                                     // sit at 1 and 3. Even indices hold the text around them.
-                                    _CoreLibBasics_.Primitive.Integer32._Operations_.MOD(aig, agu, out agv);
-                                    int agw = 0;
-                                    bool agx;
-                                    _CoreLibBasics_.Primitive.Integer32._Operations_.NE(agv, agw, out agx);
-                                    if (agx) {
-                                        agg.Add(agt);
+                                    _CoreLibBasics_.Primitive.Integer32._Operations_.MOD(position, modulus, out remainder);
+                                    int zero = 0;
+                                    bool isKey;
+                                    _CoreLibBasics_.Primitive.Integer32._Operations_.NE(remainder, zero, out isKey);
+                                    if (isKey) {
+                                        keysBuilder.Add(part);
                                     }
-                                    agq++;
+                                    partCounter++;
                                 }
                             } finally {
-                                agh = agg.Commit();
+                                keys = keysBuilder.Commit();
                             }
-                            agi = agh;
+                            keySequenceInput = keys;
                             // All collected keys go to one KeySequence, so they are drawn as a
                             // single chain of caps.
-                            agj = agb.__p_T62mOZafh82Oqyu72iDgcY.Update(agi, Key_Paint_In, KeyText_Paint_In, out agk);
-                            agl = agk;
-                            agm = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
-                            int aih = 1;
-                            agn = agb.__p_Kw68CKWVOZHL1EDU9CzzZC;
-                            if (aih != 0) {
+                            keySequence = keyRowState.__p_T62mOZafh82Oqyu72iDgcY.Update(keySequenceInput, Key_Paint_In, KeyText_Paint_In, out keyWidgets);
+                            keyWidgetsSequence = keyWidgets;
+                            rowOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
+                            int runRowUpdate = 1;
+                            row = keyRowState.__p_Kw68CKWVOZHL1EDU9CzzZC;
+                            if (runRowUpdate != 0) {
                                 // The row takes the key-cap widgets in order with a default
                                 // operator.
-                                agn = agb.__p_Kw68CKWVOZHL1EDU9CzzZC.Update(agl, agm);
+                                row = keyRowState.__p_Kw68CKWVOZHL1EDU9CzzZC.Update(keyWidgetsSequence, rowOperator);
                             }
-                            aga = agn;
+                            keyRow = row;
                             // The cached spread is replaced only when its contents, the sequence
                             // node or the row actually changed.
                             if (base.__GetContext__().IsImmutable) {
-                                ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q aii;
-                                if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(agh, agb.__cp_JxOPaxY5rpZMfqAf3w4dxk) && System.Collections.Generic.EqualityComparer<KeySequence_DBXdxG9m80bOPaOLt2bGid>.Default.Equals(agj, agb.__p_T62mOZafh82Oqyu72iDgcY) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C>.Default.Equals(agn, agb.__p_Kw68CKWVOZHL1EDU9CzzZC)) {
-                                    aii = agb;
+                                ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q newKeyRowState;
+                                if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(keys, keyRowState.__cp_JxOPaxY5rpZMfqAf3w4dxk) && System.Collections.Generic.EqualityComparer<KeySequence_DBXdxG9m80bOPaOLt2bGid>.Default.Equals(keySequence, keyRowState.__p_T62mOZafh82Oqyu72iDgcY) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C>.Default.Equals(row, keyRowState.__p_Kw68CKWVOZHL1EDU9CzzZC)) {
+                                    newKeyRowState = keyRowState;
                                 } else {
-                                    aii = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q(agb);
-                                    aii.__cp_JxOPaxY5rpZMfqAf3w4dxk = agh;
-                                    aii.__p_T62mOZafh82Oqyu72iDgcY = agj;
-                                    aii.__p_Kw68CKWVOZHL1EDU9CzzZC = agn;
+                                    newKeyRowState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__CRnGEigKLG0MNuqHbjaf5q(keyRowState);
+                                    newKeyRowState.__cp_JxOPaxY5rpZMfqAf3w4dxk = keys;
+                                    newKeyRowState.__p_T62mOZafh82Oqyu72iDgcY = keySequence;
+                                    newKeyRowState.__p_Kw68CKWVOZHL1EDU9CzzZC = row;
                                 }
-                                agb = aii;
+                                keyRowState = newKeyRowState;
                             } else {
-                                agb.__cp_JxOPaxY5rpZMfqAf3w4dxk = agh;
-                                agb.__p_T62mOZafh82Oqyu72iDgcY = agj;
-                                agb.__p_Kw68CKWVOZHL1EDU9CzzZC = agn;
+                                keyRowState.__cp_JxOPaxY5rpZMfqAf3w4dxk = keys;
+                                keyRowState.__p_T62mOZafh82Oqyu72iDgcY = keySequence;
+                                keyRowState.__p_Kw68CKWVOZHL1EDU9CzzZC = row;
                             }
                         } else {
-                            // When the piece starts with text, this row is not shown. agd is taken
+                            // When the piece starts with text, this row is not shown. pieceWidget is taken
                             // from the text-flow branch instead.
-                            aga = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.CreateDefault();
+                            keyRow = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.CreateDefault();
                         }
-                        agc = aga;
-                        age = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k>(afi.__if_Dz3iAZptH2LQPwmdhILaAr, context);
+                        keyRowView = keyRow;
+                        textFlowState = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k>(keyState.__if_Dz3iAZptH2LQPwmdhILaAr, context);
                         // Starts with text: text and keys are interleaved into a flowing
                         // paragraph. For example, "Press <kbd>F1</kbd> for help" gives "Press ", a
                         // key row for F1, then " for help".
-                        if (afz) {
-                            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager agy;
-                            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator agz;
-                            VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> aha;
-                            VL.Lib.Collections.Spread<object> ahb;
-                            System.Collections.Generic.IEnumerable<object> ahc;
-                            bool ahd;
-                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C ahe;
-                            if (age == null) {
-                                age = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k(){__cp_UZFqi4ZWfm2ONofV281ITu = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<object>()};
-                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C ahf = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "UMJJOAm8gn7TK72t3WzHgS", 274587u));
-                                age.__p_UMRLVQt2wr9MC98n4VeIlD = ahf;
+                        if (startsWithText) {
+                            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager partLifetimes;
+                            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator partIterator;
+                            VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> flowItemsBuilder;
+                            VL.Lib.Collections.Spread<object> flowItems;
+                            System.Collections.Generic.IEnumerable<object> flowItemsSequence;
+                            bool flowBreakAtWords;
+                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C textFlow;
+                            if (textFlowState == null) {
+                                textFlowState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k(){__cp_UZFqi4ZWfm2ONofV281ITu = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<object>()};
+                                _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C createdTextFlow = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "UMJJOAm8gn7TK72t3WzHgS", 274587u));
+                                textFlowState.__p_UMRLVQt2wr9MC98n4VeIlD = createdTextFlow;
                             }
                             // Inner per-part state, kept separately for each piece. On the first
                             // pass it starts empty.
-                            agy = age.__loop_U9lEfDeZOjWNQzlNd50JEi ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
-                            agz = agy.GetIterator(context);
-                            aha = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(age.__cp_UZFqi4ZWfm2ONofV281ITu, 16);
+                            partLifetimes = textFlowState.__loop_U9lEfDeZOjWNQzlNd50JEi ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+                            partIterator = partLifetimes.GetIterator(context);
+                            flowItemsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(textFlowState.__cp_UZFqi4ZWfm2ONofV281ITu, 16);
                             try {
-                                int ahg = 0;
-                                agr = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(parts);
-                                ags = 0;
-                                for (; ags < agr.Length; ags++) {
-                                    string ahh = agr[ags];
-                                    int ail = ahg;
-                                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH ahi;
+                                int flowPartCounter = 0;
+                                partSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(parts);
+                                spanIndex = 0;
+                                for (; spanIndex < partSpan.Length; spanIndex++) {
+                                    string flowPart = partSpan[spanIndex];
+                                    int flowPosition = flowPartCounter;
+                                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH partState;
                                     // Each odd position owns its own KeySequence and Row, so keys
                                     // keep their widgets when the text around them changes length.
-                                    if (!agz.MoveNext<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH>(out ahi)) {
-                                        agz.Add((object)(ahi = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH()));
+                                    if (!partIterator.MoveNext<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH>(out partState)) {
+                                        partIterator.Add((object)(partState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH()));
                                     }
-                                    int ahj = __slot_PoiIaaDWlgwN0cgQkIKIK3;
-                                    int ahk;
+                                    int flowModulus = __slot_PoiIaaDWlgwN0cgQkIKIK3;
+                                    int flowRemainder;
                                     // Even index means text and odd index means a kbd capture. The
                                     // modulus is 2, which matches the alternation that Regex.Split
                                     // produces.
-                                    _CoreLibBasics_.Primitive.Integer32._Operations_.MOD(ail, ahj, out ahk);
-                                    int ahl = 0;
-                                    bool ahm;
-                                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(ahk, ahl, out ahm);
-                                    string ahn;
-                                    if (ahm) {
-                                        ahn = ahh;
+                                    _CoreLibBasics_.Primitive.Integer32._Operations_.MOD(flowPosition, flowModulus, out flowRemainder);
+                                    int flowZero = 0;
+                                    bool isTextPart;
+                                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(flowRemainder, flowZero, out isTextPart);
+                                    string textPart;
+                                    if (isTextPart) {
+                                        textPart = flowPart;
                                     } else {
-                                        // Odd positions put "" into ahn. That value is not used,
-                                        // because the key branch below sets ahp to a row instead.
-                                        ahn = "";
+                                        // Odd positions put "" into textPart. That value is not used,
+                                        // because the key branch below sets flowItem to a row instead.
+                                        textPart = "";
                                     }
-                                    bool aho;
-                                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(ahm, out aho);
-                                    object ahp;
-                                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo ahq = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo>(ahi.__if_DRgZ2HZzzvIPRvyGyDbLd3, context);
-                                    if (aho) {
-                                        string ahr;
-                                        System.Collections.Generic.IEnumerable<string> ahs;
-                                        KeySequence_DBXdxG9m80bOPaOLt2bGid aht;
-                                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ahu;
-                                        System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> ahv;
-                                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I ahw;
-                                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C ahx;
-                                        if (ahq == null) {
-                                            ahq = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo();
-                                            KeySequence_DBXdxG9m80bOPaOLt2bGid ahy = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "E4bo6oOLs1rFEOUmu3i5eg", 274575u));
-                                            ahq.__p_E4ii8xMDz5sOZMUne7i4yj = ahy;
-                                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C ahz = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AvW3ctG5Z3eBOYHFMRnLMO", 274580u));
-                                            ahq.__p_AvC2okR4N2uPYNFXVMaJFT = ahz;
+                                    bool isKeyPart;
+                                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isTextPart, out isKeyPart);
+                                    object flowItem;
+                                    ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo partKeyState = VL.AppServices.CompilationHelper.Restore<ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo>(partState.__if_DRgZ2HZzzvIPRvyGyDbLd3, context);
+                                    if (isKeyPart) {
+                                        string trimmedKey;
+                                        System.Collections.Generic.IEnumerable<string> singleKey;
+                                        KeySequence_DBXdxG9m80bOPaOLt2bGid partKeySequence;
+                                        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> partKeyWidgets;
+                                        System.Collections.Generic.IEnumerable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> partKeyWidgetsSequence;
+                                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I partRowOperator;
+                                        _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C partRow;
+                                        if (partKeyState == null) {
+                                            partKeyState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo();
+                                            KeySequence_DBXdxG9m80bOPaOLt2bGid createdPartKeySequence = KeySequence_DBXdxG9m80bOPaOLt2bGid.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "E4bo6oOLs1rFEOUmu3i5eg", 274575u));
+                                            partKeyState.__p_E4ii8xMDz5sOZMUne7i4yj = createdPartKeySequence;
+                                            _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C createdPartRow = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(context.CreateSubContext("Peg8lhjGcPWMrVJ0HzxhOA", "AvW3ctG5Z3eBOYHFMRnLMO", 274580u));
+                                            partKeyState.__p_AvC2okR4N2uPYNFXVMaJFT = createdPartRow;
                                         }
                                         // Whitespace is trimmed so that "<kbd> Ctrl </kbd>" draws
                                         // the same cap as "<kbd>Ctrl</kbd>".
-                                        _CoreLibBasics_.Primitive.String._Operations_.Trim(ahh, out ahr);
+                                        _CoreLibBasics_.Primitive.String._Operations_.Trim(flowPart, out trimmedKey);
                                         // A single key still goes through KeySequence, which
                                         // expects a sequence of keys.
-                                        _VL_Collections_.Collections.Sequence._Operations_.FromValue<string>(ahr, out ahs);
-                                        aht = ahq.__p_E4ii8xMDz5sOZMUne7i4yj.Update(ahs, Key_Paint_In, KeyText_Paint_In, out ahu);
-                                        ahv = ahu;
-                                        ahw = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
-                                        int ain = 1;
-                                        ahx = ahq.__p_AvC2okR4N2uPYNFXVMaJFT;
-                                        if (ain != 0) {
-                                            ahx = ahq.__p_AvC2okR4N2uPYNFXVMaJFT.Update(ahv, ahw);
+                                        _VL_Collections_.Collections.Sequence._Operations_.FromValue<string>(trimmedKey, out singleKey);
+                                        partKeySequence = partKeyState.__p_E4ii8xMDz5sOZMUne7i4yj.Update(singleKey, Key_Paint_In, KeyText_Paint_In, out partKeyWidgets);
+                                        partKeyWidgetsSequence = partKeyWidgets;
+                                        partRowOperator = _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator._Operations_.CreateDefault();
+                                        int runPartRowUpdate = 1;
+                                        partRow = partKeyState.__p_AvC2okR4N2uPYNFXVMaJFT;
+                                        if (runPartRowUpdate != 0) {
+                                            partRow = partKeyState.__p_AvC2okR4N2uPYNFXVMaJFT.Update(partKeyWidgetsSequence, partRowOperator);
                                         }
-                                        ahp = ahx;
+                                        flowItem = partRow;
                                         if (base.__GetContext__().IsImmutable) {
-                                            ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo aio;
-                                            if (System.Collections.Generic.EqualityComparer<KeySequence_DBXdxG9m80bOPaOLt2bGid>.Default.Equals(aht, ahq.__p_E4ii8xMDz5sOZMUne7i4yj) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C>.Default.Equals(ahx, ahq.__p_AvC2okR4N2uPYNFXVMaJFT)) {
-                                                aio = ahq;
+                                            ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo newPartKeyState;
+                                            if (System.Collections.Generic.EqualityComparer<KeySequence_DBXdxG9m80bOPaOLt2bGid>.Default.Equals(partKeySequence, partKeyState.__p_E4ii8xMDz5sOZMUne7i4yj) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C>.Default.Equals(partRow, partKeyState.__p_AvC2okR4N2uPYNFXVMaJFT)) {
+                                                newPartKeyState = partKeyState;
                                             } else {
-                                                aio = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo(ahq);
-                                                aio.__p_E4ii8xMDz5sOZMUne7i4yj = aht;
-                                                aio.__p_AvC2okR4N2uPYNFXVMaJFT = ahx;
+                                                newPartKeyState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q6Z9DYlRaswNyBxzxeumIo(partKeyState);
+                                                newPartKeyState.__p_E4ii8xMDz5sOZMUne7i4yj = partKeySequence;
+                                                newPartKeyState.__p_AvC2okR4N2uPYNFXVMaJFT = partRow;
                                             }
-                                            ahq = aio;
+                                            partKeyState = newPartKeyState;
                                         } else {
-                                            ahq.__p_E4ii8xMDz5sOZMUne7i4yj = aht;
-                                            ahq.__p_AvC2okR4N2uPYNFXVMaJFT = ahx;
+                                            partKeyState.__p_E4ii8xMDz5sOZMUne7i4yj = partKeySequence;
+                                            partKeyState.__p_AvC2okR4N2uPYNFXVMaJFT = partRow;
                                         }
                                     } else {
                                         // Text parts are passed to the flow as raw strings. Keys
                                         // are passed as Row widgets, which is why the list is
                                         // typed object.
-                                        ahp = ahn;
+                                        flowItem = textPart;
                                     }
                                     // Even positions that never went through the key branch store
                                     // null or earlier state back unchanged.
                                     if (base.__GetContext__().IsImmutable) {
-                                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH aip;
-                                        if (System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)ahq, ahi.__if_DRgZ2HZzzvIPRvyGyDbLd3)) {
-                                            aip = ahi;
+                                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH newPartState;
+                                        if (System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)partKeyState, partState.__if_DRgZ2HZzzvIPRvyGyDbLd3)) {
+                                            newPartState = partState;
                                         } else {
-                                            aip = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH(ahi);
-                                            aip.__if_DRgZ2HZzzvIPRvyGyDbLd3 = ahq;
+                                            newPartState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Q48a7QFQkNJPgPB1xFBuuH(partState);
+                                            newPartState.__if_DRgZ2HZzzvIPRvyGyDbLd3 = partKeyState;
                                         }
-                                        ahi = aip;
+                                        partState = newPartState;
                                     } else {
-                                        ahi.__if_DRgZ2HZzzvIPRvyGyDbLd3 = ahq;
+                                        partState.__if_DRgZ2HZzzvIPRvyGyDbLd3 = partKeyState;
                                     }
                                     // Must run once per part in loop order, because the iterator
                                     // matches state by position.
-                                    agz.Update((object)ahi);
-                                    aha.Add(ahp);
-                                    ahg++;
+                                    partIterator.Update((object)partState);
+                                    flowItemsBuilder.Add(flowItem);
+                                    flowPartCounter++;
                                 }
                             } finally {
                                 // Both commits sit in finally, so the manager and the spread are
                                 // always closed even if a widget update throws.
-                                agy = agz.Commit();
-                                ahb = aha.Commit();
+                                partLifetimes = partIterator.Commit();
+                                flowItems = flowItemsBuilder.Commit();
                             }
-                            ahc = ahb;
+                            flowItemsSequence = flowItems;
                             // The true flag is passed through to TextFlowWidget unchanged.
-                            ahd = true;
-                            int aiq = 1;
-                            ahe = age.__p_UMRLVQt2wr9MC98n4VeIlD;
-                            if (aiq != 0) {
-                                ahe = age.__p_UMRLVQt2wr9MC98n4VeIlD.Update(ahc, Text_Paint_In, ahd);
+                            flowBreakAtWords = true;
+                            int runTextFlowUpdate = 1;
+                            textFlow = textFlowState.__p_UMRLVQt2wr9MC98n4VeIlD;
+                            if (runTextFlowUpdate != 0) {
+                                textFlow = textFlowState.__p_UMRLVQt2wr9MC98n4VeIlD.Update(flowItemsSequence, Text_Paint_In, flowBreakAtWords);
                             }
-                            agd = ahe;
+                            pieceWidget = textFlow;
                             if (base.__GetContext__().IsImmutable) {
-                                ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k air;
-                                if (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(agy, age.__loop_U9lEfDeZOjWNQzlNd50JEi) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<object>>.Default.Equals(ahb, age.__cp_UZFqi4ZWfm2ONofV281ITu) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C>.Default.Equals(ahe, age.__p_UMRLVQt2wr9MC98n4VeIlD)) {
-                                    air = age;
+                                ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k newTextFlowState;
+                                if (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(partLifetimes, textFlowState.__loop_U9lEfDeZOjWNQzlNd50JEi) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<object>>.Default.Equals(flowItems, textFlowState.__cp_UZFqi4ZWfm2ONofV281ITu) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextFlowWidget_C>.Default.Equals(textFlow, textFlowState.__p_UMRLVQt2wr9MC98n4VeIlD)) {
+                                    newTextFlowState = textFlowState;
                                 } else {
-                                    air = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k(age);
-                                    air.__loop_U9lEfDeZOjWNQzlNd50JEi = agy;
-                                    air.__cp_UZFqi4ZWfm2ONofV281ITu = ahb;
-                                    air.__p_UMRLVQt2wr9MC98n4VeIlD = ahe;
+                                    newTextFlowState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__LIQCem7mCMZMOYwGXxJj2k(textFlowState);
+                                    newTextFlowState.__loop_U9lEfDeZOjWNQzlNd50JEi = partLifetimes;
+                                    newTextFlowState.__cp_UZFqi4ZWfm2ONofV281ITu = flowItems;
+                                    newTextFlowState.__p_UMRLVQt2wr9MC98n4VeIlD = textFlow;
                                 }
-                                age = air;
+                                textFlowState = newTextFlowState;
                             } else {
-                                age.__loop_U9lEfDeZOjWNQzlNd50JEi = agy;
-                                age.__cp_UZFqi4ZWfm2ONofV281ITu = ahb;
-                                age.__p_UMRLVQt2wr9MC98n4VeIlD = ahe;
+                                textFlowState.__loop_U9lEfDeZOjWNQzlNd50JEi = partLifetimes;
+                                textFlowState.__cp_UZFqi4ZWfm2ONofV281ITu = flowItems;
+                                textFlowState.__p_UMRLVQt2wr9MC98n4VeIlD = textFlow;
                             }
                         } else {
-                            agd = agc;
+                            pieceWidget = keyRowView;
                         }
                         // Adds one widget for the whole piece: either the key row or the text
                         // flow.
-                        _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(aff, agd, out agf);
-                        afh = agf;
+                        _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(afterText, pieceWidget, out withPiece);
+                        afterKeys = withPiece;
                         if (base.__GetContext__().IsImmutable) {
-                            ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH ais;
-                            if (System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)agb, afi.__if_HQOWVwohQRsPf0DjrQFrjx) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)age, afi.__if_Dz3iAZptH2LQPwmdhILaAr)) {
-                                ais = afi;
+                            ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH newKeyState;
+                            if (System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)keyRowState, keyState.__if_HQOWVwohQRsPf0DjrQFrjx) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)textFlowState, keyState.__if_Dz3iAZptH2LQPwmdhILaAr)) {
+                                newKeyState = keyState;
                             } else {
-                                ais = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH(afi);
-                                ais.__if_HQOWVwohQRsPf0DjrQFrjx = agb;
-                                ais.__if_Dz3iAZptH2LQPwmdhILaAr = age;
+                                newKeyState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__PKRHv6GoNQTLeO5MVSqsxH(keyState);
+                                newKeyState.__if_HQOWVwohQRsPf0DjrQFrjx = keyRowState;
+                                newKeyState.__if_Dz3iAZptH2LQPwmdhILaAr = textFlowState;
                             }
-                            afi = ais;
+                            keyState = newKeyState;
                         } else {
-                            afi.__if_HQOWVwohQRsPf0DjrQFrjx = agb;
-                            afi.__if_Dz3iAZptH2LQPwmdhILaAr = age;
+                            keyState.__if_HQOWVwohQRsPf0DjrQFrjx = keyRowState;
+                            keyState.__if_Dz3iAZptH2LQPwmdhILaAr = textFlowState;
                         }
                     } else {
-                        afh = aff;
+                        afterKeys = afterText;
                     }
                     // The per-piece state is re-stored only when one of its parts changed
                     // identity. Otherwise the same object is reused.
                     if (base.__GetContext__().IsImmutable) {
-                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ ait;
-                        if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(updatedKbdSplit, pieceState.__p_L9zC5bC22M1Lxe36jUWmkA) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)afg, pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)afi, pieceState.__if_SQymG39VUA1NrBmqLoVjw8)) {
-                            ait = pieceState;
+                        ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ newPieceState;
+                        if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(updatedKbdSplit, pieceState.__p_L9zC5bC22M1Lxe36jUWmkA) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)textState, pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff) && System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)keyState, pieceState.__if_SQymG39VUA1NrBmqLoVjw8)) {
+                            newPieceState = pieceState;
                         } else {
-                            ait = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ(pieceState);
-                            ait.__p_L9zC5bC22M1Lxe36jUWmkA = updatedKbdSplit;
-                            ait.__if_ENvVJyk1GVEO0dWI5Yp0Ff = afg;
-                            ait.__if_SQymG39VUA1NrBmqLoVjw8 = afi;
+                            newPieceState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe.__Siv7AM15VajNW0hxFlRqDQ(pieceState);
+                            newPieceState.__p_L9zC5bC22M1Lxe36jUWmkA = updatedKbdSplit;
+                            newPieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff = textState;
+                            newPieceState.__if_SQymG39VUA1NrBmqLoVjw8 = keyState;
                         }
-                        pieceState = ait;
+                        pieceState = newPieceState;
                     } else {
                         pieceState.__p_L9zC5bC22M1Lxe36jUWmkA = updatedKbdSplit;
-                        pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff = afg;
-                        pieceState.__if_SQymG39VUA1NrBmqLoVjw8 = afi;
+                        pieceState.__if_ENvVJyk1GVEO0dWI5Yp0Ff = textState;
+                        pieceState.__if_SQymG39VUA1NrBmqLoVjw8 = keyState;
                     }
                     // Must run exactly once per piece, in order, so that the next frame gets
                     // matching state.
-                    aen.Update((object)pieceState);
-                    ael = afh;
-                    aer++;
+                    pieceIterator.Update((object)pieceState);
+                    widgetsBuilder = afterKeys;
+                    pieceCounter++;
                 }
             } finally {
                 // Commit in finally keeps the lifetime manager consistent even when the loop
                 // throws. Positions past the current piece count are released at this point.
-                aem = aen.Commit();
+                pieceLifetimes = pieceIterator.Commit();
             }
             // Freezes the builder into the spread that is returned. Its first item is always the
             // spacer.
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(ael, out aeo, out aep);
-            Result_Out = aep;
-            aeq = this;
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(widgetsBuilder, out finishedBuilder, out result);
+            Result_Out = result;
+            self = this;
             // In an immutable context a changed node yields a new instance, and the caller must
             // use the return value. Otherwise the fields are updated in place.
             if (base.__GetContext__().IsImmutable) {
-                ProcessText_UMQEaxfvIV6QbzzxMneuPe aiu;
-                if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(updatedKeyseqSplit, __p_N2hqPh1ZXPmOJFgdHHzeUN) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C>.Default.Equals(spacer, __p_T4kMIqHl3itO1n8U2enNIz) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(aem, __loop_RWJuh7uoJn2PcBnUhwq877)) {
-                    aiu = aeq;
+                ProcessText_UMQEaxfvIV6QbzzxMneuPe newState;
+                if (System.Collections.Generic.EqualityComparer<_VL_Regex_.Text.RegularExpressions.Split_NkW4XSRiiqZLVwUsqFQNTW>.Default.Equals(updatedKeyseqSplit, __p_N2hqPh1ZXPmOJFgdHHzeUN) && System.Collections.Generic.EqualityComparer<_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C>.Default.Equals(spacer, __p_T4kMIqHl3itO1n8U2enNIz) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(pieceLifetimes, __loop_RWJuh7uoJn2PcBnUhwq877)) {
+                    newState = self;
                 } else {
-                    aiu = new ProcessText_UMQEaxfvIV6QbzzxMneuPe(this);
-                    aiu.__p_N2hqPh1ZXPmOJFgdHHzeUN = updatedKeyseqSplit;
-                    aiu.__p_T4kMIqHl3itO1n8U2enNIz = spacer;
-                    aiu.__loop_RWJuh7uoJn2PcBnUhwq877 = aem;
+                    newState = new ProcessText_UMQEaxfvIV6QbzzxMneuPe(this);
+                    newState.__p_N2hqPh1ZXPmOJFgdHHzeUN = updatedKeyseqSplit;
+                    newState.__p_T4kMIqHl3itO1n8U2enNIz = spacer;
+                    newState.__loop_RWJuh7uoJn2PcBnUhwq877 = pieceLifetimes;
                 }
-                aeq = aiu;
+                self = newState;
             } else {
                 __p_N2hqPh1ZXPmOJFgdHHzeUN = updatedKeyseqSplit;
                 __p_T4kMIqHl3itO1n8U2enNIz = spacer;
-                __loop_RWJuh7uoJn2PcBnUhwq877 = aem;
+                __loop_RWJuh7uoJn2PcBnUhwq877 = pieceLifetimes;
             }
-            return aeq;
+            return self;
         }
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 274463u, DocumentId = "Peg8lhjGcPWMrVJ0HzxhOA", PersistentId = "CPZEXqPY0LcPC0CaGtcGAZ", Name = "__slot_CPZEXqPY0LcPC0CaGtcGAZ")]
         public static string __slot_CPZEXqPY0LcPC0CaGtcGAZ = "<kbd>(.*?)<\\/kbd>";
