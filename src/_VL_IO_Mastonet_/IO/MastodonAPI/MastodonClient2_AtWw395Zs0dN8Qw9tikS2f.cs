@@ -132,13 +132,13 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             global::VL.Core.NodeContext _Node_Context = Node_Context;
-            string d__AppName__119 = __slot_RFqiwGlVW96P4sg8MgjN62;
+            string vlFolderName = __slot_RFqiwGlVW96P4sg8MgjN62;
             global::Mastonet.Scope d__Permissions__120 = __slot_GIBnr7XeZ75OEOdXA3fcwx;
             global::Mastonet.Scope d__Permissions__121 = __slot_S9bJQd6vW5bMReGIk4A07z;
-            global::Mastonet.AuthenticationClient AuthClient_In = new global::Mastonet.AuthenticationClient(Instance_In);
+            global::Mastonet.AuthenticationClient authenticationClient = new global::Mastonet.AuthenticationClient(Instance_In);
             string Application_Name__130 = Application_Name_In;
             global::Mastonet.Scope @Scope_170_In = d__Permissions__120 | d__Permissions__121;
-            string redirectUri__209 = null;
+            string website = null;
             // The same out-of-band redirect value is passed again to ConnectWithCode in Update;
             // the two must stay identical, or the server will refuse to trade the pasted code for
             // a token.
@@ -147,41 +147,41 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             // again every time the node is recreated, for example when Instance or Application
             // Name changes. The result reaches Update only through the observable stored in the
             // slot below.
-            global::System.Threading.Tasks.Task<global::Mastonet.Entities.AppRegistration> @__AppRegistration_Task = AuthClient_In.CreateApp(Application_Name__130, @Scope_170_In, redirectUri__209, redirectUri__180);
-            string SecretPath_117_In = Application_Name_In;
-            string SecretPath_118_In = Instance_In;
-            string SecretPath_118_Out;
+            global::System.Threading.Tasks.Task<global::Mastonet.Entities.AppRegistration> appRegistrationTask = authenticationClient.CreateApp(Application_Name__130, @Scope_170_In, website, redirectUri__180);
+            string appNamePart = Application_Name_In;
+            string instancePart = Instance_In;
+            string instanceAndDash;
             // The token file name is built as Instance + "-" + Application Name + ".secret". For
             // example, Instance "mastodon.social" and name "Demo" give
             // "mastodon.social-Demo.secret". Characters in either input that are invalid in file
             // names make the path invalid.
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(SecretPath_118_In, "-", out SecretPath_118_Out);
-            string @do;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(SecretPath_118_Out, SecretPath_117_In, out @do);
-            string @if;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(@do, ".secret", out @if);
-            global::VL.Lib.IO.Path path__030;
-            _CoreLibBasics_.IO._Operations_.ToPath(@if, out path__030);
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(instancePart, "-", out instanceAndDash);
+            string instanceDashAppName;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(instanceAndDash, appNamePart, out instanceDashAppName);
+            string secretFileName;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(instanceDashAppName, ".secret", out secretFileName);
+            global::VL.Lib.IO.Path secretFileNamePath;
+            _CoreLibBasics_.IO._Operations_.ToPath(secretFileName, out secretFileNamePath);
             global::VL.Lib.IO.SpecialFolder in__VL_Lib_IO_SpecialFolder__367 = __v_HjIUlF9yDieQbEc0gkgrLa;
-            global::VL.Lib.IO.Path VL_Lib_IO_SpecialFolder_Out_028;
-            _CoreLibBasics_.IO._Operations_.SystemFolder(in__VL_Lib_IO_SpecialFolder__367, out VL_Lib_IO_SpecialFolder_Out_028);
-            string in__VL_Lib_IO_Path__188 = d__AppName__119;
-            global::VL.Lib.IO.Path VL_Lib_IO_Path_Out_031;
-            _CoreLibBasics_.IO._Operations_.ToPath(in__VL_Lib_IO_Path__188, out VL_Lib_IO_Path_Out_031);
-            global::VL.Lib.IO.Path out__VL_Lib_IO_Path__370;
+            global::VL.Lib.IO.Path personalFolder;
+            _CoreLibBasics_.IO._Operations_.SystemFolder(in__VL_Lib_IO_SpecialFolder__367, out personalFolder);
+            string in__VL_Lib_IO_Path__188 = vlFolderName;
+            global::VL.Lib.IO.Path vlFolderNamePath;
+            _CoreLibBasics_.IO._Operations_.ToPath(in__VL_Lib_IO_Path__188, out vlFolderNamePath);
+            global::VL.Lib.IO.Path vlFolder;
             // The file lives in a "VL" subfolder of the user's Personal (documents) folder. For
             // example, "<Documents>\VL\mastodon.social-Demo.secret".
-            _CoreLibBasics_.IO.Path._Operations_.Combine(VL_Lib_IO_SpecialFolder_Out_028, VL_Lib_IO_Path_Out_031, out out__VL_Lib_IO_Path__370);
-            global::VL.Lib.IO.Path out__VL_Lib_IO_Path__369;
-            _CoreLibBasics_.IO.Path._Operations_.Combine(out__VL_Lib_IO_Path__370, path__030, out out__VL_Lib_IO_Path__369);
-            global::VL.Lib.IO.Path out__VL_Lib_IO_Path__368 = out__VL_Lib_IO_Path__369;
-            bool IsFound__298;
+            _CoreLibBasics_.IO.Path._Operations_.Combine(personalFolder, vlFolderNamePath, out vlFolder);
+            global::VL.Lib.IO.Path secretFilePath;
+            _CoreLibBasics_.IO.Path._Operations_.Combine(vlFolder, secretFileNamePath, out secretFilePath);
+            global::VL.Lib.IO.Path out__VL_Lib_IO_Path__368 = secretFilePath;
+            bool secretFileExists;
             // Existence is checked only here, at creation. A token file written later by Update is
             // not seen as existing until the node is created again, so the read branch stays off
             // for the rest of this instance's life.
-            _CoreLibBasics_.IO.Path._Operations_.Exists(out__VL_Lib_IO_Path__368, out IsFound__298);
-            global::System.IObservable<global::Mastonet.Entities.AppRegistration> out__Entities_AppRegistration__184;
-            _VL_Reactive_.Reactive.Task._Operations_.ToObservable<global::Mastonet.Entities.AppRegistration>(@__AppRegistration_Task, out out__Entities_AppRegistration__184);
+            _CoreLibBasics_.IO.Path._Operations_.Exists(out__VL_Lib_IO_Path__368, out secretFileExists);
+            global::System.IObservable<global::Mastonet.Entities.AppRegistration> appRegistrationStream;
+            _VL_Reactive_.Reactive.Task._Operations_.ToObservable<global::Mastonet.Entities.AppRegistration>(appRegistrationTask, out appRegistrationStream);
             // This single Auth object is later filled with the token read from the file. Every
             // value read from the file reuses and mutates this one instance instead of making a
             // new one.
@@ -217,10 +217,10 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             var instance = this;
             // The file-exists flag, the file path, the auth client and the registration stream are
             // fixed for this instance's lifetime. Update only reads them and never reassigns them.
-            instance.__slot_SmPPtJsQY99LtR8wzB70Wc = IsFound__298;
+            instance.__slot_SmPPtJsQY99LtR8wzB70Wc = secretFileExists;
             instance.__slot_Fk9QS1KISf7QBim62U2CaI = @out__VL_Lib_IO_Path__368;
-            instance.__slot_VMrvc5YRGgcLYWLAphLaAC = AuthClient_In;
-            instance.__slot_EbL0ifxjPrDOGpMPB23Uf3 = @out__Entities_AppRegistration__184;
+            instance.__slot_VMrvc5YRGgcLYWLAphLaAC = authenticationClient;
+            instance.__slot_EbL0ifxjPrDOGpMPB23Uf3 = appRegistrationStream;
             instance.Instance = Instance_In;
             instance.__slot_S2OJrnNlSlGNU1sAklgKTF = in__Entities_Auth__295;
             instance.__p_Fpfto6QBDc2MXQIwI5GoLs = Node_VL_Lib_Reactive_HoldLatest__303;
@@ -281,71 +281,71 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             VL.Lib.IO.Path __pad_Fk9QS1KISf7QBim62U2CaI_1 = __slot_Fk9QS1KISf7QBim62U2CaI;
             global::Mastonet.Entities.Auth __pad_S2OJrnNlSlGNU1sAklgKTF_2 = __slot_S2OJrnNlSlGNU1sAklgKTF;
             string __auto_3 = Instance;
-            global::Mastonet.AuthenticationClient AuthClient_Out = __slot_VMrvc5YRGgcLYWLAphLaAC;
-            global::System.IObservable<global::Mastonet.Entities.Auth> _Client__369 = AuthClient;
-            global::System.IObservable<global::Mastonet.Entities.AppRegistration> AppWithCodeConnected__36_In = __slot_EbL0ifxjPrDOGpMPB23Uf3;
-            string Code__138_In = Code_In;
-            string Code__39_In = Code_In;
+            global::Mastonet.AuthenticationClient authenticationClient = __slot_VMrvc5YRGgcLYWLAphLaAC;
+            global::System.IObservable<global::Mastonet.Entities.Auth> previousAuthStream = AuthClient;
+            global::System.IObservable<global::Mastonet.Entities.AppRegistration> appRegistrationStream = __slot_EbL0ifxjPrDOGpMPB23Uf3;
+            string codeToExchange = Code_In;
+            string codeToWatch = Code_In;
             _CoreLibBasics_.Control.Changed_P<string> Node_Changed__327 = __p_KnF02zfM1gAQCUVip2XYdC;
-            bool Changed__319;
-            bool UnSuccessful__090;
+            bool codeChanged;
+            bool codeUnchanged;
             // Must run every frame with the current code so that the change flag reflects only
             // this frame's edit.
-            Node_Changed__327 = Node_Changed__327.Update(Code__39_In, out Changed__319, out UnSuccessful__090);
-            bool CareIsNotNullOrBlank__332;
+            Node_Changed__327 = Node_Changed__327.Update(codeToWatch, out codeChanged, out codeUnchanged);
+            bool codeIsNullOrEmpty;
             // IsNullOrEmpty yields true for a null or empty code. After the NOT below, the value
             // is true only for a non-empty code.
-            _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(Code_In, out CareIsNotNullOrBlank__332);
+            _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(Code_In, out codeIsNullOrEmpty);
             bool @__auto_36;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(CareIsNotNullOrBlank__332, out @__auto_36);
-            bool Update__401;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(codeIsNullOrEmpty, out @__auto_36);
+            bool exchangeCode;
             // A token exchange is started only on the frame the code changes to a non-empty value.
             // Clearing the code, or keeping the same code, starts nothing. Re-entering the
             // identical code after it was cleared counts as a change again.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Changed__319, @__auto_36, out Update__401);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(codeChanged, @__auto_36, out exchangeCode);
             global::VL.Lib.Reactive.HoldLatest<global::Mastonet.Entities.AppRegistration> Node__VL_Lib_Reactive_HoldLatest__196 = __p_RRRXvF5IxzyLKwhZs9fJ05;
             bool @__auto_37 = default(bool);
             // The registration task is consumed here every frame. The data output stays empty
             // until the server answers, so code entered before that arrives is exchanged with a
             // client whose AppRegistration is still unset.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::Mastonet.Entities.AppRegistration>(Node__VL_Lib_Reactive_HoldLatest__196, AppWithCodeConnected__36_In, @__auto_37, out Node__VL_Lib_Reactive_HoldLatest__196);
-            global::Mastonet.Entities.AppRegistration __Entities_AppRegistration__194;
-            bool __bool__195;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.Entities.AppRegistration>(Node__VL_Lib_Reactive_HoldLatest__196, out Node__VL_Lib_Reactive_HoldLatest__196, out __Entities_AppRegistration__194, out __bool__195);
-            global::Mastonet.AuthenticationClient In_1__288;
-            global::System.IObservable<global::Mastonet.Entities.Auth> NoError__135;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::Mastonet.Entities.AppRegistration>(Node__VL_Lib_Reactive_HoldLatest__196, appRegistrationStream, @__auto_37, out Node__VL_Lib_Reactive_HoldLatest__196);
+            global::Mastonet.Entities.AppRegistration heldRegistration;
+            bool registrationArrived;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.Entities.AppRegistration>(Node__VL_Lib_Reactive_HoldLatest__196, out Node__VL_Lib_Reactive_HoldLatest__196, out heldRegistration, out registrationArrived);
+            global::Mastonet.AuthenticationClient passedAuthClient;
+            global::System.IObservable<global::Mastonet.Entities.Auth> selectedAuthStream;
             {
-                if (Update__401)
+                if (exchangeCode)
                 {
-                    global::System.Threading.Tasks.Task<global::Mastonet.Entities.Auth> __Entities_Auth__298;
+                    global::System.Threading.Tasks.Task<global::Mastonet.Entities.Auth> authTask;
                     {
-                        global::Mastonet.AuthenticationClient d__AuthenticationClient__169 = AuthClient_Out;
+                        global::Mastonet.AuthenticationClient d__AuthenticationClient__169 = authenticationClient;
                         string @__auto_40 = "urn:ietf:wg:oauth:2.0:oob";
                         // ConnectWithCode is started before the held registration is assigned to
                         // the client on the next line. Keep this in mind before reordering the two
                         // steps.
-                        __Entities_Auth__298 = d__AuthenticationClient__169.ConnectWithCode(Code__138_In, @__auto_40);
-                        global::Mastonet.Entities.AppRegistration __08___Data__147 = __Entities_AppRegistration__194;
+                        authTask = d__AuthenticationClient__169.ConnectWithCode(codeToExchange, @__auto_40);
+                        global::Mastonet.Entities.AppRegistration registrationToAssign = heldRegistration;
                         // The client passed on is the same object stored in the slot. Assigning
                         // the registration here changes it for every later frame too, including
                         // the OAuthUrl call below.
-                        d__AuthenticationClient__169.AppRegistration = __08___Data__147;
-                        In_1__288 = d__AuthenticationClient__169;
+                        d__AuthenticationClient__169.AppRegistration = registrationToAssign;
+                        passedAuthClient = d__AuthenticationClient__169;
                     }
-                    global::System.IObservable<global::Mastonet.Entities.Auth> _Entities_Auth__299;
-                    _VL_Reactive_.Reactive.Task._Operations_.ToObservable<global::Mastonet.Entities.Auth>(__Entities_Auth__298, out _Entities_Auth__299);
-                    NoError__135 = _Entities_Auth__299;
+                    global::System.IObservable<global::Mastonet.Entities.Auth> exchangedAuthStream;
+                    _VL_Reactive_.Reactive.Task._Operations_.ToObservable<global::Mastonet.Entities.Auth>(authTask, out exchangedAuthStream);
+                    selectedAuthStream = exchangedAuthStream;
                 }
                 else
                 {
-                    In_1__288 = AuthClient_Out;
+                    passedAuthClient = authenticationClient;
                     // On frames without a new code, the previous frame's stream is passed on
                     // unchanged. The ForEach below therefore keeps the same source, and an
                     // exchange already in flight is not dropped.
-                    NoError__135 = _Client__369;
+                    selectedAuthStream = previousAuthStream;
                 }
             }
-            global::System.IObservable<global::Mastonet.Entities.Auth> out__Entities_Auth__288 = NoError__135;
+            global::System.IObservable<global::Mastonet.Entities.Auth> out__Entities_Auth__288 = selectedAuthStream;
             global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth> Node_VL_Lib_Reactive_ForEach__288 = __p_UQRoroMWEeeMT4VwQjANmJ;
             bool @__auto_39 = false;
             global::System.IObservable<global::Mastonet.Entities.Auth> Written__Entities_Auth__289;
@@ -356,12 +356,12 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var @__fr = new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq();
-                    global::_VL_CoreLib_IO_.IO.FileWriter_String_P OutStateAndRecall__329 = @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X;
-                    OutStateAndRecall__329 = global::_VL_CoreLib_IO_.IO.FileWriter_String_P.Create(nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "NI6r0UaS3HuNHHmDk8Dc6D"));
-                    @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X = OutStateAndRecall__329;
+                    global::_VL_CoreLib_IO_.IO.FileWriter_String_P fileWriter = @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X;
+                    fileWriter = global::_VL_CoreLib_IO_.IO.FileWriter_String_P.Create(nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "NI6r0UaS3HuNHHmDk8Dc6D"));
+                    @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X = fileWriter;
                     return @__fr;
                 }
-            }, (s_35, Input_1_In_36) =>
+            }, (s_35, auth) =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
@@ -370,35 +370,35 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                     // false, so a second token for the same file name is appended to the existing
                     // text rather than replacing it.
                     bool Append__357 = global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__slot_VxVj29vG23FNyQ2vKOWMH9;
-                    global::Mastonet.Entities.Auth IN__MastodonAPI_Auth__431 = Input_1_In_36;
+                    global::Mastonet.Entities.Auth IN__MastodonAPI_Auth__431 = auth;
                     // Only the access token is stored. Other Auth fields, such as the scope and
                     // the token type, are not written to the file.
-                    string Text_2_In = IN__MastodonAPI_Auth__431.AccessToken;
+                    string accessToken = IN__MastodonAPI_Auth__431.AccessToken;
                     global::Mastonet.Entities.Auth Input_1_Out = IN__MastodonAPI_Auth__431;
-                    global::_VL_CoreLib_IO_.IO.FileWriter_String_P node_Ready_2_State_In = @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X;
+                    global::_VL_CoreLib_IO_.IO.FileWriter_String_P fileWriterState = @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X;
                     global::VL.Lib.Text.Encodings Encoding__368 = global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__v_CQUAxW8OFu6PJvalyP95oa;
                     bool CreateNewFile__367 = default(bool);
-                    node_Ready_2_State_In = node_Ready_2_State_In.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, Text_2_In, Encoding__368, CreateNewFile__367, Append__357);
+                    fileWriterState = fileWriterState.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, accessToken, Encoding__368, CreateNewFile__367, Append__357);
                     // In an immutable context the per-item state is copied when the writer node
                     // changed, so earlier snapshots keep their own writer. Otherwise it is updated
                     // in place.
                     if (this.__GetContext__().IsImmutable)
                     {
                         global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq Node_Ready_2_State_Out;
-                        if (object.Equals(node_Ready_2_State_In, @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X))
+                        if (object.Equals(fileWriterState, @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X))
                         {
                             Node_Ready_2_State_Out = @__fr;
                         }
                         else
                         {
                             Node_Ready_2_State_Out = new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq(@__fr);
-                            Node_Ready_2_State_Out.__p_NI3e7FqC0XwQIEyKa7Vb3X = node_Ready_2_State_In;
+                            Node_Ready_2_State_Out.__p_NI3e7FqC0XwQIEyKa7Vb3X = fileWriterState;
                         }
                         @__fr = Node_Ready_2_State_Out;
                     }
                     else
                     {
-                        @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X = node_Ready_2_State_In;
+                        @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X = fileWriterState;
                     }
                     return global::System.Tuple.Create<object, global::Mastonet.Entities.Auth>(@__fr, Input_1_Out);
                 }
@@ -406,16 +406,16 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             bool Read__381;
             // The file is read only when the registration has arrived and the file existed at
             // creation. With no file, the only way to obtain a token is the pasted code.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(__bool__195, ExistingConfig__300, out Read__381);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(registrationArrived, ExistingConfig__300, out Read__381);
             global::_VL_CoreLib_IO_.IO.FileReader_String_Reactive_P Node__VL_CoreLib_IO_IO_FileReader__377 = __p_DGrqmzV0iDvO0AgjxENa8s;
             global::VL.Lib.Text.Encodings Encoding__376 = __v_LbexeMsYldmOzNGwvUyDZf;
             global::System.IObservable<string> Text__375;
             float Progress__378;
-            bool Error1__379;
-            bool Error2__380;
+            bool readInProgress;
+            bool readError;
             // The reader takes the path fixed at creation. Its progress and error outputs are
             // ignored, so a failed read simply yields no token and leaves Connected false.
-            Node__VL_CoreLib_IO_IO_FileReader__377 = Node__VL_CoreLib_IO_IO_FileReader__377.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, Encoding__376, Read__381, out Text__375, out Progress__378, out Error1__379, out Error2__380);
+            Node__VL_CoreLib_IO_IO_FileReader__377 = Node__VL_CoreLib_IO_IO_FileReader__377.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, Encoding__376, Read__381, out Text__375, out Progress__378, out readInProgress, out readError);
             global::VL.Lib.Reactive.ForEach<object, string, global::Mastonet.Entities.Auth> Node_VL_Lib_Reactive_ForEach__319 = __p_BEk6H6HvuZLMvRv9vEQBEI;
             bool @__auto_42 = false;
             global::System.IObservable<global::Mastonet.Entities.Auth> __auto_43;
@@ -427,21 +427,21 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                 {
                     return new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR();
                 }
-            }, (s_63, Input_1_In_64) =>
+            }, (s_63, fileText) =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR>(s_63, nodeContext);
-                    string Value_103_Set_In = Input_1_In_64;
-                    int Value_103_Set_Enabled = 1;
+                    string readToken = fileText;
+                    int setEnabled = 1;
                     // This step writes into the shared Auth created in Create rather than a copy.
                     // Any holder of an earlier emitted Auth sees the new token as well.
-                    global::Mastonet.Entities.Auth Value_103_Set_In_29 = __pad_S2OJrnNlSlGNU1sAklgKTF_2;
-                    if (Value_103_Set_Enabled != 0)
+                    global::Mastonet.Entities.Auth sharedAuth = __pad_S2OJrnNlSlGNU1sAklgKTF_2;
+                    if (setEnabled != 0)
                     {
-                        Value_103_Set_In_29.AccessToken = Value_103_Set_In;
+                        sharedAuth.AccessToken = readToken;
                     }
-                    global::Mastonet.Entities.Auth Out_Auth__309 = Value_103_Set_In_29;
+                    global::Mastonet.Entities.Auth Out_Auth__309 = sharedAuth;
                     return global::System.Tuple.Create<object, global::Mastonet.Entities.Auth>(@__fr, Out_Auth__309);
                 }
             }, out Node_VL_Lib_Reactive_ForEach__319, out __auto_43);
@@ -451,31 +451,31 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             // Tokens from the code exchange and from the file end up in one stream. Whichever
             // arrives last decides the client that is built.
             Node__VL_Reactive_Merge__331 = Node__VL_Reactive_Merge__331.Update<__AdaptiveImplementations__FenUNWNALkWLE7pykVUvSJ>(Written__Entities_Auth__289, __auto_43, out __auto_45, out __auto_46);
-            global::System.IObservable<global::Mastonet.Entities.Auth> AccessToken_Changed__194 = __auto_45;
+            global::System.IObservable<global::Mastonet.Entities.Auth> mergedAuthStream = __auto_45;
             global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient> Node_VL_Lib_Reactive_ForEach__320 = __p_FhqnQ8gip0iLsyQlmvSm2p;
             bool __auto_48 = default(bool);
             global::System.IObservable<global::Mastonet.MastodonClient> out__MastonetAPI_MastodonClient__162;
             // A new MastodonClient is created for every token. The previous client is only
             // replaced in the hold below; it is not disposed here.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_ForEach__320, AccessToken_Changed__194, __auto_48, () =>
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_ForEach__320, mergedAuthStream, __auto_48, () =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     return new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf();
                 }
-            }, (s_81, Input_1_In_82) =>
+            }, (s_81, receivedAuth) =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf>(s_81, nodeContext);
-                    global::Mastonet.MastodonClient Clients__201;
-                    string IN__Auth__297 = Input_1_In_82.AccessToken;
-                    string AccessToken_In = IN__Auth__297;
+                    global::Mastonet.MastodonClient newClient;
+                    string receivedAccessToken = receivedAuth.AccessToken;
+                    string AccessToken_In = receivedAccessToken;
                     // The client uses the Instance captured when this Update ran, together with
                     // the token alone. The AppRegistration is not passed to it.
                     global::Mastonet.MastodonClient new_OUT__434 = new global::Mastonet.MastodonClient(__auto_3, AccessToken_In);
-                    Clients__201 = new_OUT__434;
-                    return global::System.Tuple.Create<object, global::Mastonet.MastodonClient>(@__fr, Clients__201);
+                    newClient = new_OUT__434;
+                    return global::System.Tuple.Create<object, global::Mastonet.MastodonClient>(@__fr, newClient);
                 }
             }, out Node_VL_Lib_Reactive_ForEach__320, out out__MastonetAPI_MastodonClient__162);
             global::VL.Lib.Reactive.HoldLatest<global::Mastonet.MastodonClient> Node_VL_Lib_Reactive_HoldLatest__303 = __p_Fpfto6QBDc2MXQIwI5GoLs;
@@ -484,45 +484,45 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             // which no token arrives.
             _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_HoldLatest__303, out__MastonetAPI_MastodonClient__162, @__auto_52, out Node_VL_Lib_Reactive_HoldLatest__303);
             global::Mastonet.MastodonClient ClientData__301;
-            bool __bool__297;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_HoldLatest__303, out Node_VL_Lib_Reactive_HoldLatest__303, out ClientData__301, out __bool__297);
+            bool clientArrived;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_HoldLatest__303, out Node_VL_Lib_Reactive_HoldLatest__303, out ClientData__301, out clientArrived);
             bool ClientDataIsAssigned__300;
             // IsAssigned gives two flags. The first drives Connected; the second is combined with
             // the hold's "has data" flag to decide the clipboard step.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(ClientData__301, out ClientDataIsAssigned__300, out var _Boolean__191);
-            bool Not_Assigned_2__191;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(_Boolean__191, __bool__297, out Not_Assigned_2__191);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(ClientData__301, out ClientDataIsAssigned__300, out var clientIsNotAssigned);
+            bool arrivedUnassigned;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(clientIsNotAssigned, clientArrived, out arrivedUnassigned);
             bool not_config_file_exists__305;
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(ExistingConfig__300, out not_config_file_exists__305);
-            bool Update__298;
+            bool registeredWithoutFile;
             // The link should be offered when the registration has arrived and no token file
             // existed at creation, or when the hold reports data together with the second
             // IsAssigned flag.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(__bool__195, not_config_file_exists__305, out Update__298);
-            bool Update__297;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Not_Assigned_2__191, Update__298, out Update__297);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(registrationArrived, not_config_file_exists__305, out registeredWithoutFile);
+            bool offerAuthUrl;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(arrivedUnassigned, registeredWithoutFile, out offerAuthUrl);
             {
-                bool IfTrue__346 = Update__297;
+                bool copyAuthUrl = offerAuthUrl;
                 // While this condition stays true, the clipboard is overwritten on every frame.
                 // Anything the user copies in the meantime is replaced until the condition turns
                 // false.
-                if (IfTrue__346)
+                if (copyAuthUrl)
                 {
-                    string ReadFromInput__279 = default(string);
-                    string StateOut__324;
+                    string redirectUri = default(string);
+                    string authUrl;
                     // A null redirect is passed, so the URL is built by Mastonet from the client
                     // and its AppRegistration as assigned above.
-                    StateOut__324 = In_1__288.OAuthUrl(ReadFromInput__279);
+                    authUrl = passedAuthClient.OAuthUrl(redirectUri);
                     // Windows Forms Clipboard access needs an STA thread. Calling Update from
                     // another thread type makes this throw.
-                    global::System.Windows.Forms.Clipboard.SetText(StateOut__324);
+                    global::System.Windows.Forms.Clipboard.SetText(authUrl);
                 }
             }
-            bool Changed__300 = ClientDataIsAssigned__300;
+            bool connected = ClientDataIsAssigned__300;
             global::Mastonet.MastodonClient Out__MastodonAPI_MastodonClient__346 = ClientData__301;
             // Connected reports only that a client is held. It does not check whether the token is
             // accepted by the server.
-            Connected_Out = Changed__300;
+            Connected_Out = connected;
             Client_Out = Out__MastodonAPI_MastodonClient__346;
             global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f instance;
             // In an immutable context, this returns the same object when nothing changed and a
@@ -543,7 +543,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                 identicalValues &= object.Equals(ClientData__301, Client);
                 // The Connected flag is part of the state comparison, so a change in connection
                 // alone is enough to produce a new clone.
-                identicalValues &= Changed__300 == __slot_Bgd6IcNbDTuNXngC4MJxrX;
+                identicalValues &= connected == __slot_Bgd6IcNbDTuNXngC4MJxrX;
                 if (identicalValues)
                     return this;
 
@@ -560,7 +560,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                     instance1.__p_FhqnQ8gip0iLsyQlmvSm2p = Node_VL_Lib_Reactive_ForEach__320;
                     instance1.__p_Fpfto6QBDc2MXQIwI5GoLs = Node_VL_Lib_Reactive_HoldLatest__303;
                     instance1.Client = ClientData__301;
-                    instance1.__slot_Bgd6IcNbDTuNXngC4MJxrX = Changed__300;
+                    instance1.__slot_Bgd6IcNbDTuNXngC4MJxrX = connected;
                     instance = instance1;
                 }
             }
@@ -576,7 +576,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                 __p_FhqnQ8gip0iLsyQlmvSm2p = Node_VL_Lib_Reactive_ForEach__320;
                 __p_Fpfto6QBDc2MXQIwI5GoLs = Node_VL_Lib_Reactive_HoldLatest__303;
                 Client = ClientData__301;
-                __slot_Bgd6IcNbDTuNXngC4MJxrX = Changed__300;
+                __slot_Bgd6IcNbDTuNXngC4MJxrX = connected;
                 instance = this;
             }
             return instance;
