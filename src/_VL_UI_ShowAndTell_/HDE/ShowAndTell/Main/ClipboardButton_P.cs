@@ -47,8 +47,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         public static ClipboardButton_P Create([Pin(Name = "Node Context", Visibility = PinVisibility.Hidden)] NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("JyOfE0yfg4OMdykOdm3Gh7", "GfLHMWScWfiUmcHWOSo1OF");
-            var changeParent = new ClipboardButton_P(Node_Context, NewIdentity());
-            return changeParent.__Create__(Node_Context);
+            var instance = new ClipboardButton_P(Node_Context, NewIdentity());
+            return instance.__Create__(Node_Context);
         }
 
         [CreateDefault]
@@ -89,27 +89,27 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             var __slot_LrDz5WCZS8mLNY1CWBkVYe = ClipboardButton_P.__slot_LrDz5WCZS8mLNY1CWBkVYe; //> Vector2(0.05,0.05)
             var Path_In = Path;
             var __p_G48kXfqlt2qNdWhOeoLsCS_In = __p_G48kXfqlt2qNdWhOeoLsCS;
-            var Input_In = __v_EIR2vHn2sQSLpfBaAZ1WvH; //> SkiaPaint_R
-            var Shader_In = default(SKShader);
+            var basePaint = __v_EIR2vHn2sQSLpfBaAZ1WvH; //> SkiaPaint_R
+            var shader = default(SKShader);
             var __p_O5IlzVmdXgaOfHDh08Gl7e_In = __p_O5IlzVmdXgaOfHDh08Gl7e;
-            var Size_In = __v_AbdkpQvc3ZMMJPzil7gu2R; //> Size Mode
+            var sizeMode = __v_AbdkpQvc3ZMMJPzil7gu2R; //> Size Mode
             // The empty string and the two true flags are passed unchanged every frame; changing
             // them alters every clipboard button built from this node.
-            var Zoomable_In = true;
-            var Input1_In = "";
-            var Input2_In = true;
+            var backgroundEnabled = true;
+            var id = "";
+            var enabled = true;
             // The fill paint must be computed first because the button widget below draws the path
             // with it.
-            var __p_G48kXfqlt2qNdWhOeoLsCS_Out = __p_G48kXfqlt2qNdWhOeoLsCS_In.Update(Input_In, __slot_PPbZ5zreP5kQIUSXGOS2NA, Shader_In, out SkiaPaint_R FillPaint);
-            // The position (0.12, 0.12) and size (0.05, 0.05) are fixed, and the size mode is
-            // AutoHeight, so presumably only the width of 0.05 is honoured and the height follows
+            var __p_G48kXfqlt2qNdWhOeoLsCS_Out = __p_G48kXfqlt2qNdWhOeoLsCS_In.Update(basePaint, __slot_PPbZ5zreP5kQIUSXGOS2NA, shader, out SkiaPaint_R FillPaint);
+            // The size (0.12, 0.12) and padding (0.05, 0.05) are fixed, and the size mode is
+            // AutoHeight, so presumably only the width of 0.12 is honoured and the height follows
             // the path's aspect ratio.
-            var __p_O5IlzVmdXgaOfHDh08Gl7e_Out = __p_O5IlzVmdXgaOfHDh08Gl7e_In.Update(__slot_AsNvXF4G6rIQSLv3hNpPxc, Path_In, Size_In, __slot_LrDz5WCZS8mLNY1CWBkVYe, FillPaint, __slot_Nv2e6SsncZAN0ySlkImum5, __slot_CVqKfjhMT9ePWQjnsdik1L, Zoomable_In, Input1_In, Input2_In, out InteractivePanelWidget_C __Create___Value_Out, out Subject<bool> Observable_Out1);
+            var __p_O5IlzVmdXgaOfHDh08Gl7e_Out = __p_O5IlzVmdXgaOfHDh08Gl7e_In.Update(__slot_AsNvXF4G6rIQSLv3hNpPxc, Path_In, sizeMode, __slot_LrDz5WCZS8mLNY1CWBkVYe, FillPaint, __slot_Nv2e6SsncZAN0ySlkImum5, __slot_CVqKfjhMT9ePWQjnsdik1L, backgroundEnabled, id, enabled, out InteractivePanelWidget_C buttonWidget, out Subject<bool> buttonObservable);
             
-            Output_Out = __Create___Value_Out;
-            Observable_Out = Observable_Out1;
+            Output_Out = buttonWidget;
+            Observable_Out = buttonObservable;
             
-            var changeParent = this;
+            var result = this;
             
             // In an immutable context this node never mutates itself: if either child state
             // changed, a copy carries the new states and is returned, so callers must keep using
@@ -124,7 +124,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                     copy.__p_G48kXfqlt2qNdWhOeoLsCS = __p_G48kXfqlt2qNdWhOeoLsCS_Out;
                     copy.__p_O5IlzVmdXgaOfHDh08Gl7e = __p_O5IlzVmdXgaOfHDh08Gl7e_Out;
                     
-                    changeParent = copy;
+                    result = copy;
                 }
             }
             else
@@ -133,7 +133,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                 __p_O5IlzVmdXgaOfHDh08Gl7e = __p_O5IlzVmdXgaOfHDh08Gl7e_Out;
             }
             
-            return changeParent;
+            return result;
         }
 
         [Smell(SymbolSmell.Internal)]
@@ -141,7 +141,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
         public ClipboardButton_P __Create__([Pin(Name = "Node Context", Visibility = PinVisibility.Hidden)] NodeContext Node_Context)
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var ContextObject = Node_Context;
+            var nodeContext = Node_Context;
             var __v_GMYjnTV7e7qPx3bfFIAfpX = ClipboardButton_P.__slot_GMYjnTV7e7qPx3bfFIAfpX;
             // The path is parsed once at creation from the static SVG path data, not on every
             // Update, so changing that data only affects instances created afterwards.
@@ -150,10 +150,10 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             // Each child gets a sub-context keyed by its persistent id, so the identity of its
             // state stays stable across recompiles.
             var __p_O5IlzVmdXgaOfHDh08Gl7e1 = SVGPathButtonWidget_P.Create(
-                ContextObject.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "O5VtjPkyStiZcGSq33Us0t"));
+                nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "O5VtjPkyStiZcGSq33Us0t"));
             
             var __p_G48kXfqlt2qNdWhOeoLsCS1 = Fill_P.Create(
-                ContextObject.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "G47fNhcvf8rFdVpNhlOqDS"));
+                nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "G47fNhcvf8rFdVpNhlOqDS"));
             var self = this;
             
             // Fields are assigned only after both child nodes were created, so an exception while
