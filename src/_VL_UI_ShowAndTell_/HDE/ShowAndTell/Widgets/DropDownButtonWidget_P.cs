@@ -151,14 +151,14 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
         {
             // The arrow receives this shared static value as its second argument on every update;
             // changing it affects every DropDownButtonWidget instance at once.
-            var slot = __slot_Q2JF8Iz5usGQWya4v8uBUj;
-            var ArrowWidget_In = Size_In;
+            var arrowRadius = __slot_Q2JF8Iz5usGQWya4v8uBUj;
+            var arrowSize = Size_In;
             // The Value input drives the arrow's rotation, so toggling Value flips the arrow.
             var Rotation_In = Value_In;
-            var Input_IN = Paint_In;
-            var arrowWidget_Out = __p_IlsCVanXZ2WPZE3EVNSUAO.Update(ArrowWidget_In, slot, Rotation_In, Input_IN);
+            var arrowPaint = Paint_In;
+            var arrowWidget_Out = __p_IlsCVanXZ2WPZE3EVNSUAO.Update(arrowSize, arrowRadius, Rotation_In, arrowPaint);
             var Margin_In2 = Margin_In;
-            IWidgetView_I arrowWidget_Out2 = arrowWidget_Out;
+            IWidgetView_I arrowView = arrowWidget_Out;
             var Padding_In2 = Padding_In;
             var Default_Color_In2 = Default_Color_In;
             // No shader is passed, so the default fill paint carries only the solid Default Color.
@@ -167,43 +167,42 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
                 __v_IMsfY9ZLmGeNUyrxQEdigh,
                 Default_Color_In2,
                 shader,
-                out SkiaPaint_R paint_OUT50);
+                out SkiaPaint_R defaultFillPaint);
             var Hover_Color_In2 = Hover_Color_In;
             SKShader shader2 = null;
             var fill_Out2 = __p_TUd3enOmbpZMDn4EKiizKF.Update(
                 __v_TWnGtQrfl83NpSx8nPVydK,
                 Hover_Color_In2,
                 shader2,
-                out SkiaPaint_R paint_OUT414);
+                out SkiaPaint_R hoverFillPaint);
             var Background_Enabled_In2 = Background_Enabled_In;
-            // An empty optional means the panel applies no colour override and uses the supplied
-            // paints as they are.
-            var overriddenColor = default(Optional<Color4>);
-            var paint_OUT9 = __v_KzfTqoZEZKJMjrpn5C58Kk;
-            var paint_OUT17 = __v_PCm2BnEdOaMOe4orvW0ZG5;
-            // Focus is always passed as false, so this widget never asks the panel to show focus.
-            var Focus_Out = false;
+            // An empty optional is passed as the panel's tooltip background colour.
+            var tooltipBackgroundColor = default(Optional<Color4>);
+            var strokePaint = __v_KzfTqoZEZKJMjrpn5C58Kk;
+            var strokePaintHover = __v_PCm2BnEdOaMOe4orvW0ZG5;
+            // Stroke Enabled is always passed as false, so the panel's stroke layer stays disabled.
+            var strokeEnabled = false;
             var ID_In2 = ID_In;
             var Enabled_In2 = Enabled_In;
             // The default fill is passed as the panel's paint and the hover fill as its hover
             // paint; the two static stroke paints provide the normal and hover strokes.
             var interactivePanelWidget_Out = __p_Kq4uezMHAKxNpoSaJCfLgU.Update(
-                arrowWidget_Out2,
+                arrowView,
                 Margin_In2,
                 Padding_In2,
-                paint_OUT50,
-                overriddenColor,
-                paint_OUT414,
+                defaultFillPaint,
+                tooltipBackgroundColor,
+                hoverFillPaint,
                 Background_Enabled_In2,
-                paint_OUT9,
-                paint_OUT17,
-                Focus_Out,
+                strokePaint,
+                strokePaintHover,
+                strokeEnabled,
                 ID_In2,
                 Enabled_In2);
-            var bounds_Out = default(RectangleF);
+            var panelBounds = default(RectangleF);
             // Split returns the bounds as well, but only the panel and its click stream are passed
             // on; the bounds are dropped.
-            interactivePanelWidget_Out = interactivePanelWidget_Out.Split(out bounds_Out, out Subject<Boolean> observable);
+            interactivePanelWidget_Out = interactivePanelWidget_Out.Split(out panelBounds, out Subject<Boolean> observable);
             var interactivePanelWidget_Out2 = interactivePanelWidget_Out;
             var observable2 = observable;
             Output_Out = interactivePanelWidget_Out2;
