@@ -129,88 +129,88 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             #endregion init slices
             
             #region pull inputs
-            string __local_Label_In = Label_In;
+            string Label_Text = Label_In;
             #endregion pull inputs
             
             #region op call
             global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Styles_R __p_KViypRqSpe1PBZEhlV3QYZ = this.__p_KViypRqSpe1PBZEhlV3QYZ;
-            global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Styles_R __v_Copy = __p_KViypRqSpe1PBZEhlV3QYZ.Split(out var __v_out_Style_0, out var __v_out_Style_1, out var __v_out_Style_2, out var __v_out_Style_3, out var __v_out_Style_4, out var __v_out_Style_5, out var __v_out_Style_6, out var __v_out_Style_7, out var __v_out_Style_8, out var __v_out_Style_9, out var __v_out_Style_10, out var __v_out_Style_11, out var __v_out_Style_12, out var __v_out_Style_13, out var __v_out_Style_14, out var __v_out_Style_15, out var __v_out_Style_16, out var __v_out_Style_17);
+            global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Styles_R Styles = __p_KViypRqSpe1PBZEhlV3QYZ.Split(out var CheckerBoard1, out var CheckerBoard2, out var Make_a_new_Screenshot, out var UIBackgroundColor, out var DefaultButtonIdle, out var DefaultButtonHover, out var DefaultButtonTextColor, out var AttentionButtonIdle, out var AttentionButtonHover, out var AttentionButtonTextColor, out var ValidColor, out var ConnectionTitleColor, out var DefaultTextColor, out var TextfieldLabelColor, out var TextfieldTextColor, out var Textfield_Color, out var HorizontalDividerColor, out var CaptionFieldColor);
             global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P __p_IqplgiTMRg7Nz8LIIzIYct = this.__p_IqplgiTMRg7Nz8LIIzIYct;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Input = FieldWidget_P.__v_Chg1cFQw5c7N1KbnlKIcyr;
             global::VL.Lib.Text.FontList __v_Family_Name = FieldWidget_P.__v_PLdAzsUaMq2O7b8gdfwq2e;
             global::SkiaSharp.SKTypefaceStyle __v_Type_Face_Style = global::SkiaSharp.SKTypefaceStyle.Normal;
-            // The text size here is 1.5, while the slot passed earlier in the argument list holds
-            // 0.08 (or 0.09 for the field). The two values go to separate parameters, so do not
+            // The line height here is 1.5, while the text size passed earlier in the argument list
+            // is 0.08 (or 0.09 for the field). The two values go to separate parameters, so do not
             // confuse them.
-            float __v_Text_Size = 1.5f;
+            float Label_Line_Height = 1.5f;
             global::SkiaSharp.SKTextAlign __v_Horizontal_Alignment = FieldWidget_P.__v_Mfz946b04t3QV7S7zLrEQD;
             global::VL.Skia.VerticalTextAlignment __v_Vertical_Alignment = FieldWidget_P.__v_FCm7a4y0G8hOcQsk2NxxfG;
-            bool __v_Is_Antialias = false;
+            bool Label_Show_Helpers = false;
             // The label paint takes style slot 13 from the Styles split. The field text uses slot
-            // 14, the background fill uses slot 12, and the selection fill uses slot 15.
+            // 14, the selection fill uses slot 12, and the background fill uses slot 15.
             // Reordering the Styles outputs would silently change these colours.
-            global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P __v_FontAndParagraph = __p_IqplgiTMRg7Nz8LIIzIYct.Update(__v_Input, __v_Family_Name, __v_Type_Face_Style, __local_x__Bf9SqKNZPsjNEGptHTJPH9, __v_out_Style_13, __v_Text_Size, __v_Horizontal_Alignment, __v_Vertical_Alignment, __v_Is_Antialias, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_out_Jvwgx7FyMQ0MM6DrN0qGfz);
+            global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P __v_FontAndParagraph = __p_IqplgiTMRg7Nz8LIIzIYct.Update(__v_Input, __v_Family_Name, __v_Type_Face_Style, __local_x__Bf9SqKNZPsjNEGptHTJPH9, TextfieldLabelColor, Label_Line_Height, __v_Horizontal_Alignment, __v_Vertical_Alignment, Label_Show_Helpers, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_out_Jvwgx7FyMQ0MM6DrN0qGfz);
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C __p_IsVx7n3YMUrQUgHivxf4YJ = this.__p_IsVx7n3YMUrQUgHivxf4YJ;
-            string __v_Input_Text = __local_Label_In;
+            string __v_Input_Text = Label_Text;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Paint = __v_out_Jvwgx7FyMQ0MM6DrN0qGfz;
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C __v_TextWidget__SingleLine_ = __p_IsVx7n3YMUrQUgHivxf4YJ.Update(__v_Input_Text, __v_Paint);
             global::_VL_Skia_.Graphics.Skia.Paint.Fill_P __p_FzAptb0RAdnP1y5YsxKi3S = this.__p_FzAptb0RAdnP1y5YsxKi3S;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Input_14 = FieldWidget_P.__v_Vfae4aMeaukLueTxzfW1XT;
             global::SkiaSharp.SKShader __v_Shader = null;
-            var __v_Color = __v_out_Style_12;
+            var __v_Color = DefaultTextColor;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_out_W7Z5QJ1VdjhQqJD3xuxOlb;
             global::_VL_Skia_.Graphics.Skia.Paint.Fill_P __v_Fill = __p_FzAptb0RAdnP1y5YsxKi3S.Update(__v_Input_14, __v_Color, __v_Shader, out __v_out_W7Z5QJ1VdjhQqJD3xuxOlb);
-            string __v_Input_Text_4 = Value_In;
+            string Field_Value = Value_In;
             global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P __p_DUffPD7ujwBOLRtY4OG6dv = this.__p_DUffPD7ujwBOLRtY4OG6dv;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Input_2 = FieldWidget_P.__v_B2k5eWiAqNUMP0Nd4w0dbM;
             global::VL.Lib.Text.FontList __v_Family_Name_5 = FieldWidget_P.__v_Qxoivv5vyCNPVGTF5FUTp0;
             global::SkiaSharp.SKTypefaceStyle __v_Type_Face_Style_6 = global::SkiaSharp.SKTypefaceStyle.Normal;
-            float __v_Text_Size_7 = 1.5f;
+            float Field_Line_Height = 1.5f;
             global::SkiaSharp.SKTextAlign __v_Horizontal_Alignment_8 = FieldWidget_P.__v_NcAFd0ZdOhoNn6sYF4CFG8;
             global::VL.Skia.VerticalTextAlignment __v_Vertical_Alignment_9 = FieldWidget_P.__v_ExGxF9M9WcsPDXdD8OIPxu;
-            bool __v_Is_Antialias_10 = false;
-            global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P __v_FontAndParagraph_0 = __p_DUffPD7ujwBOLRtY4OG6dv.Update(__v_Input_2, __v_Family_Name_5, __v_Type_Face_Style_6, __local_x__IL8CaaTo6l8OuroDAnzpyB, __v_out_Style_14, __v_Text_Size_7, __v_Horizontal_Alignment_8, __v_Vertical_Alignment_9, __v_Is_Antialias_10, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_out_NwhXENznSqoL528cbF0Qao);
+            bool Field_Show_Helpers = false;
+            global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P __v_FontAndParagraph_0 = __p_DUffPD7ujwBOLRtY4OG6dv.Update(__v_Input_2, __v_Family_Name_5, __v_Type_Face_Style_6, __local_x__IL8CaaTo6l8OuroDAnzpyB, TextfieldTextColor, Field_Line_Height, __v_Horizontal_Alignment_8, __v_Vertical_Alignment_9, Field_Show_Helpers, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_out_NwhXENznSqoL528cbF0Qao);
             global::_VL_Skia_.Graphics.Skia.Paint.Fill_P __p_FVRF178pEJyLN8xEYTN62X = this.__p_FVRF178pEJyLN8xEYTN62X;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Input_13 = FieldWidget_P.__v_AudfiGd2RjmPa8pcLMLVTx;
             global::SkiaSharp.SKShader __v_Shader_13 = null;
-            var __v_Color_13 = __v_out_Style_15;
+            var __v_Color_13 = Textfield_Color;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_out_VZDfpAMmQLsSK65DSQPWwL;
             global::_VL_Skia_.Graphics.Skia.Paint.Fill_P __v_Fill_0 = __p_FVRF178pEJyLN8xEYTN62X.Update(__v_Input_13, __v_Color_13, __v_Shader_13, out __v_out_VZDfpAMmQLsSK65DSQPWwL);
             bool __v_Is_Password = IsPassword_In;
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldWidget_C __p_GevOWCqOY70OEistc8CPZN = this.__p_GevOWCqOY70OEistc8CPZN;
-            // The field is placed at position 1, 0.24. Its cursor-related arguments are true and
-            // 0.05, both taken from slots.
-            global::Stride.Core.Mathematics.Vector2 __v_Position = __local_x__ADXWRveUYmaQbhi2T1CTTY;
-            string __v_Input_Text_1 = __v_Input_Text_4;
+            // The field's size is 1, 0.24. Its Background Enabled and padding arguments are true
+            // and 0.05, both taken from slots.
+            global::Stride.Core.Mathematics.Vector2 Field_Size = __local_x__ADXWRveUYmaQbhi2T1CTTY;
+            string Init_Text = Field_Value;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Text_Paint = __v_out_NwhXENznSqoL528cbF0Qao;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Cursor_Paint = FieldWidget_P.__v_J1jAIE6eAZRQXJG9uMn32P;
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Background_Paint = __v_out_W7Z5QJ1VdjhQqJD3xuxOlb;
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R __v_Selection_Paint = __v_out_VZDfpAMmQLsSK65DSQPWwL;
-            // A cursor position of -1 and an empty initial text are passed on every frame. What
-            // the field does with them is up to the field itself.
-            int __v_Cursor_Position = -1;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Selection_Paint = __v_out_W7Z5QJ1VdjhQqJD3xuxOlb;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Field_Background_Paint = __v_out_VZDfpAMmQLsSK65DSQPWwL;
+            // A Max Length of -1 and an empty Title are passed on every frame. What the field does
+            // with them is up to the field itself.
+            int Max_Length = -1;
             global::System.Func<char, char> __v_Input_Transform = FieldWidget_P.__v_NY3HlBEz7IpOL3pNGKeWRz;
-            bool __v_Has_Background = false;
-            bool __v_Has_Outline = false;
-            bool __v_Pass_Keyboard_Events = false;
-            bool __v_Is_Enabled = true;
-            // The field is always built inactive. The real activation comes only through
-            // SetActive_ in the cached block below.
-            bool __v_Is_Active = false;
-            string __v_Initial_Text = "";
+            bool Enable_Input_Transform = false;
+            bool Right_Align = false;
+            bool Reset = false;
+            bool Strip_Tabs = true;
+            // The field is always single-line. Its activation comes only through SetActive_ in the
+            // cached block below.
+            bool Multiline = false;
+            string Title = "";
             // No command subject is supplied, so commands cannot be pushed into the field from
             // outside this row.
             global::System.Reactive.Subjects.Subject<object> __v_Subject = null;
-            // The text paint is passed for two parameters, and so is the selection paint. Changing
+            // The text paint is passed for two parameters, and so is the background paint. Changing
             // the fill colour for one of those roles changes the other as well.
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldWidget_C __v_Text_Field_Widget = __p_GevOWCqOY70OEistc8CPZN.Update(__v_Position, __v_Input_Text_1, __v_Text_Paint, __v_Text_Paint, __v_Cursor_Paint, __v_Background_Paint, __v_Selection_Paint, __v_Selection_Paint, __local_x__AOHr9Cao1KjOKbV5TOCktQ, __local_x__CKrX2OgXjdmQR3CwR5bKOu, __v_Cursor_Position, __v_Input_Transform, __v_Has_Background, __v_Has_Outline, __v_Pass_Keyboard_Events, __v_Is_Password, __v_Is_Enabled, __v_Is_Active, __v_Initial_Text, __v_Subject);
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.TextfieldWidget_C __v_Text_Field_Widget = __p_GevOWCqOY70OEistc8CPZN.Update(Field_Size, Init_Text, __v_Text_Paint, __v_Text_Paint, __v_Cursor_Paint, Selection_Paint, Field_Background_Paint, Field_Background_Paint, __local_x__AOHr9Cao1KjOKbV5TOCktQ, __local_x__CKrX2OgXjdmQR3CwR5bKOu, Max_Length, __v_Input_Transform, Enable_Input_Transform, Right_Align, Reset, __v_Is_Password, Strip_Tabs, Multiline, Title, __v_Subject);
             global::System.Reactive.Subjects.Subject<string> __v_out_PJKIGbsMPBKNXPQFaRpWdf;
             global::System.IObservable<bool> __v_out_KMYmvR29zdrMl1e0PKz537;
             string __v_out_KpYN2vReSscOrWIbN6DFv7;
-            // Split hands out three values: the subject that emits typed text, an active-state
-            // stream that this row never uses, and the current text, which becomes State.
+            // Split hands out three values: the subject that emits typed text, a submit stream
+            // that this row never uses, and the current text, which becomes State.
             __v_Text_Field_Widget = __v_Text_Field_Widget.Split(out __v_out_PJKIGbsMPBKNXPQFaRpWdf, out __v_out_KMYmvR29zdrMl1e0PKz537, out __v_out_KpYN2vReSscOrWIbN6DFv7);
-            bool __local_IsActive_In = IsActive_In;
+            bool Is_Active = IsActive_In;
             global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple> __p_IBmFzvVCw9mORLtdHtkiuH = this.__cache_IBmFzvVCw9mORLtdHtkiuH;
             // The cache is created lazily because both __Create__ and __CreateDefault__ leave it
             // null. The first Update call therefore always counts as a change, and the initial
@@ -219,53 +219,53 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             {
                 __p_IBmFzvVCw9mORLtdHtkiuH = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple>(System.ValueTuple.Create());
             }
-            System.ValueTuple<bool> __v0 = System.ValueTuple.Create<bool>(__local_IsActive_In);
-            System.ValueTuple __c0 = __p_IBmFzvVCw9mORLtdHtkiuH.Outputs;
-            bool __v_HasStateChanged = false;
+            System.ValueTuple<bool> Cache_Key = System.ValueTuple.Create<bool>(Is_Active);
+            System.ValueTuple Cache_Outputs = __p_IBmFzvVCw9mORLtdHtkiuH.Outputs;
+            bool Dispose_Outputs = false;
             // The text field is told its active state only when IsActive changes, not on every
             // frame. This lets the field keep its own focus between changes. If SetActive_ ran
             // every frame, it would override clicks or focus changes made inside the field.
             if (((0 != 0) 
-                        || __p_IBmFzvVCw9mORLtdHtkiuH.InputsChanged(__v0)))
+                        || __p_IBmFzvVCw9mORLtdHtkiuH.InputsChanged(Cache_Key)))
             {
-                // __v_HasStateChanged is always false here, so DisposeOutputs never runs. The
+                // Dispose_Outputs is always false here, so DisposeOutputs never runs. The
                 // cache has no outputs to dispose anyway, since its output type is an empty
                 // ValueTuple.
-                if (__v_HasStateChanged)
+                if (Dispose_Outputs)
                 {
                     __p_IBmFzvVCw9mORLtdHtkiuH.DisposeOutputs();
                 }
                 // This runs after Split so it acts on the same field instance that Update returned
                 // this frame.
-                __v_Text_Field_Widget.SetActive_(__local_IsActive_In);
-                __c0 = System.ValueTuple.Create();
-                __p_IBmFzvVCw9mORLtdHtkiuH = __p_IBmFzvVCw9mORLtdHtkiuH.Update(__v0, context.IsImmutable, __v_HasStateChanged, null, __c0);
+                __v_Text_Field_Widget.SetActive_(Is_Active);
+                Cache_Outputs = System.ValueTuple.Create();
+                __p_IBmFzvVCw9mORLtdHtkiuH = __p_IBmFzvVCw9mORLtdHtkiuH.Update(Cache_Key, context.IsImmutable, Dispose_Outputs, null, Cache_Outputs);
             }
             else
             {
                 // On frames with no change, the cache is still updated so it keeps the last input.
                 // That stored input is what the next InputsChanged call compares against.
-                __p_IBmFzvVCw9mORLtdHtkiuH.Update(__v0, context.IsImmutable, __v_HasStateChanged);
+                __p_IBmFzvVCw9mORLtdHtkiuH.Update(Cache_Key, context.IsImmutable, Dispose_Outputs);
             }
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I __v_Widget = __v_TextWidget__SingleLine_;
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FixedSizeWidget_C __p_MhTbo8qLXfjPeMMEcGADbb = this.__p_MhTbo8qLXfjPeMMEcGADbb;
             // The label is wrapped at a fixed size of 0.75 by 0. A height of 0 presumably leaves
             // the height to the row.
-            global::Stride.Core.Mathematics.Vector2 __v_Size = __local_x__RpEUMAzcMDOP7u0shDxGog;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FixedSizeWidget_C __v_FixedSize_Widget = __p_MhTbo8qLXfjPeMMEcGADbb.Update(__v_Widget, __v_Size);
+            global::Stride.Core.Mathematics.Vector2 Label_Size = __local_x__RpEUMAzcMDOP7u0shDxGog;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.FixedSizeWidget_C __v_FixedSize_Widget = __p_MhTbo8qLXfjPeMMEcGADbb.Update(__v_Widget, Label_Size);
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I __v_Input_Widget = __v_FixedSize_Widget;
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I __v_Widget_10 = __v_Text_Field_Widget;
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C __p_TzXeOJ8T7DfLuneGhBLIif = this.__p_TzXeOJ8T7DfLuneGhBLIif;
-            float __v_Weight = 1f;
-            // The field has weight 1 and a fixed width, so it takes up the width that the label
-            // and spacer leave over.
-            bool __v_IsFixedWidth = true;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C __v_Flex = __p_TzXeOJ8T7DfLuneGhBLIif.Update(__v_Widget_10, __v_Weight, __v_IsFixedWidth);
+            float Field_Flex = 1f;
+            // The field has flex 1 and Fill set, so it takes up the width that the label and
+            // spacer leave over.
+            bool Field_Fill = true;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C __v_Flex = __p_TzXeOJ8T7DfLuneGhBLIif.Update(__v_Widget_10, Field_Flex, Field_Fill);
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I __v_Input_Widget_12 = __v_Flex;
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C __p_O5qwt8E5oeuOkQkMx4PQB9 = this.__p_O5qwt8E5oeuOkQkMx4PQB9;
             // The spacer is 0 by 0.25, so it adds height but no width.
-            global::Stride.Core.Mathematics.Vector2 __v_Size_14 = __local_x__S2PL99cjw9ANl1u3ozdxGM;
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C __v_EmptyWidget = __p_O5qwt8E5oeuOkQkMx4PQB9.Update(__v_Size_14);
+            global::Stride.Core.Mathematics.Vector2 Spacer_Size = __local_x__S2PL99cjw9ANl1u3ozdxGM;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C __v_EmptyWidget = __p_O5qwt8E5oeuOkQkMx4PQB9.Update(Spacer_Size);
             global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I __v_Widget_16 = __v_EmptyWidget;
             // The builder is given the previous frame's spread and a count of 3. If the three
             // parts stay the same, the builder can hand back the same spread. That matters because
@@ -296,7 +296,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             {
                 // Every managed part must be listed in this check. A part missing from the
                 // comparison would be lost whenever the rest happened to be equal.
-                if (object.Equals(__v_Copy, this.__p_KViypRqSpe1PBZEhlV3QYZ) 
+                if (object.Equals(Styles, this.__p_KViypRqSpe1PBZEhlV3QYZ) 
                             && object.Equals(__v_FontAndParagraph, this.__p_IqplgiTMRg7Nz8LIIzIYct) 
                             && object.Equals(__v_TextWidget__SingleLine_, this.__p_IsVx7n3YMUrQUgHivxf4YJ) 
                             && object.Equals(__v_Fill, this.__p_FzAptb0RAdnP1y5YsxKi3S) 
@@ -314,7 +314,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
                 else
                 {
                     __this__ = new FieldWidget_P(this);
-                    __this__.__p_KViypRqSpe1PBZEhlV3QYZ = __v_Copy;
+                    __this__.__p_KViypRqSpe1PBZEhlV3QYZ = Styles;
                     __this__.__p_IqplgiTMRg7Nz8LIIzIYct = __v_FontAndParagraph;
                     __this__.__p_IsVx7n3YMUrQUgHivxf4YJ = __v_TextWidget__SingleLine_;
                     __this__.__p_FzAptb0RAdnP1y5YsxKi3S = __v_Fill;
@@ -330,7 +330,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets
             }
             else
             {
-                this.__p_KViypRqSpe1PBZEhlV3QYZ = __v_Copy;
+                this.__p_KViypRqSpe1PBZEhlV3QYZ = Styles;
                 this.__p_IqplgiTMRg7Nz8LIIzIYct = __v_FontAndParagraph;
                 this.__p_IsVx7n3YMUrQUgHivxf4YJ = __v_TextWidget__SingleLine_;
                 this.__p_FzAptb0RAdnP1y5YsxKi3S = __v_Fill;
