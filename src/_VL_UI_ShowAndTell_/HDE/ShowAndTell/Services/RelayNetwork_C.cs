@@ -273,9 +273,9 @@ public static Response_R __v_HJhScgafOvAMKGJTLnCdkN = Response_R.CreateDefault()
         if (__p_HBMlxymUuyWMAmCJ38RvwG_In_6)
         { // then pin
             var __p_HzpGB6ulO3BPO2yc7P5FRR_In_9 = __slot_HzpGB6ulO3BPO2yc7P5FRR;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(__p_Cv5jYON51O3Ma6LFh9ZoUF_In_7, __p_HzpGB6ulO3BPO2yc7P5FRR_In_9, out string Result_9);
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Result_9, __p_BLhkONLKthHMDfF2jBDBcq_In_5, out Result_9);
-            __p_Nh4kCbasrwyLQLRFizQOEj_In_6 = Result_9;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(__p_Cv5jYON51O3Ma6LFh9ZoUF_In_7, __p_HzpGB6ulO3BPO2yc7P5FRR_In_9, out string captionWithText);
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(captionWithText, __p_BLhkONLKthHMDfF2jBDBcq_In_5, out captionWithText);
+            __p_Nh4kCbasrwyLQLRFizQOEj_In_6 = captionWithText;
         } // end then pin
         else
         { // else pin
@@ -284,12 +284,12 @@ public static Response_R __v_HJhScgafOvAMKGJTLnCdkN = Response_R.CreateDefault()
 
             // The caption goes out under the form field "text". The username and password pairs
             // follow it, so every upload carries the credentials alongside the image and caption.
-            KeyValuePair<string, string> Text_6_In_11 = new KeyValuePair<string, string>(__p_JQXblzA24oOPG1hJ3tVxkF_In_1, __p_Nh4kCbasrwyLQLRFizQOEj_In_6);
+            KeyValuePair<string, string> captionField = new KeyValuePair<string, string>(__p_JQXblzA24oOPG1hJ3tVxkF_In_1, __p_Nh4kCbasrwyLQLRFizQOEj_In_6);
             // The builder reuses the previous spread stored in the pin-group field when it can.
             // Committing and storing the result back keeps that cached spread in step for the next
             // call.
             var __builder__5 = CollectionBuilders.GetBuilder<KeyValuePair<string, string>>(__pin_group_Input_In_FgGHi9nI0H6O6pb0qUTVYW, 3);
-            __builder__5.Add(Text_6_In_11);
+            __builder__5.Add(captionField);
             __builder__5.Add(__p_M5CTZcyf3xaPLBf9S0XdDW_In_3);
             __builder__5.Add(__p_U2Nvs4WsBoOQCUpBXXtY4h_In_3);
             Spread<KeyValuePair<string, string>> __group__5 = __builder__5.Commit();
@@ -385,8 +385,8 @@ public static Response_R __v_HJhScgafOvAMKGJTLnCdkN = Response_R.CreateDefault()
             // and as a plain string for the caption.
             var __p__ = __slot_MP4gPesFSemQVypXIO2EvY;
             var __p_P7GkIoIhzdmNWoN96xXSgG_Value_In_39 =  Username_In ;
-            var Result_38 = new KeyValuePair<string, string>(__p__, __p_P7GkIoIhzdmNWoN96xXSgG_Value_In_39);
-            Username = Result_38;
+            var usernameField = new KeyValuePair<string, string>(__p__, __p_P7GkIoIhzdmNWoN96xXSgG_Value_In_39);
+            Username = usernameField;
         }
 
         Username_String = Username_In;
@@ -394,8 +394,8 @@ public static Response_R __v_HJhScgafOvAMKGJTLnCdkN = Response_R.CreateDefault()
             // The password is held only as the form field pair ("pass", value).
             var __p__ = __slot_Ctr0kiU56yTM3GtovaQkix;
             var __p_NF7pfXNHjQrOF78rSDDcJv_Value_In_41 = Password_In;
-            var Result_43 = new KeyValuePair<string, string>(__p__, __p_NF7pfXNHjQrOF78rSDDcJv_Value_In_41);
-            Password = Result_43;
+            var passwordField = new KeyValuePair<string, string>(__p__, __p_NF7pfXNHjQrOF78rSDDcJv_Value_In_41);
+            Password = passwordField;
         }
         Upload_URL = Upload_URL_In;
         Credentials_Check_URL = Credentials_Check_URL_In;
