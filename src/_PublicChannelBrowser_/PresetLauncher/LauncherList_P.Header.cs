@@ -31,7 +31,7 @@ namespace _PublicChannelBrowser_.PresetLauncher
             /// <summary>
             /// Runs one frame of the preset list header: a filter field, a list toggle, then the
             /// folder, reload and quick access icon buttons, plus a refresh button shown only while
-            /// the row is hovered. incomingLinks is read by fixed position (0 to 25), so reordering
+            /// its table column is visible. incomingLinks is read by fixed position (0 to 25), so reordering
             /// the links upstream breaks every cast below. stateOutput carries the node instances
             /// into the next frame, and outputs holds only the filter text channel.
             /// </summary>
@@ -72,9 +72,9 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // Restores the persisted node set from the previous frame, or builds it
                     // through nc_19 when stateInput carries none.
                     var state = CompilationHelper.Restore<__GfGud7Ka8G3MQCUhw5APPv>(stateInput, nc_19);
-                    var positionColumnFlags = __slot_IU3apNnJ1bgNFmGWKMWw9q;
-                    var beginColumnFlags = __slot_KJNYafi5bxDQNVdUTH7ofx;
-                    var beginColumnWidth = __slot_JrV33BLR7hWLAt8CEahH6F;
+                    var firstColumnFlags = __slot_IU3apNnJ1bgNFmGWKMWw9q;
+                    var secondColumnFlags = __slot_KJNYafi5bxDQNVdUTH7ofx;
+                    var secondColumnWidth = __slot_JrV33BLR7hWLAt8CEahH6F;
                     var filterHint = __slot_Q75QjRtjWXNP8WXpEvDFFA;
                     var filterWidth = __slot_UurjwPbenNhOukpGXrQbcc;
                     var stylePadding = __slot_SyuH3CyexidQZGPWT7aIx4;
@@ -84,59 +84,59 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     var folderTooltipText = __slot_Fr5ceC3BkAMNAduAdNxxpX;
                     var reloadTooltipText = __slot_SOY3QguZ689OdyxVmzMHh1;
                     var quickAccessTooltipText = __slot_C7sJMQWiUdnMKWT9XCCCY7;
-                    var positionNode = state.__p_C74QOvHfHIhOESesGWjZvI;
-                    // The position node gets a default context, an empty label and width 0. Its
+                    var firstColumnNode = state.__p_C74QOvHfHIhOESesGWjZvI;
+                    // The first column setup gets a default context, an empty label and width 0. Its
                     // column flags come from a slot, so only those flags vary here.
-                    var positionContextIn = default(global::VL.ImGui.Context);
-                    var positionLabel = "";
-                    var positionWidth = 0F;
-                    var positionPins = positionNode.Inputs;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(positionPins[0], ref positionContextIn);
-                    CompilationHelper.WritePin<string>(positionPins[1], ref positionLabel);
-                    CompilationHelper.WritePin<float>(positionPins[2], ref positionWidth);
-                    CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(positionPins[3], ref positionColumnFlags);
-                    positionNode.Update();
-                    global::VL.ImGui.Context positionContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(positionNode.Outputs[0], out positionContext);
+                    var firstColumnContextIn = default(global::VL.ImGui.Context);
+                    var firstColumnLabel = "";
+                    var firstColumnWidth = 0F;
+                    var firstColumnPins = firstColumnNode.Inputs;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(firstColumnPins[0], ref firstColumnContextIn);
+                    CompilationHelper.WritePin<string>(firstColumnPins[1], ref firstColumnLabel);
+                    CompilationHelper.WritePin<float>(firstColumnPins[2], ref firstColumnWidth);
+                    CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(firstColumnPins[3], ref firstColumnFlags);
+                    firstColumnNode.Update();
+                    global::VL.ImGui.Context firstColumnContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(firstColumnNode.Outputs[0], out firstColumnContext);
                     // Each ImGui node takes the previous node's output context as its input. This
                     // chain fixes the order widgets are emitted in, so moving a step changes the
                     // layout.
-                    var beginContextIn = positionContext;
-                    var beginNode = state.__p_L5sJDIGYCmuLpWK6XdDTe4;
-                    var beginLabel = "";
-                    var beginPins = beginNode.Inputs;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(beginPins[0], ref beginContextIn);
-                    CompilationHelper.WritePin<string>(beginPins[1], ref beginLabel);
-                    CompilationHelper.WritePin<float>(beginPins[2], ref beginColumnWidth);
-                    CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(beginPins[3], ref beginColumnFlags);
-                    beginNode.Update();
-                    global::VL.ImGui.Context beginContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(beginNode.Outputs[0], out beginContext);
-                    var endContextIn = beginContext;
-                    var endNode = state.__p_D2jegrfj3gzNJbqRt4pOM2;
-                    // With a count of 1 and a false flag, this node closes the column group opened
-                    // just above, before the io box and filter are drawn.
-                    var endCount = 1;
-                    var endFlag = false;
-                    var endPins = endNode.Inputs;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(endPins[0], ref endContextIn);
-                    CompilationHelper.WritePin<int>(endPins[1], ref endCount);
-                    CompilationHelper.WritePin<bool>(endPins[2], ref endFlag);
-                    endNode.Update();
-                    global::VL.ImGui.Context endContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(endNode.Outputs[0], out endContext);
-                    var ioBoxContextIn = endContext;
-                    var ioBoxNode = state.__p_VsGf8gTh8bsLUG0q0xCuCx;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(ioBoxNode.Inputs[0], ref ioBoxContextIn);
-                    ioBoxNode.Update();
-                    var ioBoxOutputs = ioBoxNode.Outputs;
-                    global::VL.ImGui.Context ioBoxContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(ioBoxOutputs[0], out ioBoxContext);
-                    bool ioBoxResult;
-                    CompilationHelper.ReadPin<bool>(ioBoxOutputs[1], out ioBoxResult);
-                    // The filter field draws on the context coming out of the io box node. The io
-                    // box bool result is read but not used further here.
-                    var filterContextIn = ioBoxContext;
+                    var secondColumnContextIn = firstColumnContext;
+                    var secondColumnNode = state.__p_L5sJDIGYCmuLpWK6XdDTe4;
+                    var secondColumnLabel = "";
+                    var secondColumnPins = secondColumnNode.Inputs;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(secondColumnPins[0], ref secondColumnContextIn);
+                    CompilationHelper.WritePin<string>(secondColumnPins[1], ref secondColumnLabel);
+                    CompilationHelper.WritePin<float>(secondColumnPins[2], ref secondColumnWidth);
+                    CompilationHelper.WritePin<global::ImGuiNET.ImGuiTableColumnFlags>(secondColumnPins[3], ref secondColumnFlags);
+                    secondColumnNode.Update();
+                    global::VL.ImGui.Context secondColumnContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(secondColumnNode.Outputs[0], out secondColumnContext);
+                    var setColumnEnabledContextIn = secondColumnContext;
+                    var setColumnEnabledNode = state.__p_D2jegrfj3gzNJbqRt4pOM2;
+                    // With column index 1 and enabled false, this node disables the second column set
+                    // up just above, before the next column and filter are drawn.
+                    var disabledColumnIndex = 1;
+                    var columnEnabled = false;
+                    var setColumnEnabledPins = setColumnEnabledNode.Inputs;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(setColumnEnabledPins[0], ref setColumnEnabledContextIn);
+                    CompilationHelper.WritePin<int>(setColumnEnabledPins[1], ref disabledColumnIndex);
+                    CompilationHelper.WritePin<bool>(setColumnEnabledPins[2], ref columnEnabled);
+                    setColumnEnabledNode.Update();
+                    global::VL.ImGui.Context setColumnEnabledContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(setColumnEnabledNode.Outputs[0], out setColumnEnabledContext);
+                    var nextColumnContextIn = setColumnEnabledContext;
+                    var nextColumnNode = state.__p_VsGf8gTh8bsLUG0q0xCuCx;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(nextColumnNode.Inputs[0], ref nextColumnContextIn);
+                    nextColumnNode.Update();
+                    var nextColumnOutputs = nextColumnNode.Outputs;
+                    global::VL.ImGui.Context nextColumnContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(nextColumnOutputs[0], out nextColumnContext);
+                    bool nextColumnVisible;
+                    CompilationHelper.ReadPin<bool>(nextColumnOutputs[1], out nextColumnVisible);
+                    // The filter field draws on the context coming out of the next column node. Its
+                    // visible result is read but not used further here.
+                    var filterContextIn = nextColumnContext;
                     // Only the padding is set on this style. The other pins are default Optionals,
                     // which leave colors, rounding and border size unset.
                     var stylePaddingOption = ((VL.Core.Optional<global::Stride.Core.Mathematics.Vector2>)(stylePadding));
@@ -165,47 +165,47 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     // filterText is the channel the filter writes into. It is the single value
                     // handed out through outputs at the end.
                     filterUI = filterUI.Update(filterContextIn, filterWidth, filterHint, filterStyle, out filterContext, out filterText);
-                    var listBeginNode = state.__p_Ol6HiOWee6OMCqSyRTfmyp;
-                    var listBeginOffset = 0F;
-                    // A spacing of -1 together with offset 0 is passed to each same-line style
-                    // node before the list, reload and quick access buttons. The buttons therefore
+                    var listSameLineNode = state.__p_Ol6HiOWee6OMCqSyRTfmyp;
+                    var listSameLineOffset = 0F;
+                    // A spacing of -1 together with offset 0 is passed to each same-line
+                    // node before the list, folder, reload and quick access buttons. The buttons therefore
                     // sit in one row after the filter.
-                    var listBeginSpacing = -1F;
-                    var listBeginPins = listBeginNode.Inputs;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(listBeginPins[0], ref filterContext);
-                    CompilationHelper.WritePin<float>(listBeginPins[1], ref listBeginOffset);
-                    CompilationHelper.WritePin<float>(listBeginPins[2], ref listBeginSpacing);
-                    listBeginNode.Update();
-                    global::VL.ImGui.Context listBeginContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(listBeginNode.Outputs[0], out listBeginContext);
-                    var listContextIn = listBeginContext;
+                    var listSameLineSpacing = -1F;
+                    var listSameLinePins = listSameLineNode.Inputs;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(listSameLinePins[0], ref filterContext);
+                    CompilationHelper.WritePin<float>(listSameLinePins[1], ref listSameLineOffset);
+                    CompilationHelper.WritePin<float>(listSameLinePins[2], ref listSameLineSpacing);
+                    listSameLineNode.Update();
+                    global::VL.ImGui.Context listSameLineContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(listSameLineNode.Outputs[0], out listSameLineContext);
+                    var listContextIn = listSameLineContext;
                     var listButton = state.__p_C1yJVDHdFy2L6BnYWb7tn4;
                     var listContext = default(global::VL.ImGui.Context);
                     // The list toggle button binds to listToggleChannel directly. Clicking it
                     // writes to the channel, and no click output is read here.
                     listButton = listButton.Update(listContextIn, listToggleChannel, out listContext);
-                    var listEndNode = state.__p_JcpcPxDtZOVMGWuou9B1Or;
-                    var listEndOffset = 0F;
-                    var listEndSpacing = -1F;
-                    var listEndPins = listEndNode.Inputs;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(listEndPins[0], ref listContext);
-                    CompilationHelper.WritePin<float>(listEndPins[1], ref listEndOffset);
-                    CompilationHelper.WritePin<float>(listEndPins[2], ref listEndSpacing);
-                    listEndNode.Update();
-                    global::VL.ImGui.Context listEndContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(listEndNode.Outputs[0], out listEndContext);
-                    var folderContextIn = listEndContext;
-                    var sizeNode = state.__p_FSbsNcSodqDQVPqgZ2MEAe;
-                    // The size node starts from a default context rather than the chain. Only its
-                    // float output is used, and the context flow continues from listEndContext.
-                    var sizeContextIn = default(global::VL.ImGui.Context);
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(sizeNode.Inputs[0], ref sizeContextIn);
-                    sizeNode.Update();
-                    var sizeOutputs = sizeNode.Outputs;
-                    global::VL.ImGui.Context sizeContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(sizeOutputs[0], out sizeContext);
+                    var folderSameLineNode = state.__p_JcpcPxDtZOVMGWuou9B1Or;
+                    var folderSameLineOffset = 0F;
+                    var folderSameLineSpacing = -1F;
+                    var folderSameLinePins = folderSameLineNode.Inputs;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(folderSameLinePins[0], ref listContext);
+                    CompilationHelper.WritePin<float>(folderSameLinePins[1], ref folderSameLineOffset);
+                    CompilationHelper.WritePin<float>(folderSameLinePins[2], ref folderSameLineSpacing);
+                    folderSameLineNode.Update();
+                    global::VL.ImGui.Context folderSameLineContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(folderSameLineNode.Outputs[0], out folderSameLineContext);
+                    var folderContextIn = folderSameLineContext;
+                    var fontSizeNode = state.__p_FSbsNcSodqDQVPqgZ2MEAe;
+                    // The font size node starts from a default context rather than the chain. Only its
+                    // float output is used, and the context flow continues from folderSameLineContext.
+                    var fontSizeContextIn = default(global::VL.ImGui.Context);
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(fontSizeNode.Inputs[0], ref fontSizeContextIn);
+                    fontSizeNode.Update();
+                    var fontSizeOutputs = fontSizeNode.Outputs;
+                    global::VL.ImGui.Context fontSizeContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(fontSizeOutputs[0], out fontSizeContext);
                     float fontSize;
-                    CompilationHelper.ReadPin<float>(sizeOutputs[1], out fontSize);
+                    CompilationHelper.ReadPin<float>(fontSizeOutputs[1], out fontSize);
                     global::Stride.Core.Mathematics.Vector2 buttonSize;
                     // The font size becomes both components of the button size, giving square
                     // buttons. For example, a font size of 16 gives 16 x 16. All four icon buttons
@@ -236,18 +236,18 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     CompilationHelper.ReadPin<global::VL.ImGui.Context>(folderHoverOutputs[0], out folderHoverContext);
                     bool folderHovered;
                     CompilationHelper.ReadPin<bool>(folderHoverOutputs[1], out folderHovered);
-                    var reloadBeginContextIn = folderHoverContext;
-                    var reloadBeginNode = state.__p_ISKbibi2UchOGWUx1OS9mq;
-                    var reloadBeginOffset = 0F;
-                    var reloadBeginSpacing = -1F;
-                    var reloadBeginPins = reloadBeginNode.Inputs;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(reloadBeginPins[0], ref reloadBeginContextIn);
-                    CompilationHelper.WritePin<float>(reloadBeginPins[1], ref reloadBeginOffset);
-                    CompilationHelper.WritePin<float>(reloadBeginPins[2], ref reloadBeginSpacing);
-                    reloadBeginNode.Update();
-                    global::VL.ImGui.Context reloadBeginContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(reloadBeginNode.Outputs[0], out reloadBeginContext);
-                    var reloadContextIn = reloadBeginContext;
+                    var reloadSameLineContextIn = folderHoverContext;
+                    var reloadSameLineNode = state.__p_ISKbibi2UchOGWUx1OS9mq;
+                    var reloadSameLineOffset = 0F;
+                    var reloadSameLineSpacing = -1F;
+                    var reloadSameLinePins = reloadSameLineNode.Inputs;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(reloadSameLinePins[0], ref reloadSameLineContextIn);
+                    CompilationHelper.WritePin<float>(reloadSameLinePins[1], ref reloadSameLineOffset);
+                    CompilationHelper.WritePin<float>(reloadSameLinePins[2], ref reloadSameLineSpacing);
+                    reloadSameLineNode.Update();
+                    global::VL.ImGui.Context reloadSameLineContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(reloadSameLineNode.Outputs[0], out reloadSameLineContext);
+                    var reloadContextIn = reloadSameLineContext;
                     var reloadButton = state.__p_EfM7kdQFYuJPVGglRHvy8Y;
                     var reloadPressed = false;
                     var reloadAccent = default(VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
@@ -269,18 +269,18 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     CompilationHelper.ReadPin<global::VL.ImGui.Context>(reloadHoverOutputs[0], out reloadHoverContext);
                     bool reloadHovered;
                     CompilationHelper.ReadPin<bool>(reloadHoverOutputs[1], out reloadHovered);
-                    var quickAccessBeginContextIn = reloadHoverContext;
-                    var quickAccessBeginNode = state.__p_Jib3yXnm0Q9Lriu6587wXZ;
-                    var quickAccessBeginOffset = 0F;
-                    var quickAccessBeginSpacing = -1F;
-                    var quickAccessBeginPins = quickAccessBeginNode.Inputs;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(quickAccessBeginPins[0], ref quickAccessBeginContextIn);
-                    CompilationHelper.WritePin<float>(quickAccessBeginPins[1], ref quickAccessBeginOffset);
-                    CompilationHelper.WritePin<float>(quickAccessBeginPins[2], ref quickAccessBeginSpacing);
-                    quickAccessBeginNode.Update();
-                    global::VL.ImGui.Context quickAccessBeginContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(quickAccessBeginNode.Outputs[0], out quickAccessBeginContext);
-                    var quickAccessContextIn = quickAccessBeginContext;
+                    var quickAccessSameLineContextIn = reloadHoverContext;
+                    var quickAccessSameLineNode = state.__p_Jib3yXnm0Q9Lriu6587wXZ;
+                    var quickAccessSameLineOffset = 0F;
+                    var quickAccessSameLineSpacing = -1F;
+                    var quickAccessSameLinePins = quickAccessSameLineNode.Inputs;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(quickAccessSameLinePins[0], ref quickAccessSameLineContextIn);
+                    CompilationHelper.WritePin<float>(quickAccessSameLinePins[1], ref quickAccessSameLineOffset);
+                    CompilationHelper.WritePin<float>(quickAccessSameLinePins[2], ref quickAccessSameLineSpacing);
+                    quickAccessSameLineNode.Update();
+                    global::VL.ImGui.Context quickAccessSameLineContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(quickAccessSameLineNode.Outputs[0], out quickAccessSameLineContext);
+                    var quickAccessContextIn = quickAccessSameLineContext;
                     VL.Lib.Reactive.IChannel<bool> quickAccessStateOut;
                     bool quickAccessEnabled;
                     // Reads the current quick access state so the button draws as pressed while
@@ -309,28 +309,27 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     CompilationHelper.ReadPin<global::VL.ImGui.Context>(quickAccessHoverOutputs[0], out quickAccessHoverContext);
                     bool quickAccessHovered;
                     CompilationHelper.ReadPin<bool>(quickAccessHoverOutputs[1], out quickAccessHovered);
-                    var itemHoveredContextIn = quickAccessHoverContext;
-                    // With no flags given, this query reports whether the last emitted item is
-                    // hovered. Here that is the quick access button, and the result decides
-                    // whether the refresh button is drawn at all.
-                    var itemHoveredNode = state.__p_CIUuwTLrCRkNZoaoMDWCdQ;
-                    CompilationHelper.WritePin<global::VL.ImGui.Context>(itemHoveredNode.Inputs[0], ref itemHoveredContextIn);
-                    itemHoveredNode.Update();
-                    var itemHoveredOutputs = itemHoveredNode.Outputs;
-                    global::VL.ImGui.Context itemHoveredContext;
-                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(itemHoveredOutputs[0], out itemHoveredContext);
-                    bool itemHovered;
-                    CompilationHelper.ReadPin<bool>(itemHoveredOutputs[1], out itemHovered);
-                    var showRefresh = itemHovered;
-                    var refreshContextIn = itemHoveredContext;
+                    var refreshColumnContextIn = quickAccessHoverContext;
+                    // This node moves on to the next table column and reports whether that column
+                    // is visible. The result decides whether the refresh button is drawn at all.
+                    var refreshColumnNode = state.__p_CIUuwTLrCRkNZoaoMDWCdQ;
+                    CompilationHelper.WritePin<global::VL.ImGui.Context>(refreshColumnNode.Inputs[0], ref refreshColumnContextIn);
+                    refreshColumnNode.Update();
+                    var refreshColumnOutputs = refreshColumnNode.Outputs;
+                    global::VL.ImGui.Context refreshColumnContext;
+                    CompilationHelper.ReadPin<global::VL.ImGui.Context>(refreshColumnOutputs[0], out refreshColumnContext);
+                    bool refreshColumnVisible;
+                    CompilationHelper.ReadPin<bool>(refreshColumnOutputs[1], out refreshColumnVisible);
+                    var showRefresh = refreshColumnVisible;
+                    var refreshContextIn = refreshColumnContext;
                     // Refresh button nodes live in a separate sub-state that stays null until the
-                    // button is first shown. It is kept, not discarded, once the row stops being
-                    // hovered.
+                    // button is first shown. It is kept, not discarded, once the column stops being
+                    // visible.
                     var refreshState = CompilationHelper.Restore<__AA1FWC60FrMNKb6FUuI7k5>(state.__if_HKxsiU456TTOueTb8KLj4z, nc_19);
                     if (showRefresh)
                     {
-                        // Lazy creation: the three nodes are built on the first hovered frame
-                        // only. The sub-context ids keep their identity stable across frames.
+                        // Lazy creation: the three nodes are built only on the first frame the button
+                        // is shown. The sub-context ids keep their identity stable across frames.
                         if (refreshState == null)
                         {
                             refreshState = new __AA1FWC60FrMNKb6FUuI7k5();
@@ -488,32 +487,32 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     if (cvg.__GetContext__().IsImmutable)
                     {
                         __GfGud7Ka8G3MQCUhw5APPv updatedState;
-                        if (System.Object.Equals(positionNode, state.__p_C74QOvHfHIhOESesGWjZvI)&&System.Object.Equals(beginNode, state.__p_L5sJDIGYCmuLpWK6XdDTe4)&&System.Object.Equals(endNode, state.__p_D2jegrfj3gzNJbqRt4pOM2)&&System.Object.Equals(ioBoxNode, state.__p_VsGf8gTh8bsLUG0q0xCuCx)&&System.Object.Equals(styleNode, state.__p_QiOW7Lnns5sL4LVzYDYgNq)&&System.Object.Equals(filterUI, state.__p_CM4PxDWBQePQN010RvMuIA)&&System.Object.Equals(listBeginNode, state.__p_Ol6HiOWee6OMCqSyRTfmyp)&&System.Object.Equals(listButton, state.__p_C1yJVDHdFy2L6BnYWb7tn4)&&System.Object.Equals(listEndNode, state.__p_JcpcPxDtZOVMGWuou9B1Or)&&System.Object.Equals(sizeNode, state.__p_FSbsNcSodqDQVPqgZ2MEAe)&&System.Object.Equals(folderButton, state.__p_IzUWfNnVC3LLo2mXhJUP9X)&&System.Object.Equals(folderHoverNode, state.__p_MP9c9DQysBRMo9fCG60Crd)&&System.Object.Equals(reloadBeginNode, state.__p_ISKbibi2UchOGWUx1OS9mq)&&System.Object.Equals(reloadButton, state.__p_EfM7kdQFYuJPVGglRHvy8Y)&&System.Object.Equals(reloadHoverNode, state.__p_QQ7kyJBFAlGNsa00nmpfNP)&&System.Object.Equals(quickAccessBeginNode, state.__p_Jib3yXnm0Q9Lriu6587wXZ)&&System.Object.Equals(quickAccessButton, state.__p_OLq3LI2OirhLgMWt8EBkah)&&System.Object.Equals(quickAccessHoverNode, state.__p_GpbhwV2RfVFOauvUXDBYfR)&&System.Object.Equals(itemHoveredNode, state.__p_CIUuwTLrCRkNZoaoMDWCdQ)&&System.Object.Equals(refreshState, state.__if_HKxsiU456TTOueTb8KLj4z)&&System.Object.Equals(folderTooltipNode, state.__p_CWYIf9QHSIjP2g0U02wYUY)&&System.Object.Equals(reloadTooltipNode, state.__p_JFa3LmLOp1MOKeVu500j9f)&&quickAccessEnabled == state.__slot_VMqmHUYAihFLJGtt2ewcoy&&System.Object.Equals(quickAccessTooltipNode, state.__p_B8L3hTh23r8MsnhVc1Zgdn)&&System.Object.Equals(linkState, state.__if_HCiI4M3Fig9PzX5H8oChjF))
+                        if (System.Object.Equals(firstColumnNode, state.__p_C74QOvHfHIhOESesGWjZvI)&&System.Object.Equals(secondColumnNode, state.__p_L5sJDIGYCmuLpWK6XdDTe4)&&System.Object.Equals(setColumnEnabledNode, state.__p_D2jegrfj3gzNJbqRt4pOM2)&&System.Object.Equals(nextColumnNode, state.__p_VsGf8gTh8bsLUG0q0xCuCx)&&System.Object.Equals(styleNode, state.__p_QiOW7Lnns5sL4LVzYDYgNq)&&System.Object.Equals(filterUI, state.__p_CM4PxDWBQePQN010RvMuIA)&&System.Object.Equals(listSameLineNode, state.__p_Ol6HiOWee6OMCqSyRTfmyp)&&System.Object.Equals(listButton, state.__p_C1yJVDHdFy2L6BnYWb7tn4)&&System.Object.Equals(folderSameLineNode, state.__p_JcpcPxDtZOVMGWuou9B1Or)&&System.Object.Equals(fontSizeNode, state.__p_FSbsNcSodqDQVPqgZ2MEAe)&&System.Object.Equals(folderButton, state.__p_IzUWfNnVC3LLo2mXhJUP9X)&&System.Object.Equals(folderHoverNode, state.__p_MP9c9DQysBRMo9fCG60Crd)&&System.Object.Equals(reloadSameLineNode, state.__p_ISKbibi2UchOGWUx1OS9mq)&&System.Object.Equals(reloadButton, state.__p_EfM7kdQFYuJPVGglRHvy8Y)&&System.Object.Equals(reloadHoverNode, state.__p_QQ7kyJBFAlGNsa00nmpfNP)&&System.Object.Equals(quickAccessSameLineNode, state.__p_Jib3yXnm0Q9Lriu6587wXZ)&&System.Object.Equals(quickAccessButton, state.__p_OLq3LI2OirhLgMWt8EBkah)&&System.Object.Equals(quickAccessHoverNode, state.__p_GpbhwV2RfVFOauvUXDBYfR)&&System.Object.Equals(refreshColumnNode, state.__p_CIUuwTLrCRkNZoaoMDWCdQ)&&System.Object.Equals(refreshState, state.__if_HKxsiU456TTOueTb8KLj4z)&&System.Object.Equals(folderTooltipNode, state.__p_CWYIf9QHSIjP2g0U02wYUY)&&System.Object.Equals(reloadTooltipNode, state.__p_JFa3LmLOp1MOKeVu500j9f)&&quickAccessEnabled == state.__slot_VMqmHUYAihFLJGtt2ewcoy&&System.Object.Equals(quickAccessTooltipNode, state.__p_B8L3hTh23r8MsnhVc1Zgdn)&&System.Object.Equals(linkState, state.__if_HCiI4M3Fig9PzX5H8oChjF))
                         {
                             updatedState = state;
                         }
                         else
                         {
                             updatedState = new __GfGud7Ka8G3MQCUhw5APPv(state);
-                            updatedState.__p_C74QOvHfHIhOESesGWjZvI = positionNode;
-                            updatedState.__p_L5sJDIGYCmuLpWK6XdDTe4 = beginNode;
-                            updatedState.__p_D2jegrfj3gzNJbqRt4pOM2 = endNode;
-                            updatedState.__p_VsGf8gTh8bsLUG0q0xCuCx = ioBoxNode;
+                            updatedState.__p_C74QOvHfHIhOESesGWjZvI = firstColumnNode;
+                            updatedState.__p_L5sJDIGYCmuLpWK6XdDTe4 = secondColumnNode;
+                            updatedState.__p_D2jegrfj3gzNJbqRt4pOM2 = setColumnEnabledNode;
+                            updatedState.__p_VsGf8gTh8bsLUG0q0xCuCx = nextColumnNode;
                             updatedState.__p_QiOW7Lnns5sL4LVzYDYgNq = styleNode;
                             updatedState.__p_CM4PxDWBQePQN010RvMuIA = filterUI;
-                            updatedState.__p_Ol6HiOWee6OMCqSyRTfmyp = listBeginNode;
+                            updatedState.__p_Ol6HiOWee6OMCqSyRTfmyp = listSameLineNode;
                             updatedState.__p_C1yJVDHdFy2L6BnYWb7tn4 = listButton;
-                            updatedState.__p_JcpcPxDtZOVMGWuou9B1Or = listEndNode;
-                            updatedState.__p_FSbsNcSodqDQVPqgZ2MEAe = sizeNode;
+                            updatedState.__p_JcpcPxDtZOVMGWuou9B1Or = folderSameLineNode;
+                            updatedState.__p_FSbsNcSodqDQVPqgZ2MEAe = fontSizeNode;
                             updatedState.__p_IzUWfNnVC3LLo2mXhJUP9X = folderButton;
                             updatedState.__p_MP9c9DQysBRMo9fCG60Crd = folderHoverNode;
-                            updatedState.__p_ISKbibi2UchOGWUx1OS9mq = reloadBeginNode;
+                            updatedState.__p_ISKbibi2UchOGWUx1OS9mq = reloadSameLineNode;
                             updatedState.__p_EfM7kdQFYuJPVGglRHvy8Y = reloadButton;
                             updatedState.__p_QQ7kyJBFAlGNsa00nmpfNP = reloadHoverNode;
-                            updatedState.__p_Jib3yXnm0Q9Lriu6587wXZ = quickAccessBeginNode;
+                            updatedState.__p_Jib3yXnm0Q9Lriu6587wXZ = quickAccessSameLineNode;
                             updatedState.__p_OLq3LI2OirhLgMWt8EBkah = quickAccessButton;
                             updatedState.__p_GpbhwV2RfVFOauvUXDBYfR = quickAccessHoverNode;
-                            updatedState.__p_CIUuwTLrCRkNZoaoMDWCdQ = itemHoveredNode;
+                            updatedState.__p_CIUuwTLrCRkNZoaoMDWCdQ = refreshColumnNode;
                             updatedState.__if_HKxsiU456TTOueTb8KLj4z = refreshState;
                             updatedState.__p_CWYIf9QHSIjP2g0U02wYUY = folderTooltipNode;
                             updatedState.__p_JFa3LmLOp1MOKeVu500j9f = reloadTooltipNode;
@@ -525,25 +524,25 @@ namespace _PublicChannelBrowser_.PresetLauncher
                     }
                     else
                     {
-                        state.__p_C74QOvHfHIhOESesGWjZvI = positionNode;
-                        state.__p_L5sJDIGYCmuLpWK6XdDTe4 = beginNode;
-                        state.__p_D2jegrfj3gzNJbqRt4pOM2 = endNode;
-                        state.__p_VsGf8gTh8bsLUG0q0xCuCx = ioBoxNode;
+                        state.__p_C74QOvHfHIhOESesGWjZvI = firstColumnNode;
+                        state.__p_L5sJDIGYCmuLpWK6XdDTe4 = secondColumnNode;
+                        state.__p_D2jegrfj3gzNJbqRt4pOM2 = setColumnEnabledNode;
+                        state.__p_VsGf8gTh8bsLUG0q0xCuCx = nextColumnNode;
                         state.__p_QiOW7Lnns5sL4LVzYDYgNq = styleNode;
                         state.__p_CM4PxDWBQePQN010RvMuIA = filterUI;
-                        state.__p_Ol6HiOWee6OMCqSyRTfmyp = listBeginNode;
+                        state.__p_Ol6HiOWee6OMCqSyRTfmyp = listSameLineNode;
                         state.__p_C1yJVDHdFy2L6BnYWb7tn4 = listButton;
-                        state.__p_JcpcPxDtZOVMGWuou9B1Or = listEndNode;
-                        state.__p_FSbsNcSodqDQVPqgZ2MEAe = sizeNode;
+                        state.__p_JcpcPxDtZOVMGWuou9B1Or = folderSameLineNode;
+                        state.__p_FSbsNcSodqDQVPqgZ2MEAe = fontSizeNode;
                         state.__p_IzUWfNnVC3LLo2mXhJUP9X = folderButton;
                         state.__p_MP9c9DQysBRMo9fCG60Crd = folderHoverNode;
-                        state.__p_ISKbibi2UchOGWUx1OS9mq = reloadBeginNode;
+                        state.__p_ISKbibi2UchOGWUx1OS9mq = reloadSameLineNode;
                         state.__p_EfM7kdQFYuJPVGglRHvy8Y = reloadButton;
                         state.__p_QQ7kyJBFAlGNsa00nmpfNP = reloadHoverNode;
-                        state.__p_Jib3yXnm0Q9Lriu6587wXZ = quickAccessBeginNode;
+                        state.__p_Jib3yXnm0Q9Lriu6587wXZ = quickAccessSameLineNode;
                         state.__p_OLq3LI2OirhLgMWt8EBkah = quickAccessButton;
                         state.__p_GpbhwV2RfVFOauvUXDBYfR = quickAccessHoverNode;
-                        state.__p_CIUuwTLrCRkNZoaoMDWCdQ = itemHoveredNode;
+                        state.__p_CIUuwTLrCRkNZoaoMDWCdQ = refreshColumnNode;
                         state.__if_HKxsiU456TTOueTb8KLj4z = refreshState;
                         state.__p_CWYIf9QHSIjP2g0U02wYUY = folderTooltipNode;
                         state.__p_JFa3LmLOp1MOKeVu500j9f = reloadTooltipNode;
