@@ -35,14 +35,14 @@ namespace _PublicChannelBrowser_
 					var cancelKey = Helpers_C.__slot_SjWMlVs7zcpM8Cu0keRZpa;
 					var titleText = __state.__p_TzErUT0DqaEMdCXKqJJUOO;
 					Context inputContext = default;
-					var readonly_18 = default(System.Boolean);
-					var style_19 = default(IStyle);
+					var titleReadOnly = default(System.Boolean);
+					var titleStyle = default(IStyle);
 
 					var __inputPins = titleText.Inputs;
 					CompilationHelper.WritePin(__inputPins[0], ref inputContext);
 					CompilationHelper.WritePin(__inputPins[1], ref title);
-					CompilationHelper.WritePin(__inputPins[2], ref readonly_18);
-					CompilationHelper.WritePin(__inputPins[3], ref style_19);
+					CompilationHelper.WritePin(__inputPins[2], ref titleReadOnly);
+					CompilationHelper.WritePin(__inputPins[3], ref titleStyle);
 
 					titleText.Update();
 
@@ -261,18 +261,18 @@ namespace _PublicChannelBrowser_
 						__if_LvtVn2Op1u3NxADhYi20O2.__p_MUN6vZnTl61NcVW2tM2Nbz = closePopup;
 					}
 
-					var sameLine_3 = __state.__p_V4ANOM5wATjPoBL5zeyusc;
-					var posX_64 = 0f;
-					var spacing_65 = -1f;
+					var sameLine = __state.__p_V4ANOM5wATjPoBL5zeyusc;
+					var sameLineOffset = 0f;
+					var sameLineSpacing = -1f;
 
-					var __inputPins_8 = sameLine_3.Inputs;
+					var __inputPins_8 = sameLine.Inputs;
 					CompilationHelper.WritePin(__inputPins_8[0], ref disabledContext);
-					CompilationHelper.WritePin(__inputPins_8[1], ref posX_64);
-					CompilationHelper.WritePin(__inputPins_8[2], ref spacing_65);
+					CompilationHelper.WritePin(__inputPins_8[1], ref sameLineOffset);
+					CompilationHelper.WritePin(__inputPins_8[2], ref sameLineSpacing);
 
-					sameLine_3.Update();
+					sameLine.Update();
 
-					var __outputPins_8 = sameLine_3.Outputs;
+					var __outputPins_8 = sameLine.Outputs;
 					CompilationHelper.ReadPin(__outputPins_8[0], out Context sameLineContext);
 					var cancelButtonContextIn = sameLineContext;
 					var cancelButton = __state.__p_MincdAudEUvOprahzkuazW;
@@ -338,7 +338,7 @@ namespace _PublicChannelBrowser_
 					__state.__customRegion_IksorCbC9mBN1HbbveDiPp = applyRegion;
 					__state.__p_IksorCbC9mBN1HbbveDiPp = disabled;
 					__state.__if_LvtVn2Op1u3NxADhYi20O2 = __if_LvtVn2Op1u3NxADhYi20O2;
-					__state.__p_V4ANOM5wATjPoBL5zeyusc = sameLine_3;
+					__state.__p_V4ANOM5wATjPoBL5zeyusc = sameLine;
 					__state.__p_MincdAudEUvOprahzkuazW = cancelButton;
 					__state.__p_OhH0W1xDfUhNm1GQ1DD5o6 = escapeKeyQuery;
 					__state.__p_HX6xhrAtgT0QF6NWzhhBYd = closeOnCancel;
