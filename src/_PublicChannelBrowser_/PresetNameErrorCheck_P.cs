@@ -75,34 +75,34 @@ namespace _PublicChannelBrowser_
             {
                 var nc_53 = this.__GetContext__();
                 
-                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P czq;
-                global::VL.Lib.Reactive.IChannel<global::System.String> @as = Name_In;
-                global::System.Collections.Generic.IEnumerable<global::System.String> by = Presets_In;
-                global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> @do = Columns_In;
-                global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P @if = __p_VoRFu6UVM9ALxu1tns1hAo;
-                bool @in = true;
-                bool @is = false;
+                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P result;
+                global::VL.Lib.Reactive.IChannel<global::System.String> nameChannel = Name_In;
+                global::System.Collections.Generic.IEnumerable<global::System.String> presetNames = Presets_In;
+                global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> columnsChannel = Columns_In;
+                global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEach = __p_VoRFu6UVM9ALxu1tns1hAo;
+                bool isPatched = true;
+                bool isRegionWithMultipleDrains = false;
                 // The region is created on the first Update and reused afterwards. Its definition
                 // is rebuilt on every call between BeginChanges and EndChanges, so the pin layout
                 // below has to stay the same from call to call.
-                global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion on = __customRegion_VoRFu6UVM9ALxu1tns1hAo ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-                on.newPatchSymbol = 9502882;
-                on.BeginChanges();
+                global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion region = __customRegion_VoRFu6UVM9ALxu1tns1hAo ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                region.newPatchSymbol = 9502882;
+                region.BeginChanges();
                 // Input 0 is the name channel. The region runs its patch with the name's string
                 // value, which is why the updator casts inputs[0] to String.
-                on.AddInput("", typeof(global::System.String), 0, true);
+                region.AddInput("", typeof(global::System.String), 0, true);
                 // The incoming links are fixed by position: 0 is the preset names and 1 is the
                 // column channel. The updator reads them by these indices, so reordering them here
                 // breaks the casts.
-                on.AddIncomingLink(typeof(global::System.Collections.Generic.IEnumerable<global::System.String>), 0);
-                on.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>>), 1);
-                on.AddOutput("", typeof(global::System.String), 0, true);
-                on.SetInputValues(new global::System.Object[]{@as});
-                on.SetIncomingLinkValues(new global::System.Object[]{by, @do});
-                on.EndChanges();
+                region.AddIncomingLink(typeof(global::System.Collections.Generic.IEnumerable<global::System.String>), 0);
+                region.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>>), 1);
+                region.AddOutput("", typeof(global::System.String), 0, true);
+                region.SetInputValues(new global::System.Object[]{nameChannel});
+                region.SetIncomingLinkValues(new global::System.Object[]{presetNames, columnsChannel});
+                region.EndChanges();
                 // This runs once for each new name value pushed through the channel. It returns
                 // the error text as the only output and the updated region state.
-                on.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(
+                region.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(
                     (global::System.Object stateInput_8, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs_9, global::System.Collections.Generic.IReadOnlyList<global::System.Object> incomingLinks_10, out global::System.Object stateOutput_11, out global::VL.Lib.Collections.Spread<global::System.Object> outputs_12) =>
                     {
                         using var frame14__0 = this.__GetAppHost__().MakeCurrentIfNone();
@@ -111,7 +111,7 @@ namespace _PublicChannelBrowser_
                         global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> __sync_RodMmu3maXVK8SPgT4uAgW_pinValue_0 = (global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>>)incomingLinks_10[1];
                         // The state is restored from the boxed state input. It holds the cached
                         // column-name spread and the state of the underscore branch.
-                        var stateOutput15__1 = global::VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw>(stateInput_8, nc_53);
+                        var regionState = global::VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw>(stateInput_8, nc_53);
                         global::VL.Lib.Reactive.IChannel<global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R>> __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_0;
                         global::VL.Lib.Collections.Spread<global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetColumn_R> __sync_EBkjrvwqtK6PYu8ZbxEPvG_pinValue_1;
                         // The column channel's current value is read on each run of the region.
@@ -121,7 +121,7 @@ namespace _PublicChannelBrowser_
                         // The builder starts from the spread cached in the region state, with a
                         // capacity hint of 16. Commit in the finally block always runs, even if
                         // Split throws part way, so the builder is never left open.
-                        var @builder0 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.String>(stateOutput15__1.__cp_I5FcZdgBd2oOxaYveZUZrO, 16);
+                        var columnNamesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.String>(regionState.__cp_I5FcZdgBd2oOxaYveZUZrO, 16);
                         global::VL.Lib.Collections.Spread<global::System.String> __cp_I5FcZdgBd2oOxaYveZUZrO_3;
                         try
                         {
@@ -133,23 +133,23 @@ namespace _PublicChannelBrowser_
                                 // ignored, so two columns with the same name add that name twice,
                                 // which Contains tolerates.
                                 item.Split(out var Index, out var Properties, out var Name);
-                                @builder0.Add(Name);
+                                columnNamesBuilder.Add(Name);
                             }
                         }
                         finally
                         {
-                            __cp_I5FcZdgBd2oOxaYveZUZrO_3 = @builder0.Commit();
+                            __cp_I5FcZdgBd2oOxaYveZUZrO_3 = columnNamesBuilder.Commit();
                         }
-                        global::System.Collections.Generic.IEnumerable<global::System.String> Zip_out;
+                        global::System.Collections.Generic.IEnumerable<global::System.String> allNames;
                         // Preset names come first, then column names. Contains only asks whether
                         // the name is present, so order and duplicates in either source do not
                         // change the outcome.
-                        global::_VL_Collections_.Collections.Sequence._Operations_.Concat<global::System.String>(__sync_LUSxJp3NFOINSCfA0yn1FI_pinValue_0, __cp_I5FcZdgBd2oOxaYveZUZrO_3, out Zip_out);
+                        global::_VL_Collections_.Collections.Sequence._Operations_.Concat<global::System.String>(__sync_LUSxJp3NFOINSCfA0yn1FI_pinValue_0, __cp_I5FcZdgBd2oOxaYveZUZrO_3, out allNames);
                         System.Boolean Contains_out;
                         // Equality is decided by the adaptive implementation bound to this
                         // document, so comparing the typed name with existing entries follows that
                         // type's equality rather than a fixed string comparison.
-                        global::_VL_Collections_.Collections.Sequence._Operations_.Contains<global::System.Collections.Generic.IEnumerable<global::System.String>, global::System.String, global::_PublicChannelBrowser_.__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Zip_out, __sync_H2sHDm8YHUST57840qBJL1_pinValue_0, out Contains_out);
+                        global::_VL_Collections_.Collections.Sequence._Operations_.Contains<global::System.Collections.Generic.IEnumerable<global::System.String>, global::System.String, global::_PublicChannelBrowser_.__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(allNames, __sync_H2sHDm8YHUST57840qBJL1_pinValue_0, out Contains_out);
                         System.Boolean IsNullOrEmpty_out;
                         global::_CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(__sync_H2sHDm8YHUST57840qBJL1_pinValue_0, out IsNullOrEmpty_out);
                         global::System.String PresetAlreadyExists_out;
@@ -169,13 +169,13 @@ namespace _PublicChannelBrowser_
                         global::System.Boolean NOT22_Out;
                         global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(IsNullOrEmpty_out, out NOT22_Out);
                         global::System.String Output_3_out;
-                        var stateOutput23__5 = global::VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__P0k1cdO4S9yLSrhEJT8Ieg>(stateOutput15__1.__if_AOwOu4SkUvPLpohfYyfUPB, nc_53);
+                        var branchState = global::VL.AppServices.CompilationHelper.Restore<_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__P0k1cdO4S9yLSrhEJT8Ieg>(regionState.__if_AOwOu4SkUvPLpohfYyfUPB, nc_53);
                         // The underscore check runs only for a non-empty name, and its branch
                         // state is created lazily here. When the name is empty, the stored branch
                         // state stays as it was and the empty-name text goes straight out.
                         if (NOT22_Out)
                         {
-                            stateOutput23__5 = stateOutput23__5 ?? /* If */ new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__P0k1cdO4S9yLSrhEJT8Ieg();
+                            branchState = branchState ?? /* If */ new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__P0k1cdO4S9yLSrhEJT8Ieg();
                             global::System.Boolean StartsWith_out;
                             // The prefix is the static slot "__". The result is turned into 0 or 1
                             // on the next line and used as an index into the two-element Messages
@@ -190,10 +190,10 @@ namespace _PublicChannelBrowser_
                             // capacity of 2. If the same two strings are committed again, the
                             // previous spread can be handed back, so the state-equality check
                             // below can keep the old state object.
-                            var @builder1 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.String>(stateOutput23__5.__pin_group_Input_In_N8pgV3N42hJLy36iQWWNrN, 2);
-                            @builder1.Add(Append_out);
-                            @builder1.Add(ERR_Underscore_out);
-                            var Messages_out = @builder1.Commit();
+                            var messagesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.String>(branchState.__pin_group_Input_In_N8pgV3N42hJLy36iQWWNrN, 2);
+                            messagesBuilder.Add(Append_out);
+                            messagesBuilder.Add(ERR_Underscore_out);
+                            var Messages_out = messagesBuilder.Commit();
                             global::System.String Switch_structural_out;
                             // Index 0 passes through the text already chosen, and index 1 picks
                             // the underscore error. The order of the two Add calls above must
@@ -202,14 +202,14 @@ namespace _PublicChannelBrowser_
                             Output_3_out = Switch_structural_out;
                             if (this.__GetContext__().IsImmutable)
                             {
-                                stateOutput23__5 = object.Equals(Messages_out, stateOutput23__5.__pin_group_Input_In_N8pgV3N42hJLy36iQWWNrN) ? stateOutput23__5 : new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__P0k1cdO4S9yLSrhEJT8Ieg(stateOutput23__5)
+                                branchState = object.Equals(Messages_out, branchState.__pin_group_Input_In_N8pgV3N42hJLy36iQWWNrN) ? branchState : new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__P0k1cdO4S9yLSrhEJT8Ieg(branchState)
                                 {
                                     __pin_group_Input_In_N8pgV3N42hJLy36iQWWNrN = Messages_out,
                                 };
                             }
                             else
                             {
-                                stateOutput23__5.__pin_group_Input_In_N8pgV3N42hJLy36iQWWNrN = Messages_out;
+                                branchState.__pin_group_Input_In_N8pgV3N42hJLy36iQWWNrN = Messages_out;
                             }
                             /* If */
                         }
@@ -222,20 +222,20 @@ namespace _PublicChannelBrowser_
                         // changed. In mutable contexts the same object is updated in place.
                         if (this.__GetContext__().IsImmutable)
                         {
-                            stateOutput15__1 = object.Equals(__cp_I5FcZdgBd2oOxaYveZUZrO_3, stateOutput15__1.__cp_I5FcZdgBd2oOxaYveZUZrO) && object.Equals(stateOutput23__5, stateOutput15__1.__if_AOwOu4SkUvPLpohfYyfUPB) ? stateOutput15__1 :
-                            new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw(stateOutput15__1)
+                            regionState = object.Equals(__cp_I5FcZdgBd2oOxaYveZUZrO_3, regionState.__cp_I5FcZdgBd2oOxaYveZUZrO) && object.Equals(branchState, regionState.__if_AOwOu4SkUvPLpohfYyfUPB) ? regionState :
+                            new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw(regionState)
                             {
                                 __cp_I5FcZdgBd2oOxaYveZUZrO = __cp_I5FcZdgBd2oOxaYveZUZrO_3,
-                                __if_AOwOu4SkUvPLpohfYyfUPB = stateOutput23__5,
+                                __if_AOwOu4SkUvPLpohfYyfUPB = branchState,
                             }
                             ;
                         }
                         else
                         {
-                            stateOutput15__1.__cp_I5FcZdgBd2oOxaYveZUZrO = __cp_I5FcZdgBd2oOxaYveZUZrO_3;
-                            stateOutput15__1.__if_AOwOu4SkUvPLpohfYyfUPB = stateOutput23__5;
+                            regionState.__cp_I5FcZdgBd2oOxaYveZUZrO = __cp_I5FcZdgBd2oOxaYveZUZrO_3;
+                            regionState.__if_AOwOu4SkUvPLpohfYyfUPB = branchState;
                         }
-                        stateOutput_11 = stateOutput15__1;
+                        stateOutput_11 = regionState;
                         // The output spread has exactly one element, matching the single output
                         // declared on the region.
                         outputs_12 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[]{Output_3_out});
@@ -243,7 +243,7 @@ namespace _PublicChannelBrowser_
                 );
                 // The disposer restores the state and disposes it. Disposing the managed branch state
                 // is done by the state class's own Dispose.
-                on.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
+                region.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(
                     (global::System.Object stateInput_54, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs_55) =>
                     {
                         using var frame56__8 = this.__GetAppHost__().MakeCurrentIfNone();
@@ -253,77 +253,77 @@ namespace _PublicChannelBrowser_
                 );
                 // On creation the region publishes an empty string before any name is evaluated,
                 // so the Value output starts with no error shown.
-                on.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
+                region.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
                     (global::System.Collections.Generic.IReadOnlyList<global::System.Object> initialInputs_58, out global::System.Object stateOutput_59, out global::VL.Lib.Collections.Spread<global::System.Object> initialOutputs_60) =>
                     {
                         using var frame62__11 = this.__GetAppHost__().MakeCurrentIfNone();
                         global::System.String __sync_H2sHDm8YHUST57840qBJL1_pinValue_2 = (global::System.String)initialInputs_58[0];
-                        var stateOutput63__12 = new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw();
+                        var initialState = new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P.__BlND95IzH8XO45krZUYSIw();
                         // The cached column-name spread starts as an empty default, so the first
                         // builder call has a spread to reuse.
-                        stateOutput63__12.__cp_I5FcZdgBd2oOxaYveZUZrO = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
-                        stateOutput_59 = stateOutput63__12;
+                        initialState.__cp_I5FcZdgBd2oOxaYveZUZrO = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
+                        stateOutput_59 = initialState;
                         initialOutputs_60 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new global::System.Object[]{""});
                     }
                 );
                 // The ForEach node drives the region from the name channel. The two flags are
                 // passed through unchanged on every call.
-                @if = @if.Update(on, @in, @is);
+                forEach = forEach.Update(region, isPatched, isRegionWithMultipleDrains);
                 // The region's output is itself a channel, and Value_Out is its current string. It
                 // can lag one push behind if the region has not yet run for the latest name.
-                global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::System.String>((global::VL.Lib.Reactive.IChannel<System.String>)on.OutputValues[0], out VL.Lib.Reactive.IChannel<global::System.String> Output_out, out global::System.String Output_1_out);
+                global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::System.String>((global::VL.Lib.Reactive.IChannel<System.String>)region.OutputValues[0], out VL.Lib.Reactive.IChannel<global::System.String> Output_out, out global::System.String Output_1_out);
                 var Output_2_out = Output_1_out;
                 Value_Out = Output_2_out;
-                czq = this;
+                result = this;
                 // In an immutable context this returns a copy whenever the region or ForEach
                 // instance changed. Callers must then keep the returned instance, not this one.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P czv;
-                    czv = global::System.Object.Equals(on, this.__customRegion_VoRFu6UVM9ALxu1tns1hAo)
-                    && global::System.Object.Equals(@if, this.__p_VoRFu6UVM9ALxu1tns1hAo)
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P updated;
+                    updated = global::System.Object.Equals(region, this.__customRegion_VoRFu6UVM9ALxu1tns1hAo)
+                    && global::System.Object.Equals(forEach, this.__p_VoRFu6UVM9ALxu1tns1hAo)
                      ? this :
                     new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P(this)
                     {
-                        __customRegion_VoRFu6UVM9ALxu1tns1hAo = on,
-                        __p_VoRFu6UVM9ALxu1tns1hAo = @if,
+                        __customRegion_VoRFu6UVM9ALxu1tns1hAo = region,
+                        __p_VoRFu6UVM9ALxu1tns1hAo = forEach,
                     }
                     ;
-                    czq = czv;
+                    result = updated;
                 }
                 else
                 {
-                    this.__customRegion_VoRFu6UVM9ALxu1tns1hAo = on;
-                    this.__p_VoRFu6UVM9ALxu1tns1hAo = @if;
+                    this.__customRegion_VoRFu6UVM9ALxu1tns1hAo = region;
+                    this.__p_VoRFu6UVM9ALxu1tns1hAo = forEach;
                 }
-                return czq;
+                return result;
             }
 
             [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)8)]
             [return: VL.Core.Import.PinAttribute(IsState = true)]
             public global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P __Create__([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (VL.Model.PinVisibility)2)] VL.Core.NodeContext Node_Context)
             {
-                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P by;
+                _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P result;
                 // This guards against deep nesting of patch creation overflowing the stack.
                 global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-                var @as = Node_Context;
-                global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P @if = __p_VoRFu6UVM9ALxu1tns1hAo;
-                @if = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(@as.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VoWBe9JQX2TKpx2uuh1bHn"));
-                by = this;
-                __p_VoRFu6UVM9ALxu1tns1hAo = @if;
+                var nodeContext = Node_Context;
+                global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEach = __p_VoRFu6UVM9ALxu1tns1hAo;
+                forEach = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "VoWBe9JQX2TKpx2uuh1bHn"));
+                result = this;
+                __p_VoRFu6UVM9ALxu1tns1hAo = forEach;
                 // The region is left null here and created lazily by the first Update.
                 __customRegion_VoRFu6UVM9ALxu1tns1hAo = null;
-                return by;
+                return result;
             }
 
             [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)8)]
             [return: VL.Core.Import.PinAttribute(IsState = true)]
             public global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P __CreateDefault__()
             {
-                var @if = this;
-                @if.__p_VoRFu6UVM9ALxu1tns1hAo = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
-                @if.__customRegion_VoRFu6UVM9ALxu1tns1hAo = null;
-                return @if;
+                var instance = this;
+                instance.__p_VoRFu6UVM9ALxu1tns1hAo = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
+                instance.__customRegion_VoRFu6UVM9ALxu1tns1hAo = null;
+                return instance;
             }
 
             public void Dispose()
@@ -436,13 +436,13 @@ namespace _PublicChannelBrowser_
 
             internal global::_PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P __WITH__(global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P __p_VoRFu6UVM9ALxu1tns1hAo, global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_VoRFu6UVM9ALxu1tns1hAo)
             {
-                var @this = this;
+                var result = this;
                 // This follows the same rule as Update: it returns this when nothing changed,
                 // otherwise a copy in immutable contexts, or mutates in place otherwise.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P @as;
-                    @as = object.Equals(__p_VoRFu6UVM9ALxu1tns1hAo, this.__p_VoRFu6UVM9ALxu1tns1hAo)
+                    _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P updated;
+                    updated = object.Equals(__p_VoRFu6UVM9ALxu1tns1hAo, this.__p_VoRFu6UVM9ALxu1tns1hAo)
                     && object.Equals(__customRegion_VoRFu6UVM9ALxu1tns1hAo, this.__customRegion_VoRFu6UVM9ALxu1tns1hAo)
                      ? this :
                     new _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager.PresetNameErrorCheck_P(this)
@@ -451,14 +451,14 @@ namespace _PublicChannelBrowser_
                         __customRegion_VoRFu6UVM9ALxu1tns1hAo = __customRegion_VoRFu6UVM9ALxu1tns1hAo,
                     }
                     ;
-                    @this = @as;
+                    result = updated;
                 }
                 else
                 {
                     this.__p_VoRFu6UVM9ALxu1tns1hAo = __p_VoRFu6UVM9ALxu1tns1hAo;
                     this.__customRegion_VoRFu6UVM9ALxu1tns1hAo = __customRegion_VoRFu6UVM9ALxu1tns1hAo;
                 }
-                return @this;
+                return result;
             }
 
             #pragma warning restore 659
