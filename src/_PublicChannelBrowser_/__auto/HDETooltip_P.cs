@@ -83,38 +83,39 @@ namespace _PublicChannelBrowser_.__auto
             var closure = new RegionClosure();
             closure.this_ = this;
             closure.nc_35 = base.__GetContext__();
-            var Input_In_12_ = Context_In;
+            var inputContext = Context_In;
             closure.Parent_Form_1 = Parent_Form_In;
-            IChannel<object> InputChannel__8_;
+            IChannel<object> objectChannel;
             // Unpacks the channel's current value into the closure, so the region's create and
             // update handlers see the value of this frame.
-            _VL_Reactive_.Reactive.Channel._Operations_.Value<object>(Object_In, out InputChannel__8_, out closure.Value_4);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<object>(Object_In, out objectChannel, out closure.Value_4);
             
-            bool Assigned_Out_25_;
-            bool NotAssigned_Out_25_;
+            bool assigned;
+            bool notAssigned;
             // Null counts as not assigned, so a cleared channel turns the timer input off, which
             // ends the managed process and hides the tooltip.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(closure.Value_4, out Assigned_Out_25_, out NotAssigned_Out_25_);
-            var Delay_In_18_ = Delay_In;
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(closure.Value_4, out assigned, out notAssigned);
+            var delay = Delay_In;
             
-            var Instance__9_ = this.__p_T7o7Or5ZZnHMATX4Tq2lLQ;
-            var On_In_17_ = false;
-            bool Changed_Out_8_;
-            float RemainingTime_Out_2_;
+            var timerFlopNode = this.__p_T7o7Or5ZZnHMATX4Tq2lLQ;
+            var timerReset = false;
+            bool flop;
+            float timerValue;
             // The timer output goes high only after Assigned has stayed true for Delay seconds
-            // (0.1 by default). On is always false here, so the delay is never skipped.
-            Instance__9_ = Instance__9_.Update(Assigned_Out_25_, On_In_17_, Delay_In_18_, out Changed_Out_8_, out RemainingTime_Out_2_);
+            // (0.1 by default). Reset is always false here, so the timer is never reset from
+            // outside.
+            timerFlopNode = timerFlopNode.Update(assigned, timerReset, delay, out flop, out timerValue);
             
-            var ChangedSpy_In_27_ = this.__p_JLvm3BEpmU8LvUnZQTiakM;
-            bool Changed_Out_13_;
-            bool OtherChanged_Out_13_;
+            var changedNode = this.__p_JLvm3BEpmU8LvUnZQTiakM;
+            bool valueChanged;
+            bool valueUnchanged;
             // Changed was created with initialValue true, so the first frame counts as a change.
             // Any later change of the value reports true for one frame, and ManageProcess uses
             // that to restart the process.
-            ChangedSpy_In_27_ = ChangedSpy_In_27_.Update(closure.Value_4, out Changed_Out_13_, out OtherChanged_Out_13_);
+            changedNode = changedNode.Update(closure.Value_4, out valueChanged, out valueUnchanged);
             
-            var Manage_In_23_ = this.__p_QbYnsR3tYCLNtMRVuuip7p;
-            var Lifespan_In_24_ = __v_OmqKqYJcIQYMX1YEXLn5o0;
+            var manageProcess = this.__p_QbYnsR3tYCLNtMRVuuip7p;
+            var lifespan = __v_OmqKqYJcIQYMX1YEXLn5o0;
             var region = this.__customRegion_QbYnsR3tYCLNtMRVuuip7p ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             // Region setup is redone every frame. The closure holds this frame's form and value,
             // and the handler delegates have to point at it.
@@ -133,7 +134,7 @@ namespace _PublicChannelBrowser_.__auto
             new object[] {
             closure.Parent_Form_1,
             closure.Value_4,
-            Input_In_12_,
+            inputContext,
             });
             region.EndChanges();
             region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.__UpdateRegionContext_QbYnsR3tYCLNtMRVuuip7p__P1_35_23_H1_43_33__);
@@ -143,7 +144,7 @@ namespace _PublicChannelBrowser_.__auto
             // starts when the delayed flag rises, which runs PatchCreator and shows the tooltip.
             // It stops when the flag falls or the value changes, which runs PatchDisposer and
             // hides it. The lifespan is "Short", so the process ends together with its trigger.
-            Manage_In_23_ = Manage_In_23_.Update((VL.Core.PublicAPI.ICustomRegion)region, Changed_Out_8_, Lifespan_In_24_, Changed_Out_13_);
+            manageProcess = manageProcess.Update((VL.Core.PublicAPI.ICustomRegion)region, flop, lifespan, valueChanged);
             // Output slot 0 carries the ImGui context. While the process is not running it holds
             // the value from the initial output spread, not the incoming context.
             Context_Out = (VL.ImGui.Context)((IReadOnlyList<object>)region.OutputValues)[0];
@@ -154,27 +155,27 @@ namespace _PublicChannelBrowser_.__auto
             if (base.__GetContext__().IsImmutable)
             {
                 if (
-                    object.Equals(Instance__9_, this.__p_T7o7Or5ZZnHMATX4Tq2lLQ)
-                    && object.Equals(ChangedSpy_In_27_, this.__p_JLvm3BEpmU8LvUnZQTiakM)
+                    object.Equals(timerFlopNode, this.__p_T7o7Or5ZZnHMATX4Tq2lLQ)
+                    && object.Equals(changedNode, this.__p_JLvm3BEpmU8LvUnZQTiakM)
                     && object.Equals(region, this.__customRegion_QbYnsR3tYCLNtMRVuuip7p)
-                    && object.Equals(Manage_In_23_, this.__p_QbYnsR3tYCLNtMRVuuip7p)
+                    && object.Equals(manageProcess, this.__p_QbYnsR3tYCLNtMRVuuip7p)
                 )
                     @__result__ = this;
                 else
                 {
                     @__result__ = new HDETooltip_P(this);
-                    @__result__.__p_T7o7Or5ZZnHMATX4Tq2lLQ = Instance__9_;
-                    @__result__.__p_JLvm3BEpmU8LvUnZQTiakM = ChangedSpy_In_27_;
+                    @__result__.__p_T7o7Or5ZZnHMATX4Tq2lLQ = timerFlopNode;
+                    @__result__.__p_JLvm3BEpmU8LvUnZQTiakM = changedNode;
                     @__result__.__customRegion_QbYnsR3tYCLNtMRVuuip7p = region;
-                    @__result__.__p_QbYnsR3tYCLNtMRVuuip7p = Manage_In_23_;
+                    @__result__.__p_QbYnsR3tYCLNtMRVuuip7p = manageProcess;
                 }
             }
             else
             {
-                this.__p_T7o7Or5ZZnHMATX4Tq2lLQ = Instance__9_;
-                this.__p_JLvm3BEpmU8LvUnZQTiakM = ChangedSpy_In_27_;
+                this.__p_T7o7Or5ZZnHMATX4Tq2lLQ = timerFlopNode;
+                this.__p_JLvm3BEpmU8LvUnZQTiakM = changedNode;
                 this.__customRegion_QbYnsR3tYCLNtMRVuuip7p = region;
-                this.__p_QbYnsR3tYCLNtMRVuuip7p = Manage_In_23_;
+                this.__p_QbYnsR3tYCLNtMRVuuip7p = manageProcess;
             }
             return @__result__;
         }
@@ -395,49 +396,49 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (VL.Core.AppHost.Frame frame = this.this_.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    System.Windows.Forms.Form Parent_Form_25_0l = (System.Windows.Forms.Form)incomingLinks_21[0];
+                    System.Windows.Forms.Form parentForm = (System.Windows.Forms.Form)incomingLinks_21[0];
                     
-                    object Value_4_0l = incomingLinks_21[1];
-                    VL.ImGui.Context Input_In_12_0l = (VL.ImGui.Context)incomingLinks_21[2];
+                    object value = incomingLinks_21[1];
+                    VL.ImGui.Context inputContext = (VL.ImGui.Context)incomingLinks_21[2];
                     // Restores the state object created in PatchCreator for this node context.
                     var __state__ = global::VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__T4wSGceaC2hOMASSvkcHZC>(stateInput_19, this.nc_35);
                     
-                    VL.Core.IVLNode hExprNode = __state__.__p_BuLvw5DfaNlNnAXVa8YWiI;
+                    VL.Core.IVLNode getMousePosNode = __state__.__p_BuLvw5DfaNlNnAXVa8YWiI;
                     // A null style means GetMousePos runs without any style override.
-                    VL.ImGui.IStyle Style_In_0l = null;
-                    VL.Core.IVLPin[] @___pinArray = hExprNode.Inputs;
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@___pinArray[0], ref Input_In_12_0l);
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(@___pinArray[1], ref Style_In_0l);
-                    hExprNode.Update();
-                    @___pinArray = hExprNode.Outputs;
-                    VL.ImGui.Context Context_Out_27_0c;
-                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@___pinArray[0], out Context_Out_27_0c);
-                    Stride.Core.Mathematics.Vector2 Mouse_Position_Out_1_0l;
-                    VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(@___pinArray[1], out Mouse_Position_Out_1_0l);
+                    VL.ImGui.IStyle style = null;
+                    VL.Core.IVLPin[] pins = getMousePosNode.Inputs;
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(pins[0], ref inputContext);
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pins[1], ref style);
+                    getMousePosNode.Update();
+                    pins = getMousePosNode.Outputs;
+                    VL.ImGui.Context getMousePosContext;
+                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(pins[0], out getMousePosContext);
+                    Stride.Core.Mathematics.Vector2 mousePosition;
+                    VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(pins[1], out mousePosition);
                     
-                    VL.ImGui.Context LayoutContext_7_0c = Context_Out_27_0c;
+                    VL.ImGui.Context resultContext = getMousePosContext;
                     if (this.this_.__GetContext__().IsImmutable)
                     {
                         HDETooltip_P.__T4wSGceaC2hOMASSvkcHZC @__newState__;
-                        if (object.Equals(hExprNode, __state__.__p_BuLvw5DfaNlNnAXVa8YWiI))
+                        if (object.Equals(getMousePosNode, __state__.__p_BuLvw5DfaNlNnAXVa8YWiI))
                         {
                             @__newState__ = __state__;
                         }
                         else 
                         {
                             @__newState__ = new HDETooltip_P.__T4wSGceaC2hOMASSvkcHZC(__state__);
-                            @__newState__.__p_BuLvw5DfaNlNnAXVa8YWiI = hExprNode;
+                            @__newState__.__p_BuLvw5DfaNlNnAXVa8YWiI = getMousePosNode;
                         }
                         __state__ = @__newState__;
                     }
                     else
                     {
-                        __state__.__p_BuLvw5DfaNlNnAXVa8YWiI = hExprNode;
+                        __state__.__p_BuLvw5DfaNlNnAXVa8YWiI = getMousePosNode;
                     }
                     
                     stateOutput_22 = __state__;
                     // The only output passes the ImGui context on to Context_Out.
-                    outputs_23 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { LayoutContext_7_0c });
+                    outputs_23 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { resultContext });
                 }
             }
             
@@ -488,24 +489,24 @@ namespace _PublicChannelBrowser_.__auto
                 }
             }
             
-            internal object CreateStringTooltip(string Input_In_51)
+            internal object CreateStringTooltip(string tip)
             {
                 using (VL.Core.AppHost.Frame frame = this.this_.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var Input_In_51_41 = Input_In_51;
-                    var Body_Context = this.nc_35.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RXVuUPr9r61JcIIZWIyksx");
-                    // The string argument is handed to StringTooltip_C.Create next to the input
-                    // string. What it does there is decided by that type.
-                    var Body_Default = "";
-                    return StringTooltip_C.Create(Body_Context, Input_In_51_41, Body_Default);
+                    var tipText = tip;
+                    var tooltipContext = this.nc_35.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RXVuUPr9r61JcIIZWIyksx");
+                    // The empty string goes to StringTooltip_C.Create's HelpUrl pin, so the tooltip
+                    // gets no help url.
+                    var helpUrl = "";
+                    return StringTooltip_C.Create(tooltipContext, tipText, helpUrl);
                 }
             }
             
-            internal object PassThrough(object Input_In_59)
+            internal object PassThrough(object value)
             {
                 using (VL.Core.AppHost.Frame frame = this.this_.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    return Input_In_59;
+                    return value;
                 }
             }
         }
