@@ -181,7 +181,7 @@ namespace _PublicChannelBrowser_.__auto
             comboNode.Update();
             var comboOutputs = comboNode.Outputs;
             global::VL.AppServices.CompilationHelper.ReadPin(comboOutputs[0], out global::VL.ImGui.Context comboContextOut);
-            global::VL.AppServices.CompilationHelper.ReadPin(comboOutputs[1], out bool comboOutput1);
+            global::VL.AppServices.CompilationHelper.ReadPin(comboOutputs[1], out bool comboChanged);
             // This output is the selected entry as text. It is parsed back into BindingType below.
             global::VL.AppServices.CompilationHelper.ReadPin(comboOutputs[2], out string selectedBindingTypeText);
             global::VL.AppServices.CompilationHelper.ReadPin(comboOutputs[3], out bool comboOutput3);
@@ -246,29 +246,29 @@ namespace _PublicChannelBrowser_.__auto
             RuntimeHelpers.EnsureSufficientExecutionStack();
             // Each monadic channel gets its own sub-context keyed by its id, so the channels stay
             // distinct per instance and per field.
-            var nodeContext = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "N9I4ZDY4pyBI16mvBERe3n");
-            this.__monadicValue_N9P9NJF0zyOP14cwOJWu4y = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<string>, string>(nodeContext);
-            var nodeContext_ = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RiP2Gm3nMvVRUI0wXR12LQ");
-            this.__monadicValue_RiH3Nt1qLlLQQW3vBK32BS = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(nodeContext_);
-            var pinValue = AddSubChannelModuleBindingDialog_C.__slot_E5yWSkcE98oPeLY4d8s1PF;
+            var bindingTypeChannelContext = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "N9I4ZDY4pyBI16mvBERe3n");
+            this.__monadicValue_N9P9NJF0zyOP14cwOJWu4y = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<string>, string>(bindingTypeChannelContext);
+            var buttonChannelContext = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RiP2Gm3nMvVRUI0wXR12LQ");
+            this.__monadicValue_RiH3Nt1qLlLQQW3vBK32BS = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(buttonChannelContext);
+            var fallbackBindingType = AddSubChannelModuleBindingDialog_C.__slot_E5yWSkcE98oPeLY4d8s1PF;
             // IsAssigned decides the starting binding type. An assigned Initial Binding supplies
             // its own type through Split; a null one falls back to SendAndReceive.
-            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Initial_Binding_In, out var value_10, out var value_35);
-            var object_ = Initial_Binding_In;
-            global::VL.Core.Reactive.BindingType value_36;
-            if (value_10)
+            global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Initial_Binding_In, out var hasInitialBinding, out var noInitialBinding);
+            var initialBinding = Initial_Binding_In;
+            global::VL.Core.Reactive.BindingType bindingType;
+            if (hasInitialBinding)
             {
-                object_.Split(out var value_12, out var obj);
-                value_36 = value_12;
+                initialBinding.Split(out var initialBindingType, out var initialBindingModel);
+                bindingType = initialBindingType;
             }
             else
             {
-                value_36 = pinValue;
+                bindingType = fallbackBindingType;
             }
             // Inputs are stored only here. Update_ reads these fields and never re-reads the
             // Create pins, so changing the inputs needs a new instance. Expected Size is not
             // stored.
-            this.Binding_Type = value_36;
+            this.Binding_Type = bindingType;
             this.Initial_Binding = Initial_Binding_In;
             this.Respone_Channel = Respone_Channel_In;
             this.Channel_Path = Channel_Path_In;
@@ -277,16 +277,16 @@ namespace _PublicChannelBrowser_.__auto
                 {
                     // The widget nodes are created only here. An instance from __CreateDefault__
                     // keeps them null, and Update_ dereferences them without a check.
-                    var nodeContext_18 = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NRskOJ7ICDgYZMsBd4Umd7");
-                    this.__p_NRjmCW4LHVnOKBdPf8Phl2 = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext_18, "Button", "ImGui.Widgets");
+                    var buttonContext = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NRskOJ7ICDgYZMsBd4Umd7");
+                    this.__p_NRjmCW4LHVnOKBdPf8Phl2 = global::VL.AppServices.CompilationHelper.CreateNodeById(buttonContext, "Button", "ImGui.Widgets");
                     
                     
-                    var nodeContext_19 = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GW6mdnPGcyEGBNBhmaF7X7");
-                    this.__p_GW5hckJFtuKQOHHltsG9Z5 = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext_19, "Combo (String)", "ImGui.Widgets");
+                    var comboContext = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GW6mdnPGcyEGBNBhmaF7X7");
+                    this.__p_GW5hckJFtuKQOHHltsG9Z5 = global::VL.AppServices.CompilationHelper.CreateNodeById(comboContext, "Combo (String)", "ImGui.Widgets");
                     
                     
-                    var nodeContext_20 = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "S8MkcaGvn5vMougttVNPAw");
-                    this.__p_S8MkcaGvn5vMougttVNPAw = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext_20, "Text (Label Value)", "ImGui.Widgets");
+                    var labelContext = Node_Context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "S8MkcaGvn5vMougttVNPAw");
+                    this.__p_S8MkcaGvn5vMougttVNPAw = global::VL.AppServices.CompilationHelper.CreateNodeById(labelContext, "Text (Label Value)", "ImGui.Widgets");
                     
                 }
             
@@ -300,31 +300,31 @@ namespace _PublicChannelBrowser_.__auto
             // Default instance: empty path, default channels and default module view, with the
             // type set to the enum's default rather than the SendAndReceive fallback.
             var rootContext = global::VL.Core.NodeContext.CurrentRoot;
-            var nodeContext = rootContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "N9I4ZDY4pyBI16mvBERe3n");
-            this.__monadicValue_N9P9NJF0zyOP14cwOJWu4y = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<string>, string>(nodeContext);
-            var nodeContext_ = rootContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RiP2Gm3nMvVRUI0wXR12LQ");
-            this.__monadicValue_RiH3Nt1qLlLQQW3vBK32BS = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(nodeContext_);
-            var value_42 = "";
+            var bindingTypeChannelContext = rootContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "N9I4ZDY4pyBI16mvBERe3n");
+            this.__monadicValue_N9P9NJF0zyOP14cwOJWu4y = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<string>, string>(bindingTypeChannelContext);
+            var buttonChannelContext = rootContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "RiP2Gm3nMvVRUI0wXR12LQ");
+            this.__monadicValue_RiH3Nt1qLlLQQW3vBK32BS = global::VL.AppServices.CompilationHelper.CreateMonadicValue < global::VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(buttonChannelContext);
+            var channelPath = "";
             
             
-            this.Channel_Path = value_42;
-            var value_46 = global::_VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateDefault();
+            this.Channel_Path = channelPath;
+            var channel = global::_VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateDefault();
             
             
-            this.Channel = value_46;
-            var value_48 = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<global::System.Action>();
+            this.Channel = channel;
+            var responseChannel = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<global::System.Action>();
             
             
-            this.Respone_Channel = value_48;
-            var value_59 = global::_SubChannelModule_.Application.ChannelHub.Modules.SubChannels.SubChannelsBinding_C.CreateDefault();
+            this.Respone_Channel = responseChannel;
+            var initialBinding = global::_SubChannelModule_.Application.ChannelHub.Modules.SubChannels.SubChannelsBinding_C.CreateDefault();
             
             
-            this.Initial_Binding = value_59;
+            this.Initial_Binding = initialBinding;
             this.Binding_Type = default;
-            var value_67 = SubChannelModuleView_C.CreateDefault();
+            var moduleView = SubChannelModuleView_C.CreateDefault();
             
             
-            this.Module_View = value_67;
+            this.Module_View = moduleView;
             this.__p_S8MkcaGvn5vMougttVNPAw = null;
             this.__p_GW5hckJFtuKQOHHltsG9Z5 = null;
             this.__p_NRjmCW4LHVnOKBdPf8Phl2 = null;
