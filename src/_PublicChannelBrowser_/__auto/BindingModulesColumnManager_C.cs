@@ -171,13 +171,13 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var @channel_32 = (VL.Core.Reactive.IModule)inputs_13[0];
+                    var selectedModule = (VL.Core.Reactive.IModule)inputs_13[0];
                     var @__v_A4SSLNZR7fkMyCJM8Cc4dW = global::VL.AppServices.CompilationHelper.Restore<__RSoXwCunSdQM8dGoYBI4RR>(stateInput_12, nc_21);
                     bool @__v_BVwLMiPihQXNXmFV1ua20c = BindingModulesColumnManager_C.__slot_KVRh9zl4OItNZjL4H8tgOT;
                     // This dereferences the module without a null check. A null value pushed into
                     // Current_Module would fail here rather than fall back to the defaults from
                     // PatchCreator.
-                    var @__v_BbA6dI6l2OdPh9eiqgchQc = @channel_32.NodeContext;
+                    var @__v_BbA6dI6l2OdPh9eiqgchQc = selectedModule.NodeContext;
                     stateOutput_15 = @__v_A4SSLNZR7fkMyCJM8Cc4dW;
                     var outputs_15 = new object[]
                      {
@@ -192,7 +192,7 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var @channel_33 = (VL.Core.Reactive.IModule)inputs_23[0];
+                    var selectedModule = (VL.Core.Reactive.IModule)inputs_23[0];
                     var @__v_PhaEsnenOPUOlWxD3WYEkN = global::VL.AppServices.CompilationHelper.Restore<__RSoXwCunSdQM8dGoYBI4RR>(stateInput_22, nc_21);
                 }
             });
@@ -204,7 +204,7 @@ namespace _PublicChannelBrowser_.__auto
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var @channel_34 = (VL.Core.Reactive.IModule)initialInputs_26[0];
+                    var selectedModule = (VL.Core.Reactive.IModule)initialInputs_26[0];
                     var @__v_GhGTw1p5kiFOkFfLjZSh2r = new __RSoXwCunSdQM8dGoYBI4RR();
                     stateOutput_27 = @__v_GhGTw1p5kiFOkFfLjZSh2r;
                     var initialOutputs_27 = new object[]
@@ -422,7 +422,7 @@ namespace _PublicChannelBrowser_.__auto
             var iterator = lifetimeManager.GetIterator(@__v_DSewyCATxjezntJHRo0cvG);
             try
             {
-                foreach (var @module_3 in @__v_ATTkee3VcfGPrD4wq4b6MI)
+                foreach (var module in @__v_ATTkee3VcfGPrD4wq4b6MI)
                 {
                     if (!iterator.MoveNext<__OxE2wCQECGxLRLdUfZ3Zde>(out var @__v_TQIfKUbgr9vM9C2ETd3iXF))
                     {
@@ -439,18 +439,18 @@ namespace _PublicChannelBrowser_.__auto
                     var widthFlags = BindingModulesColumnManager_C.__slot_Jzzyjejsw8yLGPGfoGKPxK;
                     // Column width scales with the font, for example a font size of 13 gives 13 ×
                     // 3.8 = 49.4 pixels, so columns grow and shrink with the UI scale.
-                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(@__v_Jw1bqjsnIIjLv0BjmmmH1w, widthFactor, out var width_37);
-                    var fittingContext_49 = @__v_G8mHkTGdJqNNtf6uoMImYq;
+                    _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(@__v_Jw1bqjsnIIjLv0BjmmmH1w, widthFactor, out var columnWidth);
+                    var columnContext = @__v_G8mHkTGdJqNNtf6uoMImYq;
                     // WidthFixed stops ImGui from stretching the column to fill the table, and
                     // IndentDisable drops the row indent inside it.
                     var @__v_IiuPErG8IgLqMKbk3wlac2 = indentFlags | widthFlags;
                     var @__v_J8uegns5fCJNJPSqtNbExT = @__v_TQIfKUbgr9vM9C2ETd3iXF.__p_MyLAfRW62NeNnxGiruepsb;
-                    var pin_4 = "";
-                    var vLPins_1 = @__v_J8uegns5fCJNJPSqtNbExT.Inputs;
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_1[0], ref fittingContext_49);
-                    VL.AppServices.CompilationHelper.WritePin<string>(vLPins_1[1], ref pin_4);
-                    VL.AppServices.CompilationHelper.WritePin<float>(vLPins_1[2], ref width_37);
-                    VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiTableColumnFlags>(vLPins_1[3], ref @__v_IiuPErG8IgLqMKbk3wlac2);
+                    var columnLabel = "";
+                    var columnPins = @__v_J8uegns5fCJNJPSqtNbExT.Inputs;
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(columnPins[0], ref columnContext);
+                    VL.AppServices.CompilationHelper.WritePin<string>(columnPins[1], ref columnLabel);
+                    VL.AppServices.CompilationHelper.WritePin<float>(columnPins[2], ref columnWidth);
+                    VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiTableColumnFlags>(columnPins[3], ref @__v_IiuPErG8IgLqMKbk3wlac2);
                     @__v_J8uegns5fCJNJPSqtNbExT.Update();
                     VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_J8uegns5fCJNJPSqtNbExT.Outputs[0], out var @__v_PftdxltCGKiQei5OtiHQVW);
                     @__v_TQIfKUbgr9vM9C2ETd3iXF.__p_MyLAfRW62NeNnxGiruepsb = @__v_J8uegns5fCJNJPSqtNbExT;
@@ -499,7 +499,7 @@ namespace _PublicChannelBrowser_.__auto
             var iterator = lifetimeManager.GetIterator(@__v_AwK02wDBYCzOBrGNqcPU9q);
             try
             {
-                foreach (var @module_108 in @__v_Qo8r16sTWl99LEVDaafyJ4)
+                foreach (var module in @__v_Qo8r16sTWl99LEVDaafyJ4)
                 {
                     if (!iterator.MoveNext<__UoE4AP6fgQnLJuoPAfOxmp>(out var @__v_NOLzWFEkvX4qFyrppUAOEK))
                     {
@@ -509,24 +509,24 @@ namespace _PublicChannelBrowser_.__auto
                         columnNode = global::VL.AppServices.CompilationHelper.CreateNodeById(@__v_AwK02wDBYCzOBrGNqcPU9q.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HWYAh4qYGSTQKAXsB43D37"), "TableNextColumn", "ImGui.Commands");
                         @__v_NOLzWFEkvX4qFyrppUAOEK.__p_HWKAv5lDQRYOTJAdA21P90 = columnNode;
                     }
-                    var fittingContext_126 = @__v_GSTk6OUHYnXN0r9n99HfwG;
+                    var nextColumnContext = @__v_GSTk6OUHYnXN0r9n99HfwG;
                     var @__v_SMh3Ee0CS3uLKB8ZnTw0YL = @__v_NOLzWFEkvX4qFyrppUAOEK.__p_HWKAv5lDQRYOTJAdA21P90;
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_SMh3Ee0CS3uLKB8ZnTw0YL.Inputs[0], ref fittingContext_126);
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_SMh3Ee0CS3uLKB8ZnTw0YL.Inputs[0], ref nextColumnContext);
                     @__v_SMh3Ee0CS3uLKB8ZnTw0YL.Update();
                     var @__v_SMh3Ee0CS3uLKB8ZnTw0YL_outputs = @__v_SMh3Ee0CS3uLKB8ZnTw0YL.Outputs;
                     VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_SMh3Ee0CS3uLKB8ZnTw0YL_outputs[0], out var @__v_EdMYycVSWj893kmnKU1K0H);
                     VL.AppServices.CompilationHelper.ReadPin<bool>(@__v_SMh3Ee0CS3uLKB8ZnTw0YL_outputs[1], out var @__v_JIwrxiX2A6GlS4samhgU24);
                     var @__v_LLUEXQ1CIyIkY7X1L9vJSz = @__v_EdMYycVSWj893kmnKU1K0H;
-                    var @__v_MifinJqvdv6GJRKN1Aq3Sr = @module_108;
-                    var isColumnVisible_116 = @__v_JIwrxiX2A6GlS4samhgU24;
-                    var @__v_B13h4oF8DG2NpUxuQAU670 = @module_108;
+                    var @__v_MifinJqvdv6GJRKN1Aq3Sr = module;
+                    var isColumnVisible = @__v_JIwrxiX2A6GlS4samhgU24;
+                    var @__v_B13h4oF8DG2NpUxuQAU670 = module;
                     var @__v_MPlbdZPDXnnN40lF1NCFlf = global::VL.AppServices.CompilationHelper.Restore<__BJnBtEMWFo7QCRzdnoEvSj>(@__v_NOLzWFEkvX4qFyrppUAOEK.__if_GPueaKk8dAuQIN1mKyBTQf, @__v_AwK02wDBYCzOBrGNqcPU9q);
                     global::VL.ImGui.Context rowContext;
 
                     // When TableNextColumn reports the column hidden, nothing is drawn and the
                     // context passes through unchanged. The lazily created widget state for that
                     // position is kept for when it becomes visible again.
-                    if (isColumnVisible_116)
+                    if (isColumnVisible)
                     {
                         // All thirteen widget nodes for a visible column are created together on
                         // its first visible frame. They are stored in the per-position state so
@@ -583,11 +583,11 @@ namespace _PublicChannelBrowser_.__auto
                         // The invisible button is two text lines tall, one for the name and one
                         // for the nickname, so a right-click anywhere on either line selects the
                         // module.
-                        var width_135 = BindingModulesColumnManager_C.__slot_L8FI4Booo8EMS21rt7eKzj;
+                        var buttonLineCount = BindingModulesColumnManager_C.__slot_L8FI4Booo8EMS21rt7eKzj;
 
-                        var fittingContext_156 = @__v_LLUEXQ1CIyIkY7X1L9vJSz;
+                        var cursorPosContext = @__v_LLUEXQ1CIyIkY7X1L9vJSz;
                         var @__v_NhKVB9BBjlKOLW9ZJ3Zch3 = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_HaQNlD6Fg1WOJF6O4SgbtZ;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_NhKVB9BBjlKOLW9ZJ3Zch3.Inputs[0], ref fittingContext_156);
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_NhKVB9BBjlKOLW9ZJ3Zch3.Inputs[0], ref cursorPosContext);
                         // The cursor position is captured before the invisible button is drawn.
                         // SetCursorPosition further down rewinds to it so the texts are laid over
                         // the button rather than below it.
@@ -595,16 +595,16 @@ namespace _PublicChannelBrowser_.__auto
                         var @__v_NhKVB9BBjlKOLW9ZJ3Zch3_outputs = @__v_NhKVB9BBjlKOLW9ZJ3Zch3.Outputs;
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_NhKVB9BBjlKOLW9ZJ3Zch3_outputs[0], out var @__v_DGWhNERwl7BuXeQN1YpVAa);
                         VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(@__v_NhKVB9BBjlKOLW9ZJ3Zch3_outputs[1], out var @__v_TSt29BAekF31M5GYmEOuI7);
-                        var fittingContext_137 = @__v_DGWhNERwl7BuXeQN1YpVAa;
+                        var availContext = @__v_DGWhNERwl7BuXeQN1YpVAa;
                         var @__v_SXtsI9OIzZauTlwCdGIoF9 = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_R2Eo43NWwyoML7pNagenzo;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_SXtsI9OIzZauTlwCdGIoF9.Inputs[0], ref fittingContext_137);
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_SXtsI9OIzZauTlwCdGIoF9.Inputs[0], ref availContext);
                         @__v_SXtsI9OIzZauTlwCdGIoF9.Update();
                         var @__v_SXtsI9OIzZauTlwCdGIoF9_outputs = @__v_SXtsI9OIzZauTlwCdGIoF9.Outputs;
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_SXtsI9OIzZauTlwCdGIoF9_outputs[0], out var @__v_HAHod3KJaokU04FRmrT3XW);
                         VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(@__v_SXtsI9OIzZauTlwCdGIoF9_outputs[1], out var @__v_QBZyUISXfgtOWf4B6A55h0);
-                        var fittingContext_132 = @__v_HAHod3KJaokU04FRmrT3XW;
+                        var lineHeightContext = @__v_HAHod3KJaokU04FRmrT3XW;
                         var @__v_Ey2HeEHrqWOLBwGQyZKNee = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_UpA8Rbe16aCNxjpG1cvtwH;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_Ey2HeEHrqWOLBwGQyZKNee.Inputs[0], ref fittingContext_132);
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(@__v_Ey2HeEHrqWOLBwGQyZKNee.Inputs[0], ref lineHeightContext);
                         @__v_Ey2HeEHrqWOLBwGQyZKNee.Update();
                         var @__v_Ey2HeEHrqWOLBwGQyZKNee_outputs = @__v_Ey2HeEHrqWOLBwGQyZKNee.Outputs;
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_Ey2HeEHrqWOLBwGQyZKNee_outputs[0], out var @__v_Q3dyLxtSl8bKCr2LfFHBV5);
@@ -614,18 +614,18 @@ namespace _PublicChannelBrowser_.__auto
                         _CoreLibBasics_._2D.Vector2._Operations_.X(@__v_QBZyUISXfgtOWf4B6A55h0, out var @__v_ARaMGeWMeEzNumTQqdwixg);
                         // Button size example: with an available width of 49.4 and a line height
                         // with spacing of 17, the button covers 49.4 × 34.
-                        _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(@__v_QVAnqg4QwQtMnvlVqu66Or, width_135, out var @__v_MVTHV6mqxCzNFVPMydW9Hw);
+                        _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(@__v_QVAnqg4QwQtMnvlVqu66Or, buttonLineCount, out var @__v_MVTHV6mqxCzNFVPMydW9Hw);
                         _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(@__v_ARaMGeWMeEzNumTQqdwixg, @__v_MVTHV6mqxCzNFVPMydW9Hw, out var @__v_VVWiXXCA97jLAQamTh1dSA);
                         var @__v_E9wTVjzExMYN7Y8OTn5a6p = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_PqOnfE0p1wUO4hvWGxOZxd;
                         var @__v_IDzOYSyeiFLOAtryla5UmI = global::VL.AppServices.CompilationHelper.CopyAndReturn<global::VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), @__v_MPlbdZPDXnnN40lF1NCFlf.__monadicValue_Qtuk52AbUBSMrAUPUK3j6C);
-                        var pin_136 = "";
+                        var buttonLabel = "";
                         var @__v_DIYafxIPleyMcJBX7AAr6I = BindingModulesColumnManager_C.__v_UnbJK6Nv27SPSQ5Tf5mDCJ;
-                        var vLPins_6 = @__v_E9wTVjzExMYN7Y8OTn5a6p.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_6[0], ref @__v_V69RPbrIMa56FXhHtmGKWp);
-                        VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<System.Reactive.Unit>>(vLPins_6[1], ref @__v_IDzOYSyeiFLOAtryla5UmI);
-                        VL.AppServices.CompilationHelper.WritePin<string>(vLPins_6[2], ref pin_136);
-                        VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(vLPins_6[3], ref @__v_VVWiXXCA97jLAQamTh1dSA);
-                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiButtonFlags>(vLPins_6[4], ref @__v_DIYafxIPleyMcJBX7AAr6I);
+                        var buttonPins = @__v_E9wTVjzExMYN7Y8OTn5a6p.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(buttonPins[0], ref @__v_V69RPbrIMa56FXhHtmGKWp);
+                        VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<System.Reactive.Unit>>(buttonPins[1], ref @__v_IDzOYSyeiFLOAtryla5UmI);
+                        VL.AppServices.CompilationHelper.WritePin<string>(buttonPins[2], ref buttonLabel);
+                        VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(buttonPins[3], ref @__v_VVWiXXCA97jLAQamTh1dSA);
+                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiButtonFlags>(buttonPins[4], ref @__v_DIYafxIPleyMcJBX7AAr6I);
                         // The invisible button has to be the last submitted item when
                         // IsItemHovered is queried next. Moving any widget between them would make
                         // the hover test refer to that widget instead.
@@ -633,50 +633,50 @@ namespace _PublicChannelBrowser_.__auto
                         var @__v_E9wTVjzExMYN7Y8OTn5a6p_outputs = @__v_E9wTVjzExMYN7Y8OTn5a6p.Outputs;
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_E9wTVjzExMYN7Y8OTn5a6p_outputs[0], out var @__v_DS0hpfPlI8fMFnqWzbhGk7);
                         VL.AppServices.CompilationHelper.ReadPin<bool>(@__v_E9wTVjzExMYN7Y8OTn5a6p_outputs[1], out var @__v_LIpP6fhEGfGLOWP9kIqfBO);
-                        var fittingContext_137_2 = @__v_DS0hpfPlI8fMFnqWzbhGk7;
+                        var buttonHoverContext = @__v_DS0hpfPlI8fMFnqWzbhGk7;
                         var @__v_SXtsI9OIzZauTlwCdGIoF9_2 = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_LSBp35ojSrULaJP8mNsrTJ;
-                        var dir_137 = BindingModulesColumnManager_C.__v_VUtvpvlSK7uQV0VlGFlQsO;
-                        var vLPins_7 = @__v_SXtsI9OIzZauTlwCdGIoF9_2.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_7[0], ref fittingContext_137_2);
-                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(vLPins_7[1], ref dir_137);
+                        var buttonHoverFlags = BindingModulesColumnManager_C.__v_VUtvpvlSK7uQV0VlGFlQsO;
+                        var buttonHoverPins = @__v_SXtsI9OIzZauTlwCdGIoF9_2.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(buttonHoverPins[0], ref buttonHoverContext);
+                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(buttonHoverPins[1], ref buttonHoverFlags);
                         @__v_SXtsI9OIzZauTlwCdGIoF9_2.Update();
                         var @__v_SXtsI9OIzZauTlwCdGIoF9_2_outputs = @__v_SXtsI9OIzZauTlwCdGIoF9_2.Outputs;
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_SXtsI9OIzZauTlwCdGIoF9_2_outputs[0], out var @__v_HYeLqCGmnhtL2hpa2wPQ4H);
                         VL.AppServices.CompilationHelper.ReadPin<bool>(@__v_SXtsI9OIzZauTlwCdGIoF9_2_outputs[1], out var @__v_E5n0t5WOkxOLMAndbK5Rs2);
-                        var fittingContext_139_2 = @__v_HYeLqCGmnhtL2hpa2wPQ4H;
-                        var mouseButton_151 = BindingModulesColumnManager_C.__v_DA5Zi8GTzqNOLUg3badmlE;
+                        var mouseClickedContext = @__v_HYeLqCGmnhtL2hpa2wPQ4H;
+                        var mouseButton = BindingModulesColumnManager_C.__v_DA5Zi8GTzqNOLUg3badmlE;
                         // Repeat is false, so holding the right button does not fire again every
                         // frame; only the press frame counts.
-                        bool repeat_159 = false;
+                        bool repeat = false;
                         var @__v_SG5xuSgktZJLo2FYyCV69o = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_MGwXPb9gKzUPkPzOe2gJC0;
-                        global::VL.ImGui.IStyle gvl_160 = null;
-                        var vLPins_8 = @__v_SG5xuSgktZJLo2FYyCV69o.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_8[0], ref fittingContext_139_2);
-                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiMouseButton>(vLPins_8[1], ref mouseButton_151);
-                        VL.AppServices.CompilationHelper.WritePin<bool>(vLPins_8[2], ref repeat_159);
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(vLPins_8[3], ref gvl_160);
+                        global::VL.ImGui.IStyle mouseClickedStyle = null;
+                        var mouseClickedPins = @__v_SG5xuSgktZJLo2FYyCV69o.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(mouseClickedPins[0], ref mouseClickedContext);
+                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiMouseButton>(mouseClickedPins[1], ref mouseButton);
+                        VL.AppServices.CompilationHelper.WritePin<bool>(mouseClickedPins[2], ref repeat);
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(mouseClickedPins[3], ref mouseClickedStyle);
                         @__v_SG5xuSgktZJLo2FYyCV69o.Update();
                         var @__v_SG5xuSgktZJLo2FYyCV69o_outputs = @__v_SG5xuSgktZJLo2FYyCV69o.Outputs;
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_SG5xuSgktZJLo2FYyCV69o_outputs[0], out var @__v_E5DVcpfKikKPNf2Ujk33NV);
                         VL.AppServices.CompilationHelper.ReadPin<bool>(@__v_SG5xuSgktZJLo2FYyCV69o_outputs[1], out var @__v_TUMev5K1fjWKv84OgOFJFM);
-                        var fittingContext_140 = @__v_E5DVcpfKikKPNf2Ujk33NV;
-                        var position_149 = @__v_TSt29BAekF31M5GYmEOuI7;
+                        var setCursorContext = @__v_E5DVcpfKikKPNf2Ujk33NV;
+                        var cursorPosition = @__v_TSt29BAekF31M5GYmEOuI7;
                         var @__v_S2ih3cRNTVVPhnfyN8pEsj = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_PQMLPlLjIUbOoCDrjJpS2P;
-                        var vLPins_9 = @__v_S2ih3cRNTVVPhnfyN8pEsj.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_9[0], ref fittingContext_140);
-                        VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(vLPins_9[1], ref position_149);
+                        var setCursorPins = @__v_S2ih3cRNTVVPhnfyN8pEsj.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(setCursorPins[0], ref setCursorContext);
+                        VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(setCursorPins[1], ref cursorPosition);
                         @__v_S2ih3cRNTVVPhnfyN8pEsj.Update();
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_S2ih3cRNTVVPhnfyN8pEsj.Outputs[0], out var @__v_K0VMr1KdrgsOLuGPVb50pb);
-                        var fittingContext_141 = @__v_K0VMr1KdrgsOLuGPVb50pb;
-                        var value_148 = @__v_MifinJqvdv6GJRKN1Aq3Sr.Name;
+                        var nameContext = @__v_K0VMr1KdrgsOLuGPVb50pb;
+                        var name = @__v_MifinJqvdv6GJRKN1Aq3Sr.Name;
                         var width_154 = false;
                         var @__v_HGZhIBMMEShLDNoJKNzoJK = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_K6G9PtcEUwQO9JOkYMponH;
-                        global::VL.ImGui.IStyle gvl_155 = null;
-                        var vLPins_10 = @__v_HGZhIBMMEShLDNoJKNzoJK.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_10[0], ref fittingContext_141);
-                        VL.AppServices.CompilationHelper.WritePin<string>(vLPins_10[1], ref value_148);
-                        VL.AppServices.CompilationHelper.WritePin<bool>(vLPins_10[2], ref width_154);
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(vLPins_10[3], ref gvl_155);
+                        global::VL.ImGui.IStyle nameStyle = null;
+                        var namePins = @__v_HGZhIBMMEShLDNoJKNzoJK.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(namePins[0], ref nameContext);
+                        VL.AppServices.CompilationHelper.WritePin<string>(namePins[1], ref name);
+                        VL.AppServices.CompilationHelper.WritePin<bool>(namePins[2], ref width_154);
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(namePins[3], ref nameStyle);
                         @__v_HGZhIBMMEShLDNoJKNzoJK.Update();
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_HGZhIBMMEShLDNoJKNzoJK.Outputs[0], out var @__v_U4TCPm6kD1UNFjO1nJYmTC);
                         // A right click selects the module only when the mouse is over this
@@ -688,12 +688,12 @@ namespace _PublicChannelBrowser_.__auto
                         // isSelected is true. That opens the popup through the ForEach region in
                         // Update on the following Update call.
                         _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Core.Reactive.IModule>, VL.Core.Reactive.IModule>(@__v_QlaJFtNGc38RwBqKpMx5xk, @__v_MifinJqvdv6GJRKN1Aq3Sr, @__v_WulvHtBgzC6ONfLidsVg8k, isSelected, out var @__v_ETG6O9y1Y70Lm2vGeEkfXD);
-                        var fittingContext_143 = @__v_U4TCPm6kD1UNFjO1nJYmTC;
+                        var nameHoverContext = @__v_U4TCPm6kD1UNFjO1nJYmTC;
                         var @__v_FzxSMAzpGcxMON60r1SKUA = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_Ay7wqjFuCZsNBUaIVAGzut;
-                        var dir_152 = BindingModulesColumnManager_C.__v_FQUpJFwJwPQLtXkNUItqYc;
-                        var vLPins_11 = @__v_FzxSMAzpGcxMON60r1SKUA.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_11[0], ref fittingContext_143);
-                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(vLPins_11[1], ref dir_152);
+                        var nameHoverFlags = BindingModulesColumnManager_C.__v_FQUpJFwJwPQLtXkNUItqYc;
+                        var nameHoverPins = @__v_FzxSMAzpGcxMON60r1SKUA.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(nameHoverPins[0], ref nameHoverContext);
+                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(nameHoverPins[1], ref nameHoverFlags);
                         // This hover check follows the name Text, so it drives the description
                         // tooltip shown for the name line.
                         @__v_FzxSMAzpGcxMON60r1SKUA.Update();
@@ -709,26 +709,26 @@ namespace _PublicChannelBrowser_.__auto
                         // The separator draws between the name and the nickname.
                         separatorNode.Update();
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(separatorNode.Outputs[0], out var separatorContextOut);
-                        var fittingContext_146 = separatorContextOut;
-                        var value_161 = @__v_MifinJqvdv6GJRKN1Aq3Sr.Nickname;
+                        var nicknameContext = separatorContextOut;
+                        var nickname = @__v_MifinJqvdv6GJRKN1Aq3Sr.Nickname;
                         // The nickname Text gets true on the same pin where the name Text got
                         // false, so only the nickname's text uses the alternate setting.
                         var width_156 = true;
                         var @__v_NLxSdGqTWB8N9v1uImy8Wg = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_LG5dZOtwCUQMmot1EqnFnh;
-                        global::VL.ImGui.IStyle gvl_157 = null;
-                        var vLPins_12 = @__v_NLxSdGqTWB8N9v1uImy8Wg.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_12[0], ref fittingContext_146);
-                        VL.AppServices.CompilationHelper.WritePin<string>(vLPins_12[1], ref value_161);
-                        VL.AppServices.CompilationHelper.WritePin<bool>(vLPins_12[2], ref width_156);
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(vLPins_12[3], ref gvl_157);
+                        global::VL.ImGui.IStyle nicknameStyle = null;
+                        var nicknamePins = @__v_NLxSdGqTWB8N9v1uImy8Wg.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(nicknamePins[0], ref nicknameContext);
+                        VL.AppServices.CompilationHelper.WritePin<string>(nicknamePins[1], ref nickname);
+                        VL.AppServices.CompilationHelper.WritePin<bool>(nicknamePins[2], ref width_156);
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(nicknamePins[3], ref nicknameStyle);
                         @__v_NLxSdGqTWB8N9v1uImy8Wg.Update();
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(@__v_NLxSdGqTWB8N9v1uImy8Wg.Outputs[0], out var @__v_Fz280ew36OzmF7LxMBj5ob);
-                        var fittingContext_146_2 = @__v_Fz280ew36OzmF7LxMBj5ob;
+                        var nicknameHoverContext = @__v_Fz280ew36OzmF7LxMBj5ob;
                         var @__v_R9HZSiIvkTZOQTyqvsoARZ = @__v_MPlbdZPDXnnN40lF1NCFlf.__p_B1wUhI0bAXTMFBs4oYkubX;
-                        var dir_160 = BindingModulesColumnManager_C.__v_HPqvGk1xfGLOb7ytFAScfQ;
-                        var vLPins_13 = @__v_R9HZSiIvkTZOQTyqvsoARZ.Inputs;
-                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(vLPins_13[0], ref fittingContext_146_2);
-                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(vLPins_13[1], ref dir_160);
+                        var nicknameHoverFlags = BindingModulesColumnManager_C.__v_HPqvGk1xfGLOb7ytFAScfQ;
+                        var nicknameHoverPins = @__v_R9HZSiIvkTZOQTyqvsoARZ.Inputs;
+                        VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(nicknameHoverPins[0], ref nicknameHoverContext);
+                        VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(nicknameHoverPins[1], ref nicknameHoverFlags);
                         // AllowWhenDisabled lets the config-hint tooltip appear even while the
                         // nickname line is disabled.
                         @__v_R9HZSiIvkTZOQTyqvsoARZ.Update();
