@@ -26,350 +26,350 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
         [return: Pin(Name = "State Output", IsState = true)]
         public SyncToChannleHub_P Update([Pin(Name = "Filtered Channels")] IDictionary<string, VL.Lib.Reactive.IChannel<System.Object>> Filtered_Channels_In, [Pin(Name = "Channels")] IDictionary<string, VL.Lib.Reactive.IChannel<System.Object>> Channels_In, [SerializedDefaultValue("<DefaultValue xmlns=\"property\">\r\n  <Item xmlns=\"\">.</Item>\r\n</DefaultValue>", true)] [Pin(Name = "Separator")] System.String[] Separator_In, [Pin(Name = "Output")] out VL.Lib.Collections.Spread<PublicChannelItem_C> Output_Out)
         {
-            VL.Lib.Collections.Spread<PublicChannelItem_C> spreadMaster_40 = default;
+            VL.Lib.Collections.Spread<PublicChannelItem_C> itemsInKeyOrder = default;
             SyncToChannleHub_P __result__ = this;
-            var nc_60 = __GetContext__();
+            var nodeContext = __GetContext__();
             // The region works on this copy of the filtered channels, so placeholder folders it
             // adds never touch the caller's dictionary. A new copy is made on every call, so
             // placeholders from earlier calls do not pile up in it.
-            var dictionary_61 = new System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>(Filtered_Channels_In);
+            var filteredChannelsCopy = new System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>(Filtered_Channels_In);
             // Maps each parent path to a list, filled by AddAllParents. The path keys are what
             // later become placeholder folders.
-            var dictionary_25 = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<System.String>>();
-            foreach (var Input_In_27 in Filtered_Channels_In)
+            var childrenByParentPath = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<System.String>>();
+            foreach (var filteredChannel in Filtered_Channels_In)
             {
-                var Key = Input_In_27.Key;
+                var Key = filteredChannel.Key;
                 // Runs once per filtered channel key, so a shared parent path is reached by
                 // several keys. Because the paths are dictionary keys, each one still ends up only
                 // once.
-                _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.AddAllParents(dictionary_25, Key, Separator_In);
+                _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.AddAllParents(childrenByParentPath, Key, Separator_In);
             }
-            System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> Input_16 = Filtered_Channels_In;
+            System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> filteredChannels = Filtered_Channels_In;
             // Keeps a parent path only when no filtered channel already exists under that exact
             // key. A real channel therefore always wins over a placeholder folder of the same
             // name.
-            System.Func<System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>>, System.Int32, System.Boolean> S_0 = delegate(System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>> Input_1_In_18, System.Int32 __ip_17__hub) 
+            System.Func<System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>>, System.Int32, System.Boolean> isPlaceholderPath = delegate(System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>> parentPathEntry, System.Int32 index) 
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    KeyValuePair<System.String, System.Collections.Generic.List<System.String>> Input_3_In_20 = Input_1_In_18;
-                    var Count = Input_3_In_20.Value.Count;
-                    Int32 Input_22_In_24 = 1;
-                    Boolean OperatorGreater_21;
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(Count, Input_22_In_24, out OperatorGreater_21);
-                    var Input_6_In_21 = Input_1_In_18;
-                    var Key = Input_6_In_21.Key;
-                    Boolean NOT_7;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Input_16.ContainsKey(Key), out NOT_7);
-                    Boolean AND_23;
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(OperatorGreater_21, NOT_7, out AND_23);
-                    return NOT_7;
+                    KeyValuePair<System.String, System.Collections.Generic.List<System.String>> entryForCount = parentPathEntry;
+                    var childCount = entryForCount.Value.Count;
+                    Int32 one = 1;
+                    Boolean hasSeveralChildren;
+                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(childCount, one, out hasSeveralChildren);
+                    var entryForKey = parentPathEntry;
+                    var Key = entryForKey.Key;
+                    Boolean isNotAChannel;
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(filteredChannels.ContainsKey(Key), out isNotAChannel);
+                    Boolean hasSeveralChildrenAndIsNotAChannel;
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.AND(hasSeveralChildren, isNotAChannel, out hasSeveralChildrenAndIsNotAChannel);
+                    return isNotAChannel;
                 }
             };
-            System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>>> Where;
+            System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>>> placeholderEntries;
             // Where and Select are lazy, so the filter runs when the synchronizer inside the
             // region enumerates the keys, not here.
-            _VL_Collections_.Collections.Sequence._Operations_.Where<KeyValuePair<System.String, System.Collections.Generic.List<System.String>>>(dictionary_25, S_0, out Where);
-            System.Func<System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>>, System.Int32, System.String> S_28 = delegate(System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>> Input_1_In_34, System.Int32 __ip_33__hub) 
+            _VL_Collections_.Collections.Sequence._Operations_.Where<KeyValuePair<System.String, System.Collections.Generic.List<System.String>>>(childrenByParentPath, isPlaceholderPath, out placeholderEntries);
+            System.Func<System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>>, System.Int32, System.String> pathOfEntry = delegate(System.Collections.Generic.KeyValuePair<System.String, System.Collections.Generic.List<System.String>> placeholderEntry, System.Int32 index) 
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    KeyValuePair<System.String, System.Collections.Generic.List<System.String>> Input_3_In_35 = Input_1_In_34;
-                    return Input_3_In_35.Key;
+                    KeyValuePair<System.String, System.Collections.Generic.List<System.String>> entry = placeholderEntry;
+                    return entry.Key;
                 }
             };
-            System.Collections.Generic.IEnumerable<System.String> Add;
-            _VL_Collections_.Collections.Sequence._Operations_.Select<KeyValuePair<System.String, System.Collections.Generic.List<System.String>>, System.String>(Where, S_28, out Add);
-            System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> Input_5_In_38 = Channels_In;
+            System.Collections.Generic.IEnumerable<System.String> placeholderPaths;
+            _VL_Collections_.Collections.Sequence._Operations_.Select<KeyValuePair<System.String, System.Collections.Generic.List<System.String>>, System.String>(placeholderEntries, pathOfEntry, out placeholderPaths);
+            System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> channels = Channels_In;
             // The Do state and the custom region are reused across calls, so the synchronizer and
             // its per-path channels survive from one update to the next.
-            var Deserialize_39__cache = __p_G8pvAOWb3lqLU5HUvl6HQI;
+            var doNode = __p_G8pvAOWb3lqLU5HUvl6HQI;
             // On the first call, or after the region field was reset to null by creation, a fresh
             // region is made.
-            var Deserialize_39__region = __customRegion_G8pvAOWb3lqLU5HUvl6HQI ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            Deserialize_39__region.newPatchSymbol = 66467650;
-            Deserialize_39__region.BeginChanges();
+            var doRegion = __customRegion_G8pvAOWb3lqLU5HUvl6HQI ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            doRegion.newPatchSymbol = 66467650;
+            doRegion.BeginChanges();
             // Input 0 is the per-call dictionary copy. Incoming links 0 and 1 are the placeholder
             // paths and the full Channels_In, in that order. The casts inside PatchUpdator rely on
             // this order.
-            Deserialize_39__region.AddInput("", typeof(System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>), 0, false);
-            Deserialize_39__region.AddIncomingLink(typeof(System.Collections.Generic.IEnumerable<System.String>), 0);
-            Deserialize_39__region.AddIncomingLink(typeof(System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>), 1);
-            Deserialize_39__region.AddOutput("", typeof(System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>), 0, false);
-            Deserialize_39__region.SetInputValues(new object[]{dictionary_61,});
-            Deserialize_39__region.SetIncomingLinkValues(new object[]{Add,Input_5_In_38,});
-            Deserialize_39__region.EndChanges();
+            doRegion.AddInput("", typeof(System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>), 0, false);
+            doRegion.AddIncomingLink(typeof(System.Collections.Generic.IEnumerable<System.String>), 0);
+            doRegion.AddIncomingLink(typeof(System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>), 1);
+            doRegion.AddOutput("", typeof(System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>), 0, false);
+            doRegion.SetInputValues(new object[]{filteredChannelsCopy,});
+            doRegion.SetIncomingLinkValues(new object[]{placeholderPaths,channels,});
+            doRegion.EndChanges();
             // Called by the region with the state from the previous call. It fills the dictionary
             // copy with one channel per placeholder path and returns it as the region's only
             // output.
-            Deserialize_39__region.PatchUpdator = delegate(object stateInput_45, IReadOnlyList<object> inputs_46, IReadOnlyList<object> incomingLinks_47, out object stateOutput_48, out Spread<object> outputs_49) 
+            doRegion.PatchUpdator = delegate(object regionState, IReadOnlyList<object> regionInputs, IReadOnlyList<object> incomingLinks, out object newRegionState, out Spread<object> regionOutputs) 
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> __auto_51 = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)inputs_46[0];
-                    System.Collections.Generic.IEnumerable<System.String> Input_In_54 = (System.Collections.Generic.IEnumerable<System.String>)incomingLinks_47[0];
-                    var link_53 = (System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)incomingLinks_47[1];
+                    System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> channelsToFill = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)regionInputs[0];
+                    System.Collections.Generic.IEnumerable<System.String> linkedPlaceholderPaths = (System.Collections.Generic.IEnumerable<System.String>)incomingLinks[0];
+                    var linkedChannels = (System.Collections.Generic.IDictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)incomingLinks[1];
                     // Restores the synchronizer state that PatchCreator made or that the previous
                     // update returned.
-                    SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L Deserialize__58 = VL.AppServices.CompilationHelper.Restore<SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L>(stateInput_45, nc_60);
-                    var p_Lxm29a1etmANyVPTFyyPvy = Deserialize__58.__p_Lxm29a1etmANyVPTFyyPvy;
+                    SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L synchronizerState = VL.AppServices.CompilationHelper.Restore<SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L>(regionState, nodeContext);
+                    var p_Lxm29a1etmANyVPTFyyPvy = synchronizerState.__p_Lxm29a1etmANyVPTFyyPvy;
                     // Per-path update for the synchronizer. It gets the path's saved state and
                     // returns the new state together with the folder channel kept for that path.
-                    System.Func<System.Object, System.String, System.Tuple<System.Object, VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>>> S_55 = delegate(System.Object s_57, System.String Input_1_In_58) 
+                    System.Func<System.Object, System.String, System.Tuple<System.Object, VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>>> updatePathState = delegate(System.Object savedPathState, System.String path) 
                     {
                         using (__GetAppHost__().MakeCurrentIfNone())
                         {
-                            SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ Deserialize__59 = VL.AppServices.CompilationHelper.Restore<SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ>(s_57, nc_60);
-                            System.String Key = Input_1_In_58;
-                            System.String Input_In_26 = Input_1_In_58;
-                            VL.Lib.Reactive.IChannel<System.Object> V_16;
+                            SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ pathState = VL.AppServices.CompilationHelper.Restore<SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ>(savedPathState, nodeContext);
+                            System.String Key = path;
+                            System.String lookupPath = path;
+                            VL.Lib.Reactive.IChannel<System.Object> existingChannel;
                             // true becomes 1 and false becomes 0. Index 1 picks the existing
                             // channel from Channels_In. Index 0 picks this path's own
                             // ChannelHubFolder channel, so a path that already has a public
                             // channel is shown as that channel and not as an empty folder.
-                            Int32 Deserialize_24__result = Convert.ToInt32(link_53.TryGetValue(Input_In_26, out V_16));
-                            _VL_Reactive_.Reactive.Channel_P<VL.Core.Reactive.ChannelHubFolder> Channel = Deserialize__59.__p_Ql7f6zm1ZW2PbTIROJcVRE;
-                            VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder> V;
-                            Channel = Channel.Channel_(out V);
-                            VL.Lib.Reactive.IChannel VL_Reactive_Reactive_Channel_Ungeneric__12;
-                            VL.Lib.Reactive.IChannel<System.Object> ChannelOfObject_PublicAPI_VL_Reactive_Reactive_Channel_Ungeneric;
-                            _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ChannelOfObject(V, out VL_Reactive_Reactive_Channel_Ungeneric__12, out ChannelOfObject_PublicAPI_VL_Reactive_Reactive_Channel_Ungeneric);
+                            Int32 channelIndex = Convert.ToInt32(linkedChannels.TryGetValue(lookupPath, out existingChannel));
+                            _VL_Reactive_.Reactive.Channel_P<VL.Core.Reactive.ChannelHubFolder> folderChannelNode = pathState.__p_Ql7f6zm1ZW2PbTIROJcVRE;
+                            VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder> folderChannel;
+                            folderChannelNode = folderChannelNode.Channel_(out folderChannel);
+                            VL.Lib.Reactive.IChannel folderChannelUngeneric;
+                            VL.Lib.Reactive.IChannel<System.Object> folderChannelOfObject;
+                            _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ChannelOfObject(folderChannel, out folderChannelUngeneric, out folderChannelOfObject);
                             // The pin group spread from the previous call is handed to the
                             // builder, so Commit can return that same spread when both entries are
                             // unchanged. That keeps the equality check below true and avoids new
                             // state objects.
-                            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Reactive.IChannel<System.Object>> Input_In_36 = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Reactive.IChannel<System.Object>>(Deserialize__59.__pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj, 2);
+                            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Reactive.IChannel<System.Object>> candidateChannelsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Reactive.IChannel<System.Object>>(pathState.__pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj, 2);
                             // Order matters: slot 0 is the folder channel and slot 1 is the
                             // looked-up channel, matching the 0/1 index above. When the lookup
                             // fails, slot 1 is null but is never selected.
-                            Input_In_36.Add(ChannelOfObject_PublicAPI_VL_Reactive_Reactive_Channel_Ungeneric);
-                            Input_In_36.Add(V_16);
-                            VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<System.Object>> Commit = Input_In_36.Commit();
-                            VL.Lib.Reactive.IChannel<System.Object> Switch;
-                            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.Reactive.IChannel<System.Object>, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Deserialize_24__result, Commit, out Switch);
+                            candidateChannelsBuilder.Add(folderChannelOfObject);
+                            candidateChannelsBuilder.Add(existingChannel);
+                            VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<System.Object>> candidateChannels = candidateChannelsBuilder.Commit();
+                            VL.Lib.Reactive.IChannel<System.Object> shownChannel;
+                            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.Reactive.IChannel<System.Object>, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(channelIndex, candidateChannels, out shownChannel);
                             // Dictionary.Add throws on a duplicate key. Paths reaching here were
                             // filtered to keys absent from Filtered_Channels_In, and the copy
                             // holds only those keys, so a path only clashes if the synchronizer
                             // yields it twice.
-                            __auto_51.Add(Key, Switch);
-                            VL.Core.Reactive.ChannelHubFolder V_25;
-                            Channel = Channel.Value(out V_25);
-                            VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder> Input_In_237 = V;
+                            channelsToFill.Add(Key, shownChannel);
+                            VL.Core.Reactive.ChannelHubFolder folderValue;
+                            folderChannelNode = folderChannelNode.Value(out folderValue);
+                            VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder> keptFolderChannel = folderChannel;
                             // In an immutable context the state is replaced by a new object only
                             // when a field really changed, so unchanged frames keep the same
                             // instance. Otherwise the state is updated in place.
                             if (__GetContext__().IsImmutable)
                             {
-                                SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ Deserialize_site60__cache;
-                                if (object.Equals(Channel, Deserialize__59.__p_Ql7f6zm1ZW2PbTIROJcVRE) &&
-                                    object.Equals(Commit, Deserialize__59.__pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj) &&
-                                    EqualityComparer<VL.Core.Reactive.ChannelHubFolder>.Default.Equals(V_25, Deserialize__59.__slot_K46qEPI8dplQRUPVDQW2lM))
-                                    Deserialize_site60__cache = Deserialize__59;
+                                SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ newPathState;
+                                if (object.Equals(folderChannelNode, pathState.__p_Ql7f6zm1ZW2PbTIROJcVRE) &&
+                                    object.Equals(candidateChannels, pathState.__pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj) &&
+                                    EqualityComparer<VL.Core.Reactive.ChannelHubFolder>.Default.Equals(folderValue, pathState.__slot_K46qEPI8dplQRUPVDQW2lM))
+                                    newPathState = pathState;
                                 else
                                 {
-                                    Deserialize_site60__cache = new SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ(Deserialize__59)
+                                    newPathState = new SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ(pathState)
                                     {
-                                        __p_Ql7f6zm1ZW2PbTIROJcVRE = Channel,
-                                        __pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj = Commit,
-                                        __slot_K46qEPI8dplQRUPVDQW2lM = V_25,
+                                        __p_Ql7f6zm1ZW2PbTIROJcVRE = folderChannelNode,
+                                        __pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj = candidateChannels,
+                                        __slot_K46qEPI8dplQRUPVDQW2lM = folderValue,
                                     };
                                 }
-                                Deserialize__59 = Deserialize_site60__cache;
+                                pathState = newPathState;
                             }
                             else
                             {
-                                Deserialize__59.__p_Ql7f6zm1ZW2PbTIROJcVRE = Channel;
-                                Deserialize__59.__pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj = Commit;
-                                Deserialize__59.__slot_K46qEPI8dplQRUPVDQW2lM = V_25;
+                                pathState.__p_Ql7f6zm1ZW2PbTIROJcVRE = folderChannelNode;
+                                pathState.__pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj = candidateChannels;
+                                pathState.__slot_K46qEPI8dplQRUPVDQW2lM = folderValue;
                             }
                             // The state object goes back to the synchronizer for the next call.
                             // The second item is the folder channel the synchronizer collects for
                             // this path.
-                            return Tuple.Create<System.Object, VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>>(Deserialize__59, Input_In_237);
+                            return Tuple.Create<System.Object, VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>>(pathState, keptFolderChannel);
                         }
                     };
                     // Creates the state for a path the synchronizer has not seen before. Each path
                     // gets its own ChannelHubFolder channel in a sub-context, starting at the
                     // default folder value.
-                    System.Func<System.String, System.Object> S_50 = delegate(System.String Input_In_79) 
+                    System.Func<System.String, System.Object> createPathState = delegate(System.String newPath) 
                     {
                         using (__GetAppHost__().MakeCurrentIfNone())
                         {
-                            SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ Create_0 = new SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ() { __pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj = null, };
-                            Create_0.__slot_K46qEPI8dplQRUPVDQW2lM = default(VL.Core.Reactive.ChannelHubFolder);
-                            _VL_Reactive_.Reactive.Channel_P<VL.Core.Reactive.ChannelHubFolder> NewInstance__76;
-                            var p_Ql7f6zm1ZW2PbTIROJcVRE = Create_0.__p_Ql7f6zm1ZW2PbTIROJcVRE;
-                            NewInstance__76 = p_Ql7f6zm1ZW2PbTIROJcVRE = _VL_Reactive_.Reactive.Channel_P<VL.Core.Reactive.ChannelHubFolder>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nc_60.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ql9u8vm1TC4CzBXIOBeUTL"), default(VL.Core.Reactive.ChannelHubFolder));
-                            Create_0.__p_Ql7f6zm1ZW2PbTIROJcVRE = NewInstance__76;
-                            return Create_0;
+                            SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ createdPathState = new SyncToChannleHub_P.__S7IgvUJ2ItdLfudlTBrNJZ() { __pin_group_Input_In_T4Dvdl1VXNBNtPKEEZT1Oj = null, };
+                            createdPathState.__slot_K46qEPI8dplQRUPVDQW2lM = default(VL.Core.Reactive.ChannelHubFolder);
+                            _VL_Reactive_.Reactive.Channel_P<VL.Core.Reactive.ChannelHubFolder> folderChannelNode;
+                            var p_Ql7f6zm1ZW2PbTIROJcVRE = createdPathState.__p_Ql7f6zm1ZW2PbTIROJcVRE;
+                            folderChannelNode = p_Ql7f6zm1ZW2PbTIROJcVRE = _VL_Reactive_.Reactive.Channel_P<VL.Core.Reactive.ChannelHubFolder>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Ql9u8vm1TC4CzBXIOBeUTL"), default(VL.Core.Reactive.ChannelHubFolder));
+                            createdPathState.__p_Ql7f6zm1ZW2PbTIROJcVRE = folderChannelNode;
+                            return createdPathState;
                         }
                     };
-                    VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>> Update_56;
+                    VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>> folderChannels;
                     // The synchronizer is keyed by path string, so a path keeps its folder channel
                     // across calls for as long as it stays in the placeholder list. Its outputs
-                    // are not used here; only the side effect of filling __auto_51 is.
-                    p_Lxm29a1etmANyVPTFyyPvy.Update(Input_In_54, S_50, S_55, out Update_56);
+                    // are not used here; only the side effect of filling channelsToFill is.
+                    p_Lxm29a1etmANyVPTFyyPvy.Update(linkedPlaceholderPaths, createPathState, updatePathState, out folderChannels);
                     // Same copy-on-change rule as above, applied to the synchronizer holder.
                     if (__GetContext__().IsImmutable)
                     {
-                        SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L Deserialize_site49__cache;
-                        if (object.Equals(p_Lxm29a1etmANyVPTFyyPvy, Deserialize__58.__p_Lxm29a1etmANyVPTFyyPvy))
-                            Deserialize_site49__cache = Deserialize__58;
+                        SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L newSynchronizerState;
+                        if (object.Equals(p_Lxm29a1etmANyVPTFyyPvy, synchronizerState.__p_Lxm29a1etmANyVPTFyyPvy))
+                            newSynchronizerState = synchronizerState;
                         else
                         {
-                            Deserialize_site49__cache = new SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L(Deserialize__58)
+                            newSynchronizerState = new SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L(synchronizerState)
                             {
                                 __p_Lxm29a1etmANyVPTFyyPvy = p_Lxm29a1etmANyVPTFyyPvy,
                             };
                         }
-                        Deserialize__58 = Deserialize_site49__cache;
+                        synchronizerState = newSynchronizerState;
                     }
                     else
                     {
-                        Deserialize__58.__p_Lxm29a1etmANyVPTFyyPvy = p_Lxm29a1etmANyVPTFyyPvy;
+                        synchronizerState.__p_Lxm29a1etmANyVPTFyyPvy = p_Lxm29a1etmANyVPTFyyPvy;
                     }
-                    stateOutput_48 = Deserialize__58;
+                    newRegionState = synchronizerState;
                     // The region's only output is the filled dictionary copy. Index 0 is read back
                     // after Update.
-                    outputs_49 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{__auto_51});
+                    regionOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{channelsToFill});
                 }
             };
             // Only restores the state. Disposing the managed synchronizer is left to
             // ShieldedDisposeForManagedFields in the state classes.
-            Deserialize_39__region.PatchDisposer = delegate(object stateInput_86, IReadOnlyList<object> inputs_87) 
+            doRegion.PatchDisposer = delegate(object regionState, IReadOnlyList<object> regionInputs) 
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> __auto_89 = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)inputs_87[0];
-                    SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L Deserialize__88 = VL.AppServices.CompilationHelper.Restore<SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L>(stateInput_86, nc_60);
+                    System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> channelsCopy = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)regionInputs[0];
+                    SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L synchronizerState = VL.AppServices.CompilationHelper.Restore<SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L>(regionState, nodeContext);
                 }
             };
             // Runs once when the region has no state. It builds the keyed synchronizer, and its
             // initial output is an empty dictionary, so reading OutputValues[0] before the first
             // update still gets a dictionary.
-            Deserialize_39__region.PatchCreator = delegate(IReadOnlyList<object> initialInputs_90, out object stateOutput_91, out Spread<object> initialOutputs_92) 
+            doRegion.PatchCreator = delegate(IReadOnlyList<object> initialInputs, out object newRegionState, out Spread<object> initialOutputs) 
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> __auto_94 = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)initialInputs_90[0];
-                    SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L Create_93 = new SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L();
-                    var p_Lxm29a1etmANyVPTFyyPvy = Create_93.__p_Lxm29a1etmANyVPTFyyPvy;
-                    p_Lxm29a1etmANyVPTFyyPvy = new VL.Lib.Control.SynchronizerInputIsKey<object, System.String, VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>>(nc_60.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Lxp91o6ugiDAjFEWEwlKog"));
-                    Create_93.__p_Lxm29a1etmANyVPTFyyPvy = p_Lxm29a1etmANyVPTFyyPvy;
-                    stateOutput_91 = Create_93;
-                    initialOutputs_92 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Mutable.MutableDictionary._Operations_.CreateDefault<System.String, VL.Lib.Reactive.IChannel<System.Object>>()});
+                    System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>> initialChannelsCopy = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)initialInputs[0];
+                    SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L createdSynchronizerState = new SyncToChannleHub_P.__TFyawiqP5e1M3CBxDq8s8L();
+                    var p_Lxm29a1etmANyVPTFyyPvy = createdSynchronizerState.__p_Lxm29a1etmANyVPTFyyPvy;
+                    p_Lxm29a1etmANyVPTFyyPvy = new VL.Lib.Control.SynchronizerInputIsKey<object, System.String, VL.Lib.Reactive.IChannel<VL.Core.Reactive.ChannelHubFolder>>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Lxp91o6ugiDAjFEWEwlKog"));
+                    createdSynchronizerState.__p_Lxm29a1etmANyVPTFyyPvy = p_Lxm29a1etmANyVPTFyyPvy;
+                    newRegionState = createdSynchronizerState;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Mutable.MutableDictionary._Operations_.CreateDefault<System.String, VL.Lib.Reactive.IChannel<System.Object>>()});
                 }
             };
             // Update may return a new Do instance in an immutable context, so the result is kept
             // and stored into the field at the end.
-            Deserialize_39__cache = Deserialize_39__cache.Update(Deserialize_39__region);
-            var ud41f6000 = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)Deserialize_39__region.OutputValues[0];
-            System.String[] Input_In_100 = Separator_In;
-            System.Func<System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>, System.String> S_99 = delegate(System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>> Input_In_101) 
+            doNode = doNode.Update(doRegion);
+            var channelsWithFolders = (System.Collections.Generic.Dictionary<System.String, VL.Lib.Reactive.IChannel<System.Object>>)doRegion.OutputValues[0];
+            System.String[] separator = Separator_In;
+            System.Func<System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>, System.String> keyOfEntry = delegate(System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>> channelEntry) 
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>> Input_3_In_103 = Input_In_101;
-                    return Input_3_In_103.Key;
+                    KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>> entry = channelEntry;
+                    return entry.Key;
                 }
             };
             // Sorting by full key uses the default string comparer and is culture sensitive. The
             // roots keep this order, because the traversal below sorts only the children lists.
-            System.Linq.IOrderedEnumerable<System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>> OrderBy;
-            _VL_Collections_.Collections.Sequence._Operations_.OrderBy<KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>, System.String>(ud41f6000, S_99, out OrderBy);
-            var dictionary_9 = new System.Collections.Generic.Dictionary<System.String, PublicChannelItem_C>();
-            var dictionary_14 = dictionary_9;
+            System.Linq.IOrderedEnumerable<System.Collections.Generic.KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>> channelsByKey;
+            _VL_Collections_.Collections.Sequence._Operations_.OrderBy<KeyValuePair<System.String, VL.Lib.Reactive.IChannel<System.Object>>, System.String>(channelsWithFolders, keyOfEntry, out channelsByKey);
+            var itemsByPath = new System.Collections.Generic.Dictionary<System.String, PublicChannelItem_C>();
+            var itemsByPathLookup = itemsByPath;
             // A default lifetime manager means there is no state from an earlier call yet.
             // Otherwise the per-item state from the last call is reused in order, position by
             // position.
-            var Sequential_62__lifetimemanager = !__loop_Ly7LxKTu5lxQIb3wo7SKSK.IsDefault ? __loop_Ly7LxKTu5lxQIb3wo7SKSK : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new List<Object>());
-            var Sequential_62__indexer = Sequential_62__lifetimemanager.GetIterator(nc_60);
+            var itemStates = !__loop_Ly7LxKTu5lxQIb3wo7SKSK.IsDefault ? __loop_Ly7LxKTu5lxQIb3wo7SKSK : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new List<Object>());
+            var itemStateIterator = itemStates.GetIterator(nodeContext);
             // The previous output spread is passed so Commit can return it unchanged when every
             // item is the same.
-            var Sequential_62__spreadbuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<PublicChannelItem_C>(__cp_DX93ZzEWwKwLonpdB1s05Q, 16);
+            var itemsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<PublicChannelItem_C>(__cp_DX93ZzEWwKwLonpdB1s05Q, 16);
             try
             {
-                foreach (var Input_In_106 in OrderBy)
+                foreach (var keyedChannel in channelsByKey)
                 {
-                    __AMFFvDVVBwXPXMLVNaUwPx In_63;
+                    __AMFFvDVVBwXPXMLVNaUwPx itemState;
                     // MoveNext yields the state from the same position in the previous call. New
                     // state is made only when this call has more items than the last.
-                    if (!Sequential_62__indexer.MoveNext<__AMFFvDVVBwXPXMLVNaUwPx>(out In_63))
+                    if (!itemStateIterator.MoveNext<__AMFFvDVVBwXPXMLVNaUwPx>(out itemState))
                     {
-                        In_63 = new __AMFFvDVVBwXPXMLVNaUwPx()
+                        itemState = new __AMFFvDVVBwXPXMLVNaUwPx()
                         {
                             __pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0 = null,
-                            __monadicValue_E2TISuWmB3BMIcvcUmc9MD = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.String>, System.String>(nc_60.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "E2RPHgOmE0UGVtpdSer6UL")),
+                            __monadicValue_E2TISuWmB3BMIcvcUmc9MD = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.String>, System.String>(nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "E2RPHgOmE0UGVtpdSer6UL")),
                         };
-                        Sequential_62__indexer.Add(In_63);
+                        itemStateIterator.Add(itemState);
                     }
                     // This static slot is only used to get the ChannelHubFolder type for the
                     // comparison, not for its value.
-                    VL.Core.Reactive.ChannelHubFolder Input_In_67 = __slot_QlClWhid27HNvWSAqYpSQF;
+                    VL.Core.Reactive.ChannelHubFolder folderSample = __slot_QlClWhid27HNvWSAqYpSQF;
                     System.String Key;
-                    VL.Lib.Reactive.IChannel<System.Object> Split;
-                    _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<System.String, VL.Lib.Reactive.IChannel<System.Object>>(Input_In_106, out Key, out Split);
+                    VL.Lib.Reactive.IChannel<System.Object> channel;
+                    _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<System.String, VL.Lib.Reactive.IChannel<System.Object>>(keyedChannel, out Key, out channel);
                     Boolean HasParent;
                     System.String Parent;
                     System.String Last;
                     // Splits the key at the separator into its parent path and last segment.
                     // HasParent is not used; a root item is found later by its Parent missing from
-                    // dictionary_14.
-                    _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(Key, Input_In_100, out HasParent, out Parent, out Last);
-                    VL.Lib.Reactive.IChannel Channel_42;
-                    Type V_42;
-                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(Split, out Channel_42, out V_42);
-                    Type TypeOf__49;
-                    _CoreLibBasics_.Primitive.TypeHelpers._Operations_.TypeOf<VL.Core.Reactive.ChannelHubFolder>(Input_In_67, out TypeOf__49);
+                    // itemsByPathLookup.
+                    _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(Key, separator, out HasParent, out Parent, out Last);
+                    VL.Lib.Reactive.IChannel channelUngeneric;
+                    Type valueType;
+                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(channel, out channelUngeneric, out valueType);
+                    Type folderType;
+                    _CoreLibBasics_.Primitive.TypeHelpers._Operations_.TypeOf<VL.Core.Reactive.ChannelHubFolder>(folderSample, out folderType);
                     // 1 when the channel carries ChannelHubFolder values. Example: a placeholder
                     // folder's type check gives 1, so its label is "Default"; a float channel
                     // gives 0 and is labelled with its type name.
-                    Int32 Input_1_In_50 = System.Convert.ToInt32(V_42 == TypeOf__49);
-                    IVLFactory Input_64_1_Out; IVLTypeInfo Input_65_1_Out;
-                    _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), V_42, out Input_64_1_Out, out Input_65_1_Out);
-                    Boolean Input_In_1038 = false;
-                    System.String ToString_1038 = Input_65_1_Out.ToString(Input_In_1038);
-                    System.String Input_In_1039 = "Default";
-                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<System.String> Input_In_1060 = VL.Core.Utils.CollectionBuilders.GetBuilder<System.String>(In_63.__pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0, 2);
-                    Input_In_1060.Add(ToString_1038);
-                    Input_In_1060.Add(Input_In_1039);
-                    VL.Lib.Collections.Spread<System.String> Commit_1060 = Input_In_1060.Commit();
-                    System.String Switch;
-                    _CoreLibBasics_.Control._Operations_.Switch<System.String, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Input_1_In_50, Commit_1060, out Switch);
+                    Int32 labelIndex = System.Convert.ToInt32(valueType == folderType);
+                    IVLFactory factory; IVLTypeInfo valueTypeInfo;
+                    _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), valueType, out factory, out valueTypeInfo);
+                    Boolean includeCategory = false;
+                    System.String typeName = valueTypeInfo.ToString(includeCategory);
+                    System.String folderLabel = "Default";
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<System.String> labelCandidatesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.String>(itemState.__pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0, 2);
+                    labelCandidatesBuilder.Add(typeName);
+                    labelCandidatesBuilder.Add(folderLabel);
+                    VL.Lib.Collections.Spread<System.String> labelCandidates = labelCandidatesBuilder.Commit();
+                    System.String typeLabel;
+                    _CoreLibBasics_.Control._Operations_.Switch<System.String, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(labelIndex, labelCandidates, out typeLabel);
                     // Writes the label into this position's persistent string channel, so the
                     // channel given to the item keeps its identity across calls while its value
                     // changes.
-                    VL.Lib.Reactive.IChannel<System.String> V_68 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Lib.Reactive.IChannel<System.String>, System.String>(In_63.__monadicValue_E2TISuWmB3BMIcvcUmc9MD, Switch);
-                    VL.Core.NodeContext NodeContext__0 = nc_60.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "P5EtVSus3QkDTOaMQdp2cJ");
+                    VL.Lib.Reactive.IChannel<System.String> typeChannel = VL.AppServices.CompilationHelper.SetAndReturn<VL.Lib.Reactive.IChannel<System.String>, System.String>(itemState.__monadicValue_E2TISuWmB3BMIcvcUmc9MD, typeLabel);
+                    VL.Core.NodeContext itemContext = nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "P5EtVSus3QkDTOaMQdp2cJ");
                     // Every item starts with an empty child sequence. Children are only attached
                     // in the loop after this one.
-                    IEnumerable<PublicChannelItem_C> CreateDefault__77 = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<PublicChannelItem_C>();
-                    PublicChannelItem_C Create__0 = PublicChannelItem_C.Create(NodeContext__0, Key, Parent, CreateDefault__77, Split, Last, V_68);
+                    IEnumerable<PublicChannelItem_C> noChildren = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<PublicChannelItem_C>();
+                    PublicChannelItem_C item = PublicChannelItem_C.Create(itemContext, Key, Parent, noChildren, channel, Last, typeChannel);
                     // Add throws on a duplicate key. Keys here come from one dictionary, so each
                     // is unique.
-                    dictionary_14.Add(Key, Create__0);
+                    itemsByPathLookup.Add(Key, item);
                     if (__GetContext__().IsImmutable)
                     {
-                        __AMFFvDVVBwXPXMLVNaUwPx Sequential_62_site63__cache;
-                        if (object.Equals(Commit_1060, In_63.__pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0))
-                            Sequential_62_site63__cache = In_63;
+                        __AMFFvDVVBwXPXMLVNaUwPx newItemState;
+                        if (object.Equals(labelCandidates, itemState.__pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0))
+                            newItemState = itemState;
                         else
                         {
-                            Sequential_62_site63__cache = new __AMFFvDVVBwXPXMLVNaUwPx(In_63)
+                            newItemState = new __AMFFvDVVBwXPXMLVNaUwPx(itemState)
                             {
-                                __pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0 = Commit_1060,
+                                __pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0 = labelCandidates,
                             };
                         }
-                        In_63 = Sequential_62_site63__cache;
+                        itemState = newItemState;
                     }
                     else
                     {
-                        In_63.__pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0 = Commit_1060;
+                        itemState.__pin_group_Input_In_HtXrfGhxn0TOghsk26Y5Z0 = labelCandidates;
                     }
                     // The indexer must be updated even when the state is unchanged, or the
                     // committed lifetime manager would not hold this position.
-                    Sequential_62__indexer.Update(In_63);
-                    Sequential_62__spreadbuilder.Add(Create__0);
+                    itemStateIterator.Update(itemState);
+                    itemsBuilder.Add(item);
                 }
             }
             finally
@@ -377,138 +377,138 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
                 // Commit runs in finally, so the lifetime manager and the output spread are set
                 // even if an item throws. States for positions past the current count are then
                 // released by the manager.
-                Sequential_62__lifetimemanager = Sequential_62__indexer.Commit();
-                spreadMaster_40 = Sequential_62__spreadbuilder.Commit();
+                itemStates = itemStateIterator.Commit();
+                itemsInKeyOrder = itemsBuilder.Commit();
             }
-            // This loop needs the complete dictionary_14, which is why attaching to parents cannot
+            // This loop needs the complete itemsByPathLookup, which is why attaching to parents cannot
             // happen in the loop above: a parent may sort after its child.
-            Spread<PublicChannelItem_C> Sequential_62 = spreadMaster_40;
-            VL.Core.NodeContext NodeContext_104 = nc_60.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GROnGElvWQwKvmCuY2sKjg");
-            VL.Lib.Collections.SpreadBuilder<PublicChannelItem_C> Rename_104__spreadbuilder1;
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Create<PublicChannelItem_C>(NodeContext_104, 0, out Rename_104__spreadbuilder1);
-            foreach (var Input_3_In_200 in Sequential_62)
+            Spread<PublicChannelItem_C> allItems = itemsInKeyOrder;
+            VL.Core.NodeContext rootsContext = nodeContext.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GROnGElvWQwKvmCuY2sKjg");
+            VL.Lib.Collections.SpreadBuilder<PublicChannelItem_C> rootsBuilder;
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Create<PublicChannelItem_C>(rootsContext, 0, out rootsBuilder);
+            foreach (var item in allItems)
             {
-                System.String Name;
-                System.String Parent;
-                System.Collections.Generic.List<PublicChannelItem_C> Children;
-                VL.Lib.Reactive.IChannel<System.Object> Value;
-                System.String Label;
-                VL.Lib.Reactive.IChannel<System.String> TypeChannel;
-                PublicChannelItem_C Split_265 = Input_3_In_200.Split(out Name, out Parent, out Children, out Value, out Label, out TypeChannel);
-                PublicChannelItem_C V_138;
+                System.String path;
+                System.String parentPath;
+                System.Collections.Generic.List<PublicChannelItem_C> children;
+                VL.Lib.Reactive.IChannel<System.Object> channel;
+                System.String name;
+                VL.Lib.Reactive.IChannel<System.String> typeChannel;
+                PublicChannelItem_C splitItem = item.Split(out path, out parentPath, out children, out channel, out name, out typeChannel);
+                PublicChannelItem_C parentItem;
                 // An item whose parent path is among the keys becomes that parent's child. The
                 // Children list is changed in place, so the parent in the spread sees it too.
-                Boolean TryGetValue = dictionary_14.TryGetValue(Parent, out V_138);
-                if (TryGetValue)
+                Boolean hasParentItem = itemsByPathLookup.TryGetValue(parentPath, out parentItem);
+                if (hasParentItem)
                 {
-                    System.String Name_80;
-                    System.String Parent_80;
-                    System.Collections.Generic.List<PublicChannelItem_C> Children_80;
-                    VL.Lib.Reactive.IChannel<System.Object> Value_80;
-                    System.String Label_80;
-                    VL.Lib.Reactive.IChannel<System.String> TypeChannel_80;
-                    V_138.Split(out Name_80, out Parent_80, out Children_80, out Value_80, out Label_80, out TypeChannel_80);
-                    Children_80.Add(Input_3_In_200);
+                    System.String parentItemPath;
+                    System.String parentItemParentPath;
+                    System.Collections.Generic.List<PublicChannelItem_C> parentItemChildren;
+                    VL.Lib.Reactive.IChannel<System.Object> parentItemChannel;
+                    System.String parentItemName;
+                    VL.Lib.Reactive.IChannel<System.String> parentItemTypeChannel;
+                    parentItem.Split(out parentItemPath, out parentItemParentPath, out parentItemChildren, out parentItemChannel, out parentItemName, out parentItemTypeChannel);
+                    parentItemChildren.Add(item);
                 }
-                Boolean NOT_264;
-                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(TryGetValue, out NOT_264);
+                Boolean isRoot;
+                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(hasParentItem, out isRoot);
                 // Items with no known parent are the roots. Only roots go into the output list;
                 // all others are reached through their parents.
-                if (NOT_264)
+                if (isRoot)
                 {
-                    PublicChannelItem_C SetName_32 = Input_3_In_200.SetName(Name);
-                    VL.Lib.Collections.SpreadBuilder<PublicChannelItem_C> Add_32;
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<PublicChannelItem_C>(Rename_104__spreadbuilder1, SetName_32, out Add_32);
+                    PublicChannelItem_C root = item.SetName(path);
+                    VL.Lib.Collections.SpreadBuilder<PublicChannelItem_C> rootsBuilderAfterAdd;
+                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<PublicChannelItem_C>(rootsBuilder, root, out rootsBuilderAfterAdd);
                 }
                 // A label attribute on the channel overrides the shown name. The cast assumes
                 // every channel implements IHasAttributes.
-                VL.Core.Optional<System.String> GetLabel = VL.Core.EditorAttributes.AttributeHelpers.GetLabel((VL.Core.IHasAttributes)Value);
-                if (GetLabel.HasValue)
+                VL.Core.Optional<System.String> labelAttribute = VL.Core.EditorAttributes.AttributeHelpers.GetLabel((VL.Core.IHasAttributes)channel);
+                if (labelAttribute.HasValue)
                 {
-                    System.String label = GetLabel.Value;
-                    Split_265.SetName(label);
+                    System.String label = labelAttribute.Value;
+                    splitItem.SetName(label);
                 }
             }
             // Sorts each node's children by SortingKeyForName and replaces its list, then keeps
             // walking down. Every level of the tree is sorted, not just the top one.
-            System.Func<PublicChannelItem_C, VL.Lib.Collections.Trees.ITraverseCommand> S_104 = delegate(PublicChannelItem_C Input_In_194) 
+            System.Func<PublicChannelItem_C, VL.Lib.Collections.Trees.ITraverseCommand> sortChildren = delegate(PublicChannelItem_C node) 
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    System.Collections.Generic.IReadOnlyList<PublicChannelItem_C> Children_;
-                    PublicChannelItem_C Children_3 = Input_In_194.Children_(out Children_);
-                    System.Func<PublicChannelItem_C, System.String> S_201 = delegate(PublicChannelItem_C Input_In_201) 
+                    System.Collections.Generic.IReadOnlyList<PublicChannelItem_C> children;
+                    PublicChannelItem_C sameNode = node.Children_(out children);
+                    System.Func<PublicChannelItem_C, System.String> sortingKeyOfChild = delegate(PublicChannelItem_C child) 
                     {
                         using (__GetAppHost__().MakeCurrentIfNone())
                         {
-                            System.String PublicChannelItem_C_Name__201;
-                            Input_In_201.Name_(out PublicChannelItem_C_Name__201);
+                            System.String childName;
+                            child.Name_(out childName);
                             System.String SortingKeyForName;
-                            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser._Operations_.SortingKeyForName(PublicChannelItem_C_Name__201, out SortingKeyForName);
+                            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser._Operations_.SortingKeyForName(childName, out SortingKeyForName);
                             return SortingKeyForName;
                         }
                     };
-                    System.Linq.IOrderedEnumerable<PublicChannelItem_C> OrderBy_201;
-                    _VL_Collections_.Collections.Sequence._Operations_.OrderBy<PublicChannelItem_C, System.String>(Children_, S_201, out OrderBy_201);
-                    List<PublicChannelItem_C> List_199 = new System.Collections.Generic.List<PublicChannelItem_C>(OrderBy_201);
-                    Children_3.SetChildren(List_199);
-                    VL.Lib.Collections.Trees.ITraverseCommand Continue;
-                    _VL_Collections_.Collections.Trees.Command.Continue._Operations_.TraverseChildren(out Continue);
-                    return Continue;
+                    System.Linq.IOrderedEnumerable<PublicChannelItem_C> sortedChildren;
+                    _VL_Collections_.Collections.Sequence._Operations_.OrderBy<PublicChannelItem_C, System.String>(children, sortingKeyOfChild, out sortedChildren);
+                    List<PublicChannelItem_C> sortedChildrenList = new System.Collections.Generic.List<PublicChannelItem_C>(sortedChildren);
+                    sameNode.SetChildren(sortedChildrenList);
+                    VL.Lib.Collections.Trees.ITraverseCommand traverseChildren;
+                    _VL_Collections_.Collections.Trees.Command.Continue._Operations_.TraverseChildren(out traverseChildren);
+                    return traverseChildren;
                 }
             };
-            var Traverse_206__spreadbuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<PublicChannelItem_C>(__cp_AKog08xRuGSOsVy5JoqBCt, 16);
-            VL.Lib.Collections.Spread<PublicChannelItem_C> spreadMaster_205;
+            var sortedRootsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<PublicChannelItem_C>(__cp_AKog08xRuGSOsVy5JoqBCt, 16);
+            VL.Lib.Collections.Spread<PublicChannelItem_C> sortedRoots;
             try
             {
-                foreach (var Input_In_210 in Rename_104__spreadbuilder1)
+                foreach (var rootItem in rootsBuilder)
                 {
-                    PublicChannelItem_C PublicChannelItem_C_Traverse__205;
-                    VL.Lib.Collections.Trees.ITraverseCommand ITraverseCommand_Traverse__205;
+                    PublicChannelItem_C traversedRoot;
+                    VL.Lib.Collections.Trees.ITraverseCommand traverseCommand;
                     // Sorts this root's whole subtree before the root is added to the output.
-                    _VL_Collections_.Collections.Trees.IReadOnlyTree._Operations_.Traverse<PublicChannelItem_C>(Input_In_210, S_104, out PublicChannelItem_C_Traverse__205, out ITraverseCommand_Traverse__205);
-                    Traverse_206__spreadbuilder.Add(Input_In_210);
+                    _VL_Collections_.Collections.Trees.IReadOnlyTree._Operations_.Traverse<PublicChannelItem_C>(rootItem, sortChildren, out traversedRoot, out traverseCommand);
+                    sortedRootsBuilder.Add(rootItem);
                 }
             }
             finally
             {
-                spreadMaster_205 = Traverse_206__spreadbuilder.Commit();
+                sortedRoots = sortedRootsBuilder.Commit();
             }
-            Output_Out = spreadMaster_205;
+            Output_Out = sortedRoots;
             // The instance is replaced only when a stored field changed. In a mutable context the
             // fields are written in place.
             if (__GetContext__().IsImmutable)
             {
-                SyncToChannleHub_P Original_220__cache;
-                if (object.Equals(Deserialize_39__region, __customRegion_G8pvAOWb3lqLU5HUvl6HQI) &&
-                    object.Equals(Deserialize_39__cache, __p_G8pvAOWb3lqLU5HUvl6HQI) &&
-                    object.Equals(dictionary_9, __slot_A7xFWQ7DVeeOSKfRQUKBGm) &&
-                    Sequential_62__lifetimemanager == __loop_Ly7LxKTu5lxQIb3wo7SKSK &&
-                    object.Equals(spreadMaster_40, __cp_DX93ZzEWwKwLonpdB1s05Q) &&
-                    object.Equals(spreadMaster_205, __cp_AKog08xRuGSOsVy5JoqBCt))
-                    Original_220__cache = __result__;
+                SyncToChannleHub_P newResult;
+                if (object.Equals(doRegion, __customRegion_G8pvAOWb3lqLU5HUvl6HQI) &&
+                    object.Equals(doNode, __p_G8pvAOWb3lqLU5HUvl6HQI) &&
+                    object.Equals(itemsByPath, __slot_A7xFWQ7DVeeOSKfRQUKBGm) &&
+                    itemStates == __loop_Ly7LxKTu5lxQIb3wo7SKSK &&
+                    object.Equals(itemsInKeyOrder, __cp_DX93ZzEWwKwLonpdB1s05Q) &&
+                    object.Equals(sortedRoots, __cp_AKog08xRuGSOsVy5JoqBCt))
+                    newResult = __result__;
                 else
                 {
-                    Original_220__cache = new SyncToChannleHub_P(this)
+                    newResult = new SyncToChannleHub_P(this)
                     {
-                        __customRegion_G8pvAOWb3lqLU5HUvl6HQI = Deserialize_39__region,
-                        __p_G8pvAOWb3lqLU5HUvl6HQI = Deserialize_39__cache,
-                        __slot_A7xFWQ7DVeeOSKfRQUKBGm = dictionary_9,
-                        __loop_Ly7LxKTu5lxQIb3wo7SKSK = Sequential_62__lifetimemanager,
-                        __cp_DX93ZzEWwKwLonpdB1s05Q = spreadMaster_40,
-                        __cp_AKog08xRuGSOsVy5JoqBCt = spreadMaster_205,
+                        __customRegion_G8pvAOWb3lqLU5HUvl6HQI = doRegion,
+                        __p_G8pvAOWb3lqLU5HUvl6HQI = doNode,
+                        __slot_A7xFWQ7DVeeOSKfRQUKBGm = itemsByPath,
+                        __loop_Ly7LxKTu5lxQIb3wo7SKSK = itemStates,
+                        __cp_DX93ZzEWwKwLonpdB1s05Q = itemsInKeyOrder,
+                        __cp_AKog08xRuGSOsVy5JoqBCt = sortedRoots,
                     };
                 }
-                __result__ = Original_220__cache;
+                __result__ = newResult;
             }
             else
             {
-                __customRegion_G8pvAOWb3lqLU5HUvl6HQI = Deserialize_39__region;
-                __p_G8pvAOWb3lqLU5HUvl6HQI = Deserialize_39__cache;
-                __slot_A7xFWQ7DVeeOSKfRQUKBGm = dictionary_9;
-                __loop_Ly7LxKTu5lxQIb3wo7SKSK = Sequential_62__lifetimemanager;
-                __cp_DX93ZzEWwKwLonpdB1s05Q = spreadMaster_40;
-                __cp_AKog08xRuGSOsVy5JoqBCt = spreadMaster_205;
+                __customRegion_G8pvAOWb3lqLU5HUvl6HQI = doRegion;
+                __p_G8pvAOWb3lqLU5HUvl6HQI = doNode;
+                __slot_A7xFWQ7DVeeOSKfRQUKBGm = itemsByPath;
+                __loop_Ly7LxKTu5lxQIb3wo7SKSK = itemStates;
+                __cp_DX93ZzEWwKwLonpdB1s05Q = itemsInKeyOrder;
+                __cp_AKog08xRuGSOsVy5JoqBCt = sortedRoots;
             }
             return __result__;
         }
