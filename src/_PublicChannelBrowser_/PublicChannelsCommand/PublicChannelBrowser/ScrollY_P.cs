@@ -110,26 +110,26 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
 		 {
 			
 			global::VL.Core.NodeContext __c__ = __GetContext__();
-			System.IObservable<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> _selection103;
-			_selection103 = Input_In;
-			VL.Lib.Reactive.Sampler<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> _click2;
-			_click2 = __p_IpLIL7KiwvuMOxpcWf2trN;
-			VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> _selected ;
-			bool _any ;
+			System.IObservable<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> scrollEvents;
+			scrollEvents = Input_In;
+			VL.Lib.Reactive.Sampler<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> sampler;
+			sampler = __p_IpLIL7KiwvuMOxpcWf2trN;
+			VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> sampledEvents ;
+			bool anyEvents ;
 			// Sample_H drains everything the Input observable pushed since the previous Update
-			// into _selected, and reports through _any whether there was at least one event. The
-			// sampler instance is replaced through _click2, so it has to be written back to the
-			// node state at the end of Update.
-			_VL_Reactive_.Reactive.Sampler._Operations_.Sample_H(_click2, _selection103, out _click2, out _selected, out _any );
-			bool _if99 ;
+			// into sampledEvents, and reports through anyEvents whether there was at least one
+			// event. The sampler instance is replaced through sampler, so it has to be written
+			// back to the node state at the end of Update.
+			_VL_Reactive_.Reactive.Sampler._Operations_.Sample_H(sampler, scrollEvents, out sampler, out sampledEvents, out anyEvents );
+			bool scrollAllowed ;
 			// The state of the hit-test branch, which holds the GetWindowPos and GetWindowSize
 			// nodes, is restored from the node fields. It is null until the branch first runs.
-			ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm _if99IfThenElse = VL.AppServices.CompilationHelper.Restore<ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm>(__if_QnAM0Lws2qGNjGdFT0cFtC, __c__);
-			bool _selection104;
-			if (_any )
+			ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm hitTestState = VL.AppServices.CompilationHelper.Restore<ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm>(__if_QnAM0Lws2qGNjGdFT0cFtC, __c__);
+			bool firstEventInWindow;
+			if (anyEvents )
 					{
 				VL.Core.IVLNode __p_NAYMRDD3nBWPFU5e5Rjetd103;
-				VL.Core.IVLPin[] _pins103;
+				VL.Core.IVLPin[] windowPosPins;
 				VL.ImGui.Context __c_ImmediateContext_Input_In;
 				VL.ImGui.IStyle __v_StyleStack_Input_In;
 				VL.ImGui.Context __c_ImmediateContext_Output_Out;
@@ -137,174 +137,174 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
 				VL.ImGui.Context _c_ImmediateContext_Input_Out;
 				Stride.Core.Mathematics.Vector2 __v_WindowPositionV2_Input_Out;
 				VL.Core.IVLNode __p_QrEJKUntdV6O8UCAINpY71103;
-				VL.Core.IVLPin[] _pins112;
+				VL.Core.IVLPin[] windowSizePins;
 				VL.ImGui.IStyle __v_StyleStack_Input;
 				VL.ImGui.Context _ImmediateContext_Output;
 				Stride.Core.Mathematics.Vector2 _Size_Output;
 				Stride.Core.Mathematics.Vector2 __v_WindowSizeV2_Input_Out;
 				// The query nodes are created lazily, the first time any event arrives. After that
 				// they are reused on every frame.
-				if (_if99IfThenElse == null)
+				if (hitTestState == null)
 				{
-					_if99IfThenElse = new ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm();
-					_if99IfThenElse.__p_NAYMRDD3nBWPFU5e5Rjetd = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NAYMRDD3nBWPFU5e5Rjetd"), "GetWindowPos", "ImGui.Queries");
-					_if99IfThenElse.__p_QrEJKUntdV6O8UCAINpY71 = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QrTCPJmsnK7G5TGYLLwJ33"), "GetWindowSize", "ImGui.Queries");
+					hitTestState = new ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm();
+					hitTestState.__p_NAYMRDD3nBWPFU5e5Rjetd = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "NAYMRDD3nBWPFU5e5Rjetd"), "GetWindowPos", "ImGui.Queries");
+					hitTestState.__p_QrEJKUntdV6O8UCAINpY71 = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QrTCPJmsnK7G5TGYLLwJ33"), "GetWindowSize", "ImGui.Queries");
 				}
-				__p_NAYMRDD3nBWPFU5e5Rjetd103 = _if99IfThenElse.__p_NAYMRDD3nBWPFU5e5Rjetd;
+				__p_NAYMRDD3nBWPFU5e5Rjetd103 = hitTestState.__p_NAYMRDD3nBWPFU5e5Rjetd;
 				// GetWindowPos gets a null context and style, so it works on the ambient window.
 				// GetWindowSize then receives the context GetWindowPos returned, which ties both
 				// queries to the same window.
 				__c_ImmediateContext_Input_In = null;
 				__v_StyleStack_Input_In = null;
-				_pins103 = __p_NAYMRDD3nBWPFU5e5Rjetd103.Inputs;
-				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(_pins103[0], ref __c_ImmediateContext_Input_In);
-				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(_pins103[1], ref __v_StyleStack_Input_In);
+				windowPosPins = __p_NAYMRDD3nBWPFU5e5Rjetd103.Inputs;
+				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(windowPosPins[0], ref __c_ImmediateContext_Input_In);
+				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(windowPosPins[1], ref __v_StyleStack_Input_In);
 				__p_NAYMRDD3nBWPFU5e5Rjetd103.Update();
-				_pins103 = __p_NAYMRDD3nBWPFU5e5Rjetd103.Outputs;
-				VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(_pins103[0], out __c_ImmediateContext_Output_Out);
-				VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(_pins103[1], out _GetWindowPos_Position_Out);
+				windowPosPins = __p_NAYMRDD3nBWPFU5e5Rjetd103.Outputs;
+				VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(windowPosPins[0], out __c_ImmediateContext_Output_Out);
+				VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(windowPosPins[1], out _GetWindowPos_Position_Out);
 				__v_WindowPositionV2_Input_Out = _GetWindowPos_Position_Out;
 				_c_ImmediateContext_Input_Out = __c_ImmediateContext_Output_Out;
-				__p_QrEJKUntdV6O8UCAINpY71103 = _if99IfThenElse.__p_QrEJKUntdV6O8UCAINpY71;
+				__p_QrEJKUntdV6O8UCAINpY71103 = hitTestState.__p_QrEJKUntdV6O8UCAINpY71;
 				__v_StyleStack_Input = null;
-				_pins112 = __p_QrEJKUntdV6O8UCAINpY71103.Inputs;
-				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(_pins112[0], ref _c_ImmediateContext_Input_Out);
-				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(_pins112[1], ref __v_StyleStack_Input);
+				windowSizePins = __p_QrEJKUntdV6O8UCAINpY71103.Inputs;
+				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(windowSizePins[0], ref _c_ImmediateContext_Input_Out);
+				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(windowSizePins[1], ref __v_StyleStack_Input);
 				__p_QrEJKUntdV6O8UCAINpY71103.Update();
-				_pins112 = __p_QrEJKUntdV6O8UCAINpY71103.Outputs;
-				VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(_pins112[0], out _ImmediateContext_Output);
-				VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(_pins112[1], out _Size_Output);
+				windowSizePins = __p_QrEJKUntdV6O8UCAINpY71103.Outputs;
+				VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(windowSizePins[0], out _ImmediateContext_Output);
+				VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(windowSizePins[1], out _Size_Output);
 				__v_WindowSizeV2_Input_Out = _Size_Output;
-				VL.Lib.Mathematics.RectangleAnchor _anchor103;
-				_anchor103 = __v_JSfaj5q49ofLrsFpMyPqMZ;
-				Stride.Core.Mathematics.RectangleF _bounds103 ;
-				_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(__v_WindowPositionV2_Input_Out, __v_WindowSizeV2_Input_Out, _anchor103, out _bounds103 );
-				VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> _selection104Input;
-				_selection104Input = _selected;
-				_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R _selection104DefaultValue;
-				_selection104DefaultValue = __v_TMi9Y3mszP7OTol0bQM0pF;
-				VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> _selection104Output ;
-				_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R _selection104Result ;
+				VL.Lib.Mathematics.RectangleAnchor windowAnchor;
+				windowAnchor = __v_JSfaj5q49ofLrsFpMyPqMZ;
+				Stride.Core.Mathematics.RectangleF windowBounds ;
+				_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(__v_WindowPositionV2_Input_Out, __v_WindowSizeV2_Input_Out, windowAnchor, out windowBounds );
+				VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> eventsForFirst;
+				eventsForFirst = sampledEvents;
+				_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R defaultScrollData;
+				defaultScrollData = __v_TMi9Y3mszP7OTol0bQM0pF;
+				VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> sampledEventsOut ;
+				_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R firstEvent ;
 				// FirstOrDefault only falls back to the default ScrollData here if the sampled
-				// spread is empty. On this branch _any is true, so the first real event is
+				// spread is empty. On this branch anyEvents is true, so the first real event is
 				// expected.
-				_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R>, _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R>(_selection104Input, _selection104DefaultValue, out _selection104Output , out _selection104Result );
-				float _split_X ;
-				Stride.Core.Mathematics.Vector2 _split_Position ;
-				_selection104Result.Split(out _split_X, out  _split_Position );
-				bool bool_103 ;
+				_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R>, _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R>(eventsForFirst, defaultScrollData, out sampledEventsOut , out firstEvent );
+				float firstDelta ;
+				Stride.Core.Mathematics.Vector2 firstPosition ;
+				firstEvent.Split(out firstDelta, out  firstPosition );
+				bool windowContainsPointer ;
 				// Scrolling is only allowed when the pointer position of the first sampled event
 				// lies inside the current window's rectangle. That rectangle is built from
 				// GetWindowPos and GetWindowSize using the default anchor. Events later in the
 				// same frame are not hit-tested, but their wheel steps still count in the sum
 				// below.
-				_CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(_bounds103, _split_Position, out bool_103);_selection104 = bool_103;if (base.__GetContext__().IsImmutable)
+				_CoreLibBasics_._2D.Collision._Operations_.RectContainsPoint(windowBounds, firstPosition, out windowContainsPointer);firstEventInWindow = windowContainsPointer;if (base.__GetContext__().IsImmutable)
 				{
 					// In an immutable context, the same record is kept when neither query node
 					// changed. Otherwise a copy is made so the previous state value is not
 					// mutated.
-					ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm _if103IfThenElseInputValue;if (Equals(__p_NAYMRDD3nBWPFU5e5Rjetd103, _if99IfThenElse.__p_NAYMRDD3nBWPFU5e5Rjetd) && Equals(__p_QrEJKUntdV6O8UCAINpY71103, _if99IfThenElse.__p_QrEJKUntdV6O8UCAINpY71))
+					ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm newHitTestState;if (Equals(__p_NAYMRDD3nBWPFU5e5Rjetd103, hitTestState.__p_NAYMRDD3nBWPFU5e5Rjetd) && Equals(__p_QrEJKUntdV6O8UCAINpY71103, hitTestState.__p_QrEJKUntdV6O8UCAINpY71))
 					{
-						_if103IfThenElseInputValue = _if99IfThenElse;
+						newHitTestState = hitTestState;
 					}
 					else
 					{
 						
-						_if103IfThenElseInputValue = new ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm(_if99IfThenElse);
-						_if103IfThenElseInputValue.__p_NAYMRDD3nBWPFU5e5Rjetd  = __p_NAYMRDD3nBWPFU5e5Rjetd103;
-						_if103IfThenElseInputValue.__p_QrEJKUntdV6O8UCAINpY71  = __p_QrEJKUntdV6O8UCAINpY71103;
+						newHitTestState = new ScrollY_P.__SZtf4oUK91JQM2TCbpJDXm(hitTestState);
+						newHitTestState.__p_NAYMRDD3nBWPFU5e5Rjetd  = __p_NAYMRDD3nBWPFU5e5Rjetd103;
+						newHitTestState.__p_QrEJKUntdV6O8UCAINpY71  = __p_QrEJKUntdV6O8UCAINpY71103;
 					}
-					_if99IfThenElse = _if103IfThenElseInputValue;
+					hitTestState = newHitTestState;
 				}
 				else
 				{
 					
-					_if99IfThenElse.__p_NAYMRDD3nBWPFU5e5Rjetd  = __p_NAYMRDD3nBWPFU5e5Rjetd103;
-					_if99IfThenElse.__p_QrEJKUntdV6O8UCAINpY71  = __p_QrEJKUntdV6O8UCAINpY71103;
+					hitTestState.__p_NAYMRDD3nBWPFU5e5Rjetd  = __p_NAYMRDD3nBWPFU5e5Rjetd103;
+					hitTestState.__p_QrEJKUntdV6O8UCAINpY71  = __p_QrEJKUntdV6O8UCAINpY71103;
 				}
 				
 						}
 			else
 					{
 				// When no events were sampled, the queries are skipped and no scroll is applied.
-				_selection104 = false;
+				firstEventInWindow = false;
 				
 						}
-			_if99 = _selection104;
-			  float _selection105;
-			 _selection105 = Speed_In;
-			ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2 _if105IfThenElse ;
+			scrollAllowed = firstEventInWindow;
+			  float speed;
+			 speed = Speed_In;
+			ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2 scrollState ;
 			// The state of the scroll branch, which holds GetScroll, SetScrollY and the last delta
 			// and scroll slots, is restored. It is only created and updated on frames that pass
 			// the hit test.
-			_if105IfThenElse = VL.AppServices.CompilationHelper.Restore<ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2>(__if_AIaG8OoYgDUN59kjghDdto, __c__);
-			if (_if99 )
+			scrollState = VL.AppServices.CompilationHelper.Restore<ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2>(__if_AIaG8OoYgDUN59kjghDdto, __c__);
+			if (scrollAllowed )
 					{
 				VL.Core.IVLNode __p_QvzA4NMbgjFLsdWSmipzxY10;
-				VL.Core.IVLPin[] _pins124;
+				VL.Core.IVLPin[] getScrollPins;
 				VL.ImGui.Context __c_ImmediateContext_Input28;
 				VL.ImGui.Context _ImmediateContext_Output0;
 				Stride.Core.Mathematics.Vector2 _Scroll_Output;
 				VL.ImGui.Context __c_ImmediateContext_Input_In0;
 				Stride.Core.Mathematics.Vector2 __v_Scroll_Input_Out;
 				VL.Core.IVLNode __p_C5YYVoBqKAlPfTA2A921IQ10;
-				VL.Core.IVLPin[] _pins135;
-				bool _selection106DefaultValue;
+				VL.Core.IVLPin[] setScrollYPins;
+				bool applyScroll;
 				VL.ImGui.Context __c_ImmediateContext_Input_Out1;
-				if (_if105IfThenElse == null)
+				if (scrollState == null)
 				{
 					// The slots start at zero so that the first comparison in the immutable path
 					// sees a change unless the first result really matches them.
-					_if105IfThenElse = new ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2() { __slot_VVFRUgoHocQMdbzRhg6XZN = 0f, __slot_TTs3BPfUrFyPvTeebbH7d1 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() };
-					_if105IfThenElse.__p_C5YYVoBqKAlPfTA2A921IQ = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C5CPNwSjDPmKnGK9H778HS"), "SetScrollY", "ImGui.Commands");
-					_if105IfThenElse.__p_QvzA4NMbgjFLsdWSmipzxY = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QvsA9RIqzpHLroPAwzcxjW"), "GetScroll", "ImGui.Queries");
+					scrollState = new ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2() { __slot_VVFRUgoHocQMdbzRhg6XZN = 0f, __slot_TTs3BPfUrFyPvTeebbH7d1 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault() };
+					scrollState.__p_C5YYVoBqKAlPfTA2A921IQ = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "C5CPNwSjDPmKnGK9H778HS"), "SetScrollY", "ImGui.Commands");
+					scrollState.__p_QvzA4NMbgjFLsdWSmipzxY = VL.AppServices.CompilationHelper.CreateNodeById(__c__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "QvsA9RIqzpHLroPAwzcxjW"), "GetScroll", "ImGui.Queries");
 				}
-				__p_QvzA4NMbgjFLsdWSmipzxY10 = _if105IfThenElse.__p_QvzA4NMbgjFLsdWSmipzxY;
+				__p_QvzA4NMbgjFLsdWSmipzxY10 = scrollState.__p_QvzA4NMbgjFLsdWSmipzxY;
 				__c_ImmediateContext_Input28 = null;
 				// A null context is written so GetScroll reads from the ambient immediate-mode
 				// context. The context it outputs is then passed on to SetScrollY, which keeps the
 				// query and the command on the same window.
 				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__p_QvzA4NMbgjFLsdWSmipzxY10.Inputs[0], ref __c_ImmediateContext_Input28);
 				__p_QvzA4NMbgjFLsdWSmipzxY10.Update();
-				_pins124 = __p_QvzA4NMbgjFLsdWSmipzxY10.Outputs;
-				VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(_pins124[0], out _ImmediateContext_Output0);
-				VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(_pins124[1], out _Scroll_Output);
+				getScrollPins = __p_QvzA4NMbgjFLsdWSmipzxY10.Outputs;
+				VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(getScrollPins[0], out _ImmediateContext_Output0);
+				VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(getScrollPins[1], out _Scroll_Output);
 				__v_Scroll_Input_Out = _Scroll_Output;
 				__c_ImmediateContext_Input_In0 = _ImmediateContext_Output0;
-				float _split_X0 ;
-				float _split_Y ;
-				_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(__v_Scroll_Input_Out, out _split_X0, out  _split_Y );
+				float scrollX ;
+				float scrollY ;
+				_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(__v_Scroll_Input_Out, out scrollX, out  scrollY );
 				float _BinaryOp_Result;
-				float _AggregateVariable0 = 0f;
+				float deltaSum = 0f;
 				int _aggregateCount = 0;
-				ReadOnlySpan<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> _for_Input = _selected.AsSpan();
+				ReadOnlySpan<_PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.MouseInterceptor.ScrollData_R> events = sampledEvents.AsSpan();
 				// The wheel steps of every event sampled this frame are added up, not just the
 				// first one. For example, three events with X = 1, 1 and -1 give a sum of 1. With
 				// zero events the sum stays 0, but this loop only runs when the hit test passed.
-				for(int __i = 0; __i < _for_Input.Length; __i++)
+				for(int __i = 0; __i < events.Length; __i++)
 				{
-				float _split_X;
-				Stride.Core.Mathematics.Vector2 _split_Position;
-				_for_Input[__i].Split(out _split_X, out  _split_Position );
+				float eventDelta;
+				Stride.Core.Mathematics.Vector2 eventPosition;
+				events[__i].Split(out eventDelta, out  eventPosition );
 				float _BinaryOp_Left;
-				 _BinaryOp_Left = _AggregateVariable0;
+				 _BinaryOp_Left = deltaSum;
 				float _BinaryOp_Right;
-				 _BinaryOp_Right = _split_X;
+				 _BinaryOp_Right = eventDelta;
 				float _BinaryOp_Result_A;
 				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(_BinaryOp_Left, _BinaryOp_Right, out _BinaryOp_Result_A);_BinaryOp_Result = _BinaryOp_Result_A;
-				_AggregateVariable0 = _BinaryOp_Result;
+				deltaSum = _BinaryOp_Result;
 				_aggregateCount++;
 				}
 				float _BinaryOp_Left0;
-				 _BinaryOp_Left0 = _AggregateVariable0;
+				 _BinaryOp_Left0 = deltaSum;
 				float _BinaryOp_Right0;
-				 _BinaryOp_Right0 = _selection105;
+				 _BinaryOp_Right0 = speed;
 				float _BinaryOp_Result_A0;
 				// The total steps are scaled by Speed (default 1). For example, a sum of 2 with
 				// Speed 15 gives 30.
 				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(_BinaryOp_Left0, _BinaryOp_Right0, out _BinaryOp_Result_A0);_BinaryOp_Result = _BinaryOp_Result_A0;
 				 float _BinaryOp_Left1;
-				 _BinaryOp_Left1 = _split_Y;
+				 _BinaryOp_Left1 = scrollY;
 				float _BinaryOp_Right1;
 				 _BinaryOp_Right1 = _BinaryOp_Result;
 				float _BinaryOp_Result_A1;
@@ -312,78 +312,78 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser
 				// example, a current Y of 100 plus 30 gives 150. The sign of the wheel steps
 				// therefore sets the direction, and a negative Speed reverses it.
 				_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(_BinaryOp_Left1, _BinaryOp_Right1, out _BinaryOp_Result_A1);_BinaryOp_Result = _BinaryOp_Result_A1;
-				__p_C5YYVoBqKAlPfTA2A921IQ10 = _if105IfThenElse.__p_C5YYVoBqKAlPfTA2A921IQ;
-				_selection106DefaultValue = true;
-				_pins135 = __p_C5YYVoBqKAlPfTA2A921IQ10.Inputs;
-				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(_pins135[0], ref __c_ImmediateContext_Input_In0);
-				VL.AppServices.CompilationHelper.WritePin<float>(_pins135[1], ref _BinaryOp_Result);
+				__p_C5YYVoBqKAlPfTA2A921IQ10 = scrollState.__p_C5YYVoBqKAlPfTA2A921IQ;
+				applyScroll = true;
+				setScrollYPins = __p_C5YYVoBqKAlPfTA2A921IQ10.Inputs;
+				VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(setScrollYPins[0], ref __c_ImmediateContext_Input_In0);
+				VL.AppServices.CompilationHelper.WritePin<float>(setScrollYPins[1], ref _BinaryOp_Result);
 				// The third SetScrollY input is always fed true here.
-				VL.AppServices.CompilationHelper.WritePin<bool>(_pins135[2], ref _selection106DefaultValue);
+				VL.AppServices.CompilationHelper.WritePin<bool>(setScrollYPins[2], ref applyScroll);
 				__p_C5YYVoBqKAlPfTA2A921IQ10.Update();
 				VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__p_C5YYVoBqKAlPfTA2A921IQ10.Outputs[0], out __c_ImmediateContext_Input_Out1);if (base.__GetContext__().IsImmutable)
 				{
 					// In an immutable context, a new branch record is only allocated if a node or
 					// a slot value changed. Otherwise the existing record is kept, which keeps
 					// identity stable.
-					ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2 _if105IfThenElseInputValue0;if (Equals(__p_QvzA4NMbgjFLsdWSmipzxY10, _if105IfThenElse.__p_QvzA4NMbgjFLsdWSmipzxY) && Equals(__p_C5YYVoBqKAlPfTA2A921IQ10, _if105IfThenElse.__p_C5YYVoBqKAlPfTA2A921IQ) && _BinaryOp_Result == _if105IfThenElse.__slot_VVFRUgoHocQMdbzRhg6XZN && !(__v_Scroll_Input_Out != _if105IfThenElse.__slot_TTs3BPfUrFyPvTeebbH7d1))
+					ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2 newScrollState;if (Equals(__p_QvzA4NMbgjFLsdWSmipzxY10, scrollState.__p_QvzA4NMbgjFLsdWSmipzxY) && Equals(__p_C5YYVoBqKAlPfTA2A921IQ10, scrollState.__p_C5YYVoBqKAlPfTA2A921IQ) && _BinaryOp_Result == scrollState.__slot_VVFRUgoHocQMdbzRhg6XZN && !(__v_Scroll_Input_Out != scrollState.__slot_TTs3BPfUrFyPvTeebbH7d1))
 					{
-						_if105IfThenElseInputValue0 = _if105IfThenElse;
+						newScrollState = scrollState;
 					}
 					else
 					{
 						
-						_if105IfThenElseInputValue0 = new ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2(_if105IfThenElse);
-						_if105IfThenElseInputValue0.__p_QvzA4NMbgjFLsdWSmipzxY  = __p_QvzA4NMbgjFLsdWSmipzxY10;
-						_if105IfThenElseInputValue0.__p_C5YYVoBqKAlPfTA2A921IQ  = __p_C5YYVoBqKAlPfTA2A921IQ10;
-						_if105IfThenElseInputValue0.__slot_VVFRUgoHocQMdbzRhg6XZN  = _BinaryOp_Result;
-						_if105IfThenElseInputValue0.__slot_TTs3BPfUrFyPvTeebbH7d1  = __v_Scroll_Input_Out;
+						newScrollState = new ScrollY_P.__NDIWif1kjYaOrF7xnuSiq2(scrollState);
+						newScrollState.__p_QvzA4NMbgjFLsdWSmipzxY  = __p_QvzA4NMbgjFLsdWSmipzxY10;
+						newScrollState.__p_C5YYVoBqKAlPfTA2A921IQ  = __p_C5YYVoBqKAlPfTA2A921IQ10;
+						newScrollState.__slot_VVFRUgoHocQMdbzRhg6XZN  = _BinaryOp_Result;
+						newScrollState.__slot_TTs3BPfUrFyPvTeebbH7d1  = __v_Scroll_Input_Out;
 					}
-					_if105IfThenElse = _if105IfThenElseInputValue0;
+					scrollState = newScrollState;
 				}
 				else
 				{
 					
-					_if105IfThenElse.__p_QvzA4NMbgjFLsdWSmipzxY  = __p_QvzA4NMbgjFLsdWSmipzxY10;
-					_if105IfThenElse.__p_C5YYVoBqKAlPfTA2A921IQ  = __p_C5YYVoBqKAlPfTA2A921IQ10;
-					_if105IfThenElse.__slot_VVFRUgoHocQMdbzRhg6XZN  = _BinaryOp_Result;
-					_if105IfThenElse.__slot_TTs3BPfUrFyPvTeebbH7d1  = __v_Scroll_Input_Out;
+					scrollState.__p_QvzA4NMbgjFLsdWSmipzxY  = __p_QvzA4NMbgjFLsdWSmipzxY10;
+					scrollState.__p_C5YYVoBqKAlPfTA2A921IQ  = __p_C5YYVoBqKAlPfTA2A921IQ10;
+					scrollState.__slot_VVFRUgoHocQMdbzRhg6XZN  = _BinaryOp_Result;
+					scrollState.__slot_TTs3BPfUrFyPvTeebbH7d1  = __v_Scroll_Input_Out;
 				}
 				
 						}
-			ScrollY_P _selection106OuterInstance = this;
+			ScrollY_P result = this;
 			// apply changes to outer node
 			if (base.__GetContext__().IsImmutable)
 			{
 				// In an immutable context, Update returns this same instance when nothing changed,
 				// and otherwise a modified copy. Callers must use the returned instance as the new
 				// state.
-				ScrollY_P _selection106OuterInstanceInputValue;if (Equals(_click2, __p_IpLIL7KiwvuMOxpcWf2trN) && Equals(_if99IfThenElse, __if_QnAM0Lws2qGNjGdFT0cFtC) && _any == __slot_JvpgcOWpXOoNXy1Nct7RMQ && Equals(_if105IfThenElse, __if_AIaG8OoYgDUN59kjghDdto))
+				ScrollY_P newResult;if (Equals(sampler, __p_IpLIL7KiwvuMOxpcWf2trN) && Equals(hitTestState, __if_QnAM0Lws2qGNjGdFT0cFtC) && anyEvents == __slot_JvpgcOWpXOoNXy1Nct7RMQ && Equals(scrollState, __if_AIaG8OoYgDUN59kjghDdto))
 				{ // no changes to apply
-					_selection106OuterInstanceInputValue = _selection106OuterInstance;
+					newResult = result;
 				}
 				else
 				{ 
 					
-					_selection106OuterInstanceInputValue = new ScrollY_P(this);
-					_selection106OuterInstanceInputValue.__p_IpLIL7KiwvuMOxpcWf2trN  = _click2;
-					_selection106OuterInstanceInputValue.__if_QnAM0Lws2qGNjGdFT0cFtC  = _if99IfThenElse;
-					_selection106OuterInstanceInputValue.__slot_JvpgcOWpXOoNXy1Nct7RMQ  = _any;
-					_selection106OuterInstanceInputValue.__if_AIaG8OoYgDUN59kjghDdto  = _if105IfThenElse;
+					newResult = new ScrollY_P(this);
+					newResult.__p_IpLIL7KiwvuMOxpcWf2trN  = sampler;
+					newResult.__if_QnAM0Lws2qGNjGdFT0cFtC  = hitTestState;
+					newResult.__slot_JvpgcOWpXOoNXy1Nct7RMQ  = anyEvents;
+					newResult.__if_AIaG8OoYgDUN59kjghDdto  = scrollState;
 				}
-				_selection106OuterInstance = _selection106OuterInstanceInputValue;
+				result = newResult;
 			}
 			else
 			{
 				
 				// In a mutable context, the state is written in place and this instance is
 				// returned.
-				_selection106OuterInstance.__p_IpLIL7KiwvuMOxpcWf2trN  = _click2;
-				_selection106OuterInstance.__if_QnAM0Lws2qGNjGdFT0cFtC  = _if99IfThenElse;
-				_selection106OuterInstance.__slot_JvpgcOWpXOoNXy1Nct7RMQ  = _any;
-				_selection106OuterInstance.__if_AIaG8OoYgDUN59kjghDdto  = _if105IfThenElse;
+				result.__p_IpLIL7KiwvuMOxpcWf2trN  = sampler;
+				result.__if_QnAM0Lws2qGNjGdFT0cFtC  = hitTestState;
+				result.__slot_JvpgcOWpXOoNXy1Nct7RMQ  = anyEvents;
+				result.__if_AIaG8OoYgDUN59kjghDdto  = scrollState;
 			} 
 			
-			return _selection106OuterInstance;
+			return result;
 		}
 		
 		
