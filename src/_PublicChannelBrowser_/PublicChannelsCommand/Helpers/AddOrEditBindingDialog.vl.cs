@@ -74,7 +74,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers {
             /// Each widget receives the context that the previous one returned, so reordering the
             /// blocks below reorders the panel.
             /// </summary>
-            internal void _RegionPatchUpdator_0(object stateInput_13, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs_14, global::System.Collections.Generic.IReadOnlyList<global::System.Object> incomingLinks_15, out object stateOutput_16, out VL.Lib.Collections.Spread<global::System.Object> outputs_17)
+            internal void _RegionPatchUpdator_0(object regionState, global::System.Collections.Generic.IReadOnlyList<global::System.Object> regionInputs, global::System.Collections.Generic.IReadOnlyList<global::System.Object> incomingLinks, out object newRegionState, out VL.Lib.Collections.Spread<global::System.Object> regionOutputs)
             {
                 // The inner region's creator reads the process node through this closure. It has
                 // to be filled before the inner region is updated further down.
@@ -86,26 +86,26 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers {
                 // Indices 0 to 7 must match the order of the AddIncomingLink calls in Update.
                 // Slots 0 to 5 are only cast here, which fails early on a type mismatch. Only
                 // slots 6 and 7 are read.
-                _ = (string)incomingLinks_15[0];
-                _ = (VL.Core.Reactive.IBinding)incomingLinks_15[1];
-                _ = (VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks_15[2];
-                _ = (VL.Lib.Reactive.IChannel)incomingLinks_15[3];
-                _ = (VL.Core.Reactive.IModuleView)incomingLinks_15[4];
-                _ = (global::Stride.Core.Mathematics.Vector2)incomingLinks_15[5];
+                _ = (string)incomingLinks[0];
+                _ = (VL.Core.Reactive.IBinding)incomingLinks[1];
+                _ = (VL.Lib.Reactive.IChannel<global::System.Action>)incomingLinks[2];
+                _ = (VL.Lib.Reactive.IChannel)incomingLinks[3];
+                _ = (VL.Core.Reactive.IModuleView)incomingLinks[4];
+                _ = (global::Stride.Core.Mathematics.Vector2)incomingLinks[5];
                 // Slot 6 is the Module pin, and slot 7 is the Channel Path pin of the current
                 // frame.
-                var _pLjVbl0Hku50M8TWppHPpQb = (VL.Core.Reactive.IModule)incomingLinks_15[6];
-                var Channel_Path_4 = (string)incomingLinks_15[7];
+                var module = (VL.Core.Reactive.IModule)incomingLinks[6];
+                var channelPath = (string)incomingLinks[7];
                 // Restores the inner state created by _RegionPatchCreator_2. That state holds the
                 // widget nodes and the dialog's process node.
-                var @object = VL.AppServices.CompilationHelper.Restore<__SmVZQ8LENjHLz7regiXrB8>(stateInput_13, this.nc_96);
+                var @object = VL.AppServices.CompilationHelper.Restore<__SmVZQ8LENjHLz7regiXrB8>(regionState, this.nc_96);
                 // The process node made by CreateAddBindingDialog when the patch was created. It
                 // is copied here so that the inner region can link to it.
                 regionClosure.__pad_BMwPUj2DyZNQZxqNzQC11o_27 = @object.__slot_BMwPUj2DyZNQZxqNzQC11o;
                 // The label shown as name takes the module's Nickname, and the label shown as id
                 // takes its Name. The first text row prints the id.
-                var _GroupQxfsTJzdhs0OfyFtuULz2g_Name_0 = _pLjVbl0Hku50M8TWppHPpQb.Nickname;
-                var _GroupQxfsTJzdhs0OfyFtuULz2g_Id_0 = _pLjVbl0Hku50M8TWppHPpQb.Name;
+                var moduleNickname = module.Nickname;
+                var moduleName = module.Name;
                 var @p_DhZ75GfMAC4PaLB9469Yj9 = @object.__p_DhZ75GfMAC4PaLB9469Yj9
                 ;
 var inputs = @p_DhZ75GfMAC4PaLB9469Yj9.Inputs;
@@ -113,7 +113,7 @@ global::VL.ImGui.Context VL_ImGui_IContext_0_0_0 = default;
 // The context pin is left at default. This first widget draws into the context set up by the
 // enclosing group.
 VL.AppServices.CompilationHelper.WritePin(inputs[0], ref VL_ImGui_IContext_0_0_0);
-VL.AppServices.CompilationHelper.WritePin(inputs[1], ref _GroupQxfsTJzdhs0OfyFtuULz2g_Id_0);
+VL.AppServices.CompilationHelper.WritePin(inputs[1], ref moduleName);
 bool _Boolean = true; /* 1 True*/
 VL.AppServices.CompilationHelper.WritePin(inputs[2], ref _Boolean);
 global::VL.ImGui.IStyle VL_ImGui_IStyle_0_3_0 = default;
@@ -127,13 +127,13 @@ VL.AppServices.CompilationHelper.ReadPin(@p_DhZ75GfMAC4PaLB9469Yj9.Outputs[0], o
                 var @p_BjuFaa78XaULCIzSF8TwAv = @object.__p_BjuFaa78XaULCIzSF8TwAv
                 ;
 var inputs1 = @p_BjuFaa78XaULCIzSF8TwAv.Inputs;
-float _Single = 0; /* 0 */
+float firstSameLineOffset = 0; /* 0 */
 // ImGui SameLine with offset 0 places the next item right after the previous one. A negative
 // spacing, here -1, uses the style's default spacing.
-float _Single1 = -1; /* 2 Unlimited */
+float firstSameLineSpacing = -1; /* 2 Unlimited */
 VL.AppServices.CompilationHelper.WritePin(inputs1[0], ref _GroupQxfsTJzdhs0OfyFtuULz2g_layout0);
-VL.AppServices.CompilationHelper.WritePin(inputs1[1], ref _Single);
-VL.AppServices.CompilationHelper.WritePin(inputs1[2], ref _Single1);
+VL.AppServices.CompilationHelper.WritePin(inputs1[1], ref firstSameLineOffset);
+VL.AppServices.CompilationHelper.WritePin(inputs1[2], ref firstSameLineSpacing);
 {
                 @p_BjuFaa78XaULCIzSF8TwAv.Update();
 }
@@ -144,11 +144,11 @@ VL.AppServices.CompilationHelper.ReadPin(@p_BjuFaa78XaULCIzSF8TwAv.Outputs[0], o
                 ;
 var inputs2 = @p_URTfAntxiHqQEKrZ1T4XXn.Inputs;
 // Separator drawn between the id and the name on the same row, for example "id - nickname".
-var _String = "-"; /* 2 */
+var dash = "-"; /* 2 */
 bool _Boolean1 = false; /* 3 False*/
 global::VL.ImGui.IStyle VL_ImGui_IStyle_0_3_0_1 = default;
 VL.AppServices.CompilationHelper.WritePin(inputs2[0], ref _GroupQxfsTJzdhs0OfyFtuULz2g_layout1);
-VL.AppServices.CompilationHelper.WritePin(inputs2[1], ref _String);
+VL.AppServices.CompilationHelper.WritePin(inputs2[1], ref dash);
 VL.AppServices.CompilationHelper.WritePin(inputs2[2], ref _Boolean1);
 VL.AppServices.CompilationHelper.WritePin(inputs2[3], ref VL_ImGui_IStyle_0_3_0_1);
 {
@@ -161,11 +161,11 @@ VL.AppServices.CompilationHelper.ReadPin(@p_URTfAntxiHqQEKrZ1T4XXn.Outputs[0], o
                 ;
 var inputs3 = @p_Eihk0XwRMrOMZvTyhBYVSA.Inputs;
 // Same SameLine settings as the first one: offset 0 and default spacing.
-float _Single2 = 0; /* 0 */
-float _Single3 = -1; /* 2 Unlimited */
+float secondSameLineOffset = 0; /* 0 */
+float secondSameLineSpacing = -1; /* 2 Unlimited */
 VL.AppServices.CompilationHelper.WritePin(inputs3[0], ref _GroupQxfsTJzdhs0OfyFtuULz2g_layout2);
-VL.AppServices.CompilationHelper.WritePin(inputs3[1], ref _Single2);
-VL.AppServices.CompilationHelper.WritePin(inputs3[2], ref _Single3);
+VL.AppServices.CompilationHelper.WritePin(inputs3[1], ref secondSameLineOffset);
+VL.AppServices.CompilationHelper.WritePin(inputs3[2], ref secondSameLineSpacing);
 {
                 @p_Eihk0XwRMrOMZvTyhBYVSA.Update();
 }
@@ -179,7 +179,7 @@ bool _Boolean2 = true; /* 3 True*/
 global::VL.ImGui.IStyle VL_ImGui_IStyle_3_12_3 = default;
 // The name label. It follows the "-" separator on the same row.
 VL.AppServices.CompilationHelper.WritePin(inputs4[0], ref _GroupQxfsTJzdhs0OfyFtuULz2g_layout3);
-VL.AppServices.CompilationHelper.WritePin(inputs4[1], ref _GroupQxfsTJzdhs0OfyFtuULz2g_Name_0);
+VL.AppServices.CompilationHelper.WritePin(inputs4[1], ref moduleNickname);
 VL.AppServices.CompilationHelper.WritePin(inputs4[2], ref _Boolean2);
 VL.AppServices.CompilationHelper.WritePin(inputs4[3], ref VL_ImGui_IStyle_3_12_3);
 {
@@ -188,9 +188,9 @@ VL.AppServices.CompilationHelper.WritePin(inputs4[3], ref VL_ImGui_IStyle_3_12_3
 global::VL.ImGui.Context VL_ImGui_IContext_9_11_3;
 VL.AppServices.CompilationHelper.ReadPin(@p_NU4hGBzfsi9MeUJNqDtPCn.Outputs[0], out VL_ImGui_IContext_9_11_3);
                 var _GroupQxfsTJzdhs0OfyFtuULz2g_layout4 = VL_ImGui_IContext_9_11_3;
-                string @string;
+                string pathLine;
                 // Prefixes the path so it reads, for example, "Path: a.b".
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("Path: ", Channel_Path_4, out @string);
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("Path: ", channelPath, out pathLine);
                 var @p_DBwxZSqFWctPLNvDhv4Bzz = @object.__p_DBwxZSqFWctPLNvDhv4Bzz
                 ;
 var inputs5 = @p_DBwxZSqFWctPLNvDhv4Bzz.Inputs;
@@ -198,7 +198,7 @@ bool _Boolean3 = true; /* 3 True*/
 global::VL.ImGui.IStyle VL_ImGui_IStyle_4_13_3 = default;
 // No SameLine precedes this text, so the path starts a new row under the id and name row.
 VL.AppServices.CompilationHelper.WritePin(inputs5[0], ref _GroupQxfsTJzdhs0OfyFtuULz2g_layout4);
-VL.AppServices.CompilationHelper.WritePin(inputs5[1], ref @string);
+VL.AppServices.CompilationHelper.WritePin(inputs5[1], ref pathLine);
 VL.AppServices.CompilationHelper.WritePin(inputs5[2], ref _Boolean3);
 VL.AppServices.CompilationHelper.WritePin(inputs5[3], ref VL_ImGui_IStyle_4_13_3);
 {
@@ -211,9 +211,9 @@ VL.AppServices.CompilationHelper.ReadPin(@p_DBwxZSqFWctPLNvDhv4Bzz.Outputs[0], o
                 ;
 var inputs6 = @p_GRwrVvMGL0SPY2iKOmUGIi.Inputs;
 // Static size read from the persisted default "0, 0.2". It gives a small spacer before the dialog.
-var _Vector2 = AddOrEditBindingDialog_P.__v_NnvJvQj8YaNN5rf757vwB0;
+var spacerSize = AddOrEditBindingDialog_P.__v_NnvJvQj8YaNN5rf757vwB0;
 VL.AppServices.CompilationHelper.WritePin(inputs6[0], ref _GroupQxfsTJzdhs0OfyFtuULz2g_layout5);
-VL.AppServices.CompilationHelper.WritePin(inputs6[1], ref _Vector2);
+VL.AppServices.CompilationHelper.WritePin(inputs6[1], ref spacerSize);
 {
                 @p_GRwrVvMGL0SPY2iKOmUGIi.Update();
 }
@@ -279,25 +279,25 @@ regionClosure.__pad_BMwPUj2DyZNQZxqNzQC11o_27}); @customRegion_RwGVN3faOQzLhV7VG
                     @object.__customRegion_RwGVN3faOQzLhV7VGsi7EC = @customRegion_RwGVN3faOQzLhV7VGsi7EC;
                     @object.__p_RwGVN3faOQzLhV7VGsi7EC = @p_RwGVN3faOQzLhV7VGsi7EC;
                 }
-                stateOutput_16 = @object;
+                newRegionState = @object;
                 // This region has no outputs, so an empty spread is returned.
                 var outputsSpread = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions
                     .CreateSpreadOfObjects(new object[] {
                 });
-                outputs_17 = outputsSpread;
+                regionOutputs = outputsSpread;
             }
 
             /// <summary>
             /// Per-frame body of the inner Do region. It only advances the dialog's
             /// PlainProcessNode. The context input is cast but not used.
             /// </summary>
-            internal void _RegionPatchUpdator_1(object stateInput_86, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs_87, global::System.Collections.Generic.IReadOnlyList<global::System.Object> incomingLinks_88, out object stateOutput_89, out VL.Lib.Collections.Spread<global::System.Object> outputs_90)
+            internal void _RegionPatchUpdator_1(object regionState, global::System.Collections.Generic.IReadOnlyList<global::System.Object> regionInputs, global::System.Collections.Generic.IReadOnlyList<global::System.Object> incomingLinks, out object newRegionState, out VL.Lib.Collections.Spread<global::System.Object> regionOutputs)
             {
                 using var _fHZDHMEw5aAM1vjwvrf5xMA = this.@object.__GetAppHost__().MakeCurrentIfNone();
-                _ = (global::VL.ImGui.Context)inputs_87[0];
-                _ = (VL.Core.Reactive.IPlainProcessNode)incomingLinks_88[0];
+                _ = (global::VL.ImGui.Context)regionInputs[0];
+                _ = (VL.Core.Reactive.IPlainProcessNode)incomingLinks[0];
                 // Restores the state made by RegionClosure._RegionPatchCreator_3.
-                var @object = VL.AppServices.CompilationHelper.Restore<__AApCnQE2halLreCtZt8H0f>(stateInput_86, this.nc_96);
+                var @object = VL.AppServices.CompilationHelper.Restore<__AApCnQE2halLreCtZt8H0f>(regionState, this.nc_96);
                 var @p_BacDiuJaRYwL37lg93ghj5 = @object.__p_BacDiuJaRYwL37lg93ghj5;
                 @p_BacDiuJaRYwL37lg93ghj5 = @p_BacDiuJaRYwL37lg93ghj5.Update();
                 // Same copy-on-write rule as in _RegionPatchUpdator_0: copy only when the node
@@ -315,31 +315,31 @@ regionClosure.__pad_BMwPUj2DyZNQZxqNzQC11o_27}); @customRegion_RwGVN3faOQzLhV7VG
                 {
                     @object.__p_BacDiuJaRYwL37lg93ghj5 = @p_BacDiuJaRYwL37lg93ghj5;
                 }
-                stateOutput_89 = @object;
+                newRegionState = @object;
                 var outputsSpread = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions
                     .CreateSpreadOfObjects(new object[] {
                 });
-                outputs_90 = outputsSpread;
+                regionOutputs = outputsSpread;
             }
 
             /// <summary>
             /// Disposer for the inner region state. It casts the input and restores the state, and
             /// does nothing else here.
             /// </summary>
-            internal void _RegionPatchDisposer_2(object stateInput_97, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs_98)
+            internal void _RegionPatchDisposer_2(object regionState, global::System.Collections.Generic.IReadOnlyList<global::System.Object> regionInputs)
             {
                 using var _fHZDHMEw5aAM1vjwvrf5xMA = this.@object.__GetAppHost__().MakeCurrentIfNone();
-                _ = (global::VL.ImGui.Context)inputs_98[0];
-                VL.AppServices.CompilationHelper.Restore<__AApCnQE2halLreCtZt8H0f>(stateInput_97, this.nc_96);
+                _ = (global::VL.ImGui.Context)regionInputs[0];
+                VL.AppServices.CompilationHelper.Restore<__AApCnQE2halLreCtZt8H0f>(regionState, this.nc_96);
             }
 
             /// <summary>
             /// Disposer for the outer region state. Like the one above, it only restores the state.
             /// </summary>
-            internal void _RegionPatchDisposer_1(object stateInput_108, global::System.Collections.Generic.IReadOnlyList<global::System.Object> inputs_109)
+            internal void _RegionPatchDisposer_1(object regionState, global::System.Collections.Generic.IReadOnlyList<global::System.Object> regionInputs)
             {
                 using var _fHZDHMEw5aAM1vjwvrf5xMA = this.@object.__GetAppHost__().MakeCurrentIfNone();
-                VL.AppServices.CompilationHelper.Restore<__SmVZQ8LENjHLz7regiXrB8>(stateInput_108, this.nc_96);
+                VL.AppServices.CompilationHelper.Restore<__SmVZQ8LENjHLz7regiXrB8>(regionState, this.nc_96);
             }
 
             /// <summary>
@@ -348,19 +348,19 @@ regionClosure.__pad_BMwPUj2DyZNQZxqNzQC11o_27}); @customRegion_RwGVN3faOQzLhV7VG
             /// initial binding and expected size it receives are those of the frame in which the
             /// patch was created.
             /// </summary>
-            internal void _RegionPatchCreator_2(global::System.Collections.Generic.IReadOnlyList<global::System.Object> initialInputs_111, out object stateOutput_112, out VL.Lib.Collections.Spread<global::System.Object> initialOutputs_113)
+            internal void _RegionPatchCreator_2(global::System.Collections.Generic.IReadOnlyList<global::System.Object> initialInputs, out object newRegionState, out VL.Lib.Collections.Spread<global::System.Object> initialOutputs)
             {
                 using var _fHZDHMEw5aAM1vjwvrf5xMA = this.@object.__GetAppHost__().MakeCurrentIfNone();
                 var @object = new __SmVZQ8LENjHLz7regiXrB8();
-                VL.Core.Reactive.IModuleView _CreateAddBindingDialog_out0r;
-                VL.Core.Reactive.IPlainProcessNode _CreateAddBindingDialog_out1r;
+                VL.Core.Reactive.IModuleView moduleView;
+                VL.Core.Reactive.IPlainProcessNode dialog;
                 // The first output, the module view, is discarded. Only the process node is kept,
                 // and it is stored in the slot that _RegionPatchUpdator_0 reads.
-                _AppControl_.Application.ChannelHub.Modules.IModuleView._Operations_.CreateAddBindingDialog(this.Input_3, this.Channel_Path_4, this.__pad_KxdZXuVDzgHN2mXfd1wkfe_1, this.__pad_GBruiORFZJGPeBVOWDN0D2_0, this.Initial_Binding_5, this.__pad_LjVbl0Hku50M8TWppHPpQb_2, out _CreateAddBindingDialog_out0r, out _CreateAddBindingDialog_out1r);
-                @object.__slot_BMwPUj2DyZNQZxqNzQC11o = _CreateAddBindingDialog_out1r;var @GroupQxfsTJzdhs0OfyFtuULz2g_Group = @object.__p_RwGVN3faOQzLhV7VGsi7EC;
+                _AppControl_.Application.ChannelHub.Modules.IModuleView._Operations_.CreateAddBindingDialog(this.Input_3, this.Channel_Path_4, this.__pad_KxdZXuVDzgHN2mXfd1wkfe_1, this.__pad_GBruiORFZJGPeBVOWDN0D2_0, this.Initial_Binding_5, this.__pad_LjVbl0Hku50M8TWppHPpQb_2, out moduleView, out dialog);
+                @object.__slot_BMwPUj2DyZNQZxqNzQC11o = dialog;var doNode = @object.__p_RwGVN3faOQzLhV7VGsi7EC;
                 // Sub-context ids match the persistent ids of the element fields. Changing one
                 // makes the node a different node to the runtime.
-                @GroupQxfsTJzdhs0OfyFtuULz2g_Group = _CoreLibBasics_.Control.Do_P.Create(this.nc_96.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","RwMPY8ljOLrSxF7UMpc8YU"));@object.__p_RwGVN3faOQzLhV7VGsi7EC = @GroupQxfsTJzdhs0OfyFtuULz2g_Group;
+                doNode = _CoreLibBasics_.Control.Do_P.Create(this.nc_96.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","RwMPY8ljOLrSxF7UMpc8YU"));@object.__p_RwGVN3faOQzLhV7VGsi7EC = doNode;
                 var @p_GRwrVvMGL0SPY2iKOmUGIi = @object.__p_GRwrVvMGL0SPY2iKOmUGIi;
                 // ImGui nodes are resolved by name and category at runtime. A renamed node fails
                 // here rather than at compile time.
@@ -384,11 +384,11 @@ regionClosure.__pad_BMwPUj2DyZNQZxqNzQC11o_27}); @customRegion_RwGVN3faOQzLhV7VG
                 var @p_DhZ75GfMAC4PaLB9469Yj9 = @object.__p_DhZ75GfMAC4PaLB9469Yj9;
                 @p_DhZ75GfMAC4PaLB9469Yj9 = VL.AppServices.CompilationHelper.CreateNodeById(this.nc_96.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","DhB04UiNOR3EmMM4866Zb9"), "Text", "ImGui.Widgets");
                 @object.__p_DhZ75GfMAC4PaLB9469Yj9 = @p_DhZ75GfMAC4PaLB9469Yj9;
-                stateOutput_112 = @object;
+                newRegionState = @object;
                 var initialOutputsSpread = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions
                     .CreateSpreadOfObjects(new object[] {
                 });
-                initialOutputs_113 = initialOutputsSpread;
+                initialOutputs = initialOutputsSpread;
             }
         }
 
@@ -491,20 +491,20 @@ private sealed class RegionClosure
         /// Runs when the inner region creates its patch. It wraps the process node captured in this
         /// closure at that moment.
         /// </summary>
-        internal void _RegionPatchCreator_3(global::System.Collections.Generic.IReadOnlyList<global::System.Object> initialInputs_101, out object stateOutput_102, out VL.Lib.Collections.Spread<global::System.Object> initialOutputs_103)
+        internal void _RegionPatchCreator_3(global::System.Collections.Generic.IReadOnlyList<global::System.Object> initialInputs, out object newRegionState, out VL.Lib.Collections.Spread<global::System.Object> initialOutputs)
             {
                 using var _fHZDHMEw5aAM1vjwvrf5xMA = fieldof.@object.__GetAppHost__().MakeCurrentIfNone();
-                _ = (global::VL.ImGui.Context)initialInputs_101[0];
+                _ = (global::VL.ImGui.Context)initialInputs[0];
                 var @object = new __AApCnQE2halLreCtZt8H0f();
                 var @p_BacDiuJaRYwL37lg93ghj5 = @object.__p_BacDiuJaRYwL37lg93ghj5;
                 // If the closure's process node was null, the wrapper is created with null.
                 // Nothing here checks for it.
                 @p_BacDiuJaRYwL37lg93ghj5 = PlainProcessNode_C.Create(fieldof.nc_96.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg","BabLtmYdAUsT49ox84pex4"), __pad_BMwPUj2DyZNQZxqNzQC11o_27);@object.__p_BacDiuJaRYwL37lg93ghj5 = @p_BacDiuJaRYwL37lg93ghj5;
-                stateOutput_102 = @object;
+                newRegionState = @object;
                 var initialOutputsSpread = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions
                     .CreateSpreadOfObjects(new object[] {
                 });
-                initialOutputs_103 = initialOutputsSpread;
+                initialOutputs = initialOutputsSpread;
             }
         }
 
@@ -567,76 +567,76 @@ private sealed class RegionClosure
             [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Internal)]
             [return: VL.Core.Import.Pin(IsState = true)]
             public AddOrEditBindingDialog_P Update([VL.Core.Import.Pin(Name = "Module View")]VL.Core.Reactive.IModuleView Module_View_In, [VL.Core.Import.Pin(Name = "Channel Path")]string Channel_Path_In, [VL.Core.Import.Pin(Name = "Initial Binding")]VL.Core.Reactive.IBinding Initial_Binding_In, [VL.Core.Import.Pin(Name = "Module")]VL.Core.Reactive.IModule Module_In, [VL.Core.Import.Pin(Name = "Context")]out VL.ImGui.Context Context_Out)
-            {   var @object =  new UpdateClosure();
-                @object.@object = this;
-                @object.nc_96 = this.__GetContext__();
+            {   var closure =  new UpdateClosure();
+                closure.@object = this;
+                closure.nc_96 = this.__GetContext__();
                 // The creation-time slots are copied into the closure every frame for the region
                 // creator to read.
-                @object.__pad_GBruiORFZJGPeBVOWDN0D2_0 = this.__slot_GBruiORFZJGPeBVOWDN0D2;
-                @object.__pad_KxdZXuVDzgHN2mXfd1wkfe_1 = this.__slot_KxdZXuVDzgHN2mXfd1wkfe;
-                @object.__pad_LjVbl0Hku50M8TWppHPpQb_2 = this.__slot_LjVbl0Hku50M8TWppHPpQb;
-                @object.Input_3 = Module_View_In;
-                @object.Channel_Path_4 = Channel_Path_In;
-                @object.Initial_Binding_5 = Initial_Binding_In;
-                var __tmp = this.__p_KGgGnD70JsQNpF1fmEPR9d;
-                VL.ImGui.Context _Nil = default;
-                VL.ImGui.IStyle _Nil_0 = default;
+                closure.__pad_GBruiORFZJGPeBVOWDN0D2_0 = this.__slot_GBruiORFZJGPeBVOWDN0D2;
+                closure.__pad_KxdZXuVDzgHN2mXfd1wkfe_1 = this.__slot_KxdZXuVDzgHN2mXfd1wkfe;
+                closure.__pad_LjVbl0Hku50M8TWppHPpQb_2 = this.__slot_LjVbl0Hku50M8TWppHPpQb;
+                closure.Input_3 = Module_View_In;
+                closure.Channel_Path_4 = Channel_Path_In;
+                closure.Initial_Binding_5 = Initial_Binding_In;
+                var group = this.__p_KGgGnD70JsQNpF1fmEPR9d;
+                VL.ImGui.Context defaultContext = default;
+                VL.ImGui.IStyle defaultStyle = default;
                     // The region object is reused once stored. It is reset to null only by
                     // __Create__ and __CreateDefault__.
-                    var _context = __customRegion_KGgGnD70JsQNpF1fmEPR9d ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-                    _context.newPatchSymbol = 42334948;
-                    _context.BeginChanges();
+                    var groupRegion = __customRegion_KGgGnD70JsQNpF1fmEPR9d ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                    groupRegion.newPatchSymbol = 42334948;
+                    groupRegion.BeginChanges();
                     // The link order defines the indices that _RegionPatchUpdator_0 reads. The
                     // values passed to SetIncomingLinkValues must follow the same order.
-                    _context.AddIncomingLink(typeof(string), 0);
-                    _context.AddIncomingLink(typeof(VL.Core.Reactive.IBinding), 1);
-                    _context.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<global::System.Action>), 2);
-                    _context.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel), 3);
-                    _context.AddIncomingLink(typeof(VL.Core.Reactive.IModuleView), 4);
-                    _context.AddIncomingLink(typeof(global::Stride.Core.Mathematics.Vector2), 5);
-                    _context.AddIncomingLink(typeof(global::VL.Core.Reactive.IModule), 6);
-                    _context.AddIncomingLink(typeof(string), 7);
-                    _context.SetInputValues(new object[] {
+                    groupRegion.AddIncomingLink(typeof(string), 0);
+                    groupRegion.AddIncomingLink(typeof(VL.Core.Reactive.IBinding), 1);
+                    groupRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<global::System.Action>), 2);
+                    groupRegion.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel), 3);
+                    groupRegion.AddIncomingLink(typeof(VL.Core.Reactive.IModuleView), 4);
+                    groupRegion.AddIncomingLink(typeof(global::Stride.Core.Mathematics.Vector2), 5);
+                    groupRegion.AddIncomingLink(typeof(global::VL.Core.Reactive.IModule), 6);
+                    groupRegion.AddIncomingLink(typeof(string), 7);
+                    groupRegion.SetInputValues(new object[] {
                     });
                     // Channel Path is linked twice. Slot 0 goes through the closure and slot 7 is
                     // passed directly, and only slot 7 is read by the region body.
-                    _context.SetIncomingLinkValues(new object[] {
-        @object.Channel_Path_4,
-        @object.Initial_Binding_5,
-        @object.__pad_GBruiORFZJGPeBVOWDN0D2_0,
-        @object.__pad_KxdZXuVDzgHN2mXfd1wkfe_1,
-        @object.Input_3,
-        @object.__pad_LjVbl0Hku50M8TWppHPpQb_2,Module_In,Channel_Path_In}); _context.EndChanges();
-                    _context.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(@object._RegionPatchUpdator_0);
-                    _context.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(@object._RegionPatchDisposer_1);
+                    groupRegion.SetIncomingLinkValues(new object[] {
+        closure.Channel_Path_4,
+        closure.Initial_Binding_5,
+        closure.__pad_GBruiORFZJGPeBVOWDN0D2_0,
+        closure.__pad_KxdZXuVDzgHN2mXfd1wkfe_1,
+        closure.Input_3,
+        closure.__pad_LjVbl0Hku50M8TWppHPpQb_2,Module_In,Channel_Path_In}); groupRegion.EndChanges();
+                    groupRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure._RegionPatchUpdator_0);
+                    groupRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure._RegionPatchDisposer_1);
                     // A new creator is bound to this frame's closure, so a patch created on this
                     // frame sees this frame's pins.
-                    _context.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(@object._RegionPatchCreator_2);
+                    groupRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure._RegionPatchCreator_2);
                 VL.ImGui.Context _ContextQxfsTJzdhs0OfyFtuULz2g_Dialog_2;
 // The group gets a default context and a default style.
-__tmp = __tmp.Update(_Nil, _Nil_0, _context, out _ContextQxfsTJzdhs0OfyFtuULz2g_Dialog_2);
+group = group.Update(defaultContext, defaultStyle, groupRegion, out _ContextQxfsTJzdhs0OfyFtuULz2g_Dialog_2);
                 var _Context = _ContextQxfsTJzdhs0OfyFtuULz2g_Dialog_2;
                 Context_Out = _Context;
-                var @this = this;
+                var result = this;
                 // In an immutable context a new instance is returned only if the region or the
                 // group changed. The caller must use the returned instance.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    var __tmp_0 = this;
-                    if (!object.Equals(_context, __customRegion_KGgGnD70JsQNpF1fmEPR9d) || !object.Equals(__tmp, __p_KGgGnD70JsQNpF1fmEPR9d)) {
-            __tmp_0 = new AddOrEditBindingDialog_P(this);
-            __tmp_0.__customRegion_KGgGnD70JsQNpF1fmEPR9d = _context;
-            __tmp_0.__p_KGgGnD70JsQNpF1fmEPR9d = __tmp;
+                    var newResult = this;
+                    if (!object.Equals(groupRegion, __customRegion_KGgGnD70JsQNpF1fmEPR9d) || !object.Equals(group, __p_KGgGnD70JsQNpF1fmEPR9d)) {
+            newResult = new AddOrEditBindingDialog_P(this);
+            newResult.__customRegion_KGgGnD70JsQNpF1fmEPR9d = groupRegion;
+            newResult.__p_KGgGnD70JsQNpF1fmEPR9d = group;
             }
-                    @this = __tmp_0;
+                    result = newResult;
                 }
                 else
                 {
-                    __customRegion_KGgGnD70JsQNpF1fmEPR9d = _context;
-                    __p_KGgGnD70JsQNpF1fmEPR9d = __tmp;
+                    __customRegion_KGgGnD70JsQNpF1fmEPR9d = groupRegion;
+                    __p_KGgGnD70JsQNpF1fmEPR9d = group;
                 }
                 
-                return @this;
+                return result;
             }
 
             [VL.AppServices.CompilerServices.Element(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "KGsCfO15TxPHjN4stTQW3r", Name = "Group", IsManaged = true, IsAutoGenerated = true)]
