@@ -104,147 +104,147 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand
 			
 			// The source is the host's stream of the active live canvas; it changes whenever
 			// another canvas becomes active.
-			VL.Lib.Reactive.IChannel<VL.Lang.PublicAPI.ILiveCanvas> ToChannel3_Source_In = VL.HDE.API.ActiveLiveCanvasStream;
+			VL.Lib.Reactive.IChannel<VL.Lang.PublicAPI.ILiveCanvas> activeCanvasChannel = VL.HDE.API.ActiveLiveCanvasStream;
 			
-			System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> ToObservable2_Output_Out;
-			@__p_TveVwh6bQszO70HBr6Iwyl = @__p_TveVwh6bQszO70HBr6Iwyl.Update((VL.Lib.Reactive.IChannel<VL.Lang.PublicAPI.ILiveCanvas>)ToChannel3_Source_In, out ToObservable2_Output_Out);
+			System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> activeCanvasObservable;
+			@__p_TveVwh6bQszO70HBr6Iwyl = @__p_TveVwh6bQszO70HBr6Iwyl.Update((VL.Lib.Reactive.IChannel<VL.Lang.PublicAPI.ILiveCanvas>)activeCanvasChannel, out activeCanvasObservable);
 			
-			System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> Switch185_Output_Out = ToObservable2_Output_Out;
+			System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> activeCanvasSource = activeCanvasObservable;
 			
-			System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> Where7_Output_Out;
+			System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> filteredCanvases;
 			// When the flag is off, every canvas passes, including editor documents and testers.
 			if (ignoreHdeFiles) {
-				System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> canvases = Switch185_Output_Out;
-				System.Func<VL.Lang.PublicAPI.ILiveCanvas, bool> isUserCanvas = (VL.Lang.PublicAPI.ILiveCanvas Input_In_9) =>
+				System.IObservable<VL.Lang.PublicAPI.ILiveCanvas> canvases = activeCanvasSource;
+				System.Func<VL.Lang.PublicAPI.ILiveCanvas, bool> isUserCanvas = (VL.Lang.PublicAPI.ILiveCanvas candidateCanvas) =>
 				{
 					using(var frame = @__GetAppHost__().MakeCurrentIfNone())
 					{
-						string documentName = ((VL.Lang.PublicAPI.ILiveElement)Input_In_9).Element.Document.Name;
+						string documentName = ((VL.Lang.PublicAPI.ILiveElement)candidateCanvas).Element.Document.Name;
 						
-						string String873_Output_Out;
-						String873_Output_Out = documentName;
+						string nameForHdeCheck;
+						nameForHdeCheck = documentName;
 						
-						string String227_Output_Out;
-						String227_Output_Out = ".HDE";
+						string hdeSuffix;
+						hdeSuffix = ".HDE";
 						
-						System.StringComparison EnumInput823_Output_Out;
+						System.StringComparison hdeComparison;
 						// EndsWith uses the current culture and is case sensitive, so a name
 						// ending in ".hde" is not filtered.
-						EnumInput823_Output_Out = System.StringComparison.CurrentCulture;
+						hdeComparison = System.StringComparison.CurrentCulture;
 						
-						bool String146_Output_Out;
-						_CoreLibBasics_.Primitive.String._Operations_.EndsWith(String873_Output_Out, String227_Output_Out, EnumInput823_Output_Out, out String146_Output_Out);
+						bool endsWithHde;
+						_CoreLibBasics_.Primitive.String._Operations_.EndsWith(nameForHdeCheck, hdeSuffix, hdeComparison, out endsWithHde);
 						
-						bool Not188_Output_Out;
-						_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(String146_Output_Out, out Not188_Output_Out);
+						bool notHde;
+						_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(endsWithHde, out notHde);
 						
 						
 						
-						string String873_Output_Out_2258;
-						String873_Output_Out_2258 = documentName;
+						string nameForTesterCheck;
+						nameForTesterCheck = documentName;
 						
-						string String227_Output_Out_2254;
-						String227_Output_Out_2254 = "Tester";
+						string testerSuffix;
+						testerSuffix = "Tester";
 						
-						System.StringComparison EnumInput823_Output_Out_2255;
-						EnumInput823_Output_Out_2255 = System.StringComparison.CurrentCulture;
+						System.StringComparison testerComparison;
+						testerComparison = System.StringComparison.CurrentCulture;
 						
-						bool String146_Output_Out_2253;
-						_CoreLibBasics_.Primitive.String._Operations_.EndsWith(String873_Output_Out_2258, String227_Output_Out_2254, EnumInput823_Output_Out_2255, out String146_Output_Out_2253);
+						bool endsWithTester;
+						_CoreLibBasics_.Primitive.String._Operations_.EndsWith(nameForTesterCheck, testerSuffix, testerComparison, out endsWithTester);
 						
-						bool Not188_Output_Out_2250;
-						_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(String146_Output_Out_2253, out Not188_Output_Out_2250);
+						bool notTester;
+						_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(endsWithTester, out notTester);
 						
-						bool And147_Output_Out;
+						bool passes;
 						// A canvas passes only when its document name ends with neither ".HDE" nor
 						// "Tester"; for example "MyApp" passes and "MyAppTester" does not.
-						_CoreLibBasics_.Primitive.Boolean._Operations_.AND(Not188_Output_Out, Not188_Output_Out_2250, out And147_Output_Out);
+						_CoreLibBasics_.Primitive.Boolean._Operations_.AND(notHde, notTester, out passes);
 						
 						
-						return And147_Output_Out;
+						return passes;
 					}
 				};
 				
-				_VL_Reactive_.Reactive.Observable._Operations_.Where<VL.Lang.PublicAPI.ILiveCanvas>(canvases, isUserCanvas, out Where7_Output_Out);
+				_VL_Reactive_.Reactive.Observable._Operations_.Where<VL.Lang.PublicAPI.ILiveCanvas>(canvases, isUserCanvas, out filteredCanvases);
 			
 			} else { 
-				Where7_Output_Out = Switch185_Output_Out;
+				filteredCanvases = activeCanvasSource;
 			}
 			
-			System.Func<VL.Lang.PublicAPI.ILiveCanvas, int, System.IObservable<object>> Function3366_canvas_In_31 = (VL.Lang.PublicAPI.ILiveCanvas canvas_In_31, int __In_32) =>
+			System.Func<VL.Lang.PublicAPI.ILiveCanvas, int, System.IObservable<object>> dataOfCanvas = (VL.Lang.PublicAPI.ILiveCanvas canvas, int index) =>
 			{
 				using(var frame = @__GetAppHost__().MakeCurrentIfNone())
 				{
-					System.IObservable<object> DistinctUntilChanged3370_Output_Out;
+					System.IObservable<object> distinctData;
 					// Repeated equal values from a canvas are dropped, so a view updates only when
 					// the data changes.
-					_VL_Reactive_.Reactive.Observable._Operations_.DistinctUntilChanged<object>(((VL.Lang.PublicAPI.ILiveElement)canvas_In_31).DataStream, out DistinctUntilChanged3370_Output_Out);
-					System.IObservable<object> Log2543_Output_Out = DistinctUntilChanged3370_Output_Out;
+					_VL_Reactive_.Reactive.Observable._Operations_.DistinctUntilChanged<object>(((VL.Lang.PublicAPI.ILiveElement)canvas).DataStream, out distinctData);
+					System.IObservable<object> canvasData = distinctData;
 					
-					return Log2543_Output_Out;
+					return canvasData;
 				}
 			};
 			
-			_VL_Reactive_.Reactive.Observable._Operations_.Select(Where7_Output_Out, Function3366_canvas_In_31, out var Select3367_Output_Out);
+			_VL_Reactive_.Reactive.Observable._Operations_.Select(filteredCanvases, dataOfCanvas, out var dataStreams);
 			
 			// Switch drops the old canvas's data as soon as a new canvas arrives, so only the
 			// active canvas feeds the output.
-			_VL_Reactive_.Reactive.Observable._Operations_.Switch<object>(Select3367_Output_Out, out var Switch3365_Output_Out);
+			_VL_Reactive_.Reactive.Observable._Operations_.Switch<object>(dataStreams, out var activeData);
 			
 			// Values that are not VL objects are dropped silently.
-			_VL_Reactive_.Reactive.Observable._Operations_.OfType<VL.Core.IVLObject>(Switch3365_Output_Out, out var OfType6062_Output_Out118);
+			_VL_Reactive_.Reactive.Observable._Operations_.OfType<VL.Core.IVLObject>(activeData, out var activeObjects);
 			
 			
 			
 			// This filter runs whatever the flag says: objects whose app name ends with ".HDE" or
 			// "Tester" are always dropped.
-			System.Func<VL.Core.IVLObject, bool> Function3367_Input_In_48 = (VL.Core.IVLObject Input_In_48) =>
+			System.Func<VL.Core.IVLObject, bool> isUserApp = (VL.Core.IVLObject vlObject) =>
 			{
 				using(var frame = @__GetAppHost__().MakeCurrentIfNone())
 				{
-					VL.Core.AppHost AppHost6211_Output_Out;
-					_System_Reflection_.System.Reflection.IVLObject._Operations_.AppHost(Input_In_48, out AppHost6211_Output_Out);
+					VL.Core.AppHost appHost;
+					_System_Reflection_.System.Reflection.IVLObject._Operations_.AppHost(vlObject, out appHost);
 					
-					string AppName6212_Output_Out_2259;
-					AppName6212_Output_Out_2259 = AppHost6211_Output_Out.AppName;
+					string appName;
+					appName = appHost.AppName;
 					
-					string String227_Output_Out_2260;
-					String227_Output_Out_2260 = ".HDE";
+					string hdeSuffix;
+					hdeSuffix = ".HDE";
 					
-					System.StringComparison EnumInput823_Output_Out_2261;
-					EnumInput823_Output_Out_2261 = System.StringComparison.CurrentCulture;
+					System.StringComparison hdeComparison;
+					hdeComparison = System.StringComparison.CurrentCulture;
 					
-					bool String146_Output_Out_2262;
-					_CoreLibBasics_.Primitive.String._Operations_.EndsWith(AppName6212_Output_Out_2259, String227_Output_Out_2260, EnumInput823_Output_Out_2261, out String146_Output_Out_2262);
+					bool endsWithHde;
+					_CoreLibBasics_.Primitive.String._Operations_.EndsWith(appName, hdeSuffix, hdeComparison, out endsWithHde);
 					
-					bool Not188_Output_Out_2263;
-					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(String146_Output_Out_2262, out Not188_Output_Out_2263);
+					bool notHde;
+					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(endsWithHde, out notHde);
 					
-					string String227_Output_Out_2256;
-					String227_Output_Out_2256 = "Tester";
+					string testerSuffix;
+					testerSuffix = "Tester";
 					
-					System.StringComparison EnumInput823_Output_Out_2257;
-					EnumInput823_Output_Out_2257 = System.StringComparison.CurrentCulture;
+					System.StringComparison testerComparison;
+					testerComparison = System.StringComparison.CurrentCulture;
 					
-					bool String146_Output_Out_2254;
-					_CoreLibBasics_.Primitive.String._Operations_.EndsWith(AppName6212_Output_Out_2259, String227_Output_Out_2256, EnumInput823_Output_Out_2257, out String146_Output_Out_2254);
+					bool endsWithTester;
+					_CoreLibBasics_.Primitive.String._Operations_.EndsWith(appName, testerSuffix, testerComparison, out endsWithTester);
 					
-					bool Not188_Output_Out_2250;
-					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(String146_Output_Out_2254, out Not188_Output_Out_2250);
+					bool notTester;
+					_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(endsWithTester, out notTester);
 					
-					bool And147_Output_Out_2264;
-					_CoreLibBasics_.Primitive.Boolean._Operations_.AND(Not188_Output_Out_2263, Not188_Output_Out_2250, out And147_Output_Out_2264);
+					bool passes;
+					_CoreLibBasics_.Primitive.Boolean._Operations_.AND(notHde, notTester, out passes);
 					
-					return And147_Output_Out_2264;
+					return passes;
 				}
 			};
 			
-			_VL_Reactive_.Reactive.Observable._Operations_.Where<VL.Core.IVLObject>(OfType6062_Output_Out118, Function3367_Input_In_48, out var Where3366_Output_Out);
+			_VL_Reactive_.Reactive.Observable._Operations_.Where<VL.Core.IVLObject>(activeObjects, isUserApp, out var userObjects);
 			
 			
 			
 			{ 
-				var output = Where3366_Output_Out;
+				var output = userObjects;
 				Output_Out = output;
 			}
 			var instance = this;
