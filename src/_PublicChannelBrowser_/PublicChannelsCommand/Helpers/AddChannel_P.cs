@@ -390,9 +390,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 								tryState.__p_LMWt8LFexc4OcgjyJHrbH6 = createdTryNode;
 							}
 							var tryNode = tryState.__p_LMWt8LFexc4OcgjyJHrbH6;
-							var tryOption1 = false;
-							var tryOption2 = false;
-							var tryOption3 = false;
+							var tryLogException = false;
+							var tryClearError = false;
+							var tryReserved = false;
 							var tryRegion = tryState.__customRegion_LMWt8LFexc4OcgjyJHrbH6 ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
 							tryRegion.newPatchSymbol = 26576952;
 							tryRegion.BeginChanges();
@@ -447,7 +447,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.Helpers
 							);
 							// The three option flags are passed as false. Only the success flag,
 							// the failure flag and the output channel are used further on.
-							tryNode = tryNode.Update(tryRegion, tryOption1, tryOption2, tryOption3, out bool trySucceeded, out bool tryFailed, out string tryErrorMessage, out VL.Lib.Reactive.IChannel<System.Exception> tryException);
+							tryNode = tryNode.Update(tryRegion, tryLogException, tryClearError, tryReserved, out bool trySucceeded, out bool tryFailed, out string tryErrorMessage, out VL.Lib.Reactive.IChannel<System.Exception> tryException);
 							var createdChannel = (VL.Lib.Reactive.IChannel<object>)tryRegion.OutputValues[0];
 							// The immutable path copies the Try state instead of writing into it,
 							// so a state object still referenced from an earlier frame keeps its
