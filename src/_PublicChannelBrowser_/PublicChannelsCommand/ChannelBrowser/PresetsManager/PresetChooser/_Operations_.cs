@@ -16,185 +16,185 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             [VL.Core.Import.Pin(Name = "Output")]
             out VL.Lib.Collections.Spread<PresetItem_C> Output_Out)
         {
-    VL.Lib.Collections.Spread<PresetItem_C> _builder0_Output;
+    VL.Lib.Collections.Spread<PresetItem_C> allItems;
     var _context = VL.Core.NodeContext.CurrentRoot;
-    var _default_ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetItem_C>();
+    var emptyItems = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetItem_C>();
     
     
     
     // Copied so AddParents can append missing parent names while the loop below still walks the
     // caller's untouched sequence. Appending to the sequence being enumerated would throw.
-    var Input_sorted = new System.Collections.Generic.List<string>(Input_In);
+    var allPaths = new System.Collections.Generic.List<string>(Input_In);
     
     
-    foreach (var Input_Element in Input_In)
+    foreach (var path in Input_In)
     {
-        AddParents(Input_sorted, Input_Element);
+        AddParents(allPaths, path);
     }
     
-    var Input_2_0 = Input_sorted;
+    var unsortedPaths = allPaths;
     
     
     
     // The sort key delegate may run later, when OrderBy is enumerated, possibly where no AppHost
     // is current. So the host from this point is captured and made current only if none is active.
     VL.Core.AppHost __fallback__ = VL.Core.AppHost.Current;
-    System.Func<string, string> _SortInput3_;
-    _SortInput3_ = (string Input_In_13) =>
+    System.Func<string, string> sortKey;
+    sortKey = (string pathKey) =>
     {
         using (VL.Core.AppHost.Frame _ = __fallback__.MakeCurrentIfNone())
         {
-            return Input_In_13;
+            return pathKey;
         }
          };
     
     // Sorting by the name itself means the output order no longer depends on the input order or on
     // where AddParents inserted the parents.
-    _VL_Collections_.Collections.Sequence._Operations_.OrderBy<string, string>(Input_2_0, _SortInput3_, out var Input_3_0);
+    _VL_Collections_.Collections.Sequence._Operations_.OrderBy<string, string>(unsortedPaths, sortKey, out var sortedPaths);
     
-    var all = new System.Collections.Generic.Dictionary<string, PresetItem_C>();
-    
-    
-    var Presets_27 = Presets_In;
+    var itemsByPath = new System.Collections.Generic.Dictionary<string, PresetItem_C>();
     
     
-    var _outputBuilder18 = VL.Core.Utils.CollectionBuilders.GetBuilder<PresetItem_C>(_default_, 16);
+    var presets = Presets_In;
+    
+    
+    var allItemsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<PresetItem_C>(emptyItems, 16);
     try
     {
-    	foreach (var Input_Element in Input_3_0) 
+    	foreach (var path in sortedPaths) 
     	{
-    var _sortOuts = __slot_GIbbZWewuNMNTO4EGJSqUw;
+    var separators = __slot_GIbbZWewuNMNTO4EGJSqUw;
     
-    // Only "parent" and "add" are used here. "parent" becomes the lookup key for nesting in the
+    // Only the parent and name outputs are used here. The parent becomes the lookup key for nesting in the
     // second pass.
-    _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(Input_Element, _sortOuts, out var sorter, out var parent, out var add);
+    _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(path, separators, out var hasParent, out var parent, out var name);
     
     
-    var Dictionary_4_0 = all;
+    var lookup = itemsByPath;
     
-    var Key_5_0 = Input_Element;
+    var key = path;
     
     
     
-    var Input_9 = Input_Element;
+    var presetName = path;
     
     					
-    					bool getSuccess;
-    					_AppControl_.Application.Presets.PresetModel_R preset_presetModel;
+    					bool exists;
+    					_AppControl_.Application.Presets.PresetModel_R presetModel;
     					// A name with no stored preset, such as a category added only by
     					// AddParents, gets an empty description instead of failing.
-    					Presets_27.GetPreset(Input_9, out getSuccess, out preset_presetModel);
+    					presets.GetPreset(presetName, out exists, out presetModel);
     					
-    					string description_text;
-    					if (getSuccess)
+    					string description;
+    					if (exists)
     					{
     					    string text;
-    					    preset_presetModel.Description_(out text);
-    					    description_text = text;
+    					    presetModel.Description_(out text);
+    					    description = text;
     					}
     					else
     					{
-    					    description_text = "";
+    					    description = "";
     					} 
     					
     					// Every item gets a sub-context built from the same two fixed ids.
-    					var id_24_0 = _context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "SZxQllFaqNpCdsNaVTD9BY");
+    					var itemContext = _context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "SZxQllFaqNpCdsNaVTD9BY");
     // Each item gets its own children collection, because the second pass appends into it.
-    var Items_25_0 = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<PresetItem_C>();
-    var Select_26_0 = false;
-    var Output_27_0 = PresetItem_C.Create(id_24_0, Input_Element, parent, Items_25_0, add, Select_26_0, description_text);
+    var children = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<PresetItem_C>();
+    var isCategory = false;
+    var item = PresetItem_C.Create(itemContext, path, parent, children, name, isCategory, description);
     
     // Dictionary.Add throws on a duplicate key. AddParents never adds a parent that is already
     // listed, but a name repeated in Input_In still ends up here twice.
-    Dictionary_4_0.Add(Key_5_0, Output_27_0);
+    lookup.Add(key, item);
     
     
-    _outputBuilder18.Add(Output_27_0);
+    allItemsBuilder.Add(item);
     	}
     
     }
     finally
     {
-        _builder0_Output = _outputBuilder18.Commit();
+        allItems = allItemsBuilder.Commit();
     }
     
     
-    var Presets_7_0 = _builder0_Output;
+    var items = allItems;
     
     
     // The dictionary is complete before this pass starts, so a child finds its parent no matter
     // where either sits in the list.
-    var _inputList18 = VL.Core.CompilerServices.CollectionExtensions.AsSpan(Presets_7_0);
+    var itemSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan(items);
     
-    var _outputBuilder18_1 = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<PresetItem_C>();
-    for(int _inputListIndex18=0; _inputListIndex18<_inputList18.Length; _inputListIndex18++){
-    var Input_20_0 = _inputList18[_inputListIndex18];
-    
-    
-    
-    
-    Input_20_0.Split(out var Id_21_0, out var Parent_21_1, out var Items_21_2, out var Text_21_3, out var IsSelected_21_4, out var Description_21_5);
-    
-    
-    var Db_25_0 = Input_20_0;
+    var topLevelBuilder = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<PresetItem_C>();
+    for(int index=0; index<itemSpan.Length; index++){
+    var entry = itemSpan[index];
     
     
     
     
-    var Dictionary_22_0 = all;
+    entry.Split(out var entryPath, out var parentPath, out var entryChildren, out var entryName, out var entryIsCategory, out var entryDescription);
     
-    var Key_23_0 = Parent_21_1;
+    
+    var child = entry;
+    
+    
+    
+    
+    var parentLookup = itemsByPath;
+    
+    var parentKey = parentPath;
     
     // An item whose parent name is itself an entry becomes that entry's child. Every other item
     // stays at the top level.
-    var success_22_0 = Dictionary_22_0.TryGetValue(Key_23_0, out var Value_23_0);
-    if (success_22_0)
+    var hasListedParent = parentLookup.TryGetValue(parentKey, out var parentItem);
+    if (hasListedParent)
     {
     	
-    	var Input_22_0 = true;
+    	var markAsCategory = true;
     	
-    	var Input_22_1 = Value_23_0;
+    	var parentEntry = parentItem;
     	// The parent is marked as a category. The child is then added to the Items collection read
     	// from the returned item. The dictionary entry and the top-level item refer to that same
     	// object, so the child shows up in both.
-    	Input_22_1.SetIsCategory(Input_22_0).Split(out var Id_22_0, out var Parent_22_1, out var Items_22_2, out var Text_22_3, out var IsSelected_22_4, out var Description_22_5);
+    	parentEntry.SetIsCategory(markAsCategory).Split(out var parentItemPath, out var parentItemParentPath, out var parentChildren, out var parentItemName, out var parentIsCategory, out var parentDescription);
     	
     	
     	
-    	var Input_29_0 = Items_22_2;
+    	var childList = parentChildren;
     	
     	
-    	Input_29_0.Add(Db_25_0);
+    	childList.Add(child);
     }
     
     
     // Only items without a listed parent are emitted. Nested items are reached through their
     // parents' Items.
-    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(success_22_0, out var Output_25_0);
+    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(hasListedParent, out var isTopLevel);
     
     
-    var Builder_28_0 = _outputBuilder18_1;
+    var builder = topLevelBuilder;
     
     
-    var Db_28_1 = _inputList18[_inputListIndex18];
+    var topLevelItem = itemSpan[index];
     
-    if (Output_25_0)
+    if (isTopLevel)
     {
-    	_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<PresetItem_C>(Builder_28_0, Db_28_1, out var Builder_28_2);
-    	_outputBuilder18_1 = Builder_28_2;
+    	_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<PresetItem_C>(builder, topLevelItem, out var builderAfterAdd);
+    	topLevelBuilder = builderAfterAdd;
     }
     else
     {
     	
-    	_outputBuilder18_1 = Builder_28_0;
+    	topLevelBuilder = builder;
     }
     }
     
     // Reorders every level of the tree, not just the top level.
-    SortAll(_outputBuilder18_1, out var Output_20_1);
+    SortAll(topLevelBuilder, out var sortedTree);
     
     
-    Output_Out = Output_20_1;
+    Output_Out = sortedTree;
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "RwaAQaUXq7IQUzr0kfFQ23", Name = "AddParents")]
@@ -207,44 +207,44 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         {
     // Separator list passed to GetParent. It holds the same single entry as the slot used in
     // GetPresetTree.
-    var _sortOuts = __slot_SIOF0mRFbyfPxZDrw3dl1e;
+    var separators = __slot_SIOF0mRFbyfPxZDrw3dl1e;
     
-    _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(Key_In, _sortOuts, out var sorter, out var parent, out var add);
-    
-    
-    var Output_16_1 = Input_In;
+    _PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(Key_In, separators, out var hasParent, out var parent, out var name);
     
     
-    var Input_12_0 = Input_In;
+    var names = Input_In;
     
     
+    var listedNames = Input_In;
     
     
     
-    // Recursion ends once GetParent reports false through "sorter", so each call walks one level
+    
+    
+    // Recursion ends once GetParent reports false through its Result output, so each call walks one level
     // up the name until no parent is left.
-    if (sorter)
+    if (hasParent)
     {
     	
-    	var Input_2_1 = parent;
+    	var parentPath = parent;
     	
     	
-    	var es3_5_out = Input_12_0;
+    	var namesToSearch = listedNames;
     	// A parent is appended at most once, however many children share it.
-    	_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(es3_5_out.Contains(Input_2_1), out var Output_5_0);
+    	_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(namesToSearch.Contains(parentPath), out var notListed);
     	
-    	if (Output_5_0)
+    	if (notListed)
     	{
     		
-    	 	var Output_16_0 = Output_16_1;
+    	 	var namesToExtend = names;
     	 	
-    	 	Output_16_0.Add(Input_2_1);
+    	 	namesToExtend.Add(parentPath);
     	}
     	
     	// Recurses even when the parent was already listed, so its own ancestors are still
     	// checked. Recursion depth equals the number of levels in the name.
-    	var Input_13_0 = Input_In;
-    	AddParents(Input_13_0, parent);
+    	var allNames = Input_In;
+    	AddParents(allNames, parent);
     	
     } 
         }
@@ -264,68 +264,68 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             [VL.Core.Import.Pin(Name = "Output")]
             out System.Collections.Generic.IEnumerable<string> Output_Out)
         {
-    var Input_1_0 = Input_In;
+    var names = Input_In;
     
     
-    var Input_2_1 = Adhoc_In;
+    var adhoc = Adhoc_In;
     
     
     
     
     VL.Core.AppHost __fallback__ = VL.Core.AppHost.Current;
-    System.Func<string, int, bool> _SortInput3_;
+    System.Func<string, int, bool> keep;
     // The int index argument is ignored. Only the name decides whether it is kept.
-    _SortInput3_ = (string Input_1_In_4, int Input_2_In_5) =>
+    keep = (string presetName, int index) =>
     {
         using (VL.Core.AppHost.Frame _ = __fallback__.MakeCurrentIfNone())
         {
-            var _sortOuts = __slot_N5cEe0ZeqEKL7etdafnGIF;
-    	var sorter = __slot_L8oO6GqqHdSPxFhxCf7BlB;
+            var separators = __slot_N5cEe0ZeqEKL7etdafnGIF;
+    	var foreignPrefix = __slot_L8oO6GqqHdSPxFhxCf7BlB;
     	
-    	_PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(Input_1_In_4, _sortOuts, out var sorter1, out var parent, out var add);
-    	
-    	
-    	
-    	
-    	var Text_31 = add;
-    	
-    	
-    	
-    	var Input_32 = sorter;
+    	_PublicChannelBrowser_.PublicChannelsCommand.SyncToChannleHub._Operations_.GetParent(presetName, separators, out var hasParent, out var parent, out var name);
     	
     	
     	
     	
-    	var success_22 = false;
+    	var nameToTest = name;
     	
-    	// A name is foreign when its "add" part starts with "__", compared with OrdinalIgnoreCase
+    	
+    	
+    	var prefix = foreignPrefix;
+    	
+    	
+    	
+    	
+    	var startsWithPrefix = false;
+    	
+    	// A name is foreign when its name part starts with "__", compared with OrdinalIgnoreCase
     	// from the Comparison Type field.
-    	_CoreLibBasics_.Primitive.String._Operations_.StartsWith(Text_31, Input_32, __v_PaeE9MYWjNELPWQqLDxNS8, out success_22);
-    	_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(success_22, out var Output_22);
+    	_CoreLibBasics_.Primitive.String._Operations_.StartsWith(nameToTest, prefix, __v_PaeE9MYWjNELPWQqLDxNS8, out startsWithPrefix);
+    	_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(startsWithPrefix, out var notForeign);
     	
     	
     	
     	
     	
-    	var equalsNameOrdinal = false;
+    	var isAdhoc = false;
     	
-    	_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(Input_1_In_4, Input_2_1, out equalsNameOrdinal);
+    	_CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(presetName, adhoc, out isAdhoc);
     	
     	
     	// Keeps every name that is not foreign, plus the one name equal to Adhoc, so the current
     	// owner's temporary preset survives.
-    	_CoreLibBasics_.Primitive.Boolean._Operations_.OR(Output_22, equalsNameOrdinal, out var Output_3_0);
+    	_CoreLibBasics_.Primitive.Boolean._Operations_.OR(notForeign, isAdhoc, out var keepName);
     	
     	
     	
-    	return Output_3_0;
+    	return keepName;
         }
          };
     // Where is evaluated lazily, so the delegate runs only when the output is enumerated.
-    _VL_Collections_.Collections.Sequence._Operations_.Where<string>(Input_1_0, _SortInput3_, out var Input_2_0);
+    _VL_Collections_.Collections.Sequence._Operations_.Where<string>(names, keep, out var keptNames);
     
     
-    Output_Out = Input_2_0;
+    Output_Out = keptNames;
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "SbHyF4vs738Nj8J250nnJy", Name = "SortAll")]
@@ -336,71 +336,71 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             [VL.Core.Import.Pin(Name = "Output")]
             out VL.Lib.Collections.Spread<PresetItem_C> Output_Out)
         {
-    VL.Lib.Collections.Spread<PresetItem_C> _builder0_Output;
+    VL.Lib.Collections.Spread<PresetItem_C> sortedTree;
     
-    var de9_4 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetItem_C>();
+    var emptyItems = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<PresetItem_C>();
     
     
-    var Input_19_0 = Input_In;
+    var items = Input_In;
     
     
     
     
     VL.Core.AppHost __fallback__ = VL.Core.AppHost.Current;
-    System.Func<PresetItem_C, bool> _SortInput3_;
-    _SortInput3_ = (PresetItem_C Input_In_3) =>
+    System.Func<PresetItem_C, bool> sortKey;
+    sortKey = (PresetItem_C keyItem) =>
     {
         using (VL.Core.AppHost.Frame _ = __fallback__.MakeCurrentIfNone())
         {
-            Input_In_3.Split(out var Id_25_9, out var Parent_25_10, out var Items_25_11, out var Text_25_12, out var IsSelected_25_13, out var Description_25_14);
+            keyItem.Split(out var keyPath, out var keyParentPath, out var keyChildren, out var keyName, out var keyIsCategory, out var keyDescription);
     	
-    	// The key is NOT IsSelected. False orders before true, so selected items come first and
-    	// unselected items after them. OrderBy is stable, so items with equal keys keep their
+    	// The key is NOT IsCategory. False orders before true, so categories come first and other
+    	// items after them. OrderBy is stable, so items with equal keys keep their
     	// incoming order.
-    	_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(IsSelected_25_13, out var Output_25_9);
+    	_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(keyIsCategory, out var isNotCategory);
     	
     	
     	
     	
-    	return Output_25_9;
+    	return isNotCategory;
         }
          };
-    _VL_Collections_.Collections.Sequence._Operations_.OrderBy<PresetItem_C, bool>(Input_19_0, _SortInput3_, out var Input_3_0);
+    _VL_Collections_.Collections.Sequence._Operations_.OrderBy<PresetItem_C, bool>(items, sortKey, out var sortedItems);
     
     
-    var Builder_24_0 = VL.Core.Utils.CollectionBuilders.GetBuilder<PresetItem_C>(de9_4, 16);
+    var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<PresetItem_C>(emptyItems, 16);
     try
     {
-    	foreach (var Input_Element in Input_3_0) 
+    	foreach (var item in sortedItems) 
     	{
     // The item returned from Split is the one rebuilt below with its sorted children.
-    var Source = Input_Element.Split(out var Id_25_0, out var Parent_25_1, out var Items, out var Text_25_3, out var IsSelected_25_4, out var Description_25_5);
+    var itemToRebuild = item.Split(out var path, out var parentPath, out var children, out var name, out var isCategory, out var description);
     
     
-    var s5731f = Items;
-    var r5731f_0 = default(VL.Lib.Collections.Spread<PresetItem_C>);
-    // Recursion depth equals tree depth. A leaf's empty Items yields an empty spread.
-    SortAll(s5731f, out r5731f_0);
+    var unsortedChildren = children;
+    var sortedChildren = default(VL.Lib.Collections.Spread<PresetItem_C>);
+    // Recursion depth equals tree depth. A leaf's empty children yields an empty spread.
+    SortAll(unsortedChildren, out sortedChildren);
     // The sorted children go into a new list, so the returned tree holds a fresh children
     // collection at every node.
-    var de9_25 = new System.Collections.Generic.List<PresetItem_C>(r5731f_0);
-    var Items_27 = de9_25;
+    var sortedChildrenList = new System.Collections.Generic.List<PresetItem_C>(sortedChildren);
+    var newChildren = sortedChildrenList;
     
     
-    var Source_34 = Source.SetChildren(Items_27);
+    var rebuiltItem = itemToRebuild.SetChildren(newChildren);
     
     
-    Builder_24_0.Add(Source_34);
+    builder.Add(rebuiltItem);
     	}
     
     }
     finally
     {
-        _builder0_Output = Builder_24_0.Commit();
+        sortedTree = builder.Commit();
     }
     
     
-    Output_Out = _builder0_Output;
+    Output_Out = sortedTree;
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HUWWSNXXnQ1P5wdcpo8xUg", PersistentId = "EeWTXFkBpHVMwsk7aEgqIi", Name = "AddAdhocIfFileMissing")]
@@ -413,40 +413,40 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             [VL.Core.Import.Pin(Name = "Presets")]
             out System.Collections.Generic.IEnumerable<string> Presets_Out)
         {
-    var Input_1_0 = Presets_In;
+    var presets = Presets_In;
     
-    var Input_2_1 = Adhoc_In;
+    var adhoc = Adhoc_In;
     
     // Appends Adhoc only when it is absent, so it never appears twice. An empty input returns just
     // Adhoc.
-    _VL_Collections_.Collections.Sequence._Operations_.Contains<System.Collections.Generic.IEnumerable<string>, string, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(Input_1_0, Input_2_1, out var Contains_3_0);
+    _VL_Collections_.Collections.Sequence._Operations_.Contains<System.Collections.Generic.IEnumerable<string>, string, __AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(presets, adhoc, out var containsAdhoc);
     
     
-    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Contains_3_0, out var Output_3_0);
+    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(containsAdhoc, out var adhocMissing);
     
     
-    var Spread_17_0 = Presets_In;
+    var presetsToExtend = Presets_In;
     
     
-    var Spread_20_1 = Adhoc_In;
+    var adhocToAdd = Adhoc_In;
     
-    System.Collections.Generic.IEnumerable<string> Difference_16_0;
-    if (Output_3_0)
+    System.Collections.Generic.IEnumerable<string> result;
+    if (adhocMissing)
     {
     	
-    	_VL_Collections_.Collections.Sequence._Operations_.FromValue<string>(Spread_20_1, out var Spread_17_1);
+    	_VL_Collections_.Collections.Sequence._Operations_.FromValue<string>(adhocToAdd, out var adhocOnly);
     	
     	// Adhoc goes last, after the existing names.
-    	_VL_Collections_.Collections.Sequence._Operations_.Concat<string>(Spread_17_0, Spread_17_1, out var Difference_8_0);
-    	Difference_16_0 = Difference_8_0;
+    	_VL_Collections_.Collections.Sequence._Operations_.Concat<string>(presetsToExtend, adhocOnly, out var withAdhoc);
+    	result = withAdhoc;
     }
     else
     {
     	// When Adhoc is already present, the input sequence is returned as it is, not copied.
-    	Difference_16_0 = Spread_17_0;
+    	result = presetsToExtend;
     }
     
-    Presets_Out = Difference_16_0;
+    Presets_Out = result;
         }
         
         
