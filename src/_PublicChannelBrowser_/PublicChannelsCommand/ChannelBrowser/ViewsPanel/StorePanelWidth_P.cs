@@ -152,97 +152,97 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewsPanel
     {
     	var nodeContext = __GetContext__();
     	
-    	var __input_0 = Context_In;
-    	var __self_0 = __p_H79ZyDndK5rLboxN9xeeil;
+    	var imGuiContext = Context_In;
+    	var getContentRegionAvail = __p_H79ZyDndK5rLboxN9xeeil;
     	// The query must run in this frame's ImGui context; the measured size is the room left at
     	// this point of the layout, so the call order sets the value.
-    	VL.AppServices.CompilationHelper.WritePin(__self_0.Inputs[0], ref __input_0);
-    	__self_0.Update();
-    	var __output_0 = __self_0.Outputs;
-    	VL.AppServices.CompilationHelper.ReadPin(__output_0[0], out VL.ImGui.Context __out_0);
-    	VL.AppServices.CompilationHelper.ReadPin(__output_0[1], out Stride.Core.Mathematics.Vector2 __out_1);
-    	var __result_0 = __out_0;
-    	var view_Size = __out_1;
+    	VL.AppServices.CompilationHelper.WritePin(getContentRegionAvail.Inputs[0], ref imGuiContext);
+    	getContentRegionAvail.Update();
+    	var queryOutputs = getContentRegionAvail.Outputs;
+    	VL.AppServices.CompilationHelper.ReadPin(queryOutputs[0], out VL.ImGui.Context queriedContext);
+    	VL.AppServices.CompilationHelper.ReadPin(queryOutputs[1], out Stride.Core.Mathematics.Vector2 availableSize);
+    	var outputContext = queriedContext;
+    	var view_Size = availableSize;
     	
-    	var __input_1 = State_In;
-    	var __self_1 = __p_HWiez4ZGPDwLneJ2bqRv6k;
+    	var state = State_In;
+    	var selectPanelSizes = __p_HWiez4ZGPDwLneJ2bqRv6k;
     	// Narrows the state channel to its "Panel Sizes" member, so the write below reaches only
     	// that part of the browser state.
-    	__self_1 = __self_1.Update(__input_1, __slot_CxdfuFC3iEDOqkd3UmvVqL, out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableSortedDictionary<System.String, System.Single>> __out_2);
-    	var __result_1 = __out_2;
+    	selectPanelSizes = selectPanelSizes.Update(state, __slot_CxdfuFC3iEDOqkd3UmvVqL, out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableSortedDictionary<System.String, System.Single>> selectedChannel);
+    	var panelSizesChannel = selectedChannel;
     	
-    	var __key_2 = Panel_Name_In;
-    	var __expires_2 = 0;
+    	var panelName = Panel_Name_In;
+    	var expires = 0;
     	var __same_2 = false;
     	// On the first call no cache exists yet, so a fresh one is made and its first
     	// InputsChanged check lets the write run once.
-    	var __cache_2 = __cache_ERiAIKVV7pBMTh44loNCeu ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple>(System.ValueTuple.Create());
-    	var __inputs_2 = System.ValueTuple.Create(view_Size);
-    	var __outputs_2 = __cache_2.Outputs;
-    	StorePanelWidth_P this_2;
+    	var cache = __cache_ERiAIKVV7pBMTh44loNCeu ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple>(System.ValueTuple.Create());
+    	var cacheInputs = System.ValueTuple.Create(view_Size);
+    	var cacheOutputs = cache.Outputs;
+    	StorePanelWidth_P result;
     	// The body runs only when the measured size differs from the last call's, so an unchanged
-    	// panel writes nothing back to the state; __expires_2 is 0, so no timed refresh forces it.
-    	if (__expires_2 > 0 || __cache_2.InputsChanged(__inputs_2))
+    	// panel writes nothing back to the state; expires is 0, so no timed refresh forces it.
+    	if (expires > 0 || cache.InputsChanged(cacheInputs))
     	{
     		if (__same_2)
-    			__cache_2.DisposeOutputs();
+    			cache.DisposeOutputs();
     		
     		// Only the width is stored; a height change alone still counts as changed input,
     		// reruns this block and writes the same width again.
-    		var __sWidth_0 = view_Size.X;
+    		var width = view_Size.X;
     		
-    		var __channel_base_0 = __result_1;
+    		var channelToRead = panelSizesChannel;
     		// The current dictionary is read just before it is modified, so a change made
     		// elsewhere since the last frame is kept rather than overwritten.
-    		_VL_Reactive_.Reactive.Channel._Operations_.Value(__channel_base_0, out var __channel_1, out var __value_0);
-    		var __dictionary_0 = __value_0;
-    		var __key_0 = __key_2; // panel name as key
-    		var __value_1 = __sWidth_0; // panel size as value
+    		_VL_Reactive_.Reactive.Channel._Operations_.Value(channelToRead, out var channel, out var currentSizes);
+    		var sizes = currentSizes;
+    		var key = panelName; // panel name as key
+    		var storedWidth = width; // panel size as value
     		// SetItem returns a new immutable dictionary, adding the key or replacing its value;
     		// for example {"A": 120} with "B" and 300 gives {"A": 120, "B": 300}, and with "A" and
     		// 90 gives {"A": 90}.
-    		var __dictionary_1 = __dictionary_0.SetItem(__key_0, __value_1);
-    		var __path_0 = ""; // the channel path
-    		var __ignoreDelta_0 = true;
-    		// The whole dictionary is written back at the root path, replacing the previous one;
+    		var updatedSizes = sizes.SetItem(key, storedWidth);
+    		var author = ""; // no author
+    		var apply = true;
+    		// The whole dictionary is written back, replacing the previous one;
     		// an entry for another panel survives only because SetItem copied it from the value
     		// just read.
-    		_VL_Reactive_.Reactive.Channel._Operations_.SetValue(__channel_1, __dictionary_1, __path_0, __ignoreDelta_0, out var __channel_0);
+    		_VL_Reactive_.Reactive.Channel._Operations_.SetValue(channel, updatedSizes, author, apply, out var writtenChannel);
     		
-    		__outputs_2 = System.ValueTuple.Create();
-    		__cache_2 = __cache_2.Update(__inputs_2, __GetContext__().IsImmutable, __same_2, null, __outputs_2);
+    		cacheOutputs = System.ValueTuple.Create();
+    		cache = cache.Update(cacheInputs, __GetContext__().IsImmutable, __same_2, null, cacheOutputs);
     	}
     	else
     	{
     		// The input is still handed to the cache on the unchanged path, so the next comparison
     		// is made against this frame's size.
-    		__cache_2.Update(__inputs_2, __GetContext__().IsImmutable, __same_2);
+    		cache.Update(cacheInputs, __GetContext__().IsImmutable, __same_2);
     	}
     	
-    	Context_Out = __result_0;
+    	Context_Out = outputContext;
     	
-    	this_2 = this;
+    	result = this;
     	// In an immutable context a changed field yields a new copy and leaves this instance
     	// untouched; otherwise the fields are updated in place.
     	if (__GetContext__().IsImmutable)
     	{
-    		if (object.Equals(__self_0, __p_H79ZyDndK5rLboxN9xeeil) && object.Equals(__self_1, __p_HWiez4ZGPDwLneJ2bqRv6k) && object.Equals(__cache_2, __cache_ERiAIKVV7pBMTh44loNCeu))
-    			this_2 = this;
+    		if (object.Equals(getContentRegionAvail, __p_H79ZyDndK5rLboxN9xeeil) && object.Equals(selectPanelSizes, __p_HWiez4ZGPDwLneJ2bqRv6k) && object.Equals(cache, __cache_ERiAIKVV7pBMTh44loNCeu))
+    			result = this;
     		else
     		{
-    			this_2 = new StorePanelWidth_P(this);
-    			this_2.__p_H79ZyDndK5rLboxN9xeeil = __self_0;
-    			this_2.__p_HWiez4ZGPDwLneJ2bqRv6k = __self_1;
-    			this_2.__cache_ERiAIKVV7pBMTh44loNCeu = __cache_2;
+    			result = new StorePanelWidth_P(this);
+    			result.__p_H79ZyDndK5rLboxN9xeeil = getContentRegionAvail;
+    			result.__p_HWiez4ZGPDwLneJ2bqRv6k = selectPanelSizes;
+    			result.__cache_ERiAIKVV7pBMTh44loNCeu = cache;
     		}
     	}
     	else
     	{
-    		__p_H79ZyDndK5rLboxN9xeeil = __self_0;
-    		__p_HWiez4ZGPDwLneJ2bqRv6k = __self_1;
-    		__cache_ERiAIKVV7pBMTh44loNCeu = __cache_2;
+    		__p_H79ZyDndK5rLboxN9xeeil = getContentRegionAvail;
+    		__p_HWiez4ZGPDwLneJ2bqRv6k = selectPanelSizes;
+    		__cache_ERiAIKVV7pBMTh44loNCeu = cache;
     	}
-    	return this_2;
+    	return result;
     }
     
     /// <summary>
@@ -258,14 +258,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.ViewsPanel
     	// Throws early when the stack is nearly full, instead of overflowing deep in node
     	// creation.
     	System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-    	var contextValue0 = Node_Context;
-    	var newNode0 = __p_H79ZyDndK5rLboxN9xeeil;
-    	newNode0 = VL.AppServices.CompilationHelper.CreateNodeById(contextValue0.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "H79ZyDndK5rLboxN9xeeil"), "GetContentRegionAvail", "ImGui.Queries");
-    	var process0 = __p_HWiez4ZGPDwLneJ2bqRv6k;
-    	process0 = _VL_Reactive_.Reactive.Channel.Select_ByPath_P<ChannelBrowserState_R,System.Collections.Immutable.ImmutableSortedDictionary<System.String,System.Single>>.Create(contextValue0.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HWljy8GYITnMnbL9vyLv0u"));
+    	var context = Node_Context;
+    	var getContentRegionAvail = __p_H79ZyDndK5rLboxN9xeeil;
+    	getContentRegionAvail = VL.AppServices.CompilationHelper.CreateNodeById(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "H79ZyDndK5rLboxN9xeeil"), "GetContentRegionAvail", "ImGui.Queries");
+    	var selectPanelSizes = __p_HWiez4ZGPDwLneJ2bqRv6k;
+    	selectPanelSizes = _VL_Reactive_.Reactive.Channel.Select_ByPath_P<ChannelBrowserState_R,System.Collections.Immutable.ImmutableSortedDictionary<System.String,System.Single>>.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HWljy8GYITnMnbL9vyLv0u"));
     	var instance = this;
     	// The cache starts as null and is made on the first Update.
-    	instance.__p_H79ZyDndK5rLboxN9xeeil = newNode0;instance.__p_HWiez4ZGPDwLneJ2bqRv6k = process0;instance.__cache_ERiAIKVV7pBMTh44loNCeu = null;
+    	instance.__p_H79ZyDndK5rLboxN9xeeil = getContentRegionAvail;instance.__p_HWiez4ZGPDwLneJ2bqRv6k = selectPanelSizes;instance.__cache_ERiAIKVV7pBMTh44loNCeu = null;
     	return instance;
     }
 
