@@ -157,14 +157,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             // The OK and Cancel channels are handed to the popup, which pushes into them. The same
             // instances are returned as outputs, so observers of OK_Out and Cancel_Out see the
             // popup's clicks.
-            namePopup = namePopup.Update(Context_In, Title_In, positionChannel, nameChannel, visibleChannel, Name_Help, okChannel, cancelChannel, errorChannel, out VL.ImGui.Context context_1);
+            namePopup = namePopup.Update(Context_In, Title_In, positionChannel, nameChannel, visibleChannel, Name_Help, okChannel, cancelChannel, errorChannel, out VL.ImGui.Context popupContext);
             
             // The channel nodes are updated after the popup has run, so their state reflects any
             // value the popup pushed during this frame.
             okChannelNode = okChannelNode.Value(out Unit _);
             cancelChannelNode = cancelChannelNode.Value(out Unit _);
             
-            Context_Out = context_1;
+            Context_Out = popupContext;
             OK_Out = okChannel;
             Cancel_Out = cancelChannel;
             Name_Out = nameChannel;
@@ -209,22 +209,22 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             NodeContext context = Node_Context;
             // The help text is computed once at creation and stored in Name_Help. CreateDefault
             // leaves it as an empty string.
-            _PublicChannelBrowser_.Texts._Operations_.NameHelptext(out string String);
+            _PublicChannelBrowser_.Texts._Operations_.NameHelptext(out string helpText);
             var forEach_Channel = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "Eig6RGXbuSPX6AI3CFl4e0"));
-            var data_8 = _VL_Reactive_.Reactive.Channel_P<Unit>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PgghrWrJPdlUMLtsRn6Yqz"), default(Unit));
+            var cancelChannelNode = _VL_Reactive_.Reactive.Channel_P<Unit>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PgghrWrJPdlUMLtsRn6Yqz"), default(Unit));
             var namePopup = NamePopup_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "HsfFAa3vslTTpSoMO8XcDR"));
-            var data_9 = _VL_Reactive_.Reactive.Channel_P<Unit>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GsuJlkP05UhABQ2PvHn2mq"), default(Unit));
+            var okChannelNode = _VL_Reactive_.Reactive.Channel_P<Unit>.Create<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "GsuJlkP05UhABQ2PvHn2mq"), default(Unit));
             var errorCheck = PresetNameErrorCheck_P.Create(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EtR3xlyo53QN8V7DIjasaQ"));
-            var _this = this;
+            var instance = this;
             __monadicValue_EAjn3TRkLy0Mib2gWOScVF = CompilationHelper.CreateMonadicValue<IChannel<string>, string>(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EAud4KPcCz0Pjs7cAMHvHH"));
-            Name_Help = String;
+            Name_Help = helpText;
             __p_Eij7MPCbmHRL2MN8TBz0j9 = forEach_Channel;
-            __p_PgclpUlCOzuLDSayGl2Wow = data_8;
+            __p_PgclpUlCOzuLDSayGl2Wow = cancelChannelNode;
             __p_HsuYWk4mleZNaYsMB2KtZI = namePopup;
-            __p_GsgVmuM64VcMHC6JuXr9tm = data_9;
+            __p_GsgVmuM64VcMHC6JuXr9tm = okChannelNode;
             __p_EtR3xlyo53QN8V7DIjasaQ = errorCheck;
             __customRegion_Eij7MPCbmHRL2MN8TBz0j9 = null;
-            return _this;
+            return instance;
         }
         
         [VL.Core.Import.SmellAttribute(SymbolSmell.Internal)]
@@ -232,7 +232,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         public PresetSaveAsPopup_P __CreateDefault__()
         {
             var context = NodeContext.CurrentRoot;
-            var __p_PresetSaveAsPopup = this;
+            var instance = this;
             __monadicValue_EAjn3TRkLy0Mib2gWOScVF = CompilationHelper.CreateMonadicValue<IChannel<string>, string>(context.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "EAud4KPcCz0Pjs7cAMHvHH"));
             Name_Help = "";
             __p_Eij7MPCbmHRL2MN8TBz0j9 = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
@@ -241,7 +241,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             __p_PgclpUlCOzuLDSayGl2Wow = _VL_Reactive_.Reactive.Channel_P<Unit>.CreateDefault<__AdaptiveImplementations__HUWWSNXXnQ1P5wdcpo8xUg>();
             __p_EtR3xlyo53QN8V7DIjasaQ = PresetNameErrorCheck_P.CreateDefault();
             __p_HsuYWk4mleZNaYsMB2KtZI = NamePopup_P.CreateDefault();
-            return __p_PresetSaveAsPopup;
+            return instance;
         }
         
         public void Dispose()
