@@ -44,44 +44,44 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             PresetsManager_C __instance__ = this;
             // A per-call closure object carries this instance and the node context into the
             // region's creator, updater and disposer delegates.
-            var __c_guid__ = new PresetsManager_C.je();
-            __c_guid__.cbg = this;
-            __c_guid__.nc_27 = base.__GetContext__();
-            var __local__826fcc6a44cb41cda1b8c3eae8e0fac7 = Channel_Items;
-            var __local_local_1931 = Channels_in_View;
-            var __local_local_3712 = CaptureAsNew_Popup;
-            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.MakeSnapshot(__local__826fcc6a44cb41cda1b8c3eae8e0fac7, __local_local_1931, out PresetModel_R _out_801f2fa2aadb4277b1d8e9e5539abf4d);
-            Temp_PresetModel = _out_801f2fa2aadb4277b1d8e9e5539abf4d;
-            var __local__92355ba7877a41468cdf9cd10b121484 = __p_JAq8ziQfzH6NNDIya86iEj;
-            String _out_839830fa1ce542cf9c4bb5ec7d545023;
+            var closure = new PresetsManager_C.je();
+            closure.cbg = this;
+            closure.nc_27 = base.__GetContext__();
+            var channelItems = Channel_Items;
+            var channelsInView = Channels_in_View;
+            var captureAsNewPopup = CaptureAsNew_Popup;
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.MakeSnapshot(channelItems, channelsInView, out PresetModel_R snapshot);
+            Temp_PresetModel = snapshot;
+            var untitledNameNodeState = __p_JAq8ziQfzH6NNDIya86iEj;
+            String untitledName;
             // The untitled name is computed on every call, before the region runs, so the popup
             // link always sees a name that reflects the current Presets and Columns.
-            __instance__.GetNextUntitledName(out _out_839830fa1ce542cf9c4bb5ec7d545023);
-            var __local__46dbe3bcbc794b52ad42226d440f2d8d = __p_VdpmEWHchMGLl29rTvAAIU;
+            __instance__.GetNextUntitledName(out untitledName);
+            var doRegion = __p_VdpmEWHchMGLl29rTvAAIU;
             // The region instance is created once and kept in a field. Reusing it across calls
             // lets the region keep its inner patch state instead of rebuilding it each time.
-            VL.AppServices.CompilerServices.CustomRegion.CustomRegion __local_3075d21861ca4b9086722fbf35e4b664 = __customRegion_VdpmEWHchMGLl29rTvAAIU ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            __customRegion_VdpmEWHchMGLl29rTvAAIU = __local_3075d21861ca4b9086722fbf35e4b664;
-            __local_3075d21861ca4b9086722fbf35e4b664.newPatchSymbol = 55677498;
+            VL.AppServices.CompilerServices.CustomRegion.CustomRegion region = __customRegion_VdpmEWHchMGLl29rTvAAIU ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            __customRegion_VdpmEWHchMGLl29rTvAAIU = region;
+            region.newPatchSymbol = 55677498;
             // Inputs and links are declared between BeginChanges and EndChanges. The value arrays
             // that follow must match the declared order: the snapshot at input 0, the popup
             // channel at link 0 and the name at link 1.
-            __local_3075d21861ca4b9086722fbf35e4b664.BeginChanges();
-            __local_3075d21861ca4b9086722fbf35e4b664.AddInput(@"", typeof(_AppControl_.Application.Presets.PresetModel_R), 0, false);
-            __local_3075d21861ca4b9086722fbf35e4b664.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<System.Tuple<System.String, System.String>>), 0);
-            __local_3075d21861ca4b9086722fbf35e4b664.AddIncomingLink(typeof(String), 1);
-            __local_3075d21861ca4b9086722fbf35e4b664.SetInputValues(new object[]{_out_801f2fa2aadb4277b1d8e9e5539abf4d});
-            __local_3075d21861ca4b9086722fbf35e4b664.SetIncomingLinkValues(new object[]{__local_local_3712, _out_839830fa1ce542cf9c4bb5ec7d545023});
-            __local_3075d21861ca4b9086722fbf35e4b664.EndChanges();
+            region.BeginChanges();
+            region.AddInput(@"", typeof(_AppControl_.Application.Presets.PresetModel_R), 0, false);
+            region.AddIncomingLink(typeof(VL.Lib.Reactive.IChannel<System.Tuple<System.String, System.String>>), 0);
+            region.AddIncomingLink(typeof(String), 1);
+            region.SetInputValues(new object[]{snapshot});
+            region.SetIncomingLinkValues(new object[]{captureAsNewPopup, untitledName});
+            region.EndChanges();
             // The delegates are assigned after EndChanges and before Update, so Update has them
             // when it needs to create, update or dispose the inner patch.
-            __local_3075d21861ca4b9086722fbf35e4b664.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__c_guid__.cbh);
-            __local_3075d21861ca4b9086722fbf35e4b664.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__c_guid__.cbi);
-            __local_3075d21861ca4b9086722fbf35e4b664.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__c_guid__.cbj);
+            region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.cbh);
+            region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.cbi);
+            region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.cbj);
             // Update returns the new region state. It is written back to the same field so the
             // next call continues from it.
-            __local__46dbe3bcbc794b52ad42226d440f2d8d = __local__46dbe3bcbc794b52ad42226d440f2d8d.Update((VL.Core.PublicAPI.ICustomRegion) __local_3075d21861ca4b9086722fbf35e4b664);
-            __p_VdpmEWHchMGLl29rTvAAIU = __local__46dbe3bcbc794b52ad42226d440f2d8d;
+            doRegion = doRegion.Update((VL.Core.PublicAPI.ICustomRegion) region);
+            __p_VdpmEWHchMGLl29rTvAAIU = doRegion;
             return this;
         }
 
@@ -96,21 +96,21 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         public PresetsManager_C AddColumn([VL.Core.Import.PinAttribute(Name = "Index")] out int Index_Out)
         {
             PresetsManager_C __instance__ = this;
-            var __local__nc_27_57 = base.__GetContext__();
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_8d822d1a62bf45b294b227bf9fdbb12a; VL.Lib.Collections.Spread<PresetColumn_R> _out_796c7597d2314557a6d35ea1a267cc06; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(Columns, out _out_8d822d1a62bf45b294b227bf9fdbb12a, out _out_796c7597d2314557a6d35ea1a267cc06); 
-            Int32 _out_5e743e6e27f640f991b2749781aba2a6; _VL_Collections_.Collections.Spread._Operations_.Count<PresetColumn_R>(_out_796c7597d2314557a6d35ea1a267cc06, out _out_5e743e6e27f640f991b2749781aba2a6); 
-            var __local__692dd7ba9973402cb43833964d9adcd8 = _out_5e743e6e27f640f991b2749781aba2a6;
-            var __local__92355ba7877a41468cdf9cd10b121484 = __p_UrYkl8I1NKPLg5M81YzhLv;
-            String _out_839830fa1ce542cf9c4bb5ec7d545023;
+            var nodeContext = base.__GetContext__();
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> columnsChannel; VL.Lib.Collections.Spread<PresetColumn_R> columns; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(Columns, out columnsChannel, out columns); 
+            Int32 columnCount; _VL_Collections_.Collections.Spread._Operations_.Count<PresetColumn_R>(columns, out columnCount); 
+            var newIndex = columnCount;
+            var untitledNameNodeState = __p_UrYkl8I1NKPLg5M81YzhLv;
+            String untitledName;
             // The untitled name is taken before the new column is added, so it is based on the
             // columns as they were.
-            __instance__.GetNextUntitledName(out _out_839830fa1ce542cf9c4bb5ec7d545023);
-            PresetColumn_R _out_6946ce953b9e431dab6f53af64bc9fdd = PresetColumn_R.Create(__local__nc_27_57.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"Ea1GeKcFQuRNE54BXmBr6y"),__local__692dd7ba9973402cb43833964d9adcd8,_out_839830fa1ce542cf9c4bb5ec7d545023);
-            VL.Lib.Collections.Spread<PresetColumn_R> _out_a8cd7431b9fb483c90bfb404cb983262; _VL_Collections_.Collections.Spread._Operations_.Add<PresetColumn_R>(_out_796c7597d2314557a6d35ea1a267cc06,_out_6946ce953b9e431dab6f53af64bc9fdd,out _out_a8cd7431b9fb483c90bfb404cb983262);
+            __instance__.GetNextUntitledName(out untitledName);
+            PresetColumn_R newColumn = PresetColumn_R.Create(nodeContext.CreateSubContext(@"HUWWSNXXnQ1P5wdcpo8xUg", @"Ea1GeKcFQuRNE54BXmBr6y"),newIndex,untitledName);
+            VL.Lib.Collections.Spread<PresetColumn_R> extendedColumns; _VL_Collections_.Collections.Spread._Operations_.Add<PresetColumn_R>(columns,newColumn,out extendedColumns);
             // SetValue publishes the whole updated spread through the channel, which notifies
             // subscribers, rather than changing the column in place.
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_0be849af0c1c404ca86ade72e4b1c365; _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>>, VL.Lib.Collections.Spread<PresetColumn_R>>(_out_8d822d1a62bf45b294b227bf9fdbb12a,_out_a8cd7431b9fb483c90bfb404cb983262, "",true, out _out_0be849af0c1c404ca86ade72e4b1c365); 
-            Index_Out = __local__692dd7ba9973402cb43833964d9adcd8;
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> writtenChannel; _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>>, VL.Lib.Collections.Spread<PresetColumn_R>>(columnsChannel,extendedColumns, "",true, out writtenChannel); 
+            Index_Out = newIndex;
             return this;
         }
 
@@ -120,8 +120,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public PresetsManager_C Helpers_([VL.Core.Import.PinAttribute(Name = "Helpers")] out Helpers_C Helpers_Out)
         {
-            Helpers_C _out_0a52247f14b24ce48bd62adacb4c435a = this.Helpers;
-            Helpers_Out = _out_0a52247f14b24ce48bd62adacb4c435a;
+            Helpers_C helpers = this.Helpers;
+            Helpers_Out = helpers;
             return this;
         }
 
@@ -144,37 +144,37 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public PresetsManager_C CaptureAsNew()
         {
-            var __local__826fcc6a44cb41cda1b8c3eae8e0fac7 = Channel_Items;
-            var __local_local_1931 = Channels_in_View;
-            var __local_local_3712 = Active_Column;
-            var __local_local_4186 = Columns;
-            var __local_local_5933 = Presets;
-            var __local_local_8337 = Columns;
-            var __local_local_37158 = Preset_Helper;
-            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.MakeSnapshot(__local__826fcc6a44cb41cda1b8c3eae8e0fac7, __local_local_1931, out PresetModel_R _out_4e13c34757a845f4a68e49a39123c520);
+            var channelItems = Channel_Items;
+            var channelsInView = Channels_in_View;
+            var activeColumnChannel = Active_Column;
+            var columnsChannel = Columns;
+            var presets = Presets;
+            var columnsChannelToWrite = Columns;
+            var presetHelper = Preset_Helper;
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.MakeSnapshot(channelItems, channelsInView, out PresetModel_R snapshot);
             // The active column's preset name is read before the column spread is taken. Both
             // FindNextName and CaptureOnlyIncluded rely on it.
-            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.GetPresetForActiveColumn(__local_local_3712, __local_local_4186, out String _out_0f4c2ec42fe642bcb6553ed7b587e3ed);
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_24e0c4e50e3f49168cea9f69a4b7c1fa; VL.Lib.Collections.Spread<PresetColumn_R> _out_5f733eb563dc4b02a8ae73beb06319eb; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(__local_local_4186, out _out_24e0c4e50e3f49168cea9f69a4b7c1fa, out _out_5f733eb563dc4b02a8ae73beb06319eb); 
-            var __local__196e64d4d1514901a61bbdb20b077776 = _out_5f733eb563dc4b02a8ae73beb06319eb;
-            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.FindNextName(_out_0f4c2ec42fe642bcb6553ed7b587e3ed, __local_local_5933,__local__196e64d4d1514901a61bbdb20b077776,out String _out_abf59fc979504e8e998f89c3f9f113df);
-            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.CaptureOnlyIncluded(_out_abf59fc979504e8e998f89c3f9f113df, __local_local_5933, __local_local_37158, _out_0f4c2ec42fe642bcb6553ed7b587e3ed,_out_4e13c34757a845f4a68e49a39123c520,out Boolean _out_c682b878c5954e5fb205bf7b764321c8);
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.GetPresetForActiveColumn(activeColumnChannel, columnsChannel, out String activePresetName);
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> readColumnsChannel; VL.Lib.Collections.Spread<PresetColumn_R> columnsValue; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(columnsChannel, out readColumnsChannel, out columnsValue); 
+            var columns = columnsValue;
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.FindNextName(activePresetName, presets,columns,out String nextName);
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.CaptureOnlyIncluded(nextName, presets, presetHelper, activePresetName,snapshot,out Boolean captured);
             // When the capture fails the columns stay untouched, so a column never points to a
             // preset that was not written.
-            if (_out_c682b878c5954e5fb205bf7b764321c8) {
-            VL.Lib.Reactive.IChannel<ActiveColumn_R> _out_922c0fc5cb8c4a758c65d5de9c1cf559; ActiveColumn_R _out_1423fad61b2e4c3e97ca7033ffd2e8c1; _VL_Reactive_.Reactive.Channel._Operations_.Value<ActiveColumn_R>(__local_local_3712, out _out_922c0fc5cb8c4a758c65d5de9c1cf559, out _out_1423fad61b2e4c3e97ca7033ffd2e8c1); 
+            if (captured) {
+            VL.Lib.Reactive.IChannel<ActiveColumn_R> readActiveColumnChannel; ActiveColumn_R activeColumn; _VL_Reactive_.Reactive.Channel._Operations_.Value<ActiveColumn_R>(activeColumnChannel, out readActiveColumnChannel, out activeColumn); 
             // The active column's index comes from splitting ActiveColumn_R. The rectangle part is
             // not used here.
-            Int32 _out_47acdda1515e48e89fab6c1d3e0e7afe; Stride.Core.Mathematics.RectangleF _out_caba75a4932040cc873df3010695aa14;_out_1423fad61b2e4c3e97ca7033ffd2e8c1.Split(out _out_47acdda1515e48e89fab6c1d3e0e7afe, out _out_caba75a4932040cc873df3010695aa14);
-            var __local__8a5394d8e9f84a92b505b07f259cf5cb = _out_47acdda1515e48e89fab6c1d3e0e7afe;
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_f9f7c2e1363f42f6815db16b7e7268b9; VL.Lib.Collections.Spread<PresetColumn_R> _out_0d47eb7a902046c89ef08d35073ae439; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(__local_local_8337, out _out_f9f7c2e1363f42f6815db16b7e7268b9, out _out_0d47eb7a902046c89ef08d35073ae439); 
-            PresetColumn_R __local__8041ce71a11a4352857883431bf71ec7 = __v_CV5D7aNo7kPMs3AAXjQvxV;
+            Int32 activeIndex; Stride.Core.Mathematics.RectangleF activeBounds;activeColumn.Split(out activeIndex, out activeBounds);
+            var columnIndex = activeIndex;
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> channelToWrite; VL.Lib.Collections.Spread<PresetColumn_R> currentColumns; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(columnsChannelToWrite, out channelToWrite, out currentColumns); 
+            PresetColumn_R defaultColumn = __v_CV5D7aNo7kPMs3AAXjQvxV;
             // If the index is outside the spread, GetSlice falls back to the default column kept
             // in the field, so SetSlice then writes that default with the new preset at the index.
-            PresetColumn_R _out_bc84767eb2d540e2ba93a71ac11db7cd; _VL_Collections_.Collections.Spread._Operations_.GetSlice<PresetColumn_R>(_out_0d47eb7a902046c89ef08d35073ae439,__local__8041ce71a11a4352857883431bf71ec7, _out_47acdda1515e48e89fab6c1d3e0e7afe, out _out_bc84767eb2d540e2ba93a71ac11db7cd);
-            PresetColumn_R _out_65f5f02ddc514eb1a4121f94a3dc5e76 = _out_bc84767eb2d540e2ba93a71ac11db7cd.SetPreset(_out_abf59fc979504e8e998f89c3f9f113df);
-            VL.Lib.Collections.Spread<PresetColumn_R> _out_777095796e6d424b83b5c5edb3f74bbb; _VL_Collections_.Collections.Spread._Operations_.SetSlice<PresetColumn_R>(_out_0d47eb7a902046c89ef08d35073ae439,_out_65f5f02ddc514eb1a4121f94a3dc5e76, _out_47acdda1515e48e89fab6c1d3e0e7afe, out _out_777095796e6d424b83b5c5edb3f74bbb);
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_6b725987046d4a588e48e12abeb3a520; _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>>, VL.Lib.Collections.Spread<PresetColumn_R>>(_out_f9f7c2e1363f42f6815db16b7e7268b9,_out_777095796e6d424b83b5c5edb3f74bbb, "",true, out _out_6b725987046d4a588e48e12abeb3a520); 
+            PresetColumn_R column; _VL_Collections_.Collections.Spread._Operations_.GetSlice<PresetColumn_R>(currentColumns,defaultColumn, activeIndex, out column);
+            PresetColumn_R renamedColumn = column.SetPreset(nextName);
+            VL.Lib.Collections.Spread<PresetColumn_R> updatedColumns; _VL_Collections_.Collections.Spread._Operations_.SetSlice<PresetColumn_R>(currentColumns,renamedColumn, activeIndex, out updatedColumns);
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> writtenChannel; _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>>, VL.Lib.Collections.Spread<PresetColumn_R>>(channelToWrite,updatedColumns, "",true, out writtenChannel); 
             }
             return this;
         }
@@ -189,22 +189,22 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         public PresetsManager_C NewCleanPreset()
         {
             PresetsManager_C __instance__ = this;
-            var __local__23c9e6c6aaa94f75a3eb665f07c0217b = Columns;
-            var __local_local_9681 = Active_Column;
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_485ffa8cce1c4e5f81d8baa90ed182cc; VL.Lib.Collections.Spread<PresetColumn_R> _out_f9dec21b1cb54a93b73793603cc91fe4; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(__local__23c9e6c6aaa94f75a3eb665f07c0217b, out _out_485ffa8cce1c4e5f81d8baa90ed182cc, out _out_f9dec21b1cb54a93b73793603cc91fe4); 
-            var __local__11e10e33d1fd42c6879dc1d57dbbf3dd = _out_f9dec21b1cb54a93b73793603cc91fe4;
-            VL.Lib.Reactive.IChannel<ActiveColumn_R> _out_d74a1cd7043e4472bb77b587877d9595; ActiveColumn_R _out_dd42f6f04a5f4d43834020575cba25aa; _VL_Reactive_.Reactive.Channel._Operations_.Value<ActiveColumn_R>(__local_local_9681, out _out_d74a1cd7043e4472bb77b587877d9595, out _out_dd42f6f04a5f4d43834020575cba25aa); 
-            Int32 _out_a15677e4156b4f69b6c387cc47230ca0; Stride.Core.Mathematics.RectangleF _out_932c4b32725741a69c9b3ddf169f30ef;_out_dd42f6f04a5f4d43834020575cba25aa.Split(out _out_a15677e4156b4f69b6c387cc47230ca0, out _out_932c4b32725741a69c9b3ddf169f30ef);
-            PresetColumn_R __local__4e6f6cc2ccfd4c3bb1147bcc48ee51bf = __v_R3wlaqudmQeOKbvr58aCbC;
-            PresetColumn_R _out_29940253043f4109aadc9b0af58c7c35; _VL_Collections_.Collections.Spread._Operations_.GetSlice<PresetColumn_R>(__local__11e10e33d1fd42c6879dc1d57dbbf3dd,__local__4e6f6cc2ccfd4c3bb1147bcc48ee51bf, _out_a15677e4156b4f69b6c387cc47230ca0, out _out_29940253043f4109aadc9b0af58c7c35);
-            var __local__826fcc6a44cb41cda1b8c3eae8e0fac7 = __p_JO4s8NHeu8jQJkz8eVKivA;
-            String _out_839830fa1ce542cf9c4bb5ec7d545023;
+            var columnsChannel = Columns;
+            var activeColumnChannel = Active_Column;
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> channelToWrite; VL.Lib.Collections.Spread<PresetColumn_R> columnsValue; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(columnsChannel, out channelToWrite, out columnsValue); 
+            var columns = columnsValue;
+            VL.Lib.Reactive.IChannel<ActiveColumn_R> readActiveColumnChannel; ActiveColumn_R activeColumn; _VL_Reactive_.Reactive.Channel._Operations_.Value<ActiveColumn_R>(activeColumnChannel, out readActiveColumnChannel, out activeColumn); 
+            Int32 activeIndex; Stride.Core.Mathematics.RectangleF activeBounds;activeColumn.Split(out activeIndex, out activeBounds);
+            PresetColumn_R defaultColumn = __v_R3wlaqudmQeOKbvr58aCbC;
+            PresetColumn_R column; _VL_Collections_.Collections.Spread._Operations_.GetSlice<PresetColumn_R>(columns,defaultColumn, activeIndex, out column);
+            var untitledNameNodeState = __p_JO4s8NHeu8jQJkz8eVKivA;
+            String untitledName;
             // The name is computed from the current Presets and Columns before the active column
             // is changed, so it does not count the name it is about to replace.
-            __instance__.GetNextUntitledName(out _out_839830fa1ce542cf9c4bb5ec7d545023);
-            PresetColumn_R _out_2b5b325bd7a84615adf3befdb935c2c5 = _out_29940253043f4109aadc9b0af58c7c35.SetPreset(_out_839830fa1ce542cf9c4bb5ec7d545023);
-            VL.Lib.Collections.Spread<PresetColumn_R> _out_26db94158fad426c868c40b08eb79eda; _VL_Collections_.Collections.Spread._Operations_.SetSlice<PresetColumn_R>(__local__11e10e33d1fd42c6879dc1d57dbbf3dd,_out_2b5b325bd7a84615adf3befdb935c2c5, _out_a15677e4156b4f69b6c387cc47230ca0, out _out_26db94158fad426c868c40b08eb79eda);
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_84b8c15b3fc042af98899b3b8d8d7571; _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>>, VL.Lib.Collections.Spread<PresetColumn_R>>(_out_485ffa8cce1c4e5f81d8baa90ed182cc,_out_26db94158fad426c868c40b08eb79eda, "",true, out _out_84b8c15b3fc042af98899b3b8d8d7571); 
+            __instance__.GetNextUntitledName(out untitledName);
+            PresetColumn_R renamedColumn = column.SetPreset(untitledName);
+            VL.Lib.Collections.Spread<PresetColumn_R> updatedColumns; _VL_Collections_.Collections.Spread._Operations_.SetSlice<PresetColumn_R>(columns,renamedColumn, activeIndex, out updatedColumns);
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> writtenChannel; _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>>, VL.Lib.Collections.Spread<PresetColumn_R>>(channelToWrite,updatedColumns, "",true, out writtenChannel); 
             return this;
         }
 
@@ -217,12 +217,12 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         [return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
         public PresetsManager_C GetNextUntitledName([VL.Core.Import.PinAttribute(Name = "Output")] out String Output_Out)
         {
-            var __local__3f1d5ffa7eff44c8822cb34daabf8e1e = Presets;
-            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> _out_65e7d87c6a684ba5b9526b97451dd020; VL.Lib.Collections.Spread<PresetColumn_R> _out_7844eaab5b764fcbbf04014303049684; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(Columns, out _out_65e7d87c6a684ba5b9526b97451dd020, out _out_7844eaab5b764fcbbf04014303049684); 
-            var __local__8924a58c58bb4b3cbf49ae5072e9b1b3 = _out_7844eaab5b764fcbbf04014303049684;
-            String _out_cc16b953fc6e465c8c3cda52d5cd4807; _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.NextUntitledPresetName(__local__3f1d5ffa7eff44c8822cb34daabf8e1e,__local__8924a58c58bb4b3cbf49ae5072e9b1b3,out _out_cc16b953fc6e465c8c3cda52d5cd4807);
-            var __local__e6bc9bbdb6784540a6b35f5709d60931 = _out_cc16b953fc6e465c8c3cda52d5cd4807;
-            Output_Out = __local__e6bc9bbdb6784540a6b35f5709d60931;
+            var presets = Presets;
+            VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<PresetColumn_R>> columnsChannel; VL.Lib.Collections.Spread<PresetColumn_R> columnsValue; _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<PresetColumn_R>>(Columns, out columnsChannel, out columnsValue); 
+            var columns = columnsValue;
+            String nextName; _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.NextUntitledPresetName(presets,columns,out nextName);
+            var name = nextName;
+            Output_Out = name;
             return this;
         }
 
@@ -236,10 +236,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         public PresetsManager_C PreviewPreset()
         {
             PresetsManager_C __instance__ = this;
-            var __local_local_4186 = Columns;
-            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.GetPresetForActiveColumn(Active_Column, __local_local_4186, out String _out_93cbf34a24d8438d85d4ce27d0ec99b7);
-            var __local__8fada38aec35497da82b648ff2ee10a0 = __p_KCeUpJT6nRIOnDgpmpd191;
-            __instance__.SnapshotAndRecall(_out_93cbf34a24d8438d85d4ce27d0ec99b7);
+            var columnsChannel = Columns;
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.GetPresetForActiveColumn(Active_Column, columnsChannel, out String activePresetName);
+            var snapshotAndRecallNodeState = __p_KCeUpJT6nRIOnDgpmpd191;
+            __instance__.SnapshotAndRecall(activePresetName);
             return this;
         }
 
@@ -253,10 +253,10 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public PresetsManager_C RestoreTempSnapshot()
         {
-            var __local__816aa854cfdc49408a61c43441d845a2 = Temp_Snapshot;
-            _PublicChannelBrowser_.__auto._Operations_.RecallPresetModel(__local__816aa854cfdc49408a61c43441d845a2);
-            _AppControl_.Application.Presets.PresetModel_R _out_8e56eeba289d4c1693ac38f0f42579f1; _CoreLibBasics_.Primitive.Object._Operations_.NULL<_AppControl_.Application.Presets.PresetModel_R>(out _out_8e56eeba289d4c1693ac38f0f42579f1);
-            Temp_Snapshot = _out_8e56eeba289d4c1693ac38f0f42579f1;
+            var snapshot = Temp_Snapshot;
+            _PublicChannelBrowser_.__auto._Operations_.RecallPresetModel(snapshot);
+            _AppControl_.Application.Presets.PresetModel_R noSnapshot; _CoreLibBasics_.Primitive.Object._Operations_.NULL<_AppControl_.Application.Presets.PresetModel_R>(out noSnapshot);
+            Temp_Snapshot = noSnapshot;
             return this;
         }
 
@@ -270,37 +270,37 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public PresetsManager_C SnapshotAndRecall([VL.Core.Import.PinAttribute(Name = "Name")] String Name_In)
         {
-            var __c_guid__ = new PresetsManager_C.jf();
-            __c_guid__.cbk = this;
-            __c_guid__.nc_19 = base.__GetContext__();
-            var __local__f9104fecc40d45d8b1272c8d2e020e98 = Channel_Items;
-            var __local_local_1931 = Channels_in_View;
-            var __local_local_5933 = Presets;
-            var __local_local_4064 = Name_In;
-            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.MakeSnapshot(__local__f9104fecc40d45d8b1272c8d2e020e98, __local_local_1931, out PresetModel_R _out_e007bb869dd44b2c9c2d1ab7c1a8b22d);
-            var __local__fb368df60c264bb4899c276d9497f5d9 = __p_Jlfmgs5uwgiMnWMRrsxGvl;
-            VL.AppServices.CompilerServices.CustomRegion.CustomRegion __local_2838d4c5e0bf44d8babb77cf46b63a87 = __customRegion_Jlfmgs5uwgiMnWMRrsxGvl ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            __customRegion_Jlfmgs5uwgiMnWMRrsxGvl = __local_2838d4c5e0bf44d8babb77cf46b63a87;
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.newPatchSymbol = 36808741;
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.BeginChanges();
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.AddInput(@"", typeof(_AppControl_.Application.Presets.PresetModel_R), 0, false);
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.AddIncomingLink(typeof(_AppControl_.Application.Presets_C), 0);
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.AddIncomingLink(typeof(String), 1);
+            var closure = new PresetsManager_C.jf();
+            closure.cbk = this;
+            closure.nc_19 = base.__GetContext__();
+            var channelItems = Channel_Items;
+            var channelsInView = Channels_in_View;
+            var presets = Presets;
+            var name = Name_In;
+            _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsManager._Operations_.MakeSnapshot(channelItems, channelsInView, out PresetModel_R snapshot);
+            var doRegion = __p_Jlfmgs5uwgiMnWMRrsxGvl;
+            VL.AppServices.CompilerServices.CustomRegion.CustomRegion region = __customRegion_Jlfmgs5uwgiMnWMRrsxGvl ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            __customRegion_Jlfmgs5uwgiMnWMRrsxGvl = region;
+            region.newPatchSymbol = 36808741;
+            region.BeginChanges();
+            region.AddInput(@"", typeof(_AppControl_.Application.Presets.PresetModel_R), 0, false);
+            region.AddIncomingLink(typeof(_AppControl_.Application.Presets_C), 0);
+            region.AddIncomingLink(typeof(String), 1);
             // Unlike CaptureAdvanced, this region declares one output. It is read at index 0 after
             // Update, so the region must always produce exactly that output.
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.AddOutput(@"", typeof(_AppControl_.Application.Presets.PresetModel_R), 0, false);
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.SetInputValues(new object[]{_out_e007bb869dd44b2c9c2d1ab7c1a8b22d});
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.SetIncomingLinkValues(new object[]{__local_local_5933, __local_local_4064});
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.EndChanges();
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__c_guid__.cbl);
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__c_guid__.cbm);
-            __local_2838d4c5e0bf44d8babb77cf46b63a87.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__c_guid__.cbn);
-            __local__fb368df60c264bb4899c276d9497f5d9 = __local__fb368df60c264bb4899c276d9497f5d9.Update((VL.Core.PublicAPI.ICustomRegion) __local_2838d4c5e0bf44d8babb77cf46b63a87);
-            __p_Jlfmgs5uwgiMnWMRrsxGvl = __local__fb368df60c264bb4899c276d9497f5d9;
+            region.AddOutput(@"", typeof(_AppControl_.Application.Presets.PresetModel_R), 0, false);
+            region.SetInputValues(new object[]{snapshot});
+            region.SetIncomingLinkValues(new object[]{presets, name});
+            region.EndChanges();
+            region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.cbl);
+            region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.cbm);
+            region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.cbn);
+            doRegion = doRegion.Update((VL.Core.PublicAPI.ICustomRegion) region);
+            __p_Jlfmgs5uwgiMnWMRrsxGvl = doRegion;
             // The output is read only after Update, because before Update it would still hold the
             // previous call's value.
-            _AppControl_.Application.Presets.PresetModel_R _out_13b25ee24d164142b4bb859e9dd7ae1a = (_AppControl_.Application.Presets.PresetModel_R) ((System.Collections.Generic.IReadOnlyList<object>)__local_2838d4c5e0bf44d8babb77cf46b63a87.OutputValues)[0];
-            Temp_Snapshot = _out_13b25ee24d164142b4bb859e9dd7ae1a;
+            _AppControl_.Application.Presets.PresetModel_R regionSnapshot = (_AppControl_.Application.Presets.PresetModel_R) ((System.Collections.Generic.IReadOnlyList<object>)region.OutputValues)[0];
+            Temp_Snapshot = regionSnapshot;
             return this;
         }
     }
