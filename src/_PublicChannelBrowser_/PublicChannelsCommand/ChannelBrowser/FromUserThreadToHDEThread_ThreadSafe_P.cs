@@ -100,165 +100,165 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             // The tag is read once per Update and captured by both lambdas, so both directions
             // compare against the same value.
             var __pad_HJzAOqsYV0YNavz856tkA3_0 = __slot_HJzAOqsYV0YNavz856tkA3;
-            _VL_Reactive_.Reactive.UndoRedo_C Input_1 = UndoRedo_In;
-            VL.Lib.Reactive.IChannel<T> Input_2 = User_Channel_In;
-            int Cache_Counter_3 = 0;
+            _VL_Reactive_.Reactive.UndoRedo_C undoRedo = UndoRedo_In;
+            VL.Lib.Reactive.IChannel<T> userChannel = User_Channel_In;
+            int expires = 0;
             bool Cache_CacheChanged_4 = false;
-            VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<VL.Lib.Reactive.IChannel<T>>, ValueTuple<VL.Lib.Reactive.IChannel<T>>> Cache_5 = __cache_OfKrQtZD2x4OJkpmW5Gps0;
-            if (Cache_5 == null)
-                Cache_5 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<VL.Lib.Reactive.IChannel<T>>, ValueTuple<VL.Lib.Reactive.IChannel<T>>>(ValueTuple.Create(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<T>()));
-            var Cache_6 = ValueTuple.Create(Input_2);
-            var Cache_7 = Cache_5.Outputs;
+            VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<VL.Lib.Reactive.IChannel<T>>, ValueTuple<VL.Lib.Reactive.IChannel<T>>> cache = __cache_OfKrQtZD2x4OJkpmW5Gps0;
+            if (cache == null)
+                cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<ValueTuple<VL.Lib.Reactive.IChannel<T>>, ValueTuple<VL.Lib.Reactive.IChannel<T>>>(ValueTuple.Create(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<T>()));
+            var cacheInputs = ValueTuple.Create(userChannel);
+            var cacheOutputs = cache.Outputs;
             // The copy is rebuilt only when a different user channel instance arrives. Otherwise
             // the same copy is kept across frames, and the environment's bindings to it stay
             // valid.
-            if (Cache_Counter_3 != 0 || Cache_5.InputsChanged(Cache_6))
+            if (expires != 0 || cache.InputsChanged(cacheInputs))
             {
                 // This flag is never set in this method, so old copies are not disposed here when
                 // the user channel changes.
                 if (Cache_CacheChanged_4)
-                    Cache_5.DisposeOutputs();
-                VL.Lib.Reactive.IChannel Channel_10;
-                global::System.Type ClrType_11;
-                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(Input_2, out Channel_10, out ClrType_11);
-                VL.Lib.Reactive.IChannel<object> CreateChannelOfType_12;
-                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateChannelOfType(ClrType_11, out CreateChannelOfType_12);
-                VL.Lib.Reactive.IChannel Channel_13;
-                global::System.Collections.Immutable.ImmutableArray<object> Components_14;
-                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Components(Input_2, out Channel_13, out Components_14);
-                VL.Lib.Reactive.IChannel Channel_15;
-                bool Enabled_16;
-                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Enabled(Channel_13, out Channel_15, out Enabled_16);
-                VL.Lib.Reactive.IChannel Input_17 = CreateChannelOfType_12;
-                VL.Lib.Reactive.IChannel Channel_18;
-                object Object_19;
-                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Object(Input_2, out Channel_18, out Object_19);
+                    cache.DisposeOutputs();
+                VL.Lib.Reactive.IChannel clrTypeChannel;
+                global::System.Type valueType;
+                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ClrTypeOfValues(userChannel, out clrTypeChannel, out valueType);
+                VL.Lib.Reactive.IChannel<object> newChannel;
+                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateChannelOfType(valueType, out newChannel);
+                VL.Lib.Reactive.IChannel componentsChannel;
+                global::System.Collections.Immutable.ImmutableArray<object> components;
+                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Components(userChannel, out componentsChannel, out components);
+                VL.Lib.Reactive.IChannel enabledChannel;
+                bool enabled;
+                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Enabled(componentsChannel, out enabledChannel, out enabled);
+                VL.Lib.Reactive.IChannel copyChannel = newChannel;
+                VL.Lib.Reactive.IChannel objectChannel;
+                object userValue;
+                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Object(userChannel, out objectChannel, out userValue);
                 // The copy is filled with an empty author, not the "merge" tag, so this initial
                 // value is not treated as an echo. Force pushes it even when it equals the copy's
                 // default value.
-                string Author_20 = "";
+                string author = "";
                 bool Force_21 = true;
-                VL.Lib.Reactive.IChannel SetObject_22;
+                VL.Lib.Reactive.IChannel filledCopy;
                 // The copy is created from the runtime type of the user channel's values, not from
                 // T, so a channel typed with a base class still yields a copy of the concrete
                 // value type.
-                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.SetObject(Input_17, Object_19, Author_20, Force_21, out SetObject_22);
-                VL.Lib.Reactive.IChannel SetEnabled_23;
-                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.SetEnabled(SetObject_22, Enabled_16, out SetEnabled_23);
-                VL.Lib.Reactive.IChannel<T> HardCast_24;
+                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.SetObject(copyChannel, userValue, author, Force_21, out filledCopy);
+                VL.Lib.Reactive.IChannel enabledCopy;
+                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.SetEnabled(filledCopy, enabled, out enabledCopy);
+                VL.Lib.Reactive.IChannel<T> typedCopy;
                 // The hard cast assumes the channel built for the runtime value type is also an
                 // IChannel<T>. SetEnabled's result is not used for the cast; the code depends on
                 // SetObject and SetEnabled returning the channel they were given.
-                _CoreLibBasics_.Primitive.Object._Operations_.HardCast<VL.Lib.Reactive.IChannel<T>>(SetObject_22, out HardCast_24);
+                _CoreLibBasics_.Primitive.Object._Operations_.HardCast<VL.Lib.Reactive.IChannel<T>>(filledCopy, out typedCopy);
                 // Components are copied after the value is set, so they do not see an intermediate
                 // default value.
-                foreach (var Component_25 in Components_14)
-                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.AddComponent(SetObject_22, Component_25);
-                Cache_7 = ValueTuple.Create(HardCast_24);
-                Cache_5 = Cache_5.Update(Cache_6, __context__.IsImmutable, Cache_CacheChanged_4, null, Cache_7);
+                foreach (var component in components)
+                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.AddComponent(filledCopy, component);
+                cacheOutputs = ValueTuple.Create(typedCopy);
+                cache = cache.Update(cacheInputs, __context__.IsImmutable, Cache_CacheChanged_4, null, cacheOutputs);
             }
             else
-                Cache_5.Update(Cache_6, __context__.IsImmutable, Cache_CacheChanged_4);
-            var Channel_8 = Cache_7.Item1;
-            VL.Lib.Reactive.IChannel<T> Input_9 = Channel_8;
-            VL.Lib.Reactive.IChannel Input_36 = Channel_8;
-            VL.Lib.Reactive.IChannel Channel_37 = User_Channel_In;
-            var Column_38_Observable = (Channel_8);
-            var Column_39_AppHost = (User_App_Services_In);
-            var Column_40_ReactOnMainThread = __p_FfZSc9vLoG9QTwPKQ8vI5D;
-            global::System.Action<T> Column_41_Action = (Input_In_42) => 
+                cache.Update(cacheInputs, __context__.IsImmutable, Cache_CacheChanged_4);
+            var hdeChannel = cacheOutputs.Item1;
+            VL.Lib.Reactive.IChannel<T> hdeChannelOutput = hdeChannel;
+            VL.Lib.Reactive.IChannel hdeChannelUntyped = hdeChannel;
+            VL.Lib.Reactive.IChannel userChannelUntyped = User_Channel_In;
+            var copyValues = (hdeChannel);
+            var userAppHost = (User_App_Services_In);
+            var reactOnUserThread = __p_FfZSc9vLoG9QTwPKQ8vI5D;
+            global::System.Action<T> pushToUndoRedo = (copyValue) => 
             {
                 using (base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var Input_43 = (object)Input_In_42;
-                    VL.Lib.Reactive.IChannel Input_45 = Input_36;
-                    string Author_46 = default(string);
-                    VL.Lib.Reactive.IChannel ChannelData_47 = default(VL.Lib.Reactive.IChannel);
-                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.LatestAuthor(Input_45, out ChannelData_47, out Author_46);
-                    bool Tap_3_NotEqual_44;
+                    var boxedValue = (object)copyValue;
+                    VL.Lib.Reactive.IChannel copyToCheck = hdeChannelUntyped;
+                    string copyAuthor = default(string);
+                    VL.Lib.Reactive.IChannel copyAuthorChannel = default(VL.Lib.Reactive.IChannel);
+                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.LatestAuthor(copyToCheck, out copyAuthorChannel, out copyAuthor);
+                    bool notMerged;
                     // If the copy's latest author is "merge", the value was just written by the
                     // user-to-copy direction below. Pushing it into undo/redo would send it
                     // straight back to the user channel and loop.
-                    _CoreLibBasics_.Primitive.String._Operations_.NE(Author_46, __pad_HJzAOqsYV0YNavz856tkA3_0, out Tap_3_NotEqual_44);
+                    _CoreLibBasics_.Primitive.String._Operations_.NE(copyAuthor, __pad_HJzAOqsYV0YNavz856tkA3_0, out notMerged);
                     // Undo entries are merged within a 500-millisecond window, so a rapid series of
                     // edits from the environment becomes one undo step instead of one step per
                     // value.
-                    double AddSeconds_48 = (500);
+                    double mergeTime = (500);
                     // This author tag goes onto the undo/redo entry that writes the user channel.
                     // It is not the "merge" tag, so the user-to-copy direction still forwards the
                     // result to the copy.
-                    string PushValue_49_Author = ("GCB");
-                    VL.Lib.Reactive.IChannel ChannelData_51 = Channel_37;
-                    _VL_Reactive_.Reactive.UndoRedo_C Input_35 = Input_1;
-                    if (Tap_3_NotEqual_44)
+                    string undoAuthor = ("GCB");
+                    VL.Lib.Reactive.IChannel userChannelToWrite = userChannelUntyped;
+                    _VL_Reactive_.Reactive.UndoRedo_C undoRedoState = undoRedo;
+                    if (notMerged)
                     {
                         // The updated undo/redo state is only kept in a local variable. The call
                         // matters because of its side effect on the user channel, not because of
                         // its return value.
-                        Input_35 = Input_35.PushValue(AddSeconds_48, ChannelData_51, Input_43, PushValue_49_Author);
+                        undoRedoState = undoRedoState.PushValue(mergeTime, userChannelToWrite, boxedValue, undoAuthor);
                     }
                 }
             };
             // Edits on the copy are handled on the main thread of the user program's app host, so
             // the user channel is written on its own thread.
-            Column_40_ReactOnMainThread = Column_40_ReactOnMainThread.Update<AdM>(Column_38_Observable, Column_39_AppHost, Column_41_Action);
-            VL.Lib.Reactive.IChannel<T> Input_52 = User_Channel_In;
-            var StartEagerly_53 = __p_PcK4A3ICBC7PVpx7nEFCXU;
-            IObservable<T> ValueAsObservable_56;
+            reactOnUserThread = reactOnUserThread.Update<AdM>(copyValues, userAppHost, pushToUndoRedo);
+            VL.Lib.Reactive.IChannel<T> userChannelToObserve = User_Channel_In;
+            var startEagerly = __p_PcK4A3ICBC7PVpx7nEFCXU;
+            IObservable<T> userValues;
             // Values from the user channel are subscribed to at once, not on first demand, so the
             // copy tracks the user channel from the first frame on.
-            StartEagerly_53 = StartEagerly_53.Update(Input_52, out ValueAsObservable_56);
-            VL.Lib.Reactive.IChannel<T> Input_54 = Channel_8;
-            VL.Lib.Reactive.IChannel Input_55 = User_Channel_In;
-            var ReactOnMainThread_57 = __p_P1EXdUELrrHLwlUTOTavMZ;
+            startEagerly = startEagerly.Update(userChannelToObserve, out userValues);
+            VL.Lib.Reactive.IChannel<T> hdeChannelToWrite = hdeChannel;
+            VL.Lib.Reactive.IChannel userChannelToCheck = User_Channel_In;
+            var reactOnAppThread = __p_P1EXdUELrrHLwlUTOTavMZ;
             // This direction reacts on the application's own host, not the user's, because the
             // copy belongs to the editing environment.
-            var ApplicationAppHost_58 = _CoreLibBasics_.System.Application.AppHost._Operations_.CreateDefault();
-            global::System.Action<T> ToAction_59 = (Input_In_59) => 
+            var applicationAppHost = _CoreLibBasics_.System.Application.AppHost._Operations_.CreateDefault();
+            global::System.Action<T> writeToCopy = (observedValue) => 
             {
                 using (base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    T Input_60 = Input_In_59;
-                    VL.Lib.Reactive.IChannel Input_63 = Input_55;
-                    string Author_64 = default(string);
-                    VL.Lib.Reactive.IChannel ChannelData_65 = default(VL.Lib.Reactive.IChannel);
-                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.LatestAuthor(Input_63, out ChannelData_65, out Author_64);
-                    bool Tap_3_NotEqual_62;
+                    T newValue = observedValue;
+                    VL.Lib.Reactive.IChannel channelToCheck = userChannelToCheck;
+                    string userAuthor = default(string);
+                    VL.Lib.Reactive.IChannel userAuthorChannel = default(VL.Lib.Reactive.IChannel);
+                    _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.LatestAuthor(channelToCheck, out userAuthorChannel, out userAuthor);
+                    bool notEcho;
                     // A value that came from undo/redo carries the "GCB" tag and is forwarded. A
                     // value tagged "merge" is an echo. It is still written, but the flag passed as
                     // force is false, so it does not force an update of an equal value.
-                    _CoreLibBasics_.Primitive.String._Operations_.NE(Author_64, __pad_HJzAOqsYV0YNavz856tkA3_0, out Tap_3_NotEqual_62);
-                    VL.Lib.Reactive.IChannel<T> SetValue_61;
+                    _CoreLibBasics_.Primitive.String._Operations_.NE(userAuthor, __pad_HJzAOqsYV0YNavz856tkA3_0, out notEcho);
+                    VL.Lib.Reactive.IChannel<T> writtenCopy;
                     // Every write into the copy is tagged "merge". The copy-to-user direction
                     // reads this tag to drop the echo.
-                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<T>, T>(Input_54, Input_60, __pad_HJzAOqsYV0YNavz856tkA3_0, Tap_3_NotEqual_62, out SetValue_61);
+                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<T>, T>(hdeChannelToWrite, newValue, __pad_HJzAOqsYV0YNavz856tkA3_0, notEcho, out writtenCopy);
                 }
             };
-            ReactOnMainThread_57 = ReactOnMainThread_57.Update<AdM>(ValueAsObservable_56, ApplicationAppHost_58, ToAction_59);
-            HDE_Channel_Out = Input_9;
+            reactOnAppThread = reactOnAppThread.Update<AdM>(userValues, applicationAppHost, writeToCopy);
+            HDE_Channel_Out = hdeChannelOutput;
             var __result__= this;
             // In an immutable context a new instance is returned only if some managed state
             // changed; otherwise the current instance is returned unchanged, so identity checks
             // downstream stay valid.
             if (__this__.__GetContext__().IsImmutable)
             {
-                if (global::System.Object.Equals(Cache_5, __cache_OfKrQtZD2x4OJkpmW5Gps0) && global::System.Object.Equals(Column_40_ReactOnMainThread, __p_FfZSc9vLoG9QTwPKQ8vI5D) && global::System.Object.Equals(StartEagerly_53, __p_PcK4A3ICBC7PVpx7nEFCXU) && global::System.Object.Equals(ReactOnMainThread_57, __p_P1EXdUELrrHLwlUTOTavMZ))
+                if (global::System.Object.Equals(cache, __cache_OfKrQtZD2x4OJkpmW5Gps0) && global::System.Object.Equals(reactOnUserThread, __p_FfZSc9vLoG9QTwPKQ8vI5D) && global::System.Object.Equals(startEagerly, __p_PcK4A3ICBC7PVpx7nEFCXU) && global::System.Object.Equals(reactOnAppThread, __p_P1EXdUELrrHLwlUTOTavMZ))
                     __result__ = __this__;
                 else
                 {
                     __result__ = new FromUserThreadToHDEThread_ThreadSafe_P<T>(__this__);
-                    __result__.__cache_OfKrQtZD2x4OJkpmW5Gps0 = Cache_5;
-                    __result__.__p_FfZSc9vLoG9QTwPKQ8vI5D = Column_40_ReactOnMainThread;
-                    __result__.__p_PcK4A3ICBC7PVpx7nEFCXU = StartEagerly_53;
-                    __result__.__p_P1EXdUELrrHLwlUTOTavMZ = ReactOnMainThread_57;
+                    __result__.__cache_OfKrQtZD2x4OJkpmW5Gps0 = cache;
+                    __result__.__p_FfZSc9vLoG9QTwPKQ8vI5D = reactOnUserThread;
+                    __result__.__p_PcK4A3ICBC7PVpx7nEFCXU = startEagerly;
+                    __result__.__p_P1EXdUELrrHLwlUTOTavMZ = reactOnAppThread;
                 }
             }
             else
             {
-                __cache_OfKrQtZD2x4OJkpmW5Gps0 = Cache_5;
-                __p_FfZSc9vLoG9QTwPKQ8vI5D = Column_40_ReactOnMainThread;
-                __p_PcK4A3ICBC7PVpx7nEFCXU = StartEagerly_53;
-                __p_P1EXdUELrrHLwlUTOTavMZ = ReactOnMainThread_57;
+                __cache_OfKrQtZD2x4OJkpmW5Gps0 = cache;
+                __p_FfZSc9vLoG9QTwPKQ8vI5D = reactOnUserThread;
+                __p_PcK4A3ICBC7PVpx7nEFCXU = startEagerly;
+                __p_P1EXdUELrrHLwlUTOTavMZ = reactOnAppThread;
             }
             return __result__;
         }
@@ -273,16 +273,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser
             var __this__ = this;
             var __context__ = Node_Context;
             var __result__ = __this__;
-            var ReactOnMainThread_50 = __p_FfZSc9vLoG9QTwPKQ8vI5D;
-            ReactOnMainThread_50 = _VL_Reactive_.Reactive.ReactOnMainThread_P<T>.Create<AdM>(__context__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FfYVs4yHsJ8XFsHXS0aO2W"));
-            var ReactOnMainThread_57 = __p_P1EXdUELrrHLwlUTOTavMZ;
-            ReactOnMainThread_57 = _VL_Reactive_.Reactive.ReactOnMainThread_P<T>.Create<AdM>(__context__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "P1DYiEKVktMUdyJVCLxbXQ"));
-            var StartEagerly_53 = __p_PcK4A3ICBC7PVpx7nEFCXU;
-            StartEagerly_53 = _VL_Reactive_.Reactive.StartEagerly_P<T>.Create(__context__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PcB2R7OVCV2DOhf8uFVSXW"));
+            var reactOnUserThread = __p_FfZSc9vLoG9QTwPKQ8vI5D;
+            reactOnUserThread = _VL_Reactive_.Reactive.ReactOnMainThread_P<T>.Create<AdM>(__context__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "FfYVs4yHsJ8XFsHXS0aO2W"));
+            var reactOnAppThread = __p_P1EXdUELrrHLwlUTOTavMZ;
+            reactOnAppThread = _VL_Reactive_.Reactive.ReactOnMainThread_P<T>.Create<AdM>(__context__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "P1DYiEKVktMUdyJVCLxbXQ"));
+            var startEagerly = __p_PcK4A3ICBC7PVpx7nEFCXU;
+            startEagerly = _VL_Reactive_.Reactive.StartEagerly_P<T>.Create(__context__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", "PcB2R7OVCV2DOhf8uFVSXW"));
             __result__ = __this__;
-            __result__.__p_FfZSc9vLoG9QTwPKQ8vI5D = ReactOnMainThread_50;
-            __result__.__p_P1EXdUELrrHLwlUTOTavMZ = ReactOnMainThread_57;
-            __result__.__p_PcK4A3ICBC7PVpx7nEFCXU = StartEagerly_53;
+            __result__.__p_FfZSc9vLoG9QTwPKQ8vI5D = reactOnUserThread;
+            __result__.__p_P1EXdUELrrHLwlUTOTavMZ = reactOnAppThread;
+            __result__.__p_PcK4A3ICBC7PVpx7nEFCXU = startEagerly;
             // The cache starts empty; Update builds it on first use along with a default channel.
             __result__.__cache_OfKrQtZD2x4OJkpmW5Gps0 = null;
             return __result__;
