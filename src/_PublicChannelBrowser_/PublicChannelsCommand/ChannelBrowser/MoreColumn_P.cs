@@ -128,14 +128,14 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
         {
             var __node__ = this;
             var __nc__ = base.__GetContext__();
-            var SkiaSharp_SKPicture = Icon;
-            var SkiaSharp_SKPicture_1 = __slot_TYOfxVOS7kwPvM1dbkZITi;
-            var System_String = __slot_Ood3Um23RKsOjkAMuneihz;
-            var System_Reactive_Unit = __slot_HAlvzdYMpo1OCiXiSbiGen;
-            var System_String_1 = __slot_T6KV7CKRrOgMRBNkiIha80;
-            var VL_ImGui_Context = Context_In;
-            var VL_Lib_Reactive_IChannel_VL_Lib_Collections_Spread_System_String = Visible_Panels_In;
-            var _VL_Reactive_Reactive_Channel_ForEach_Channel_P = __p_DFGwGNDHatlN9wq11KKUEo;
+            var panelIcon = Icon;
+            var menuIcon = __slot_TYOfxVOS7kwPvM1dbkZITi;
+            var tooltipText = __slot_Ood3Um23RKsOjkAMuneihz;
+            var menuBang = __slot_HAlvzdYMpo1OCiXiSbiGen;
+            var panelName = __slot_T6KV7CKRrOgMRBNkiIha80;
+            var context = Context_In;
+            var visiblePanels = Visible_Panels_In;
+            var forEachChannel = __p_DFGwGNDHatlN9wq11KKUEo;
             var bool_ = true;
             var bool__1 = false;
             // Create CustomRegion
@@ -145,8 +145,8 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
             __region_DFGwGNDHatlN9wq11KKUEo__.AddInput("", typeof(VL.Lib.Collections.Spread<System.String>), 0, true);
             __region_DFGwGNDHatlN9wq11KKUEo__.AddIncomingLink(typeof(System.String), 0);
             __region_DFGwGNDHatlN9wq11KKUEo__.AddOutput("", typeof(System.Boolean), 0, true);
-            __region_DFGwGNDHatlN9wq11KKUEo__.SetInputValues(new object[]{VL_Lib_Reactive_IChannel_VL_Lib_Collections_Spread_System_String});
-            __region_DFGwGNDHatlN9wq11KKUEo__.SetIncomingLinkValues(new object[]{System_String_1});
+            __region_DFGwGNDHatlN9wq11KKUEo__.SetInputValues(new object[]{visiblePanels});
+            __region_DFGwGNDHatlN9wq11KKUEo__.SetIncomingLinkValues(new object[]{panelName});
             __region_DFGwGNDHatlN9wq11KKUEo__.EndChanges();
             __region_DFGwGNDHatlN9wq11KKUEo__.PatchUpdator = (object __stateInput__, IReadOnlyList<object> __inputs__, IReadOnlyList<object> __incomingLinks__, out object __stateOutput__, out VL.Lib.Collections.Spread<object> __outputs__) =>
                 {
@@ -173,7 +173,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
                     __initialOutputs__ = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ false });
                 };
             // Update PatchedRegion
-            _VL_Reactive_Reactive_Channel_ForEach_Channel_P = _VL_Reactive_Reactive_Channel_ForEach_Channel_P.Update(
+            forEachChannel = forEachChannel.Update(
                 __region_DFGwGNDHatlN9wq11KKUEo__,
                 bool_,
                 bool__1);
@@ -184,117 +184,117 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
             var __nc_1__ = __nc__.CreateSubContext("HUWWSNXXnQ1P5wdcpo8xUg", @"CBTMavutMxlN7KXGv3HfOj");
             var __valueOrFallback_Kbz2fWe2pupP0uveOyLLve__ = "";
             var __channelValue_NTri8bpenGHPuKbRvcSKIK__ = bool_;
-            _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(__nc_1__, __valueOrFallback_Kbz2fWe2pupP0uveOyLLve__, __channelValue_NTri8bpenGHPuKbRvcSKIK__, out var VL_Themes_Graphics_Themes_ColorTheme_R_);
-            VL_Themes_Graphics_Themes_ColorTheme_R_.Split(
-                out var Stride_Core_Mathematics_Color4,
-                out var Stride_Core_Mathematics_Color4_1,
-                out var Stride_Core_Mathematics_Color4_2,
-                out var Stride_Core_Mathematics_Color4_3,
-                out var Stride_Core_Mathematics_Color4_4,
-                out var Stride_Core_Mathematics_Color4_5,
-                out var Stride_Core_Mathematics_Color4_6,
-                out var Stride_Core_Mathematics_Color4_7,
-                out var Stride_Core_Mathematics_Color4_8,
-                out var Stride_Core_Mathematics_Color4_9,
-                out var Stride_Core_Mathematics_Color4_10);
-            var VL_Core_Optional_Stride_Core_Mathematics_Color4_ = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(Stride_Core_Mathematics_Color4_2);
-            var VL_Core_Optional_Stride_Core_Mathematics_Color4__1 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(Stride_Core_Mathematics_Color4_4);
+            _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(__nc_1__, __valueOrFallback_Kbz2fWe2pupP0uveOyLLve__, __channelValue_NTri8bpenGHPuKbRvcSKIK__, out var theme);
+            theme.Split(
+                out var background,
+                out var complemented,
+                out var light,
+                out var dark,
+                out var selectionColor,
+                out var fillColor,
+                out var selectedFillColor,
+                out var fontColor,
+                out var fillColorHighContrast,
+                out var highContrastFillColorComplemented,
+                out var fontColorHighContrast);
+            var backgroundIdleColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(light);
+            var backgroundActiveColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(selectionColor);
             // Update ImGui.Context CodegenNode
             var __imguiContext_Agn4Tfv9SZNLOB0ns9QEco__ = __p_Agn4Tfv9SZNLOB0ns9QEco;
-            var VL_ImGui_Context_1 = (VL.ImGui.Context)null;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__imguiContext_Agn4Tfv9SZNLOB0ns9QEco__.Inputs[0], ref VL_ImGui_Context_1);
+            var noContext = (VL.ImGui.Context)null;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__imguiContext_Agn4Tfv9SZNLOB0ns9QEco__.Inputs[0], ref noContext);
             __imguiContext_Agn4Tfv9SZNLOB0ns9QEco__.Update();
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__imguiContext_Agn4Tfv9SZNLOB0ns9QEco__.Outputs[0], out var VL_ImGui_Context_2);
-            VL.AppServices.CompilationHelper.ReadPin<float>(__imguiContext_Agn4Tfv9SZNLOB0ns9QEco__.Outputs[1], out var System_Single);
-            _CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(System_Single, out var Stride_Core_Mathematics_Vector2);
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__imguiContext_Agn4Tfv9SZNLOB0ns9QEco__.Outputs[0], out var fontSizeContext);
+            VL.AppServices.CompilationHelper.ReadPin<float>(__imguiContext_Agn4Tfv9SZNLOB0ns9QEco__.Outputs[1], out var fontSize);
+            _CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(fontSize, out var iconSize);
             // Update UnderlinedIconButton
             var _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_ = __p_BWkTxLksP5BQEjowRXLx3t;
-            var VL_Core_Optional_Stride_Core_Mathematics_Color4__2 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            var Stride_Core_Mathematics_Vector2__1 = __v_HCyawzW4pWVMHs4nBEADwJ;
-            var VL_ImGui_IStyle = (VL.ImGui.IStyle)(null);
-            var bool__2 = true;
+            var backgroundHoverColor = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            var buttonSize = __v_HCyawzW4pWVMHs4nBEADwJ;
+            var style = (VL.ImGui.IStyle)(null);
+            var enableUnderline = true;
             _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_ = _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_.Update(
-                VL_ImGui_Context,
-                SkiaSharp_SKPicture,
+                context,
+                panelIcon,
                 _ForEach_Channel_DFGwGNDHatlN9wq11KKUEo_IsInTheList_,
-                VL_Core_Optional_Stride_Core_Mathematics_Color4_,
-                VL_Core_Optional_Stride_Core_Mathematics_Color4__1,
-                VL_Core_Optional_Stride_Core_Mathematics_Color4__2,
-                Stride_Core_Mathematics_Color4_10,
-                Stride_Core_Mathematics_Color4_8,
-                Stride_Core_Mathematics_Color4_1,
-                Stride_Core_Mathematics_Vector2__1,
-                Stride_Core_Mathematics_Vector2,
-                VL_ImGui_IStyle,
-                bool__2,
-                out var VL_ImGui_Context_3,
+                backgroundIdleColor,
+                backgroundActiveColor,
+                backgroundHoverColor,
+                fontColorHighContrast,
+                fillColorHighContrast,
+                complemented,
+                buttonSize,
+                iconSize,
+                style,
+                enableUnderline,
+                out var panelButtonContext,
                 out var _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_IsPressed);
             // Update IsItemHovered CodegenNode
             var __imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__ = __p_AFIvCiT8xBzMmsJrXfZrzP;
-            var ImGuiHoveredFlags = __v_OVYzm7IxZBRP7s9Qa8pMix;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Inputs[0], ref VL_ImGui_Context_3);
-            VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Inputs[1], ref ImGuiHoveredFlags);
+            var hoveredFlags = __v_OVYzm7IxZBRP7s9Qa8pMix;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Inputs[0], ref panelButtonContext);
+            VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiHoveredFlags>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Inputs[1], ref hoveredFlags);
             __imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Update();
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Outputs[0], out var VL_ImGui_Context_4);
-            VL.AppServices.CompilationHelper.ReadPin<bool>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Outputs[1], out var System_Boolean);
-            var VL_ImGui_Context_5 = VL_ImGui_Context_4;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Outputs[0], out var hoveredContext);
+            VL.AppServices.CompilationHelper.ReadPin<bool>(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__.Outputs[1], out var isHovered);
+            var sameLineInput = hoveredContext;
             // Update SameLine CodegenNode
             var __imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__ = __p_R3KRBfNNlJ2OgxlsyJuOSi;
-            var System_Single_1 = (float)(0);
-            var System_Single_2 = (float)(-(1));
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Inputs[0], ref VL_ImGui_Context_5);
-            VL.AppServices.CompilationHelper.WritePin<float>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Inputs[1], ref System_Single_1);
-            VL.AppServices.CompilationHelper.WritePin<float>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Inputs[2], ref System_Single_2);
+            var offsetFromStartX = (float)(0);
+            var spacing = (float)(-(1));
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Inputs[0], ref sameLineInput);
+            VL.AppServices.CompilationHelper.WritePin<float>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Inputs[1], ref offsetFromStartX);
+            VL.AppServices.CompilationHelper.WritePin<float>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Inputs[2], ref spacing);
             __imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Update();
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Outputs[0], out var VL_ImGui_Context_6);
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(__imguiSameLine_R3KRBfNNlJ2OgxlsyJuOSi__.Outputs[0], out var sameLineContext);
             // Update UnderlinedIconButton
             var _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_ = __p_MYkszTe9fSTLMMW9QP3oAg;
-            var VL_Core_Optional_Stride_Core_Mathematics_Color4___1 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(Stride_Core_Mathematics_Color4_2);
-            var VL_Core_Optional_Stride_Core_Mathematics_Color4___2 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(Stride_Core_Mathematics_Color4_4);
-            var System_Boolean_1 = false;
-            var VL_Core_Optional_Stride_Core_Mathematics_Color4___3 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            var Stride_Core_Mathematics_Color4__1 = __v_HNcbuvQD7iSOag86IMNvOk;
-            var Stride_Core_Mathematics_Vector2___1 = __v_PuzPmAfRnd9MF1QxhBisRh;
-            var VL_ImGui_IStyle_1 = (VL.ImGui.IStyle)(null);
-            var System_Boolean_2 = false;
+            var menuBackgroundIdleColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(light);
+            var menuBackgroundActiveColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)(selectionColor);
+            var menuActive = false;
+            var menuBackgroundHoverColor = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            var menuUnderlineColor = __v_HNcbuvQD7iSOag86IMNvOk;
+            var menuButtonSize = __v_PuzPmAfRnd9MF1QxhBisRh;
+            var menuStyle = (VL.ImGui.IStyle)(null);
+            var menuEnableUnderline = false;
             _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_ = _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_.Update(
-                VL_ImGui_Context_6,
-                SkiaSharp_SKPicture_1,
-                System_Boolean_1,
-                VL_Core_Optional_Stride_Core_Mathematics_Color4___1,
-                VL_Core_Optional_Stride_Core_Mathematics_Color4___2,
-                VL_Core_Optional_Stride_Core_Mathematics_Color4___3,
-                Stride_Core_Mathematics_Color4_10,
-                Stride_Core_Mathematics_Color4_8,
-                Stride_Core_Mathematics_Color4__1,
-                Stride_Core_Mathematics_Vector2___1,
-                Stride_Core_Mathematics_Vector2,
-                VL_ImGui_IStyle_1,
-                System_Boolean_2,
-                out var VL_ImGui_Context_7,
+                sameLineContext,
+                menuIcon,
+                menuActive,
+                menuBackgroundIdleColor,
+                menuBackgroundActiveColor,
+                menuBackgroundHoverColor,
+                fontColorHighContrast,
+                fillColorHighContrast,
+                menuUnderlineColor,
+                menuButtonSize,
+                iconSize,
+                menuStyle,
+                menuEnableUnderline,
+                out var menuButtonContext,
                 out var _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_IsPressed);
             // Update ShowTooltip
             var _ShowTooltip_OIhlOR6u17dLxsGt8dtaGb_ = __p_OIhlOR6u17dLxsGt8dtaGb;
-            var System_Boolean__1 = System_Boolean;
+            var tooltipEnabled = isHovered;
             _ShowTooltip_OIhlOR6u17dLxsGt8dtaGb_ = _ShowTooltip_OIhlOR6u17dLxsGt8dtaGb_.Update(
-                System_String,
-                System_Boolean__1);
-            var VL_ImGui_Context_8 = VL_ImGui_Context_7;
+                tooltipText,
+                tooltipEnabled);
+            var outputContext = menuButtonContext;
             // Set values
-            VL.Lib.Reactive.IChannel<System.Reactive.Unit> VL_Lib_Reactive_IChannel_System_Reactive_Unit_;
+            VL.Lib.Reactive.IChannel<System.Reactive.Unit> contextMenuChannel;
             var __channelPath_EqJsUOF3RXlLbCls5OzCzH__ = "";
             _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(
                 Context_Menu_In,
-                System_Reactive_Unit,
+                menuBang,
                 __channelPath_EqJsUOF3RXlLbCls5OzCzH__,
                 _UnderlinedIconButton_MYkszTe9fSTLMMW9QP3oAg_IsPressed,
-                out VL_Lib_Reactive_IChannel_System_Reactive_Unit_);
+                out contextMenuChannel);
             if (_UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_IsPressed)
             {
                 {
                     // Apply ApplyToList(Item, IncludeExclude) CodegenNode
                     var __applyToList_oJxPcTxgqdyMvi1KQPYAsD__ = __slot_Mcnx8fnEN6SMS6j78TugmN;
-                    var __value_Lyp2MfoAfKGNGMWpQ3jvyo__ = VL_Lib_Reactive_IChannel_VL_Lib_Collections_Spread_System_String;
+                    var __value_Lyp2MfoAfKGNGMWpQ3jvyo__ = visiblePanels;
                     _VL_Reactive_.Reactive.Channel._Operations_.Value<VL.Lib.Collections.Spread<System.String>>(__value_Lyp2MfoAfKGNGMWpQ3jvyo__, out var __channel_Channel_bsCksL2CnIYM2KOMrcnsIF__, out var Value_Channel_bsCkSL2CnIYM2KOMrCnsIF_);
                     _PublicChannelBrowser_.PublicChannelsCommand.PublicChannelBrowser.ColumnChooser.Buttons_Multiple._Operations_.ToggleItem<System.String>(Value_Channel_bsCkSL2CnIYM2KOMrCnsIF_, __applyToList_oJxPcTxgqdyMvi1KQPYAsD__, out var ApplyToList_oJxPcTxgqdyMvi1KQPYAsD);
                     var __valueOrFallback_YzS0hDOeI1dOevfcn3ZDLd__ = "";
@@ -304,16 +304,16 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
                         ApplyToList_oJxPcTxgqdyMvi1KQPYAsD,
                         __valueOrFallback_YzS0hDOeI1dOevfcn3ZDLd__,
                         __channelValue_HsAmimAGqEQ7o4XVktUQeY__,
-                        out var VL_Lib_Reactive_IChannel_VL_Lib_Collections_Spread_System_String___1);
+                        out var writtenVisiblePanels);
                 }
             }
-            Context_Out = VL_ImGui_Context_8;
+            Context_Out = outputContext;
             {
                 var __result__ = this;
                 if (__nc__.IsImmutable)
                 {
                     if (object.Equals(__region_DFGwGNDHatlN9wq11KKUEo__, __customRegion_DFGwGNDHatlN9wq11KKUEo)
-                        && object.Equals(_VL_Reactive_Reactive_Channel_ForEach_Channel_P, __p_DFGwGNDHatlN9wq11KKUEo)
+                        && object.Equals(forEachChannel, __p_DFGwGNDHatlN9wq11KKUEo)
                         && object.Equals(__imguiContext_Agn4Tfv9SZNLOB0ns9QEco__, __p_Agn4Tfv9SZNLOB0ns9QEco)
                         && object.Equals(_UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_, __p_BWkTxLksP5BQEjowRXLx3t)
                         && object.Equals(__imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__, __p_AFIvCiT8xBzMmsJrXfZrzP)
@@ -327,7 +327,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
                     {
                         __result__ = new MoreColumn_P(this);
                         __result__.__customRegion_DFGwGNDHatlN9wq11KKUEo = __region_DFGwGNDHatlN9wq11KKUEo__;
-                        __result__.__p_DFGwGNDHatlN9wq11KKUEo = _VL_Reactive_Reactive_Channel_ForEach_Channel_P;
+                        __result__.__p_DFGwGNDHatlN9wq11KKUEo = forEachChannel;
                         __result__.__p_Agn4Tfv9SZNLOB0ns9QEco = __imguiContext_Agn4Tfv9SZNLOB0ns9QEco__;
                         __result__.__p_BWkTxLksP5BQEjowRXLx3t = _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_;
                         __result__.__p_AFIvCiT8xBzMmsJrXfZrzP = __imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__;
@@ -339,7 +339,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser {
                 else
                 {
                     __customRegion_DFGwGNDHatlN9wq11KKUEo = __region_DFGwGNDHatlN9wq11KKUEo__;
-                    __p_DFGwGNDHatlN9wq11KKUEo = _VL_Reactive_Reactive_Channel_ForEach_Channel_P;
+                    __p_DFGwGNDHatlN9wq11KKUEo = forEachChannel;
                     __p_Agn4Tfv9SZNLOB0ns9QEco = __imguiContext_Agn4Tfv9SZNLOB0ns9QEco__;
                     __p_BWkTxLksP5BQEjowRXLx3t = _UnderlinedIconButton_BWkTxLksP5BQEjowRXLx3t_;
                     __p_AFIvCiT8xBzMmsJrXfZrzP = __imguiIsItemHovered_AFIvCiT8xBzMmsJrXfZrzP__;
