@@ -98,9 +98,9 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
         out global::VL.ImGui.Context Context_Out)
         {
             var ctx = __GetContext__();
-            var Table_Cell_Background_Color_In = __slot_H8tYLjIhbtcNs2hgHXQZax;
-            var Hover_Alpha_In = __slot_IiJqzXgO8xKQKNlx5WRzb0;
-            var __ = __slot_Iy7WXfEYUS2NfDzRBVaKyi;
+            var zeroFramePadding = __slot_H8tYLjIhbtcNs2hgHXQZax;
+            var hoverScalar = __slot_IiJqzXgO8xKQKNlx5WRzb0;
+            var plusColumnNote = __slot_Iy7WXfEYUS2NfDzRBVaKyi;
             // GetStyle runs first so that its style snapshot can supply the frame padding for the
             // cell size. Its output context is then threaded into GetFontSize, which keeps the
             // ImGui calls in order.
@@ -179,7 +179,7 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
                 // The Vector2 slot is wrapped into a set Optional, so the frame padding is always
                 // written as (0, 0). The colour, curving and size pins stay as unset Optionals,
                 // which leave those style values untouched.
-                global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2> Frame_Padding_In = Table_Cell_Background_Color_In;
+                global::VL.Core.Optional<global::Stride.Core.Mathematics.Vector2> Frame_Padding_In = zeroFramePadding;
                 var SetFrameStyle_O0YLoQkgi1iM2Us1O0xsjD_Inputs = SetFrameStyle_O0YLoQkgi1iM2Us1O0xsjD.Inputs;
                 var SetFrameStyle_O0YLoQkgi1iM2Us1O0xsjD___Style___In = null as global::VL.ImGui.IStyle;
                 var SetFrameStyle_O0YLoQkgi1iM2Us1O0xsjD_Color_3___In = default(global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4>);
@@ -245,13 +245,13 @@ namespace _PublicChannelBrowser_.PublicChannelsCommand.ChannelBrowser.PresetsMan
             VL.AppServices.CompilationHelper.ReadPin(SetButtonStyle_GevD78115tcOVIVinEVJQZ_Outputs[0], out SetButtonStyle_GevD78115tcOVIVinEVJQZ_Style_Out_);
             eA0IWXNdtelLsTwHW1t5wg_Style_Out_ = SetButtonStyle_GevD78115tcOVIVinEVJQZ_Style_Out_;
             // The hover colour sits 85% of the way from the theme's Gray to its IndianRed, because
-            // Hover_Alpha_In comes from the 0.85 slot. For a channel where Gray is 0.5 and
+            // hoverScalar comes from the 0.85 slot. For a channel where Gray is 0.5 and
             // IndianRed is 1.0, the result is 0.5 + 0.85 × 0.5 = 0.925. A factor of 0 would give
             // plain Gray and 1 would give plain IndianRed.
             global::_CoreLibBasics_.Color.RGBA._Operations_.Lerp(
                 RGBA_Gray,
                 RGBA_IndianRed,
-                Hover_Alpha_In,
+                hoverScalar,
                 out var HoverCol
             );
             global::VL.Core.Optional<global::Stride.Core.Mathematics.Color4> Hover_Color_In = HoverCol;
