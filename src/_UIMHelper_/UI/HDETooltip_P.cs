@@ -86,30 +86,30 @@ namespace _UIMHelper_.UI
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public HDETooltip_P Update([VL.Core.Import.PinAttribute(Name="Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name="Object")] VL.Lib.Reactive.IChannel<System.Object> Object_In, [VL.Core.Import.PinAttribute(Name="Parent Form")] System.Windows.Forms.Form Parent_Form_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.1", false)] [VL.Core.Import.PinAttribute(Name="Delay")] System.Single Delay_In, [VL.Core.Import.PinAttribute(Name="Context")] out VL.ImGui.Context Context_Out)
         {
-            var nc_35 = this.__GetContext__();
+            var nodeContext = this.__GetContext__();
             // Each Update call reads the channel once and drives the timer, the change detector
             // and the process manager from that same value, so all three agree on which object is
             // current.
-            var Context_In_45 = Context_In;
-            var Parent_Form_1 = Parent_Form_In;
-            _VL_Reactive_.Reactive.Channel._Operations_.Value<object>(Object_In, out var Input_In_2, out var Value_4);
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Value_4, out var Input_In_17, out var Input_In_18);
-            var Input_In_19 = Delay_In;
+            var context = Context_In;
+            var parentForm = Parent_Form_In;
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<object>(Object_In, out var channelByPath, out var objectValue);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(objectValue, out var isAssigned, out var isNotAssigned);
+            var delay = Delay_In;
 
             var _timerFlop = __p_QEt66TqW1ihO09e9TnYsUz;
             // The flop goes high only after the object has stayed assigned for Delay seconds, and
             // drops as soon as it is unassigned. Its rising edge is what starts the tooltip
             // process below.
-            _timerFlop = _timerFlop.Update(Input_In_17, false, Input_In_19, out var Output_Out_9, out bool Output_Out_10);
+            _timerFlop = _timerFlop.Update(isAssigned, false, delay, out var flop, out bool elapsed);
 
             var _changed = __p_H8qO75YGVUpMBmHyIiYUcD;
             // A change of object, including one assigned object being replaced by another, is
             // passed to ManageProcess as a restart request, so the old tooltip is disposed and a
             // new one created for the new value.
-            _changed = _changed.Update(Value_4, out var Output_Out_11, out var Output_Out_12);
+            _changed = _changed.Update(objectValue, out var objectChanged, out var objectUnchanged);
 
             var _manageProcess = __p_CMFWKwcqnHGOUHExUPLrJn;
-            var Lifespan_In = __v_R599jQuBLMaLcJl3BlK4mn;
+            var lifespan = __v_R599jQuBLMaLcJl3BlK4mn;
             // The region object is kept across frames and only rebuilt when the field is still
             // null, which it is right after Create or CreateDefault.
             var _customRegion = __customRegion_CMFWKwcqnHGOUHExUPLrJn ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
@@ -125,115 +125,116 @@ namespace _UIMHelper_.UI
             // Context_Out.
             _customRegion.AddOutput("", typeof(VL.ImGui.Context), 0, false);
             _customRegion.SetInputValues(System.Array.Empty<object>());
-            _customRegion.SetIncomingLinkValues(new object[] { Parent_Form_1, Value_4, Context_In_45 });
+            _customRegion.SetIncomingLinkValues(new object[] { parentForm, objectValue, context });
             _customRegion.EndChanges();
 
             // The updator runs every frame while the process is alive. It only keeps the
             // GetMousePos node fed with the current context and passes that context through. The
             // tooltip position is not updated here, so the tooltip stays where it was first shown.
-            _customRegion.PatchUpdator = (object stateInput_19, IReadOnlyList<object> inputs_20, IReadOnlyList<object> incomingLinks_21, out object stateOutput_22, out Spread<object> outputs_23) =>
+            _customRegion.PatchUpdator = (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs) =>
             {
                 using (var _updateFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var Context_In_5 = (VL.ImGui.Context)(incomingLinks_21[2]);
-                    var _stateHDETooltip = VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae>(stateInput_19, nc_35);
-                    var _methodCall__getMousePos8_5 = _stateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR;
+                    var linkedContext = (VL.ImGui.Context)(incomingLinks[2]);
+                    var _stateHDETooltip = VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae>(stateInput, nodeContext);
+                    var getMousePos = _stateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR;
                     // A null style is written so that GetMousePos runs without pushing a style of
                     // its own.
                     var Style_In = (VL.ImGui.IStyle)null;
-                    var _methodMemberOp0_inputs_7 = _methodCall__getMousePos8_5.Inputs;
-                    VL.AppServices.CompilationHelper.WritePin(_methodMemberOp0_inputs_7[0], ref Context_In_5);
-                    VL.AppServices.CompilationHelper.WritePin(_methodMemberOp0_inputs_7[1], ref Style_In);
-                    _methodCall__getMousePos8_5.Update();
-                    var _methodMemberOp0_outputs_8 = _methodCall__getMousePos8_5.Outputs;
-                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(_methodMemberOp0_outputs_8[0], out var _methodResult__getMousePos8_6);
-                    VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(_methodMemberOp0_outputs_8[1], out var _methodResult__getMousePos8_7);
-                    var Output_Out_8 = _methodResult__getMousePos8_6;
+                    var getMousePosInputs = getMousePos.Inputs;
+                    VL.AppServices.CompilationHelper.WritePin(getMousePosInputs[0], ref linkedContext);
+                    VL.AppServices.CompilationHelper.WritePin(getMousePosInputs[1], ref Style_In);
+                    getMousePos.Update();
+                    var getMousePosOutputs = getMousePos.Outputs;
+                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(getMousePosOutputs[0], out var getMousePosContext);
+                    VL.AppServices.CompilationHelper.ReadPin<Stride.Core.Mathematics.Vector2>(getMousePosOutputs[1], out var imGuiMousePosition);
+                    var outputContext = getMousePosContext;
                     // In an immutable context the state is only replaced with a copy when the node
                     // reference really changed. In a mutable one the field is simply overwritten.
                     if (this.__GetContext__().IsImmutable)
                     {
-                        if (!object.Equals(_methodCall__getMousePos8_5, _stateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR))
-                            _stateHDETooltip = new HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae(_stateHDETooltip) { __p_C7pSofUV6TVQHTBEXALZuR = _methodCall__getMousePos8_5 };
+                        if (!object.Equals(getMousePos, _stateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR))
+                            _stateHDETooltip = new HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae(_stateHDETooltip) { __p_C7pSofUV6TVQHTBEXALZuR = getMousePos };
                     }
                     else
                     {
-                        _stateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR = _methodCall__getMousePos8_5;
+                        _stateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR = getMousePos;
                     }
 
-                    stateOutput_22 = _stateHDETooltip;
-                    outputs_23 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Output_Out_8 });
+                    stateOutput = _stateHDETooltip;
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { outputContext });
                 }
             };
 
             // Disposing the process is the only place the tooltip is hidden, so any stop or
             // restart by ManageProcess takes the tooltip down with it.
-            _customRegion.PatchDisposer = (object stateInput_36, IReadOnlyList<object> inputs_37) =>
+            _customRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
             {
                 using (var _disposeFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae>(stateInput_36, nc_35));
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae>(stateInput, nodeContext));
                     VL.HDE.API.HideTooltip();
                 }
             };
 
             // The creator runs once each time the process starts, after the delay has passed. It
             // computes the position and shows the tooltip for the value current at that moment.
-            _customRegion.PatchCreator = (IReadOnlyList<object> initialInputs_40, out object stateOutput_41, out Spread<object> initialOutputs_42) =>
+            _customRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs) =>
             {
                 using (var _createFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     var _stateCreateHDETooltip = new HDETooltip_P.__FOkKtK9HtILLrxLc8bS0Ae();
-                    var Shape_In_9 = HDETooltip_P.__slot_DaZFHGHF4v4LjdynFVUw74;
+                    var offsetDip = HDETooltip_P.__slot_DaZFHGHF4v4LjdynFVUw74;
                     // The pointer position is read from Windows Forms in screen pixels, not from
                     // ImGui, because the tooltip is shown relative to the form.
-                    var _methodCall_NotificationHelpers_ToVector2_10 = VL.Lib.IO.Notifications.NotificationHelpers.ToVector2(System.Windows.Forms.Control.MousePosition);
+                    var pointerPosition = VL.Lib.IO.Notifications.NotificationHelpers.ToVector2(System.Windows.Forms.Control.MousePosition);
                     // The offset is stored in device independent pixels and converted, so it keeps
                     // the same apparent size on high DPI screens. For example, 0, 20 DIP becomes
                     // 0, 30 pixels at 150 percent scaling.
-                    var Offset_Out_13 = VL.UI.Core.DIPHelpers.DIPToPixel(Shape_In_9);
+                    var offsetPixels = VL.UI.Core.DIPHelpers.DIPToPixel(offsetDip);
                     // Adding the offset puts the tooltip just below the pointer instead of under
                     // it. For example, pointer 400, 300 plus 0, 20 gives 400, 320 at 100 percent
                     // scaling.
-                    _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(_methodCall_NotificationHelpers_ToVector2_10, Offset_Out_13, out var Position_Out_14);
-                    var Default_In_21 = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
-                    // Strings are wrapped into a StringTooltip with an empty tooltip text.
-                    System.Func<System.String, System.Object> _match = Input_In_51 =>
+                    _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(pointerPosition, offsetPixels, out var tooltipPosition);
+                    var defaultValue = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
+                    // Strings are wrapped into a StringTooltip with the string as its tip and an
+                    // empty help URL.
+                    System.Func<System.String, System.Object> _match = text =>
                     {
                         using (var _matchFrame = this.__GetAppHost__().MakeCurrentIfNone())
                         {
-                            var Input_In_52 = Input_In_51;
-                            var nc_53 = nc_35.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "FW6CQren0HQJxc9Pd5PXu3");
-                            var Tooltip_In = "";
-                            return StringTooltip_C.Create(nc_53, Input_In_52, Tooltip_In);
+                            var tip = text;
+                            var stringTooltipContext = nodeContext.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "FW6CQren0HQJxc9Pd5PXu3");
+                            var helpUrl = "";
+                            return StringTooltip_C.Create(stringTooltipContext, tip, helpUrl);
                         }
                     };
                     // Any value that is not a string is passed through unchanged and shown as it
                     // is.
-                    System.Func<System.Object, System.Object> _default = Input_In_59 =>
+                    System.Func<System.Object, System.Object> _default = otherValue =>
                     {
                         using (var _defaultFrame = this.__GetAppHost__().MakeCurrentIfNone())
                         {
-                            return Input_In_59;
+                            return otherValue;
                         }
                     };
                     // The default value is used only when neither branch applies.
-                    _CoreLibBasics_.Control._Operations_.TypeSwitch2<string, object, object>(Value_4, _match, _default, Default_In_21, out var _methodCall_Control__TypeSwitch3);
-                    VL.HDE.API.ShowTooltip(Parent_Form_1, Position_Out_14, _methodCall_Control__TypeSwitch3);
+                    _CoreLibBasics_.Control._Operations_.TypeSwitch2<string, object, object>(objectValue, _match, _default, defaultValue, out var tooltipContent);
+                    VL.HDE.API.ShowTooltip(parentForm, tooltipPosition, tooltipContent);
                     // The GetMousePos node is created here and not in the constructor, so it
                     // exists only while a tooltip is shown and is disposed with the process state.
-                    _stateCreateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR = VL.AppServices.CompilationHelper.CreateNodeById(nc_35.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "C7dVcaCB4LOIJIDJKWUCtB"), "GetMousePos", "ImGui.Queries");
-                    stateOutput_41 = _stateCreateHDETooltip;
+                    _stateCreateHDETooltip.__p_C7pSofUV6TVQHTBEXALZuR = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "C7dVcaCB4LOIJIDJKWUCtB"), "GetMousePos", "ImGui.Queries");
+                    stateOutput = _stateCreateHDETooltip;
                     // The initial output is a single null slot. It is filled with the context on
                     // the first updator call.
-                    initialOutputs_42 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
                 }
             };
 
             // The flop output starts the process, Lifespan "Short" makes it live only while that
             // start condition holds, and the Changed output restarts it. The tooltip therefore
             // appears once per stable object and is hidden when the object goes away or changes.
-            _manageProcess = _manageProcess.Update((VL.Core.PublicAPI.ICustomRegion)_customRegion, Output_Out_9, Lifespan_In, Output_Out_11);
+            _manageProcess = _manageProcess.Update((VL.Core.PublicAPI.ICustomRegion)_customRegion, flop, lifespan, objectChanged);
             // Context_Out is read back from the region output, so it is only as current as the
             // updator's last run.
             Context_Out = (VL.ImGui.Context)((IReadOnlyList<object>)_customRegion.OutputValues)[0];
@@ -270,15 +271,15 @@ namespace _UIMHelper_.UI
             // Nested patch creation can recurse deeply, so this throws early and cleanly instead
             // of crashing the process with a stack overflow.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_0 = Node_Context;
-            var nc_1 = nc_0.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "QEk56YiU9hoK29p7MtSuJq");
+            var nodeContext = Node_Context;
+            var timerFlopContext = nodeContext.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "QEk56YiU9hoK29p7MtSuJq");
             var Clock_In = _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault();
-            var _timerFlop = _CoreLibBasics_.Control.TimerFlop_P.Create(nc_1, Clock_In);
-            var _manageProcess = _CoreLibBasics_.Primitive.ManageProcess_P.Create(nc_0.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "CMFWKwcqnHGOUHExUPLrJn"));
-            var nc_2 = nc_0.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "H8cQ47JSVSbQUnHuYsGNvL");
+            var _timerFlop = _CoreLibBasics_.Control.TimerFlop_P.Create(timerFlopContext, Clock_In);
+            var _manageProcess = _CoreLibBasics_.Primitive.ManageProcess_P.Create(nodeContext.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "CMFWKwcqnHGOUHExUPLrJn"));
+            var changedContext = nodeContext.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "H8cQ47JSVSbQUnHuYsGNvL");
             // The true argument is passed as the Changed node's initial setting. Its exact meaning
             // is defined by Changed_P.
-            var _changed = _CoreLibBasics_.Control.Changed_P<object>.Create<__AdaptiveImplementations__JgpShuMUwxPMJTBu48KVbr>(nc_2, true);
+            var _changed = _CoreLibBasics_.Control.Changed_P<object>.Create<__AdaptiveImplementations__JgpShuMUwxPMJTBu48KVbr>(changedContext, true);
             __p_QEt66TqW1ihO09e9TnYsUz = _timerFlop;
             __p_CMFWKwcqnHGOUHExUPLrJn = _manageProcess;
             __p_H8qO75YGVUpMBmHyIiYUcD = _changed;
