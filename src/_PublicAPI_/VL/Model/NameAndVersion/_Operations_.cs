@@ -19,9 +19,9 @@ namespace _PublicAPI_.VL.Model.NameAndVersion
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static void NamePart([global::VL.Core.Import.PinAttribute(Name = "Input", IsState = true)] global::VL.Model.NameAndVersion Input_In, [global::VL.Core.Import.PinAttribute(Name = "Name Part")] out string Name_Part_Out)
         {
-        	var @in = Input_In;
-        	var by = @in.NamePart;
-        	Name_Part_Out = by;
+        	var nameAndVersion = Input_In;
+        	var namePart = nameAndVersion.NamePart;
+        	Name_Part_Out = namePart;
         }
         
         /// <summary>
@@ -33,9 +33,9 @@ namespace _PublicAPI_.VL.Model.NameAndVersion
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static void VersionPart([global::VL.Core.Import.PinAttribute(Name = "Input", IsState = true)] global::VL.Model.NameAndVersion Input_In, [global::VL.Core.Import.PinAttribute(Name = "Version Part")] out string Version_Part_Out)
         {
-        	var @in = Input_In;
-        	var by = @in.VersionPart;
-        	Version_Part_Out = by;
+        	var nameAndVersion = Input_In;
+        	var versionPart = nameAndVersion.VersionPart;
+        	Version_Part_Out = versionPart;
         }
     }
 }

@@ -18,10 +18,10 @@ namespace _PublicAPI_.VL.Model.Solution
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static void MakeCurrent([global::VL.Core.Import.PinAttribute(Name = "Input", IsState = true)] global::VL.Model.Solution Input_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("Default")][global::VL.Core.Import.PinAttribute(Name = "Kind")] global::VL.Model.SolutionUpdateKind Kind_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute(null)][global::VL.Core.Import.PinAttribute(Name = "Canvas")] global::VL.Model.Canvas Canvas_In)
         {
-            var by = Input_In;
-            var @in = Kind_In;
-            var in2 = Canvas_In;
-            global::VL.Model.ModelExtensions.MakeCurrent(by, @in, in2);
+            var solution = Input_In;
+            var kind = Kind_In;
+            var canvas = Canvas_In;
+            global::VL.Model.ModelExtensions.MakeCurrent(solution, kind, canvas);
         }
     }
 }
