@@ -166,9 +166,9 @@ namespace _UIMHelper_.UI
           var __closure__ = new GroupRegionPatch();
           __closure__.__this__ = this;
           __closure__.nc_34 = __GetContext__();
-          var Sections_In_CABAFn5CeD6O2Ffwofyp2p = __slot_CABAFn5CeD6O2Ffwofyp2p;
+          var sections = __slot_CABAFn5CeD6O2Ffwofyp2p;
           var Section_In = __slot_G8cAFWGbkPNLTBbfMYB5tN;
-          var Id_In = __slot_UEbWDyKHCBcPKxSeA00Tnv;
+          var sameLineOffset = __slot_UEbWDyKHCBcPKxSeA00Tnv;
           // Splits the channel into itself and its current value. The value is read here, before
           // this frame's OnOpen or a click writes to the channel. Because of that, the highlight
           // follows the value read at the start of this frame, and a click's new value shows from
@@ -177,16 +177,16 @@ namespace _UIMHelper_.UI
           var default_value = "";
           // On an empty Sections spread, first_section becomes "" and OnOpen writes "" into the
           // channel.
-          _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<System.String>, System.String>(Sections_In_CABAFn5CeD6O2Ffwofyp2p, default_value, out VL.Lib.Collections.Spread<System.String> sections_out, out System.String first_section);
-          var extOut_OnOpen_SColSPHY1bcNDErDGPQA60 = __p_SColSPHY1bcNDErDGPQA60;
-          extOut_OnOpen_SColSPHY1bcNDErDGPQA60 = extOut_OnOpen_SColSPHY1bcNDErDGPQA60.Update(false, out bool isExecutedThisFrame_SColSPHY1bcNDErDGPQA60);
+          _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<VL.Lib.Collections.Spread<System.String>, System.String>(sections, default_value, out VL.Lib.Collections.Spread<System.String> sections_out, out System.String first_section);
+          var onOpen = __p_SColSPHY1bcNDErDGPQA60;
+          onOpen = onOpen.Update(false, out bool isExecutedThisFrame);
           // Writes only on the frame OnOpen reports as executed, so the first section becomes
           // active once when the bar opens. On later frames the channel is left to the clicks.
-          _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.String>, System.String>(active_channel, first_section, "", isExecutedThisFrame_SColSPHY1bcNDErDGPQA60, out VL.Lib.Reactive.IChannel<System.String> nextValue_SetValue_yKVczLszjNDOdjKDUjE6Gm);
+          _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.String>, System.String>(active_channel, first_section, "", isExecutedThisFrame, out VL.Lib.Reactive.IChannel<System.String> activeAfterSetValue);
           // The position of the active value in Sections. A value not found in the list gives an
           // index no tab matches, so no tab is drawn as selected. With duplicate labels, only the
           // first occurrence counts as selected.
-          _VL_Collections_.Collections.Spread._Operations_.IndexOf<System.String>(Sections_In_CABAFn5CeD6O2Ffwofyp2p, active_value, out int __result__IndexOf_ZENkiDEBprELk0zeiea0IE);
+          _VL_Collections_.Collections.Spread._Operations_.IndexOf<System.String>(sections, active_value, out int currentIndex);
           // Splits the theme into its eleven colours. Only some of them reach the region, and
           // hover_stroke_in and stroke_in are each passed twice.
           Input_In.Split(out Stride.Core.Mathematics.Color4 main_in, out Stride.Core.Mathematics.Color4 second_in, out Stride.Core.Mathematics.Color4 hover_in, out Stride.Core.Mathematics.Color4 active_in, out Stride.Core.Mathematics.Color4 selected_hover_in, out Stride.Core.Mathematics.Color4 selected_in, out Stride.Core.Mathematics.Color4 selected_line, out Stride.Core.Mathematics.Color4 selected_hover_stroke, out Stride.Core.Mathematics.Color4 hover_stroke_in, out Stride.Core.Mathematics.Color4 line_in, out Stride.Core.Mathematics.Color4 stroke_in);
@@ -201,43 +201,43 @@ namespace _UIMHelper_.UI
           // The cache key holds stroke_in only. The Lerp below reads main_in and second_in, so a
           // change to those two alone keeps the previously cached mix.
           var __cache_GasihQm94fsLaH9q34vLv3_cachecc_inputs = System.ValueTuple.Create(stroke_in);
-          var extOut_Lerp_tIhlOhl8VvCLMyYPuPkdo8_outputCachecc = __cache_GasihQm94fsLaH9q34vLv3_cachecc.Outputs;
+          var cachedLerp = __cache_GasihQm94fsLaH9q34vLv3_cachecc.Outputs;
           if (__cache_GasihQm94fsLaH9q34vLv3_cachecc_key != 0 || __cache_GasihQm94fsLaH9q34vLv3_cachecc.InputsChanged(__cache_GasihQm94fsLaH9q34vLv3_cachecc_inputs))
           {
             if (__cache_GasihQm94fsLaH9q34vLv3_cachecc_reset)
               __cache_GasihQm94fsLaH9q34vLv3_cachecc.DisposeOutputs();
             var Amount = __slot_BOFOWifzO7sLldO6GjRVkz;
-            _CoreLibBasics_.Color.RGBA._Operations_.Lerp(main_in, second_in, Amount, out Stride.Core.Mathematics.Color4 result_Lerp_tIhlOhl8VvCLMyYPuPkdo8);
-            extOut_Lerp_tIhlOhl8VvCLMyYPuPkdo8_outputCachecc = System.ValueTuple.Create(result_Lerp_tIhlOhl8VvCLMyYPuPkdo8);
-            __cache_GasihQm94fsLaH9q34vLv3_cachecc = __cache_GasihQm94fsLaH9q34vLv3_cachecc.Update(__cache_GasihQm94fsLaH9q34vLv3_cachecc_inputs, __closure__.nc_34.IsImmutable, __cache_GasihQm94fsLaH9q34vLv3_cachecc_reset, null, extOut_Lerp_tIhlOhl8VvCLMyYPuPkdo8_outputCachecc);
+            _CoreLibBasics_.Color.RGBA._Operations_.Lerp(main_in, second_in, Amount, out Stride.Core.Mathematics.Color4 lerpResult);
+            cachedLerp = System.ValueTuple.Create(lerpResult);
+            __cache_GasihQm94fsLaH9q34vLv3_cachecc = __cache_GasihQm94fsLaH9q34vLv3_cachecc.Update(__cache_GasihQm94fsLaH9q34vLv3_cachecc_inputs, __closure__.nc_34.IsImmutable, __cache_GasihQm94fsLaH9q34vLv3_cachecc_reset, null, cachedLerp);
           }
           else
             __cache_GasihQm94fsLaH9q34vLv3_cachecc.Update(__cache_GasihQm94fsLaH9q34vLv3_cachecc_inputs, __closure__.nc_34.IsImmutable, __cache_GasihQm94fsLaH9q34vLv3_cachecc_reset);
           // The mixed colour goes to the region as incoming link 5, unpacked there as
           // hover_text_color.
-          var result_Lerp = extOut_Lerp_tIhlOhl8VvCLMyYPuPkdo8_outputCachecc.Item1;
+          var hoverTextColor = cachedLerp.Item1;
           
-          var extOut_SameLine_IZXJ3sigWMoLTuB6SFWqBa = __p_IZXJ3sigWMoLTuB6SFWqBa;
-          global::VL.ImGui.Context io_3_IZXJ3sigWMoLTuB6SFWqBa = null;
+          var sameLine = __p_IZXJ3sigWMoLTuB6SFWqBa;
+          global::VL.ImGui.Context sameLineContext = null;
           // A spacing of -1 is handed to SameLine as its third input.
-          var input_4_IZXJ3sigWMoLTuB6SFWqBa = -1f;
-          {var pins_3 = extOut_SameLine_IZXJ3sigWMoLTuB6SFWqBa.Inputs;VL.AppServices.CompilationHelper.WritePin(pins_3[0], ref io_3_IZXJ3sigWMoLTuB6SFWqBa);VL.AppServices.CompilationHelper.WritePin(pins_3[1], ref Id_In);VL.AppServices.CompilationHelper.WritePin(pins_3[2], ref input_4_IZXJ3sigWMoLTuB6SFWqBa);}
-          extOut_SameLine_IZXJ3sigWMoLTuB6SFWqBa.Update();
-          VL.AppServices.CompilationHelper.ReadPin(extOut_SameLine_IZXJ3sigWMoLTuB6SFWqBa.Outputs[0], out global::VL.ImGui.Context pinValue_3_IZXJ3sigWMoLTuB6SFWqBa);
+          var sameLineSpacing = -1f;
+          {var sameLineInputs = sameLine.Inputs;VL.AppServices.CompilationHelper.WritePin(sameLineInputs[0], ref sameLineContext);VL.AppServices.CompilationHelper.WritePin(sameLineInputs[1], ref sameLineOffset);VL.AppServices.CompilationHelper.WritePin(sameLineInputs[2], ref sameLineSpacing);}
+          sameLine.Update();
+          VL.AppServices.CompilationHelper.ReadPin(sameLine.Outputs[0], out global::VL.ImGui.Context afterSameLine);
           
-          var extOut_SetTextStyle_2nXTqhpiN1QNgWgGQQPLb2_ioOutCache = __p_IDqzBK99jFXOnl5NRFtbuo;
-          global::VL.ImGui.IStyle io_9_2nXTqhpiN1QNgWgGQQPLb2 = null;
-          var input_10_2nXTqhpiN1QNgWgGQQPLb2 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-          var input_12_2nXTqhpiN1QNgWgGQQPLb2 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-          var input_14_2nXTqhpiN1QNgWgGQQPLb2 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-          {var pins_9 = extOut_SetTextStyle_2nXTqhpiN1QNgWgGQQPLb2_ioOutCache.Inputs;VL.AppServices.CompilationHelper.WritePin(pins_9[0], ref io_9_2nXTqhpiN1QNgWgGQQPLb2);VL.AppServices.CompilationHelper.WritePin(pins_9[1], ref input_10_2nXTqhpiN1QNgWgGQQPLb2);VL.AppServices.CompilationHelper.WritePin(pins_9[2], ref input_12_2nXTqhpiN1QNgWgGQQPLb2);VL.AppServices.CompilationHelper.WritePin(pins_9[3], ref input_14_2nXTqhpiN1QNgWgGQQPLb2);VL.AppServices.CompilationHelper.WritePin(pins_9[4], ref Section_In);}
-          extOut_SetTextStyle_2nXTqhpiN1QNgWgGQQPLb2_ioOutCache.Update();
-          VL.AppServices.CompilationHelper.ReadPin(extOut_SetTextStyle_2nXTqhpiN1QNgWgGQQPLb2_ioOutCache.Outputs[0], out global::VL.ImGui.IStyle pinValue_9_2nXTqhpiN1QNgWgGQQPLb2);
+          var setTextStyle = __p_IDqzBK99jFXOnl5NRFtbuo;
+          global::VL.ImGui.IStyle styleInput = null;
+          var styleColor = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+          var styleColor2 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+          var styleColor3 = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+          {var setTextStyleInputs = setTextStyle.Inputs;VL.AppServices.CompilationHelper.WritePin(setTextStyleInputs[0], ref styleInput);VL.AppServices.CompilationHelper.WritePin(setTextStyleInputs[1], ref styleColor);VL.AppServices.CompilationHelper.WritePin(setTextStyleInputs[2], ref styleColor2);VL.AppServices.CompilationHelper.WritePin(setTextStyleInputs[3], ref styleColor3);VL.AppServices.CompilationHelper.WritePin(setTextStyleInputs[4], ref Section_In);}
+          setTextStyle.Update();
+          VL.AppServices.CompilationHelper.ReadPin(setTextStyle.Outputs[0], out global::VL.ImGui.IStyle groupStyle);
           
           // Every per-frame value the region needs is fed through incoming links. The order of
           // AddIncomingLink below must match the indices __Update__ casts from. A mismatch throws
           // InvalidCastException or silently swaps colours of the same type.
-          var extOut_Start_Group_FflMdhiI0F6O7gARuICqNz = __p_FflMdhiI0F6O7gARuICqNz;
+          var group = __p_FflMdhiI0F6O7gARuICqNz;
           var __customRegionOutput_FflMdhiI0F6O7gARuICqNz = (__customRegion_FflMdhiI0F6O7gARuICqNz ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion());
           // Identifies the region's inner patch symbol to the custom-region machinery.
           __customRegionOutput_FflMdhiI0F6O7gARuICqNz.newPatchSymbol = 50441903;
@@ -259,48 +259,48 @@ namespace _UIMHelper_.UI
           // Index order: 0 sections, 1 channel after OnOpen, 2 selected index, 3 style string, and
           // 4 to 10 colours. The channel passed on is the one returned from SetValue, so clicks
           // inside the region go to the same channel.
-          __customRegionOutput_FflMdhiI0F6O7gARuICqNz.SetIncomingLinkValues(new object[]{sections_out, nextValue_SetValue_yKVczLszjNDOdjKDUjE6Gm, __result__IndexOf_ZENkiDEBprELk0zeiea0IE, Section_In, hover_stroke_in, result_Lerp, stroke_in, hover_stroke_in, hover_in, stroke_in, selected_hover_in});
+          __customRegionOutput_FflMdhiI0F6O7gARuICqNz.SetIncomingLinkValues(new object[]{sections_out, activeAfterSetValue, currentIndex, Section_In, hover_stroke_in, hoverTextColor, stroke_in, hover_stroke_in, hover_in, stroke_in, selected_hover_in});
           __customRegionOutput_FflMdhiI0F6O7gARuICqNz.EndChanges();
           // The three delegates tie the region's create, update and dispose to the closure. The
           // group node calls them, not this method.
           __customRegionOutput_FflMdhiI0F6O7gARuICqNz.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure__.__Update__);
           __customRegionOutput_FflMdhiI0F6O7gARuICqNz.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure__.__Dispose__);
           __customRegionOutput_FflMdhiI0F6O7gARuICqNz.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure__.__Create__);
-          extOut_Start_Group_FflMdhiI0F6O7gARuICqNz = extOut_Start_Group_FflMdhiI0F6O7gARuICqNz.Update(pinValue_3_IZXJ3sigWMoLTuB6SFWqBa, pinValue_9_2nXTqhpiN1QNgWgGQQPLb2, __customRegionOutput_FflMdhiI0F6O7gARuICqNz, out global::VL.ImGui.Context pinValue_6_FflMdhiI0F6O7gARuICqNz);
+          group = group.Update(afterSameLine, groupStyle, __customRegionOutput_FflMdhiI0F6O7gARuICqNz, out global::VL.ImGui.Context groupContext);
           // The region has written its output by the time Group.Update returns, so reading it here
           // gives this frame's context.
-          VL.ImGui.Context outputIds_6_FflMdhiI0F6O7gARuICqNz = (VL.ImGui.Context)(((global::System.Collections.Generic.IReadOnlyList<object>)__customRegionOutput_FflMdhiI0F6O7gARuICqNz.OutputValues)[0]);
-          Context_Out = outputIds_6_FflMdhiI0F6O7gARuICqNz;
-          var self_4 = this;
+          VL.ImGui.Context regionContext = (VL.ImGui.Context)(((global::System.Collections.Generic.IReadOnlyList<object>)__customRegionOutput_FflMdhiI0F6O7gARuICqNz.OutputValues)[0]);
+          Context_Out = regionContext;
+          var instance = this;
           // In an immutable context the instance is only replaced when a child state changed.
           // Otherwise the same object is returned so callers can detect no-change by reference.
           if (__GetContext__().IsImmutable)
           {
-            if(object.Equals(extOut_OnOpen_SColSPHY1bcNDErDGPQA60, __p_SColSPHY1bcNDErDGPQA60)
+            if(object.Equals(onOpen, __p_SColSPHY1bcNDErDGPQA60)
                 && object.Equals(__cache_GasihQm94fsLaH9q34vLv3_cachecc, __cache_GasihQm94fsLaH9q34vLv3)
-                && object.Equals(extOut_SameLine_IZXJ3sigWMoLTuB6SFWqBa, __p_IZXJ3sigWMoLTuB6SFWqBa)
-                && object.Equals(extOut_SetTextStyle_2nXTqhpiN1QNgWgGQQPLb2_ioOutCache, __p_IDqzBK99jFXOnl5NRFtbuo)
+                && object.Equals(sameLine, __p_IZXJ3sigWMoLTuB6SFWqBa)
+                && object.Equals(setTextStyle, __p_IDqzBK99jFXOnl5NRFtbuo)
                 && object.Equals(__customRegionOutput_FflMdhiI0F6O7gARuICqNz, __customRegion_FflMdhiI0F6O7gARuICqNz)
-                && object.Equals(extOut_Start_Group_FflMdhiI0F6O7gARuICqNz, __p_FflMdhiI0F6O7gARuICqNz))
-              return self_4;
-            self_4 = new TopNavi_P(this);
-            self_4.__p_SColSPHY1bcNDErDGPQA60 = extOut_OnOpen_SColSPHY1bcNDErDGPQA60;
-            self_4.__cache_GasihQm94fsLaH9q34vLv3 = __cache_GasihQm94fsLaH9q34vLv3_cachecc;
-            self_4.__p_IZXJ3sigWMoLTuB6SFWqBa = extOut_SameLine_IZXJ3sigWMoLTuB6SFWqBa;
-            self_4.__p_IDqzBK99jFXOnl5NRFtbuo = extOut_SetTextStyle_2nXTqhpiN1QNgWgGQQPLb2_ioOutCache;
-            self_4.__customRegion_FflMdhiI0F6O7gARuICqNz = __customRegionOutput_FflMdhiI0F6O7gARuICqNz;
-            self_4.__p_FflMdhiI0F6O7gARuICqNz = extOut_Start_Group_FflMdhiI0F6O7gARuICqNz;
+                && object.Equals(group, __p_FflMdhiI0F6O7gARuICqNz))
+              return instance;
+            instance = new TopNavi_P(this);
+            instance.__p_SColSPHY1bcNDErDGPQA60 = onOpen;
+            instance.__cache_GasihQm94fsLaH9q34vLv3 = __cache_GasihQm94fsLaH9q34vLv3_cachecc;
+            instance.__p_IZXJ3sigWMoLTuB6SFWqBa = sameLine;
+            instance.__p_IDqzBK99jFXOnl5NRFtbuo = setTextStyle;
+            instance.__customRegion_FflMdhiI0F6O7gARuICqNz = __customRegionOutput_FflMdhiI0F6O7gARuICqNz;
+            instance.__p_FflMdhiI0F6O7gARuICqNz = group;
           }
           else
           {
-            __p_SColSPHY1bcNDErDGPQA60 = extOut_OnOpen_SColSPHY1bcNDErDGPQA60;
+            __p_SColSPHY1bcNDErDGPQA60 = onOpen;
             __cache_GasihQm94fsLaH9q34vLv3 = __cache_GasihQm94fsLaH9q34vLv3_cachecc;
-            __p_IZXJ3sigWMoLTuB6SFWqBa = extOut_SameLine_IZXJ3sigWMoLTuB6SFWqBa;
-            __p_IDqzBK99jFXOnl5NRFtbuo = extOut_SetTextStyle_2nXTqhpiN1QNgWgGQQPLb2_ioOutCache;
+            __p_IZXJ3sigWMoLTuB6SFWqBa = sameLine;
+            __p_IDqzBK99jFXOnl5NRFtbuo = setTextStyle;
             __customRegion_FflMdhiI0F6O7gARuICqNz = __customRegionOutput_FflMdhiI0F6O7gARuICqNz;
-            __p_FflMdhiI0F6O7gARuICqNz = extOut_Start_Group_FflMdhiI0F6O7gARuICqNz;
+            __p_FflMdhiI0F6O7gARuICqNz = group;
           }
-          return self_4;
+          return instance;
         }
         
         [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -609,25 +609,25 @@ namespace _UIMHelper_.UI
           /// the context returned by the call before it, so the order of steps here is the draw
           /// order.
           /// </summary>
-          internal void __Update__(object stateInput_59, System.Collections.Generic.IReadOnlyList<object> inputs_60, System.Collections.Generic.IReadOnlyList<object> incomingLinks_61, out object stateOutput_62, out VL.Lib.Collections.Spread<object> outputs_63)
+          internal void __Update__(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
           {
             using (VL.Core.AppHost.Frame __frame__ = __this__.__GetAppHost__().MakeCurrentIfNone())
             {
-              var Sections_In_CABAFn5CeD6O2Ffwofyp2p = (VL.Lib.Collections.Spread<System.String>)incomingLinks_61[0];
-              var Active_In = (VL.Lib.Reactive.IChannel<System.String>)incomingLinks_61[1];
-              var Current_Index = (System.Int32)incomingLinks_61[2];
-              var Section_In = (System.String)incomingLinks_61[3];
-              var selection_text_color = (Stride.Core.Mathematics.Color4)incomingLinks_61[4];
-              var hover_text_color = (Stride.Core.Mathematics.Color4)incomingLinks_61[5];
-              var text_color = (Stride.Core.Mathematics.Color4)incomingLinks_61[6];
-              var selection_line_color = (Stride.Core.Mathematics.Color4)incomingLinks_61[7];
-              var region_line_color = (Stride.Core.Mathematics.Color4)incomingLinks_61[8];
-              var line_color = (Stride.Core.Mathematics.Color4)incomingLinks_61[9];
-              var hover_line_color = (Stride.Core.Mathematics.Color4)incomingLinks_61[10];
+              var sectionSpread = (VL.Lib.Collections.Spread<System.String>)incomingLinks[0];
+              var Active_In = (VL.Lib.Reactive.IChannel<System.String>)incomingLinks[1];
+              var Current_Index = (System.Int32)incomingLinks[2];
+              var Section_In = (System.String)incomingLinks[3];
+              var selection_text_color = (Stride.Core.Mathematics.Color4)incomingLinks[4];
+              var hover_text_color = (Stride.Core.Mathematics.Color4)incomingLinks[5];
+              var text_color = (Stride.Core.Mathematics.Color4)incomingLinks[6];
+              var selection_line_color = (Stride.Core.Mathematics.Color4)incomingLinks[7];
+              var region_line_color = (Stride.Core.Mathematics.Color4)incomingLinks[8];
+              var line_color = (Stride.Core.Mathematics.Color4)incomingLinks[9];
+              var hover_line_color = (Stride.Core.Mathematics.Color4)incomingLinks[10];
               
               // Turns the boxed state back into region state. Create must have run once before,
               // since the nodes used below are only set there.
-              var __state__ = VL.AppServices.CompilationHelper.Restore<__LjqnVUdZ7IoOotXaO90ofS>(stateInput_59, nc_34);
+              var __state__ = VL.AppServices.CompilationHelper.Restore<__LjqnVUdZ7IoOotXaO90ofS>(stateInput, nc_34);
               // Stays null and the last edges stay 0 when there are no sections. Then the closing
               // line runs from x 0 at y 0 to the window's right edge.
               VL.ImGui.Context context = null;
@@ -639,7 +639,7 @@ namespace _UIMHelper_.UI
               try
               {
                 int index = 0;
-                System.ReadOnlySpan<string> sections = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(Sections_In_CABAFn5CeD6O2Ffwofyp2p);
+                System.ReadOnlySpan<string> sections = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(sectionSpread);
                 for (int i = 0; i < sections.Length; i++)
                 {
                   string section = sections[i];
@@ -958,7 +958,7 @@ namespace _UIMHelper_.UI
               VL.AppServices.CompilationHelper.WritePin(regionLineInputs[4], ref regionLineThickness);
               VL.AppServices.CompilationHelper.WritePin(regionLineInputs[5], ref regionLineStyle);
               regionLine.Update();
-              VL.AppServices.CompilationHelper.ReadPin(regionLine.Outputs[0], out VL.ImGui.Context outputIds_6_FflMdhiI0F6O7gARuICqNz);
+              VL.AppServices.CompilationHelper.ReadPin(regionLine.Outputs[0], out VL.ImGui.Context afterRegionLine);
               
               // Same copy-or-mutate rule as above for the region-level state. The loop is compared
               // by value because it is a struct.
@@ -984,19 +984,19 @@ namespace _UIMHelper_.UI
                 __state__.__p_JOAx0TxXeeXPQb3acWbHnQ = regionLine;
               }
               // Returned boxed and handed back as stateInput on the next frame.
-              stateOutput_62 = __state__;
-              outputs_63 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ outputIds_6_FflMdhiI0F6O7gARuICqNz });
+              stateOutput = __state__;
+              outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ afterRegionLine });
             }
           }
           
           /// <summary>
           /// Restores the state and disposes it, which releases the nodes it holds.
           /// </summary>
-          internal void __Dispose__(object stateInput_249, System.Collections.Generic.IReadOnlyList<object> inputs_250)
+          internal void __Dispose__(object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs)
           {
             using (VL.Core.AppHost.Frame __frame__ = __this__.__GetAppHost__().MakeCurrentIfNone())
             {
-              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__LjqnVUdZ7IoOotXaO90ofS>(stateInput_249, nc_34));
+              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__LjqnVUdZ7IoOotXaO90ofS>(stateInput, nc_34));
             }
           }
           
@@ -1004,15 +1004,15 @@ namespace _UIMHelper_.UI
           /// Builds the two nodes of the closing line once. The output slot starts as null until
           /// the first __Update__ fills it.
           /// </summary>
-          internal void __Create__(System.Collections.Generic.IReadOnlyList<object> initialInputs_252, out object stateOutput_253, out VL.Lib.Collections.Spread<object> initialOutputs_254)
+          internal void __Create__(System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
           {
             using (VL.Core.AppHost.Frame __frame__ = __this__.__GetAppHost__().MakeCurrentIfNone())
             {
               var __state__ = new __LjqnVUdZ7IoOotXaO90ofS(){ __pin_group_Input_In_UZc0ZTFOVhyLaMRWkY6Tyy = null };
               __state__.__p_JOAx0TxXeeXPQb3acWbHnQ = VL.AppServices.CompilationHelper.CreateNodeById(nc_34.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "JOUf8InJyuSRGd4vrRgBaB"), "Line", "ImGui.Primitives");
               __state__.__p_JxOYIeDOlTfPqpVYC75QeO = VL.AppServices.CompilationHelper.CreateNodeById(nc_34.CreateSubContext("JgpShuMUwxPMJTBu48KVbr", "JxZWUaTPtDjTvmKRU67LuU"), "GetWindowContentRegionMax", "ImGui.Queries");
-              stateOutput_253 = __state__;
-              initialOutputs_254 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
+              stateOutput = __state__;
+              initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[1]);
             }
           }
         }
