@@ -113,10 +113,10 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             // only at the end, so an immutable context can compare the old values with the new
             // ones.
             var self = this;
-            var nc_55 = __GetContext__();
+            var nodeContext = __GetContext__();
             var Datum_In = __slot_QipMfZMpLxhOz5Bw43CH5d;
             var Window_Context_In_In = Window_Context;
-            var Templates_In_In = Templates_In;
+            var templates = Templates_In;
             RegionPatchUpdator contentRegionUpdator = null;
 
             // A null region falls back to a fresh, unconfigured CustomRegion. Its first output
@@ -145,7 +145,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             windowRegion.SetInputValues(Array.Empty<object>());
             // The templates reach the nested window through this incoming link and not through an
             // input. They are read back as incomingLinks[0] inside UpdateWindowRegion.
-            windowRegion.SetIncomingLinkValues(new object[] { Templates_In_In });
+            windowRegion.SetIncomingLinkValues(new object[] { templates });
             windowRegion.EndChanges();
             windowRegion.PatchUpdator = new RegionPatchUpdator(UpdateWindowRegion);
             windowRegion.PatchDisposer = new RegionPatchDisposer(DisposeWindowRegion);
@@ -201,7 +201,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     var templatesLink = (IEnumerable<Template_R>)incomingLinks[0];
-                    var state = CompilationHelper.Restore<__NZfk0TIuC8NPsFUihGc4GZ>(stateInput, nc_55);
+                    var state = CompilationHelper.Restore<__NZfk0TIuC8NPsFUihGc4GZ>(stateInput, nodeContext);
                     // The dialog window has no title bar and cannot be resized. It also has no
                     // scrollbar and no background of its own, so the skia window's theme
                     // background shows through.
@@ -275,8 +275,8 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                             // created. Templates linked in after that do not reach an existing
                             // controller.
                             var contentState = new __H3YbJREqmZPMlcHMtVR4hG();
-                            contentState.__p_Lm8ll343nYsL5WEnVQBfLU = UI_P.Create(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Lm9hw549lQnD4OInWKSuOZ"));
-                            contentState.__p_ST63VeVLdcUQa5zYISOvrk = Controller_C.Create(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "ST70MhUKdiHIh5bGHPCytr"), templatesLink);
+                            contentState.__p_Lm8ll343nYsL5WEnVQBfLU = UI_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Lm9hw549lQnD4OInWKSuOZ"));
+                            contentState.__p_ST63VeVLdcUQa5zYISOvrk = Controller_C.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "ST70MhUKdiHIh5bGHPCytr"), templatesLink);
                             initialState = contentState;
                             // Starting with false means the host window is never closed on the
                             // first frame.
@@ -293,7 +293,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     // The cast only checks the link type. The controller already holds the
                     // templates it was created with.
                     _ = (IEnumerable<Template_R>)incomingLinks[0];
-                    var state = CompilationHelper.Restore<__H3YbJREqmZPMlcHMtVR4hG>(stateInput, nc_55);
+                    var state = CompilationHelper.Restore<__H3YbJREqmZPMlcHMtVR4hG>(stateInput, nodeContext);
                     var controller = state.__p_ST63VeVLdcUQa5zYISOvrk;
                     // The controller is updated before the UI so the UI draws the state produced
                     // in this frame. Done is the flag that finally closes the host window.
@@ -326,7 +326,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                 {
                     // Restores the state and disposes it, which releases the controller and the
                     // UI.
-                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__H3YbJREqmZPMlcHMtVR4hG>(stateInput, nc_55));
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__H3YbJREqmZPMlcHMtVR4hG>(stateInput, nodeContext));
                 }
             }
 
@@ -334,7 +334,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__NZfk0TIuC8NPsFUihGc4GZ>(stateInput, nc_55));
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__NZfk0TIuC8NPsFUihGc4GZ>(stateInput, nodeContext));
                 }
             }
 
@@ -343,12 +343,12 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     var state = new __NZfk0TIuC8NPsFUihGc4GZ {
-                        __monadicValue_FYSxc56EUU5Nz02xWuFtUI = CompilationHelper.CreateMonadicValue<IChannel<bool>, bool>(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "FYImy31EBU6Ax39zGfBgTA")),
-                        __monadicValue_FkaWuuRDcVHLs4zdQhqvh4 = CompilationHelper.CreateMonadicValue<IChannel<bool>, bool>(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "FkcFoePAuXJPi0vdVbvni8")),
-                        __monadicValue_MmIFv063fhqQdVBWey0BWi = CompilationHelper.CreateMonadicValue<IChannel<Stride.Core.Mathematics.RectangleF>, Stride.Core.Mathematics.RectangleF>(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "MmJQq220eqsAuMWXyn5HZt"))
+                        __monadicValue_FYSxc56EUU5Nz02xWuFtUI = CompilationHelper.CreateMonadicValue<IChannel<bool>, bool>(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "FYImy31EBU6Ax39zGfBgTA")),
+                        __monadicValue_FkaWuuRDcVHLs4zdQhqvh4 = CompilationHelper.CreateMonadicValue<IChannel<bool>, bool>(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "FkcFoePAuXJPi0vdVbvni8")),
+                        __monadicValue_MmIFv063fhqQdVBWey0BWi = CompilationHelper.CreateMonadicValue<IChannel<Stride.Core.Mathematics.RectangleF>, Stride.Core.Mathematics.RectangleF>(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "MmJQq220eqsAuMWXyn5HZt"))
                     };
-                    state.__p_CsRoIObsox0O2Px32ekDIX = Window_P.Create(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "CsXpKEdukh6D9Ra97vzFDI"));
-                    state.__p_QjER9uMyAdXNLaPM1BEtuj = SetNextWindowFullscreen_P.Create(nc_55.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "QjSU4qOcVqJCHfRR0AHoxg"));
+                    state.__p_CsRoIObsox0O2Px32ekDIX = Window_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "CsXpKEdukh6D9Ra97vzFDI"));
+                    state.__p_QjER9uMyAdXNLaPM1BEtuj = SetNextWindowFullscreen_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "QjSU4qOcVqJCHfRR0AHoxg"));
                     initialState = state;
                     initialOutputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { false });
                 }
@@ -379,15 +379,15 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
             // Guards against stack overflow when patches nest deeply. It throws an
             // InsufficientExecutionStackException instead of crashing the process.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_7 = Node_Context;
-            var Size_In_In = __slot_V4lvchweBcJN8jkRtGr5RC;
+            var nodeContext = Node_Context;
+            var windowSize = __slot_V4lvchweBcJN8jkRtGr5RC;
             var Window_Context_In_In = Window_Context_In;
             // The title is stored as the window's datum and passed to the skia window in every
             // Update.
             Texts._Operations_.Title(out var title);
             var fontSize = VL.UI.Core.SettingsManager.Settings.FontSize;
 
-            var forEach = ForEach_Channel_P.Create(nc_7.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "LJzj5EnfGoWW1X5aCQDLit"));
+            var forEach = ForEach_Channel_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "LJzj5EnfGoWW1X5aCQDLit"));
             var fontRegion = __customRegion_LJuc3WieUkTP1K9qYISUiq ?? new CustomRegion();
             fontRegion.newPatchSymbol = 6598187;
             fontRegion.BeginChanges();
@@ -409,10 +409,10 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
 
             // The window floats and is centred on the main window. Its size comes from the static
             // slot, 600 by 300.
-            var skiaWindow = new VL.HDE.SkiaWindow(Window_Context_In_In, /*Show Hint*/__v_JqrmHajSLEGP60xPgLNNOP, /*Location*/__v_GZufHCXvYxUOJRDhepH8dG, /*Size*/Size_In_In);
-            var imGui = ImGui_P.Create(nc_7.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "RI9kIhhZYKXCfs8ZEX2iLp"));
-            var defaultStyle = DefaultStyle_P.Create(nc_7.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "K9u1i3nu7ZjEE7T74oWRmN"));
-            var themeReader = ThemeReader_C.Create(nc_7.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Jlj5pfaL8gWVW5V4OrugPo"));
+            var skiaWindow = new VL.HDE.SkiaWindow(Window_Context_In_In, /*Show Hint*/__v_JqrmHajSLEGP60xPgLNNOP, /*Location*/__v_GZufHCXvYxUOJRDhepH8dG, /*Size*/windowSize);
+            var imGui = ImGui_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "RI9kIhhZYKXCfs8ZEX2iLp"));
+            var defaultStyle = DefaultStyle_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "K9u1i3nu7ZjEE7T74oWRmN"));
+            var themeReader = ThemeReader_C.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Jlj5pfaL8gWVW5V4OrugPo"));
 
             Window_Context = Window_Context_In;
             __slot_QipMfZMpLxhOz5Bw43CH5d = title;
@@ -432,7 +432,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     var size = (int)inputs[0];
-                    var state = CompilationHelper.Restore<__LpudWXudVszOJNPNpkeOIQ>(stateInput, nc_7);
+                    var state = CompilationHelper.Restore<__LpudWXudVszOJNPNpkeOIQ>(stateInput, nodeContext);
                     // The scale factor is 0.01, so a settings font size of 100 gives an ImGui font
                     // size of 1.0 and 150 gives 1.5. The int is cast to float before the multiply,
                     // so nothing is lost to integer division.
@@ -475,7 +475,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (int)inputs[0];
-                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__LpudWXudVszOJNPNpkeOIQ>(stateInput, nc_7));
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__LpudWXudVszOJNPNpkeOIQ>(stateInput, nodeContext));
                 }
             }
 
@@ -487,7 +487,7 @@ namespace _VL_UI_NewCSharp_HDE_.NewCSharp
                     // The pin group starts out null, so the builder in the first update has
                     // nothing to reuse.
                     var state = new __LpudWXudVszOJNPNpkeOIQ { __pin_group_Input_In_CRXVJ1uqgAfP0EhnSXEFQO = null };
-                    state.__p_Au1zWAABqbjM2bKibCMMW7 = FontConfig_P.Create(nc_7.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Au9oYEDXwplT9sKizORNT0"));
+                    state.__p_Au1zWAABqbjM2bKibCMMW7 = FontConfig_P.Create(nodeContext.CreateSubContext("RRnRdKKZ1VILHmqfYK9tGn", "Au9oYEDXwplT9sKizORNT0"));
                     initialState = state;
                     // The first output is an empty font spread until the first update runs.
                     initialOutputs = CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.ImGui.FontConfig>() });
