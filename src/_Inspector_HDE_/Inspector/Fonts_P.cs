@@ -207,10 +207,10 @@ namespace _Inspector_HDE_.Inspector
             // Guards against deep recursive patch creation overflowing the stack by failing early
             // with an exception.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_3 = Node_Context;
+            var nodeContext = Node_Context;
             var __pin_n_RR8ALVd7tlgNfnM8zShEUu_ = Input_In.FontSize;
             var __p_local = this.__p_V5HxjbT5DUfPIu5021C3wP;
-            __p_local = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nc_3.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "V5EmkxU4RBzXQk3503A2sT"));
+            __p_local = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "V5EmkxU4RBzXQk3503A2sT"));
             bool __p_local_g3NOTIKkSipMVzccw0mjHP_ = true;
             bool __p_local_I_dfMRiWHsQNK5ZkJH83E9_ = false;
             // An existing region is reused if present so its state and published channel survive
@@ -232,7 +232,7 @@ namespace _Inspector_HDE_.Inspector
                 using (var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                 var inputValue = (int)inputs_9[0];
-                var customState = VL.AppServices.CompilationHelper.Restore<__HHn7C2hy1HAQMwCayjdfkv>(stateInput_8, nc_3);
+                var customState = VL.AppServices.CompilationHelper.Restore<__HHn7C2hy1HAQMwCayjdfkv>(stateInput_8, nodeContext);
                 // the custom code
                 var sizeFactor = Fonts_P.__slot_HCZ28RldR81OnIgxaurfVV;
             var headerSizeOffset = Fonts_P.__slot_CO6RbmhgqAUNBsszRuNMpE;
@@ -353,7 +353,7 @@ namespace _Inspector_HDE_.Inspector
                 using (var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                 var inputValue = (int)inputs_59[0];
-                var customState = VL.AppServices.CompilationHelper.Restore<__HHn7C2hy1HAQMwCayjdfkv>(stateInput_58, nc_3);
+                var customState = VL.AppServices.CompilationHelper.Restore<__HHn7C2hy1HAQMwCayjdfkv>(stateInput_58, nodeContext);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(customState);
                 }
             });
@@ -373,16 +373,16 @@ namespace _Inspector_HDE_.Inspector
             var _p_local_CosAjOoCD88Ng84RkTZH5a = customState.__p_CosAjOoCD88Ng84RkTZH5a;
             // Each font config gets its own sub-context id so its identity stays stable across
             // reloads; reusing an id for two configs would make them share identity.
-            _p_local_CosAjOoCD88Ng84RkTZH5a = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nc_3.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "ComKxDdMO04Mf57XxTGX1u"));
+            _p_local_CosAjOoCD88Ng84RkTZH5a = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "ComKxDdMO04Mf57XxTGX1u"));
             customState.__p_CosAjOoCD88Ng84RkTZH5a = _p_local_CosAjOoCD88Ng84RkTZH5a;
             var _p_local_AE98R3P3iZgM9ozfCJxM06 = customState.__p_AE98R3P3iZgM9ozfCJxM06;
-            _p_local_AE98R3P3iZgM9ozfCJxM06 = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nc_3.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AE84P0O8sCuR8qanKNwB38"));
+            _p_local_AE98R3P3iZgM9ozfCJxM06 = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AE84P0O8sCuR8qanKNwB38"));
             customState.__p_AE98R3P3iZgM9ozfCJxM06 = _p_local_AE98R3P3iZgM9ozfCJxM06;
             var _p_local_Ds4K6bzAwNRLOcL2H5e5Bf = customState.__p_Ds4K6bzAwNRLOcL2H5e5Bf;
-            _p_local_Ds4K6bzAwNRLOcL2H5e5Bf = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nc_3.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ds5F8qzZuGOPBiE5X3v8Lf"));
+            _p_local_Ds4K6bzAwNRLOcL2H5e5Bf = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ds5F8qzZuGOPBiE5X3v8Lf"));
             customState.__p_Ds4K6bzAwNRLOcL2H5e5Bf = _p_local_Ds4K6bzAwNRLOcL2H5e5Bf;
             var _p_local_TnZXmh8GU72PNQUmJ93M3U = customState.__p_TnZXmh8GU72PNQUmJ93M3U;
-            _p_local_TnZXmh8GU72PNQUmJ93M3U = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nc_3.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TnNSsd5XA75NGAWmJ54D8H"));
+            _p_local_TnZXmh8GU72PNQUmJ93M3U = _VL_ImGui_.ImGui.Styling.FontConfig_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TnNSsd5XA75NGAWmJ54D8H"));
             customState.__p_TnZXmh8GU72PNQUmJ93M3U = _p_local_TnZXmh8GU72PNQUmJ93M3U;
 
                 // return the initial state and the initial output

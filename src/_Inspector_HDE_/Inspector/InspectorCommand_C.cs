@@ -115,7 +115,7 @@ namespace _Inspector_HDE_.Inspector
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
         public InspectorCommand_C Update()
         {
-            var nc_25 = base.__GetContext__();
+            var nodeContext = base.__GetContext__();
             var Label_2 = __slot_KO8uZp6YfDVLjelawygxcg;
             var mod1_4 = __slot_QYkzAi6r29fLRRkPDxIuC7;
             var key1_5 = __slot_T4OvI77iXdsNeLs5GXgtpw;
@@ -149,7 +149,7 @@ namespace _Inspector_HDE_.Inspector
                         {
                             // Each window gets its own sub-context under this node, so several
                             // inspector windows can live side by side with separate state.
-                            wrapper_32 = InspectorInHDE_P.Create(nc_25.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SjiK2QA0nohM9zlo6yuiZd"), windowContext_31);
+                            wrapper_32 = InspectorInHDE_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SjiK2QA0nohM9zlo6yuiZd"), windowContext_31);
                         }
                         state_30.__p_SjiK2QA0nohM9zlo6yuiZd = wrapper_32;
                         stateOutput_28 = state_30;
@@ -160,7 +160,7 @@ namespace _Inspector_HDE_.Inspector
                     {
                         // The state object arrives untyped from the factory and is restored to its
                         // concrete type against this node's context before use.
-                        var state_22 = global::VL.AppServices.CompilationHelper.Restore<__MpEhWJyk7GINBp86VTcqDg>(stateInput_17, nc_25); 
+                        var state_22 = global::VL.AppServices.CompilationHelper.Restore<__MpEhWJyk7GINBp86VTcqDg>(stateInput_17, nodeContext); 
                         var wrapper_23 = state_22.__p_SjiK2QA0nohM9zlo6yuiZd;
                         {
                             // The wrapper is reassigned from Update's return and written back into
@@ -188,7 +188,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     using (var appFrame_41 = __GetAppHost__().MakeCurrentIfNone())
                     {
-                        var s_42 = global::VL.AppServices.CompilationHelper.Restore<__UJ1KTJl2smdPluXdfl6NZ1>(s_39, nc_25); 
+                        var s_42 = global::VL.AppServices.CompilationHelper.Restore<__UJ1KTJl2smdPluXdfl6NZ1>(s_39, nodeContext); 
                         var Input_1_43 = Input_1_In_40;
                         {
                             Input_34.EnsureWindow();
@@ -219,7 +219,7 @@ namespace _Inspector_HDE_.Inspector
                 {
                     using (var appFrame_58 = __GetAppHost__().MakeCurrentIfNone())
                     {
-                        var s_59 = global::VL.AppServices.CompilationHelper.Restore<__DgP9DVg4cYuLeVUyoVcEjG>(s_56, nc_25); 
+                        var s_59 = global::VL.AppServices.CompilationHelper.Restore<__DgP9DVg4cYuLeVUyoVcEjG>(s_56, nodeContext); 
                         var Input_1_60 = Input_1_In_57;
                         {
                             // CreateWindow is used for Ctrl+Shift+I, so every trigger opens an
@@ -239,7 +239,7 @@ namespace _Inspector_HDE_.Inspector
             // Guards against deep recursive node creation by throwing
             // InsufficientExecutionStackException before the stack actually overflows.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_25 = Node_Context;
+            var nodeContext = Node_Context;
             {
                 __p_MIRHaQf4OgmOm8jEMoxiVt = new VL.HDE.Command();
             }

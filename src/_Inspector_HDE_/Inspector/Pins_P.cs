@@ -161,37 +161,37 @@ namespace _Inspector_HDE_.Inspector
             // overflow the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             
-            var nc_186 = Node_Context;
+            var nodeContext = Node_Context;
             
             // The font-size channel comes from a freshly created default Settings instance.
             var DJWEK3BRANBPA5SQ40ykXs = _HDE_StylesAndSettings_.HDE.Settings.Settings._Operations_.CreateDefault().FontSize;
             
             var __p_JM9SS17sQoqPRjcfK3KYVB = default(_HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C);
-            __p_JM9SS17sQoqPRjcfK3KYVB = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JM4HN09bQprVFjixX7OXPN"));
+            __p_JM9SS17sQoqPRjcfK3KYVB = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JM4HN09bQprVFjixX7OXPN"));
             
             var __p_OeGfx3dgppFMwn3yZVp4ed = default(_VL_ImGui_.ImGui.Widgets.Table_P);
-            __p_OeGfx3dgppFMwn3yZVp4ed = _VL_ImGui_.ImGui.Widgets.Table_P.Create(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OeCpg9opacBFcp3wDSi8fi"));
+            __p_OeGfx3dgppFMwn3yZVp4ed = _VL_ImGui_.ImGui.Widgets.Table_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OeCpg9opacBFcp3wDSi8fi"));
             
             var __p_MVvkxEoEZX2LknXNjyAYg6 = default(VL.Core.IVLNode);
-            __p_MVvkxEoEZX2LknXNjyAYg6 = VL.AppServices.CompilationHelper.CreateNodeById(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MVrafErMGN7SxpNKpjDWd2"), "GetWindowSize", "ImGui.Queries");
+            __p_MVvkxEoEZX2LknXNjyAYg6 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MVrafErMGN7SxpNKpjDWd2"), "GetWindowSize", "ImGui.Queries");
             
             var __p_HyyBXZ3bXAxQA0BKuoKDVN = default(VL.Core.IVLNode);
-            __p_HyyBXZ3bXAxQA0BKuoKDVN = VL.AppServices.CompilationHelper.CreateNodeById(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HyeDVY9nXMaLC9WCnmVAJF"), "SetFrameStyle", "ImGui.Styling");
+            __p_HyyBXZ3bXAxQA0BKuoKDVN = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HyeDVY9nXMaLC9WCnmVAJF"), "SetFrameStyle", "ImGui.Styling");
             
             var __p_VEi7pILEoNsMV0o1PFaJ1T = default(VL.Core.IVLNode);
-            __p_VEi7pILEoNsMV0o1PFaJ1T = VL.AppServices.CompilationHelper.CreateNodeById(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VEh5eVDQtZqPQ6w9CImQ3H"), "SetButtonStyle", "ImGui.Styling");
+            __p_VEi7pILEoNsMV0o1PFaJ1T = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VEh5eVDQtZqPQ6w9CImQ3H"), "SetButtonStyle", "ImGui.Styling");
             
             var __p_MrS2ep7jOx9PizDH4DpmUd = default(VL.Core.IVLNode);
-            __p_MrS2ep7jOx9PizDH4DpmUd = VL.AppServices.CompilationHelper.CreateNodeById(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MrO0oi8nHl3RaaVO0KijUg"), "SetTableStyle", "ImGui.Styling");
+            __p_MrS2ep7jOx9PizDH4DpmUd = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MrO0oi8nHl3RaaVO0KijUg"), "SetTableStyle", "ImGui.Styling");
             
             var __p_UzghtACyXntPh4GX3rELKG = default(VL.Core.IVLNode);
-            __p_UzghtACyXntPh4GX3rELKG = VL.AppServices.CompilationHelper.CreateNodeById(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UznpaWPnMwtYh7XN5dTVVG"), "SetAlphaStyle", "ImGui.Styling");
+            __p_UzghtACyXntPh4GX3rELKG = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UznpaWPnMwtYh7XN5dTVVG"), "SetAlphaStyle", "ImGui.Styling");
             
             var __p_PvEqVuwnv6xOhK3lbqwrPR = default(VL.Core.IVLNode);
-            __p_PvEqVuwnv6xOhK3lbqwrPR = VL.AppServices.CompilationHelper.CreateNodeById(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PvRaQzudv3cDuM7erkzrQF"), "SetSpacingStyle", "ImGui.Styling");
+            __p_PvEqVuwnv6xOhK3lbqwrPR = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PvRaQzudv3cDuM7erkzrQF"), "SetSpacingStyle", "ImGui.Styling");
             
             var __p_JSo3EkRofhEPkXUIvaolIn = default(VL.Core.IVLNode);
-            __p_JSo3EkRofhEPkXUIvaolIn = VL.AppServices.CompilationHelper.CreateNodeById(nc_186.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JSo3EkRofhEPkXUIvaolIn"), "SetHeaderStyle", "ImGui.Styling");
+            __p_JSo3EkRofhEPkXUIvaolIn = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JSo3EkRofhEPkXUIvaolIn"), "SetHeaderStyle", "ImGui.Styling");
             
             this.__slot_DJWEK3BRANBPA5SQ40ykXs = DJWEK3BRANBPA5SQ40ykXs;
             this.__p_JM9SS17sQoqPRjcfK3KYVB = __p_JM9SS17sQoqPRjcfK3KYVB;
@@ -235,7 +235,7 @@ namespace _Inspector_HDE_.Inspector
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public Pins_P Update([VL.Core.Import.PinAttribute(Name = "ContextMenu")] VL.Lib.Reactive.IChannel<VL.Lang.PublicAPI.ILiveDataHub> ContextMenu_In, [VL.Core.Import.PinAttribute(Name = "Collapsed")] VL.Lib.Reactive.IChannel<System.Boolean> Collapsed_In, [VL.Core.Import.PinAttribute(Name = "Input")] System.Collections.Generic.IEnumerable<VL.Lang.PublicAPI.ILiveDataHub> Input_In, [VL.Core.Import.PinAttribute(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name = "Is Input")] System.Boolean Is_Input_In, [VL.Core.Import.PinAttribute(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
-            var nc_185 = __GetContext__();
+            var nodeContext = __GetContext__();
             
             // There are four columns: name, reset, value, and icons. This must match the four
             // TableSetupColumn calls inside the region.
@@ -438,7 +438,7 @@ namespace _Inspector_HDE_.Inspector
                 // button are always the same size.
                 var xButtonSize = (float)tableLinks[10];
                 var disabledButtonSize = (float)tableLinks[11];
-                var tableState = VL.AppServices.CompilationHelper.Restore<__HgF9T759pAVOXL6pS5qhQF>(tableStateInput, nc_185);
+                var tableState = VL.AppServices.CompilationHelper.Restore<__HgF9T759pAVOXL6pS5qhQF>(tableStateInput, nodeContext);
                 var column3Width = __slot_O2VQifxqLwXOh2w4rcghMX;
                 var column2Flags = __slot_VMh22tCAKVIM037EgNw3FW;
                 var column1Width = __slot_O4T4ypnpSayM8mucilxC9j;
@@ -523,7 +523,7 @@ namespace _Inspector_HDE_.Inspector
                 // A default lifetime manager means the table has not drawn rows yet, so a new
                 // empty one is started.
                 var lifetime = !tableState.__loop_EvhVMQWuiFWLshXe1OqVm0.IsDefault ? tableState.__loop_EvhVMQWuiFWLshXe1OqVm0 : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>());
-                var iterator = lifetime.GetIterator(nc_185);
+                var iterator = lifetime.GetIterator(nodeContext);
                 try
                 {
                     // Each pin produces exactly four TableNextColumn calls: after the name, after
@@ -537,17 +537,17 @@ namespace _Inspector_HDE_.Inspector
                         {
                             pinState = new __KZW9gs3GLs0NQFhQVLXos4();
                             iterator.Add(pinState);
-                            pinState.__p_HCX0DZlJfItNjWJTHNGOQ6 = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HCM4GQkPsHbKmVASAFDZU8"), "TableNextColumn", "ImGui.Commands");
-                            pinState.__p_N2glaeyp96zOCf40m2vj0G = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "N2lazsqa76jZLy88w2wm2A"), "TableNextColumn", "ImGui.Commands");
-                            pinState.__p_D8NjNPtf0wnLk2hyCJ6srO = PinName_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "D8VlBWmh7adWb9yjQK0olI"));
-                            pinState.__p_A4HLqu0PGuKP92iVcQxnVd = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "A4WMoq6OJgCN59iHcKvxAk"), "TableNextColumn", "ImGui.Commands");
-                            pinState.__p_HGexcenpk9HMUxD70gvWwM = _VL_ImGui_.ImGui.Widgets.Group_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HGqdzukwt5SNLiS00lnReG"));
-                            pinState.__p_TJ7nnqLdwf9MoUobn9j06D = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TJ2ttyVeov4CcWrxs1k46K"), "SetSpacingStyle", "ImGui.Styling");
-                            pinState.__p_E5Wkd9LzltQQQCrcPPQufD = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "E5Kdk3DsogDARApoFUTmqN"), "SetTextStyle", "ImGui.Styling");
-                            pinState.__p_AzAL1Bsf7xPPWph7QlIX7d = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AzJJ1Uqr5lYOUgz9AaHX5q"), "TableNextColumn", "ImGui.Commands");
-                            pinState.__p_P4E83c0SxfSN3Uob8QEed7 = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "P4X76e9DqtNN2Iih0UOhv7"), "SetCursorPosX", "ImGui.Commands");
-                            pinState.__p_NRHoUi4epqoMhK6pI6WseQ = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NRRjVo1coadClS8nT5IvvO"), "GetFontSize", "ImGui.Queries");
-                            pinState.__p_VlBgqi81u2qMvBmTLOKYu1 = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VlRocj42m6cJyTqVNPKNt0"), "GetWindowSize", "ImGui.Queries");
+                            pinState.__p_HCX0DZlJfItNjWJTHNGOQ6 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HCM4GQkPsHbKmVASAFDZU8"), "TableNextColumn", "ImGui.Commands");
+                            pinState.__p_N2glaeyp96zOCf40m2vj0G = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "N2lazsqa76jZLy88w2wm2A"), "TableNextColumn", "ImGui.Commands");
+                            pinState.__p_D8NjNPtf0wnLk2hyCJ6srO = PinName_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "D8VlBWmh7adWb9yjQK0olI"));
+                            pinState.__p_A4HLqu0PGuKP92iVcQxnVd = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "A4WMoq6OJgCN59iHcKvxAk"), "TableNextColumn", "ImGui.Commands");
+                            pinState.__p_HGexcenpk9HMUxD70gvWwM = _VL_ImGui_.ImGui.Widgets.Group_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HGqdzukwt5SNLiS00lnReG"));
+                            pinState.__p_TJ7nnqLdwf9MoUobn9j06D = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TJ2ttyVeov4CcWrxs1k46K"), "SetSpacingStyle", "ImGui.Styling");
+                            pinState.__p_E5Wkd9LzltQQQCrcPPQufD = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "E5Kdk3DsogDARApoFUTmqN"), "SetTextStyle", "ImGui.Styling");
+                            pinState.__p_AzAL1Bsf7xPPWph7QlIX7d = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AzJJ1Uqr5lYOUgz9AaHX5q"), "TableNextColumn", "ImGui.Commands");
+                            pinState.__p_P4E83c0SxfSN3Uob8QEed7 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "P4X76e9DqtNN2Iih0UOhv7"), "SetCursorPosX", "ImGui.Commands");
+                            pinState.__p_NRHoUi4epqoMhK6pI6WseQ = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NRRjVo1coadClS8nT5IvvO"), "GetFontSize", "ImGui.Queries");
+                            pinState.__p_VlBgqi81u2qMvBmTLOKYu1 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VlRocj42m6cJyTqVNPKNt0"), "GetWindowSize", "ImGui.Queries");
                         }
                         var valueSpacing = __slot_Dsjr4TuWKPzMalrVpkp6yL;
                         var rightMargin = __slot_UomhiSvQEtaMJH7z9ppi85;
@@ -556,7 +556,7 @@ namespace _Inspector_HDE_.Inspector
                         _CoreLibBasics_.Primitive.Boolean._Operations_.ANDNOT(pin.IsModified, pin.IsConnected, out var showReset);
                         var rowContext = currentContext;
                         var isPartOfPinGroup = pin.IsPartOfPinGroup;
-                        var groupState = VL.AppServices.CompilationHelper.Restore<__K2SBKP6wYn0LwbHocExXUO>(pinState.__if_HSQP8qMNVFfPR0FHOXSgc5, nc_185);
+                        var groupState = VL.AppServices.CompilationHelper.Restore<__K2SBKP6wYn0LwbHocExXUO>(pinState.__if_HSQP8qMNVFfPR0FHOXSgc5, nodeContext);
                         VL.ImGui.Context nameContext;
                         VL.Lang.PublicAPI.ILiveDataHub nextPinToRemove;
                         // Pin-group rows first draw either a remove button or a greyed-out
@@ -566,11 +566,11 @@ namespace _Inspector_HDE_.Inspector
                             if (groupState == null)
                             {
                                 groupState = new __K2SBKP6wYn0LwbHocExXUO() { __pin_group_Input_In_TA6DEexyhztLrnal4Yuc2y = null };
-                                groupState.__p_MyRRXUm4vZWMA1vI20FyhC = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MyFJFLw6rNJPR7oR25GosC"), "SameLine", "ImGui.Commands");
+                                groupState.__p_MyRRXUm4vZWMA1vI20FyhC = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MyFJFLw6rNJPR7oR25GosC"), "SameLine", "ImGui.Commands");
                             }
                             var sameLineSpacing = __slot_ME2hSkbqegsNIaHZs7Xz2k;
                             var canBeRemoved = pin.CanBeRemovedFromPinGroup;
-                            var removeState = VL.AppServices.CompilationHelper.Restore<__EBegtYwYnyVO98neMp2dV0>(groupState.__if_UGrOoZpmHUQMfO8SOqFqHg, nc_185);
+                            var removeState = VL.AppServices.CompilationHelper.Restore<__EBegtYwYnyVO98neMp2dV0>(groupState.__if_UGrOoZpmHUQMfO8SOqFqHg, nodeContext);
                             VL.ImGui.Context removeContext;
                             bool removeClicked;
                             // The remove button and its tooltip exist only for pins that can leave
@@ -581,9 +581,9 @@ namespace _Inspector_HDE_.Inspector
                                 if (removeState == null)
                                 {
                                     removeState = new __EBegtYwYnyVO98neMp2dV0();
-                                    removeState.__p_AKWiC41RU4aOxGyIYKRsbm = XButton_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AKBaP14PO0qPkVsUHBNgru"));
-                                    removeState.__p_OIwqBX5gn4lP9tzsZ7TUv4 = ParentForm_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OIxyEG6dg5jE2fdlQ9MUq9"));
-                                    removeState.__p_HPTH2E6pOqONDcjLGmZWYC = HDETooltip_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HPWP5T0kNzKPRghCOrUVVO"));
+                                    removeState.__p_AKWiC41RU4aOxGyIYKRsbm = XButton_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AKBaP14PO0qPkVsUHBNgru"));
+                                    removeState.__p_OIwqBX5gn4lP9tzsZ7TUv4 = ParentForm_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OIxyEG6dg5jE2fdlQ9MUq9"));
+                                    removeState.__p_HPTH2E6pOqONDcjLGmZWYC = HDETooltip_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HPWP5T0kNzKPRghCOrUVVO"));
                                 }
                                 var xButton = removeState.__p_AKWiC41RU4aOxGyIYKRsbm;
                                 xButton = xButton.Update(rowContext, xButtonSize, xButtonColorB, xButtonColorA, out var xButtonContext, out _, out var xButtonClicked);
@@ -622,7 +622,7 @@ namespace _Inspector_HDE_.Inspector
                                 removeClicked = false;
                             }
                             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(canBeRemoved, out var cannotBeRemoved);
-                            var disabledState = VL.AppServices.CompilationHelper.Restore<__UOo3ZhAuD58LdGCzBeMWrs>(groupState.__if_QfPz1cRiUb1OmtXUB9Kctr, nc_185);
+                            var disabledState = VL.AppServices.CompilationHelper.Restore<__UOo3ZhAuD58LdGCzBeMWrs>(groupState.__if_QfPz1cRiUb1OmtXUB9Kctr, nodeContext);
                             VL.ImGui.Context disabledContext;
                             // Group pins that cannot be removed show a disabled button in the same
                             // place, so names in a group stay aligned.
@@ -631,7 +631,7 @@ namespace _Inspector_HDE_.Inspector
                                 if (disabledState == null)
                                 {
                                     disabledState = new __UOo3ZhAuD58LdGCzBeMWrs();
-                                    disabledState.__p_IdoSDOLG5UJPnV9OvqaMf4 = XDisabledButton_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IdkILYZC3GKNeJ6BxrwOn8"));
+                                    disabledState.__p_IdoSDOLG5UJPnV9OvqaMf4 = XDisabledButton_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IdkILYZC3GKNeJ6BxrwOn8"));
                                 }
                                 var disabledButton = disabledState.__p_IdoSDOLG5UJPnV9OvqaMf4;
                                 disabledButton = disabledButton.Update(removeContext, disabledButtonSize, disabledColorLink, out var disabledButtonContext);
@@ -710,14 +710,14 @@ namespace _Inspector_HDE_.Inspector
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(nameNextColumnOutputs[0], out var resetColumnContext);
                         VL.AppServices.CompilationHelper.ReadPin<bool>(nameNextColumnOutputs[1], out _);
                         
-                        var resetState = VL.AppServices.CompilationHelper.Restore<__D0BlCZ9IQfYLTBAx0v1wac>(pinState.__if_NizIR6WgVbFLid7b32o3OX, nc_185);
+                        var resetState = VL.AppServices.CompilationHelper.Restore<__D0BlCZ9IQfYLTBAx0v1wac>(pinState.__if_NizIR6WgVbFLid7b32o3OX, nodeContext);
                         VL.ImGui.Context resetContext;
                         if (showReset)
                         {
                             if (resetState == null)
                             {
                                 resetState = new __D0BlCZ9IQfYLTBAx0v1wac();
-                                resetState.__p_Ep1QM1q76RaNGehmBPl3cF = ResetButton_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ep0OC5n22PlIUkayPAc2eD"));
+                                resetState.__p_Ep1QM1q76RaNGehmBPl3cF = ResetButton_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ep0OC5n22PlIUkayPAc2eD"));
                             }
                             var resetButton = resetState.__p_Ep1QM1q76RaNGehmBPl3cF;
                             resetButton = resetButton.Update(resetColumnContext, pin, out var resetButtonContext);
@@ -768,7 +768,7 @@ namespace _Inspector_HDE_.Inspector
                         var unusedButtonHovered = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)unusedColor;
                         var unusedButtonActive = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)unusedColor;
                         var unusedCheckColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)unusedColor;
-                        var unusedState = VL.AppServices.CompilationHelper.Restore<__JvfQcPdmEF7M8dvUU6SFug>(pinState.__if_QznXNTmbYg6L2nw5JMNgLN, nc_185);
+                        var unusedState = VL.AppServices.CompilationHelper.Restore<__JvfQcPdmEF7M8dvUU6SFug>(pinState.__if_QznXNTmbYg6L2nw5JMNgLN, nodeContext);
                         VL.ImGui.IStyle valueStyle;
                         // For unused pins the value editor's frame, button and checkbox colors all
                         // switch to the unused theme colors. The resting frame and button color
@@ -778,9 +778,9 @@ namespace _Inspector_HDE_.Inspector
                             if (unusedState == null)
                             {
                                 unusedState = new __JvfQcPdmEF7M8dvUU6SFug();
-                                unusedState.__p_OlqREuBwDUMMQS3ojCIrxs = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OlgCXtAuDEQKEG8azYUccc"), "SetButtonStyle", "ImGui.Styling");
-                                unusedState.__p_UX1uN2UIITUOScGdEP1LOo = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UX1oR2UUUZKOElZwND5PSg"), "SetFrameStyle", "ImGui.Styling");
-                                unusedState.__p_OWP7n47B9F5P3Fu3Tc68uk = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OWU7i26H2X7F7Bc4Mi63xg"), "SetCheckboxStyle", "ImGui.Styling");
+                                unusedState.__p_OlqREuBwDUMMQS3ojCIrxs = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OlgCXtAuDEQKEG8azYUccc"), "SetButtonStyle", "ImGui.Styling");
+                                unusedState.__p_UX1uN2UIITUOScGdEP1LOo = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UX1oR2UUUZKOElZwND5PSg"), "SetFrameStyle", "ImGui.Styling");
+                                unusedState.__p_OWP7n47B9F5P3Fu3Tc68uk = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OWU7i26H2X7F7Bc4Mi63xg"), "SetCheckboxStyle", "ImGui.Styling");
                             }
                             var unusedContrast = __slot_VbuznH2mALSOK0OnExOz44;
                             _CoreLibBasics_.Color.RGBA._Operations_.AdjustContrast(unusedBaseColor, unusedContrast, out var unusedContrastColor);
@@ -870,7 +870,7 @@ namespace _Inspector_HDE_.Inspector
                             var groupHub = (VL.Lang.PublicAPI.ILiveDataHub)groupLinks[0];
                             var groupCollapsed = (VL.Lib.Reactive.IChannel<System.Boolean>)groupLinks[1];
                             var groupIsInput = (System.Boolean)groupLinks[2];
-                            var itemWidthState = VL.AppServices.CompilationHelper.Restore<__Mr0qiJqzmRsOJMXJz3yfJo>(groupStateInput, nc_185);
+                            var itemWidthState = VL.AppServices.CompilationHelper.Restore<__Mr0qiJqzmRsOJMXJz3yfJo>(groupStateInput, nodeContext);
                             var itemWidth = __slot_BW9ZmweNA9ROPDuuNGh0tV;
                             var setItemWidth = itemWidthState.__p_I7DVf36Y9MkN4tyloqYHV1;
                             VL.ImGui.Context itemWidthContext = null;
@@ -891,7 +891,7 @@ namespace _Inspector_HDE_.Inspector
                                 var editorHub = (VL.Lang.PublicAPI.ILiveDataHub)editorLinks[0];
                                 var editorCollapsed = (VL.Lib.Reactive.IChannel<System.Boolean>)editorLinks[1];
                                 var editorIsInput = (System.Boolean)editorLinks[2];
-                                var editorState = VL.AppServices.CompilationHelper.Restore<__RwPtIAANE2LQMJmVsSb0eo>(editorStateInput, nc_185);
+                                var editorState = VL.AppServices.CompilationHelper.Restore<__RwPtIAANE2LQMJmVsSb0eo>(editorStateInput, nodeContext);
                                 var dataHubEditor = editorState.__p_Vl1AHUGUyvXNdzwKOQPOHF;
                                 VL.ImGui.Context editorContext = null;
                                 // The editor width of 2.4 and the null context are the fixed
@@ -916,13 +916,13 @@ namespace _Inspector_HDE_.Inspector
                             itemWidthRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object editorDisposeState, IReadOnlyList<object> editorDisposeInputs) =>
                             {
                                 using VL.Core.AppHost.Frame editorDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__RwPtIAANE2LQMJmVsSb0eo>(editorDisposeState, nc_185));
+                                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__RwPtIAANE2LQMJmVsSb0eo>(editorDisposeState, nodeContext));
                             });
                             itemWidthRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> editorInitialInputs, out object editorInitialState, out VL.Lib.Collections.Spread<object> editorInitialOutputs) =>
                             {
                                 using VL.Core.AppHost.Frame editorCreateFrame = this.__GetAppHost__().MakeCurrentIfNone();
                                 var newEditorState = new __RwPtIAANE2LQMJmVsSb0eo();
-                                newEditorState.__p_Vl1AHUGUyvXNdzwKOQPOHF = DataHubEditor_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Vl1AHUGUyvXNdzwKOQPOHF"));
+                                newEditorState.__p_Vl1AHUGUyvXNdzwKOQPOHF = DataHubEditor_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Vl1AHUGUyvXNdzwKOQPOHF"));
                                 editorInitialState = newEditorState;
                                 editorInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                             });
@@ -948,13 +948,13 @@ namespace _Inspector_HDE_.Inspector
                         groupRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object groupDisposeState, IReadOnlyList<object> groupDisposeInputs) =>
                         {
                             using VL.Core.AppHost.Frame groupDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Mr0qiJqzmRsOJMXJz3yfJo>(groupDisposeState, nc_185));
+                            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__Mr0qiJqzmRsOJMXJz3yfJo>(groupDisposeState, nodeContext));
                         });
                         groupRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> groupInitialInputs, out object groupInitialState, out VL.Lib.Collections.Spread<object> groupInitialOutputs) =>
                         {
                             using VL.Core.AppHost.Frame groupCreateFrame = this.__GetAppHost__().MakeCurrentIfNone();
                             var newItemWidthState = new __Mr0qiJqzmRsOJMXJz3yfJo();
-                            newItemWidthState.__p_I7DVf36Y9MkN4tyloqYHV1 = _VL_ImGui_.ImGui.Commands.SetItemWidth_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "I7GAz94J8JjU4pxzkhCDV4"));
+                            newItemWidthState.__p_I7DVf36Y9MkN4tyloqYHV1 = _VL_ImGui_.ImGui.Commands.SetItemWidth_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "I7GAz94J8JjU4pxzkhCDV4"));
                             groupInitialState = newItemWidthState;
                             groupInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                         });
@@ -998,7 +998,7 @@ namespace _Inspector_HDE_.Inspector
                         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(setCursorPosX.Outputs[0], out var cursorContext);
                         
                         var isConnected = pin.IsConnected;
-                        var chainState = VL.AppServices.CompilationHelper.Restore<__EwQdqwz12cbNZUjWVHWgUp>(pinState.__if_HnkMYfNgONAPj1H0WlTGLg, nc_185);
+                        var chainState = VL.AppServices.CompilationHelper.Restore<__EwQdqwz12cbNZUjWVHWgUp>(pinState.__if_HnkMYfNgONAPj1H0WlTGLg, nodeContext);
                         VL.ImGui.Context chainContext;
                         // The chain icon is drawn only while the pin is connected.
                         if (isConnected)
@@ -1006,7 +1006,7 @@ namespace _Inspector_HDE_.Inspector
                             if (chainState == null)
                             {
                                 chainState = new __EwQdqwz12cbNZUjWVHWgUp();
-                                chainState.__p_DzMM0SXuEKSQPNhTANe20I = ChainIcon_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DzRC1TPtVLEBNJpXJOm32Y"));
+                                chainState.__p_DzMM0SXuEKSQPNhTANe20I = ChainIcon_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DzRC1TPtVLEBNJpXJOm32Y"));
                             }
                             var chainIcon = chainState.__p_DzMM0SXuEKSQPNhTANe20I;
                             chainIcon = chainIcon.Update(cursorContext, out var chainIconContext);
@@ -1032,14 +1032,14 @@ namespace _Inspector_HDE_.Inspector
                         // The visibility toggle is offered only for optional pins that are not
                         // connected.
                         _CoreLibBasics_.Primitive.Boolean._Operations_.ANDNOT(pin.Info.IsOptional, isConnected, out var showVisibility);
-                        var visibilityState = VL.AppServices.CompilationHelper.Restore<__K8EIduC1yKdM1xivaGIaih>(pinState.__if_Ffz5WrRslOEPKknVgDe03q, nc_185);
+                        var visibilityState = VL.AppServices.CompilationHelper.Restore<__K8EIduC1yKdM1xivaGIaih>(pinState.__if_Ffz5WrRslOEPKknVgDe03q, nodeContext);
                         VL.ImGui.Context visibilityContext;
                         if (showVisibility)
                         {
                             if (visibilityState == null)
                             {
                                 visibilityState = new __K8EIduC1yKdM1xivaGIaih();
-                                visibilityState.__p_UU9yQYRCABKMSNgpjlsmSE = VisibilityButton_P.Create(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UU9yQYRCABKMSNgpjlsmSE"));
+                                visibilityState.__p_UU9yQYRCABKMSNgpjlsmSE = VisibilityButton_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UU9yQYRCABKMSNgpjlsmSE"));
                             }
                             var isVisible = pin.IsVisible;
                             var visibilityButton = visibilityState.__p_UU9yQYRCABKMSNgpjlsmSE;
@@ -1179,19 +1179,19 @@ namespace _Inspector_HDE_.Inspector
             {
                 using VL.Core.AppHost.Frame tableDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
                 _ = (VL.ImGui.Context)tableDisposeInputs[0];
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__HgF9T759pAVOXL6pS5qhQF>(tableDisposeState, nc_185));
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__HgF9T759pAVOXL6pS5qhQF>(tableDisposeState, nodeContext));
             });
             tableRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> tableInitialInputs, out object tableInitialState, out VL.Lib.Collections.Spread<object> tableInitialOutputs) =>
             {
                 using VL.Core.AppHost.Frame tableCreateFrame = this.__GetAppHost__().MakeCurrentIfNone();
                 _ = (VL.ImGui.Context)tableInitialInputs[0];
                 var newTableState = new __HgF9T759pAVOXL6pS5qhQF();
-                newTableState.__p_Pr7qXC0DlQwL7F50soH1Vm = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Pr1vKO1CcKkP3K49pzJ0Ph"), "TableSetupColumn", "ImGui.Commands");
-                newTableState.__p_FbVS77IN6DuPG7Hp7WpkIm = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FbES73KQ3DkDF8Vu8MzfLf"), "TableSetupColumn", "ImGui.Commands");
-                newTableState.__p_FSKV423mhHUOEcKjNq7rJY = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FSPZ505spDMBSpBiRa2qLI"), "TableSetupColumn", "ImGui.Commands");
-                newTableState.__p_PrAMmwnoJSbPVQQy7kaxm1 = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PrAMmwnoJSbPVQQy7kaxm1"), "GetFontSize", "ImGui.Queries");
-                newTableState.__p_Dm8lRmfTSwPMufn6bno6NQ = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Dm2nIzgGXxMHzfl6skm2HV"), "TableNextColumn", "ImGui.Commands");
-                newTableState.__p_PQFuCeWU1g1NxUeislwKSB = VL.AppServices.CompilationHelper.CreateNodeById(nc_185.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PQSbGiKB5h2VvVyxlwgVYS"), "TableSetupColumn", "ImGui.Commands");
+                newTableState.__p_Pr7qXC0DlQwL7F50soH1Vm = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Pr1vKO1CcKkP3K49pzJ0Ph"), "TableSetupColumn", "ImGui.Commands");
+                newTableState.__p_FbVS77IN6DuPG7Hp7WpkIm = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FbES73KQ3DkDF8Vu8MzfLf"), "TableSetupColumn", "ImGui.Commands");
+                newTableState.__p_FSKV423mhHUOEcKjNq7rJY = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FSPZ505spDMBSpBiRa2qLI"), "TableSetupColumn", "ImGui.Commands");
+                newTableState.__p_PrAMmwnoJSbPVQQy7kaxm1 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PrAMmwnoJSbPVQQy7kaxm1"), "GetFontSize", "ImGui.Queries");
+                newTableState.__p_Dm8lRmfTSwPMufn6bno6NQ = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Dm2nIzgGXxMHzfl6skm2HV"), "TableNextColumn", "ImGui.Commands");
+                newTableState.__p_PQFuCeWU1g1NxUeislwKSB = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PQSbGiKB5h2VvVyxlwgVYS"), "TableSetupColumn", "ImGui.Commands");
                 tableInitialState = newTableState;
                 tableInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             });

@@ -103,7 +103,7 @@ namespace _Inspector_HDE_.Inspector
         [return: Pin(IsState = true)]
         public PropertyTitleEditor_P Update([Pin(Name = "Context")] global::VL.ImGui.Context Context_In, [Pin(Name = "Input")] VL.Lang.PublicAPI.ILiveProperty Input_In, [Pin(Name = "Element Name")] string Element_Name_In, [Pin(Name = "Context")] out global::VL.ImGui.Context Context_Out, [Pin(Name = "Title")] out string Title_Out)
         {
-            var nc_30 = base.__GetContext__();
+            var nodeContext = base.__GetContext__();
             float cursorPosY = __slot_EocfLWU0SksLrlbFjL14nE;
             float spacing = __slot_MALkbPbJOb6NfCCbwT1kyw;
             float spacing2 = __slot_CoL9bwW4XQrNl20cXlaBL2;
@@ -151,7 +151,7 @@ namespace _Inspector_HDE_.Inspector
             // The state of this if-region is restored whether or not the branch runs. It is null
             // until the branch first runs, and the check inside creates its nodes lazily at that
             // point.
-            var titleState = CompilationHelper.Restore<__ApFslKBM30kLIJGyFNqhfK>(__if_IfJcv1eAvz1MvwXjL6HS4c, nc_30);
+            var titleState = CompilationHelper.Restore<__ApFslKBM30kLIJGyFNqhfK>(__if_IfJcv1eAvz1MvwXjL6HS4c, nodeContext);
             // Only one of the two views is drawn per frame, either the title text or the edit
             // field, because isNotEditing and isEditing are exact opposites. The state of the
             // branch that is not taken is restored but not updated, so its nodes stay alive
@@ -161,9 +161,9 @@ namespace _Inspector_HDE_.Inspector
                 if (titleState == null)
                 {
                     titleState = new __ApFslKBM30kLIJGyFNqhfK();
-                    titleState.__p_SY4aC3fhkdlPQB492wc28V = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SY1fV1gcnmpCZB313dc95L"), "Text", "ImGui.Widgets");
-                    titleState.__p_AjNpzPoeqCvOuTLq4vrZNs = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AjVvrXimnImZkBPq7kaCPl"), "IsMouseDoubleClicked", "ImGui.Queries");
-                    titleState.__p_FV88jRFZQL3QWqfU6ahLVa = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FV78zYANQR7UErrB7ntXHz"), "IsItemHovered", "ImGui.Queries");
+                    titleState.__p_SY4aC3fhkdlPQB492wc28V = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SY1fV1gcnmpCZB313dc95L"), "Text", "ImGui.Widgets");
+                    titleState.__p_AjNpzPoeqCvOuTLq4vrZNs = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "AjVvrXimnImZkBPq7kaCPl"), "IsMouseDoubleClicked", "ImGui.Queries");
+                    titleState.__p_FV88jRFZQL3QWqfU6ahLVa = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "FV78zYANQR7UErrB7ntXHz"), "IsItemHovered", "ImGui.Queries");
                 }
                 // The shown title combines the property name with the element name, while the edit
                 // field and Title_Out use only the property name.
@@ -285,17 +285,17 @@ namespace _Inspector_HDE_.Inspector
             global::VL.ImGui.IStyle frameStyle = frameStyleOutput;
             
             global::VL.ImGui.Context editContext;
-            var editState = CompilationHelper.Restore<__RpvRM5MkcHgLlXBocNhhHi>(__if_Fk4ArV55IBDPbJ1frCaBOv, nc_30);
+            var editState = CompilationHelper.Restore<__RpvRM5MkcHgLlXBocNhhHi>(__if_Fk4ArV55IBDPbJ1frCaBOv, nodeContext);
             if (isEditing)
             {
                 if (editState == null)
                 {
                     editState = new __RpvRM5MkcHgLlXBocNhhHi();
-                    editState.__p_K0rCTILLPQRPAaJ55jIhsX = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "K0nNNTTKGMDLZaS14nCeuP"), "Input (String)", "ImGui.Widgets");
-                    editState.__p_VuHYt3Cb78wM25l1xhwDfu = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VuJUe4Df36iN45q7cxbZrj"), "SetNextItemWidth", "ImGui.Commands");
-                    editState.__p_JtaV7qOABimPkFzPFEzmrz = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JteT8xAPFkoUiOiDBAbyuy"), "SetKeyboardFocusHere", "ImGui.Commands");
-                    editState.__p_Fyu8l2FuoRnPRUwBKzV1oI = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Fys0l5XhpMcPDEfRZtR2dK"), "IsKeyPressed", "ImGui.Queries");
-                    editState.__p_GhXagAm3OBmMvcba4CCeGL = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GhTmfZl9ASwNcipi0LBsFM"), "IsItemDeactivated", "ImGui.Queries");
+                    editState.__p_K0rCTILLPQRPAaJ55jIhsX = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "K0nNNTTKGMDLZaS14nCeuP"), "Input (String)", "ImGui.Widgets");
+                    editState.__p_VuHYt3Cb78wM25l1xhwDfu = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VuJUe4Df36iN45q7cxbZrj"), "SetNextItemWidth", "ImGui.Commands");
+                    editState.__p_JtaV7qOABimPkFzPFEzmrz = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JteT8xAPFkoUiOiDBAbyuy"), "SetKeyboardFocusHere", "ImGui.Commands");
+                    editState.__p_Fyu8l2FuoRnPRUwBKzV1oI = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Fys0l5XhpMcPDEfRZtR2dK"), "IsKeyPressed", "ImGui.Queries");
+                    editState.__p_GhXagAm3OBmMvcba4CCeGL = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GhTmfZl9ASwNcipi0LBsFM"), "IsItemDeactivated", "ImGui.Queries");
                 }
                 global::VL.ImGui.ImGuiInputTextFlags enterFlag = __slot_HeVIU4C0xY0LpBIL1IPo21;
                 global::VL.ImGui.ImGuiInputTextFlags selectAllFlag = __slot_UAwmB3eD0eNOSjZBS39L6j;
@@ -390,13 +390,13 @@ namespace _Inspector_HDE_.Inspector
                 
                 // The rename region's state lives inside the edit state. It is created on the
                 // first Enter and reused on later renames.
-                var renameState = CompilationHelper.Restore<__MRYQ0OuvKOTMxCQY2f5TzF>(editState.__if_PSwPW5FhMYcPucNOst0LKV, nc_30);
+                var renameState = CompilationHelper.Restore<__MRYQ0OuvKOTMxCQY2f5TzF>(editState.__if_PSwPW5FhMYcPucNOst0LKV, nodeContext);
                 if (entered)
                 {
                     if (renameState == null)
                     {
                         renameState = new __MRYQ0OuvKOTMxCQY2f5TzF();
-                        renameState.__p_P0oFMxNQxgYMO5tCCPTJGe = _CoreLibBasics_.Control.Do_P.Create(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "P0xQHjUPbvLKU2eCTJCUUq"));
+                        renameState.__p_P0oFMxNQxgYMO5tCCPTJGe = _CoreLibBasics_.Control.Do_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "P0xQHjUPbvLKU2eCTJCUUq"));
                     }
                     // The property is renamed before the Do region runs. By the time the region
                     // sets the editing flag back to false, the new name is already in place, and
@@ -425,7 +425,7 @@ namespace _Inspector_HDE_.Inspector
                             // itself only uses the editing channel.
                             _ = (ILiveProperty)inputs_142[0];
                             var doneChannel = (IChannel<bool>)incomingLinks_143[0];
-                            var doState = CompilationHelper.Restore<__G3d6CwrlHNEMNvH109vdQ0>(stateInput_141, nc_30);
+                            var doState = CompilationHelper.Restore<__G3d6CwrlHNEMNvH109vdQ0>(stateInput_141, nodeContext);
                             bool doneValue = false;
                             string doneAuthor = "";
                             bool doneApply = true;
@@ -442,7 +442,7 @@ namespace _Inspector_HDE_.Inspector
                         using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                         {
                             _ = (ILiveProperty)inputs_154[0];
-                            CompilationHelper.Restore<__G3d6CwrlHNEMNvH109vdQ0>(stateInput_153, nc_30);
+                            CompilationHelper.Restore<__G3d6CwrlHNEMNvH109vdQ0>(stateInput_153, nodeContext);
                         }
                     };
                     doRegion.PatchCreator = (IReadOnlyList<object> initialInputs_157, out object stateOutput_158, out Spread<object> initialOutputs_159) =>
@@ -552,7 +552,7 @@ namespace _Inspector_HDE_.Inspector
             // The button style builds on the frame style. The buttons therefore share the input
             // field's padding, and their colours are set on top.
             global::VL.ImGui.IStyle buttonBaseStyle = frameStyleOutput;
-            NodeContext themeContext = nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "M6UDNldOcntHC3Q8B2OEh8");
+            NodeContext themeContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "M6UDNldOcntHC3Q8B2OEh8");
             string themeChannelName = "Theme";
             bool themeReceiveDefault = true;
             // The colour theme is received from the local "Theme" channel. With receive-default
@@ -624,20 +624,20 @@ namespace _Inspector_HDE_.Inspector
                     bool isEditingLink = (bool)incomingLinks_216[3];
                     var cancelButtonStyle = (global::VL.ImGui.IStyle)incomingLinks_216[4];
                     var iconBaseStyle = (global::VL.ImGui.IStyle)incomingLinks_216[5];
-                    var groupState = CompilationHelper.Restore<__SOAvc0SqktJPpy9t5V6qfr>(stateInput_214, nc_30);
+                    var groupState = CompilationHelper.Restore<__SOAvc0SqktJPpy9t5V6qfr>(stateInput_214, nodeContext);
                     Vector2 cancelButtonSize = __slot_DNaUUdbNGrcPFjz1qJaDJW;
                     // The cancel and edit states each live in the group's state. Each is restored
                     // even when its button is hidden, so it survives between shows.
-                    var cancelState = CompilationHelper.Restore<__GIJMlcV52lsQbV8T7L1xxU>(groupState.__if_SYRkT7Qn5ubLkN4p6wWFQU, nc_30);
+                    var cancelState = CompilationHelper.Restore<__GIJMlcV52lsQbV8T7L1xxU>(groupState.__if_SYRkT7Qn5ubLkN4p6wWFQU, nodeContext);
                     if (showCancelButton)
                     {
                         if (cancelState == null)
                         {
                             cancelState = new __GIJMlcV52lsQbV8T7L1xxU()
                             {
-                                __monadicValue_VL6BjBeMycaO0H4rxG1MUO = CompilationHelper.CreateMonadicValue<IChannel<Unit>, Unit>(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VL6ShTvNebmH7L4waB6XCG"))
+                                __monadicValue_VL6BjBeMycaO0H4rxG1MUO = CompilationHelper.CreateMonadicValue<IChannel<Unit>, Unit>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VL6ShTvNebmH7L4waB6XCG"))
                             };
-                            cancelState.__p_GmZwHHiiFygOdiyrh9SVel = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GmYgRSrvMaqSgrdfl3JVxa"), "Button", "ImGui.Widgets");
+                            cancelState.__p_GmZwHHiiFygOdiyrh9SVel = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "GmYgRSrvMaqSgrdfl3JVxa"), "Button", "ImGui.Widgets");
                         }
                         string cancelText = __slot_ER08cr5ayItMs5GPMp1Dti;
                         IVLNode cancelButton = cancelState.__p_GmZwHHiiFygOdiyrh9SVel;
@@ -685,17 +685,17 @@ namespace _Inspector_HDE_.Inspector
                     }
                     
                     _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isEditingLink, out bool showEditButton);
-                    var editButtonState = CompilationHelper.Restore<__FHkNKrqzdl7Pb5o6MXP4lj>(groupState.__if_KBVj8RrctvBL96KwOp5VGH, nc_30);
+                    var editButtonState = CompilationHelper.Restore<__FHkNKrqzdl7Pb5o6MXP4lj>(groupState.__if_KBVj8RrctvBL96KwOp5VGH, nodeContext);
                     if (showEditButton)
                     {
                         if (editButtonState == null)
                         {
                             editButtonState = new __FHkNKrqzdl7Pb5o6MXP4lj()
                             {
-                                __monadicValue_CJ6SYnqjbZlNrYqUs35rBz = CompilationHelper.CreateMonadicValue<IChannel<Unit>, Unit>(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CJ1HHauvnHiGiBiHr46qIn"))
+                                __monadicValue_CJ6SYnqjbZlNrYqUs35rBz = CompilationHelper.CreateMonadicValue<IChannel<Unit>, Unit>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CJ1HHauvnHiGiBiHr46qIn"))
                             };
-                            editButtonState.__p_LvHPfbVob5ZOLlrj3fUGl6 = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "LvUIaoDca2ENJsue7wLCz9"), "Button", "ImGui.Widgets");
-                            editButtonState.__p_E1Tb0TOtgyVL7LzbnVRkVo = CompilationHelper.CreateNodeById(nc_30.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "E1Vr6JAnwzFD3IccbMCgIi"), "SetTextStyle", "ImGui.Styling");
+                            editButtonState.__p_LvHPfbVob5ZOLlrj3fUGl6 = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "LvUIaoDca2ENJsue7wLCz9"), "Button", "ImGui.Widgets");
+                            editButtonState.__p_E1Tb0TOtgyVL7LzbnVRkVo = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "E1Vr6JAnwzFD3IccbMCgIi"), "SetTextStyle", "ImGui.Styling");
                         }
                         string editIcon = __slot_TXNGFT2OyHDLGJEzojzuWf;
                         IVLNode iconStyleNode = editButtonState.__p_E1Tb0TOtgyVL7LzbnVRkVo;
@@ -791,7 +791,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (var appHostFrame = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__SOAvc0SqktJPpy9t5V6qfr>(stateInput_267, nc_30));
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__SOAvc0SqktJPpy9t5V6qfr>(stateInput_267, nodeContext));
                 }
             };
             groupRegion.PatchCreator = (IReadOnlyList<object> initialInputs_270, out object stateOutput_271, out Spread<object> initialOutputs_272) =>

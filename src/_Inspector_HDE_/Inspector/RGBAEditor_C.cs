@@ -365,7 +365,7 @@ namespace _Inspector_HDE_.Inspector
         [return:PinAttribute(IsState=true)]
         public RGBAEditor_C Draw_([PinAttribute(Name = "Context")] global::VL.ImGui.Context Context_In)
         {
-            global::VL.Core.NodeContext nc_179 = this.__GetContext__();
+            global::VL.Core.NodeContext nodeContext = this.__GetContext__();
             {
                 // Locals copied from the static settings, so that one frame sees one consistent
                 // set of values.
@@ -766,7 +766,7 @@ namespace _Inspector_HDE_.Inspector
                     var linkedModeIndex = (int)incomingLinks[7];
                     // Restores the group state that the region handed over from the previous
                     // frame, or that the creator callback made.
-                    global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT groupState = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT>(stateInput, nc_179);
+                    global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT groupState = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT>(stateInput, nodeContext);
                     global::VL.Core.Optional<Stride.Core.Mathematics.Vector2> _SetFrameStyle_Padding_In_2 = new global::VL.Core.Optional<Stride.Core.Mathematics.Vector2>(RGBAEditor_C.__slot_E5fo9PcTwACP6pRey6CkYE);
                     
                     #line 766 "VL.ImGui.Slate.vl"
@@ -825,7 +825,7 @@ namespace _Inspector_HDE_.Inspector
                         var rangeItemsChannel = (global::VL.Lib.Reactive.IChannel<int>)radioIncomingLinks[2];
                         var rangeItems = (global::System.Collections.Generic.IEnumerable<string>)radioIncomingLinks[3];
                         var selectedMode = (int)radioIncomingLinks[4];
-                        global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr radioState = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr>(radioStateInput, nc_179);
+                        global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr radioState = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr>(radioStateInput, nodeContext);
                         
                         #line 826 "VL.ImGui.Slate.vl"
                         var modeButtons = radioState.__p_VeAmxUcBimPOEz9DaRYPfA;
@@ -861,17 +861,17 @@ namespace _Inspector_HDE_.Inspector
                         // first time the range section is shown, and it is written back unchanged
                         // when hidden, so the range node's state survives switching to hex and
                         // back.
-                        global::_Inspector_HDE_.Inspector.RGBAEditor_C.__B0fnMSnbrLhOm8CLEWYUEe separatorState = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__B0fnMSnbrLhOm8CLEWYUEe>(radioState.__if_DPb8fRbi9hdP5VMywv3wnk, nc_179);
+                        global::_Inspector_HDE_.Inspector.RGBAEditor_C.__B0fnMSnbrLhOm8CLEWYUEe separatorState = global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__B0fnMSnbrLhOm8CLEWYUEe>(radioState.__if_DPb8fRbi9hdP5VMywv3wnk, nodeContext);
                         if (showRange)
                         {
                             if (separatorState == null)
                             {
                                 separatorState = new global::_Inspector_HDE_.Inspector.RGBAEditor_C.__B0fnMSnbrLhOm8CLEWYUEe();
                                 var createdSeparator = separatorState.__p_G3yd28R5m5bMpcqtbVu35j;
-                                createdSeparator = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "G3vl59E3g2aVgylqhDp16m"), "Separator", "ImGui.Widgets");
+                                createdSeparator = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "G3vl59E3g2aVgylqhDp16m"), "Separator", "ImGui.Widgets");
                                 separatorState.__p_G3yd28R5m5bMpcqtbVu35j = createdSeparator;
                                 var createdRangeButtons = separatorState.__p_PovCPxSMcjAOIKDHMyLSBf;
-                                createdRangeButtons = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PovCPxSMcjAOIKDHMyLSBf"), "RadioButtons", "ImGui.Widgets");
+                                createdRangeButtons = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PovCPxSMcjAOIKDHMyLSBf"), "RadioButtons", "ImGui.Widgets");
                                 separatorState.__p_PovCPxSMcjAOIKDHMyLSBf = createdRangeButtons;
                             }
                             var separatorNode = separatorState.__p_G3yd28R5m5bMpcqtbVu35j;
@@ -934,7 +934,7 @@ namespace _Inspector_HDE_.Inspector
                     innerRegion.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object radioDisposedState, global::System.Collections.Generic.IReadOnlyList<object> radioDisposedInputs) =>
                     {
                         using var radioDisposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr>(radioDisposedState, nc_179));
+                        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr>(radioDisposedState, nodeContext));
                     });
                     // Runs once when the inner region has no state yet. It creates the mode
                     // buttons and the close node. The separator and range nodes are created lazily
@@ -944,10 +944,10 @@ namespace _Inspector_HDE_.Inspector
                         using var radioCreateFrame = this.__GetAppHost__().MakeCurrentIfNone();
                         global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr createdRadioState = new global::_Inspector_HDE_.Inspector.RGBAEditor_C.__Oc9FpVTPxTVOBm3iLu2ZZr();
                         var modeButtonsNode = createdRadioState.__p_VeAmxUcBimPOEz9DaRYPfA;
-                        modeButtonsNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VeGlkVfXnlLQRz7FkFCQjW"), "RadioButtons", "ImGui.Widgets");
+                        modeButtonsNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VeGlkVfXnlLQRz7FkFCQjW"), "RadioButtons", "ImGui.Widgets");
                         createdRadioState.__p_VeAmxUcBimPOEz9DaRYPfA = modeButtonsNode;
                         var closePopupNode = createdRadioState.__p_OioeBUQce1gLmBivlYAtW3;
-                        closePopupNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OirqUQNql3lYfUthfHJoC7"), "CloseCurrentPopup", "ImGui.Commands");
+                        closePopupNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OirqUQNql3lYfUthfHJoC7"), "CloseCurrentPopup", "ImGui.Commands");
                         createdRadioState.__p_OioeBUQce1gLmBivlYAtW3 = closePopupNode;
                         radioCreatedState = createdRadioState;
                         radioInitialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
@@ -965,7 +965,7 @@ namespace _Inspector_HDE_.Inspector
                 region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object disposedState, global::System.Collections.Generic.IReadOnlyList<object> disposedInputs) =>
                 {
                     using var disposeFrame = this.__GetAppHost__().MakeCurrentIfNone();
-                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT>(disposedState, nc_179));
+                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT>(disposedState, nodeContext));
                 }
                 );
                 
@@ -979,10 +979,10 @@ namespace _Inspector_HDE_.Inspector
                     using var createFrame = this.__GetAppHost__().MakeCurrentIfNone();
                     global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT createdGroupState = new global::_Inspector_HDE_.Inspector.RGBAEditor_C.__TQtHxuzCknpOfR6tP9CzQT();
                     var groupNode = createdGroupState.__p_V5YtrxTdfFmMpv8SMmJuNi;
-                    groupNode = _VL_ImGui_.ImGui.Widgets.Group_P.Create(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "V5XeeaQkpEnRpg6XLbVuYw"));
+                    groupNode = _VL_ImGui_.ImGui.Widgets.Group_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "V5XeeaQkpEnRpg6XLbVuYw"));
                     createdGroupState.__p_V5YtrxTdfFmMpv8SMmJuNi = groupNode;
                     var frameStyleNodeCreated = createdGroupState.__p_DiZqzsTc5orLk47h6aTO9a;
-                    frameStyleNodeCreated = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DiKcrcSj4txKl25m8oTH9m"), "SetFrameStyle", "ImGui.Styling");
+                    frameStyleNodeCreated = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DiKcrcSj4txKl25m8oTH9m"), "SetFrameStyle", "ImGui.Styling");
                     createdGroupState.__p_DiZqzsTc5orLk47h6aTO9a = frameStyleNodeCreated;
                     createdState = createdGroupState;
                     initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
@@ -1049,18 +1049,18 @@ namespace _Inspector_HDE_.Inspector
         public RGBAEditor_C __Create__([PinAttribute(Name = "Node Context", Visibility = PinVisibility.Hidden)] NodeContext Node_Context,[PinAttribute(Name = "Channel")] global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.Color4> Channel_In)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_179 = Node_Context;
+            var nodeContext = Node_Context;
             {
                 // The channel is stored as given. It is not copied.
                 this.Channel = Channel_In;
                 {
                     global::VL.Core.IVLNode colorEditNode = __p_BWIgoLZf8RDOfSjPsUcQCs;
-                    colorEditNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BWCpfECv8VALgErYxTpVMa"), "ColorEdit", "ImGui.Widgets");
+                    colorEditNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "BWCpfECv8VALgErYxTpVMa"), "ColorEdit", "ImGui.Widgets");
                     __p_BWIgoLZf8RDOfSjPsUcQCs = colorEditNode;
                 }
                 {
                     global::_VL_Reactive_.Reactive.Channel_P<int> displayModeNode = __p_OAVQWJhW2TSL4IJ4iK3Xpu;
-                    global::VL.Core.NodeContext displayModeContext = nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OARRPNhA1EJC5TR2bK6Dib");
+                    global::VL.Core.NodeContext displayModeContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "OARRPNhA1EJC5TR2bK6Dib");
                     int displayModeInitial = 0;
                     // Initial display mode index 0, which is HSV.
                     displayModeNode = global::_VL_Reactive_.Reactive.Channel_P<int>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(displayModeContext, displayModeInitial);
@@ -1068,7 +1068,7 @@ namespace _Inspector_HDE_.Inspector
                 }
                 {
                     global::_VL_Reactive_.Reactive.Channel_P<int> rangeNode = __p_PBym1Q6g5CMOwRfWQXLeZV;
-                    global::VL.Core.NodeContext rangeContext = nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PBdy7Q1s5EGBhCeAGXVmWD");
+                    global::VL.Core.NodeContext rangeContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PBdy7Q1s5EGBhCeAGXVmWD");
                     int rangeInitial = 0;
                     // Initial range index 0, which is 0..1.
                     rangeNode = global::_VL_Reactive_.Reactive.Channel_P<int>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(rangeContext, rangeInitial);
@@ -1076,54 +1076,54 @@ namespace _Inspector_HDE_.Inspector
                 }
                 {
                     global::VL.Core.IVLNode hoveredNode = __p_Rd1Ka6vcoWDOA05UTk514m;
-                    hoveredNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Rd3Nw7eiyVWEC04DZz133v"), "IsItemHovered", "ImGui.Queries");
+                    hoveredNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Rd3Nw7eiyVWEC04DZz133v"), "IsItemHovered", "ImGui.Queries");
                     __p_Rd1Ka6vcoWDOA05UTk514m = hoveredNode;
                 }
                 {
                     global::VL.Core.IVLNode clickedNode = __p_TwpdoUYdmlpQYkeLQXHn6W;
-                    clickedNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TwuerFPhtpkXIhkURMVq0A"), "IsMouseClicked", "ImGui.Queries");
+                    clickedNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TwuerFPhtpkXIhkURMVq0A"), "IsMouseClicked", "ImGui.Queries");
                     __p_TwpdoUYdmlpQYkeLQXHn6W = clickedNode;
                 }
                 {
                     global::_HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C themeReader = __p_NUuNG1UU1WkLlpkTRa4S55;
-                    themeReader = global::_HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NUbME0PE8XaOvxyTPm1L39"));
+                    themeReader = global::_HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NUbME0PE8XaOvxyTPm1L39"));
                     __p_NUuNG1UU1WkLlpkTRa4S55 = themeReader;
                 }
                 {
                     global::_VL_ImGui_.ImGui.Widgets.Popup_P popup = __p_QoPVRTxfvZAL8LsPiZVpEb;
-                    popup = global::_VL_ImGui_.ImGui.Widgets.Popup_P.Create(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "QoRIIUtoxMPR5YyTzNFoRc"));
+                    popup = global::_VL_ImGui_.ImGui.Widgets.Popup_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "QoRIIUtoxMPR5YyTzNFoRc"));
                     __p_QoPVRTxfvZAL8LsPiZVpEb = popup;
                 }
                 {
                     global::VL.Core.IVLNode mousePosNode = __p_Cnj1nlVvpl8M5igw31O9IP;
-                    mousePosNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Cng7lfKnwu4G7gxf38U5FU"), "GetMousePos", "ImGui.Queries");
+                    mousePosNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Cng7lfKnwu4G7gxf38U5FU"), "GetMousePos", "ImGui.Queries");
                     __p_Cnj1nlVvpl8M5igw31O9IP = mousePosNode;
                 }
                 {
                     global::_VL_Reactive_.Reactive.Channel_P<global::Stride.Core.Mathematics.Vector2> positionNode = __p_KaBMA61QrAIMK5iJoNOsTr;
-                    global::VL.Core.NodeContext positionContext = nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "KaHNI59FnBOYK9eUwPYyPi");
+                    global::VL.Core.NodeContext positionContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "KaHNI59FnBOYK9eUwPYyPi");
                     Stride.Core.Mathematics.Vector2 positionInitial = RGBAEditor_C.__v_TjiT9mvwTGdPZIiIfbwV7y;
                     positionNode = global::_VL_Reactive_.Reactive.Channel_P<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(positionContext, positionInitial);
                     __p_KaBMA61QrAIMK5iJoNOsTr = positionNode;
                 }
                 {
                     global::VL.Core.IVLNode windowStyleNode = __p_PzafTaOvXW0NbX9P03HjaE;
-                    windowStyleNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PzulOuRpXO3FkN5Y82IhjR"), "SetWindowStyle", "ImGui.Styling");
+                    windowStyleNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "PzulOuRpXO3FkN5Y82IhjR"), "SetWindowStyle", "ImGui.Styling");
                     __p_PzafTaOvXW0NbX9P03HjaE = windowStyleNode;
                 }
                 {
                     global::VL.Core.IVLNode spacingStyleNode = __p_SDaweqMq0DHLYyf1bUJyzT;
-                    spacingStyleNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SDvwluHh7SJZTde6wJFweI"), "SetSpacingStyle", "ImGui.Styling");
+                    spacingStyleNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SDvwluHh7SJZTde6wJFweI"), "SetSpacingStyle", "ImGui.Styling");
                     __p_SDaweqMq0DHLYyf1bUJyzT = spacingStyleNode;
                 }
                 {
                     global::VL.Core.IVLNode popupStyleNode = __p_IRK9a0t559YPofgml8aQYj;
-                    popupStyleNode = VL.AppServices.CompilationHelper.CreateNodeById(nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IRP1l1p998WEuteov2vYQv"), "SetPopupStyle", "ImGui.Styling");
+                    popupStyleNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "IRP1l1p998WEuteov2vYQv"), "SetPopupStyle", "ImGui.Styling");
                     __p_IRK9a0t559YPofgml8aQYj = popupStyleNode;
                 }
                 {
                     global::_VL_Reactive_.Reactive.Channel_P<bool> visibleNode = __p_D4hwN9uuawoNLZSLhRl0Ll;
-                    global::VL.Core.NodeContext visibleContext = nc_179.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "D4ruS5vdlopTPHSKgJx0Jq");
+                    global::VL.Core.NodeContext visibleContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "D4ruS5vdlopTPHSKgJx0Jq");
                     bool visibleInitial = false;
                     // The popup starts hidden.
                     visibleNode = global::_VL_Reactive_.Reactive.Channel_P<bool>.Create<__AdaptiveImplementations__ACWJI0mklvQQNpr2cFPDew>(visibleContext, visibleInitial);
