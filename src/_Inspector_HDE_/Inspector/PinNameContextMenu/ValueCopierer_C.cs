@@ -574,124 +574,124 @@ namespace _Inspector_HDE_.Inspector.PinNameContextMenu
         [return: VL.Core.Import.PinAttribute( IsState = true)]
         public ValueCopierer_C ShowMenu([VL.Core.Import.PinAttribute(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name = "Input")] System.Object Input_In)
         {
-            var region_0 = new MenuRegionClosure();
-            region_0.Owner = this;
-            region_0.Context = __GetContext__();
-            var nc_10 = region_0.Context;
+            var menuRegion = new MenuRegionClosure();
+            menuRegion.Owner = this;
+            menuRegion.Context = __GetContext__();
+            var nodeContext = menuRegion.Context;
             // Used both as the colour submenu label and as the plain menu item label.
-            var enter_20 = __slot_U5xsOpRX5jvNZ1qE1qsRRs;
-            var flags_30 = __slot_Uk3nBcFkJLHLWhFSCmu2jR;
-            var context_40 = Context_In;
-            Stride.Core.Mathematics.Color4 transformator_50;
-            System.Boolean castSucessful_60;
+            var label = __slot_U5xsOpRX5jvNZ1qE1qsRRs;
+            var fallbackColor = __slot_Uk3nBcFkJLHLWhFSCmu2jR;
+            var context = Context_In;
+            Stride.Core.Mathematics.Color4 color;
+            System.Boolean isColor;
             // Decides which menu is drawn. A Color4 input gets the submenu with three formats, and
             // anything else gets a single "Copy Value" item. The white fallback is never copied,
             // because the colour branch runs only when the cast succeeds.
-            global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<Stride.Core.Mathematics.Color4>(Input_In , flags_30, out transformator_50, out castSucessful_60);
+            global::_CoreLibBasics_.Primitive.Object._Operations_.CastAs<Stride.Core.Mathematics.Color4>(Input_In , fallbackColor, out color, out isColor);
             // Branch state is restored every frame, even when the branch does not run, so that
             // nodes made on an earlier frame survive. The nodes are created lazily, on the first
             // frame the branch is entered.
-            var if_MVUXocWZZNfLXr08KcHEwu = VL.AppServices.CompilationHelper.Restore<__AzkDSCzRSv1OtmWpFQ6hL0>(__if_MVUXocWZZNfLXr08KcHEwu, nc_10);
-            if (castSucessful_60)
+            var if_MVUXocWZZNfLXr08KcHEwu = VL.AppServices.CompilationHelper.Restore<__AzkDSCzRSv1OtmWpFQ6hL0>(__if_MVUXocWZZNfLXr08KcHEwu, nodeContext);
+            if (isColor)
             {
                 if (if_MVUXocWZZNfLXr08KcHEwu == null)
                 {
                     if_MVUXocWZZNfLXr08KcHEwu = new __AzkDSCzRSv1OtmWpFQ6hL0();
-                    if_MVUXocWZZNfLXr08KcHEwu.__p_TBy1pnLmnRvMcmOpyd74gw = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TBc1wpFgvZnOhtAkpr99yu"));
-                    if_MVUXocWZZNfLXr08KcHEwu.__p_NuyKotPKl4gP1j5Pczq9Lq = VL.AppServices.CompilationHelper.CreateNodeById(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NubMhvNFn7uF7u5Tucj1Kn"), "IsItemClicked", "ImGui.Queries");
+                    if_MVUXocWZZNfLXr08KcHEwu.__p_TBy1pnLmnRvMcmOpyd74gw = _VL_ImGui_.ImGui.Widgets.Menu_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TBc1wpFgvZnOhtAkpr99yu"));
+                    if_MVUXocWZZNfLXr08KcHEwu.__p_NuyKotPKl4gP1j5Pczq9Lq = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NubMhvNFn7uF7u5Tucj1Kn"), "IsItemClicked", "ImGui.Queries");
                 }
-                var flags_90 = transformator_50;
-                System.Object color_100 = transformator_50;
-                var p_TBy1pnLmnRvMcmOpyd74gw_190 = if_MVUXocWZZNfLXr08KcHEwu.__p_TBy1pnLmnRvMcmOpyd74gw;
-                var enter_200 = true;
-                VL.ImGui.IStyle style_210 = null;
-                var customRegion_TBy1pnLmnRvMcmOpyd74gw_170 = if_MVUXocWZZNfLXr08KcHEwu.__customRegion_TBy1pnLmnRvMcmOpyd74gw ??  new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.newPatchSymbol = 37176747;
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.BeginChanges();
+                var hexColor = color;
+                System.Object colorObject = color;
+                var menu = if_MVUXocWZZNfLXr08KcHEwu.__p_TBy1pnLmnRvMcmOpyd74gw;
+                var enabled = true;
+                VL.ImGui.IStyle style = null;
+                var customRegion = if_MVUXocWZZNfLXr08KcHEwu.__customRegion_TBy1pnLmnRvMcmOpyd74gw ??  new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                customRegion.newPatchSymbol = 37176747;
+                customRegion.BeginChanges();
                 // Both incoming links are declared as Color4, although UpdatePatch reads slot 1
                 // only as object. Changing either type here needs the matching cast in UpdatePatch
                 // changed too.
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.AddIncomingLink(typeof(Stride.Core.Mathematics.Color4), 0);
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.AddIncomingLink(typeof(Stride.Core.Mathematics.Color4), 1);
+                customRegion.AddIncomingLink(typeof(Stride.Core.Mathematics.Color4), 0);
+                customRegion.AddIncomingLink(typeof(Stride.Core.Mathematics.Color4), 1);
                 // The region outputs a single Boolean: whether the "#RRGGBB" item was clicked this
                 // frame. It is read back by index 0 after Update, so the index must stay in step
                 // with UpdatePatch's output spread.
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.AddOutput("", typeof(System.Boolean), 0, false);
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.SetInputValues(System.Array.Empty<System.Object>());
+                customRegion.AddOutput("", typeof(System.Boolean), 0, false);
+                customRegion.SetInputValues(System.Array.Empty<System.Object>());
                 // The same colour is passed twice. Slot 0 is read back as a Color4 for hex
                 // formatting and slot 1 as an object for ToString. The order here must match the
                 // incomingLinks indices that UpdatePatch casts.
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.SetIncomingLinkValues(new System.Object[]{flags_90, color_100, });
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.EndChanges();
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(region_0.UpdatePatch);
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(region_0.DisposePatch);
-                customRegion_TBy1pnLmnRvMcmOpyd74gw_170.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(region_0.CreatePatch);
+                customRegion.SetIncomingLinkValues(new System.Object[]{hexColor, colorObject, });
+                customRegion.EndChanges();
+                customRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(menuRegion.UpdatePatch);
+                customRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(menuRegion.DisposePatch);
+                customRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(menuRegion.CreatePatch);
                 // Menu_P draws the submenu labelled "Copy Value" and runs the region only while
                 // the submenu is open. Its context output feeds IsItemClicked, so the click query
                 // refers to the submenu header.
-                var p_TBy1pnLmnRvMcmOpyd74gw_160 = p_TBy1pnLmnRvMcmOpyd74gw_190.Update(
-                    (VL.Core.PublicAPI.ICustomRegion)customRegion_TBy1pnLmnRvMcmOpyd74gw_170
-                    , context_40
-                    , enter_20
-                    , enter_200
-                    , style_210
-                    , out var context_150
+                var updatedMenu = menu.Update(
+                    (VL.Core.PublicAPI.ICustomRegion)customRegion
+                    , context
+                    , label
+                    , enabled
+                    , style
+                    , out var menuContext
                     );
                 // OutputValues holds the value left by the region's last run. Because this is read
                 // right after Update, it reflects this frame's "#RRGGBB" click.
-                var customRegionResult_T5OpbpvwmzvN7cUvMQ7T0V = (System.Boolean)((System.Collections.Generic.IReadOnlyList<System.Object>)customRegion_TBy1pnLmnRvMcmOpyd74gw_170.OutputValues)[0];
-                var p_NuyKotPKl4gP1j5Pczq9Lq_220 = if_MVUXocWZZNfLXr08KcHEwu.__p_NuyKotPKl4gP1j5Pczq9Lq;
+                var hexItemClicked = (System.Boolean)((System.Collections.Generic.IReadOnlyList<System.Object>)customRegion.OutputValues)[0];
+                var isItemClicked = if_MVUXocWZZNfLXr08KcHEwu.__p_NuyKotPKl4gP1j5Pczq9Lq;
                 // Only the left mouse button counts as a header click. The right button is the one
                 // that usually opens the context menu, so it would copy on open.
-                var mouseButton_225 = __v_ETZcX0tu1kbMiAu7UIOskx;
-                var inputs_226 = p_NuyKotPKl4gP1j5Pczq9Lq_220.Inputs;
-                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(inputs_226[0], ref context_150);
-                VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiMouseButton>(inputs_226[1], ref mouseButton_225);
-                p_NuyKotPKl4gP1j5Pczq9Lq_220.Update();
-                var outputs_227 = p_NuyKotPKl4gP1j5Pczq9Lq_220.Outputs;
-                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(outputs_227[0], out var context_230);
-                VL.AppServices.CompilationHelper.ReadPin<System.Boolean>(outputs_227[1], out var clicked_235);
+                var mouseButton = __v_ETZcX0tu1kbMiAu7UIOskx;
+                var isItemClickedInputs = isItemClicked.Inputs;
+                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(isItemClickedInputs[0], ref menuContext);
+                VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiMouseButton>(isItemClickedInputs[1], ref mouseButton);
+                isItemClicked.Update();
+                var isItemClickedOutputs = isItemClicked.Outputs;
+                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(isItemClickedOutputs[0], out var afterIsItemClicked);
+                VL.AppServices.CompilationHelper.ReadPin<System.Boolean>(isItemClickedOutputs[1], out var headerClicked);
                 // Two sources trigger the #RRGGBB copy: a left click on the submenu header itself,
                 // and a click on the "#RRGGBB" item inside it (the region's only output). Both
                 // share one SetClipboardText node, so a header click needs no separate code path.
-                global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(clicked_235, customRegionResult_T5OpbpvwmzvN7cUvMQ7T0V, out var copyHex_240);
-                var if_R4n4xmAbxHpMcohFC3CzTB = VL.AppServices.CompilationHelper.Restore<__LcGP6p52ayGQOuTgJuJN6K>(if_MVUXocWZZNfLXr08KcHEwu.__if_R4n4xmAbxHpMcohFC3CzTB, nc_10);
-                if (copyHex_240)
+                global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(headerClicked, hexItemClicked, out var copyHex);
+                var if_R4n4xmAbxHpMcohFC3CzTB = VL.AppServices.CompilationHelper.Restore<__LcGP6p52ayGQOuTgJuJN6K>(if_MVUXocWZZNfLXr08KcHEwu.__if_R4n4xmAbxHpMcohFC3CzTB, nodeContext);
+                if (copyHex)
                 {
                     if (if_R4n4xmAbxHpMcohFC3CzTB == null)
                     {
                         if_R4n4xmAbxHpMcohFC3CzTB = new __LcGP6p52ayGQOuTgJuJN6K();
-                        if_R4n4xmAbxHpMcohFC3CzTB.__p_JoygKJ8tSNfQBT2R1ZumX2 = VL.AppServices.CompilationHelper.CreateNodeById(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JoemOS9nZDfGIJ1S6TloZ9"), "SetClipboardText", "ImGui.Commands");
+                        if_R4n4xmAbxHpMcohFC3CzTB.__p_JoygKJ8tSNfQBT2R1ZumX2 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "JoemOS9nZDfGIJ1S6TloZ9"), "SetClipboardText", "ImGui.Commands");
                     }
-                    var index_250 = __slot_FWg77lBQYwdOw3NJhY3KgD;
-                    var flags_260 = transformator_50;
-                    _CoreLibBasics_.Color.RGBA._Operations_.ToHex(flags_260, out var transformator_270);
-                    var start_280 = __slot_AH8cz3Og38kOT60Xsv8IbU;
-                    var Length_290 = __slot_NqtEP2CLuDRNBnct86gSJY;
+                    var hexPrefix = __slot_FWg77lBQYwdOw3NJhY3KgD;
+                    var colorForHex = color;
+                    _CoreLibBasics_.Color.RGBA._Operations_.ToHex(colorForHex, out var hex);
+                    var start = __slot_AH8cz3Og38kOT60Xsv8IbU;
+                    var length = __slot_NqtEP2CLuDRNBnct86gSJY;
                     // ToHex yields the eight-digit RRGGBBAA form, so taking six characters from
                     // index 0 drops the alpha pair. For example "FF8000FF" becomes "FF8000", and
                     // the clipboard receives "#FF8000". If ToHex ever returns fewer than six
                     // characters, this call is where it would fail.
-                    _CoreLibBasics_.Primitive.String._Operations_.Substring_Length(transformator_270 , start_280 , Length_290, out var transformator_310);
-                    _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(index_250 , transformator_310, out var transformator_320);
+                    _CoreLibBasics_.Primitive.String._Operations_.Substring_Length(hex , start , length, out var rrggbb);
+                    _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(hexPrefix , rrggbb, out var hexText);
                     var if_JoygKJ8tSNfQBT2R1ZumX2 = if_R4n4xmAbxHpMcohFC3CzTB.__p_JoygKJ8tSNfQBT2R1ZumX2;
-                    VL.ImGui.Context context_330 = null;
-                    var enter_350 = true;
-                    var inputs_360 = if_JoygKJ8tSNfQBT2R1ZumX2.Inputs;
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(inputs_360[0], ref context_330);
-                    VL.AppServices.CompilationHelper.WritePin<System.String>(inputs_360[1], ref transformator_320);
-                    VL.AppServices.CompilationHelper.WritePin<System.Boolean>(inputs_360[2], ref enter_350);
+                    VL.ImGui.Context hexCopyContext = null;
+                    var hexCopyEnabled = true;
+                    var hexCopyInputs = if_JoygKJ8tSNfQBT2R1ZumX2.Inputs;
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(hexCopyInputs[0], ref hexCopyContext);
+                    VL.AppServices.CompilationHelper.WritePin<System.String>(hexCopyInputs[1], ref hexText);
+                    VL.AppServices.CompilationHelper.WritePin<System.Boolean>(hexCopyInputs[2], ref hexCopyEnabled);
                     if_JoygKJ8tSNfQBT2R1ZumX2.Update();
-                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(if_JoygKJ8tSNfQBT2R1ZumX2.Outputs[0], out var context_370);
+                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(if_JoygKJ8tSNfQBT2R1ZumX2.Outputs[0], out var afterHexCopy);
                     if_R4n4xmAbxHpMcohFC3CzTB.__p_JoygKJ8tSNfQBT2R1ZumX2 = if_JoygKJ8tSNfQBT2R1ZumX2;
                     
                 }
                 
                 // The custom region is stored so that its patch state persists between frames.
                 // Without it, CreatePatch would run again every frame.
-                if_MVUXocWZZNfLXr08KcHEwu.__customRegion_TBy1pnLmnRvMcmOpyd74gw = customRegion_TBy1pnLmnRvMcmOpyd74gw_170;
-                if_MVUXocWZZNfLXr08KcHEwu.__p_TBy1pnLmnRvMcmOpyd74gw = p_TBy1pnLmnRvMcmOpyd74gw_160;
-                if_MVUXocWZZNfLXr08KcHEwu.__p_NuyKotPKl4gP1j5Pczq9Lq = p_NuyKotPKl4gP1j5Pczq9Lq_220;
+                if_MVUXocWZZNfLXr08KcHEwu.__customRegion_TBy1pnLmnRvMcmOpyd74gw = customRegion;
+                if_MVUXocWZZNfLXr08KcHEwu.__p_TBy1pnLmnRvMcmOpyd74gw = updatedMenu;
+                if_MVUXocWZZNfLXr08KcHEwu.__p_NuyKotPKl4gP1j5Pczq9Lq = isItemClicked;
                 if_MVUXocWZZNfLXr08KcHEwu.__if_R4n4xmAbxHpMcohFC3CzTB = if_R4n4xmAbxHpMcohFC3CzTB;
                 __if_MVUXocWZZNfLXr08KcHEwu = if_MVUXocWZZNfLXr08KcHEwu;
                 _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
@@ -699,74 +699,74 @@ namespace _Inspector_HDE_.Inspector.PinNameContextMenu
             // The two branches are exclusive, so exactly one of the two menus appears per frame.
             // The state of the inactive branch is kept in its field rather than disposed, so it is
             // reused when the input type flips back.
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(castSucessful_60, out var if_LjUbCF36PHTL2Vykk2evd1);
-            var if_JuuqQg0y7HAOt09jgCwImq = VL.AppServices.CompilationHelper.Restore<__MPDoQyyH10sOntZmbmt4WX>(__if_UWlS1Kv5iS0NcrPFPj7Zt1, nc_10);
-            if (if_LjUbCF36PHTL2Vykk2evd1)
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isColor, out var isNotColor);
+            var if_JuuqQg0y7HAOt09jgCwImq = VL.AppServices.CompilationHelper.Restore<__MPDoQyyH10sOntZmbmt4WX>(__if_UWlS1Kv5iS0NcrPFPj7Zt1, nodeContext);
+            if (isNotColor)
             {
                 if (if_JuuqQg0y7HAOt09jgCwImq == null)
                 {
                     if_JuuqQg0y7HAOt09jgCwImq = new __MPDoQyyH10sOntZmbmt4WX();
-                    if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_DdVKcJh4djxL0zr7zV1Sxr = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DdJKfTf0htfT8in6pO3Hfo"));
-                    if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_VTAwffdKXjSOrXGuJ3zwYQ = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VTTgnukYNuPCkLHmO7hfMT"));
-                    if_JuuqQg0y7HAOt09jgCwImq.__p_SoyisrshoWDQSuXSQ7y4AD = VL.AppServices.CompilationHelper.CreateNodeById(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SoyisrshoWDQSuXSQ7y4AD"), "MenuItem", "ImGui.Widgets");
+                    if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_DdVKcJh4djxL0zr7zV1Sxr = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "DdJKfTf0htfT8in6pO3Hfo"));
+                    if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_VTAwffdKXjSOrXGuJ3zwYQ = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "VTTgnukYNuPCkLHmO7hfMT"));
+                    if_JuuqQg0y7HAOt09jgCwImq.__p_SoyisrshoWDQSuXSQ7y4AD = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "SoyisrshoWDQSuXSQ7y4AD"), "MenuItem", "ImGui.Widgets");
                 }
                 var if_SoyisrshoWDQSuXSQ7y4AD = if_JuuqQg0y7HAOt09jgCwImq.__p_SoyisrshoWDQSuXSQ7y4AD;
-                VL.ImGui.Context context_650 = null;
-                var clicked_660 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_DdVKcJh4djxL0zr7zV1Sxr);
+                VL.ImGui.Context menuItemContext = null;
+                var clickedChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_DdVKcJh4djxL0zr7zV1Sxr);
                 // Non-colour inputs get a flat "Copy Value" item instead of a submenu. A click
                 // copies the value's ToString text and closes the context popup.
-                var optShortkey_670 = "";
-                var enter_680 = true;
-                var selected_690 = false;
-                var selected_700 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_VTAwffdKXjSOrXGuJ3zwYQ, if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_VTAwffdKXjSOrXGuJ3zwYQ);
-                VL.ImGui.IStyle style_710 = null;
-                var inputs_715 = if_SoyisrshoWDQSuXSQ7y4AD.Inputs;
-                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(inputs_715[0], ref context_650);
-                VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<System.Reactive.Unit>>(inputs_715[1], ref clicked_660);
-                VL.AppServices.CompilationHelper.WritePin<System.String>(inputs_715[2], ref enter_20);
-                VL.AppServices.CompilationHelper.WritePin<System.String>(inputs_715[3], ref optShortkey_670);
-                VL.AppServices.CompilationHelper.WritePin<System.Boolean>(inputs_715[4], ref enter_680);
-                VL.AppServices.CompilationHelper.WritePin<System.Boolean>(inputs_715[5], ref selected_690);
-                VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<System.Boolean>>(inputs_715[6], ref selected_700);
-                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(inputs_715[7], ref style_710);
+                var shortcut = "";
+                var menuItemEnabled = true;
+                var selected = false;
+                var selectedChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Boolean>, System.Boolean>(__v_VTAwffdKXjSOrXGuJ3zwYQ, if_JuuqQg0y7HAOt09jgCwImq.__monadicValue_VTAwffdKXjSOrXGuJ3zwYQ);
+                VL.ImGui.IStyle menuItemStyle = null;
+                var menuItemInputs = if_SoyisrshoWDQSuXSQ7y4AD.Inputs;
+                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(menuItemInputs[0], ref menuItemContext);
+                VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<System.Reactive.Unit>>(menuItemInputs[1], ref clickedChannel);
+                VL.AppServices.CompilationHelper.WritePin<System.String>(menuItemInputs[2], ref label);
+                VL.AppServices.CompilationHelper.WritePin<System.String>(menuItemInputs[3], ref shortcut);
+                VL.AppServices.CompilationHelper.WritePin<System.Boolean>(menuItemInputs[4], ref menuItemEnabled);
+                VL.AppServices.CompilationHelper.WritePin<System.Boolean>(menuItemInputs[5], ref selected);
+                VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.IChannel<System.Boolean>>(menuItemInputs[6], ref selectedChannel);
+                VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(menuItemInputs[7], ref menuItemStyle);
                 if_SoyisrshoWDQSuXSQ7y4AD.Update();
-                var outputs_716 = if_SoyisrshoWDQSuXSQ7y4AD.Outputs;
-                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(outputs_716[0], out var context_720);
-                VL.AppServices.CompilationHelper.ReadPin<System.Boolean>(outputs_716[1], out var clicked_730);
-                VL.AppServices.CompilationHelper.ReadPin<System.Boolean>(outputs_716[2], out var selected_740);
-                var enter_760 = clicked_730;
-                var if_JuuqQg0y7HAOt09jgCwImq2 = VL.AppServices.CompilationHelper.Restore<__UI4RuELAafsMEcxWCgR6ai>(if_JuuqQg0y7HAOt09jgCwImq.__if_JuuqQg0y7HAOt09jgCwImq, nc_10);
-                if (enter_760)
+                var menuItemOutputs = if_SoyisrshoWDQSuXSQ7y4AD.Outputs;
+                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(menuItemOutputs[0], out var afterMenuItem);
+                VL.AppServices.CompilationHelper.ReadPin<System.Boolean>(menuItemOutputs[1], out var menuItemClicked);
+                VL.AppServices.CompilationHelper.ReadPin<System.Boolean>(menuItemOutputs[2], out var menuItemSelected);
+                var copyValue = menuItemClicked;
+                var if_JuuqQg0y7HAOt09jgCwImq2 = VL.AppServices.CompilationHelper.Restore<__UI4RuELAafsMEcxWCgR6ai>(if_JuuqQg0y7HAOt09jgCwImq.__if_JuuqQg0y7HAOt09jgCwImq, nodeContext);
+                if (copyValue)
                 {
                     if (if_JuuqQg0y7HAOt09jgCwImq2 == null)
                     {
                         if_JuuqQg0y7HAOt09jgCwImq2 = new __UI4RuELAafsMEcxWCgR6ai();
-                        if_JuuqQg0y7HAOt09jgCwImq2.__p_CWlpA1KJgndQYpEjOzFBv4 = VL.AppServices.CompilationHelper.CreateNodeById(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CWatT5JLptyIExJeFvQMv7"), "SetClipboardText", "ImGui.Commands");
-                        if_JuuqQg0y7HAOt09jgCwImq2.__p_Qj1JkWAbKmAMpCKId8mbLj = VL.AppServices.CompilationHelper.CreateNodeById(nc_10.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Qj0HxHEtBmPBqRFVb0hlDq"), "CloseCurrentPopup", "ImGui.Commands");
+                        if_JuuqQg0y7HAOt09jgCwImq2.__p_CWlpA1KJgndQYpEjOzFBv4 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "CWatT5JLptyIExJeFvQMv7"), "SetClipboardText", "ImGui.Commands");
+                        if_JuuqQg0y7HAOt09jgCwImq2.__p_Qj1JkWAbKmAMpCKId8mbLj = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Qj0HxHEtBmPBqRFVb0hlDq"), "CloseCurrentPopup", "ImGui.Commands");
                     }
                     // The raw input is used instead of the cast result, because the cast failed on
                     // this path. What a null input turns into depends on Object ToString.
-                    var Value_770 = Input_In;
-                    global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(Value_770, out var transformator_780);
+                    var value = Input_In;
+                    global::_CoreLibBasics_.Primitive.Object._Operations_.ToString(value, out var valueText);
                     var if_CWlpA1KJgndQYpEjOzFBv4 = if_JuuqQg0y7HAOt09jgCwImq2.__p_CWlpA1KJgndQYpEjOzFBv4;
-                    VL.ImGui.Context context_800 = null;
-                    var enter_810 = true;
-                    var inputs_815 = if_CWlpA1KJgndQYpEjOzFBv4.Inputs;
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(inputs_815[0], ref context_800);
-                    VL.AppServices.CompilationHelper.WritePin<System.String>(inputs_815[1], ref transformator_780);
-                    VL.AppServices.CompilationHelper.WritePin<System.Boolean>(inputs_815[2], ref enter_810);
+                    VL.ImGui.Context copyContext = null;
+                    var copyEnabled = true;
+                    var copyInputs = if_CWlpA1KJgndQYpEjOzFBv4.Inputs;
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(copyInputs[0], ref copyContext);
+                    VL.AppServices.CompilationHelper.WritePin<System.String>(copyInputs[1], ref valueText);
+                    VL.AppServices.CompilationHelper.WritePin<System.Boolean>(copyInputs[2], ref copyEnabled);
                     if_CWlpA1KJgndQYpEjOzFBv4.Update();
-                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(if_CWlpA1KJgndQYpEjOzFBv4.Outputs[0], out var context_820);
-                    var context_830 = context_820;
+                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(if_CWlpA1KJgndQYpEjOzFBv4.Outputs[0], out var afterCopy);
+                    var closeContext = afterCopy;
                     var if_Qj1JkWAbKmAMpCKId8mbLj = if_JuuqQg0y7HAOt09jgCwImq2.__p_Qj1JkWAbKmAMpCKId8mbLj;
-                    var enter_850 = true;
-                    var inputs_855 = if_Qj1JkWAbKmAMpCKId8mbLj.Inputs;
+                    var closeEnabled = true;
+                    var closeInputs = if_Qj1JkWAbKmAMpCKId8mbLj.Inputs;
                     // The context is chained from SetClipboardText, so the copy happens before the
                     // popup closes.
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(inputs_855[0], ref context_830);
-                    VL.AppServices.CompilationHelper.WritePin<System.Boolean>(inputs_855[1], ref enter_850);
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(closeInputs[0], ref closeContext);
+                    VL.AppServices.CompilationHelper.WritePin<System.Boolean>(closeInputs[1], ref closeEnabled);
                     if_Qj1JkWAbKmAMpCKId8mbLj.Update();
-                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(if_Qj1JkWAbKmAMpCKId8mbLj.Outputs[0], out var context_840);
+                    VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(if_Qj1JkWAbKmAMpCKId8mbLj.Outputs[0], out var afterClose);
                     if_JuuqQg0y7HAOt09jgCwImq2.__p_CWlpA1KJgndQYpEjOzFBv4 = if_CWlpA1KJgndQYpEjOzFBv4;
                     if_JuuqQg0y7HAOt09jgCwImq2.__p_Qj1JkWAbKmAMpCKId8mbLj = if_Qj1JkWAbKmAMpCKId8mbLj;
                 }
