@@ -94,7 +94,7 @@ namespace _Inspector_HDE_.Inspector
         [return: Pin(IsState = true)]
         public HeaderButtons_P Update([Pin(Name = "Context")] VL.ImGui.Context Context_In, [Pin(Name = "LiveElement")] VL.Lang.PublicAPI.ILiveElement LiveElement_In, [Pin(Name = "Pinned")] IChannel<bool> Pinned_In, [Pin(Name = "Pins Collapsed")] IChannel<bool> Pins_Collapsed_In, [SerializedDefaultValue("True", false)][Pin(Name = "Show Help Enabled")] bool Show_Help_Enabled_In, [Pin(Name = "Show Help")] IChannel<bool> Show_Help_In, [Pin(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
-            var nc_45 = __GetContext__();
+            var nodeContext = __GetContext__();
             
             ImGuiWindowFlags noScrollbarFlag = __slot_Rx5uqVSa9p5LmZEtpL74rn;
             ImGuiWindowFlags noScrollWithMouseFlag = __slot_E6yZFIiPXzvNTl1zYFSwB0;
@@ -172,7 +172,7 @@ namespace _Inspector_HDE_.Inspector
             // Both scroll flags are set so the button strip stays fixed under the mouse wheel and
             // shows no scrollbar.
             var windowFlags = new ImGuiWindowFlags() | noScrollbarFlag | noScrollWithMouseFlag;
-            var themeContext = nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HBSqnapwnTYLk2dwJouoLn");
+            var themeContext = nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "HBSqnapwnTYLk2dwJouoLn");
             // The colour theme is received locally under the key "Theme" from this node's own
             // sub-context.
             _CoreLibBasics_.Control._Operations_.Receive_Local(themeContext, "Theme", true, out _VL_Themes_.Graphics.Themes.ColorTheme_R ColorTheme);
@@ -260,7 +260,7 @@ namespace _Inspector_HDE_.Inspector
                     bool helpEnabled = (bool)incomingLinks_80[11];
                     // The region state arrives as a plain object and is restored into its typed
                     // form for this node context before any child node is updated.
-                    var state = CompilationHelper.Restore<HeaderButtons_P.__U6iiVRTsF22PLGfbuw87RP>(stateInput_78, nc_45);
+                    var state = CompilationHelper.Restore<HeaderButtons_P.__U6iiVRTsF22PLGfbuw87RP>(stateInput_78, nodeContext);
                     // The tooltip texts and the collapse value are static slots, read on each call
                     // rather than captured once.
                     string lockText = HeaderButtons_P.__slot_Ae1FcDRo4GJQGabQSXbZHE;
@@ -320,7 +320,7 @@ namespace _Inspector_HDE_.Inspector
                     VL.ImGui.Context beforeJumpContext;
                     // The help nodes live in a separate state object that is built only in the
                     // first frame where help is enabled.
-                    var helpState = CompilationHelper.Restore<HeaderButtons_P.__JsrfCkewsLVQGaMCfnVxcy>(state.__if_OlQRsPqntGeOzTXGWaoVUt, nc_45);
+                    var helpState = CompilationHelper.Restore<HeaderButtons_P.__JsrfCkewsLVQGaMCfnVxcy>(state.__if_OlQRsPqntGeOzTXGWaoVUt, nodeContext);
                     // While help is disabled, the help state restored above is stored back as it
                     // was. Its nodes are neither updated nor disposed, and they are reused when
                     // help is enabled again.
@@ -333,13 +333,13 @@ namespace _Inspector_HDE_.Inspector
                         {
                             helpState = new HeaderButtons_P.__JsrfCkewsLVQGaMCfnVxcy();
                             var createdHelpButton = helpState.__p_Aaq4xpRQ7sCPXbZNFvE2pe;
-                            createdHelpButton = _Inspector_HDE_.Inspector.HeaderButtons.HelpButton_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Aay6ijHF5bNMCtKVIfL7du"));
+                            createdHelpButton = _Inspector_HDE_.Inspector.HeaderButtons.HelpButton_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Aay6ijHF5bNMCtKVIfL7du"));
                             helpState.__p_Aaq4xpRQ7sCPXbZNFvE2pe = createdHelpButton;
                             var createdSameLine = helpState.__p_G6AWgrH9oKbNYJ2tPIV8Ey;
-                            createdSameLine = CompilationHelper.CreateNodeById(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "G6WPrrK5nHzQKH0pZIH2Ag"), "SameLine", "ImGui.Commands");
+                            createdSameLine = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "G6WPrrK5nHzQKH0pZIH2Ag"), "SameLine", "ImGui.Commands");
                             helpState.__p_G6AWgrH9oKbNYJ2tPIV8Ey = createdSameLine;
                             var createdHelpTooltip = helpState.__p_UtdwQ8AfHbWLhQ1NagL3lc;
-                            createdHelpTooltip = HDETooltip_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UtzeD9ZrYgQGcH7DhuA4rd"));
+                            createdHelpTooltip = HDETooltip_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "UtzeD9ZrYgQGcH7DhuA4rd"));
                             helpState.__p_UtdwQ8AfHbWLhQ1NagL3lc = createdHelpTooltip;
                         }
                         // The help button follows the expand tooltip on the same row. Its context
@@ -480,7 +480,7 @@ namespace _Inspector_HDE_.Inspector
             {
                 using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<HeaderButtons_P.__U6iiVRTsF22PLGfbuw87RP>(stateInput_186, nc_45));
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<HeaderButtons_P.__U6iiVRTsF22PLGfbuw87RP>(stateInput_186, nodeContext));
                 }
             });
             // The creator builds every button, tooltip and SameLine node except the help group,
@@ -492,37 +492,37 @@ namespace _Inspector_HDE_.Inspector
                 {
                     var __state = new HeaderButtons_P.__U6iiVRTsF22PLGfbuw87RP();
                     var lockButton = __state.__p_M23Bo9FUKW7OFneWstGtIR;
-                    lockButton = LockButton_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "M23Ob9GHBQ1RGlxUqtYrJD"));
+                    lockButton = LockButton_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "M23Ob9GHBQ1RGlxUqtYrJD"));
                     __state.__p_M23Bo9FUKW7OFneWstGtIR = lockButton;
                     var sameLineBeforeJump = __state.__p_MaW0nq1M3ECM3vnOpEEQck;
-                    sameLineBeforeJump = CompilationHelper.CreateNodeById(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MaC7qy7L7XKF1rlEfHYWqj"), "SameLine", "ImGui.Commands");
+                    sameLineBeforeJump = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MaC7qy7L7XKF1rlEfHYWqj"), "SameLine", "ImGui.Commands");
                     __state.__p_MaW0nq1M3ECM3vnOpEEQck = sameLineBeforeJump;
                     var expandTooltip = __state.__p_TQNciJ5J8CvNNEsSU0znP6;
-                    expandTooltip = HDETooltip_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TQSdpS7C1HpNQHrZM3hqR3"));
+                    expandTooltip = HDETooltip_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TQSdpS7C1HpNQHrZM3hqR3"));
                     __state.__p_TQNciJ5J8CvNNEsSU0znP6 = expandTooltip;
                     var expandAll = __state.__p_TMbFUNHi8U7MkMn6u7nPyS;
-                    expandAll = _Inspector_HDE_.Inspector.HeaderButtons.ExpandAll_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TMqOOJCe7E9QcYn2m3gTjP"));
+                    expandAll = _Inspector_HDE_.Inspector.HeaderButtons.ExpandAll_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TMqOOJCe7E9QcYn2m3gTjP"));
                     __state.__p_TMbFUNHi8U7MkMn6u7nPyS = expandAll;
                     var sameLineAfterCollapse = __state.__p_NEwJ9f0oVEaP5xsPoW4VEE;
-                    sameLineAfterCollapse = CompilationHelper.CreateNodeById(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NEvJ1q2wKQhK9lbUgJ7HIO"), "SameLine", "ImGui.Commands");
+                    sameLineAfterCollapse = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "NEvJ1q2wKQhK9lbUgJ7HIO"), "SameLine", "ImGui.Commands");
                     __state.__p_NEwJ9f0oVEaP5xsPoW4VEE = sameLineAfterCollapse;
                     var collapseTooltip = __state.__p_C4K0FWBYJ7CNIJAOzNd2BF;
-                    collapseTooltip = HDETooltip_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "C4U1PWGFE0UDEZTOvBx3EI"));
+                    collapseTooltip = HDETooltip_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "C4U1PWGFE0UDEZTOvBx3EI"));
                     __state.__p_C4K0FWBYJ7CNIJAOzNd2BF = collapseTooltip;
                     var collapseAll = __state.__p_MQpoS3GGdtYLoCfPknjPj2;
-                    collapseAll = _Inspector_HDE_.Inspector.HeaderButtons.CollapseAll_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MQogP5OOxfTYhVnIalxBg5"));
+                    collapseAll = _Inspector_HDE_.Inspector.HeaderButtons.CollapseAll_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "MQogP5OOxfTYhVnIalxBg5"));
                     __state.__p_MQpoS3GGdtYLoCfPknjPj2 = collapseAll;
                     var sameLineAfterLock = __state.__p_TjoV5ETyJBMOXVlWqPDbRe;
-                    sameLineAfterLock = CompilationHelper.CreateNodeById(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TjhM1FCoBFELIEwRxJPgHi"), "SameLine", "ImGui.Commands");
+                    sameLineAfterLock = CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "TjhM1FCoBFELIEwRxJPgHi"), "SameLine", "ImGui.Commands");
                     __state.__p_TjoV5ETyJBMOXVlWqPDbRe = sameLineAfterLock;
                     var lockTooltip = __state.__p_N42X1V6z32tPkJjnUHZhgA;
-                    lockTooltip = HDETooltip_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "N46D1F6c00vVtPjeEMKpzE"));
+                    lockTooltip = HDETooltip_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "N46D1F6c00vVtPjeEMKpzE"));
                     __state.__p_N42X1V6z32tPkJjnUHZhgA = lockTooltip;
                     var goToNode = __state.__p_Ki1AmPkGglgMazD2wgZwbp;
-                    goToNode = _Inspector_HDE_.Inspector.HeaderButtons.GoToNode_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ki7FeLyItdqMluQ3vtTckj"));
+                    goToNode = _Inspector_HDE_.Inspector.HeaderButtons.GoToNode_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Ki7FeLyItdqMluQ3vtTckj"));
                     __state.__p_Ki1AmPkGglgMazD2wgZwbp = goToNode;
                     var jumpTooltip = __state.__p_Kmv8V9YqlQHMq2qGAIejJL;
-                    jumpTooltip = HDETooltip_P.Create(nc_45.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Kmr1F9CqhTSVw1bWNNymBZ"));
+                    jumpTooltip = HDETooltip_P.Create(nodeContext.CreateSubContext("ACWJI0mklvQQNpr2cFPDew", "Kmr1F9CqhTSVw1bWNNymBZ"));
                     __state.__p_Kmv8V9YqlQHMq2qGAIejJL = jumpTooltip;
                     stateOutput_190 = __state; initialOutputs_191 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(Array.Empty<object>());
                 }

@@ -184,7 +184,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "G4akPZyzSgQNAAVmjleqnB", PersistentId = "NKrdqwT1PSqMnAAlRpGGZA", Name = "Update")]
         public SingleItem_P Update([VL.Core.Import.PinAttribute(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name = "Input")] System.Collections.Generic.KeyValuePair<string, SingleItemModel_R> Input_In, [VL.Core.Import.PinAttribute(Name = "Channel")] VL.Lib.Reactive.IChannel<string> Channel_In, [VL.Core.Import.PinAttribute(Name = "Context")] out VL.ImGui.Context Context_Out)
         {
-            var nc_111 = this.__GetContext__();
+            var nodeContext = this.__GetContext__();
             var __outer_ImGuiWindowFlags__ = __slot_KGbaHhu8Me0NpLx7oF2aKz;
             var __outer_ImGuiWindowFlags___2 = __slot_SfOF4dAzmN7MJ0G3Gln0XC;
             // Hovered is read here before IsItemHovered runs further down, so the highlight always
@@ -312,7 +312,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
             __v_lrvJ8UCQi7NLnjqLXymttO.PatchUpdator = delegate(object stateInput_71, IReadOnlyList<object> inputs_72, IReadOnlyList<object> incomingLinks_73, out object stateOutput_74, out VL.Lib.Collections.Spread<object> outputs_75)
             { using (var frame = __GetAppHost__().MakeCurrentIfNone()) { SingleItemModel_R ginGLezB6MLNNNpwtOE9Da_ = (SingleItemModel_R)incomingLinks_73[0];VL.Core.Optional<Stride.Core.Mathematics.Color4> xq8mt9nxWrGMv5RSZpCoYB_;
                   xq8mt9nxWrGMv5RSZpCoYB_ = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)incomingLinks_73[1];__JWPSr5X9a4lO00ZlvsD2Ok restored_137;
-                  restored_137 = VL.AppServices.CompilationHelper.Restore<__JWPSr5X9a4lO00ZlvsD2Ok>(stateInput_71,nc_111);var __v_H6EOin9xhyJQbM8UggnFNt = ginGLezB6MLNNNpwtOE9Da_;string __v_5jVzIzfWgL2LtY2oOpky1v; string __v_xYU24fTjlAsQSZV2cCE4nf;
+                  restored_137 = VL.AppServices.CompilationHelper.Restore<__JWPSr5X9a4lO00ZlvsD2Ok>(stateInput_71,nodeContext);var __v_H6EOin9xhyJQbM8UggnFNt = ginGLezB6MLNNNpwtOE9Da_;string __v_5jVzIzfWgL2LtY2oOpky1v; string __v_xYU24fTjlAsQSZV2cCE4nf;
                     // Title first, then the description. GetCursorPos runs after both, so its Y
                     // value covers the whole text block inside the panel.
                     __v_H6EOin9xhyJQbM8UggnFNt.Split(out __v_5jVzIzfWgL2LtY2oOpky1v, out __v_xYU24fTjlAsQSZV2cCE4nf);var __v_gwhfqANnLGnJVnDV3QXnm7 = restored_137.__p_Bv8J23hvVA9P27FLagHuXV;VL.ImGui.Context __v_54c0e0bfab8a4ad0a417467b62cf5a5f = default(VL.ImGui.Context);
@@ -378,7 +378,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
             };
             __v_lrvJ8UCQi7NLnjqLXymttO.PatchDisposer = delegate(object stateInput_112, IReadOnlyList<object> inputs_113)
             { using (var frame = __GetAppHost__().MakeCurrentIfNone()) { __JWPSr5X9a4lO00ZlvsD2Ok restored_137;
-                    restored_137 = VL.AppServices.CompilationHelper.Restore<__JWPSr5X9a4lO00ZlvsD2Ok>(stateInput_112,nc_111);
+                    restored_137 = VL.AppServices.CompilationHelper.Restore<__JWPSr5X9a4lO00ZlvsD2Ok>(stateInput_112,nodeContext);
                     VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(restored_137);
                 }
             };
@@ -387,13 +387,13 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
                     // Each node gets its own sub context keyed by its persistent id, so it keeps
                     // that identity while the region is recreated.
                     var __v_a9e08008435741b5aef77a9b87185fb8 = new __JWPSr5X9a4lO00ZlvsD2Ok();var __v_Bv8J23hvVA9P27FLagHuXV = __v_a9e08008435741b5aef77a9b87185fb8.__p_Bv8J23hvVA9P27FLagHuXV;
-                    __v_Bv8J23hvVA9P27FLagHuXV = VL.AppServices.CompilationHelper.CreateNodeById(nc_111.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Bv2G26ejUN8A69GFvsTgJF"), "Text", "ImGui.Widgets"); __v_a9e08008435741b5aef77a9b87185fb8.__p_Bv8J23hvVA9P27FLagHuXV = __v_Bv8J23hvVA9P27FLagHuXV;
+                    __v_Bv8J23hvVA9P27FLagHuXV = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Bv2G26ejUN8A69GFvsTgJF"), "Text", "ImGui.Widgets"); __v_a9e08008435741b5aef77a9b87185fb8.__p_Bv8J23hvVA9P27FLagHuXV = __v_Bv8J23hvVA9P27FLagHuXV;
                     var __v_Gv5HTmuZU7YOeLOq4HguZ6 = __v_a9e08008435741b5aef77a9b87185fb8.__p_Gv5HTmuZU7YOeLOq4HguZ6;
-                    __v_Gv5HTmuZU7YOeLOq4HguZ6 = VL.AppServices.CompilationHelper.CreateNodeById(nc_111.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Gv5POdmZZ7XVeCDx2VoyZ2"), "Text (Wrapped)", "ImGui.Widgets"); __v_a9e08008435741b5aef77a9b87185fb8.__p_Gv5HTmuZU7YOeLOq4HguZ6 = __v_Gv5HTmuZU7YOeLOq4HguZ6;
+                    __v_Gv5HTmuZU7YOeLOq4HguZ6 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Gv5POdmZZ7XVeCDx2VoyZ2"), "Text (Wrapped)", "ImGui.Widgets"); __v_a9e08008435741b5aef77a9b87185fb8.__p_Gv5HTmuZU7YOeLOq4HguZ6 = __v_Gv5HTmuZU7YOeLOq4HguZ6;
                     var __v_EFi5GgL7roXOQCqI9GQtFL = __v_a9e08008435741b5aef77a9b87185fb8.__p_EFi5GgL7roXOQCqI9GQtFL;
-                    __v_EFi5GgL7roXOQCqI9GQtFL = VL.AppServices.CompilationHelper.CreateNodeById(nc_111.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "EFr8DpG2dfNQUAlB5PHhUW"), "SetTextStyle", "ImGui.Styling"); __v_a9e08008435741b5aef77a9b87185fb8.__p_EFi5GgL7roXOQCqI9GQtFL = __v_EFi5GgL7roXOQCqI9GQtFL;
+                    __v_EFi5GgL7roXOQCqI9GQtFL = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "EFr8DpG2dfNQUAlB5PHhUW"), "SetTextStyle", "ImGui.Styling"); __v_a9e08008435741b5aef77a9b87185fb8.__p_EFi5GgL7roXOQCqI9GQtFL = __v_EFi5GgL7roXOQCqI9GQtFL;
                     var __v_DUbzJXvfj9hOCLSodZSJ8c = __v_a9e08008435741b5aef77a9b87185fb8.__p_DUbzJXvfj9hOCLSodZSJ8c;
-                    __v_DUbzJXvfj9hOCLSodZSJ8c = VL.AppServices.CompilationHelper.CreateNodeById(nc_111.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "DUkcJDuda8fWQSJluKIR4c"), "GetCursorPos", "ImGui.Queries"); __v_a9e08008435741b5aef77a9b87185fb8.__p_DUbzJXvfj9hOCLSodZSJ8c = __v_DUbzJXvfj9hOCLSodZSJ8c;
+                    __v_DUbzJXvfj9hOCLSodZSJ8c = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "DUkcJDuda8fWQSJluKIR4c"), "GetCursorPos", "ImGui.Queries"); __v_a9e08008435741b5aef77a9b87185fb8.__p_DUbzJXvfj9hOCLSodZSJ8c = __v_DUbzJXvfj9hOCLSodZSJ8c;
                     stateOutput_116 = __v_a9e08008435741b5aef77a9b87185fb8;initialOutputs_117 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{0.0f});
                 }
             };
@@ -506,19 +506,19 @@ namespace _VL_UI_NewWizardMLib_.NewWizard.TemplatesList
         {
             // Guards against deep recursion while nested patches create their nodes.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_115 = Node_Context;
+            var nodeContext = Node_Context;
             var __v_TRhAQljpIDsQdMlaEhaaaN = __p_TRhAQljpIDsQdMlaEhaaaN;
-            __v_TRhAQljpIDsQdMlaEhaaaN = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nc_115.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "TRhAQljpIDsQdMlaEhaaaN"));__p_TRhAQljpIDsQdMlaEhaaaN = __v_TRhAQljpIDsQdMlaEhaaaN;
+            __v_TRhAQljpIDsQdMlaEhaaaN = _HDE_StylesAndSettings_.HDE.Styles.ThemeReader_C.Create(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "TRhAQljpIDsQdMlaEhaaaN"));__p_TRhAQljpIDsQdMlaEhaaaN = __v_TRhAQljpIDsQdMlaEhaaaN;
             var __v_J6Kn3xtuWzRL9dKMSeq2TD = __p_J6Kn3xtuWzRL9dKMSeq2TD;
-            __v_J6Kn3xtuWzRL9dKMSeq2TD = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nc_115.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "J6Hj4xveCiEA9jYQUoq9KD"));__p_J6Kn3xtuWzRL9dKMSeq2TD = __v_J6Kn3xtuWzRL9dKMSeq2TD;
+            __v_J6Kn3xtuWzRL9dKMSeq2TD = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "J6Hj4xveCiEA9jYQUoq9KD"));__p_J6Kn3xtuWzRL9dKMSeq2TD = __v_J6Kn3xtuWzRL9dKMSeq2TD;
             var __v_EaOzGfzn4NxOBzbQf9LuEX = __p_EaOzGfzn4NxOBzbQf9LuEX;
-            __v_EaOzGfzn4NxOBzbQf9LuEX = VL.AppServices.CompilationHelper.CreateNodeById(nc_115.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "EaOnWozh7VpJJsxJc0RbBD"), "SetChildWindowStyle", "ImGui.Styling"); __p_EaOzGfzn4NxOBzbQf9LuEX = __v_EaOzGfzn4NxOBzbQf9LuEX;
+            __v_EaOzGfzn4NxOBzbQf9LuEX = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "EaOnWozh7VpJJsxJc0RbBD"), "SetChildWindowStyle", "ImGui.Styling"); __p_EaOzGfzn4NxOBzbQf9LuEX = __v_EaOzGfzn4NxOBzbQf9LuEX;
             var __v_Hh1JqIT1aWINXb9PjRySQ8 = __p_Hh1JqIT1aWINXb9PjRySQ8;
-            __v_Hh1JqIT1aWINXb9PjRySQ8 = VL.AppServices.CompilationHelper.CreateNodeById(nc_115.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Hh8YuKR8cGSOOi8ErNtKV9"), "SetWindowStyle", "ImGui.Styling"); __p_Hh1JqIT1aWINXb9PjRySQ8 = __v_Hh1JqIT1aWINXb9PjRySQ8;
+            __v_Hh1JqIT1aWINXb9PjRySQ8 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "Hh8YuKR8cGSOOi8ErNtKV9"), "SetWindowStyle", "ImGui.Styling"); __p_Hh1JqIT1aWINXb9PjRySQ8 = __v_Hh1JqIT1aWINXb9PjRySQ8;
             var __v_SRoB7Q5OTS7PDZlPoDQGUM = __p_SRoB7Q5OTS7PDZlPoDQGUM;
-            __v_SRoB7Q5OTS7PDZlPoDQGUM = VL.AppServices.CompilationHelper.CreateNodeById(nc_115.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "SRrD6X4OUF8AMVfOgPDVQJ"), "IsItemClicked", "ImGui.Queries"); __p_SRoB7Q5OTS7PDZlPoDQGUM = __v_SRoB7Q5OTS7PDZlPoDQGUM;
+            __v_SRoB7Q5OTS7PDZlPoDQGUM = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "SRrD6X4OUF8AMVfOgPDVQJ"), "IsItemClicked", "ImGui.Queries"); __p_SRoB7Q5OTS7PDZlPoDQGUM = __v_SRoB7Q5OTS7PDZlPoDQGUM;
             var __v_MH7SldfZGeqPzG3neW3A08 = __p_MH7SldfZGeqPzG3neW3A08;
-            __v_MH7SldfZGeqPzG3neW3A08 = VL.AppServices.CompilationHelper.CreateNodeById(nc_115.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "MH0VpdsLWttXgQ6htI6Q75"), "IsItemHovered", "ImGui.Queries"); __p_MH7SldfZGeqPzG3neW3A08 = __v_MH7SldfZGeqPzG3neW3A08;
+            __v_MH7SldfZGeqPzG3neW3A08 = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("G4akPZyzSgQNAAVmjleqnB", "MH0VpdsLWttXgQ6htI6Q75"), "IsItemHovered", "ImGui.Queries"); __p_MH7SldfZGeqPzG3neW3A08 = __v_MH7SldfZGeqPzG3neW3A08;
             __p_TRhAQljpIDsQdMlaEhaaaN = __v_TRhAQljpIDsQdMlaEhaaaN;__p_Hh1JqIT1aWINXb9PjRySQ8 = __v_Hh1JqIT1aWINXb9PjRySQ8;__p_EaOzGfzn4NxOBzbQf9LuEX = __v_EaOzGfzn4NxOBzbQf9LuEX;
             // The custom region is left null and built lazily on the first Update.
             __p_J6Kn3xtuWzRL9dKMSeq2TD = __v_J6Kn3xtuWzRL9dKMSeq2TD;__customRegion_J6Kn3xtuWzRL9dKMSeq2TD = null;__p_SRoB7Q5OTS7PDZlPoDQGUM = __v_SRoB7Q5OTS7PDZlPoDQGUM;
