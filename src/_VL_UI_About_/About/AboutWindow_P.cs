@@ -110,40 +110,40 @@ namespace _VL_UI_About_.About {
 		public AboutWindow_P Update([VL.Core.Import.PinAttribute(Name="Input")] VL.Skia.ILayer Input_In, [VL.Core.Import.PinAttribute(Name="Color")] [VL.AppServices.CompilerServices.SerializedDefaultValue(null, false)] Stride.Core.Mathematics.Color4 Color_In, [VL.Core.Import.PinAttribute(Name="Focused")] VL.Lib.Reactive.IChannel<bool> Focused_In, [VL.Core.Import.PinAttribute(Name="Output")] out VL.HDE.SkiaWindow Output_Out) {
 			// The first slot is the window caption passed to SkiaWindow.Update. The second slot's
 			// text is never used here.
-			var s0 = __slot_PykhuBZLrGTN6zPMP2u2fn;
-			var s1 = __slot_FWiAUZh5TDVNQ4ojGvwiXl;
-			var s2 = Input_In;
-			var s3 = Color_In;
-			var s4 = this.__p_PIvck5bWOdiM7uQn2LZlLo;
-			var s5 = __v_Oo9LkXu7R3OLiMQ0mOuBqg;
+			var caption = __slot_PykhuBZLrGTN6zPMP2u2fn;
+			var note = __slot_FWiAUZh5TDVNQ4ojGvwiXl;
+			var input = Input_In;
+			var color = Color_In;
+			var window = this.__p_PIvck5bWOdiM7uQn2LZlLo;
+			var space = __v_Oo9LkXu7R3OLiMQ0mOuBqg;
 			// Renders Input with the given background color, with DIPTopLeft as the coordinate
 			// space.
-			s4.Update(s2, s0, s3, s5);
-			VL.Lib.Reactive.IChannel<bool> s6 = Focused_In;
-			var s7 = s4.ContainsFocus;
-			var s8 = default(string);
-			var s9 = false;
-			var s10 = true;
-			VL.Lib.Reactive.IChannel<bool> s11 = default(VL.Lib.Reactive.IChannel<bool>);
-			// Pushes the window's ContainsFocus into the Focused channel. The result channel s11
+			window.Update(input, caption, color, space);
+			VL.Lib.Reactive.IChannel<bool> focusedChannel = Focused_In;
+			var containsFocus = window.ContainsFocus;
+			var author = default(string);
+			var force = false;
+			var apply = true;
+			VL.Lib.Reactive.IChannel<bool> focusedChannelOut = default(VL.Lib.Reactive.IChannel<bool>);
+			// Pushes the window's ContainsFocus into the Focused channel. The result channel focusedChannelOut
 			// is discarded, so only the side effect on Focused matters.
-			_VL_Reactive_.Reactive.Channel._Operations_.EnsureValue<VL.Lib.Reactive.IChannel<bool>, bool>(s6, s7, s8, s9, s10, out s11);
-			var s13 = s4;
-			Output_Out = s13;
+			_VL_Reactive_.Reactive.Channel._Operations_.EnsureValue<VL.Lib.Reactive.IChannel<bool>, bool>(focusedChannel, containsFocus, author, force, apply, out focusedChannelOut);
+			var output = window;
+			Output_Out = output;
 			var s = this;
 			// Same immutable/mutable rule as __WITH__. Update keeps the window it already holds,
 			// so in practice this returns this.
 			if (this.__GetContext__().IsImmutable) {
-				if (object.Equals(s4, this.__p_PIvck5bWOdiM7uQn2LZlLo)) {
+				if (object.Equals(window, this.__p_PIvck5bWOdiM7uQn2LZlLo)) {
 					s = this;
 				}
 				else {
 					s = new AboutWindow_P(this);
-					s.__p_PIvck5bWOdiM7uQn2LZlLo = s4;
+					s.__p_PIvck5bWOdiM7uQn2LZlLo = window;
 				}
 			}
 			else {
-				this.__p_PIvck5bWOdiM7uQn2LZlLo = s4;
+				this.__p_PIvck5bWOdiM7uQn2LZlLo = window;
 			}
 			return s;
 		}
@@ -154,21 +154,21 @@ namespace _VL_UI_About_.About {
 			// Guards against deep recursive creation by throwing
 			// InsufficientExecutionStackException rather than overflowing the stack.
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-			int s0 = __slot_F6MGmJoXpi7OsCE3tSpJiU;
-			var s1 = Window_Context_In;
-			var s2 = this.__p_PIvck5bWOdiM7uQn2LZlLo;
-			var s3 = __v_Lb0tycRtLDyQGCq910NlFj;
-			var s4 = VL.UI.Forms.WindowPlacement.Default;
+			int minimumSideDip = __slot_F6MGmJoXpi7OsCE3tSpJiU;
+			var windowContext = Window_Context_In;
+			var window = this.__p_PIvck5bWOdiM7uQn2LZlLo;
+			var dockState = __v_Lb0tycRtLDyQGCq910NlFj;
+			var placement = VL.UI.Forms.WindowPlacement.Default;
 			// The window docks right by default, uses default placement, and gets a zero Int2
 			// size.
-			s2 = new VL.HDE.SkiaWindow(s1, s3, s4, default(Stride.Core.Mathematics.Int2));
-			System.Windows.Forms.Control s5 = s2;
+			window = new VL.HDE.SkiaWindow(windowContext, dockState, placement, default(Stride.Core.Mathematics.Int2));
+			System.Windows.Forms.Control control = window;
 			// The minimum size is a square in device-independent pixels. For example, 100 DIP
 			// becomes 150 px at 150% scaling.
-			var s6 = new System.Drawing.Size(s0, s0);
-			var s7 = VL.UI.Core.DIPHelpers.DIPToPixel(s6);
-			s5.MinimumSize = s7;var s = this;
-			this.__p_PIvck5bWOdiM7uQn2LZlLo = s2;
+			var minimumSizeDip = new System.Drawing.Size(minimumSideDip, minimumSideDip);
+			var minimumSizePixels = VL.UI.Core.DIPHelpers.DIPToPixel(minimumSizeDip);
+			control.MinimumSize = minimumSizePixels;var s = this;
+			this.__p_PIvck5bWOdiM7uQn2LZlLo = window;
 			return s;
 		}
 		
