@@ -85,149 +85,148 @@ namespace _VL_UI_Settings_.Settings {
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.OperationComplexity)]
         public Themes_P Update([VL.Core.Import.PinAttribute(Name = "Context")] VL.ImGui.Context Context_In, [VL.Core.Import.PinAttribute(Name = "Context")] out VL.ImGui.Context Context_Out) {
-            var nc_2 = this.__GetContext__();
-            var _slot_33 = __slot_RWJuPYgnUm5McgvIc2kXGy;
+            var nodeContext = this.__GetContext__();
+            var themeEditors = __slot_RWJuPYgnUm5McgvIc2kXGy;
 
-            var _context_34 = Context_In;
-            var _subContext_35 = nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KWci88gzBBZO9Ha7IlCXNg" /*__=Get [Colors]*/);
-            var _absolutePath_36 = "";
-            var _idefault_37 = true;
-            _VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme_38;
-            // Receives the colour theme the settings app publishes (unnamed), with the default flag
-            // set to true. It is read fresh every frame, so a theme change shows on the next
-            // frame.
-            _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(_subContext_35, _absolutePath_36, _idefault_37, out colorTheme_38);
+            var context = Context_In;
+            var receiveContext = nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KWci88gzBBZO9Ha7IlCXNg" /*__=Get [Colors]*/);
+            var receiveName = "";
+            var receiveEnabled = true;
+            _VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme;
+            // Receives the colour theme the settings app publishes (unnamed), with Enabled set to
+            // true. It is read fresh every frame, so a theme change shows on the next frame.
+            _CoreLibBasics_.Control._Operations_.Receive_Local<_VL_Themes_.Graphics.Themes.ColorTheme_R>(receiveContext, receiveName, receiveEnabled, out colorTheme);
             // The theme splits into eleven colours. Only the last of them is used here.
-            colorTheme_38.Split(out var split_Color_39, out var split_Color_40, out var split_Color_41, out var split_Color_42, out var split_Color_43, out var split_Color_44, out var split_Color_45, out var split_Color_46, out var split_Color_47, out var split_Color_48, out var split_Color_49);
+            colorTheme.Split(out var themeBackground, out var themeComplemented, out var themeLight, out var themeDark, out var themeSelectionColor, out var themeFillColor, out var themeSelectedFillColor, out var themeFontColor, out var themeFillColorHighContrast, out var themeHighContrastFillColorComplemented, out var themeFontColorHighContrast);
             // Wrapped as an Optional because the checkbox style pin takes an optional colour.
-            var split_Color_49_asOptional_50 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)split_Color_49;
-            var _this_52 = __p_IkNtQ7ZM8IQOe13VklO0Bz;
+            var checkMarkColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)themeFontColorHighContrast;
+            var setCheckboxStyle = __p_IkNtQ7ZM8IQOe13VklO0Bz;
             {
                 // Passing a null base style means the checkbox style starts from nothing rather
                 // than being chained onto an earlier style.
-                VL.ImGui.IStyle _bw_51 = null;
+                VL.ImGui.IStyle baseStyle = null;
                 {
-                    var pins = _this_52.Inputs;
-                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pins[0], ref _bw_51);
-                    VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(pins[1], ref split_Color_49_asOptional_50);
+                    var pins = setCheckboxStyle.Inputs;
+                    VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(pins[0], ref baseStyle);
+                    VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(pins[1], ref checkMarkColor);
                 }
-                _this_52.Update();
+                setCheckboxStyle.Update();
             }
-            VL.ImGui.IStyle style_53;
+            VL.ImGui.IStyle checkboxStyle;
             // The style built here is handed to the child window, so it covers every checkbox
             // drawn inside the region.
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(_this_52.Outputs[0], out style_53);
-            var _this_55 = __p_GIlrEWXlWtGM3IjLqHSXTD;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(setCheckboxStyle.Outputs[0], out checkboxStyle);
+            var childWindow = __p_GIlrEWXlWtGM3IjLqHSXTD;
             // An empty label with size 0, 0 and no flags gives a child window whose size is left
             // to ImGui's defaults.
-            string _text_54 = "";
-            Stride.Core.Mathematics.Vector2 _size_56 = __v_A58ap3LJHJ3L9CJvZiOHkD;
-            ImGuiNET.ImGuiChildFlags _childFlags_57 = __v_JTXGW5d1n2VMDFEFOV5j0U;
-            ImGuiNET.ImGuiWindowFlags _flags_58 = __v_OJGzPj3WInXLcHbqL609SE;
-            VL.AppServices.CompilerServices.CustomRegion.CustomRegion customRegion_59 = __customRegion_GIlrEWXlWtGM3IjLqHSXTD;
+            string label = "";
+            Stride.Core.Mathematics.Vector2 size = __v_A58ap3LJHJ3L9CJvZiOHkD;
+            ImGuiNET.ImGuiChildFlags childFlags = __v_JTXGW5d1n2VMDFEFOV5j0U;
+            ImGuiNET.ImGuiWindowFlags windowFlags = __v_OJGzPj3WInXLcHbqL609SE;
+            VL.AppServices.CompilerServices.CustomRegion.CustomRegion customRegion = __customRegion_GIlrEWXlWtGM3IjLqHSXTD;
             // The region field is null after creation and after default construction, so it is
             // made lazily on the first Update.
-            if (customRegion_59 is null)
-                { customRegion_59 = new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); }
+            if (customRegion is null)
+                { customRegion = new VL.AppServices.CompilerServices.CustomRegion.CustomRegion(); }
             {
                 // The region is rebuilt and its delegates are reassigned on every Update. Only the
                 // state passed between calls survives from frame to frame.
-                customRegion_59.newPatchSymbol = 45575516;
-                customRegion_59.BeginChanges();
-                customRegion_59.AddIncomingLink(typeof(Spread<ISettingEditor_I>), 0);
+                customRegion.newPatchSymbol = 45575516;
+                customRegion.BeginChanges();
+                customRegion.AddIncomingLink(typeof(Spread<ISettingEditor_I>), 0);
                 // The region has no plain inputs and no outputs, so both lists are empty.
-                customRegion_59.SetInputValues(System.Array.Empty<object>());
+                customRegion.SetInputValues(System.Array.Empty<object>());
                 // The theme editors stored in the slot at creation enter the region as its only
                 // incoming link, at index 0. The lambda reads them back by that index.
-                customRegion_59.SetIncomingLinkValues(new object[] { _slot_33 });
-                customRegion_59.EndChanges();
+                customRegion.SetIncomingLinkValues(new object[] { themeEditors });
+                customRegion.EndChanges();
                 // Runs once per frame inside the child window. It draws every editor in order and
                 // stores the editors each Draw returns, so edits made this frame are what the next
                 // frame draws.
-                customRegion_59.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object localState, System.Collections.Generic.IReadOnlyList<object> localInputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks_60, out object stateOutput_61, out Spread<object> outputs_62) => {
+                customRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object localState, System.Collections.Generic.IReadOnlyList<object> localInputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs) => {
                     using (VL.Core.AppHost.Frame _ = this.__GetAppHost__().MakeCurrentIfNone()) {
-                        var editors_63 = (Spread<ISettingEditor_I>)incomingLinks_60[0];
-                        var _state_62 = VL.AppServices.CompilationHelper.Restore<__SRsIqrDtZMZL2w7LGUG5p6>(localState, nc_2);
+                        var editors = (Spread<ISettingEditor_I>)incomingLinks[0];
+                        var state = VL.AppServices.CompilationHelper.Restore<__SRsIqrDtZMZL2w7LGUG5p6>(localState, nodeContext);
                         // The region starts from a null context rather than the outer one. The
                         // child window's own Update receives the outer context.
-                        VL.ImGui.Context _context_63 = null;
+                        VL.ImGui.Context regionContext = null;
                         // Reuses the spread kept from the previous frame as the builder's base; 16
                         // is only the starting capacity. With no editors, Commit yields an empty
                         // spread.
-                        var _builder_64 = VL.Core.Utils.CollectionBuilders.GetBuilder<ISettingEditor_I>(_state_62.__cp_HtJtmyf2l8rLnujRe7rpNp, 16);
-                        Spread<ISettingEditor_I> drawnEditors_65;
+                        var drawnEditorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<ISettingEditor_I>(state.__cp_HtJtmyf2l8rLnujRe7rpNp, 16);
+                        Spread<ISettingEditor_I> drawnEditors;
                         try {
-                            var ic = VL.Core.CompilerServices.CollectionExtensions.AsSpan<ISettingEditor_I>(editors_63);
-                            for (int index2 = 0; index2 < ic.Length; index2++) {
-                                ISettingEditor_I _element_65 = ic[index2];
-                                var _context_66 = _context_63;
+                            var editorSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<ISettingEditor_I>(editors);
+                            for (int index = 0; index < editorSpan.Length; index++) {
+                                ISettingEditor_I editor = editorSpan[index];
+                                var editorContext = regionContext;
                                 {
-                                    var colors_67 = __v_QCQMkQTrlLsMESVgeNfX6d;
-                                    VL.ImGui.Context contextOut_68;
-                                    _element_65 = _element_65.Draw(_context_66, colors_67, out contextOut_68);
-                                    _builder_64.Add(_element_65);
-                                    _context_66 = contextOut_68;
+                                    var colors = __v_QCQMkQTrlLsMESVgeNfX6d;
+                                    VL.ImGui.Context editorContextOut;
+                                    editor = editor.Draw(editorContext, colors, out editorContextOut);
+                                    drawnEditorsBuilder.Add(editor);
+                                    editorContext = editorContextOut;
                                 }
                                 // Threads each editor's output context into the next editor, so
                                 // the editors draw in sequence on one context.
-                                _context_63 = _context_66;
+                                regionContext = editorContext;
                             }
-                        } finally { drawnEditors_65 = _builder_64.Commit(); }
+                        } finally { drawnEditors = drawnEditorsBuilder.Commit(); }
     
                         // In an immutable context the region state is replaced only when the drawn
                         // spread differs from the stored one, so an unchanged frame hands back the
                         // same state object and the region sees no change.
                         if (this.__GetContext__().IsImmutable) {
-                            _state_62 = object.Equals(drawnEditors_65, _state_62.__cp_HtJtmyf2l8rLnujRe7rpNp) ? _state_62 : new __SRsIqrDtZMZL2w7LGUG5p6(_state_62) { __cp_HtJtmyf2l8rLnujRe7rpNp = drawnEditors_65 };
+                            state = object.Equals(drawnEditors, state.__cp_HtJtmyf2l8rLnujRe7rpNp) ? state : new __SRsIqrDtZMZL2w7LGUG5p6(state) { __cp_HtJtmyf2l8rLnujRe7rpNp = drawnEditors };
                         } else {
-                            _state_62.__cp_HtJtmyf2l8rLnujRe7rpNp = drawnEditors_65;
+                            state.__cp_HtJtmyf2l8rLnujRe7rpNp = drawnEditors;
                         }
-                        stateOutput_61 = _state_62;
-                        outputs_62 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                        stateOutput = state;
+                        outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     }
                 });
                 // Disposing the region state only restores it. The state owns nothing that needs
                 // releasing.
-                customRegion_59.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object localDisposeState, System.Collections.Generic.IReadOnlyList<object> localDisposeInputs) => {
+                customRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((object localDisposeState, System.Collections.Generic.IReadOnlyList<object> localDisposeInputs) => {
                     using (VL.Core.AppHost.Frame _ = this.__GetAppHost__().MakeCurrentIfNone()) {
-                        VL.AppServices.CompilationHelper.Restore<__SRsIqrDtZMZL2w7LGUG5p6>(localDisposeState, nc_2);
+                        VL.AppServices.CompilationHelper.Restore<__SRsIqrDtZMZL2w7LGUG5p6>(localDisposeState, nodeContext);
                     }
                 });
                 // Starts the region state with an empty spread of editors, so the first frame's
                 // builder has a non-null base.
-                customRegion_59.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((System.Collections.Generic.IReadOnlyList<object> initialInputs_68, out object stateOutput_69, out Spread<object> initialOutputs_69) => {
+                customRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((System.Collections.Generic.IReadOnlyList<object> initialInputs, out object initialStateOutput, out Spread<object> initialOutputs) => {
                     using (VL.Core.AppHost.Frame _ = this.__GetAppHost__().MakeCurrentIfNone()) {
-                        var _state_70 = new __SRsIqrDtZMZL2w7LGUG5p6() { __cp_HtJtmyf2l8rLnujRe7rpNp = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ISettingEditor_I>() };
-                        stateOutput_69 = _state_70;
-                        initialOutputs_69 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                        var initialState = new __SRsIqrDtZMZL2w7LGUG5p6() { __cp_HtJtmyf2l8rLnujRe7rpNp = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<ISettingEditor_I>() };
+                        initialStateOutput = initialState;
+                        initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     }
                 });
             }
-            VL.ImGui.Context contextOut_70;
-            _this_55 = _this_55.Update(_context_34, customRegion_59, _text_54, _size_56, _childFlags_57, _flags_58, style_53, out contextOut_70, out _);
-            var updatedPatchedObject_71 = __p_QEHfti9L1WpQY9jmp07L81;
+            VL.ImGui.Context contextOut;
+            childWindow = childWindow.Update(context, customRegion, label, size, childFlags, windowFlags, checkboxStyle, out contextOut, out _);
+            var initThemes = __p_QEHfti9L1WpQY9jmp07L81;
 
-            Context_Out = contextOut_70;
+            Context_Out = contextOut;
             var result = this;
             // In an immutable context a copy is returned whenever any child node or the region
             // changed, so earlier snapshots keep their old children. Otherwise the fields are
             // overwritten in place and this same instance is returned.
             if (__GetContext__().IsImmutable) {
-                if (object.Equals(_this_52, __p_IkNtQ7ZM8IQOe13VklO0Bz) && object.Equals(customRegion_59, __customRegion_GIlrEWXlWtGM3IjLqHSXTD) && object.Equals(_this_55, __p_GIlrEWXlWtGM3IjLqHSXTD) && object.Equals(updatedPatchedObject_71, __p_QEHfti9L1WpQY9jmp07L81)) { 
+                if (object.Equals(setCheckboxStyle, __p_IkNtQ7ZM8IQOe13VklO0Bz) && object.Equals(customRegion, __customRegion_GIlrEWXlWtGM3IjLqHSXTD) && object.Equals(childWindow, __p_GIlrEWXlWtGM3IjLqHSXTD) && object.Equals(initThemes, __p_QEHfti9L1WpQY9jmp07L81)) { 
                     result = this;
                 } else {
                     result = new Themes_P(this);
-                    result.__p_IkNtQ7ZM8IQOe13VklO0Bz = _this_52;
-                    result.__customRegion_GIlrEWXlWtGM3IjLqHSXTD = customRegion_59;
-                    result.__p_GIlrEWXlWtGM3IjLqHSXTD = _this_55;
-                    result.__p_QEHfti9L1WpQY9jmp07L81 = updatedPatchedObject_71;
+                    result.__p_IkNtQ7ZM8IQOe13VklO0Bz = setCheckboxStyle;
+                    result.__customRegion_GIlrEWXlWtGM3IjLqHSXTD = customRegion;
+                    result.__p_GIlrEWXlWtGM3IjLqHSXTD = childWindow;
+                    result.__p_QEHfti9L1WpQY9jmp07L81 = initThemes;
                 } 
             }
             else {
-                this.__p_IkNtQ7ZM8IQOe13VklO0Bz = _this_52;
-                this.__customRegion_GIlrEWXlWtGM3IjLqHSXTD = customRegion_59;
-                this.__p_GIlrEWXlWtGM3IjLqHSXTD = _this_55;
-                this.__p_QEHfti9L1WpQY9jmp07L81 = updatedPatchedObject_71;
+                this.__p_IkNtQ7ZM8IQOe13VklO0Bz = setCheckboxStyle;
+                this.__customRegion_GIlrEWXlWtGM3IjLqHSXTD = customRegion;
+                this.__p_GIlrEWXlWtGM3IjLqHSXTD = childWindow;
+                this.__p_QEHfti9L1WpQY9jmp07L81 = initThemes;
             }    
             
             return result;
@@ -239,28 +238,28 @@ namespace _VL_UI_Settings_.Settings {
             // Creation nests the creation of child nodes, so the stack is checked first to fail
             // early instead of overflowing.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_2 = Node_Context;
+            var nodeContext = Node_Context;
     
-            var c5_Init_26 = __p_QEHfti9L1WpQY9jmp07L81;
-            Spread<ISettingEditor_I> c5_Init_26_Themes;
+            var initThemes = __p_QEHfti9L1WpQY9jmp07L81;
+            Spread<ISettingEditor_I> themeEditors;
             // InitThemes produces the list of theme setting editors once, at creation. That list
             // becomes the slot drawn each frame.
-            c5_Init_26 = InitThemes_P.Create(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "QEUvjv0D9HbPH5csi60M32"), out c5_Init_26_Themes);
+            initThemes = InitThemes_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "QEUvjv0D9HbPH5csi60M32"), out themeEditors);
 
-            var c4_ChildWindow_28 = __p_GIlrEWXlWtGM3IjLqHSXTD;
-            c4_ChildWindow_28 = global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "GInuRJLqEiTC7RfBmVVDFF"));
+            var childWindow = __p_GIlrEWXlWtGM3IjLqHSXTD;
+            childWindow = global::_VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "GInuRJLqEiTC7RfBmVVDFF"));
     
-            var c5_SetCheckboxStyle_27 = __p_IkNtQ7ZM8IQOe13VklO0Bz;
+            var setCheckboxStyle = __p_IkNtQ7ZM8IQOe13VklO0Bz;
             // The checkbox style node is created by its name and category instead of a typed
             // constructor. It is then driven through its input and output pins.
-            c5_SetCheckboxStyle_27 = VL.AppServices.CompilationHelper.CreateNodeById(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "IkBgS6PN4NLVv40BhiY2Zf"), "SetCheckboxStyle", "ImGui.Styling");
+            setCheckboxStyle = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "IkBgS6PN4NLVv40BhiY2Zf"), "SetCheckboxStyle", "ImGui.Styling");
     
             var result = this;
             {
-                this.__p_QEHfti9L1WpQY9jmp07L81 = c5_Init_26;
-                this.__slot_RWJuPYgnUm5McgvIc2kXGy = c5_Init_26_Themes;
-                this.__p_GIlrEWXlWtGM3IjLqHSXTD = c4_ChildWindow_28;
-                this.__p_IkNtQ7ZM8IQOe13VklO0Bz = c5_SetCheckboxStyle_27;
+                this.__p_QEHfti9L1WpQY9jmp07L81 = initThemes;
+                this.__slot_RWJuPYgnUm5McgvIc2kXGy = themeEditors;
+                this.__p_GIlrEWXlWtGM3IjLqHSXTD = childWindow;
+                this.__p_IkNtQ7ZM8IQOe13VklO0Bz = setCheckboxStyle;
                 // Left null so the first Update builds the region.
                 this.__customRegion_GIlrEWXlWtGM3IjLqHSXTD = null;
             }
