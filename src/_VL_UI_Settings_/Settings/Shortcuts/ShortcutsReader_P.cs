@@ -66,116 +66,116 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P Update([VL.Core.Import.PinAttribute(Name = "Trigger")] bool Trigger_In, [VL.Core.Import.PinAttribute(Name = "Data")] VL.Lib.Reactive.IChannel<_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C> Data_In)
         {
-            var nc_9 = this.__GetContext__();
-            var d = Trigger_In;
-            var i1 = Data_In;
-            var as_1 = __p_KBacp4ieiiXPwT7AkYD9R2;
-            var by = default(bool);
+            var nodeContext = this.__GetContext__();
+            var trigger = Trigger_In;
+            var dataChannel = Data_In;
+            var asyncTask = __p_KBacp4ieiiXPwT7AkYD9R2;
+            var abortValue = default(bool);
             // The body the AsyncTask runs for each trigger. It restores its own state object,
             // reads and parses the file, publishes the result and hands the state back together
             // with the cancellation token.
-            global::System.Func<object, global::System.Threading.CancellationToken, global::System.Tuple<object, global::System.Threading.CancellationToken>> do_1 = delegate (object s_6, global::System.Threading.CancellationToken Input_1_In_7)
+            global::System.Func<object, global::System.Threading.CancellationToken, global::System.Tuple<object, global::System.Threading.CancellationToken>> taskBody = delegate (object taskState, global::System.Threading.CancellationToken cancellationToken)
             {
                 using (VL.Core.AppHost.Frame scope_1 = base.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The per-task state reaches this body as an untyped object and is cast back
                     // to the private state class, using the node context captured by Update.
-                    var s_21 = VL.AppServices.CompilationHelper.Restore<_VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P.__SWUd5nmf1NBOD2NdRzQ06e>(s_6, nc_9);
-                    var o1 = __slot_OvUqEhbQ7mRMm3YiDXfusd;
-                    var o2 = Input_1_In_7;
-                    var o21_14 = default(bool);
-                    _CoreLibBasics_.IO.Path._Operations_.FileExists(o1, out o21_14);
-                    var yRead_11 = s_21.__p_IQDVSLWE533Pz9miIqpZ9s;
-                    var i21 = __v_B2eHdsC4HfFQCKPOyLfTKE;
-                    var o22_1 = default(string);
+                    var state = VL.AppServices.CompilationHelper.Restore<_VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P.__SWUd5nmf1NBOD2NdRzQ06e>(taskState, nodeContext);
+                    var filePath = __slot_OvUqEhbQ7mRMm3YiDXfusd;
+                    var token = cancellationToken;
+                    var fileExists = default(bool);
+                    _CoreLibBasics_.IO.Path._Operations_.FileExists(filePath, out fileExists);
+                    var fileReader = state.__p_IQDVSLWE533Pz9miIqpZ9s;
+                    var encoding = __v_B2eHdsC4HfFQCKPOyLfTKE;
+                    var text = default(string);
                     // Reads the file through a FileReader whose third input is the existence check
                     // from the line above, so a missing file is passed in as false rather than
                     // being opened blindly.
-                    yRead_11 = yRead_11.Update(o1, i21, o21_14, out o22_1);
-                    var yRead_21 = s_21.__p_MsastwQ2QjFNYyuFbEy8dd;
-                    var o23_1 = default(_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C);
+                    fileReader = fileReader.Update(filePath, encoding, fileExists, out text);
+                    var parseData = state.__p_MsastwQ2QjFNYyuFbEy8dd;
+                    var tree = default(_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C);
                     // The text just read goes into ParseData, and its single ShortcutSection
                     // result is the value published to the channel.
-                    yRead_21 = yRead_21.Update(o22_1, out o23_1);
-                    var i3 = "";
-                    var i4 = true;
-                    var o3 = default(VL.Lib.Reactive.IChannel<_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C>);
+                    parseData = parseData.Update(text, out tree);
+                    var author = "";
+                    var apply = true;
+                    var dataChannelOut = default(VL.Lib.Reactive.IChannel<_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C>);
                     // Writes the parsed section into the Data channel passed to Update. It runs on
                     // the background thread that executes the task body, not on the caller's
                     // thread.
-                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C>, _VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C>(i1, o23_1, i3, i4, out o3);
+                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C>, _VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C>(dataChannel, tree, author, apply, out dataChannelOut);
                     if (base.__GetContext__().IsImmutable)
                     {
                         _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P.__SWUd5nmf1NBOD2NdRzQ06e r;
                         // In an immutable context the state object is copied only when a child
                         // node returned a new instance, so unchanged state keeps its identity and
                         // callers can compare by reference.
-                        if (object.Equals(yRead_11, s_21.__p_IQDVSLWE533Pz9miIqpZ9s) && object.Equals(yRead_21, s_21.__p_MsastwQ2QjFNYyuFbEy8dd))
+                        if (object.Equals(fileReader, state.__p_IQDVSLWE533Pz9miIqpZ9s) && object.Equals(parseData, state.__p_MsastwQ2QjFNYyuFbEy8dd))
                         {
-                            r = s_21;
+                            r = state;
                         }
                         else
                         {
-                            r = new _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P.__SWUd5nmf1NBOD2NdRzQ06e(s_21);
-                            r.__p_IQDVSLWE533Pz9miIqpZ9s = yRead_11;
-                            r.__p_MsastwQ2QjFNYyuFbEy8dd = yRead_21;
+                            r = new _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P.__SWUd5nmf1NBOD2NdRzQ06e(state);
+                            r.__p_IQDVSLWE533Pz9miIqpZ9s = fileReader;
+                            r.__p_MsastwQ2QjFNYyuFbEy8dd = parseData;
                         }
-                        s_21 = r;
+                        state = r;
                     }
                     else
                     {
-                        s_21.__p_IQDVSLWE533Pz9miIqpZ9s = yRead_11;
-                        s_21.__p_MsastwQ2QjFNYyuFbEy8dd = yRead_21;
+                        state.__p_IQDVSLWE533Pz9miIqpZ9s = fileReader;
+                        state.__p_MsastwQ2QjFNYyuFbEy8dd = parseData;
                     }
-                    return global::System.Tuple.Create((object)s_21, o2);
+                    return global::System.Tuple.Create((object)state, token);
                 }
             };
             // Factory the AsyncTask calls to create fresh task state. The FileReader and ParseData
             // are created here, inside the task's state, not as fields of this class.
-            global::System.Func<object> if_1 = delegate ()
+            global::System.Func<object> createState = delegate ()
             {
                 using (VL.Core.AppHost.Frame scope_2 = base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var fresh_3 = new _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P.__SWUd5nmf1NBOD2NdRzQ06e();
-                    var yCreate_2 = fresh_3.__p_IQDVSLWE533Pz9miIqpZ9s;
-                    yCreate_2 = _VL_CoreLib_IO_.IO.FileReader_String_P.Create(nc_9.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "IQVFNREX026Jc1oiKmqW4w"));
-                    fresh_3.__p_IQDVSLWE533Pz9miIqpZ9s = yCreate_2;
-                    var yCreate_22 = fresh_3.__p_MsastwQ2QjFNYyuFbEy8dd;
-                    yCreate_22 = ParseData_P.Create(nc_9.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "MsfjhtF6JnCMWhfIqTk0pa"));
-                    fresh_3.__p_MsastwQ2QjFNYyuFbEy8dd = yCreate_22;
-                    return fresh_3;
+                    var freshState = new _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P.__SWUd5nmf1NBOD2NdRzQ06e();
+                    var fileReader = freshState.__p_IQDVSLWE533Pz9miIqpZ9s;
+                    fileReader = _VL_CoreLib_IO_.IO.FileReader_String_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "IQVFNREX026Jc1oiKmqW4w"));
+                    freshState.__p_IQDVSLWE533Pz9miIqpZ9s = fileReader;
+                    var parseData = freshState.__p_MsastwQ2QjFNYyuFbEy8dd;
+                    parseData = ParseData_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "MsfjhtF6JnCMWhfIqTk0pa"));
+                    freshState.__p_MsastwQ2QjFNYyuFbEy8dd = parseData;
+                    return freshState;
                 }
             };
-            var yUpdate = as_1;
-            global::System.IObservable<global::System.Threading.CancellationToken> outin;
-            bool outis;
+            var currentTask = asyncTask;
+            global::System.IObservable<global::System.Threading.CancellationToken> taskResult;
+            bool inProgress;
             var yBuildResult = this;
-            var i7 = d;
-            var i8 = by;
-            var i9 = do_1;
+            var start = trigger;
+            var abort = abortValue;
+            var work = taskBody;
             // The inputs are the current task, the state factory, the body, the Trigger value and
-            // a constant false. The updated task is written back into as_1 before it is stored
+            // a constant false. The updated task is written back into asyncTask before it is stored
             // below.
-            _VL_Reactive_.Reactive.AsyncTask._Operations_.Update_H<global::System.Threading.CancellationToken, object>(yUpdate, if_1, i9, i7, i8, out as_1, out outin, out outis);
+            _VL_Reactive_.Reactive.AsyncTask._Operations_.Update_H<global::System.Threading.CancellationToken, object>(currentTask, createState, work, start, abort, out asyncTask, out taskResult, out inProgress);
             if (base.__GetContext__().IsImmutable)
             {
                 _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P r;
                 // No copy is made when the task instance did not change, which keeps Update cheap
                 // on frames without a trigger.
-                if (object.Equals(as_1, __p_KBacp4ieiiXPwT7AkYD9R2))
+                if (object.Equals(asyncTask, __p_KBacp4ieiiXPwT7AkYD9R2))
                 {
                     r = yBuildResult;
                 }
                 else
                 {
                     r = new _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P(this);
-                    r.__p_KBacp4ieiiXPwT7AkYD9R2 = as_1;
+                    r.__p_KBacp4ieiiXPwT7AkYD9R2 = asyncTask;
                 }
                 yBuildResult = r;
             }
             else
             {
-                __p_KBacp4ieiiXPwT7AkYD9R2 = as_1;
+                __p_KBacp4ieiiXPwT7AkYD9R2 = asyncTask;
             }
             return yBuildResult;
         }
@@ -185,14 +185,14 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
         public _VL_UI_Settings_.Settings.Shortcuts.ShortcutsReader_P __Create__([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc = Node_Context;
-            var yCreate = __p_KBacp4ieiiXPwT7AkYD9R2;
+            var nodeContext = Node_Context;
+            var asyncTask = __p_KBacp4ieiiXPwT7AkYD9R2;
 
             // The AsyncTask gets its own sub-context keyed by its persistent id, which keeps node
             // identity stable across instances.
-            _VL_Reactive_.Reactive.AsyncTask._Operations_.Create_H<global::System.Threading.CancellationToken>(nc.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KBiop3vzelEJmN3OcVE6H7"), out yCreate);
+            _VL_Reactive_.Reactive.AsyncTask._Operations_.Create_H<global::System.Threading.CancellationToken>(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KBiop3vzelEJmN3OcVE6H7"), out asyncTask);
             var yBuildResult = this;
-            __p_KBacp4ieiiXPwT7AkYD9R2 = yCreate;
+            __p_KBacp4ieiiXPwT7AkYD9R2 = asyncTask;
             return yBuildResult;
         }
 
