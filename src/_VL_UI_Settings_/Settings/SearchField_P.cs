@@ -104,50 +104,50 @@ namespace _VL_UI_Settings_.Settings
             var nc_84 = this.__GetContext__();
             var __closure_211 = new RegionClosure { owner = this, nc_84 = nc_84 };
             
-            var __local_DiEtkxatdNTLVmhdPV2uIt = __slot_DiEtkxatdNTLVmhdPV2uIt;
-            var __local_HMtnP9Ge7eDMBTH4IKX0oV = __slot_HMtnP9Ge7eDMBTH4IKX0oV;
-            var __local_LSfISKslSJBMYBUUtO2iev = __slot_LSfISKslSJBMYBUUtO2iev;
-            var __local_c1SggvsxILqPDjxb6MGGgN = Context_In;
+            var __local_framePadding = __slot_DiEtkxatdNTLVmhdPV2uIt;
+            var __local_noScrollbar = __slot_HMtnP9Ge7eDMBTH4IKX0oV;
+            var __local_noScrollWithMouse = __slot_LSfISKslSJBMYBUUtO2iev;
+            var __local_context = Context_In;
             var __result_S1N9ZcZgUhpN3ksqZa3eUm = 
                         __p_S1N9ZcZgUhpN3ksqZa3eUm.Update(
                             false, 
-                            out bool __local_Result4UbrJxh4Aj4f3iwJQxpxSV);
+                            out bool __local_onOpen);
             // The slot value is wrapped in Optional because the style input takes Optional values;
             // all other style inputs stay at their defaults.
-            var __atomicCastValue_Kl9E50tT4akLbYJOjPedI8 = (Optional<Stride.Core.Mathematics.Vector2>)__local_DiEtkxatdNTLVmhdPV2uIt;
+            var __atomicCastValue_Kl9E50tT4akLbYJOjPedI8 = (Optional<Stride.Core.Mathematics.Vector2>)__local_framePadding;
             var __result_EAO7m6tZscBMgk12JGBA0Y = __p_EAO7m6tZscBMgk12JGBA0Y;
-            IStyle __writePinValue0 = default(IStyle);
-            Optional<Stride.Core.Mathematics.Color4> __writePinValue1 = default(Optional<Stride.Core.Mathematics.Color4>);
-            Optional<Stride.Core.Mathematics.Color4> __writePinValue2 = default(Optional<Stride.Core.Mathematics.Color4>);
-            Optional<Stride.Core.Mathematics.Color4> __writePinValue3 = default(Optional<Stride.Core.Mathematics.Color4>);
-            Optional<float> __writePinValue4 = default(Optional<float>);
-            Optional<float> __writePinValue5 = default(Optional<float>);
-            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[0], ref __writePinValue0);
-            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[1], ref __writePinValue1);
-            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[2], ref __writePinValue2);
-            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[3], ref __writePinValue3);
+            IStyle __frameBaseStyle = default(IStyle);
+            Optional<Stride.Core.Mathematics.Color4> __frameBackground = default(Optional<Stride.Core.Mathematics.Color4>);
+            Optional<Stride.Core.Mathematics.Color4> __frameHoveredBackground = default(Optional<Stride.Core.Mathematics.Color4>);
+            Optional<Stride.Core.Mathematics.Color4> __frameActiveBackground = default(Optional<Stride.Core.Mathematics.Color4>);
+            Optional<float> __frameRounding = default(Optional<float>);
+            Optional<float> __frameBorderSize = default(Optional<float>);
+            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[0], ref __frameBaseStyle);
+            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[1], ref __frameBackground);
+            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[2], ref __frameHoveredBackground);
+            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[3], ref __frameActiveBackground);
             // Only input 4 gets a set value (the slot value 0.07, 0.05); inputs 0 to 3, 5 and 6
             // get defaults.
             CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[4], ref __atomicCastValue_Kl9E50tT4akLbYJOjPedI8);
-            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[5], ref __writePinValue4);
-            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[6], ref __writePinValue5);
+            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[5], ref __frameRounding);
+            CompilationHelper.WritePin(__result_EAO7m6tZscBMgk12JGBA0Y.Inputs[6], ref __frameBorderSize);
             __result_EAO7m6tZscBMgk12JGBA0Y.Update();
-            CompilationHelper.ReadPin(__result_EAO7m6tZscBMgk12JGBA0Y.Outputs[0], out IStyle __readPinValue8);
-            IStyle __local_c1DnJSjxnMHP0G84HIKY39N = __readPinValue8;
+            CompilationHelper.ReadPin(__result_EAO7m6tZscBMgk12JGBA0Y.Outputs[0], out IStyle __frameStyle);
+            IStyle __local_inputStyle = __frameStyle;
             // The style is kept in a second local as well as being read as the result, and both
             // are passed to the region as links 1 and 2.
-            IStyle __cachedDisposable_EAO7m6tZscBMgk12JGBA0Y = __readPinValue8;
-            var __local_Hwr74gfPIAENjqJZXb5Wgs = Channel_In;
-            var __local_HPwnGIN9kTeOjOmcybttsK = Channel_In;
-            var __local_LtJCR8FFF5aOweuk0HCkHU = Size_In;
+            IStyle __cachedDisposable_EAO7m6tZscBMgk12JGBA0Y = __frameStyle;
+            var __local_textChannel = Channel_In;
+            var __local_clearChannel = Channel_In;
+            var __local_size = Size_In;
             // Both window flags are OR-ed into one value, so the child region shows no scrollbar
             // and does not scroll with the mouse wheel.
-            var __local_BuNaDqZvjYPPRWN6L8Xoau = __local_HMtnP9Ge7eDMBTH4IKX0oV | __local_LSfISKslSJBMYBUUtO2iev;
+            var __local_windowFlags = __local_noScrollbar | __local_noScrollWithMouse;
             var __result_Gz4RkIaDOIYLVueBQNVHEc = __p_Gz4RkIaDOIYLVueBQNVHEc;
             // The child window gets an empty label.
             var __atomicCastValue_keAvKQXqTF5MQbdOanw29j = "";
-            var __local_DL4L2nvAfQkOvAj4abHqBg = __v_USTMuotDZTKLczEIAwmUQj;
-            IStyle __local_IgsccNU5qx6NxMbpj84PlF = default(IStyle);
+            var __local_childFlags = __v_USTMuotDZTKLczEIAwmUQj;
+            IStyle __local_childWindowStyle = default(IStyle);
             // A null region (as left by __Create__ and __CreateDefault__) is replaced by a new one
             // here, so the first Update after creation builds the region state.
             var __customRegion_211 = __customRegion_Gz4RkIaDOIYLVueBQNVHEc ?? new CustomRegion();
@@ -165,24 +165,24 @@ namespace _VL_UI_Settings_.Settings
             // The style read from SetFrameStyle fills both link 1 and link 2, and the channel
             // fills both link 3 and link 4, so the text input and the button share one style, and
             // the button clears the same channel the input edits.
-            __customRegion_211.SetIncomingLinkValues(new object[] { __local_Result4UbrJxh4Aj4f3iwJQxpxSV, __local_c1DnJSjxnMHP0G84HIKY39N, __cachedDisposable_EAO7m6tZscBMgk12JGBA0Y, __local_Hwr74gfPIAENjqJZXb5Wgs, __local_HPwnGIN9kTeOjOmcybttsK });
+            __customRegion_211.SetIncomingLinkValues(new object[] { __local_onOpen, __local_inputStyle, __cachedDisposable_EAO7m6tZscBMgk12JGBA0Y, __local_textChannel, __local_clearChannel });
             __customRegion_211.EndChanges();
             __customRegion_211.PatchUpdator = new RegionPatchUpdator(__closure_211.PatchUpdate);
             __customRegion_211.PatchDisposer = new RegionPatchDisposer(__closure_211.PatchDispose);
             __customRegion_211.PatchCreator = new RegionPatchCreator(__closure_211.PatchCreate);
             __result_Gz4RkIaDOIYLVueBQNVHEc = 
                         __result_Gz4RkIaDOIYLVueBQNVHEc.Update(
-                            __local_c1SggvsxILqPDjxb6MGGgN, 
+                            __local_context, 
                             __customRegion_211, 
                             __atomicCastValue_keAvKQXqTF5MQbdOanw29j, 
-                            __local_LtJCR8FFF5aOweuk0HCkHU, 
-                            __local_DL4L2nvAfQkOvAj4abHqBg, 
-                            __local_BuNaDqZvjYPPRWN6L8Xoau, 
-                            __local_IgsccNU5qx6NxMbpj84PlF, 
-                            out  var __local_Result9fB1LP3Xb6N9t4rXLOMUfr, 
-                            out  var __local_Result3NqBE0hKtyMPE6qBVVVSbJ);
-            var __local_FzU7Rhe5xmCPxHfOelradp = __local_Result9fB1LP3Xb6N9t4rXLOMUfr;
-            Context_Out = __local_FzU7Rhe5xmCPxHfOelradp;
+                            __local_size, 
+                            __local_childFlags, 
+                            __local_windowFlags, 
+                            __local_childWindowStyle, 
+                            out  var __local_childWindowContext, 
+                            out  var __local_childWindowVisible);
+            var __local_outputContext = __local_childWindowContext;
+            Context_Out = __local_outputContext;
             return __ctorInline();
             
              SearchField_P __ctorInline()
@@ -221,17 +221,17 @@ namespace _VL_UI_Settings_.Settings
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
             
-            var __local_qD3qRGvt52QPrVgMqH6lwW = Node_Context;
+            var __local_nodeContext = Node_Context;
             var __result_S1N9ZcZgUhpN3ksqZa3eUm = __p_S1N9ZcZgUhpN3ksqZa3eUm;
             // Every child gets its own sub-context keyed by its persistent id, so each node keeps
             // its identity across updates.
             __result_S1N9ZcZgUhpN3ksqZa3eUm =             _CoreLibBasics_.Control.OnOpen_P.Create(
-                __local_qD3qRGvt52QPrVgMqH6lwW.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "S1O4LwZgJrvT0xczXt1jPp"));
+                __local_nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "S1O4LwZgJrvT0xczXt1jPp"));
             var __result_EAO7m6tZscBMgk12JGBA0Y = __p_EAO7m6tZscBMgk12JGBA0Y;
-            __result_EAO7m6tZscBMgk12JGBA0Y = CompilationHelper.CreateNodeById(__local_qD3qRGvt52QPrVgMqH6lwW.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "EAL4z5vMbvOExq43EBKD6A"), "SetFrameStyle", "ImGui.Styling");
+            __result_EAO7m6tZscBMgk12JGBA0Y = CompilationHelper.CreateNodeById(__local_nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "EAL4z5vMbvOExq43EBKD6A"), "SetFrameStyle", "ImGui.Styling");
             var __result_Gz4RkIaDOIYLVueBQNVHEc = __p_Gz4RkIaDOIYLVueBQNVHEc;
             __result_Gz4RkIaDOIYLVueBQNVHEc =             _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(
-                __local_qD3qRGvt52QPrVgMqH6lwW.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "Gz1AbZjKFJKDOxzNBIIXEb"));
+                __local_nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "Gz1AbZjKFJKDOxzNBIIXEb"));
             return __ctorInline();
             
              SearchField_P __ctorInline()
