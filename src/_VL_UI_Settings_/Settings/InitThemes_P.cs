@@ -95,7 +95,7 @@ namespace _VL_UI_Settings_.Settings {
                 // empty-spread branch.
                 object __withInfo_ZXk2VXpXRXdUSGZxWjRsVw3456 = global::VL.UI.Core.SettingsManager.Settings.BrowsableChannels; // Core.WithInfo
                 var __def_List_el8cd5APao7NwlzFQQRqkL3567_1 = (global::System.Collections.Generic.IEnumerable<VL.Lib.Reactive.IChannel>)(__withInfo_ZXk2VXpXRXdUSGZxWjRsVw3456); // Core.DefinitionInput
-                var __def_Lambda_uM67r3JG2sLP57d93WtSSe3567_2 = new global::System.Func<VL.Lib.Reactive.IChannel, global::System.Int32, global::System.Boolean>((Input_1_In_6, Input_2_In_7)=>{ // Core.Curry
+                var __def_Lambda_uM67r3JG2sLP57d93WtSSe3567_2 = new global::System.Func<VL.Lib.Reactive.IChannel, global::System.Int32, global::System.Boolean>((channel, index)=>{ // Core.Curry
                     // The lambda may run later or on another thread, so the app host is made
                     // current only when none is current.
                     using (VL.Core.AppHost.Frame __frame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -104,7 +104,7 @@ namespace _VL_UI_Settings_.Settings {
                         // exactly; the comparison is an ordinal string equality, so a key
                         // differing only in case is dropped.
                         global::System.String __pad_JNWOKbWO3JvPWaRKB16L1J_1 = global::_VL_UI_Settings_.Settings.InitThemes_P.__slot_JNWOKbWO3JvPWaRKB16L1J;
-                        var __pi_gS1YS5Kg2bpPpc4SyLYOhO3567_1 = Input_1_In_6; // Core.InputPin
+                        var __pi_gS1YS5Kg2bpPpc4SyLYOhO3567_1 = channel; // Core.InputPin
                         _Operations_.GetInfo<VL.Lib.Reactive.IChannel, global::System.Boolean, __AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(__pi_gS1YS5Kg2bpPpc4SyLYOhO3567_1, out global::System.String key, out global::System.String value, out global::System.String type, out VL.Lib.Collections.Spread<global::System.String> specialValues, out global::System.Boolean config); // Core.Operation (2)
                         global::System.Boolean __result__; // Core.OperationCall
                         _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(key, __pad_JNWOKbWO3JvPWaRKB16L1J_1, out __result__); // Core.OperationCall
@@ -115,16 +115,16 @@ namespace _VL_UI_Settings_.Settings {
                 global::System.Collections.Generic.IEnumerable<VL.Lib.Reactive.IChannel> __def_Where_Id_K2tYTlMVLbUP9g41ZAHOmq4246_1; // Core.Definition
                 _VL_Collections_.Collections.Sequence._Operations_.Where<VL.Lib.Reactive.IChannel>(__def_List_el8cd5APao7NwlzFQQRqkL3567_1, __def_Lambda_uM67r3JG2sLP57d93WtSSe3567_2, out __def_Where_Id_K2tYTlMVLbUP9g41ZAHOmq4246_1);
                 var __def_OptionalVariable_xVFdWwqPu2JOwL06ZL1PGh2_2 = (VL.Lib.Reactive.IChannel)(_VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.CreateDefault()); // Core.DefinitionInput
-                var __def_Interval_LambdaVariable_Id_cg7tCJlsj9DelYOxKiILmi4246_1 = new global::System.Func<VL.Lib.Reactive.IChannel, System.Boolean>((Input_In_22)=>{ // Core.Curry
+                var __def_Interval_LambdaVariable_Id_cg7tCJlsj9DelYOxKiILmi4246_1 = new global::System.Func<VL.Lib.Reactive.IChannel, System.Boolean>((channel)=>{ // Core.Curry
                     using (VL.Core.AppHost.Frame __frame__ = this.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        var __pi_tsjsVO9LRBrN7vo9d0T8Dv3456_1 = Input_In_22; // Core.InputPin
-                        System.Boolean TKK7HgD70qmRWRUL2231xS4246_1; // Core.OperationCall
+                        var __pi_tsjsVO9LRBrN7vo9d0T8Dv3456_1 = channel; // Core.InputPin
+                        System.Boolean isStylesheetKey; // Core.OperationCall
                         // Among the theme channels, the first whose setting key equals
                         // "Stylesheet" is taken. If none match, the fallback from the definition
                         // above is returned instead of null.
-                        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(global::VL.UI.Core.SettingsHelper.GetSettingKey(__pi_tsjsVO9LRBrN7vo9d0T8Dv3456_1), __pad_LQTtd2bCnlcM7xtZMTbgr8_1, out TKK7HgD70qmRWRUL2231xS4246_1); // Core.OperationCall
-                        return TKK7HgD70qmRWRUL2231xS4246_1;
+                        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(global::VL.UI.Core.SettingsHelper.GetSettingKey(__pi_tsjsVO9LRBrN7vo9d0T8Dv3456_1), __pad_LQTtd2bCnlcM7xtZMTbgr8_1, out isStylesheetKey); // Core.OperationCall
+                        return isStylesheetKey;
                     }; // Core.ContextCapture
                 }); // Core.If
                 global::System.Collections.Generic.IEnumerable<VL.Lib.Reactive.IChannel> __def_FirstOrDefaultPredicate_Id_l4e0Kgm2tAIOrcfnVHJv9P4246_0; // Core.Definition
@@ -154,18 +154,18 @@ namespace _VL_UI_Settings_.Settings {
                     }
                     // The stylesheet picker receives the string channel found above, so it edits
                     // that setting directly.
-                    var XefN9XvM7XaPDGNbN3Zip5mirf = ((global::_VL_UI_Settings_.Settings.ISettingEditor_I)(global::_VL_UI_Settings_.Settings.StylesheetList_C.Create(__local_core_NodeContext_1.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "APBNYG6VR1YPJE7yAVEVhT"), __def_mirfJI4xKobQb0Rd775hKY_4))); // Core.Node
+                    var stylesheetList = ((global::_VL_UI_Settings_.Settings.ISettingEditor_I)(global::_VL_UI_Settings_.Settings.StylesheetList_C.Create(__local_core_NodeContext_1.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "APBNYG6VR1YPJE7yAVEVhT"), __def_mirfJI4xKobQb0Rd775hKY_4))); // Core.Node
                     
                     // The custom style folder editor is created with no channel and appears only
                     // alongside the picker.
-                    var WdZ49pNRZSBLd85MQNT8fHmirf = ((global::_VL_UI_Settings_.Settings.ISettingEditor_I)(global::_VL_UI_Settings_.Settings.CustomCSSFolder_C.Create(__local_core_NodeContext_1.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "HqKX0iQcjDnPjakcHv8nbb")))); // Core.Node
+                    var customCssFolder = ((global::_VL_UI_Settings_.Settings.ISettingEditor_I)(global::_VL_UI_Settings_.Settings.CustomCSSFolder_C.Create(__local_core_NodeContext_1.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "HqKX0iQcjDnPjakcHv8nbb")))); // Core.Node
                     
                     // The builder is seeded with the previous list and a capacity of 2; if the two
                     // added items equal it, Commit can return the earlier spread and keep
                     // downstream equality checks stable.
                     var __builder_ISFv9gnS5YXMWRWcfmLjXCmirf = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_UI_Settings_.Settings.ISettingEditor_I>(__def_vRuXM9nZqf1Re2mwn3A0Ppmirf_class_6.__pin_group_Input_In_KmJOXYCdaDyLX0gWNrE3BR, 2); // Core.Builder
-                    __builder_ISFv9gnS5YXMWRWcfmLjXCmirf.Add(XefN9XvM7XaPDGNbN3Zip5mirf);
-                    __builder_ISFv9gnS5YXMWRWcfmLjXCmirf.Add(WdZ49pNRZSBLd85MQNT8fHmirf);
+                    __builder_ISFv9gnS5YXMWRWcfmLjXCmirf.Add(stylesheetList);
+                    __builder_ISFv9gnS5YXMWRWcfmLjXCmirf.Add(customCssFolder);
                     var __def_NormalPinValue_ISFv9gnS5YXMWRWcfmLjXCmirf_8 = __builder_ISFv9gnS5YXMWRWcfmLjXCmirf.Commit();
                     VL.Lib.Collections.Spread<global::_VL_UI_Settings_.Settings.ISettingEditor_I> __def_Cons_Id_sAMuXOGBs4YNz9LFnoXqXImirf_9; // Core.Definition
                     _VL_Collections_.Collections.Spread._Operations_.Cons(__def_NormalPinValue_ISFv9gnS5YXMWRWcfmLjXCmirf_8, out __def_Cons_Id_sAMuXOGBs4YNz9LFnoXqXImirf_9);
