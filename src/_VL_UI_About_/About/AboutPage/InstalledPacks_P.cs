@@ -18,7 +18,7 @@ namespace _VL_UI_About_.About.AboutPage
 {
     /// <summary>
     /// About-page node that draws the section header, then one link button per installed pack with
-    /// an optional description, or "None" when the list is empty.
+    /// its version and optional authors, or "None" when the list is empty.
     /// </summary>
     [Serializable]
     [Element(DocumentId = "HNA9NfCcWPuLKBVWshvNf3", PersistentId = "Gv1eaPSjFknYLTCdZ4PRj1", Name = "InstalledPacks")]
@@ -127,310 +127,310 @@ namespace _VL_UI_About_.About.AboutPage
             handlers.owner = this;
             handlers.nc_2 = __GetContext__();
             var nc_2 = handlers.nc_2;
-            var as_3 = Context_In;
-            var by_3 = Title_In;
-            var do_3 = nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EnbX0ZdUZixG86rTJxyKCj");
-            var if_3 = "";
-            var in_3 = true;
-            global::_VL_Themes_.Graphics.Themes.ColorTheme_R _addin;
+            var context = Context_In;
+            var title = Title_In;
+            var receiveContext = nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EnbX0ZdUZixG86rTJxyKCj");
+            var receiveName = "";
+            var receiveEnabled = true;
+            global::_VL_Themes_.Graphics.Themes.ColorTheme_R colorTheme;
             // The colour theme is received from the node context under an empty key. The last flag
             // is passed as true for this lookup.
-            global::_CoreLibBasics_.Control._Operations_.Receive_Local<global::_VL_Themes_.Graphics.Themes.ColorTheme_R>(do_3, if_3, in_3, out _addin);
+            global::_CoreLibBasics_.Control._Operations_.Receive_Local<global::_VL_Themes_.Graphics.Themes.ColorTheme_R>(receiveContext, receiveName, receiveEnabled, out colorTheme);
             
             // Only a few of the theme colours are used: one for the section title, two for the
             // button style and one for the text style.
-            _addin.Split(out var is_3, out var on_3, out var or_3, out var add_3, out var and_3, out var czq_3, out var czr_3, out var czs_3, out var czt_3, out var czu_3, out var czv_3);
+            colorTheme.Split(out var themeBackground, out var themeComplemented, out var themeLight, out var themeDark, out var themeSelectionColor, out var themeFillColor, out var themeSelectedFillColor, out var themeFontColor, out var themeFillColorHighContrast, out var themeHighContrastFillColorComplemented, out var themeFontColorHighContrast);
             
-            Optional<global::Stride.Core.Mathematics.Color4> czw_3 = czt_3;
-            var czx_3 = __p_EjkJFYJhyNKM9sPRltIDBv;
-            Context czy_3;
+            Optional<global::Stride.Core.Mathematics.Color4> sectionColor = themeFillColorHighContrast;
+            var section = __p_EjkJFYJhyNKM9sPRltIDBv;
+            Context sectionContext;
             // The section header is drawn first, and its output context is where the pack list or
             // the "None" text continues.
-            czx_3 = czx_3.Update(as_3, by_3, czw_3, out czy_3);
+            section = section.Update(context, title, sectionColor, out sectionContext);
             
             // The same theme colour is given to two button style inputs, so those two states look
             // alike.
-            Optional<global::Stride.Core.Mathematics.Color4> czz_3 = or_3;
-            Optional<global::Stride.Core.Mathematics.Color4> daa_3 = and_3;
-            Optional<global::Stride.Core.Mathematics.Color4> dab_3 = and_3;
-            IVLNode dac_3 = __p_SGRzmdS1ngTLKY3M7brusP;
-            IStyle dad_3 = null;
-            Optional<global::Stride.Core.Mathematics.Vector2> dae_3 = default(Optional<global::Stride.Core.Mathematics.Vector2>);
-            IStyle dag_3;
+            Optional<global::Stride.Core.Mathematics.Color4> buttonColor = themeLight;
+            Optional<global::Stride.Core.Mathematics.Color4> buttonHoveredColor = themeSelectionColor;
+            Optional<global::Stride.Core.Mathematics.Color4> buttonActiveColor = themeSelectionColor;
+            IVLNode setButtonStyle = __p_SGRzmdS1ngTLKY3M7brusP;
+            IStyle buttonBaseStyle = null;
+            Optional<global::Stride.Core.Mathematics.Vector2> buttonTextAlign = default(Optional<global::Stride.Core.Mathematics.Vector2>);
+            IStyle buttonStyle;
             
             {
                 // The pin indices follow the input order of the SetButtonStyle node. A style of
-                // null starts from an empty style, and the size is left unset.
-                var daf_3 = dac_3.Inputs;
-                CompilationHelper.WritePin<IStyle>(daf_3[0], ref dad_3);
-                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(daf_3[1], ref czz_3);
-                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(daf_3[2], ref daa_3);
-                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(daf_3[3], ref dab_3);
-                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Vector2>>(daf_3[4], ref dae_3);
-                dac_3.Update();
-                CompilationHelper.ReadPin<IStyle>(dac_3.Outputs[0], out dag_3);
+                // null starts from an empty style, and the text alignment is left unset.
+                var buttonStyleInputs = setButtonStyle.Inputs;
+                CompilationHelper.WritePin<IStyle>(buttonStyleInputs[0], ref buttonBaseStyle);
+                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(buttonStyleInputs[1], ref buttonColor);
+                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(buttonStyleInputs[2], ref buttonHoveredColor);
+                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(buttonStyleInputs[3], ref buttonActiveColor);
+                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Vector2>>(buttonStyleInputs[4], ref buttonTextAlign);
+                setButtonStyle.Update();
+                CompilationHelper.ReadPin<IStyle>(setButtonStyle.Outputs[0], out buttonStyle);
             }
             // The button style is fed into SetTextStyle, so the style given to the link buttons
             // carries both the button colours and the text colour.
-            IStyle dan_3 = dag_3;
+            IStyle textBaseStyle = buttonStyle;
             
             // Only the first colour input of SetTextStyle is set. The other colours and the string
             // input stay at their defaults.
-            Optional<global::Stride.Core.Mathematics.Color4> dah_3 = czv_3;
-            IVLNode dai_3 = __p_H5EQjbWAh50QdSvgRavRLG;
-            Optional<global::Stride.Core.Mathematics.Color4> daj_3 = default(Optional<global::Stride.Core.Mathematics.Color4>);
-            Optional<global::Stride.Core.Mathematics.Color4> dak_3 = default(Optional<global::Stride.Core.Mathematics.Color4>);
-            string dal_3 = "";
-            IStyle dam_3;
+            Optional<global::Stride.Core.Mathematics.Color4> textColor = themeFontColorHighContrast;
+            IVLNode setTextStyle = __p_H5EQjbWAh50QdSvgRavRLG;
+            Optional<global::Stride.Core.Mathematics.Color4> textDisabledColor = default(Optional<global::Stride.Core.Mathematics.Color4>);
+            Optional<global::Stride.Core.Mathematics.Color4> textSelectedBackground = default(Optional<global::Stride.Core.Mathematics.Color4>);
+            string fontName = "";
+            IStyle textStyle;
             
             {
-                var dao_3 = dai_3.Inputs;
-                CompilationHelper.WritePin<IStyle>(dao_3[0], ref dan_3);
-                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(dao_3[1], ref dah_3);
-                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(dao_3[2], ref daj_3);
-                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(dao_3[3], ref dak_3);
-                CompilationHelper.WritePin<string>(dao_3[4], ref dal_3);
-                dai_3.Update();
-                CompilationHelper.ReadPin<IStyle>(dai_3.Outputs[0], out dam_3);
+                var textStyleInputs = setTextStyle.Inputs;
+                CompilationHelper.WritePin<IStyle>(textStyleInputs[0], ref textBaseStyle);
+                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(textStyleInputs[1], ref textColor);
+                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(textStyleInputs[2], ref textDisabledColor);
+                CompilationHelper.WritePin<Optional<global::Stride.Core.Mathematics.Color4>>(textStyleInputs[3], ref textSelectedBackground);
+                CompilationHelper.WritePin<string>(textStyleInputs[4], ref fontName);
+                setTextStyle.Update();
+                CompilationHelper.ReadPin<IStyle>(setTextStyle.Outputs[0], out textStyle);
             }
-            IStyle dap_3 = dam_3;
+            IStyle linkButtonStyle = textStyle;
             // The installed package list is read every frame and written into the channel.
             // GetPacks then turns it into pack records and links.
-            Spread<global::VL.Lang.PublicAPI.PackageDescription> daq_3 = global::VL.HDE.API.InstalledVLPackages(false);
+            Spread<global::VL.Lang.PublicAPI.PackageDescription> installedPackages = global::VL.HDE.API.InstalledVLPackages(false);
             
             // SetAndReturn writes the new list into the node's channel and returns that same
             // channel, so GetPacks always reads the value of this frame.
-            IChannel<Spread<global::VL.Lang.PublicAPI.PackageDescription>> dar_3 = CompilationHelper.SetAndReturn<IChannel<Spread<global::VL.Lang.PublicAPI.PackageDescription>>, Spread<global::VL.Lang.PublicAPI.PackageDescription>>(__monadicValue_KsaUeEMjklTLB3RLTDztP2, daq_3);
-            global::_MiteBex_.HelpBrowser.GetPacks_P das_3 = __p_DPUgM3a0lGYOjjTSXTKNpc;
-            IChannel<global::_MiteBex_.HelpBrowser.PacksData_R> dat_3;
-            das_3 = das_3.Update(dar_3, out dat_3);
+            IChannel<Spread<global::VL.Lang.PublicAPI.PackageDescription>> installedPacksChannel = CompilationHelper.SetAndReturn<IChannel<Spread<global::VL.Lang.PublicAPI.PackageDescription>>, Spread<global::VL.Lang.PublicAPI.PackageDescription>>(__monadicValue_KsaUeEMjklTLB3RLTDztP2, installedPackages);
+            global::_MiteBex_.HelpBrowser.GetPacks_P getPacks = __p_DPUgM3a0lGYOjjTSXTKNpc;
+            IChannel<global::_MiteBex_.HelpBrowser.PacksData_R> packsDataChannel;
+            getPacks = getPacks.Update(installedPacksChannel, out packsDataChannel);
             
-            IChannel<global::_MiteBex_.HelpBrowser.PacksData_R> dau_3;
-            global::_MiteBex_.HelpBrowser.PacksData_R dav_3;
+            IChannel<global::_MiteBex_.HelpBrowser.PacksData_R> packsDataChannelOut;
+            global::_MiteBex_.HelpBrowser.PacksData_R packsData;
             // Value reads the current PacksData from the channel that GetPacks produced. Only the
             // pack spread is used here. The link spread is split off but not drawn.
-            global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::_MiteBex_.HelpBrowser.PacksData_R>(dat_3, out dau_3, out dav_3);
+            global::_VL_Reactive_.Reactive.Channel._Operations_.Value<global::_MiteBex_.HelpBrowser.PacksData_R>(packsDataChannel, out packsDataChannelOut, out packsData);
             
-            Spread<global::_MiteBex_.HelpBrowser.Pack_R> daw_3;
-            Spread<global::_MiteBex_.HelpBrowser.MyLink_C> dax_3;
-            dav_3.Split(out daw_3, out dax_3);
+            Spread<global::_MiteBex_.HelpBrowser.Pack_R> packs;
+            Spread<global::_MiteBex_.HelpBrowser.MyLink_C> items;
+            packsData.Split(out packs, out items);
             
-            bool day_3;
-            global::_VL_Collections_.Collections.Sequence._Operations_.Any<global::_MiteBex_.HelpBrowser.Pack_R>(daw_3, out day_3);
-            global::_VL_Reactive_.Reactive.Channel_P<string> daz_3 = __p_NSnLJKa9efcNc81iWJ8Cls;
-            IChannel<string> dba_3;
+            bool anyPacks;
+            global::_VL_Collections_.Collections.Sequence._Operations_.Any<global::_MiteBex_.HelpBrowser.Pack_R>(packs, out anyPacks);
+            global::_VL_Reactive_.Reactive.Channel_P<string> linkChannelNode = __p_NSnLJKa9efcNc81iWJ8Cls;
+            IChannel<string> linkChannel;
             // The string channel is shared by every TryLinkButton and by the ForEach region below.
             // A button writes the clicked link into it, and the region passes that link to
             // LinkOpener.
-            daz_3 = daz_3.Channel_(out dba_3);
+            linkChannelNode = linkChannelNode.Channel_(out linkChannel);
             
-            Context dbb_3;
-            __LKlIrAOLi7zL8qIHvkb8U0 dbc_3 = CompilationHelper.Restore<__LKlIrAOLi7zL8qIHvkb8U0>(__if_A4MI6YUL21uOynqK0FeGX2, nc_2);
+            Context listContext;
+            __LKlIrAOLi7zL8qIHvkb8U0 packListState = CompilationHelper.Restore<__LKlIrAOLi7zL8qIHvkb8U0>(__if_A4MI6YUL21uOynqK0FeGX2, nc_2);
             
-            bool dbd_3;
-            Context dbe_3;
-            __QvTPT4OJrToNjrjjKPmxpe dbf_3;
-            Context dbg_3;
-            string dbh_3;
-            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P dbi_3;
-            bool dbj_3;
-            bool dbk_3;
-            CustomRegion dbl_3;
-            InstalledPacks_P dbm_3;
+            bool noPacks;
+            Context noneContext;
+            __QvTPT4OJrToNjrjjKPmxpe noneState;
+            Context outputContext;
+            string linkValue;
+            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEach;
+            bool isPatchedValue;
+            bool multipleDrainsValue;
+            CustomRegion forEachRegion;
+            InstalledPacks_P result;
             // Any() is false for an empty spread. Then the loop is skipped, the section context
             // goes straight on, and the "None" text below is shown instead.
-            if (day_3)
+            if (anyPacks)
             {
-                if (dbc_3 == null)
+                if (packListState == null)
                 {
-                    dbc_3 = new __LKlIrAOLi7zL8qIHvkb8U0();
+                    packListState = new __LKlIrAOLi7zL8qIHvkb8U0();
                 }
-                Context dbn_3 = czy_3;
+                Context itemContext = sectionContext;
                 // The per-item state list is kept across frames, so each pack reuses the widgets
                 // it had last frame instead of creating new ones. An empty list is created only on
                 // the first frame with packs, or after the state has been reset.
-                LifetimeManager dbo_3 = (!dbc_3.__loop_BnGLXnFiHzwOQJLa4e57no.IsDefault) ? dbc_3.__loop_BnGLXnFiHzwOQJLa4e57no : new LifetimeManager(new global::System.Collections.Generic.List<object>());
-                LifetimeManager.Iterator dbp_3 = dbo_3.GetIterator(nc_2);
+                LifetimeManager itemStates = (!packListState.__loop_BnGLXnFiHzwOQJLa4e57no.IsDefault) ? packListState.__loop_BnGLXnFiHzwOQJLa4e57no : new LifetimeManager(new global::System.Collections.Generic.List<object>());
+                LifetimeManager.Iterator itemIterator = itemStates.GetIterator(nc_2);
                 try
                 {
-                    int dbq_3 = 0;
-                    foreach (var dbr_3 in daw_3.AsSpan<global::_MiteBex_.HelpBrowser.Pack_R>())
+                    int itemIndex = 0;
+                    foreach (var pack in packs.AsSpan<global::_MiteBex_.HelpBrowser.Pack_R>())
                     {
                         
                         // MoveNext hands back the state this position had last frame. It fails
                         // only when the list has grown, and then a fresh Text, SameLine and
                         // TryLinkButton set is built for the new item. With 3 packs last frame and
                         // 5 now, items 0 to 2 reuse their state and items 3 and 4 get new state.
-                        if (!dbp_3.MoveNext<__CSyV6XgANICLqgVG3SQcce>(out var dbs_3))
+                        if (!itemIterator.MoveNext<__CSyV6XgANICLqgVG3SQcce>(out var itemState))
                         {
-                            dbs_3 = new __CSyV6XgANICLqgVG3SQcce();
-                            dbp_3.Add(dbs_3);
+                            itemState = new __CSyV6XgANICLqgVG3SQcce();
+                            itemIterator.Add(itemState);
                             
-                            var if_7 = dbs_3.__p_N3O26e0vG8fQEJ3crbjPqU;
-                            if_7 = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "N3T64s9cV4iMHW4iduqMlZ"), "Text", "ImGui.Widgets");
-                            dbs_3.__p_N3O26e0vG8fQEJ3crbjPqU = if_7;
+                            var createdVersionText = itemState.__p_N3O26e0vG8fQEJ3crbjPqU;
+                            createdVersionText = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "N3T64s9cV4iMHW4iduqMlZ"), "Text", "ImGui.Widgets");
+                            itemState.__p_N3O26e0vG8fQEJ3crbjPqU = createdVersionText;
                             
-                            var dbt_3 = dbs_3.__p_VpszhghthN8LsbcCMnHmE2;
-                            dbt_3 = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "VpbkjneiaI8ZbruAPcTgS3"), "SameLine", "ImGui.Commands");
-                            dbs_3.__p_VpszhghthN8LsbcCMnHmE2 = dbt_3;
+                            var createdSameLine = itemState.__p_VpszhghthN8LsbcCMnHmE2;
+                            createdSameLine = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "VpbkjneiaI8ZbruAPcTgS3"), "SameLine", "ImGui.Commands");
+                            itemState.__p_VpszhghthN8LsbcCMnHmE2 = createdSameLine;
                             
-                            var in_4 = dbs_3.__p_HQ5SoHPqECBNMlEYYYpsn3;
-                            in_4 = TryLinkButton_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "HQ4ApLFjOVCOYiCOTSyvr0"));
-                            dbs_3.__p_HQ5SoHPqECBNMlEYYYpsn3 = in_4;
+                            var createdLinkButton = itemState.__p_HQ5SoHPqECBNMlEYYYpsn3;
+                            createdLinkButton = TryLinkButton_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "HQ4ApLFjOVCOYiCOTSyvr0"));
+                            itemState.__p_HQ5SoHPqECBNMlEYYYpsn3 = createdLinkButton;
                         }
                         
-                        dbr_3.Split(out var dbu_3, out var dbv_3, out var dbw_3, out var dbx_3, out var dby_3, out var dbz_3, out var dca_3, out var dcb_3, out var dcc_3, out var dcd_3, out var dce_3, out var dcf_3, out var dcg_3);
-                        Context dch_3 = dbn_3;
-                        TryLinkButton_P dci_3 = dbs_3.__p_HQ5SoHPqECBNMlEYYYpsn3;
-                        // Each link button gets the pack's name and version fields, the shared
-                        // link channel and the button style built above.
-                        dci_3 = dci_3.Update(dch_3, dbu_3, dbz_3, dba_3, dap_3, out Context dcj_3);
+                        pack.Split(out var packTitle, out var packDescription, out var packAuthors, out var packVersion, out var packTags, out var packProjectLink, out var packLinks, out var packTopics, out var packTypes, out var packItemsCount, out var packHasHelp, out var packTopicsOrder, out var packSubtopicsOrder);
+                        Context itemContextIn = itemContext;
+                        TryLinkButton_P linkButton = itemState.__p_HQ5SoHPqECBNMlEYYYpsn3;
+                        // Each link button gets the pack's title and project link fields, the
+                        // shared link channel and the button style built above.
+                        linkButton = linkButton.Update(itemContextIn, packTitle, packProjectLink, linkChannel, linkButtonStyle, out Context linkButtonContext);
                         
-                        var dck_3 = dbs_3.__p_VpszhghthN8LsbcCMnHmE2;
-                        float dcl_3 = 0f;
+                        var sameLine = itemState.__p_VpszhghthN8LsbcCMnHmE2;
+                        float sameLineOffset = 0f;
                         // SameLine with offset 0 and spacing -1 places the next widget on the same
                         // row as the link button with the default spacing. The same values are
-                        // used before the description text.
-                        float dcm_3 = -1f;
-                        Context dco_3;
+                        // used before the authors text.
+                        float sameLineSpacing = -1f;
+                        Context sameLineContext;
                         
                         {
-                            var dcn_3 = dck_3.Inputs;
-                            CompilationHelper.WritePin<Context>(dcn_3[0], ref dcj_3);
-                            CompilationHelper.WritePin<float>(dcn_3[1], ref dcl_3);
-                            CompilationHelper.WritePin<float>(dcn_3[2], ref dcm_3);
-                            dck_3.Update();
-                            CompilationHelper.ReadPin<Context>(dck_3.Outputs[0], out dco_3);
+                            var sameLineInputs = sameLine.Inputs;
+                            CompilationHelper.WritePin<Context>(sameLineInputs[0], ref linkButtonContext);
+                            CompilationHelper.WritePin<float>(sameLineInputs[1], ref sameLineOffset);
+                            CompilationHelper.WritePin<float>(sameLineInputs[2], ref sameLineSpacing);
+                            sameLine.Update();
+                            CompilationHelper.ReadPin<Context>(sameLine.Outputs[0], out sameLineContext);
                         }
-                        Context dcp_3 = dco_3;
+                        Context versionTextContextIn = sameLineContext;
                         
-                        var dcq_3 = dbs_3.__p_N3O26e0vG8fQEJ3crbjPqU;
+                        var versionText = itemState.__p_N3O26e0vG8fQEJ3crbjPqU;
                         bool dcr_3 = true;
-                        IStyle dcs_3 = null;
-                        Context dcu_3;
+                        IStyle versionTextStyle = null;
+                        Context versionTextContext;
                         
                         {
-                            var dct_3 = dcq_3.Inputs;
-                            CompilationHelper.WritePin<Context>(dct_3[0], ref dcp_3);
-                            CompilationHelper.WritePin<string>(dct_3[1], ref dbx_3);
-                            CompilationHelper.WritePin<bool>(dct_3[2], ref dcr_3);
-                            CompilationHelper.WritePin<IStyle>(dct_3[3], ref dcs_3);
-                            dcq_3.Update();
-                            CompilationHelper.ReadPin<Context>(dcq_3.Outputs[0], out dcu_3);
+                            var versionTextInputs = versionText.Inputs;
+                            CompilationHelper.WritePin<Context>(versionTextInputs[0], ref versionTextContextIn);
+                            CompilationHelper.WritePin<string>(versionTextInputs[1], ref packVersion);
+                            CompilationHelper.WritePin<bool>(versionTextInputs[2], ref dcr_3);
+                            CompilationHelper.WritePin<IStyle>(versionTextInputs[3], ref versionTextStyle);
+                            versionText.Update();
+                            CompilationHelper.ReadPin<Context>(versionText.Outputs[0], out versionTextContext);
                         }
-                        Context dcv_3 = dcu_3;
+                        Context itemContextOut = versionTextContext;
                         
-                        string dcw_3 = "";
-                        // The description line is drawn only when the description is not the empty
-                        // string, so packs without a description show just the link and version.
-                        global::_CoreLibBasics_.Primitive.String._Operations_.NE(dbw_3, dcw_3, out bool dcx_3);
-                        // The description widgets are restored even when they are not drawn, so
+                        string emptyText = "";
+                        // The authors line is drawn only when the authors are not the empty
+                        // string, so packs without authors show just the link and version.
+                        global::_CoreLibBasics_.Primitive.String._Operations_.NE(packAuthors, emptyText, out bool hasAuthors);
+                        // The authors widgets are restored even when they are not drawn, so
                         // they can be kept or dropped through the item's state field below.
-                        __Iz8HyynWNCSPUlX9VmvMUM dcy_3 = CompilationHelper.Restore<__Iz8HyynWNCSPUlX9VmvMUM>(dbs_3.__if_CmzOKqp6z7rQLHXBvSVLY8, nc_2);
-                        if (dcx_3)
+                        __Iz8HyynWNCSPUlX9VmvMUM authorsState = CompilationHelper.Restore<__Iz8HyynWNCSPUlX9VmvMUM>(itemState.__if_CmzOKqp6z7rQLHXBvSVLY8, nc_2);
+                        if (hasAuthors)
                         {
-                            if (dcy_3 == null)
+                            if (authorsState == null)
                             {
-                                dcy_3 = new __Iz8HyynWNCSPUlX9VmvMUM();
+                                authorsState = new __Iz8HyynWNCSPUlX9VmvMUM();
                                 
-                                var dcz_3 = dcy_3.__p_Ok77QNpLUQCNleZ8hKADY0;
-                                dcz_3 = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Ok65QQmWQGEBftJ4hOGRW6"), "Text", "ImGui.Widgets");
-                                dcy_3.__p_Ok77QNpLUQCNleZ8hKADY0 = dcz_3;
+                                var createdAuthorsText = authorsState.__p_Ok77QNpLUQCNleZ8hKADY0;
+                                createdAuthorsText = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Ok65QQmWQGEBftJ4hOGRW6"), "Text", "ImGui.Widgets");
+                                authorsState.__p_Ok77QNpLUQCNleZ8hKADY0 = createdAuthorsText;
                                 
-                                var dda_3 = dcy_3.__p_TWPmA0mBUZONiJ8v7Av3fV;
-                                dda_3 = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "TWHdK1bGCIIFqS4b3Ct4fJ"), "SameLine", "ImGui.Commands");
-                                dcy_3.__p_TWPmA0mBUZONiJ8v7Av3fV = dda_3;
+                                var createdAuthorsSameLine = authorsState.__p_TWPmA0mBUZONiJ8v7Av3fV;
+                                createdAuthorsSameLine = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "TWHdK1bGCIIFqS4b3Ct4fJ"), "SameLine", "ImGui.Commands");
+                                authorsState.__p_TWPmA0mBUZONiJ8v7Av3fV = createdAuthorsSameLine;
                             }
-                            var ddb_3 = dcy_3.__p_TWPmA0mBUZONiJ8v7Av3fV;
-                            float ddc_3 = 0f;
-                            float ddd_3 = -1f;
-                            Context ddf_3;
+                            var authorsSameLine = authorsState.__p_TWPmA0mBUZONiJ8v7Av3fV;
+                            float authorsSameLineOffset = 0f;
+                            float authorsSameLineSpacing = -1f;
+                            Context authorsSameLineContext;
                             
                             {
-                                var dde_3 = ddb_3.Inputs;
-                                CompilationHelper.WritePin<Context>(dde_3[0], ref dcv_3);
-                                CompilationHelper.WritePin<float>(dde_3[1], ref ddc_3);
-                                CompilationHelper.WritePin<float>(dde_3[2], ref ddd_3);
-                                ddb_3.Update();
-                                CompilationHelper.ReadPin<Context>(ddb_3.Outputs[0], out ddf_3);
+                                var authorsSameLineInputs = authorsSameLine.Inputs;
+                                CompilationHelper.WritePin<Context>(authorsSameLineInputs[0], ref itemContextOut);
+                                CompilationHelper.WritePin<float>(authorsSameLineInputs[1], ref authorsSameLineOffset);
+                                CompilationHelper.WritePin<float>(authorsSameLineInputs[2], ref authorsSameLineSpacing);
+                                authorsSameLine.Update();
+                                CompilationHelper.ReadPin<Context>(authorsSameLine.Outputs[0], out authorsSameLineContext);
                             }
-                            Context ddg_3 = ddf_3;
+                            Context authorsTextContextIn = authorsSameLineContext;
                             
-                            var ddh_3 = dcy_3.__p_Ok77QNpLUQCNleZ8hKADY0;
+                            var authorsText = authorsState.__p_Ok77QNpLUQCNleZ8hKADY0;
                             bool ddi_3 = true;
-                            IStyle ddj_3 = null;
-                            Context ddl_3;
+                            IStyle authorsTextStyle = null;
+                            Context authorsTextContext;
                             
                             {
-                                var ddk_3 = ddh_3.Inputs;
-                                CompilationHelper.WritePin<Context>(ddk_3[0], ref ddg_3);
-                                CompilationHelper.WritePin<string>(ddk_3[1], ref dbw_3);
-                                CompilationHelper.WritePin<bool>(ddk_3[2], ref ddi_3);
-                                CompilationHelper.WritePin<IStyle>(ddk_3[3], ref ddj_3);
-                                ddh_3.Update();
-                                CompilationHelper.ReadPin<Context>(ddh_3.Outputs[0], out ddl_3);
+                                var authorsTextInputs = authorsText.Inputs;
+                                CompilationHelper.WritePin<Context>(authorsTextInputs[0], ref authorsTextContextIn);
+                                CompilationHelper.WritePin<string>(authorsTextInputs[1], ref packAuthors);
+                                CompilationHelper.WritePin<bool>(authorsTextInputs[2], ref ddi_3);
+                                CompilationHelper.WritePin<IStyle>(authorsTextInputs[3], ref authorsTextStyle);
+                                authorsText.Update();
+                                CompilationHelper.ReadPin<Context>(authorsText.Outputs[0], out authorsTextContext);
                             }
-                            Context ddm_3 = ddl_3;
+                            Context authorsTextContextOut = authorsTextContext;
                             
                             // In an immutable context, node state is never changed in place. A new
                             // holder is built only when one of its widgets returned a different
                             // instance, and the holder is reused when all of them are equal.
                             if (__GetContext__().IsImmutable)
                             {
-                                if (object.Equals(ddb_3, dcy_3.__p_TWPmA0mBUZONiJ8v7Av3fV) && object.Equals(ddh_3, dcy_3.__p_Ok77QNpLUQCNleZ8hKADY0))
+                                if (object.Equals(authorsSameLine, authorsState.__p_TWPmA0mBUZONiJ8v7Av3fV) && object.Equals(authorsText, authorsState.__p_Ok77QNpLUQCNleZ8hKADY0))
                                 {
-                                    dcy_3 = dcy_3;
+                                    authorsState = authorsState;
                                 }
                                 else
                                 {
-                                    dcy_3 = new __Iz8HyynWNCSPUlX9VmvMUM(dcy_3);
+                                    authorsState = new __Iz8HyynWNCSPUlX9VmvMUM(authorsState);
                                     
-                                    dcy_3.__p_TWPmA0mBUZONiJ8v7Av3fV = ddb_3;
-                                    dcy_3.__p_Ok77QNpLUQCNleZ8hKADY0 = ddh_3;
+                                    authorsState.__p_TWPmA0mBUZONiJ8v7Av3fV = authorsSameLine;
+                                    authorsState.__p_Ok77QNpLUQCNleZ8hKADY0 = authorsText;
                                 }
                             }
                             else
                             {
-                                dcy_3.__p_TWPmA0mBUZONiJ8v7Av3fV = ddb_3;
-                                dcy_3.__p_Ok77QNpLUQCNleZ8hKADY0 = ddh_3;
+                                authorsState.__p_TWPmA0mBUZONiJ8v7Av3fV = authorsSameLine;
+                                authorsState.__p_Ok77QNpLUQCNleZ8hKADY0 = authorsText;
                             }
-                            // Only when the description is drawn does the item's context pass
+                            // Only when the authors are drawn does the item's context pass
                             // through its Text widget. Otherwise the context from the version text
                             // goes on unchanged.
-                            dcv_3 = ddm_3;
+                            itemContextOut = authorsTextContextOut;
                         }
                         
                         // Same copy-on-change rule for the per-item state. The item's Update below
                         // always receives the instance that holds the latest widgets.
                         if (__GetContext__().IsImmutable)
                         {
-                            if (object.Equals(dci_3, dbs_3.__p_HQ5SoHPqECBNMlEYYYpsn3) && object.Equals(dck_3, dbs_3.__p_VpszhghthN8LsbcCMnHmE2) && object.Equals(dcq_3, dbs_3.__p_N3O26e0vG8fQEJ3crbjPqU) && object.Equals(dcy_3, dbs_3.__if_CmzOKqp6z7rQLHXBvSVLY8))
+                            if (object.Equals(linkButton, itemState.__p_HQ5SoHPqECBNMlEYYYpsn3) && object.Equals(sameLine, itemState.__p_VpszhghthN8LsbcCMnHmE2) && object.Equals(versionText, itemState.__p_N3O26e0vG8fQEJ3crbjPqU) && object.Equals(authorsState, itemState.__if_CmzOKqp6z7rQLHXBvSVLY8))
                             {
-                                dbs_3 = dbs_3;
+                                itemState = itemState;
                             }
                             else
                             {
-                                dbs_3 = new __CSyV6XgANICLqgVG3SQcce(dbs_3);
+                                itemState = new __CSyV6XgANICLqgVG3SQcce(itemState);
                                 
-                                dbs_3.__p_HQ5SoHPqECBNMlEYYYpsn3 = dci_3;
-                                dbs_3.__p_VpszhghthN8LsbcCMnHmE2 = dck_3;
-                                dbs_3.__p_N3O26e0vG8fQEJ3crbjPqU = dcq_3;
-                                dbs_3.__if_CmzOKqp6z7rQLHXBvSVLY8 = dcy_3;
+                                itemState.__p_HQ5SoHPqECBNMlEYYYpsn3 = linkButton;
+                                itemState.__p_VpszhghthN8LsbcCMnHmE2 = sameLine;
+                                itemState.__p_N3O26e0vG8fQEJ3crbjPqU = versionText;
+                                itemState.__if_CmzOKqp6z7rQLHXBvSVLY8 = authorsState;
                             }
                         }
                         else
                         {
-                            dbs_3.__p_HQ5SoHPqECBNMlEYYYpsn3 = dci_3;
-                            dbs_3.__p_VpszhghthN8LsbcCMnHmE2 = dck_3;
-                            dbs_3.__p_N3O26e0vG8fQEJ3crbjPqU = dcq_3;
-                            dbs_3.__if_CmzOKqp6z7rQLHXBvSVLY8 = dcy_3;
+                            itemState.__p_HQ5SoHPqECBNMlEYYYpsn3 = linkButton;
+                            itemState.__p_VpszhghthN8LsbcCMnHmE2 = sameLine;
+                            itemState.__p_N3O26e0vG8fQEJ3crbjPqU = versionText;
+                            itemState.__if_CmzOKqp6z7rQLHXBvSVLY8 = authorsState;
                         }
-                        dbp_3.Update(dbs_3);
+                        itemIterator.Update(itemState);
                         // The context returned by this item's last widget becomes the input of the
                         // next item, so the widgets of all packs are drawn in order into one ImGui
                         // context chain.
-                        dbn_3 = dcv_3;
-                        dbq_3++;
+                        itemContext = itemContextOut;
+                        itemIndex++;
                     }
                 }
                 finally
@@ -439,157 +439,157 @@ namespace _VL_UI_About_.About.AboutPage
                     // a widget throws part way through. States that were not visited this frame,
                     // for example items 3 and 4 when the count drops from 5 to 3, are dropped
                     // there.
-                    dbo_3 = dbp_3.Commit();
+                    itemStates = itemIterator.Commit();
                 }
-                var ddn_3 = dbn_3;
+                var listContextOut = itemContext;
                 // The loop holder is replaced in an immutable context only when Commit returned a
                 // different LifetimeManager.
                 if (__GetContext__().IsImmutable)
                 {
-                    if (dbo_3 == dbc_3.__loop_BnGLXnFiHzwOQJLa4e57no)
+                    if (itemStates == packListState.__loop_BnGLXnFiHzwOQJLa4e57no)
                     {
-                        dbc_3 = dbc_3;
+                        packListState = packListState;
                     }
                     else
                     {
-                        dbc_3 = new __LKlIrAOLi7zL8qIHvkb8U0(dbc_3);
+                        packListState = new __LKlIrAOLi7zL8qIHvkb8U0(packListState);
                         
-                        dbc_3.__loop_BnGLXnFiHzwOQJLa4e57no = dbo_3;
+                        packListState.__loop_BnGLXnFiHzwOQJLa4e57no = itemStates;
                     }
                 }
                 else
                 {
-                    dbc_3.__loop_BnGLXnFiHzwOQJLa4e57no = dbo_3;
+                    packListState.__loop_BnGLXnFiHzwOQJLa4e57no = itemStates;
                 }
-                dbb_3 = ddn_3;
+                listContext = listContextOut;
             }
             else
             {
-                dbb_3 = czy_3;
+                listContext = sectionContext;
             }
             // The "None" branch uses the negated flag, so exactly one of the list and the "None"
             // text is drawn each frame.
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(day_3, out dbd_3);
-            dbf_3 = CompilationHelper.Restore<__QvTPT4OJrToNjrjjKPmxpe>(__if_HnX5Um4wuobNm6yN5HGHKX, nc_2);
-            if (dbd_3)
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(anyPacks, out noPacks);
+            noneState = CompilationHelper.Restore<__QvTPT4OJrToNjrjjKPmxpe>(__if_HnX5Um4wuobNm6yN5HGHKX, nc_2);
+            if (noPacks)
             {
-                if (dbf_3 == null)
+                if (noneState == null)
                 {
-                    dbf_3 = new __QvTPT4OJrToNjrjjKPmxpe();
+                    noneState = new __QvTPT4OJrToNjrjjKPmxpe();
                     
-                    var ddo_3 = dbf_3.__p_EyAorU2G5MIMn0birWc0DZ;
-                    ddo_3 = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EyIsyD2T1HHCs2htqRi4QC"), "Text", "ImGui.Widgets");
-                    dbf_3.__p_EyAorU2G5MIMn0birWc0DZ = ddo_3;
+                    var createdNoneText = noneState.__p_EyAorU2G5MIMn0birWc0DZ;
+                    createdNoneText = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EyIsyD2T1HHCs2htqRi4QC"), "Text", "ImGui.Widgets");
+                    noneState.__p_EyAorU2G5MIMn0birWc0DZ = createdNoneText;
                 }
                 // The static slot holds the text shown when no packs are installed.
-                string ddp_3 = __slot_BEDwdWIrWNoNCKMassBtJp;
-                Context ddq_3 = dbb_3;
+                string noneLabel = __slot_BEDwdWIrWNoNCKMassBtJp;
+                Context noneTextContextIn = listContext;
                 
-                var ddr_3 = dbf_3.__p_EyAorU2G5MIMn0birWc0DZ;
+                var noneText = noneState.__p_EyAorU2G5MIMn0birWc0DZ;
                 bool dds_3 = true;
-                IStyle ddt_3 = null;
-                Context ddv_3;
+                IStyle noneTextStyle = null;
+                Context noneTextContext;
                 
                 {
-                    var ddu_3 = ddr_3.Inputs;
-                    CompilationHelper.WritePin<Context>(ddu_3[0], ref ddq_3);
-                    CompilationHelper.WritePin<string>(ddu_3[1], ref ddp_3);
-                    CompilationHelper.WritePin<bool>(ddu_3[2], ref dds_3);
-                    CompilationHelper.WritePin<IStyle>(ddu_3[3], ref ddt_3);
-                    ddr_3.Update();
-                    CompilationHelper.ReadPin<Context>(ddr_3.Outputs[0], out ddv_3);
+                    var noneTextInputs = noneText.Inputs;
+                    CompilationHelper.WritePin<Context>(noneTextInputs[0], ref noneTextContextIn);
+                    CompilationHelper.WritePin<string>(noneTextInputs[1], ref noneLabel);
+                    CompilationHelper.WritePin<bool>(noneTextInputs[2], ref dds_3);
+                    CompilationHelper.WritePin<IStyle>(noneTextInputs[3], ref noneTextStyle);
+                    noneText.Update();
+                    CompilationHelper.ReadPin<Context>(noneText.Outputs[0], out noneTextContext);
                 }
-                Context ddw_3 = ddv_3;
+                Context noneTextContextOut = noneTextContext;
                 
                 if (__GetContext__().IsImmutable)
                 {
-                    if (object.Equals(ddr_3, dbf_3.__p_EyAorU2G5MIMn0birWc0DZ))
+                    if (object.Equals(noneText, noneState.__p_EyAorU2G5MIMn0birWc0DZ))
                     {
-                        dbf_3 = dbf_3;
+                        noneState = noneState;
                     }
                     else
                     {
-                        dbf_3 = new __QvTPT4OJrToNjrjjKPmxpe(dbf_3);
+                        noneState = new __QvTPT4OJrToNjrjjKPmxpe(noneState);
                         
-                        dbf_3.__p_EyAorU2G5MIMn0birWc0DZ = ddr_3;
+                        noneState.__p_EyAorU2G5MIMn0birWc0DZ = noneText;
                     }
                 }
                 else
                 {
-                    dbf_3.__p_EyAorU2G5MIMn0birWc0DZ = ddr_3;
+                    noneState.__p_EyAorU2G5MIMn0birWc0DZ = noneText;
                 }
-                dbe_3 = ddw_3;
+                noneContext = noneTextContextOut;
             }
             else
             {
-                dbe_3 = dbb_3;
+                noneContext = listContext;
             }
-            dbg_3 = dbe_3;
-            daz_3 = daz_3.Value(out dbh_3);
-            dbi_3 = __p_VX3LClsAEtqLZUR0GZzcV4;
-            dbj_3 = false;
-            dbk_3 = false;
+            outputContext = noneContext;
+            linkChannelNode = linkChannelNode.Value(out linkValue);
+            forEach = __p_VX3LClsAEtqLZUR0GZzcV4;
+            isPatchedValue = false;
+            multipleDrainsValue = false;
             // The custom region object is reused across frames and created only on the first frame
             // or after a reset. Its single string input is rebound to the link channel every
             // frame.
-            dbl_3 = __customRegion_VX3LClsAEtqLZUR0GZzcV4 ?? new CustomRegion();
-            dbl_3.newPatchSymbol = 37321288;
-            dbl_3.BeginChanges();
+            forEachRegion = __customRegion_VX3LClsAEtqLZUR0GZzcV4 ?? new CustomRegion();
+            forEachRegion.newPatchSymbol = 37321288;
+            forEachRegion.BeginChanges();
             // One string input with index 0. Its value is the link channel, so ForEach runs the
             // region patch for each link pushed into it.
-            dbl_3.AddInput("", typeof(string), 0, true);
-            dbl_3.SetInputValues(new object[]{dba_3});
-            dbl_3.SetIncomingLinkValues(global::System.Array.Empty<object>());
-            dbl_3.EndChanges();
+            forEachRegion.AddInput("", typeof(string), 0, true);
+            forEachRegion.SetInputValues(new object[]{linkChannel});
+            forEachRegion.SetIncomingLinkValues(global::System.Array.Empty<object>());
+            forEachRegion.EndChanges();
             // The handlers are rebuilt every frame with the current context. The delegates are
             // reassigned so the region always calls into this frame's owner.
-            dbl_3.PatchUpdator = new RegionPatchUpdator(handlers.UpdatePatch);
-            dbl_3.PatchDisposer = new RegionPatchDisposer(handlers.DisposePatch);
-            dbl_3.PatchCreator = new RegionPatchCreator(handlers.CreatePatch);
-            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P dbm_4 = dbi_3;
-            bool ddx_3 = dbj_3;
-            bool ddy_3 = dbk_3;
+            forEachRegion.PatchUpdator = new RegionPatchUpdator(handlers.UpdatePatch);
+            forEachRegion.PatchDisposer = new RegionPatchDisposer(handlers.DisposePatch);
+            forEachRegion.PatchCreator = new RegionPatchCreator(handlers.CreatePatch);
+            global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P forEachIn = forEach;
+            bool isPatched = isPatchedValue;
+            bool isRegionWithMultipleDrains = multipleDrainsValue;
             // Both flags are passed as false to ForEach (Channel).
-            dbi_3 = dbm_4.Update((ICustomRegion) dbl_3, ddx_3, ddy_3);
-            Context_Out = dbg_3;
-            dbm_3 = this;
+            forEach = forEachIn.Update((ICustomRegion) forEachRegion, isPatched, isRegionWithMultipleDrains);
+            Context_Out = outputContext;
+            result = this;
             // Copy-on-change for the whole node: in an immutable context this returns either this
             // instance or a copy holding the new child states. In a mutable context the fields are
             // updated in place and this instance is returned.
             if (__GetContext__().IsImmutable)
             {
-                if (object.Equals(czx_3, __p_EjkJFYJhyNKM9sPRltIDBv) && object.Equals(dac_3, __p_SGRzmdS1ngTLKY3M7brusP) && object.Equals(dai_3, __p_H5EQjbWAh50QdSvgRavRLG) && object.Equals(das_3, __p_DPUgM3a0lGYOjjTSXTKNpc) && object.Equals(daz_3, __p_NSnLJKa9efcNc81iWJ8Cls) && object.Equals(dbc_3, __if_A4MI6YUL21uOynqK0FeGX2) && object.Equals(dbf_3, __if_HnX5Um4wuobNm6yN5HGHKX) && object.Equals(dbl_3, __customRegion_VX3LClsAEtqLZUR0GZzcV4) && object.Equals(dbi_3, __p_VX3LClsAEtqLZUR0GZzcV4))
+                if (object.Equals(section, __p_EjkJFYJhyNKM9sPRltIDBv) && object.Equals(setButtonStyle, __p_SGRzmdS1ngTLKY3M7brusP) && object.Equals(setTextStyle, __p_H5EQjbWAh50QdSvgRavRLG) && object.Equals(getPacks, __p_DPUgM3a0lGYOjjTSXTKNpc) && object.Equals(linkChannelNode, __p_NSnLJKa9efcNc81iWJ8Cls) && object.Equals(packListState, __if_A4MI6YUL21uOynqK0FeGX2) && object.Equals(noneState, __if_HnX5Um4wuobNm6yN5HGHKX) && object.Equals(forEachRegion, __customRegion_VX3LClsAEtqLZUR0GZzcV4) && object.Equals(forEach, __p_VX3LClsAEtqLZUR0GZzcV4))
                 {
-                    dbm_3 = dbm_3;
+                    result = result;
                 }
                 else
                 {
-                    dbm_3 = new InstalledPacks_P(this);
+                    result = new InstalledPacks_P(this);
                     
-                    dbm_3.__p_EjkJFYJhyNKM9sPRltIDBv = czx_3;
-                    dbm_3.__p_SGRzmdS1ngTLKY3M7brusP = dac_3;
-                    dbm_3.__p_H5EQjbWAh50QdSvgRavRLG = dai_3;
-                    dbm_3.__p_DPUgM3a0lGYOjjTSXTKNpc = das_3;
-                    dbm_3.__p_NSnLJKa9efcNc81iWJ8Cls = daz_3;
-                    dbm_3.__if_A4MI6YUL21uOynqK0FeGX2 = dbc_3;
-                    dbm_3.__if_HnX5Um4wuobNm6yN5HGHKX = dbf_3;
-                    dbm_3.__customRegion_VX3LClsAEtqLZUR0GZzcV4 = dbl_3;
-                    dbm_3.__p_VX3LClsAEtqLZUR0GZzcV4 = dbi_3;
+                    result.__p_EjkJFYJhyNKM9sPRltIDBv = section;
+                    result.__p_SGRzmdS1ngTLKY3M7brusP = setButtonStyle;
+                    result.__p_H5EQjbWAh50QdSvgRavRLG = setTextStyle;
+                    result.__p_DPUgM3a0lGYOjjTSXTKNpc = getPacks;
+                    result.__p_NSnLJKa9efcNc81iWJ8Cls = linkChannelNode;
+                    result.__if_A4MI6YUL21uOynqK0FeGX2 = packListState;
+                    result.__if_HnX5Um4wuobNm6yN5HGHKX = noneState;
+                    result.__customRegion_VX3LClsAEtqLZUR0GZzcV4 = forEachRegion;
+                    result.__p_VX3LClsAEtqLZUR0GZzcV4 = forEach;
                 }
             }
             else
             {
-                __p_EjkJFYJhyNKM9sPRltIDBv = czx_3;
-                __p_SGRzmdS1ngTLKY3M7brusP = dac_3;
-                __p_H5EQjbWAh50QdSvgRavRLG = dai_3;
-                __p_DPUgM3a0lGYOjjTSXTKNpc = das_3;
-                __p_NSnLJKa9efcNc81iWJ8Cls = daz_3;
-                __if_A4MI6YUL21uOynqK0FeGX2 = dbc_3;
-                __if_HnX5Um4wuobNm6yN5HGHKX = dbf_3;
-                __customRegion_VX3LClsAEtqLZUR0GZzcV4 = dbl_3;
-                __p_VX3LClsAEtqLZUR0GZzcV4 = dbi_3;
+                __p_EjkJFYJhyNKM9sPRltIDBv = section;
+                __p_SGRzmdS1ngTLKY3M7brusP = setButtonStyle;
+                __p_H5EQjbWAh50QdSvgRavRLG = setTextStyle;
+                __p_DPUgM3a0lGYOjjTSXTKNpc = getPacks;
+                __p_NSnLJKa9efcNc81iWJ8Cls = linkChannelNode;
+                __if_A4MI6YUL21uOynqK0FeGX2 = packListState;
+                __if_HnX5Um4wuobNm6yN5HGHKX = noneState;
+                __customRegion_VX3LClsAEtqLZUR0GZzcV4 = forEachRegion;
+                __p_VX3LClsAEtqLZUR0GZzcV4 = forEach;
             }
-            return dbm_3;
+            return result;
         }
         
         [global::VL.Core.Import.Smell((SymbolSmell)8)]
@@ -600,32 +600,32 @@ namespace _VL_UI_About_.About.AboutPage
             // deep.
             RuntimeHelpers.EnsureSufficientExecutionStack();
             var nc_2 = Node_Context;
-            var as_3 = __p_EjkJFYJhyNKM9sPRltIDBv;
-            as_3 = Section_About_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EjdPWJSptQZC0zQIujEZBo"));
-            var by_3 = __p_NSnLJKa9efcNc81iWJ8Cls;
-            var do_3 = nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "NSpGEXc4opjQm13uKU7Oip");
-            string if_3 = "";
+            var section = __p_EjkJFYJhyNKM9sPRltIDBv;
+            section = Section_About_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EjdPWJSptQZC0zQIujEZBo"));
+            var linkChannelNode = __p_NSnLJKa9efcNc81iWJ8Cls;
+            var linkChannelContext = nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "NSpGEXc4opjQm13uKU7Oip");
+            string initialLink = "";
             // The link channel starts with the empty string before any button writes to it.
-            by_3 = global::_VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(do_3, if_3);
-            var in_3 = __p_VX3LClsAEtqLZUR0GZzcV4;
-            in_3 = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "VX6EVimYMgrYXIV3UEafD1"));
-            global::VL.Core.IVLNode is_3 = __p_SGRzmdS1ngTLKY3M7brusP;
-            is_3 = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "SGThybO1hpXNWI3X5ilgaZ"), "SetButtonStyle", "ImGui.Styling");
-            global::_MiteBex_.HelpBrowser.GetPacks_P on_3 = __p_DPUgM3a0lGYOjjTSXTKNpc;
-            on_3 = global::_MiteBex_.HelpBrowser.GetPacks_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "DPZvR9k0yPQMejVTOAIBct"));
-            global::VL.Core.IVLNode or_3 = __p_H5EQjbWAh50QdSvgRavRLG;
-            or_3 = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "H5ORieFBw32RsYjaIbwCNP"), "SetTextStyle", "ImGui.Styling");
-            var add_3 = this;
+            linkChannelNode = global::_VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(linkChannelContext, initialLink);
+            var forEach = __p_VX3LClsAEtqLZUR0GZzcV4;
+            forEach = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "VX6EVimYMgrYXIV3UEafD1"));
+            global::VL.Core.IVLNode setButtonStyle = __p_SGRzmdS1ngTLKY3M7brusP;
+            setButtonStyle = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "SGThybO1hpXNWI3X5ilgaZ"), "SetButtonStyle", "ImGui.Styling");
+            global::_MiteBex_.HelpBrowser.GetPacks_P getPacks = __p_DPUgM3a0lGYOjjTSXTKNpc;
+            getPacks = global::_MiteBex_.HelpBrowser.GetPacks_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "DPZvR9k0yPQMejVTOAIBct"));
+            global::VL.Core.IVLNode setTextStyle = __p_H5EQjbWAh50QdSvgRavRLG;
+            setTextStyle = CompilationHelper.CreateNodeById(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "H5ORieFBw32RsYjaIbwCNP"), "SetTextStyle", "ImGui.Styling");
+            var result = this;
             __monadicValue_KsaUeEMjklTLB3RLTDztP2 = CompilationHelper.CreateMonadicValue<IChannel<Spread<PackageDescription>>, Spread<PackageDescription>>(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "KsfGoJZipySJG2ZPUIfkI5"));
-            __p_EjkJFYJhyNKM9sPRltIDBv = as_3;
-            __p_NSnLJKa9efcNc81iWJ8Cls = by_3;
-            __p_VX3LClsAEtqLZUR0GZzcV4 = in_3;
-            __p_SGRzmdS1ngTLKY3M7brusP = is_3;
-            __p_DPUgM3a0lGYOjjTSXTKNpc = on_3;
-            __p_H5EQjbWAh50QdSvgRavRLG = or_3;
+            __p_EjkJFYJhyNKM9sPRltIDBv = section;
+            __p_NSnLJKa9efcNc81iWJ8Cls = linkChannelNode;
+            __p_VX3LClsAEtqLZUR0GZzcV4 = forEach;
+            __p_SGRzmdS1ngTLKY3M7brusP = setButtonStyle;
+            __p_DPUgM3a0lGYOjjTSXTKNpc = getPacks;
+            __p_H5EQjbWAh50QdSvgRavRLG = setTextStyle;
             // The region starts unset. Update creates it on its first call.
             __customRegion_VX3LClsAEtqLZUR0GZzcV4 = default(CustomRegion);
-            return add_3;
+            return result;
         }
         
         [global::VL.Core.Import.Smell((SymbolSmell)8)]
@@ -635,7 +635,7 @@ namespace _VL_UI_About_.About.AboutPage
             // The default instance uses the root context, and the style nodes stay null until a
             // real Create builds them.
             var nc_2 = NodeContext.CurrentRoot;
-            var as_3 = this;
+            var result = this;
             __monadicValue_KsaUeEMjklTLB3RLTDztP2 = CompilationHelper.CreateMonadicValue<IChannel<Spread<PackageDescription>>, Spread<PackageDescription>>(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "KsfGoJZipySJG2ZPUIfkI5"));
             __p_EjkJFYJhyNKM9sPRltIDBv = Section_About_P.CreateDefault();
             __p_SGRzmdS1ngTLKY3M7brusP = default(IVLNode);
@@ -644,7 +644,7 @@ namespace _VL_UI_About_.About.AboutPage
             __p_NSnLJKa9efcNc81iWJ8Cls = global::_VL_Reactive_.Reactive.Channel_P<string>.CreateDefault<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>();
             __p_VX3LClsAEtqLZUR0GZzcV4 = global::_VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
             __customRegion_VX3LClsAEtqLZUR0GZzcV4 = default(CustomRegion);
-            return as_3;
+            return result;
         }
         
         /// <summary>
@@ -848,7 +848,7 @@ namespace _VL_UI_About_.About.AboutPage
         
         /// <summary>
         /// Per-pack widget state: link button, SameLine, version Text and the holder for the
-        /// optional description.
+        /// optional authors.
         /// </summary>
         [global::System.Serializable]
         sealed class __CSyV6XgANICLqgVG3SQcce : IDisposable
@@ -878,7 +878,7 @@ namespace _VL_UI_About_.About.AboutPage
             }
             
             /// <summary>
-            /// The description holder is disposed first, then the widgets of the item.
+            /// The authors holder is disposed first, then the widgets of the item.
             /// </summary>
             void IDisposable.Dispose()
             {
@@ -890,8 +890,8 @@ namespace _VL_UI_About_.About.AboutPage
         }
         
         /// <summary>
-        /// Widgets for the optional description line. They are created only when a pack has a
-        /// non-empty description.
+        /// Widgets for the optional authors line. They are created only when a pack has a
+        /// non-empty authors string.
         /// </summary>
         [global::System.Serializable]
         sealed class __Iz8HyynWNCSPUlX9VmvMUM : IDisposable
@@ -985,31 +985,31 @@ namespace _VL_UI_About_.About.AboutPage
             {
                 using (var aotScope = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    string as_5 = (string)inputs[0];
-                    __G1ieay4aZk4Lf751PezGgM by_5 = CompilationHelper.Restore<__G1ieay4aZk4Lf751PezGgM>(stateInput, nc_2);
-                    global::_MiteBex_.HelpBrowser.LinkOpener_P do_5 = by_5.__p_SlNq6ZdXdJrO3Q0nBXD38y;
-                    bool if_5 = false;
-                    do_5 = do_5.Update(as_5, if_5);
+                    string link = (string)inputs[0];
+                    __G1ieay4aZk4Lf751PezGgM state = CompilationHelper.Restore<__G1ieay4aZk4Lf751PezGgM>(stateInput, nc_2);
+                    global::_MiteBex_.HelpBrowser.LinkOpener_P linkOpener = state.__p_SlNq6ZdXdJrO3Q0nBXD38y;
+                    bool open = false;
+                    linkOpener = linkOpener.Update(link, open);
                     // Same copy-on-change rule as in Update: a new state holder is built only when
                     // LinkOpener returned a different instance.
                     if (owner.__GetContext__().IsImmutable)
                     {
-                        if (object.Equals(do_5, by_5.__p_SlNq6ZdXdJrO3Q0nBXD38y))
+                        if (object.Equals(linkOpener, state.__p_SlNq6ZdXdJrO3Q0nBXD38y))
                         {
-                            by_5 = by_5;
+                            state = state;
                         }
                         else
                         {
-                            by_5 = new __G1ieay4aZk4Lf751PezGgM(by_5);
+                            state = new __G1ieay4aZk4Lf751PezGgM(state);
                             
-                            by_5.__p_SlNq6ZdXdJrO3Q0nBXD38y = do_5;
+                            state.__p_SlNq6ZdXdJrO3Q0nBXD38y = linkOpener;
                         }
                     }
                     else
                     {
-                        by_5.__p_SlNq6ZdXdJrO3Q0nBXD38y = do_5;
+                        state.__p_SlNq6ZdXdJrO3Q0nBXD38y = linkOpener;
                     }
-                    stateOutput = by_5;
+                    stateOutput = state;
                     // The region has no outputs, so an empty spread is returned.
                     outputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
@@ -1038,11 +1038,11 @@ namespace _VL_UI_About_.About.AboutPage
                 using (var aotScope = owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)initialInputs[0];
-                    var as_5 = new __G1ieay4aZk4Lf751PezGgM();
-                    var by_5 = as_5.__p_SlNq6ZdXdJrO3Q0nBXD38y;
-                    by_5 = global::_MiteBex_.HelpBrowser.LinkOpener_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "SlNz5UpKeViC3S0pTZG40h"));
-                    as_5.__p_SlNq6ZdXdJrO3Q0nBXD38y = by_5;
-                    stateOutput = as_5;
+                    var state = new __G1ieay4aZk4Lf751PezGgM();
+                    var linkOpener = state.__p_SlNq6ZdXdJrO3Q0nBXD38y;
+                    linkOpener = global::_MiteBex_.HelpBrowser.LinkOpener_P.Create(nc_2.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "SlNz5UpKeViC3S0pTZG40h"));
+                    state.__p_SlNq6ZdXdJrO3Q0nBXD38y = linkOpener;
+                    stateOutput = state;
                     initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::System.Array.Empty<object>());
                 }
             }
