@@ -240,29 +240,29 @@ public sealed class SettingsCommand_C: PatchedObject<SettingsCommand_C>, IDispos
         // Construction creates nested nodes; this throws early instead of overflowing the stack on
         // deep recursion.
         RuntimeHelpers.EnsureSufficientExecutionStack();
-        var nc_2 = Node_Context;
-        var NLBVl9KujvGLPq3vuJTVJo_In_56 = this.__p_NLBVl9KujvGLPq3vuJTVJo;
-        NLBVl9KujvGLPq3vuJTVJo_In_56 = new Command();
-        this.__p_NLBVl9KujvGLPq3vuJTVJo = NLBVl9KujvGLPq3vuJTVJo_In_56;
+        var nodeContext = Node_Context;
+        var command = this.__p_NLBVl9KujvGLPq3vuJTVJo;
+        command = new Command();
+        this.__p_NLBVl9KujvGLPq3vuJTVJo = command;
         var __p_KVk7IElB6woNV3wzwqkLuQ = this.__p_K5vPAIYc1quPDiMG8ErcGx;
         // The channel starts with a default ShortcutSection so the window has a value before the
         // reader fills it in.
-        __p_KVk7IElB6woNV3wzwqkLuQ = Channel_P<ShortcutSection_C>.Create<__AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "K5nAQCSj8hfUGtXA1VviIn"), ShortcutSection_C.CreateDefault());
+        __p_KVk7IElB6woNV3wzwqkLuQ = Channel_P<ShortcutSection_C>.Create<__AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "K5nAQCSj8hfUGtXA1VviIn"), ShortcutSection_C.CreateDefault());
         this.__p_K5vPAIYc1quPDiMG8ErcGx = __p_KVk7IElB6woNV3wzwqkLuQ;
-        var MvRnyg0ZKwLMpRp1xTtFJr = this.__p_MvRnyg0ZKwLMpRp1xTtFJr;
-        MvRnyg0ZKwLMpRp1xTtFJr = new WindowFactory(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "MvKkfk8IPmOSqBv2wRoGNs"));
-        this.__p_MvRnyg0ZKwLMpRp1xTtFJr = MvRnyg0ZKwLMpRp1xTtFJr;
+        var windowFactory = this.__p_MvRnyg0ZKwLMpRp1xTtFJr;
+        windowFactory = new WindowFactory(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "MvKkfk8IPmOSqBv2wRoGNs"));
+        this.__p_MvRnyg0ZKwLMpRp1xTtFJr = windowFactory;
         var __p_OWkbRka3C7wLFd4s3gUHOQ = __p_Kb6cxQn4QldL6gQdpgrjZC;
-        _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<Object?, Boolean, Boolean>(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "Kb1keLv2ObtG5aMtrhqjPB"), out __p_OWkbRka3C7wLFd4s3gUHOQ);
+        _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<Object?, Boolean, Boolean>(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "Kb1keLv2ObtG5aMtrhqjPB"), out __p_OWkbRka3C7wLFd4s3gUHOQ);
         this.__p_Kb6cxQn4QldL6gQdpgrjZC = __p_OWkbRka3C7wLFd4s3gUHOQ;
         var __p_sQ6tG7qh01PABZdXao1gyw = this.__p_IFtspyoR5KHPuVrAtE01Ig;
-        __p_sQ6tG7qh01PABZdXao1gyw = _CoreLibBasics_.Control.TogEdge_P.Create(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "IFlkfmkQ5CALiKaBrV18Ii"));
+        __p_sQ6tG7qh01PABZdXao1gyw = _CoreLibBasics_.Control.TogEdge_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "IFlkfmkQ5CALiKaBrV18Ii"));
         this.__p_IFtspyoR5KHPuVrAtE01Ig = __p_sQ6tG7qh01PABZdXao1gyw;
         var __p_8QdUQBqlKsEOjWTIT7vczQ = this.__p_CZEb7FGi2ztNGKLDPTDbfV;
-        __p_8QdUQBqlKsEOjWTIT7vczQ = _CoreLibBasics_.Control.FlipFlop_P.Create(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "CZSa6GYt5aiWRWTXJHJadB"));
+        __p_8QdUQBqlKsEOjWTIT7vczQ = _CoreLibBasics_.Control.FlipFlop_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "CZSa6GYt5aiWRWTXJHJadB"));
         this.__p_CZEb7FGi2ztNGKLDPTDbfV = __p_8QdUQBqlKsEOjWTIT7vczQ;
         var __p_fZcMuFtLRVhPw4OBuipbRw = this.__p_CCW3kFS8LUgM0dtqmz6gsm;
-        __p_fZcMuFtLRVhPw4OBuipbRw = ShortcutsReader_P.Create(nc_2.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "CCN9iWK1VBwM7qkrsu9dps"));
+        __p_fZcMuFtLRVhPw4OBuipbRw = ShortcutsReader_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "CCN9iWK1VBwM7qkrsu9dps"));
         this.__p_CCW3kFS8LUgM0dtqmz6gsm = __p_fZcMuFtLRVhPw4OBuipbRw;
         return this;
     }
@@ -288,95 +288,95 @@ public sealed class SettingsCommand_C: PatchedObject<SettingsCommand_C>, IDispos
     [return: Pin(IsState = true)]
     public SettingsCommand_C Update()
     {
-        var nc_21 = this.__GetContext__();
-        var outerref_16 = this;
-        var shortcut_22 = __slot_TuXxdkFcnQfM2MllM6bCRR;
-        var Input_Keys_28 = (__slot_K4vk0gcslJhPyqPTXiIyAK, __slot_T0r0ipyL364OTWBwYKIrXa);
-        var parent_25 = __slot_RcWCc2PrRdlOGx6RBrI2Oh;
+        var nodeContext = this.__GetContext__();
+        var owner = this;
+        var label = __slot_TuXxdkFcnQfM2MllM6bCRR;
+        var shortcutKeys = (__slot_K4vk0gcslJhPyqPTXiIyAK, __slot_T0r0ipyL364OTWBwYKIrXa);
+        var windowFactoryName = __slot_RcWCc2PrRdlOGx6RBrI2Oh;
         // Ctrl and F1 are combined with a bitwise OR into one Keys value, so the command fires
         // only for the chord Ctrl+F1, not for either key alone. Changing either slot changes the
         // shortcut.
-        var shortcut_Merge_1_In_14 = Input_Keys_28.Item1 | Input_Keys_28.Item2;
+        var shortcut = shortcutKeys.Item1 | shortcutKeys.Item2;
         var __p_NLBVl9KujvGLPq3vuJTVJo_In_25 = this.__p_NLBVl9KujvGLPq3vuJTVJo;
-        var parameters_34 = true;
-        var on_34 = true;
-        System.IObservable<System.Boolean> spreadOut_14;
-        // The command is always enabled and always given the parameters flag; its output
+        var visible = true;
+        var enabled = true;
+        System.IObservable<System.Boolean> executed;
+        // The command is always visible and always enabled; its output
         // observable is what drives the ForEach below.
-        __p_NLBVl9KujvGLPq3vuJTVJo_In_25.Update(shortcut_22, parameters_34, shortcut_Merge_1_In_14, on_34, out spreadOut_14);
+        __p_NLBVl9KujvGLPq3vuJTVJo_In_25.Update(label, visible, shortcut, enabled, out executed);
         this.__p_NLBVl9KujvGLPq3vuJTVJo = __p_NLBVl9KujvGLPq3vuJTVJo_In_25;
         var __p_KVk7IElB6woNV3wzwqkLuQ = this.__p_K5vPAIYc1quPDiMG8ErcGx;
         // The channel itself is passed to the shortcuts reader below, while its current value goes
         // to the window; both come from the same Channel instance.
-        __p_KVk7IElB6woNV3wzwqkLuQ = __p_KVk7IElB6woNV3wzwqkLuQ.Channel_(out var SettingsChannel_20);
+        __p_KVk7IElB6woNV3wzwqkLuQ = __p_KVk7IElB6woNV3wzwqkLuQ.Channel_(out var shortcutSectionChannel);
         this.__p_K5vPAIYc1quPDiMG8ErcGx = __p_KVk7IElB6woNV3wzwqkLuQ;
-        __p_KVk7IElB6woNV3wzwqkLuQ = __p_KVk7IElB6woNV3wzwqkLuQ.Value(out var Value_11);
+        __p_KVk7IElB6woNV3wzwqkLuQ = __p_KVk7IElB6woNV3wzwqkLuQ.Value(out var shortcutSection);
         this.__p_K5vPAIYc1quPDiMG8ErcGx = __p_KVk7IElB6woNV3wzwqkLuQ;
         var __p_MvRnyg0ZKwLMpRp1xTtFJr = this.__p_MvRnyg0ZKwLMpRp1xTtFJr;
         // Runs for an existing window: the state produced by the create handler is restored,
         // SettingsAndWindow is updated with the current channel value, and the resulting window
         // plus the updated state are returned to the factory.
-        var updateHandler_25 = new UpdateHandler((object stateInput_15, out object stateOutput_16, out IWindow window_17) =>
+        var updateHandler = new UpdateHandler((object stateInput, out object stateOutput, out IWindow window) =>
         {
             // Makes this instance's app host current only if none is active, so the closure works
             // when the factory calls it outside the normal update context.
-            using (var __frame__ = outerref_16.__GetAppHost__().MakeCurrentIfNone())
+            using (var __frame__ = owner.__GetAppHost__().MakeCurrentIfNone())
             // Generated from the ClosureTemplate.vl template!
             {
-                var __state__ = CompilationHelper.Restore<__IS3SEbA11KIMzq9Jy6adZ1>(stateInput_15, nc_21);
-                var node_18 = __state__.__p_DcNRnszDYdENawmIqSh9F9;
+                var __state__ = CompilationHelper.Restore<__IS3SEbA11KIMzq9Jy6adZ1>(stateInput, nodeContext);
+                var settingsAndWindow = __state__.__p_DcNRnszDYdENawmIqSh9F9;
                 // The channel value is read earlier in this same Update call, so the window always
                 // shows the value captured when the handlers were built for this frame.
-                node_18 = node_18.Update(Value_11, out var Window_19);
-                window_17 = Window_19;
-                __state__.__p_DcNRnszDYdENawmIqSh9F9 = node_18;
-                stateOutput_16 = __state__;
+                settingsAndWindow = settingsAndWindow.Update(shortcutSection, out var settingsWindow);
+                window = settingsWindow;
+                __state__.__p_DcNRnszDYdENawmIqSh9F9 = settingsAndWindow;
+                stateOutput = __state__;
             }
         });
         // Runs when the factory creates a window: a fresh local state is built and
         // SettingsAndWindow is created with the given window context. The state object is handed
         // back to the factory, which passes it to the update handler on later calls.
-        var createHandler_25 = new CreateHandler((WindowContext windowContext_23, out object stateOutput_24) =>
+        var createHandler = new CreateHandler((WindowContext windowContext, out object stateOutput) =>
         {
-            using (var __frame__ = outerref_16.__GetAppHost__().MakeCurrentIfNone())
+            using (var __frame__ = owner.__GetAppHost__().MakeCurrentIfNone())
             // Generated from the ClosureTemplate.vl template!
             {
                 var __state__ = new __IS3SEbA11KIMzq9Jy6adZ1();
-                var context_26 = windowContext_23;
-                var node_26 = __state__.__p_DcNRnszDYdENawmIqSh9F9;
-                node_26 = SettingsAndWindow_P.Create(nc_21.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "DcLGsnpHOwRJuekCvFr6D0"), context_26);
-                __state__.__p_DcNRnszDYdENawmIqSh9F9 = node_26;
-                stateOutput_24 = __state__;
+                var context = windowContext;
+                var settingsAndWindow = __state__.__p_DcNRnszDYdENawmIqSh9F9;
+                settingsAndWindow = SettingsAndWindow_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "DcLGsnpHOwRJuekCvFr6D0"), context);
+                __state__.__p_DcNRnszDYdENawmIqSh9F9 = settingsAndWindow;
+                stateOutput = __state__;
             }
         });
         // The parent name passed here and the command name are both "Settings", held in separate
         // static slots, so changing one does not change the other.
-        __p_MvRnyg0ZKwLMpRp1xTtFJr.Update(parent_25, createHandler_25, updateHandler_25, out var Window_In_30);
+        __p_MvRnyg0ZKwLMpRp1xTtFJr.Update(windowFactoryName, createHandler, updateHandler, out var windowCount);
         this.__p_MvRnyg0ZKwLMpRp1xTtFJr = __p_MvRnyg0ZKwLMpRp1xTtFJr;
-        var Input_30 = __p_MvRnyg0ZKwLMpRp1xTtFJr;
+        var windowFactory = __p_MvRnyg0ZKwLMpRp1xTtFJr;
         var __p_Kb6cxQn4QldL6gQdpgrjZC = this.__p_Kb6cxQn4QldL6gQdpgrjZC;
-        var reset_34 = false;
-        var Input_Enter_34 = spreadOut_14;
-        System.Func<System.Object, System.Boolean, System.Tuple<System.Object, System.Boolean>> update_34 = (s_35, Input_1_In_36) =>
+        var reset = false;
+        var commandMessages = executed;
+        System.Func<System.Object, System.Boolean, System.Tuple<System.Object, System.Boolean>> updateItem = (itemStateInput, message) =>
         {
-            using (var __frame__ = outerref_16.__GetAppHost__().MakeCurrentIfNone())
+            using (var __frame__ = owner.__GetAppHost__().MakeCurrentIfNone())
             // Generated from the ClosureTemplate.vl template!
             {
                 // The per-item state restored here holds no fields, so each emission is handled
                 // without carried-over state; the input boolean is passed through unchanged as the
                 // output.
-                var s_35_Just_1 = CompilationHelper.Restore<__DaIM8JITYlmQa4JjsfDxqR>(s_35, nc_21);
-                var Input_1 = Input_1_In_36;
+                var itemState = CompilationHelper.Restore<__DaIM8JITYlmQa4JjsfDxqR>(itemStateInput, nodeContext);
+                var output = message;
                 // Every value emitted by the command asks the factory to ensure its window exists.
                 // Repeated triggers rely on EnsureWindow rather than creating a new window each
                 // time.
-                Input_30.EnsureWindow();
-                return Tuple.Create(s_35_Just_1 as System.Object, Input_1);
+                windowFactory.EnsureWindow();
+                return Tuple.Create(itemState as System.Object, output);
             }
         };
-        System.Func<System.Object> createState_34 = () =>
+        System.Func<System.Object> createItemState = () =>
         {
-            using (var __frame__ = outerref_16.__GetAppHost__().MakeCurrentIfNone())
+            using (var __frame__ = owner.__GetAppHost__().MakeCurrentIfNone())
             // Generated from the ClosureTemplate.vl template!
             {
                 return new __DaIM8JITYlmQa4JjsfDxqR();
@@ -384,32 +384,32 @@ public sealed class SettingsCommand_C: PatchedObject<SettingsCommand_C>, IDispos
         };
         // Reset is always false, so the ForEach keeps its per-item states across frames instead of
         // recreating them.
-        _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<Object?, Boolean, Boolean>(__p_Kb6cxQn4QldL6gQdpgrjZC, Input_Enter_34, reset_34, createState_34, update_34, out __p_Kb6cxQn4QldL6gQdpgrjZC, out var Output_34);
+        _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<Object?, Boolean, Boolean>(__p_Kb6cxQn4QldL6gQdpgrjZC, commandMessages, reset, createItemState, updateItem, out __p_Kb6cxQn4QldL6gQdpgrjZC, out var forEachResult);
         this.__p_Kb6cxQn4QldL6gQdpgrjZC = __p_Kb6cxQn4QldL6gQdpgrjZC;
-        var i_29 = default(Int32);
+        var zero = default(Int32);
         // The window output of the factory is compared with zero, and a value above zero sets the
         // flip-flop. The flip-flop has no reset wired here, so once set it stays set for the
         // lifetime of this instance.
-        _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(Window_In_30, i_29, out var Item1_29);
+        _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(windowCount, zero, out var hasWindow);
         var __p_CZEb7FGi2ztNGKLDPTDbfV_In_29 = this.__p_CZEb7FGi2ztNGKLDPTDbfV;
-        if (Item1_29)
+        if (hasWindow)
         {
             __p_CZEb7FGi2ztNGKLDPTDbfV_In_29 = __p_CZEb7FGi2ztNGKLDPTDbfV_In_29.Set();
         }
         this.__p_CZEb7FGi2ztNGKLDPTDbfV = __p_CZEb7FGi2ztNGKLDPTDbfV_In_29;
-        __p_CZEb7FGi2ztNGKLDPTDbfV_In_29 = __p_CZEb7FGi2ztNGKLDPTDbfV_In_29.GetState(out var Is_Set_31);
+        __p_CZEb7FGi2ztNGKLDPTDbfV_In_29 = __p_CZEb7FGi2ztNGKLDPTDbfV_In_29.GetState(out var isSet);
         this.__p_CZEb7FGi2ztNGKLDPTDbfV = __p_CZEb7FGi2ztNGKLDPTDbfV_In_29;
         var __p_IFtspyoR5KHPuVrAtE01Ig = this.__p_IFtspyoR5KHPuVrAtE01Ig;
         // TogEdge reports a positive edge only on the frame where the flip-flop goes from unset to
         // set. Feeding the flip-flop state rather than the window value means the edge fires at
         // most once.
-        __p_IFtspyoR5KHPuVrAtE01Ig = __p_IFtspyoR5KHPuVrAtE01Ig.Update(Is_Set_31, out var PositiveEdge_32, out var NegativeEdge_32);
+        __p_IFtspyoR5KHPuVrAtE01Ig = __p_IFtspyoR5KHPuVrAtE01Ig.Update(isSet, out var risingEdge, out var fallingEdge);
         this.__p_IFtspyoR5KHPuVrAtE01Ig = __p_IFtspyoR5KHPuVrAtE01Ig;
-        // Because the flip-flop never resets, this reset pulse reaches the shortcuts reader only
+        // Because the flip-flop never resets, this trigger pulse reaches the shortcuts reader only
         // the first time the window appears; later openings do not re-read the shortcut settings.
-        var Reset_2 = PositiveEdge_32;
+        var readTrigger = risingEdge;
         var __p_CCW3kFS8LUgM0dtqmz6gsm = this.__p_CCW3kFS8LUgM0dtqmz6gsm;
-        __p_CCW3kFS8LUgM0dtqmz6gsm = __p_CCW3kFS8LUgM0dtqmz6gsm.Update(Reset_2, SettingsChannel_20);
+        __p_CCW3kFS8LUgM0dtqmz6gsm = __p_CCW3kFS8LUgM0dtqmz6gsm.Update(readTrigger, shortcutSectionChannel);
         this.__p_CCW3kFS8LUgM0dtqmz6gsm = __p_CCW3kFS8LUgM0dtqmz6gsm;
         return this;
     }
