@@ -226,16 +226,16 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
         {
             // This guards against stack overflow when nested patches create one another deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_0 = Node_Context;
+            var nodeContext = Node_Context;
             {
                 var state = this;
                 // The channel starts with an empty string, which becomes the initial search text.
-                state.__p_K9BMHh2RQvpP0J7GjrSrBb = global::_VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(nc_0.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "K9LONw7PXuwH9V5EviVuJe"), @"");
-                state.__p_TJiOCSux7gHMpXvno9Jbwd = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nc_0.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "TJkMMMqb1gTKsPgvz8Xvhd"));
-                state.__p_EgG4WefVBFHMq3c9GsIpVR = VL.AppServices.CompilationHelper.CreateNodeById(nc_0.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "EgQ1ToaFPIXZd3g7RiOlHF"), @"Dummy", @"ImGui.Widgets");
-                state.__p_KdvM4ydmVrpNwQ2boD7yvb = VL.AppServices.CompilationHelper.CreateNodeById(nc_0.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KdeJ8dduMnrSiE1rzN6rrh"), @"Separator", @"ImGui.Widgets");
-                state.__p_EF2iCDDFYkMQbCASBumBXy = VL.AppServices.CompilationHelper.CreateNodeById(nc_0.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "EF2pHFHBTiFMfGTEWecOAi"), @"Dummy", @"ImGui.Widgets");
-                state.__p_VZi0Ik3boXBQIcmEgrqPZw = SearchAndBrowserButton_P.Create(nc_0.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "VZh7Yp2tjYIGCcsIyvtBSd"));
+                state.__p_K9BMHh2RQvpP0J7GjrSrBb = global::_VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__Dq1mnwSRcGNMR6cVP3iQ2z>(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "K9LONw7PXuwH9V5EviVuJe"), @"");
+                state.__p_TJiOCSux7gHMpXvno9Jbwd = _VL_ImGui_.ImGui.Widgets.ChildWindow_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "TJkMMMqb1gTKsPgvz8Xvhd"));
+                state.__p_EgG4WefVBFHMq3c9GsIpVR = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "EgQ1ToaFPIXZd3g7RiOlHF"), @"Dummy", @"ImGui.Widgets");
+                state.__p_KdvM4ydmVrpNwQ2boD7yvb = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "KdeJ8dduMnrSiE1rzN6rrh"), @"Separator", @"ImGui.Widgets");
+                state.__p_EF2iCDDFYkMQbCASBumBXy = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "EF2pHFHBTiFMfGTEWecOAi"), @"Dummy", @"ImGui.Widgets");
+                state.__p_VZi0Ik3boXBQIcmEgrqPZw = SearchAndBrowserButton_P.Create(nodeContext.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "VZh7Yp2tjYIGCcsIyvtBSd"));
                 // The cache is left null here and built on the first Update.
                 state.__cache_RWmWONwf1OvLsJEYu7GAnI = default(global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C,string>, global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C>>);
                 state.__customRegion_TJiOCSux7gHMpXvno9Jbwd = default(global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion);
@@ -252,99 +252,99 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             var regionClosure = new RegionClosure();
             regionClosure.owner = this;
             regionClosure.nc_11 = this.__GetContext__();
-            var i_6 = __slot_KxFJ5swsjcSOqTQzIxbBW3;
-            var i_7 = Content_In;
+            var dummySize = __slot_KxFJ5swsjcSOqTQzIxbBW3;
+            var content = Content_In;
             var channel = __p_K9BMHh2RQvpP0J7GjrSrBb;
             // The channel link is taken before its value so that the same link can be given to the
             // search button below. Text typed there flows back into this channel and is read as
-            // i_10 on a later frame.
+            // searchText on a later frame.
             channel = channel.Channel_(out var channelLink);
-            // i_10 is the current search text. The channel is created with an empty string, so the
+            // searchText is the current search text. The channel is created with an empty string, so the
             // first frame searches with "" rather than null.
-            channel = channel.Value(out var i_10);
-            var i_12 = 0;
-            var state_Inp_P = false;
+            channel = channel.Value(out var searchText);
+            var forceRecompute = 0;
+            var disposeOutputs = false;
             // The cache is created lazily on the first Update. Until inputs arrive, its outputs
             // hold a default ShortcutView_C, so cachedData is never null even before the first
             // search has run.
-            var cache_Output = __cache_RWmWONwf1OvLsJEYu7GAnI ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C,string>, global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C>>(global::System.ValueTuple.Create<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C>(global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C.CreateDefault()));
-            var cacheInputs = new global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C,string>(i_7, i_10);
-            var cachedData = cache_Output.Outputs;
+            var cache = __cache_RWmWONwf1OvLsJEYu7GAnI ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C,string>, global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C>>(global::System.ValueTuple.Create<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C>(global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C.CreateDefault()));
+            var cacheInputs = new global::System.ValueTuple<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutSection_C,string>(content, searchText);
+            var cachedData = cache.Outputs;
             // The view is rebuilt only when the (content, search text) pair differs from the last
-            // pair seen. i_12 is 0 here, so InputsChanged alone decides. Typing into the search
+            // pair seen. forceRecompute is 0 here, so InputsChanged alone decides. Typing into the search
             // field therefore rebuilds once per change, and an unchanged frame reuses the cached
             // ShortcutView_C.
-            if (i_12 != 0 || cache_Output.InputsChanged(cacheInputs))
+            if (forceRecompute != 0 || cache.InputsChanged(cacheInputs))
             {
-                // state_Inp_P is false, so the previous ShortcutView_C is not disposed before
+                // disposeOutputs is false, so the previous ShortcutView_C is not disposed before
                 // being replaced.
-                if (state_Inp_P)
+                if (disposeOutputs)
                 {
-                    cache_Output.DisposeOutputs();
+                    cache.DisposeOutputs();
                 }
-                var i_14 = i_10;
+                var searchString = searchText;
                 // Search filters the content by the text and yields the list that ShortcutView_C
                 // wraps. It runs only inside the changed branch, never once per frame.
-                _Operations_.Search(i_7, i_14, out var i_15);
+                _Operations_.Search(content, searchString, out var filteredContent);
                 // Each rebuilt view gets a sub-context under a fixed id, so every rebuild is
                 // placed at the same spot in the context tree.
-                cachedData = global::System.ValueTuple.Create<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C>(global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C.Create(regionClosure.nc_11.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "BAmZ7XaASzbQwikMtAIR4j"), i_15));
+                cachedData = global::System.ValueTuple.Create<global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C>(global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C.Create(regionClosure.nc_11.CreateSubContext("Dq1mnwSRcGNMR6cVP3iQ2z", "BAmZ7XaASzbQwikMtAIR4j"), filteredContent));
                 // The returned manager must be kept, because in an immutable context Update can
                 // hand back a new instance. It is written into the field at the end of this
                 // method, and dropping it would make every frame look like a change.
-                cache_Output = cache_Output.Update(cacheInputs, regionClosure.nc_11.IsImmutable, state_Inp_P, null, cachedData);
+                cache = cache.Update(cacheInputs, regionClosure.nc_11.IsImmutable, disposeOutputs, null, cachedData);
             }
             else
             {
                 // This still calls Update when nothing changed so the manager sees the current
                 // inputs and mutability. Its return value is ignored because the outputs stay the
                 // same.
-                cache_Output.Update(cacheInputs, regionClosure.nc_11.IsImmutable, state_Inp_P);
+                cache.Update(cacheInputs, regionClosure.nc_11.IsImmutable, disposeOutputs);
             }
             var shortcutView = cachedData.Item1;
             var searchAndBrowserButton = __p_VZi0Ik3boXBQIcmEgrqPZw;
             // The button is updated before the widgets below because its output context is the
             // first link of the ImGui context chain. The null first argument means no context
             // comes in from above.
-            searchAndBrowserButton = searchAndBrowserButton.Update(null, channelLink, out var output);
-            global::VL.ImGui.Context resultContext_2;
-            var node = __p_EF2iCDDFYkMQbCASBumBXy;
+            searchAndBrowserButton = searchAndBrowserButton.Update(null, channelLink, out var buttonContext);
+            global::VL.ImGui.Context topDummyContext;
+            var topDummy = __p_EF2iCDDFYkMQbCASBumBXy;
             {
-                var pins = node.Inputs;
+                var pins = topDummy.Inputs;
                 // Pin order matters for these untyped nodes: pin 0 is the incoming ImGui context
                 // and pin 1 is the size taken from the static slot.
-                VL.AppServices.CompilationHelper.WritePin(pins[0], ref output);
-                VL.AppServices.CompilationHelper.WritePin(pins[1], ref i_6);
-                node.Update();
-                VL.AppServices.CompilationHelper.ReadPin(node.Outputs[0], out resultContext_2);
+                VL.AppServices.CompilationHelper.WritePin(pins[0], ref buttonContext);
+                VL.AppServices.CompilationHelper.WritePin(pins[1], ref dummySize);
+                topDummy.Update();
+                VL.AppServices.CompilationHelper.ReadPin(topDummy.Outputs[0], out topDummyContext);
             }
-            global::VL.ImGui.Context resultContext_3;
-            var node_2 = __p_KdvM4ydmVrpNwQ2boD7yvb;
+            global::VL.ImGui.Context separatorContext;
+            var separator = __p_KdvM4ydmVrpNwQ2boD7yvb;
             {
                 global::VL.ImGui.IStyle style = null;
-                var pins = node_2.Inputs;
-                VL.AppServices.CompilationHelper.WritePin(pins[0], ref resultContext_2);
+                var pins = separator.Inputs;
+                VL.AppServices.CompilationHelper.WritePin(pins[0], ref topDummyContext);
                 // A null style leaves the separator with the current style.
                 VL.AppServices.CompilationHelper.WritePin(pins[1], ref style);
-                node_2.Update();
-                VL.AppServices.CompilationHelper.ReadPin(node_2.Outputs[0], out resultContext_3);
+                separator.Update();
+                VL.AppServices.CompilationHelper.ReadPin(separator.Outputs[0], out separatorContext);
             }
-            global::VL.ImGui.Context resultContext_4;
-            var node_3 = __p_EgG4WefVBFHMq3c9GsIpVR;
+            global::VL.ImGui.Context bottomDummyContext;
+            var bottomDummy = __p_EgG4WefVBFHMq3c9GsIpVR;
             {
-                var pins = node_3.Inputs;
-                VL.AppServices.CompilationHelper.WritePin(pins[0], ref resultContext_3);
-                VL.AppServices.CompilationHelper.WritePin(pins[1], ref i_6);
-                node_3.Update();
-                VL.AppServices.CompilationHelper.ReadPin(node_3.Outputs[0], out resultContext_4);
+                var pins = bottomDummy.Inputs;
+                VL.AppServices.CompilationHelper.WritePin(pins[0], ref separatorContext);
+                VL.AppServices.CompilationHelper.WritePin(pins[1], ref dummySize);
+                bottomDummy.Update();
+                VL.AppServices.CompilationHelper.ReadPin(bottomDummy.Outputs[0], out bottomDummyContext);
             }
-            var component_Output = shortcutView;
-            var component = __p_TJiOCSux7gHMpXvno9Jbwd;
-            var result_resultContext_Output = "";
-            var size_Input = __v_DThGIAvrWmpMROYxzEMV5l;
-            var childFlags_Input = __v_O9ZfpFnDld4N3lu4lncGyc;
-            var flags_Input = __v_MOFLkzs4SLvLQheLkurmlH;
-            global::VL.ImGui.IStyle style_Input = null;
+            var regionShortcutView = shortcutView;
+            var childWindow = __p_TJiOCSux7gHMpXvno9Jbwd;
+            var label = "";
+            var size = __v_DThGIAvrWmpMROYxzEMV5l;
+            var childFlags = __v_O9ZfpFnDld4N3lu4lncGyc;
+            var windowFlags = __v_MOFLkzs4SLvLQheLkurmlH;
+            global::VL.ImGui.IStyle childWindowStyle = null;
             var customRegion = __customRegion_TJiOCSux7gHMpXvno9Jbwd ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             customRegion.newPatchSymbol = 29032556;
             customRegion.BeginChanges();
@@ -355,7 +355,7 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             customRegion.SetInputValues(System.Array.Empty<object>());
             // The link value is set every frame, so the region always draws the view from the
             // current frame, cached or freshly built.
-            customRegion.SetIncomingLinkValues(new object[] { component_Output });
+            customRegion.SetIncomingLinkValues(new object[] { regionShortcutView });
             customRegion.EndChanges();
             // The region delegates are reassigned every frame because regionClosure is new on each
             // Update. This binds them to the current owner and context.
@@ -365,44 +365,44 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             // The child window receives the context after the last Dummy and runs the region
             // inside it. Its size and flags come from the static defaults, so the list fills the
             // space left below the separator.
-            component = component.Update(resultContext_4, customRegion, result_resultContext_Output, size_Input, childFlags_Input, flags_Input, style_Input, out var result_context_Output, out var result_changed_Output);
-            var self_3 = this;
+            childWindow = childWindow.Update(bottomDummyContext, customRegion, label, size, childFlags, windowFlags, childWindowStyle, out var childWindowContext, out var childWindowVisible);
+            var result = this;
             // In an immutable context a copy is returned whenever any piece of state changed, and
             // this instance is left untouched. Otherwise the fields are overwritten in place and
             // this instance is returned.
             if (regionClosure.nc_11.IsImmutable)
             {
                 global::_VL_UI_Settings_.Settings.Shortcuts.Shortcuts_P newInstance;
-                if (object.Equals(channel, __p_K9BMHh2RQvpP0J7GjrSrBb) && object.Equals(cache_Output, __cache_RWmWONwf1OvLsJEYu7GAnI) && object.Equals(searchAndBrowserButton, __p_VZi0Ik3boXBQIcmEgrqPZw) && object.Equals(node, __p_EF2iCDDFYkMQbCASBumBXy) && object.Equals(node_2, __p_KdvM4ydmVrpNwQ2boD7yvb) && object.Equals(node_3, __p_EgG4WefVBFHMq3c9GsIpVR) && object.Equals(customRegion, __customRegion_TJiOCSux7gHMpXvno9Jbwd) && object.Equals(component, __p_TJiOCSux7gHMpXvno9Jbwd))
+                if (object.Equals(channel, __p_K9BMHh2RQvpP0J7GjrSrBb) && object.Equals(cache, __cache_RWmWONwf1OvLsJEYu7GAnI) && object.Equals(searchAndBrowserButton, __p_VZi0Ik3boXBQIcmEgrqPZw) && object.Equals(topDummy, __p_EF2iCDDFYkMQbCASBumBXy) && object.Equals(separator, __p_KdvM4ydmVrpNwQ2boD7yvb) && object.Equals(bottomDummy, __p_EgG4WefVBFHMq3c9GsIpVR) && object.Equals(customRegion, __customRegion_TJiOCSux7gHMpXvno9Jbwd) && object.Equals(childWindow, __p_TJiOCSux7gHMpXvno9Jbwd))
                 {
-                    newInstance = self_3;
+                    newInstance = result;
                 }
                 else
                 {
                     newInstance = new global::_VL_UI_Settings_.Settings.Shortcuts.Shortcuts_P(this);
                     newInstance.__p_K9BMHh2RQvpP0J7GjrSrBb = channel;
-                    newInstance.__cache_RWmWONwf1OvLsJEYu7GAnI = cache_Output;
+                    newInstance.__cache_RWmWONwf1OvLsJEYu7GAnI = cache;
                     newInstance.__p_VZi0Ik3boXBQIcmEgrqPZw = searchAndBrowserButton;
-                    newInstance.__p_EF2iCDDFYkMQbCASBumBXy = node;
-                    newInstance.__p_KdvM4ydmVrpNwQ2boD7yvb = node_2;
-                    newInstance.__p_EgG4WefVBFHMq3c9GsIpVR = node_3;
+                    newInstance.__p_EF2iCDDFYkMQbCASBumBXy = topDummy;
+                    newInstance.__p_KdvM4ydmVrpNwQ2boD7yvb = separator;
+                    newInstance.__p_EgG4WefVBFHMq3c9GsIpVR = bottomDummy;
                     newInstance.__customRegion_TJiOCSux7gHMpXvno9Jbwd = customRegion;
-                    newInstance.__p_TJiOCSux7gHMpXvno9Jbwd = component;
+                    newInstance.__p_TJiOCSux7gHMpXvno9Jbwd = childWindow;
                 }
-                self_3 = newInstance;
+                result = newInstance;
             }
             else
             {
-                self_3.__p_K9BMHh2RQvpP0J7GjrSrBb = channel;
-                self_3.__cache_RWmWONwf1OvLsJEYu7GAnI = cache_Output;
-                self_3.__p_VZi0Ik3boXBQIcmEgrqPZw = searchAndBrowserButton;
-                self_3.__p_EF2iCDDFYkMQbCASBumBXy = node;
-                self_3.__p_KdvM4ydmVrpNwQ2boD7yvb = node_2;
-                self_3.__p_EgG4WefVBFHMq3c9GsIpVR = node_3;
-                self_3.__customRegion_TJiOCSux7gHMpXvno9Jbwd = customRegion;
-                self_3.__p_TJiOCSux7gHMpXvno9Jbwd = component;
+                result.__p_K9BMHh2RQvpP0J7GjrSrBb = channel;
+                result.__cache_RWmWONwf1OvLsJEYu7GAnI = cache;
+                result.__p_VZi0Ik3boXBQIcmEgrqPZw = searchAndBrowserButton;
+                result.__p_EF2iCDDFYkMQbCASBumBXy = topDummy;
+                result.__p_KdvM4ydmVrpNwQ2boD7yvb = separator;
+                result.__p_EgG4WefVBFHMq3c9GsIpVR = bottomDummy;
+                result.__customRegion_TJiOCSux7gHMpXvno9Jbwd = customRegion;
+                result.__p_TJiOCSux7gHMpXvno9Jbwd = childWindow;
             }
-            return self_3;
+            return result;
         }
 
         #pragma warning restore 162
@@ -441,21 +441,21 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
 
             internal void UpdatePatch(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs)
             {
-                var applicationHost_3 = owner.__GetAppHost__();
+                var appHost = owner.__GetAppHost__();
                 // This makes the owner's app host current only if none is set, so callbacks run by
                 // the child window still resolve services.
-                using (applicationHost_3.MakeCurrentIfNone())
+                using (appHost.MakeCurrentIfNone())
                 {
                     var shortcutView = (global::_VL_UI_Settings_.Settings.Shortcuts.ShortcutView_C)incomingLinks[0];
                     // The region state holds no data; restoring it only keeps the state handle
                     // passed along from frame to frame.
                     var memory = VL.AppServices.CompilationHelper.Restore<global::_VL_UI_Settings_.Settings.Shortcuts.Shortcuts_P.__MrwfLhAiSD7LZVH7rED3uk>(stateInput, nc_11);
-                    var result_0 = 0;
+                    var level = 0;
                     var context = default(global::VL.ImGui.Context);
-                    global::VL.ImGui.Context result_rett;
+                    global::VL.ImGui.Context contextOut;
                     // The view draws with a default context. Its output context is not used
                     // further.
-                    shortcutView.Draw(result_0, context, out result_rett);
+                    shortcutView.Draw(level, context, out contextOut);
                     stateOutput = memory;
                     outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                 }
@@ -463,8 +463,8 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
 
             internal void DisposePatch(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs)
             {
-                var applicationHost_4 = owner.__GetAppHost__();
-                using (applicationHost_4.MakeCurrentIfNone())
+                var appHost = owner.__GetAppHost__();
+                using (appHost.MakeCurrentIfNone())
                 {
                     var memory = VL.AppServices.CompilationHelper.Restore<global::_VL_UI_Settings_.Settings.Shortcuts.Shortcuts_P.__MrwfLhAiSD7LZVH7rED3uk>(stateInput, nc_11);
                 }
@@ -475,8 +475,8 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             /// </summary>
             internal void CreatePatch(global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                var applicationHost_5 = owner.__GetAppHost__();
-                using (applicationHost_5.MakeCurrentIfNone())
+                var appHost = owner.__GetAppHost__();
+                using (appHost.MakeCurrentIfNone())
                 {
                     var new_state = new global::_VL_UI_Settings_.Settings.Shortcuts.Shortcuts_P.__MrwfLhAiSD7LZVH7rED3uk();
                     stateOutput = new_state;
