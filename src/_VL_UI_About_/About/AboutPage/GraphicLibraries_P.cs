@@ -434,45 +434,45 @@ namespace _VL_UI_About_.About.AboutPage
         public GraphicLibraries_P __Create__([Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.OnlyInspector)] VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_3 = Node_Context;
-            var string_21 = __slot_SOYS03Anpf8Mh9dxXFpHE7;
-            var string_22 = __slot_FEi7uYoMT5UO0SohRjBN9p;
+            var nodeContext = Node_Context;
+            var libFolder = __slot_SOYS03Anpf8Mh9dxXFpHE7;
+            var logFolder = __slot_FEi7uYoMT5UO0SohRjBN9p;
             // The shader cache path is derived once at creation from the executable's folder: if a
             // "\lib" subfolder exists beside it the path becomes that subfolder plus "\log",
             // otherwise the executable's folder plus "\log". Example: executable in C:\App with
             // C:\App\lib present gives C:\App\lib\log; without it, C:\App\log.
             _CoreLibBasics_.IO._Operations_.ToPath(System.Windows.Forms.Application.ExecutablePath, out VL.Lib.IO.Path executablePath);
-            _CoreLibBasics_.IO.Path._Operations_.Filename_Split(executablePath, out string string_18, out string string_19, out string string_20);
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(string_18, string_21, out string string_23);
-            _CoreLibBasics_.IO._Operations_.ToPath(string_23, out VL.Lib.IO.Path libPath);
-            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(libPath, out bool bool_14);
+            _CoreLibBasics_.IO.Path._Operations_.Filename_Split(executablePath, out string executableDirectory, out string executableFilename, out string executableExtension);
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(executableDirectory, libFolder, out string libDirectory);
+            _CoreLibBasics_.IO._Operations_.ToPath(libDirectory, out VL.Lib.IO.Path libPath);
+            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(libPath, out bool libExists);
             // Switch_Boolean picks the first value when the flag is false and the second when
             // true, so a missing lib folder falls back to the plain executable directory.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(bool_14, string_18, string_23, out string string_13);
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(string_13, string_22, out string string_6);
-            var _NewNodeInstance_7 = __p_Ltb4xb80rGlMwDZhIuSLEB;
-            _NewNodeInstance_7 = Section_About_P.Create(nc_3.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Ltm7oj44xVaGcGNwPoHJRE"));
-            var _NewNodeInstance_1 = __p_DPhxtEUjthzNRHSWHdvooM;
+            _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(libExists, executableDirectory, libDirectory, out string baseDirectory);
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(baseDirectory, logFolder, out string shaderCachePath);
+            var section = __p_Ltb4xb80rGlMwDZhIuSLEB;
+            section = Section_About_P.Create(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Ltm7oj44xVaGcGNwPoHJRE"));
+            var channelNode = __p_DPhxtEUjthzNRHSWHdvooM;
             {
-                VL.Core.NodeContext _NodeContext_391 = nc_3.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "DPhxtEUjthzNRHSWHdvooM");
-                var string_2 = "";
-                _NewNodeInstance_1 = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(_NodeContext_391, string_2);
+                VL.Core.NodeContext channelContext = nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "DPhxtEUjthzNRHSWHdvooM");
+                var initialLink = "";
+                channelNode = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>(channelContext, initialLink);
             }
-            var _NewNodeInstance_0_2005 = __p_EjUqyGaRArNMNi9gJaUKBJ;
-            _NewNodeInstance_0_2005 = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nc_3.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EjCnsSoMAzXJSe1eCkDBDL"));
-            var _NewNodeInstance_9 = __p_EqFNiFEOCIlOYO11zhFCxN;
-            _NewNodeInstance_9 = VL.AppServices.CompilationHelper.CreateNodeById(nc_3.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EqGDbBCORLqFGH29kiFOcJ"), "SetButtonStyle", "ImGui.Styling");
-            var _NewNodeInstance_10 = __p_Mc0sf2WMlsJOuvSHzX6JNF;
-            _NewNodeInstance_10 = VL.AppServices.CompilationHelper.CreateNodeById(nc_3.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Mc3ll8XQxcZBmfHMoR9FJS"), "SetTextStyle", "ImGui.Styling");
+            var forEachNode = __p_EjUqyGaRArNMNi9gJaUKBJ;
+            forEachNode = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.Create(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EjCnsSoMAzXJSe1eCkDBDL"));
+            var setButtonStyle = __p_EqFNiFEOCIlOYO11zhFCxN;
+            setButtonStyle = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "EqGDbBCORLqFGH29kiFOcJ"), "SetButtonStyle", "ImGui.Styling");
+            var setTextStyle = __p_Mc0sf2WMlsJOuvSHzX6JNF;
+            setTextStyle = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "Mc3ll8XQxcZBmfHMoR9FJS"), "SetTextStyle", "ImGui.Styling");
             var _GraphicLibraries_P__result = this;
             // Shader_Cache_Path is fixed here and never recomputed in Update, so a lib folder
             // created after construction is not picked up until the node is created again.
-            _GraphicLibraries_P__result.Shader_Cache_Path = string_6;
-            _GraphicLibraries_P__result.__p_Ltb4xb80rGlMwDZhIuSLEB = _NewNodeInstance_7;
-            _GraphicLibraries_P__result.__p_DPhxtEUjthzNRHSWHdvooM = _NewNodeInstance_1;
-            _GraphicLibraries_P__result.__p_EjUqyGaRArNMNi9gJaUKBJ = _NewNodeInstance_0_2005;
-            _GraphicLibraries_P__result.__p_EqFNiFEOCIlOYO11zhFCxN = _NewNodeInstance_9;
-            _GraphicLibraries_P__result.__p_Mc0sf2WMlsJOuvSHzX6JNF = _NewNodeInstance_10;
+            _GraphicLibraries_P__result.Shader_Cache_Path = shaderCachePath;
+            _GraphicLibraries_P__result.__p_Ltb4xb80rGlMwDZhIuSLEB = section;
+            _GraphicLibraries_P__result.__p_DPhxtEUjthzNRHSWHdvooM = channelNode;
+            _GraphicLibraries_P__result.__p_EjUqyGaRArNMNi9gJaUKBJ = forEachNode;
+            _GraphicLibraries_P__result.__p_EqFNiFEOCIlOYO11zhFCxN = setButtonStyle;
+            _GraphicLibraries_P__result.__p_Mc0sf2WMlsJOuvSHzX6JNF = setTextStyle;
             _GraphicLibraries_P__result.__loop_QhNlfaEtbMYOs9VSzBUCmO = default;
             _GraphicLibraries_P__result.__customRegion_EjUqyGaRArNMNi9gJaUKBJ = default;
             return _GraphicLibraries_P__result;
@@ -482,20 +482,20 @@ namespace _VL_UI_About_.About.AboutPage
         [return: Pin(IsState = true)]
         public GraphicLibraries_P __CreateDefault__()
         {
-            var string_0 = "";
-            var _NewNodeInstance_1 = Section_About_P.CreateDefault();
-            var _NewNodeInstance_2 = null as VL.Core.IVLNode;
-            var _NewNodeInstance_3 = null as VL.Core.IVLNode;
-            var _NewNodeInstance_4 = _VL_Reactive_.Reactive.Channel_P<string>.CreateDefault<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>();
+            var shaderCachePath = "";
+            var section = Section_About_P.CreateDefault();
+            var setButtonStyle = null as VL.Core.IVLNode;
+            var setTextStyle = null as VL.Core.IVLNode;
+            var channelNode = _VL_Reactive_.Reactive.Channel_P<string>.CreateDefault<__AdaptiveImplementations__HNA9NfCcWPuLKBVWshvNf3>();
             var _GraphicLibraries_P__result = this;
             // The default instance carries an empty shader cache path and null style nodes; Update
             // on such an instance would call Inputs on a null node, so it is only usable as a
             // placeholder value.
-            _GraphicLibraries_P__result.Shader_Cache_Path = string_0;
-            _GraphicLibraries_P__result.__p_Ltb4xb80rGlMwDZhIuSLEB = _NewNodeInstance_1;
-            _GraphicLibraries_P__result.__p_EqFNiFEOCIlOYO11zhFCxN = _NewNodeInstance_2;
-            _GraphicLibraries_P__result.__p_Mc0sf2WMlsJOuvSHzX6JNF = _NewNodeInstance_3;
-            _GraphicLibraries_P__result.__p_DPhxtEUjthzNRHSWHdvooM = _NewNodeInstance_4;
+            _GraphicLibraries_P__result.Shader_Cache_Path = shaderCachePath;
+            _GraphicLibraries_P__result.__p_Ltb4xb80rGlMwDZhIuSLEB = section;
+            _GraphicLibraries_P__result.__p_EqFNiFEOCIlOYO11zhFCxN = setButtonStyle;
+            _GraphicLibraries_P__result.__p_Mc0sf2WMlsJOuvSHzX6JNF = setTextStyle;
+            _GraphicLibraries_P__result.__p_DPhxtEUjthzNRHSWHdvooM = channelNode;
             _GraphicLibraries_P__result.__loop_QhNlfaEtbMYOs9VSzBUCmO = default;
             _GraphicLibraries_P__result.__p_EjUqyGaRArNMNi9gJaUKBJ = _VL_Reactive_.Reactive.Channel.ForEach_Channel_P.CreateDefault();
             _GraphicLibraries_P__result.__customRegion_EjUqyGaRArNMNi9gJaUKBJ = default;
