@@ -101,128 +101,128 @@ namespace _VL_UI_About_.About.AboutPage
             region_patch.element = this;
             region_patch.nc_11 = __GetContext__();
 
-            var context__in = Context_In;
+            var context = Context_In;
             _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(
                 Link_In,
-                out var boolean);
+                out var linkIsEmpty);
             //ContainerPatch
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(
-                boolean,
-                out var boolean_2);
-            var label_45 = Link_In;
-            var channel_47 = Channel_In;
-            var str2 = Label_In;
-            var style_55 = Button_Style_In;
-            VL.ImGui.Context context__out_2;
+                linkIsEmpty,
+                out var hasLink);
+            var link = Link_In;
+            var channel = Channel_In;
+            var label = Label_In;
+            var buttonStyle = Button_Style_In;
+            VL.ImGui.Context linkButtonContext;
             // Restores this branch's state from the field it was saved in on the previous frame.
             // The result is null on the first frame or after the state was cleared, which triggers
             // creation below.
-            var context__out_73 = VL.AppServices.CompilationHelper.Restore<__ACJB1iL7l7UM4MP6Si56ne>(__if_NIoF07FQofvNmvgwxrjKQ9, region_patch.nc_11);
+            var buttonState = VL.AppServices.CompilationHelper.Restore<__ACJB1iL7l7UM4MP6Si56ne>(__if_NIoF07FQofvNmvgwxrjKQ9, region_patch.nc_11);
             // Runs only when the link is non-empty. The button's state is created on first use and
             // kept across frames, so the same node receives each frame's inputs.
-            if (boolean_2)
+            if (hasLink)
             {
-                if (context__out_73 == null)
+                if (buttonState == null)
                 {
-                    context__out_73 = new __ACJB1iL7l7UM4MP6Si56ne
+                    buttonState = new __ACJB1iL7l7UM4MP6Si56ne
                     {
                         __monadicValue_F150idexAdCL6x1bLE954Y = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(region_patch.nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "F171esjuWbSM1u4gNK726M"))
                     };
-                    context__out_73.__p_TJSlaQD6BQBOzFPLmLlwQh = VL.AppServices.CompilationHelper.CreateNodeById(region_patch.nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "TJOstJT5BXNOuGATmLdxRw"), "Button (Small)", "ImGui.Widgets");
+                    buttonState.__p_TJSlaQD6BQBOzFPLmLlwQh = VL.AppServices.CompilationHelper.CreateNodeById(region_patch.nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "TJOstJT5BXNOuGATmLdxRw"), "Button (Small)", "ImGui.Widgets");
                 }
-                var node = context__out_73.__p_TJSlaQD6BQBOzFPLmLlwQh;
-                var monadic = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(
+                var button = buttonState.__p_TJSlaQD6BQBOzFPLmLlwQh;
+                var buttonChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(
                     _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<global::System.Reactive.Unit>(),
-                    context__out_73.__monadicValue_F150idexAdCL6x1bLE954Y);
-                var inputs0 = node.Inputs;
-                VL.AppServices.CompilationHelper.WritePin(inputs0[0], ref context__in);
-                VL.AppServices.CompilationHelper.WritePin(inputs0[1], ref monadic);
-                VL.AppServices.CompilationHelper.WritePin(inputs0[2], ref str2);
-                VL.AppServices.CompilationHelper.WritePin(inputs0[3], ref style_55);
-                node.Update();
-                var outputs6 = node.Outputs;
-                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(outputs6[0], out var value11);
-                VL.AppServices.CompilationHelper.ReadPin<bool>(outputs6[1], out var flag2);
-                context__out_2 = value11;
+                    buttonState.__monadicValue_F150idexAdCL6x1bLE954Y);
+                var buttonInputs = button.Inputs;
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[0], ref context);
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[1], ref buttonChannel);
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[2], ref label);
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[3], ref buttonStyle);
+                button.Update();
+                var buttonOutputs = button.Outputs;
+                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(buttonOutputs[0], out var buttonContext);
+                VL.AppServices.CompilationHelper.ReadPin<bool>(buttonOutputs[1], out var clicked);
+                linkButtonContext = buttonContext;
                 // The button output is true for a click in this frame. Only then is the link
                 // written to the channel. An unclicked frame leaves the channel untouched.
-                if (flag2)
+                if (clicked)
                 {
-                    var str1 = "";
-                    var bool_2 = true;
+                    var author = "";
+                    var apply = true;
                     // Pushes the link, not the label, into the channel. The empty string and the
                     // true flag are passed as the remaining SetValue arguments.
                     _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<string>, string>(
-                        channel_47,
-                        label_45,
-                        str1,
-                        bool_2,
-                        out var typed_value_13);
+                        channel,
+                        link,
+                        author,
+                        apply,
+                        out var channelOut);
                 }
                 // In an immutable context, the state object is copied rather than mutated, so
                 // earlier snapshots keep the node they held. A copy is made only when the node
                 // reference changed.
                 if (__GetContext__().IsImmutable)
                 {
-                    if (!object.Equals(node, context__out_73.__p_TJSlaQD6BQBOzFPLmLlwQh))
+                    if (!object.Equals(button, buttonState.__p_TJSlaQD6BQBOzFPLmLlwQh))
                     {
-                        context__out_73 = new __ACJB1iL7l7UM4MP6Si56ne(context__out_73)
+                        buttonState = new __ACJB1iL7l7UM4MP6Si56ne(buttonState)
                         {
-                            __p_TJSlaQD6BQBOzFPLmLlwQh = node
+                            __p_TJSlaQD6BQBOzFPLmLlwQh = button
                         };
                     }
                 }
                 else
                 {
-                    context__out_73.__p_TJSlaQD6BQBOzFPLmLlwQh = node;
+                    buttonState.__p_TJSlaQD6BQBOzFPLmLlwQh = button;
                 }
             }
             else
             {
-                context__out_2 = context__in;
+                linkButtonContext = context;
             }
 
             // ContainerPatch
-            string label_47 = Label_In;
-            VL.ImGui.IStyle style_57 = Button_Style_In;
-            VL.ImGui.Context context__out_84;
+            string disabledLabel = Label_In;
+            VL.ImGui.IStyle disabledButtonStyle = Button_Style_In;
+            VL.ImGui.Context outputContext;
             // Same restore pattern for the disabled branch. This state is kept separately from the
             // button branch, so switching between having a link and having none does not discard
             // either one.
-            var context__out_74 = VL.AppServices.CompilationHelper.Restore<__AtzfSWkpAIfO8ExKzmeoI9>(__if_FZyFVaQlivHLsRbYstNEOs, region_patch.nc_11);
+            var disabledState = VL.AppServices.CompilationHelper.Restore<__AtzfSWkpAIfO8ExKzmeoI9>(__if_FZyFVaQlivHLsRbYstNEOs, region_patch.nc_11);
             // Runs only when the link is null or empty, so exactly one of the two branches draws a
             // widget in a frame. When this branch is skipped, the context from the first branch
             // passes through unchanged.
-            if (boolean)
+            if (linkIsEmpty)
             {
-                if (context__out_74 == null)
+                if (disabledState == null)
                 {
-                    context__out_74 = new __AtzfSWkpAIfO8ExKzmeoI9();
-                    context__out_74.__p_CxwNS5U2nh3PMinaWooYSd = _VL_ImGui_.ImGui.Widgets.Disabled_P.Create(region_patch.nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "CxtOF2Z9qo5HFyymVltNGo"));
-                    context__out_74.__p_RNvSPeRBIlrNsivYqx3hHn = VL.AppServices.CompilationHelper.CreateNodeById(region_patch.nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "RNsTOlQSQumGvptVub8sOp"), "SetAlphaStyle", "ImGui.Styling");
+                    disabledState = new __AtzfSWkpAIfO8ExKzmeoI9();
+                    disabledState.__p_CxwNS5U2nh3PMinaWooYSd = _VL_ImGui_.ImGui.Widgets.Disabled_P.Create(region_patch.nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "CxtOF2Z9qo5HFyymVltNGo"));
+                    disabledState.__p_RNvSPeRBIlrNsivYqx3hHn = VL.AppServices.CompilationHelper.CreateNodeById(region_patch.nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "RNsTOlQSQumGvptVub8sOp"), "SetAlphaStyle", "ImGui.Styling");
                 }
-                var num = __slot_Rr1nTmYH1XhNwKPKAuZ5o6;
-                var context__in_2 = context__out_2;
+                var fontAlphaValue = __slot_Rr1nTmYH1XhNwKPKAuZ5o6;
+                var disabledContextIn = linkButtonContext;
                 // The static slot, which defaults to 1, is passed as the font alpha. Changing the
                 // slot affects every instance, because it is static.
-                VL.Core.Optional<float> fontAlpha = (VL.Core.Optional<float>)num;
-                var alphaNode = context__out_74.__p_RNvSPeRBIlrNsivYqx3hHn;
+                VL.Core.Optional<float> fontAlpha = (VL.Core.Optional<float>)fontAlphaValue;
+                var alphaNode = disabledState.__p_RNvSPeRBIlrNsivYqx3hHn;
                 // The style input is left null and alpha is left unset, so SetAlphaStyle starts
                 // from no base style and changes only the font alpha.
-                VL.ImGui.IStyle style_in = null;
+                VL.ImGui.IStyle alphaBaseStyle = null;
                 VL.Core.Optional<float> alpha = default;
-                var inputs1 = alphaNode.Inputs;
-                VL.AppServices.CompilationHelper.WritePin(inputs1[0], ref style_in);
-                VL.AppServices.CompilationHelper.WritePin(inputs1[1], ref alpha);
-                VL.AppServices.CompilationHelper.WritePin(inputs1[2], ref fontAlpha);
+                var alphaInputs = alphaNode.Inputs;
+                VL.AppServices.CompilationHelper.WritePin(alphaInputs[0], ref alphaBaseStyle);
+                VL.AppServices.CompilationHelper.WritePin(alphaInputs[1], ref alpha);
+                VL.AppServices.CompilationHelper.WritePin(alphaInputs[2], ref fontAlpha);
                 alphaNode.Update();
-                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(alphaNode.Outputs[0], out var value3);
-                var styled = value3;
-                var disabled_25 = context__out_74.__p_CxwNS5U2nh3PMinaWooYSd;
+                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(alphaNode.Outputs[0], out var alphaStyle);
+                var styled = alphaStyle;
+                var disabledNode = disabledState.__p_CxwNS5U2nh3PMinaWooYSd;
                 var disabled = true;
                 // Reuses the region kept from the previous frame, so the region's inner patch
                 // state survives between frames. A new region is made only on first use.
-                var region = context__out_74.__customRegion_CxwNS5U2nh3PMinaWooYSd ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                var region = disabledState.__customRegion_CxwNS5U2nh3PMinaWooYSd ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
                 region.newPatchSymbol = 44115593;
                 region.BeginChanges();
                 // The link indices must match the order in which UpdatePatch reads them: index 0
@@ -232,7 +232,7 @@ namespace _VL_UI_About_.About.AboutPage
                 region.SetInputValues(Array.Empty<object>());
                 // The label and style are handed into the region as incoming links, not as inputs.
                 // That is why the input list is empty.
-                region.SetIncomingLinkValues(new object[] { label_47, style_57 });
+                region.SetIncomingLinkValues(new object[] { disabledLabel, disabledButtonStyle });
                 region.EndChanges();
                 // The callbacks are reassigned every frame, and each points at this frame's region
                 // patch, which carries the current element and node context.
@@ -241,46 +241,46 @@ namespace _VL_UI_About_.About.AboutPage
                 region.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(region_patch.CreatePatch);
                 // Passes true for the disabled flag, so the inner button is always drawn disabled,
                 // using the alpha style built above.
-                disabled_25 = disabled_25.Update(region, context__in_2, styled, disabled, out var context__out_6);
+                disabledNode = disabledNode.Update(region, disabledContextIn, styled, disabled, out var disabledContext);
                 if (__GetContext__().IsImmutable)
                 {
                     // All three parts must be reference-equal for the old state object to be kept.
                     // If any one differs, an immutable copy is made with all three.
-                    if (!(object.Equals(alphaNode, context__out_74.__p_RNvSPeRBIlrNsivYqx3hHn)
-                        && object.Equals(region, context__out_74.__customRegion_CxwNS5U2nh3PMinaWooYSd)
-                        && object.Equals(disabled_25, context__out_74.__p_CxwNS5U2nh3PMinaWooYSd)))
+                    if (!(object.Equals(alphaNode, disabledState.__p_RNvSPeRBIlrNsivYqx3hHn)
+                        && object.Equals(region, disabledState.__customRegion_CxwNS5U2nh3PMinaWooYSd)
+                        && object.Equals(disabledNode, disabledState.__p_CxwNS5U2nh3PMinaWooYSd)))
                     {
-                        context__out_74 = new __AtzfSWkpAIfO8ExKzmeoI9(context__out_74)
+                        disabledState = new __AtzfSWkpAIfO8ExKzmeoI9(disabledState)
                         {
                             __p_RNvSPeRBIlrNsivYqx3hHn = alphaNode,
                             __customRegion_CxwNS5U2nh3PMinaWooYSd = region,
-                            __p_CxwNS5U2nh3PMinaWooYSd = disabled_25
+                            __p_CxwNS5U2nh3PMinaWooYSd = disabledNode
                         };
                     }
                 }
                 else
                 {
-                    context__out_74.__p_RNvSPeRBIlrNsivYqx3hHn = alphaNode;
-                    context__out_74.__customRegion_CxwNS5U2nh3PMinaWooYSd = region;
-                    context__out_74.__p_CxwNS5U2nh3PMinaWooYSd = disabled_25;
+                    disabledState.__p_RNvSPeRBIlrNsivYqx3hHn = alphaNode;
+                    disabledState.__customRegion_CxwNS5U2nh3PMinaWooYSd = region;
+                    disabledState.__p_CxwNS5U2nh3PMinaWooYSd = disabledNode;
                 }
-                context__out_84 = context__out_6;
+                outputContext = disabledContext;
             }
             else
-                context__out_84 = context__out_2;
-            Context_Out = context__out_84;
+                outputContext = linkButtonContext;
+            Context_Out = outputContext;
             //PatchNode
             var element = this;
             // Returns a new instance only when one of the branch states differs by reference.
             // Otherwise this instance is returned, so an unchanged frame allocates nothing.
             if (__GetContext__().IsImmutable)
             {
-                if (!(object.Equals(context__out_73, __if_NIoF07FQofvNmvgwxrjKQ9) && object.Equals(context__out_74, __if_FZyFVaQlivHLsRbYstNEOs)))
+                if (!(object.Equals(buttonState, __if_NIoF07FQofvNmvgwxrjKQ9) && object.Equals(disabledState, __if_FZyFVaQlivHLsRbYstNEOs)))
                 {
                     element = new TryLinkButton_P(this)
                     {
-                        __if_NIoF07FQofvNmvgwxrjKQ9 = context__out_73,
-                        __if_FZyFVaQlivHLsRbYstNEOs = context__out_74
+                        __if_NIoF07FQofvNmvgwxrjKQ9 = buttonState,
+                        __if_FZyFVaQlivHLsRbYstNEOs = disabledState
                     };
                 }
             }
@@ -288,8 +288,8 @@ namespace _VL_UI_About_.About.AboutPage
             {
                 // In a mutable context, the restored states are written back into this instance
                 // for the next frame.
-                __if_NIoF07FQofvNmvgwxrjKQ9 = context__out_73;
-                __if_FZyFVaQlivHLsRbYstNEOs = context__out_74;
+                __if_NIoF07FQofvNmvgwxrjKQ9 = buttonState;
+                __if_FZyFVaQlivHLsRbYstNEOs = disabledState;
             }
             return element;
         }
@@ -328,69 +328,69 @@ namespace _VL_UI_About_.About.AboutPage
             /// </summary>
             internal void UpdatePatch
             (
-                object stateInput_44,
-                global::System.Collections.Generic.IReadOnlyList<object> inputs_45,
-                global::System.Collections.Generic.IReadOnlyList<object> incomingLinks_46,
-                out object stateOutput_47,
-                out VL.Lib.Collections.Spread<object> outputs_48
+                object stateInput,
+                global::System.Collections.Generic.IReadOnlyList<object> regionInputs,
+                global::System.Collections.Generic.IReadOnlyList<object> incomingLinks,
+                out object stateOutput,
+                out VL.Lib.Collections.Spread<object> regionOutputs
             )
             {
                 // Makes this element's app host current if none is, because the callbacks may run
                 // outside the owner's Update.
                 using var frame = element.__GetAppHost__().MakeCurrentIfNone();
-                var string_29 = (string)incomingLinks_46[0];
-                var style_57 = (VL.ImGui.IStyle)incomingLinks_46[1];
+                var label = (string)incomingLinks[0];
+                var style = (VL.ImGui.IStyle)incomingLinks[1];
                 //ContainerPatch
-                var __if_NIoF07FQofvNmvgwxrjKQ9_9 = VL.AppServices.CompilationHelper.Restore<__IAbnCrvZ4jpPpZKtxsEv1n>(stateInput_44, nc_11);
-                var node = __if_NIoF07FQofvNmvgwxrjKQ9_9.__p_OdE0btF774tM6yAImxuC2Z;
+                var __if_NIoF07FQofvNmvgwxrjKQ9_9 = VL.AppServices.CompilationHelper.Restore<__IAbnCrvZ4jpPpZKtxsEv1n>(stateInput, nc_11);
+                var button = __if_NIoF07FQofvNmvgwxrjKQ9_9.__p_OdE0btF774tM6yAImxuC2Z;
                 // The context written to the inner button is null, not the outer context, and the
                 // button's context and click outputs are read but not used. Clicks in the disabled
                 // state never reach the outer channel.
-                VL.ImGui.Context context__out_76 = null;
-                var channel_24 = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(
+                VL.ImGui.Context context = null;
+                var buttonChannel = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(
                     _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<global::System.Reactive.Unit>(),
                     __if_NIoF07FQofvNmvgwxrjKQ9_9.__monadicValue_AoDc6WSz6U7OW4yIVIMSpH);
-                var inputs = node.Inputs;
-                VL.AppServices.CompilationHelper.WritePin(inputs[0], ref context__out_76);
-                VL.AppServices.CompilationHelper.WritePin(inputs[1], ref channel_24);
-                VL.AppServices.CompilationHelper.WritePin(inputs[2], ref string_29);
-                VL.AppServices.CompilationHelper.WritePin(inputs[3], ref style_57);
-                node.Update();
-                var outputs = node.Outputs;
-                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(outputs[0], out var value);
-                VL.AppServices.CompilationHelper.ReadPin<bool>(outputs[1], out var flag);
+                var buttonInputs = button.Inputs;
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[0], ref context);
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[1], ref buttonChannel);
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[2], ref label);
+                VL.AppServices.CompilationHelper.WritePin(buttonInputs[3], ref style);
+                button.Update();
+                var buttonOutputs = button.Outputs;
+                VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(buttonOutputs[0], out var buttonContext);
+                VL.AppServices.CompilationHelper.ReadPin<bool>(buttonOutputs[1], out var clicked);
                 //Patch
                 if (element.__GetContext__().IsImmutable)
                 {
-                    if (!object.Equals(node, __if_NIoF07FQofvNmvgwxrjKQ9_9.__p_OdE0btF774tM6yAImxuC2Z))
+                    if (!object.Equals(button, __if_NIoF07FQofvNmvgwxrjKQ9_9.__p_OdE0btF774tM6yAImxuC2Z))
                     {
                         __if_NIoF07FQofvNmvgwxrjKQ9_9 = new __IAbnCrvZ4jpPpZKtxsEv1n(__if_NIoF07FQofvNmvgwxrjKQ9_9)
                         {
-                            __p_OdE0btF774tM6yAImxuC2Z = node
+                            __p_OdE0btF774tM6yAImxuC2Z = button
                         };
                     }
                 }
                 else
                 {
-                    __if_NIoF07FQofvNmvgwxrjKQ9_9.__p_OdE0btF774tM6yAImxuC2Z = node;
+                    __if_NIoF07FQofvNmvgwxrjKQ9_9.__p_OdE0btF774tM6yAImxuC2Z = button;
                 }
                 // The state is handed back to the region, which passes it in as the state input on
                 // the next call.
-                stateOutput_47 = __if_NIoF07FQofvNmvgwxrjKQ9_9;
+                stateOutput = __if_NIoF07FQofvNmvgwxrjKQ9_9;
                 // The region declares no outputs, so an empty spread is returned.
-                outputs_48 = Spread<object>.Empty;
+                regionOutputs = Spread<object>.Empty;
             }
 
             internal void DisposePatch
             (
-                object stateInput_59,
-                global::System.Collections.Generic.IReadOnlyList<object> inputs_60
+                object stateInput,
+                global::System.Collections.Generic.IReadOnlyList<object> regionInputs
             )
             {
                 using var frame = element.__GetAppHost__().MakeCurrentIfNone();
                 // The stored state is restored and disposed, which releases the inner button node
                 // and its channel.
-                (VL.AppServices.CompilationHelper.Restore<__IAbnCrvZ4jpPpZKtxsEv1n>(stateInput_59, nc_11) as IDisposable)?.Dispose();
+                (VL.AppServices.CompilationHelper.Restore<__IAbnCrvZ4jpPpZKtxsEv1n>(stateInput, nc_11) as IDisposable)?.Dispose();
             }
 
             /// <summary>
@@ -399,9 +399,9 @@ namespace _VL_UI_About_.About.AboutPage
             /// </summary>
             internal void CreatePatch
             (
-                global::System.Collections.Generic.IReadOnlyList<object> initialInputs_62,
-                out object stateOutput_63,
-                out VL.Lib.Collections.Spread<object> initialOutputs_64
+                global::System.Collections.Generic.IReadOnlyList<object> initialInputs,
+                out object stateOutput,
+                out VL.Lib.Collections.Spread<object> initialOutputs
             )
             {
                 using var frame = element.__GetAppHost__().MakeCurrentIfNone();
@@ -410,8 +410,8 @@ namespace _VL_UI_About_.About.AboutPage
                     __monadicValue_AoDc6WSz6U7OW4yIVIMSpH = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<global::System.Reactive.Unit>, global::System.Reactive.Unit>(nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "AoTt9SCi4P6JV3gXHGPOaL"))
                 };
                 __if_NIoF07FQofvNmvgwxrjKQ9_9.__p_OdE0btF774tM6yAImxuC2Z = VL.AppServices.CompilationHelper.CreateNodeById(nc_11.CreateSubContext("HNA9NfCcWPuLKBVWshvNf3", "OdF2uzK639dE6lUHomqU3X"), "Button (Small)", "ImGui.Widgets");
-                stateOutput_63 = __if_NIoF07FQofvNmvgwxrjKQ9_9;
-                initialOutputs_64 = Spread<object>.Empty;
+                stateOutput = __if_NIoF07FQofvNmvgwxrjKQ9_9;
+                initialOutputs = Spread<object>.Empty;
             }
         }
 
