@@ -88,119 +88,119 @@ namespace _VL_ErrorView_.ErrorView
         [return: Pin(IsState = true)]
         public ErrorViewCommand_C Update()
         {
-            var nc_22 = __GetContext__();
-            var Output_14 = default(VL.HDE.WindowFactory);
+            var nodeContext = __GetContext__();
+            var windowFactory = default(VL.HDE.WindowFactory);
             {
-                var x_24 = __slot_KRU2RkO5x8gOeJtD0vCqNI/* F2 */;
-                var x_25 = __slot_Loff0KKmjlVPNXoJOQpBOi /* Control */;
-                var x_26 = __slot_Agkw6ikznwdNG1DdjEIOBJ /* Debug */;
-                var __auto_3 = Active_Tab;
-                var x_27 = __slot_AHxVDI0ID5pLix1OUOF5Fc /* F2 */;
-                var x_28 = __slot_Tn14XTXLjiLP62rearCeQA /* Shift */;
-                var x_29 = __slot_Gl3qZfKvJwDN2FB1Y4enx7 /* Control */;
-                // F2 combined with Control forms the shortcut for the first command, which opens
-                // the panel on the tab named by the "Debug" slot at line 91.
-                var x_31 = x_24 | x_25;
-                var x_30 = __slot_AYR6tnQHlbJOqTLx4pstEn; /* Log */;
+                var debugShortcutKey = __slot_KRU2RkO5x8gOeJtD0vCqNI/* F2 */;
+                var debugShortcutModifier = __slot_Loff0KKmjlVPNXoJOQpBOi /* Control */;
+                var debugLabel = __slot_Agkw6ikznwdNG1DdjEIOBJ /* Debug */;
+                var activeTab = Active_Tab;
+                var logShortcutKey = __slot_AHxVDI0ID5pLix1OUOF5Fc /* F2 */;
+                var logShortcutShift = __slot_Tn14XTXLjiLP62rearCeQA /* Shift */;
+                var logShortcutControl = __slot_Gl3qZfKvJwDN2FB1Y4enx7 /* Control */;
+                // F2 combined with Control forms the shortcut for the first command, the one
+                // labelled by the "Debug" slot.
+                var debugShortcut = debugShortcutKey | debugShortcutModifier;
+                var logLabel = __slot_AYR6tnQHlbJOqTLx4pstEn; /* Log */;
                 // F2, Shift and Control are or-ed into one Keys value, giving Control+Shift+F2 for
                 // the second command, which opens the Log tab.
-                var x_33 = x_27 | x_28;
-                var x_34 = x_33 | x_29;
-                var x_35 = __p_SqeuyGSOHTbLwtYRi1nEYG/* Command */;
-                var x_36 = true;
-                var x_37 = true;
+                var logShiftShortcut = logShortcutKey | logShortcutShift;
+                var logShortcut = logShiftShortcut | logShortcutControl;
+                var debugCommand = __p_SqeuyGSOHTbLwtYRi1nEYG/* Command */;
+                var debugVisible = true;
+                var debugEnabled = true;
                 // Registers the first command, labelled "Debug", with the Control+F2 keys; both
-                // flags are passed as true. Its status stream czq then drives the ForEach below.
-                x_35.Update(x_26, x_36, x_31, x_37, out System.IObservable<bool> czq /* Track Command Status */);
-                __p_SqeuyGSOHTbLwtYRi1nEYG = x_35;
+                // flags are passed as true. Its status stream debugExecuted then drives the ForEach below.
+                debugCommand.Update(debugLabel, debugVisible, debugShortcut, debugEnabled, out System.IObservable<bool> debugExecuted /* Track Command Status */);
+                __p_SqeuyGSOHTbLwtYRi1nEYG = debugCommand;
 
                 // The view is updated before either ForEach runs, because the handlers capture
-                // Output_14 from this call; moving it after them would leave the captured factory
+                // windowFactory from this call; moving it after them would leave the captured factory
                 // at its default.
-                __p_BMi0dkYyLzKNhv3U1dl1RZ = __p_BMi0dkYyLzKNhv3U1dl1RZ.Update(__auto_3, out Output_14/* WindowFactory */);
+                __p_BMi0dkYyLzKNhv3U1dl1RZ = __p_BMi0dkYyLzKNhv3U1dl1RZ.Update(activeTab, out windowFactory/* WindowFactory */);
 
-                var x_38 = __p_QI1vCA8aVdEO0zAXOai3h3;
-                var x_39 = __slot_OERKJwi3EzyQOFNQ9eSu72;
-                var czt /* false */ = false;
-                Func<object, bool, Tuple<object, bool>> czu;
-                Func<object> czv;
+                var debugForEach = __p_QI1vCA8aVdEO0zAXOai3h3;
+                var debugTabName = __slot_OERKJwi3EzyQOFNQ9eSu72;
+                var debugReset /* false */ = false;
+                Func<object, bool, Tuple<object, bool>> debugUpdate;
+                Func<object> debugCreateState;
 
-                czu = (object s_19, bool trigger_In_20) =>
+                debugUpdate = (object stateInput, bool trigger) =>
                 {
                     // The handler may run outside Update, for example from the command's
                     // observable, so the app host is made current here if no host is current on
                     // this thread.
-                    using (var nc_21 = base.__GetAppHost__().MakeCurrentIfNone())
+                    using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                     {
                         // The state comes in as object and is restored against the Update context
-                        // nc_22; it carries no fields and is only handed back in the result tuple.
-                        var x_20 = VL.AppServices.CompilationHelper.Restore<__G5HAYQNtdq7N8WTp8OfFsD>(s_19, nc_22);
+                        // nodeContext; it carries no fields and is only handed back in the result tuple.
+                        var state = VL.AppServices.CompilationHelper.Restore<__G5HAYQNtdq7N8WTp8OfFsD>(stateInput, nodeContext);
 
-                        var __auto_2 = x_39;
+                        var tabName = debugTabName;
                         // Writes the empty-string slot value into Active_Tab before the window is
                         // ensured, so the view sees the new tab when it appears. The first command
                         // therefore selects the tab whose name is "", the same value the channel
                         // was created with.
-                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<string>, string>(__auto_3, __auto_2, "", true, out var channel);
+                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<string>, string>(activeTab, tabName, "", true, out var channel);
 
-                        // Output_14 is the WindowFactory captured from the ErrorView update in
+                        // windowFactory is the WindowFactory captured from the ErrorView update in
                         // this same frame, so both commands reach the window of this instance's
                         // view.
-                        Output_14.EnsureWindow();
-                        return System.Tuple.Create<object, bool>(x_20, trigger_In_20);
+                        windowFactory.EnsureWindow();
+                        return System.Tuple.Create<object, bool>(state, trigger);
                     }
                 };
 
-                czv = () =>
+                debugCreateState = () =>
                 {
-                    using (var nc_21 = base.__GetAppHost__().MakeCurrentIfNone())
+                    using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                     {
                         return new __G5HAYQNtdq7N8WTp8OfFsD();
                     }
                 };
-                // Runs the handler once for each status value czq emits. czv builds the per-run
-                // state, and czu sets the tab and ensures the window, then passes the state and
+                // Runs the handler once for each status value debugExecuted emits. debugCreateState builds the per-run
+                // state, and debugUpdate sets the tab and ensures the window, then passes the state and
                 // the trigger value through unchanged.
-                _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(x_38, czq /* Track Command Status */, czt /* false */, czv, czu, out __p_QI1vCA8aVdEO0zAXOai3h3, out var __auto_8);
+                _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(debugForEach, debugExecuted /* Track Command Status */, debugReset /* false */, debugCreateState, debugUpdate, out __p_QI1vCA8aVdEO0zAXOai3h3, out var debugForEachResult);
 
-                var x_46 = __p_KbbGxSJW5rgMH7yIf7AnYV;
-                var x_47 = true;
-                var x_48 = true;
+                var logCommand = __p_KbbGxSJW5rgMH7yIf7AnYV;
+                var logVisible = true;
+                var logEnabled = true;
                 // Registers the second command, labelled "Log", with the Control+Shift+F2 keys;
-                // its status stream czz drives the second ForEach.
-                x_46.Update(x_30, x_47, x_34, x_48, out System.IObservable<bool> czz /* Track Command Status */);
-                __p_KbbGxSJW5rgMH7yIf7AnYV = x_46;
+                // its status stream logExecuted drives the second ForEach.
+                logCommand.Update(logLabel, logVisible, logShortcut, logEnabled, out System.IObservable<bool> logExecuted /* Track Command Status */);
+                __p_KbbGxSJW5rgMH7yIf7AnYV = logCommand;
 
-                var x_49 = __p_NaqTtMmrsV7P9150mJxkE6;
-                var x_50 = __slot_Eb6mJ8z3NoyPEJyyRTDlhT /* Log */;
-                var dad /* false */ = false;
-                Func<object, bool, Tuple<object, bool>> dae;
-                Func<object> daf;
+                var logForEach = __p_NaqTtMmrsV7P9150mJxkE6;
+                var logTabName = __slot_Eb6mJ8z3NoyPEJyyRTDlhT /* Log */;
+                var logReset /* false */ = false;
+                Func<object, bool, Tuple<object, bool>> logUpdate;
+                Func<object> logCreateState;
 
-                dae = (object s_41, bool trigger_In_42) =>
+                logUpdate = (object stateInput, bool trigger) =>
                 {
-                    using (var nc_43 = base.__GetAppHost__().MakeCurrentIfNone())
+                    using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        var x_45 = VL.AppServices.CompilationHelper.Restore<__MgBFsj7Git8OH4haE2TPUs>(s_41, nc_22);
+                        var state = VL.AppServices.CompilationHelper.Restore<__MgBFsj7Git8OH4haE2TPUs>(stateInput, nodeContext);
 
-                        var __auto_5 = x_50/* Log */;
+                        var tabName = logTabName/* Log */;
                         // Same steps as the first command, but it writes "Log" into Active_Tab, so
                         // the second shortcut switches the shared channel to the log tab.
-                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<string>, string>(__auto_3, __auto_5, "", true, out var channel);
+                        _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<string>, string>(activeTab, tabName, "", true, out var channel);
 
-                        Output_14.EnsureWindow();
-                        return System.Tuple.Create<object, bool>(x_45, trigger_In_42);
+                        windowFactory.EnsureWindow();
+                        return System.Tuple.Create<object, bool>(state, trigger);
                     }
                 };
 
-                daf = () =>
+                logCreateState = () =>
                 {
-                    using (var nc_43 = base.__GetAppHost__().MakeCurrentIfNone())
+                    using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                     {
                         return new __MgBFsj7Git8OH4haE2TPUs();
                     }
                 };
-                _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(x_49, czz /* Track Command Status */, dad /* false */, daf, dae, out __p_NaqTtMmrsV7P9150mJxkE6, out var __auto_10);
+                _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(logForEach, logExecuted /* Track Command Status */, logReset /* false */, logCreateState, logUpdate, out __p_NaqTtMmrsV7P9150mJxkE6, out var logForEachResult);
             }
 
             return this;
@@ -210,10 +210,10 @@ namespace _VL_ErrorView_.ErrorView
         public ErrorViewCommand_C __Create__([VL.Core.Import.Pin(Name="Node Context", Visibility = VL.Model.PinVisibility.Hidden)] VL.Core.NodeContext Node_Context)
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var nc_102 = Node_Context;
+            var nodeContext = Node_Context;
             // The channel is created with "" as its value, so Active_Tab starts out holding the
             // empty string until a command writes into it.
-            __p_Ch4flXhaa4yLxrhUv5xRyu = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__NvrJR8vzkhkO4R5kvwG38N>(nc_102.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Ch4foOnci6uFckcYl7uKle"), "");
+            __p_Ch4flXhaa4yLxrhUv5xRyu = _VL_Reactive_.Reactive.Channel_P<string>.Create<__AdaptiveImplementations__NvrJR8vzkhkO4R5kvwG38N>(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "Ch4foOnci6uFckcYl7uKle"), "");
 
             // Exposes the channel as Active_Tab. Update hands this same channel to the view and to
             // both handlers, so they all share one tab value.
@@ -225,13 +225,13 @@ namespace _VL_ErrorView_.ErrorView
 
             // The view gets a sub-context keyed by its persistent id, which keeps its identity the
             // same from one build to the next.
-            __p_BMi0dkYyLzKNhv3U1dl1RZ = _VL_ErrorView_.ErrorView.ErrorView_P.Create(nc_102.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "BMz9hgSrHsFEff9I5br1AF"));
+            __p_BMi0dkYyLzKNhv3U1dl1RZ = _VL_ErrorView_.ErrorView.ErrorView_P.Create(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "BMz9hgSrHsFEff9I5br1AF"));
 
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nc_102.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "QI2kJM8iBpSO5hBYAnw9d3"), out __p_QI1vCA8aVdEO0zAXOai3h3);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "QI2kJM8iBpSO5hBYAnw9d3"), out __p_QI1vCA8aVdEO0zAXOai3h3);
 
             __p_KbbGxSJW5rgMH7yIf7AnYV = new VL.HDE.Command();
 
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nc_102.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "NaeDnAwsjG0Y3738uPrxN6"), out __p_NaqTtMmrsV7P9150mJxkE6);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nodeContext.CreateSubContext("NvrJR8vzkhkO4R5kvwG38N", "NaeDnAwsjG0Y3738uPrxN6"), out __p_NaqTtMmrsV7P9150mJxkE6);
 
 
             return this;
