@@ -316,18 +316,18 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
         {
             var nodeContext_0 = this.__GetContext__();
             // The slots are static, so every instance of this element shares the same values.
-            var size = __slot_RqboKVl7zuCNML4davVmZr;
-            var height = __slot_GVYFRE9ZyE8NTQE60KFjMV;
-            var position = __slot_SII6X3alcnQLDaw65WRowB;
+            var searchFieldSize = __slot_RqboKVl7zuCNML4davVmZr;
+            var sameLineSpacing = __slot_GVYFRE9ZyE8NTQE60KFjMV;
+            var framePaddingValue = __slot_SII6X3alcnQLDaw65WRowB;
             var text = __slot_Q9pRwtWxiQrM3pypDwhM5I;
             var category = __slot_ViMSGnyUQggNbadwOEYDej;
             var toolTipString = __slot_RZYhJ5K68HxMhCEk5WXhBM;
             var context = Context_In;
             var channel = Channel_In;
-            // The slot read into "size" (default -1.28, 0.27) is the search field's size. The
+            // The slot read into "searchFieldSize" (default -1.28, 0.27) is the search field's size. The
             // search field draws first and its output context feeds SameLine, so the button lands
             // on the same row. Reordering these calls would move the button to its own line.
-            var _searchField_local_RuuVUmTeT93OoZJm2hNHYy_3 = this.__p_RuuVUmTeT93OoZJm2hNHYy.Update(context, size, channel, out var context_0);
+            var _searchField_local_RuuVUmTeT93OoZJm2hNHYy_3 = this.__p_RuuVUmTeT93OoZJm2hNHYy.Update(context, searchFieldSize, channel, out var context_0);
             
             var _afterSearchField = context_0;
             var stylingContext = _afterSearchField;
@@ -336,9 +336,9 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             float offset = 0;
             VL.AppServices.CompilationHelper.WritePin(_sameLine_local_UyzosDYVrdiPInVXEcvmzm_5.Inputs[0], ref stylingContext);
             VL.AppServices.CompilationHelper.WritePin(_sameLine_local_UyzosDYVrdiPInVXEcvmzm_5.Inputs[1], ref offset);
-            // The slot read into "height" (default 0.15) goes to SameLine's third input. Offset
-            // stays 0, so the button sits directly after the search field.
-            VL.AppServices.CompilationHelper.WritePin(_sameLine_local_UyzosDYVrdiPInVXEcvmzm_5.Inputs[2], ref height);
+            // The slot read into "sameLineSpacing" (default 0.15) goes to SameLine's third input,
+            // the spacing. Offset stays 0, so the button sits directly after the search field.
+            VL.AppServices.CompilationHelper.WritePin(_sameLine_local_UyzosDYVrdiPInVXEcvmzm_5.Inputs[2], ref sameLineSpacing);
             _sameLine_local_UyzosDYVrdiPInVXEcvmzm_5.Update();
             VL.AppServices.CompilationHelper.ReadPin(_sameLine_local_UyzosDYVrdiPInVXEcvmzm_5.Outputs[0], out VL.ImGui.Context context__5);
             var afterSameLine = context__5;
@@ -349,54 +349,53 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             // Passing true as the setup flag asks for the current theme value even before any
             // change is pushed. Without it the first frames could render without theme colours.
             _CoreLibBasics_.Control._Operations_.Receive_Local(_nodeContext_colorThemex1, messageOut, isSetupEvent, out _Channel_local_0);
-            // Only Darker and Dark are used below; the other theme parts are split out but
-            // ignored.
-            _Channel_local_0.Split(out var themeColor, out var themeBackgroundColor, out var themeColorHot, out var themeColorActive, out var themeColorDark, out var themeColorDarker, out var themeColorLight, out var themeColorLighter, out var themeColorUltraLight, out var themeColorHighlight, out var themeColorMain);
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> colorDarker = themeColorDarker;
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> colorDark = themeColorDark;
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> colorDark_0 = themeColorDark;
+            // Only the fill and selection colours are used below; the other theme parts are split
+            // out but ignored.
+            _Channel_local_0.Split(out var themeBackground, out var themeComplemented, out var themeLight, out var themeDark, out var themeSelectionColor, out var themeFillColor, out var themeSelectedFillColor, out var themeFontColor, out var themeFillColorHighContrast, out var themeHighContrastFillColorComplemented, out var themeFontColorHighContrast);
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> buttonColor = themeFillColor;
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> buttonHoveredColor = themeSelectionColor;
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> buttonActiveColor = themeSelectionColor;
             var _setColor_local_QNouZhgiUxHOYrSWmfh80B_7 = this.__p_QNouZhgiUxHOYrSWmfh80B;
             global::VL.ImGui.IStyle style = null;
-            VL.Core.Optional<Stride.Core.Mathematics.Vector2> padding;
-            padding = default(VL.Core.Optional<Stride.Core.Mathematics.Vector2>);
+            VL.Core.Optional<Stride.Core.Mathematics.Vector2> buttonTextAlign;
+            buttonTextAlign = default(VL.Core.Optional<Stride.Core.Mathematics.Vector2>);
             // A null style is passed in, so SetButtonStyle starts from no prior style. Its result
             // is then chained into SetFrameStyle.
             VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[0], ref style);
-            // The Darker theme colour goes to the first colour input of SetButtonStyle. Dark goes
-            // to the second and third. Padding is left empty, so the style's existing padding
-            // stays in effect.
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[1], ref colorDarker);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[2], ref colorDark);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[3], ref colorDark_0);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[4], ref padding);
+            // The fill colour goes to the first colour input of SetButtonStyle. The selection
+            // colour goes to the second and third. The text alignment is left empty, so the
+            // style's existing alignment stays in effect.
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[1], ref buttonColor);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[2], ref buttonHoveredColor);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[3], ref buttonActiveColor);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Inputs[4], ref buttonTextAlign);
             _setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Update();
             VL.AppServices.CompilationHelper.ReadPin(_setColor_local_QNouZhgiUxHOYrSWmfh80B_7.Outputs[0], out global::VL.ImGui.IStyle style_10);
             var _style = style_10;
-            // The slot read into "position" (default 0.13, 0.05) ends up as the rounding input of
-            // SetFrameStyle, not as a position. Edit that slot to change the button's corner
-            // rounding.
-            VL.Core.Optional<Stride.Core.Mathematics.Vector2> rounding = position;
+            // The slot read into "framePaddingValue" (default 0.13, 0.05) ends up as the padding
+            // input of SetFrameStyle. Edit that slot to change the button's padding.
+            VL.Core.Optional<Stride.Core.Mathematics.Vector2> framePadding = framePaddingValue;
             var _setColor_local_Jda6L0V95b1M87MREL52Mg_10 = this.__p_Jda6L0V95b1M87MREL52Mg;
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> border;
-            border = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> button;
-            button = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            VL.Core.Optional<Stride.Core.Mathematics.Color4> bg;
-            bg = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
-            VL.Core.Optional<float> borderOffset;
-            borderOffset = default(VL.Core.Optional<float>);
-            VL.Core.Optional<float> borderWidth;
-            borderWidth = default(VL.Core.Optional<float>);
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> frameBackground;
+            frameBackground = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> frameHoveredBackground;
+            frameHoveredBackground = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            VL.Core.Optional<Stride.Core.Mathematics.Color4> frameActiveBackground;
+            frameActiveBackground = default(VL.Core.Optional<Stride.Core.Mathematics.Color4>);
+            VL.Core.Optional<float> frameRounding;
+            frameRounding = default(VL.Core.Optional<float>);
+            VL.Core.Optional<float> frameBorderSize;
+            frameBorderSize = default(VL.Core.Optional<float>);
             // The button style from above is chained in here, so the button receives both style
-            // layers. Border, button and background colours, border offset and border width stay
-            // empty, which keeps whatever the style already holds.
+            // layers. The three frame colours, the rounding and the border size stay empty, which
+            // keeps whatever the style already holds.
             VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[0], ref _style);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[1], ref border);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[2], ref button);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[3], ref bg);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[4], ref rounding);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[5], ref borderOffset);
-            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[6], ref borderWidth);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[1], ref frameBackground);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[2], ref frameHoveredBackground);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[3], ref frameActiveBackground);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[4], ref framePadding);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[5], ref frameRounding);
+            VL.AppServices.CompilationHelper.WritePin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Inputs[6], ref frameBorderSize);
             _setColor_local_Jda6L0V95b1M87MREL52Mg_10.Update();
             VL.AppServices.CompilationHelper.ReadPin(_setColor_local_Jda6L0V95b1M87MREL52Mg_10.Outputs[0], out global::VL.ImGui.IStyle style_11);
             var _style_0 = style_11;
@@ -407,11 +406,11 @@ namespace _VL_UI_Settings_.Settings.Shortcuts
             var isClicked = VL.AppServices.CompilationHelper.CopyAndReturn<VL.Lib.Reactive.IChannel<System.Reactive.Unit>, System.Reactive.Unit>(global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Reactive.Unit>(), this.__monadicValue_VoylXal7yxxOne0yvphegt);
             // A size of (0, 0) is passed to the button, leaving its size to ImGui's automatic
             // layout for the label text.
-            var size_4 = __v_AqahaGnBF30Mg0KNauzY8q;
+            var buttonSize = __v_AqahaGnBF30Mg0KNauzY8q;
             VL.AppServices.CompilationHelper.WritePin(_button_local_Rvw6YK96b6MMk6IHWnyaug_3.Inputs[0], ref afterSameLine);
             VL.AppServices.CompilationHelper.WritePin(_button_local_Rvw6YK96b6MMk6IHWnyaug_3.Inputs[1], ref isClicked);
             VL.AppServices.CompilationHelper.WritePin(_button_local_Rvw6YK96b6MMk6IHWnyaug_3.Inputs[2], ref text);
-            VL.AppServices.CompilationHelper.WritePin(_button_local_Rvw6YK96b6MMk6IHWnyaug_3.Inputs[3], ref size_4);
+            VL.AppServices.CompilationHelper.WritePin(_button_local_Rvw6YK96b6MMk6IHWnyaug_3.Inputs[3], ref buttonSize);
             VL.AppServices.CompilationHelper.WritePin(_button_local_Rvw6YK96b6MMk6IHWnyaug_3.Inputs[4], ref _style_0);
             _button_local_Rvw6YK96b6MMk6IHWnyaug_3.Update();
             VL.AppServices.CompilationHelper.ReadPin(_button_local_Rvw6YK96b6MMk6IHWnyaug_3.Outputs[0], out VL.ImGui.Context context__10);
