@@ -59,18 +59,18 @@ namespace _VL_HDE_.HDE {
                                                      [VL.Core.CompilerServices.PinAttribute(Name="Output", Visibility=VL.Model.PinVisibility.Optional)] out System.Drawing.Rectangle Output_Out)
         {
             var Node_Context = VL.Core.NodeContext.Default;
-            System.Drawing.Rectangle localOutput;
-            global::_HDE_StylesAndSettings_.HDE._Operations_.GetMainWindowBoundsInPixel(out localOutput);
-            var localC43882218e2d9412aaf481c06f535ff17 = localOutput;
+            System.Drawing.Rectangle mainWindowBounds;
+            global::_HDE_StylesAndSettings_.HDE._Operations_.GetMainWindowBoundsInPixel(out mainWindowBounds);
+            var mainWindowBoundsInPixel = mainWindowBounds;
             // Converts to DIP before taking the height, because WindowBounds expects Height_In in
             // DIP.
-            var localn464b66c38b4a4c828efed01aead1e432 = VL.UI.Core.DIPHelpers.DIP(localC43882218e2d9412aaf481c06f535ff17);
+            var mainWindowBoundsInDip = VL.UI.Core.DIPHelpers.DIP(mainWindowBoundsInPixel);
             
-            var localIe4bfa2c7c104402fbb5a3bac1fc527c6 = localn464b66c38b4a4c828efed01aead1e432.Height;
-            System.Drawing.Rectangle localOutput_Out;
-            WindowBounds(Width_In, localIe4bfa2c7c104402fbb5a3bac1fc527c6, out localOutput_Out);
+            var editorHeight = mainWindowBoundsInDip.Height;
+            System.Drawing.Rectangle bounds;
+            WindowBounds(Width_In, editorHeight, out bounds);
             
-            Output_Out = localOutput_Out;
+            Output_Out = bounds;
         }
         
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
@@ -80,71 +80,71 @@ namespace _VL_HDE_.HDE {
                                         [VL.Core.CompilerServices.PinAttribute(Name="Output", Visibility=VL.Model.PinVisibility.Optional)] out System.Drawing.Rectangle Output_Out)
         {
             var Node_Context = VL.Core.NodeContext.Default;
-            System.Drawing.Rectangle localOutput;
-            global::_HDE_StylesAndSettings_.HDE._Operations_.GetMainWindowBoundsInPixel(out localOutput);
+            System.Drawing.Rectangle mainWindowBounds;
+            global::_HDE_StylesAndSettings_.HDE._Operations_.GetMainWindowBoundsInPixel(out mainWindowBounds);
             // Placement is computed in pixels, since screen bounds are in pixels. Width_In is
             // converted to pixels further down.
-            var localRade2871da486641629e512da35a485e93 = localOutput.Right;
-            var localIb126a1196c934674823e3fa5251b84d3 = 10;
+            var mainRight = mainWindowBounds.Right;
+            var gap = 10;
             
             
             // Preferred x is 10 px to the right of the main window. For example, Right 1000 gives
             // 1010.
-            var localM = localRade2871da486641629e512da35a485e93 + localIb126a1196c934674823e3fa5251b84d3;
+            var preferredX = mainRight + gap;
             
             
-            var localL = localOutput.Left;
-            var localA5975c5a00f4485ba7ae08df359e3ca4 = localRade2871da486641629e512da35a485e93 + localL;
-            var locald13d47e612624a8bab01ef25dce8c92d = 2;
+            var mainLeft = mainWindowBounds.Left;
+            var horizontalSum = mainRight + mainLeft;
+            var xDivisor = 2;
             
             
             // The centre of the main window picks the screen. For example, Left 0 and Right 1000
             // give x 500. The sum can overflow only with bounds beyond half of int range.
-            var localD13d47e612624a8bab01ef25dce8c92d = localA5975c5a00f4485ba7ae08df359e3ca4 / locald13d47e612624a8bab01ef25dce8c92d;
+            var centreX = horizontalSum / xDivisor;
             
             
-            var localT37b7b19bd53f83418add39c1da500319 = localOutput.Top;
-            var localBb1d3af60c83429eaa518a5f73a08c2b = localOutput.Bottom;
-            var localIb1d3af60c83429eaa518a5f73a08c2b = localT37b7b19bd53f83418add39c1da500319 + localBb1d3af60c83429eaa518a5f73a08c2b;
-            var locale5b07cb79b3bc5409b8526147458454e = 2;
+            var mainTop = mainWindowBounds.Top;
+            var mainBottom = mainWindowBounds.Bottom;
+            var verticalSum = mainTop + mainBottom;
+            var yDivisor = 2;
             
             
-            var localE5b07cb79b3bc5409b8526147458454e = localIb1d3af60c83429eaa518a5f73a08c2b / locale5b07cb79b3bc5409b8526147458454e;
+            var centreY = verticalSum / yDivisor;
             // FromPoint returns the nearest screen when the point lies on none, so this always
             // yields a screen.
-            var local290a59522b1b43e48f99d44c080cdac6 = System.Windows.Forms.Screen.FromPoint(new System.Drawing.Point(localD13d47e612624a8bab01ef25dce8c92d, localE5b07cb79b3bc5409b8526147458454e));
-            var local1e98d6868b2b43d6af5c9df5834e16ee = local290a59522b1b43e48f99d44c080cdac6.Bounds;
-            var local9b473e7f6396412f98ec046a5b7fed5b = local1e98d6868b2b43d6af5c9df5834e16ee.Right;
-            var local59e6896d0f9b474b8a238b5dc10967b8 = VL.UI.Core.DIPHelpers.DIPToPixel(Width_In);
-            var localC59e6896d0f9b474b8a238b5dc10967b8 = local9b473e7f6396412f98ec046a5b7fed5b - local59e6896d0f9b474b8a238b5dc10967b8;
+            var screen = System.Windows.Forms.Screen.FromPoint(new System.Drawing.Point(centreX, centreY));
+            var screenBounds = screen.Bounds;
+            var screenRight = screenBounds.Right;
+            var widthInPixel = VL.UI.Core.DIPHelpers.DIPToPixel(Width_In);
+            var screenRightMinusWidth = screenRight - widthInPixel;
             
-            var local8b307ee41fab484185ed85c9214556a5 = 4;
+            var margin = 4;
             
             
             // The rightmost x that still fits the window with a 4 px margin. For example, screen
             // Right 1920 and width 540 at 100% scaling give 1920 - 540 - 4 = 1376.
-            var localB59e6896d0f9b474b8a238b5dc10967b8 = localC59e6896d0f9b474b8a238b5dc10967b8 - local8b307ee41fab484185ed85c9214556a5;
+            var maxX = screenRightMinusWidth - margin;
             // Takes the smaller of the two, so the window sits beside the editor when there is
             // room and is pushed left to stay on screen otherwise. With the numbers above this
             // gives min(1010, 1376) = 1010. The result may overlap the editor.
-            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<System.Int32, __AdaptiveImplementations__E09rriOsHG5LFQGoJXUicu>(localM, localB59e6896d0f9b474b8a238b5dc10967b8, out var local497f25c6cf664531978fcb006ee22d5d);
+            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<System.Int32, __AdaptiveImplementations__E09rriOsHG5LFQGoJXUicu>(preferredX, maxX, out var x);
             
             
             // Only X is changed. Y stays at the main window's top, so both windows line up at the
             // top.
-            localOutput.X = local497f25c6cf664531978fcb006ee22d5d;
+            mainWindowBounds.X = x;
             
             // The result is returned in DIP. Width and height are set afterwards, so they are
             // exactly the DIP values that were passed in.
-            var local6c34772bedfd461f8b306c9b51ef92a6 = VL.UI.Core.DIPHelpers.DIP(localOutput);
+            var bounds = VL.UI.Core.DIPHelpers.DIP(mainWindowBounds);
             
-            local6c34772bedfd461f8b306c9b51ef92a6.Height = Height_In;
-            
-            
-            local6c34772bedfd461f8b306c9b51ef92a6.Width = Width_In;
+            bounds.Height = Height_In;
             
             
-            Output_Out = local6c34772bedfd461f8b306c9b51ef92a6;
+            bounds.Width = Width_In;
+            
+            
+            Output_Out = bounds;
         }
     }
 }
