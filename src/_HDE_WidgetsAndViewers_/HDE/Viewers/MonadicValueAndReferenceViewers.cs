@@ -47,8 +47,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // The definition ids tie the context to this type's element, and the context is marked
             // mutable before the instance and its children are built.
             Node_Context = Node_Context.WithDefinitionId("OAYn3xCHRk9QTt5LPcWHpI", "OHfC43pCgh9MBuh9v9s5o4").WithIsImmutable(false);
-            var _m = new MonadicValueViewer_C(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
-            return _m.__Create__(Node_Context);
+            var viewer = new MonadicValueViewer_C(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
+            return viewer.__Create__(Node_Context);
         }
 
         /// <summary>
@@ -86,85 +86,86 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         {
             // The context is needed only to restore the region state and to create the adaptive
             // viewer's sub-context.
-            var c = base.__GetContext__();
+            var nodeContext = base.__GetContext__();
 
             {
-                var _v1 = Value_In;
-                var h = _v1.HasValue;
-                var _v2 = _v1;
+                var value = Value_In;
+                var hasValue = value.HasValue;
+                var monadicValue = value;
 
                 // The empty widget is updated on every call, even when a value is present. Its
                 // output is used only in the else branch below.
-                var _v4 = this.__p_ENvM9vMM3XaMyp3wbsWkfJ;
-                var _v5 = __v_RbWtUv1l6OsNfkp2seIFgm;
-                _v4 = _v4.Update(_v5);
-                __p_ENvM9vMM3XaMyp3wbsWkfJ = _v4;
-                global::VL.UI.IWidget _v6 = _v4;
-                var _v7 = Context_In;
+                var emptyWidget = this.__p_ENvM9vMM3XaMyp3wbsWkfJ;
+                var defaultSize = __v_RbWtUv1l6OsNfkp2seIFgm;
+                emptyWidget = emptyWidget.Update(defaultSize);
+                __p_ENvM9vMM3XaMyp3wbsWkfJ = emptyWidget;
+                global::VL.UI.IWidget placeholderWidget = emptyWidget;
+                var viewerContext = Context_In;
 
-                global::VL.UI.IWidget _v3;
-                var _v30 = global::VL.AppServices.CompilationHelper.Restore<__B3jd4OKeKf0O0wFYpfylrq>(__if_H1Y2hO5dkXAOkV63cwua88, c);
+                global::VL.UI.IWidget innerWidget;
+                var hasValueState = global::VL.AppServices.CompilationHelper.Restore<__B3jd4OKeKf0O0wFYpfylrq>(__if_H1Y2hO5dkXAOkV63cwua88, nodeContext);
                 // Only the HasValue branch creates or updates the adaptive viewer, so an empty
                 // value leaves its state untouched until a value arrives again. The state is
                 // restored before the branch so that state from an earlier call with a value is
                 // kept and reused.
-                if (h)
+                if (hasValue)
                 {
-                    object _v11;
+                    object updatedState;
                     {
                         // The adaptive viewer is created lazily, the first time a value is
                         // present, rather than in __Create__. A value that never has content
                         // therefore never allocates one.
-                        if (_v30 == null)
+                        if (hasValueState == null)
                         {
-                            _v30 = new __B3jd4OKeKf0O0wFYpfylrq();
+                            hasValueState = new __B3jd4OKeKf0O0wFYpfylrq();
 
-                            var _v32 = _v30.__p_BOvFJPRL6DKOx0b7Ybqtsf;
-                            _v32 = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(c.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "BOoLQDDU3JJFs6g4Bvmzad"));
-                            _v30.__p_BOvFJPRL6DKOx0b7Ybqtsf = _v32;
+                            var newAdaptiveViewer = hasValueState.__p_BOvFJPRL6DKOx0b7Ybqtsf;
+                            newAdaptiveViewer = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "BOoLQDDU3JJFs6g4Bvmzad"));
+                            hasValueState.__p_BOvFJPRL6DKOx0b7Ybqtsf = newAdaptiveViewer;
                         }
                         // BoxedValue is passed as object, so the adaptive viewer picks its
                         // presentation from the runtime type of the contained value.
-                        var _v35 = _v2.BoxedValue;
-                        var _v36 = _v30.__p_BOvFJPRL6DKOx0b7Ybqtsf;
+                        var boxedValue = monadicValue.BoxedValue;
+                        var adaptiveViewer = hasValueState.__p_BOvFJPRL6DKOx0b7Ybqtsf;
                         // This flag is passed to AdaptiveViewer.Update as false. The same constant
                         // is used by ReferenceViewer.
-                        var _v37 = false;
-                        var _v31 = _v36.Update(_v35, _v37, _v7, out global::VL.UI.IWidget _v18);
-                        _v3 = _v18;
-                        _v30.__p_BOvFJPRL6DKOx0b7Ybqtsf = _v31;
-                        _v11 = _v30;
+                        var recreate = false;
+                        var updatedAdaptiveViewer = adaptiveViewer.Update(boxedValue, recreate, viewerContext, out global::VL.UI.IWidget valueWidget);
+                        innerWidget = valueWidget;
+                        hasValueState.__p_BOvFJPRL6DKOx0b7Ybqtsf = updatedAdaptiveViewer;
+                        updatedState = hasValueState;
                     }
                     // The region state is written back only when a value is present. When the
                     // value is empty, the field keeps whatever was stored before, and Dispose
                     // still releases it.
-                    __if_H1Y2hO5dkXAOkV63cwua88 = _v11;
+                    __if_H1Y2hO5dkXAOkV63cwua88 = updatedState;
                 }
                 else
-                    _v3 = _v6;
+                    innerWidget = placeholderWidget;
 
-                Stride.Core.Mathematics.Color4 _v19, _v20, _v21, _v22;
-                SkiaPaint_R _v12, _v23, _v24, _v25, _v26;
-                var _v13 = this.__p_VR3Yl63NtrkQZRfY5lg6H4;
-                // Of the nine outputs, only _v25 is used. It becomes the panel's paint argument
-                // below, and the other paints and colors are discarded.
-                _v13 = _v13.Update(out _v12, out _v19, out _v20, out _v21, out _v22, out _v23, out _v24, out _v25, out _v26);
-                __p_VR3Yl63NtrkQZRfY5lg6H4 = _v13;
+                Stride.Core.Mathematics.Color4 hintColor, warningColor, errorColor, runtimeErrorColor;
+                SkiaPaint_R tooltipBackground, font1Paint, font2Paint, font3Paint, spacerPaint;
+                var tooltipPaints = this.__p_VR3Yl63NtrkQZRfY5lg6H4;
+                // Of the nine outputs, only the Font3 paint is used. It becomes the panel's stroke
+                // paint below, and the other paints and colors are discarded.
+                tooltipPaints = tooltipPaints.Update(out tooltipBackground, out hintColor, out warningColor, out errorColor, out runtimeErrorColor, out font1Paint, out font2Paint, out font3Paint, out spacerPaint);
+                __p_VR3Yl63NtrkQZRfY5lg6H4 = tooltipPaints;
 
-                var _v47 = this.__p_TbOk28gEOAxOnQneURG16r;
-                var _v48 = __v_KlsgIEtVEnfLli3EpADofK;
-                var _v49 = __v_PmU9DlyoQ36L6XL9ddY9VZ;
-                var _v50 = __v_NsffcU2855UOrwlLEKY5uW;
-                var _v51 = false;
-                var _v52 = true;
-                var _v53 = false;
+                var panelWidget = this.__p_TbOk28gEOAxOnQneURG16r;
+                var margin = __v_KlsgIEtVEnfLli3EpADofK;
+                var padding = __v_PmU9DlyoQ36L6XL9ddY9VZ;
+                var backgroundPaint = __v_NsffcU2855UOrwlLEKY5uW;
+                var backgroundEnabled = false;
+                var strokeEnabled = true;
+                var clipEnabled = false;
                 // The inner widget is either the adaptive viewer's widget or the empty widget. It
-                // is wrapped with zero margin (default Vector2), 0.05 padding on both axes and the
-                // default background paint. The three flags are fixed at false, true, false.
-                _v47 = _v47.Update(_v3, _v48, _v49, _v50, _v51, _v25, _v52, _v53);
-                __p_TbOk28gEOAxOnQneURG16r = _v47;
-                var _v54 = _v47;
-                Widget_Out = _v54;
+                // is wrapped with zero margin (default Vector2), 0.05 padding on both axes, the
+                // default background paint and the Font3 paint as stroke paint. The background,
+                // stroke and clip flags are fixed at false, true, false.
+                panelWidget = panelWidget.Update(innerWidget, margin, padding, backgroundPaint, backgroundEnabled, font3Paint, strokeEnabled, clipEnabled);
+                __p_TbOk28gEOAxOnQneURG16r = panelWidget;
+                var panel = panelWidget;
+                Widget_Out = panel;
             }
 
             return this;
@@ -181,22 +182,22 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // Nested creation of child nodes can go deep, so this throws
             // InsufficientExecutionStackException early instead of overflowing the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var c = Node_Context;
+            var nodeContext = Node_Context;
 
             {
-                var _v56 = this.__p_ENvM9vMM3XaMyp3wbsWkfJ;
+                var emptyWidget = this.__p_ENvM9vMM3XaMyp3wbsWkfJ;
                 // Each child gets a sub-context keyed by its own persistent id, so the ids here
                 // must match the element attributes on the fields.
-                _v56 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(c.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "ENqE4nVZ7EdOse3bxaFofM"));
-                __p_ENvM9vMM3XaMyp3wbsWkfJ = _v56;
+                emptyWidget = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "ENqE4nVZ7EdOse3bxaFofM"));
+                __p_ENvM9vMM3XaMyp3wbsWkfJ = emptyWidget;
 
-                var _v58 = this.__p_VR3Yl63NtrkQZRfY5lg6H4;
-                _v58 = global::_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.Create(c.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "VR9St14BngnQXAjW2dn1F4"));
-                __p_VR3Yl63NtrkQZRfY5lg6H4 = _v58;
+                var tooltipPaints = this.__p_VR3Yl63NtrkQZRfY5lg6H4;
+                tooltipPaints = global::_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "VR9St14BngnQXAjW2dn1F4"));
+                __p_VR3Yl63NtrkQZRfY5lg6H4 = tooltipPaints;
 
-                var _v60 = this.__p_TbOk28gEOAxOnQneURG16r;
-                _v60 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(c.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "TbUd42nOGDdBbAsyUBL23n"));
-                __p_TbOk28gEOAxOnQneURG16r = _v60;
+                var panelWidget = this.__p_TbOk28gEOAxOnQneURG16r;
+                panelWidget = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "TbUd42nOGDdBbAsyUBL23n"));
+                __p_TbOk28gEOAxOnQneURG16r = panelWidget;
             }
 
             return this;
@@ -212,17 +213,17 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         {
 
             {
-                var _v62 = this.__p_ENvM9vMM3XaMyp3wbsWkfJ;
-                _v62 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.CreateDefault();
-                __p_ENvM9vMM3XaMyp3wbsWkfJ = _v62;
+                var emptyWidget = this.__p_ENvM9vMM3XaMyp3wbsWkfJ;
+                emptyWidget = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.CreateDefault();
+                __p_ENvM9vMM3XaMyp3wbsWkfJ = emptyWidget;
 
-                var _v64 = this.__p_VR3Yl63NtrkQZRfY5lg6H4;
-                _v64 = global::_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.CreateDefault();
-                __p_VR3Yl63NtrkQZRfY5lg6H4 = _v64;
+                var tooltipPaints = this.__p_VR3Yl63NtrkQZRfY5lg6H4;
+                tooltipPaints = global::_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C.CreateDefault();
+                __p_VR3Yl63NtrkQZRfY5lg6H4 = tooltipPaints;
 
-                var _v66 = this.__p_TbOk28gEOAxOnQneURG16r;
-                _v66 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.CreateDefault();
-                __p_TbOk28gEOAxOnQneURG16r = _v66;
+                var panelWidget = this.__p_TbOk28gEOAxOnQneURG16r;
+                panelWidget = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.PanelWidget_R.CreateDefault();
+                __p_TbOk28gEOAxOnQneURG16r = panelWidget;
             }
 
             return this;
@@ -425,8 +426,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         public static ReferenceViewer_C<T> Create([Pin(Name = "Node Context", Visibility = (global::VL.Model.PinVisibility)2)] global::VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("OAYn3xCHRk9QTt5LPcWHpI", "H697cSYO7yaVwvJyIExhLX").WithIsImmutable(false);
-            var _m = new ReferenceViewer_C<T>(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
-            return _m.__Create__(Node_Context);
+            var viewer = new ReferenceViewer_C<T>(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
+            return viewer.__Create__(Node_Context);
         }
 
         /// <summary>
@@ -462,17 +463,17 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             {
                 // The current data is read on every update, so changes to the reference's contents
                 // show up on the next call. A null reference throws here.
-                Value_In.Data_(out T _v1);
-                var _v2 = Context_In;
+                Value_In.Data_(out T data);
+                var viewerContext = Context_In;
 
-                var _v4 = this.__p_KOsCvrJQyImLLkmtVd2JC5;
-                var _v5 = false;
+                var adaptiveViewer = this.__p_KOsCvrJQyImLLkmtVd2JC5;
+                var recreate = false;
                 // Unlike MonadicValueViewer, the adaptive viewer's widget is returned directly,
                 // with no styling wrapper.
-                _v4 = _v4.Update(_v1, _v5, _v2, out var _v3);
-                __p_KOsCvrJQyImLLkmtVd2JC5 = _v4;
-                var _v6 = _v3;
-                Widget_Out = _v6;
+                adaptiveViewer = adaptiveViewer.Update(data, recreate, viewerContext, out var valueWidget);
+                __p_KOsCvrJQyImLLkmtVd2JC5 = adaptiveViewer;
+                var widget = valueWidget;
+                Widget_Out = widget;
             }
 
             return this;
@@ -489,12 +490,12 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // This throws InsufficientExecutionStackException early instead of overflowing the
             // stack during nested creation.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var c = Node_Context;
+            var nodeContext = Node_Context;
 
             {
-                var _v8 = this.__p_KOsCvrJQyImLLkmtVd2JC5;
-                _v8 = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(c.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "KOjHfjQEcMtWYyyyCd2RQ3"));
-                __p_KOsCvrJQyImLLkmtVd2JC5 = _v8;
+                var adaptiveViewer = this.__p_KOsCvrJQyImLLkmtVd2JC5;
+                adaptiveViewer = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "KOjHfjQEcMtWYyyyCd2RQ3"));
+                __p_KOsCvrJQyImLLkmtVd2JC5 = adaptiveViewer;
             }
 
             return this;
@@ -510,9 +511,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
         {
 
             {
-                var _v10 = this.__p_KOsCvrJQyImLLkmtVd2JC5;
-                _v10 = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.CreateDefault();
-                __p_KOsCvrJQyImLLkmtVd2JC5 = _v10;
+                var adaptiveViewer = this.__p_KOsCvrJQyImLLkmtVd2JC5;
+                adaptiveViewer = global::_HDE_WidgetsAndViewers_.HDE.Viewers.AdaptiveViewer_C.CreateDefault();
+                __p_KOsCvrJQyImLLkmtVd2JC5 = adaptiveViewer;
             }
 
             return this;
