@@ -435,17 +435,17 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // Throws before the stack runs out when nested views create each other too deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var node_Context = Node_Context;
-            var a_Context = Node_Context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "L4kPqsKxgeTLk2IfrIuGJg");
+            var sizesContext = Node_Context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "L4kPqsKxgeTLk2IfrIuGJg");
             var capacity = 8;
             // Sizes starts with room for 8 entries and grows through SetCount in Measure.
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Create<Stride.Core.Mathematics.Vector2>(a_Context, capacity, out var a_builder);
-            Sizes = a_builder;
-            var a_ = __p_C1B4io9vtHMLeCHCfrZFgI;
-            a_ = ToWidgetViews_P.Create(node_Context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "C1S3gx9byWOOpGTFzzGUnM"));
-            __p_C1B4io9vtHMLeCHCfrZFgI = a_;
-            var a_0 = __p_O1GPa2VnT4VMFXge80ZUrX;
-            a_0 = Group_Spectral_P.Create(node_Context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "O1KSg3AaV3WVZCvd85LXeK"));
-            __p_O1GPa2VnT4VMFXge80ZUrX = a_0;
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Create<Stride.Core.Mathematics.Vector2>(sizesContext, capacity, out var sizesBuilder);
+            Sizes = sizesBuilder;
+            var toWidgetViews = __p_C1B4io9vtHMLeCHCfrZFgI;
+            toWidgetViews = ToWidgetViews_P.Create(node_Context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "C1S3gx9byWOOpGTFzzGUnM"));
+            __p_C1B4io9vtHMLeCHCfrZFgI = toWidgetViews;
+            var group = __p_O1GPa2VnT4VMFXge80ZUrX;
+            group = Group_Spectral_P.Create(node_Context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "O1KSg3AaV3WVZCvd85LXeK"));
+            __p_O1GPa2VnT4VMFXge80ZUrX = group;
             Widgets = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.UI.IWidgetView>();
             Min_Size = 0f;
             Overflow = default;
