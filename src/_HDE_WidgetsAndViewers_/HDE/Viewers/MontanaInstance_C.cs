@@ -116,59 +116,59 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // Guards against stack overflow when patched instances nest deeply; throws
             // InsufficientExecutionStackException instead of crashing the process.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __00 = Node_Context;
+            var nodeContext = Node_Context;
             // Each managed node is created fresh on this path; earlier field values are
             // overwritten without being disposed.
-            var transform_0 = __slot_R8kfR9LwkenNASF2kabE5E; // Path
-            var toImage1_6 = this.__p_TfbO2Vp0yfoOBpPb8dQhPt; // ToRasterImage
-            toImage1_6 = (global::_VL_Skia_.Graphics.Skia.ToRasterImage_P.Create(__00.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "TfqF7Ig1uoqUUmVb3vEjRg")));
-            this.__p_TfbO2Vp0yfoOBpPb8dQhPt = (toImage1_6);
-            var renderer_OffScreen_27 = this.__p_LzMVs79yxt3M6ztXmZzN0X; // Renderer (OffScreen)
-            renderer_OffScreen_27 = (global::_VL_Skia_.Graphics.Skia.Renderer_OffScreen_P.Create(__00.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "LzJFj39xce4R0cmBrUyM4V")));
-            this.__p_LzMVs79yxt3M6ztXmZzN0X = (renderer_OffScreen_27);
-            var drawImage_37 = this.__p_N4HaK8udGuUMbiAVqqBMjc; // DrawImage
-            drawImage_37 = (global::_VL_Skia_.Graphics.Skia.Layers.DrawImage_P.Create(__00.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "N4OuZ1siLoPCrrYIpxTOqt")));
-            this.__p_N4HaK8udGuUMbiAVqqBMjc = (drawImage_37);
-            var imageReader1_3 = this.__p_NTZ88lUfL3oMZjy9b8AdyW; // ImageReader
-            imageReader1_3 = (global::_VL_Skia_.Graphics.Skia.IO.ImageReader_P.Create(__00.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "NTP38pNbY5bOVdk2c3PzfS")));
-            this.__p_NTZ88lUfL3oMZjy9b8AdyW = (imageReader1_3);
-            var reload_2 = false;
+            var photoPath = __slot_R8kfR9LwkenNASF2kabE5E; // Path
+            var toRasterImage = this.__p_TfbO2Vp0yfoOBpPb8dQhPt; // ToRasterImage
+            toRasterImage = (global::_VL_Skia_.Graphics.Skia.ToRasterImage_P.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "TfqF7Ig1uoqUUmVb3vEjRg")));
+            this.__p_TfbO2Vp0yfoOBpPb8dQhPt = (toRasterImage);
+            var renderer = this.__p_LzMVs79yxt3M6ztXmZzN0X; // Renderer (OffScreen)
+            renderer = (global::_VL_Skia_.Graphics.Skia.Renderer_OffScreen_P.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "LzJFj39xce4R0cmBrUyM4V")));
+            this.__p_LzMVs79yxt3M6ztXmZzN0X = (renderer);
+            var drawImage = this.__p_N4HaK8udGuUMbiAVqqBMjc; // DrawImage
+            drawImage = (global::_VL_Skia_.Graphics.Skia.Layers.DrawImage_P.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "N4OuZ1siLoPCrrYIpxTOqt")));
+            this.__p_N4HaK8udGuUMbiAVqqBMjc = (drawImage);
+            var imageReader = this.__p_NTZ88lUfL3oMZjy9b8AdyW; // ImageReader
+            imageReader = (global::_VL_Skia_.Graphics.Skia.IO.ImageReader_P.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "NTP38pNbY5bOVdk2c3PzfS")));
+            this.__p_NTZ88lUfL3oMZjy9b8AdyW = (imageReader);
+            var reload = false;
             // Reload is false, so the reader only loads the file when the path changes, not on
             // every update.
-            imageReader1_3 = (imageReader1_3.Update(transform_0, reload_2, out var skImage1_4));
-            this.__p_NTZ88lUfL3oMZjy9b8AdyW = (imageReader1_3);
-            var position_11 = __v_HRUuhaaCMKWMZExiUiFxsC;
-            var size_12 = __v_VOv34ijmDMaMHTB9vUDvHf;
-            var sizeMode_13 = __v_LmWihTzxZzHNuSP261SYAh;
-            var anchor_14 = __v_R7AnCGvqn43PRYYxFv9lFo;
-            var paint_20 = __v_JMZqYKaS7OuLfkrrhRxJN8;
-            var enabled_21 = true;
-            global::VL.Skia.ILayer layer_50 = default;
-            global::Stride.Core.Mathematics.RectangleF localRectangle_51 = default;
-            // layer_50 and localRectangle_51 are filled by ref here and layer_50 is what the
+            imageReader = (imageReader.Update(photoPath, reload, out var photo));
+            this.__p_NTZ88lUfL3oMZjy9b8AdyW = (imageReader);
+            var position = __v_HRUuhaaCMKWMZExiUiFxsC;
+            var size = __v_VOv34ijmDMaMHTB9vUDvHf;
+            var sizeMode = __v_LmWihTzxZzHNuSP261SYAh;
+            var anchor = __v_R7AnCGvqn43PRYYxFv9lFo;
+            var paint = __v_JMZqYKaS7OuLfkrrhRxJN8;
+            var enabled = true;
+            global::VL.Skia.ILayer layer = default;
+            global::Stride.Core.Mathematics.RectangleF localRectangle = default;
+            // layer and localRectangle are filled by ref here and layer is what the
             // off-screen renderer draws, so this call must run before the renderer update.
-            drawImage_37 = (drawImage_37.Update(skImage1_4, position_11, size_12, sizeMode_13, anchor_14, paint_20, enabled_21, ref layer_50, ref localRectangle_51));
-            this.__p_N4HaK8udGuUMbiAVqqBMjc = (drawImage_37);
+            drawImage = (drawImage.Update(photo, position, size, sizeMode, anchor, paint, enabled, ref layer, ref localRectangle));
+            this.__p_N4HaK8udGuUMbiAVqqBMjc = (drawImage);
             // Width and Height are read straight from the reader's output, so a null image here
             // fails before any rendering starts.
-            var width_31 = skImage1_4.Width;
-            var height_32 = skImage1_4.Height;
-            var clearColor_33 = __v_KaMpquAdLX2QdHPbkxPMFY;
-            var clearBackground_34 = true;
-            var space_35 = __v_BTKaaa8teVjLLF5iJ1eerY;
-            var mouse_36 = global::_CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault();
-            var keyboard_38 = global::_CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
-            var update_15 = true;
+            var width = photo.Width;
+            var height = photo.Height;
+            var clearColor = __v_KaMpquAdLX2QdHPbkxPMFY;
+            var clearBackground = true;
+            var space = __v_BTKaaa8teVjLLF5iJ1eerY;
+            var mouse = global::_CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault();
+            var keyboard = global::_CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
+            var update = true;
             // Canvas size comes from the loaded photo, so the output raster matches the photo's
             // pixel dimensions; the draw layer fills it in Normalized space.
-            renderer_OffScreen_27 = (renderer_OffScreen_27.Update(layer_50, clearColor_33, clearBackground_34, space_35, width_31, height_32, mouse_36, keyboard_38, update_15, out var skImage_42));
-            this.__p_LzMVs79yxt3M6ztXmZzN0X = (renderer_OffScreen_27);
+            renderer = (renderer.Update(layer, clearColor, clearBackground, space, width, height, mouse, keyboard, update, out var renderedImage));
+            this.__p_LzMVs79yxt3M6ztXmZzN0X = (renderer);
             // Converts the renderer's image to a raster image, so the caller receives pixel data
             // rather than a surface-backed image.
-            toImage1_6 = (toImage1_6.Update(skImage_42, out var skImage_19));
-            this.__p_TfbO2Vp0yfoOBpPb8dQhPt = (toImage1_6);
-            var _out_18 = skImage_19;
-            Output_Out = _out_18;
+            toRasterImage = (toRasterImage.Update(renderedImage, out var rasterImage));
+            this.__p_TfbO2Vp0yfoOBpPb8dQhPt = (toRasterImage);
+            var output = rasterImage;
+            Output_Out = output;
             return this;
         }
 
