@@ -152,10 +152,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			[Pin(Name = "Size")] out Vector2 Size_Out)
 		{
 			Spread<VL.UI.IWidget> widgets = default(Spread<VL.UI.IWidget>);
-			bool Break_at_Words_7;
-			SkiaPaint_R Paint_8;
-			float X_13;
-			var nc_20 = __GetContext__();
+			bool breakAtWords;
+			SkiaPaint_R paint;
+			float maxWidth;
+			var nodeContext = __GetContext__();
 			VL.UI.IWidget model = Model;
 			Vector2 minSize = Min_Size_In;
 			
@@ -171,8 +171,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			                                                                      out castSucceeded);
 			Spread<object> items;
 			textFlow.Split(out items,
-			               out Break_at_Words_7,
-			               out Paint_8);
+			               out breakAtWords,
+			               out paint);
 			int itemCount;
 			_VL_Collections_.Collections.Spread._Operations_.Count<object>(items,
 			                                                               out itemCount);
@@ -183,15 +183,15 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 			                                                                 out hasItems);
 			float maxHeight;
 			_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Max_Size_In,
-			                                                      out X_13,
+			                                                      out maxWidth,
 			                                                      out maxHeight);
 			IEnumerable<object> itemSequence = items;
-			Vector2 Max_Size_16 = Max_Size_In;
+			Vector2 maxSize = Max_Size_In;
 			VL.UI.IWidget content;
 			// The per-instance scope holds the flow widget and the last list of children across
 			// Measure calls; it is created lazily only once there are items to lay out.
 			TextFlowWidget_View_C.__RSphmpDbifJOXxGwUnzR1u scope = CompilationHelper.Restore<TextFlowWidget_View_C.__RSphmpDbifJOXxGwUnzR1u>(
-				__if_GtvUBWMlfkCO56G6hitT7G, nc_20);
+				__if_GtvUBWMlfkCO56G6hitT7G, nodeContext);
 			// An empty item list bypasses flow layout completely and shows a default widget, so
 			// the stack is never popped while empty.
 			if (hasItems)
@@ -202,19 +202,19 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 					{
 						__cp_FMTfsl8r4VHQQDBXNtyTYe = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.UI.IWidget>()
 					};
-					scope.__p_Q0bqGaaXyV8MgF6VrvX6o2 = FlowWidget_R.Create(nc_20.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Q0nlBsmTkC4JaK3NdsV5x9"));
+					scope.__p_Q0bqGaaXyV8MgF6VrvX6o2 = FlowWidget_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Q0nlBsmTkC4JaK3NdsV5x9"));
 				}
 				int maxIterations = __slot_LTuADKA9ETMMrEWSdFKKdu;
-				NodeContext cursorContext = nc_20.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "LNkWU9KjwpFYJA7DzWXGuI");
+				NodeContext cursorContext = nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "LNkWU9KjwpFYJA7DzWXGuI");
 				float cursorStart = 0.0f;
-				Reference_C<float> Output_25 = Reference_C<float>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(cursorContext, cursorStart);
+				Reference_C<float> cursor = Reference_C<float>.Create<__AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(cursorContext, cursorStart);
 				IEnumerable<object> reversedItems;
 				_VL_Collections_.Collections.Sequence._Operations_.Reverse<object>(itemSequence,
 				                                                                   out reversedItems);
 				// Items are reversed before being pushed so that popping yields them in their
 				// original order, and wrapped remainders pushed back later are popped next, ahead
 				// of the following items.
-				Stack<object> Output_27 = new Stack<object>(reversedItems);
+				Stack<object> itemStack = new Stack<object>(reversedItems);
 				CollectionBuilders.SpreadBuilder<VL.UI.IWidget> builder = CollectionBuilders.GetBuilder<VL.UI.IWidget>(scope.__cp_FMTfsl8r4VHQQDBXNtyTYe, 16);
 				try
 				{
@@ -223,27 +223,27 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 					// pieces still on the stack at that point are dropped.
 					for (int i = 0; i < maxIterations; i ++)
 					{
-						float Output_35;
-						float Data_34;
+						float remainingWidth;
+						float cursorPosition;
 						// Pop runs before the emptiness check below, which is safe only because
 						// the loop is entered with at least one item and breaks as soon as the
 						// stack is empty after a pop.
-						object item = Output_27.Pop();
-						Stack<object> pending = Output_27;
+						object item = itemStack.Pop();
+						Stack<object> pending = itemStack;
 						// The cursor value is read once per iteration; both the text and the
 						// widget branch base their widths on this same starting position.
-						Reference_C<float> Output_33 = Output_25.Data_(out Data_34);
+						Reference_C<float> cursorAfterRead = cursor.Data_(out cursorPosition);
 						// The width left on the current line is the maximum width minus the
 						// cursor. For example, a maximum of 200 with the cursor at 150 leaves 50
 						// for the next text piece.
-						_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(X_13,
-						                                                             Data_34,
-						                                                             out Output_35);
+						_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(maxWidth,
+						                                                             cursorPosition,
+						                                                             out remainingWidth);
 						VL.UI.IWidget defaultWidget = __v_M15gu6V8Q3HQNYq22RAdB6;
-						Func<string, VL.UI.IWidget> fromText = (string Arg_In_38) =>
+						Func<string, VL.UI.IWidget> fromText = (string textItem) =>
 						{
 							using var f = __GetAppHost__().MakeCurrentIfNone();
-							string text = Arg_In_38;
+							string text = textItem;
 							CollectionBuilders.SpreadBuilder<string> textBuilder = CollectionBuilders.GetBuilder<string>(default(Spread<string>), 1);
 							textBuilder.Add(text);
 							Spread<string> texts;
@@ -254,9 +254,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 							// Only the remaining width is given to the breaker, so the first line
 							// fits after whatever already sits on the current line.
 							_VL_Skia_.Graphics.Skia.Text._Operations_.BreakAtWidth((IEnumerable<string>)texts,
-							                                                       Output_35,
-							                                                       Break_at_Words_7,
-							                                                       Paint_8,
+							                                                       remainingWidth,
+							                                                       breakAtWords,
+							                                                       paint,
 							                                                       out lines,
 							                                                       out overflow);
 							string noLine = "";
@@ -275,7 +275,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 							// The remainder is cut from the original argument by the length of the
 							// first line, so it keeps any leading whitespace; that whitespace is
 							// trimmed only to decide whether anything is left.
-							_CoreLibBasics_.Primitive.String._Operations_.Substring(Arg_In_38,
+							_CoreLibBasics_.Primitive.String._Operations_.Substring(textItem,
 							                                                        firstLineLength,
 							                                                        out remainder);
 							string trimmedRemainder;
@@ -293,11 +293,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 							                                                                 out hasRemainder);
 							float lineWidth;
 							_VL_Skia_.Graphics.Skia.Text._Operations_.MeasureText_UnCached(firstLine,
-							                                                               Paint_8,
+							                                                               paint,
 							                                                               out lineWidth);
 							float lineEnd;
 							_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(lineWidth,
-							                                                            Data_34,
+							                                                            cursorPosition,
 							                                                            out lineEnd);
 							float nextCursor;
 							// When text remains, it goes back on top of the stack and the cursor
@@ -306,7 +306,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 							if (hasRemainder)
 							{
 								float lineStart = __slot_C57WN97SZ2TLr4GW6cowQL;
-								Output_27.Push(remainder);
+								itemStack.Push(remainder);
 								nextCursor = lineStart;
 							}
 							else
@@ -316,30 +316,30 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 								// give 100.
 								nextCursor = lineEnd;
 							}
-							Output_25.SetData(nextCursor);
-							TextWidget_SingleLine_R textWidget = TextWidget_SingleLine_R.Create(nc_20.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QCq4KhAjYlZUFLpnz0ttEh"));
+							cursor.SetData(nextCursor);
+							TextWidget_SingleLine_R textWidget = TextWidget_SingleLine_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "QCq4KhAjYlZUFLpnz0ttEh"));
 							// Wrapping is turned off here because the breaking has already been
 							// done above; each text widget holds exactly one line.
 							bool wrap = false;
 							SkiaDrawing.SKTextAlign alignment = __v_CaCxWESe5sOOWIp2YOeeRy;
 							TextWidget_SingleLine_R updatedTextWidget = textWidget.Update(firstLine,
 							                                                              wrap,
-							                                                              Paint_8,
+							                                                              paint,
 							                                                              alignment);
 							return updatedTextWidget;
 						};
-						Func<VL.UI.IWidget, VL.UI.IWidget> fromWidget = (VL.UI.IWidget Arg_In_79) =>
+						Func<VL.UI.IWidget, VL.UI.IWidget> fromWidget = (VL.UI.IWidget widgetItem) =>
 						{
 							using var f = __GetAppHost__().MakeCurrentIfNone();
-							VL.UI.IWidget result = Arg_In_79;
-							VL.UI.IWidgetView view = Arg_In_79.CreateView();
-							VL.UI.IWidget widgetModel = Arg_In_79;
+							VL.UI.IWidget result = widgetItem;
+							VL.UI.IWidgetView view = widgetItem.CreateView();
+							VL.UI.IWidget widgetModel = widgetItem;
 							view.SetModel(widgetModel);
 							Vector2 measuredSize;
 							// Child widgets are measured against the full size limits, not against
 							// the width remaining on the line.
 							view.Measure(minSize,
-							             Max_Size_16,
+							             maxSize,
 							             out measuredSize);
 							float width, height;
 							_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(measuredSize,
@@ -347,11 +347,11 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 							                                                      out height);
 							float widgetEnd;
 							_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(width,
-							                                                            Data_34,
+							                                                            cursorPosition,
 							                                                            out widgetEnd);
 							bool exceedsWidth;
 							_CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(widgetEnd,
-							                                                               X_13,
+							                                                               maxWidth,
 							                                                               out exceedsWidth);
 							float nextCursor;
 							// A widget that would run past the maximum width is assumed to start a
@@ -368,7 +368,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 							}
 							// This writes through the same reference returned by the cursor read,
 							// so it updates the shared cursor just as the text branch does.
-							Output_33.SetData(nextCursor);
+							cursorAfterRead.SetData(nextCursor);
 							return result;
 						};
 						// Strings go through the text branch and widgets through the widget
