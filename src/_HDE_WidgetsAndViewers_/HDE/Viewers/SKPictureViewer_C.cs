@@ -85,103 +85,103 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
     {
       // The padding comes from a static slot deserialized from "0, 0.02", so every instance shares
       // it, and changing it at runtime affects all viewers at once.
-      var _Padding_In = __slot_B1PdYayIGxxOxNbmC62Ezr;
+      var padding = __slot_B1PdYayIGxxOxNbmC62Ezr;
       this.__slot_BizcQ57BCLSMtLOMLE4UEP = Value_In;
-      var tmp0 = Value_In;
-      var tmp1 = this.__p_S4pNv1bywX2ONDY9vWzXSZ;
-      tmp1 = tmp1.Update(tmp0);
-      this.__p_S4pNv1bywX2ONDY9vWzXSZ = tmp1;
-      var tmp2 = tmp1;
-      var tmp3 = this.__p_VZqEXbmTNgqMQCYyZHlGHY;
-      var tmp4 = __v_D9nuEQemdEwMkCESROoJQF;
-      tmp3 = tmp3.Update(tmp4);
-      this.__p_VZqEXbmTNgqMQCYyZHlGHY = tmp3;
-      var tmp5 = tmp3;
-      global::Stride.Core.Mathematics.RectangleF tmp6;
+      var picture = Value_In;
+      var pictureWidget = this.__p_S4pNv1bywX2ONDY9vWzXSZ;
+      pictureWidget = pictureWidget.Update(picture);
+      this.__p_S4pNv1bywX2ONDY9vWzXSZ = pictureWidget;
+      var pictureChild = pictureWidget;
+      var emptyWidget = this.__p_VZqEXbmTNgqMQCYyZHlGHY;
+      var defaultSize = __v_D9nuEQemdEwMkCESROoJQF;
+      emptyWidget = emptyWidget.Update(defaultSize);
+      this.__p_VZqEXbmTNgqMQCYyZHlGHY = emptyWidget;
+      var spacerChild = emptyWidget;
+      global::Stride.Core.Mathematics.RectangleF cullRect;
       // The size label is taken from the picture's CullRect, not from what is actually drawn. A
       // picture whose cull rect is 100 by 50 yields "100x50  ". If Value_In is null, this
       // dereference throws before any widget is produced.
-      _VL_Skia_._2D._Operations_.ToRectangle_SKRect(tmp0.CullRect,out tmp6);
-      global::Stride.Core.Mathematics.Vector2 tmp7;
-      _CoreLibBasics_._2D.Rectangle._Operations_.Size(tmp6,out tmp7);
-      float tmp8;
-      float tmp9;
-      _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(tmp7,out tmp8,out tmp9);
-      string tmp10;
-      _CoreLibBasics_.Primitive.Object._Operations_.ToString(tmp8,out tmp10);
-      string tmp11;
-      _CoreLibBasics_.Primitive.Object._Operations_.ToString(tmp9,out tmp11);
-      var tmp12 = "x";
-      var tmp13 = "  ";
-      var tmp14 = "";
-      var tmp15 = "";
+      _VL_Skia_._2D._Operations_.ToRectangle_SKRect(picture.CullRect,out cullRect);
+      global::Stride.Core.Mathematics.Vector2 cullSize;
+      _CoreLibBasics_._2D.Rectangle._Operations_.Size(cullRect,out cullSize);
+      float width;
+      float height;
+      _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(cullSize,out width,out height);
+      string widthText;
+      _CoreLibBasics_.Primitive.Object._Operations_.ToString(width,out widthText);
+      string heightText;
+      _CoreLibBasics_.Primitive.Object._Operations_.ToString(height,out heightText);
+      var separator = "x";
+      var trailingSpaces = "  ";
+      var emptyText = "";
+      var sizeLabel = "";
       // The label is built left to right as width, "x", height, two spaces, then an empty string.
       // For example, 640 and 480 give "640x480  ". The trailing spaces are part of the text passed
       // to the single-line widget.
-      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(tmp10,tmp12,out tmp15);
-      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(tmp15,tmp11,out tmp15);
-      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(tmp15,tmp13,out tmp15);
-      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(tmp15,tmp14,out tmp15);
-      var tmp16 = this.__p_A6G5eIXHhOuPGdaQoGlNjO;
-      global::_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C tmp17;
-      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R tmp18;
-      global::Stride.Core.Mathematics.Color4 tmp19;
-      global::Stride.Core.Mathematics.Color4 tmp20;
-      global::Stride.Core.Mathematics.Color4 tmp21;
-      global::Stride.Core.Mathematics.Color4 tmp21a;
-      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R tmp22;
-      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R tmp23;
-      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R tmp24;
-      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R tmp25;
-      // Only the paint written to tmp23 is used below, as the text paint. The other outputs are
+      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(widthText,separator,out sizeLabel);
+      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(sizeLabel,heightText,out sizeLabel);
+      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(sizeLabel,trailingSpaces,out sizeLabel);
+      _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(sizeLabel,emptyText,out sizeLabel);
+      var tooltipPaint = this.__p_A6G5eIXHhOuPGdaQoGlNjO;
+      global::_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C tooltipPaints;
+      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R tooltipBackground;
+      global::Stride.Core.Mathematics.Color4 hintColor;
+      global::Stride.Core.Mathematics.Color4 warningColor;
+      global::Stride.Core.Mathematics.Color4 errorColor;
+      global::Stride.Core.Mathematics.Color4 runtimeErrorColor;
+      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R font1Paint;
+      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R font2Paint;
+      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R font3Paint;
+      global::_VL_Skia_.Graphics.Skia.SkiaPaint_R spacerPaint;
+      // Only the Font2 paint is used below, as the text paint. The other outputs are
       // discarded, but TooltipPaint must still be updated every frame so that its state stays
       // current.
-      tmp16 = tmp16.Update(out tmp17,out tmp18,out tmp19,out tmp20,out tmp21,out tmp21a,out tmp22,out tmp23,out tmp24,out tmp25);
-      this.__p_A6G5eIXHhOuPGdaQoGlNjO = tmp16;
-      var tmp26 = this.__p_FL4XNOTeOHeMvxYDEkiuJj;
-      var tmp27 = false;
-      var tmp28 = __v_B4Z2BAzLvi7QOYa3FGT7L1;
-      tmp26 = tmp26.Update(tmp15,tmp27,tmp23,tmp28);
-      this.__p_FL4XNOTeOHeMvxYDEkiuJj = tmp26;
-      var tmp29 = tmp26;
+      tooltipPaint = tooltipPaint.Update(out tooltipPaints,out tooltipBackground,out hintColor,out warningColor,out errorColor,out runtimeErrorColor,out font1Paint,out font2Paint,out font3Paint,out spacerPaint);
+      this.__p_A6G5eIXHhOuPGdaQoGlNjO = tooltipPaint;
+      var sizeTextWidget = this.__p_FL4XNOTeOHeMvxYDEkiuJj;
+      var centerEllipsis = false;
+      var alignment = __v_B4Z2BAzLvi7QOYa3FGT7L1;
+      sizeTextWidget = sizeTextWidget.Update(sizeLabel,centerEllipsis,font2Paint,alignment);
+      this.__p_FL4XNOTeOHeMvxYDEkiuJj = sizeTextWidget;
+      var sizeTextChild = sizeTextWidget;
       // The builder reuses the previous spread when the three children are unchanged, so
       // downstream widgets see an unchanged spread instead of a new one each frame. The capacity
       // of 3 matches the three Add calls. Adding or removing a child requires changing this number
       // as well.
-      var tmp30 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.UI.IWidget>(this.__pin_group_Input_In_IJBN1eq1unfM3OoTmlDmgb,3);
+      var childrenBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.UI.IWidget>(this.__pin_group_Input_In_IJBN1eq1unfM3OoTmlDmgb,3);
       // The order of these Adds fixes the stacking order in the column: picture first, then the
       // spacer, then the size text.
-      tmp30.Add(tmp2);
-      tmp30.Add(tmp5);
-      tmp30.Add(tmp29);
-      var tmp31 = tmp30.Commit();
-      this.__pin_group_Input_In_IJBN1eq1unfM3OoTmlDmgb = tmp31;
-      global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> tmp32;
+      childrenBuilder.Add(pictureChild);
+      childrenBuilder.Add(spacerChild);
+      childrenBuilder.Add(sizeTextChild);
+      var children = childrenBuilder.Commit();
+      this.__pin_group_Input_In_IJBN1eq1unfM3OoTmlDmgb = children;
+      global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> columnWidgets;
       // Cons takes the committed spread and produces the spread handed to the column. The stored
       // pin group keeps the uncombined value so that the builder can compare against it on the
       // next call.
-      _VL_Collections_.Collections.Spread._Operations_.Cons(tmp31,out tmp32);
-      var tmp33 = tmp32;
-      var tmp34 = this.__p_LINw2KZ8vPBOYlLekUkQt8;
-      var tmp35 = false;
-      tmp34 = tmp34.Update(tmp33,tmp35);
-      this.__p_LINw2KZ8vPBOYlLekUkQt8 = tmp34;
-      var tmp36 = tmp34;
-      var tmp37 = this.__p_AJb0oXuUg3bOZl2waVAA8D;
-      var tmp38 = __v_DMZVmORhs7FMi00YW5zeO7;
-      var tmp39 = __v_BPvLXemQIPkMXYc7SVUGkl;
-      var tmp40 = false;
-      var tmp41 = __v_IwJCYSudhIXLGXyZNNmaIZ;
-      var tmp42 = false;
-      var tmp43 = false;
+      _VL_Collections_.Collections.Spread._Operations_.Cons(children,out columnWidgets);
+      var widgets = columnWidgets;
+      var column = this.__p_LINw2KZ8vPBOYlLekUkQt8;
+      var keepOriginalWidth = false;
+      column = column.Update(widgets,keepOriginalWidth);
+      this.__p_LINw2KZ8vPBOYlLekUkQt8 = column;
+      var panelContent = column;
+      var panel = this.__p_AJb0oXuUg3bOZl2waVAA8D;
+      var margin = __v_DMZVmORhs7FMi00YW5zeO7;
+      var backgroundPaint = __v_BPvLXemQIPkMXYc7SVUGkl;
+      var backgroundEnabled = false;
+      var strokePaint = __v_IwJCYSudhIXLGXyZNNmaIZ;
+      var strokeEnabled = false;
+      var clipEnabled = false;
       // The panel receives the column together with the shared static margin, padding, background
       // and stroke paints. The three false flags are passed unchanged every call.
-      tmp37 = tmp37.Update(tmp36,tmp38,_Padding_In,tmp39,tmp40,tmp41,tmp42,tmp43);
-      this.__p_AJb0oXuUg3bOZl2waVAA8D = tmp37;
-      var tmp44 = tmp37;
+      panel = panel.Update(panelContent,margin,padding,backgroundPaint,backgroundEnabled,strokePaint,strokeEnabled,clipEnabled);
+      this.__p_AJb0oXuUg3bOZl2waVAA8D = panel;
+      var widget = panel;
       // The outer panel is the only widget returned. The inner widgets are reachable only through
       // it.
-      Widget_Out=tmp44;
+      Widget_Out=widget;
       return this;
     }
 
