@@ -122,33 +122,33 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         global::System.Func<TState, global::Stride.Core.Mathematics.RectangleF, global::System.Tuple<TState, global::VL.Skia.ILayer>> Update_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] [VL.Core.Import.PinAttribute(Name = "Factor")] 
         float Factor_In, [VL.Core.Import.PinAttribute(Name = "Output")] out global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.SKImageWidget_R Output_Out)
         {
-            var v = LayerWidget_Stateful_R<TState>.__slot_MpweHPQvAYMM2CTdTLkpWw;
-            var v2 = Size_In;
-            var v3 = Factor_In;
-            global::Stride.Core.Mathematics.Vector2 v4;
+            var pixelsPerUnit = LayerWidget_Stateful_R<TState>.__slot_MpweHPQvAYMM2CTdTLkpWw;
+            var size = Size_In;
+            var factor = Factor_In;
+            global::Stride.Core.Mathematics.Vector2 scaledSize;
             // The widget area is Size scaled by Factor; for example Size (2, 1) with Factor 1.5
             // gives (3, 1.5), and this scaled size, not Size, feeds both the layer area and the
             // render resolution.
-            global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply_Scale(v2, v3, out v4);
-            var v5 = LayerWidget_Stateful_R<TState>.__v_Ico6CseY1R3MnLNbg5xczI;
-            var v6 = LayerWidget_Stateful_R<TState>.__v_AM91QMjZ7clNl1fQwocLlZ;
-            global::Stride.Core.Mathematics.RectangleF v7;
+            global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply_Scale(size, factor, out scaledSize);
+            var position = LayerWidget_Stateful_R<TState>.__v_Ico6CseY1R3MnLNbg5xczI;
+            var anchor = LayerWidget_Stateful_R<TState>.__v_AM91QMjZ7clNl1fQwocLlZ;
+            global::Stride.Core.Mathematics.RectangleF layerBounds;
             // The rectangle handed to the user patch is built from a default position and the
             // TopLeft anchor, so its top-left corner sits at that position and it extends by the
             // scaled size.
-            global::_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(v5, v4, v6, out v7);
-            var v8 = Create_In;
-            var v9 = Update_In;
-            var v68 = __p_KmlE5QN4J9HLSogp4LwiQq;
-            global::VL.Skia.ILayer v10;
+            global::_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(position, scaledSize, anchor, out layerBounds);
+            var createState = Create_In;
+            var updateState = Update_In;
+            var userPatch = __p_KmlE5QN4J9HLSogp4LwiQq;
+            global::VL.Skia.ILayer userLayer;
             // The user patch is a value-like state: its returned instance replaces the local copy
             // and is compared against the stored field below to decide whether a new widget
             // instance is needed.
-            v68 = v68.Update(v8, v9, v7, out v10);
-            var v69 = __p_P8sFJQt5rswQTRZoyjStp3;
+            userPatch = userPatch.Update(createState, updateState, layerBounds, out userLayer);
+            var tweakCallerInfo = __p_P8sFJQt5rswQTRZoyjStp3;
             // Every caller info passing through the produced layer is rewritten to its tooltip
             // form, so the user's layers see tooltip context rather than the context of the host.
-            global::System.Func<global::VL.Skia.CallerInfo, global::VL.Skia.CallerInfo> v11 = (Input_In) =>
+            global::System.Func<global::VL.Skia.CallerInfo, global::VL.Skia.CallerInfo> asTooltip = (Input_In) =>
             {
                 // The lambda runs later, possibly outside this node's call, so it makes the app
                 // host current only when none is, and restores the previous state on leaving the
@@ -158,71 +158,71 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                     return Input_In.AsTooltip;
                 }
             };
-            global::VL.Skia.ILayer v24;
-            // The tweaked layer replaces the raw user layer; the renderer below draws v24's source
-            // v69, and the TweakCallerInfo state itself is also passed on as the layer.
-            _VL_Skia_.Graphics.Skia.Behaviors.TweakCallerInfo._Operations_.Update(v69, v10, v11, out v69, out v24);
-            var v12 = v4;
-            var v13 = v;
-            global::Stride.Core.Mathematics.Vector2 v14;
+            global::VL.Skia.ILayer tweakedLayer;
+            // The tweaked layer replaces the raw user layer; the renderer below draws the
+            // TweakCallerInfo state itself, which is the layer, and tweakedLayer is not used.
+            _VL_Skia_.Graphics.Skia.Behaviors.TweakCallerInfo._Operations_.Update(tweakCallerInfo, userLayer, asTooltip, out tweakCallerInfo, out tweakedLayer);
+            var sizeToRender = scaledSize;
+            var scale = pixelsPerUnit;
+            global::Stride.Core.Mathematics.Vector2 pixelSize;
             // Pixel size is the scaled size times the static slot value, which starts at 100; Size
             // (2, 1) with Factor 1.5 renders at 300 by 150 pixels.
-            global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply_Scale(v12, v13, out v14);
-            float v15;
-            float v15b;
-            global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(v14, out v15, out v15b);
-            int v16;
+            global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply_Scale(sizeToRender, scale, out pixelSize);
+            float scaledPixelWidth;
+            float scaledPixelHeight;
+            global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(pixelSize, out scaledPixelWidth, out scaledPixelHeight);
+            int pixelWidth;
             // The float to int conversion drops fractions, so sizes like 299.9 pixels give 299; a
             // zero or negative scaled size gives a zero or negative render size.
-            global::_CoreLibBasics_.Primitive.Float32._Operations_.ToInt32(v15, out v16);
-            global::VL.Skia.ILayer v18 = v69;
-            var v19 = Background_Color_In;
-            int v17;
-            global::_CoreLibBasics_.Primitive.Float32._Operations_.ToInt32(v15b, out v17);
-            var v20 = v16;
-            var v21 = __p_K1K6Pu5Q9NhLHX6XQWg2Fb;
-            global::System.Boolean v70 = true;
-            var v25 = LayerWidget_Stateful_R<TState>.__v_DaQBRIO76vzQDeO6EVVpLA;
+            global::_CoreLibBasics_.Primitive.Float32._Operations_.ToInt32(scaledPixelWidth, out pixelWidth);
+            global::VL.Skia.ILayer layer = tweakCallerInfo;
+            var backgroundColor = Background_Color_In;
+            int pixelHeight;
+            global::_CoreLibBasics_.Primitive.Float32._Operations_.ToInt32(scaledPixelHeight, out pixelHeight);
+            var renderWidth = pixelWidth;
+            var storedRenderer = __p_K1K6Pu5Q9NhLHX6XQWg2Fb;
+            global::System.Boolean clear = true;
+            var space = LayerWidget_Stateful_R<TState>.__v_DaQBRIO76vzQDeO6EVVpLA;
             // Fresh default mouse and keyboard devices are passed on every call, so the off-screen
             // renderer never receives real input from this widget.
-            var v26 = _CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault();
-            var v27 = _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
-            global::System.Boolean v28 = true;
-            var v71 = v21;
-            global::SkiaSharp.SKImage v29;
+            var mouse = _CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.CreateDefault();
+            var keyboard = _CoreLibBasics_.IO.Keyboard.KeyboardDevice._Operations_.CreateDefault();
+            global::System.Boolean enabled = true;
+            var renderer = storedRenderer;
+            global::SkiaSharp.SKImage renderedImage;
             // Renders the tweaked layer off-screen with the given background color in pixel
-            // top-left space at width v20 and height v17.
-            v71 = v71.Update(v18, v19, v70, v25, v20, v17, v26, v27, v28, out v29);
-            var v30 = __p_S7Bq9nfLFFLPaA5TynFTds;
-            var v72 = v30;
-            global::SkiaSharp.SKImage v31;
+            // top-left space at width renderWidth and height pixelHeight.
+            renderer = renderer.Update(layer, backgroundColor, clear, space, renderWidth, pixelHeight, mouse, keyboard, enabled, out renderedImage);
+            var storedToRasterImage = __p_S7Bq9nfLFFLPaA5TynFTds;
+            var toRasterImage = storedToRasterImage;
+            global::SkiaSharp.SKImage rasterImage;
             // The off-screen image is converted to a raster image before it reaches the image
             // widget.
-            v72 = v72.Update(v29, out v31);
-            var v32 = __p_UTKQiXdGXCoPOO6efOXzRq;
-            var v34 = LayerWidget_Stateful_R<TState>.__v_AcM6CYtVvkqMaHnPn0aVeu;
-            var v35 = LayerWidget_Stateful_R<TState>.__v_HokhSCJf3EiP8ltZknCLhH;
+            toRasterImage = toRasterImage.Update(renderedImage, out rasterImage);
+            var storedImageWidget = __p_UTKQiXdGXCoPOO6efOXzRq;
+            var sharedHandle = LayerWidget_Stateful_R<TState>.__v_AcM6CYtVvkqMaHnPn0aVeu;
+            var paint = LayerWidget_Stateful_R<TState>.__v_HokhSCJf3EiP8ltZknCLhH;
             // The constant 3 and the shared handle and paint defaults are fixed inputs to the
             // image widget on every call.
-            var v36 = 3F;
-            var v73 = true;
-            var v74 = v32;
-            v74 = v74.Update(v31, v34, v35, v36, v73);
-            var v38 = v74;
-            Output_Out = v38;
-            var v39 = this;
+            var imageSize = 3F;
+            var checkerboard = true;
+            var imageWidget = storedImageWidget;
+            imageWidget = imageWidget.Update(rasterImage, sharedHandle, paint, imageSize, checkerboard);
+            var output = imageWidget;
+            Output_Out = output;
+            var unchanged = this;
             LayerWidget_Stateful_R<TState> result;
             // A new instance is produced only when Size or any held state changed, so unchanged
             // frames return this same object and downstream equality checks stay cheap.
             if (!(Size_In != this.Size)
-                && global::System.Object.Equals(v68, this.__p_KmlE5QN4J9HLSogp4LwiQq)
-                && global::System.Object.Equals(v69, this.__p_P8sFJQt5rswQTRZoyjStp3)
-                && global::System.Object.Equals(v71, this.__p_K1K6Pu5Q9NhLHX6XQWg2Fb)
-                && global::System.Object.Equals(v72, this.__p_S7Bq9nfLFFLPaA5TynFTds)
-                && global::System.Object.Equals(v74, this.__p_UTKQiXdGXCoPOO6efOXzRq)
-                && global::System.Object.Equals(v74, this.__slot_AXZ2hlFrK8CPodmYOPDOcx))
+                && global::System.Object.Equals(userPatch, this.__p_KmlE5QN4J9HLSogp4LwiQq)
+                && global::System.Object.Equals(tweakCallerInfo, this.__p_P8sFJQt5rswQTRZoyjStp3)
+                && global::System.Object.Equals(renderer, this.__p_K1K6Pu5Q9NhLHX6XQWg2Fb)
+                && global::System.Object.Equals(toRasterImage, this.__p_S7Bq9nfLFFLPaA5TynFTds)
+                && global::System.Object.Equals(imageWidget, this.__p_UTKQiXdGXCoPOO6efOXzRq)
+                && global::System.Object.Equals(imageWidget, this.__slot_AXZ2hlFrK8CPodmYOPDOcx))
             {
-                result = v39;
+                result = unchanged;
             }
             else
             {
@@ -230,13 +230,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                 // fields are then overwritten.
                 var newInstance = new LayerWidget_Stateful_R<TState>(this);
                 newInstance.Size = Size_In;
-                newInstance.__p_KmlE5QN4J9HLSogp4LwiQq = v68;
-                newInstance.__p_P8sFJQt5rswQTRZoyjStp3 = v69;
-                newInstance.__p_K1K6Pu5Q9NhLHX6XQWg2Fb = v71;
-                newInstance.__p_S7Bq9nfLFFLPaA5TynFTds = v72;
-                newInstance.__p_UTKQiXdGXCoPOO6efOXzRq = v74;
+                newInstance.__p_KmlE5QN4J9HLSogp4LwiQq = userPatch;
+                newInstance.__p_P8sFJQt5rswQTRZoyjStp3 = tweakCallerInfo;
+                newInstance.__p_K1K6Pu5Q9NhLHX6XQWg2Fb = renderer;
+                newInstance.__p_S7Bq9nfLFFLPaA5TynFTds = toRasterImage;
+                newInstance.__p_UTKQiXdGXCoPOO6efOXzRq = imageWidget;
                 // The exposed slot always mirrors the current image widget child after an update.
-                newInstance.__slot_AXZ2hlFrK8CPodmYOPDOcx = v74;
+                newInstance.__slot_AXZ2hlFrK8CPodmYOPDOcx = imageWidget;
                 result = newInstance;
             }
             return result;
@@ -252,30 +252,30 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         {
             // Guards against stack overflow when nested patches create each other deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var v1 = Node_Context;
-            var v2 = __p_K1K6Pu5Q9NhLHX6XQWg2Fb;
+            var nodeContext = Node_Context;
+            var renderer = __p_K1K6Pu5Q9NhLHX6XQWg2Fb;
             // Each child gets its own sub-context keyed by its persistent id, so children stay
             // distinguishable under the same node context.
-            v2 = _VL_Skia_.Graphics.Skia.Renderer_OffScreen_P.Create(v1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "K1G9Pg7G9WqKHL7QLLw4Rq"));
-            var v3 = __p_P8sFJQt5rswQTRZoyjStp3;
-            v3 = new global::VL.Skia.TweakCallerInfo();
-            var v4 = __p_KmlE5QN4J9HLSogp4LwiQq;
-            v4 = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.LayerWidget_Stateful.UserPatch_P<TState, global::Stride.Core.Mathematics.RectangleF, global::VL.Skia.ILayer>.Create<AdM>(v1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "KmzB5CF3T9GGGccm4MusLs"));
-            var v5 = __p_S7Bq9nfLFFLPaA5TynFTds;
-            v5 = _VL_Skia_.Graphics.Skia.ToRasterImage_P.Create(v1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "S7Wt9bhETSCVdV7IzuGKzq"));
-            var v6 = __p_UTKQiXdGXCoPOO6efOXzRq;
-            v6 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.SKImageWidget_R.Create(v1.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "UTTTnXgRIYdBIX2luMYgIz"));
-            var v7 = this;
-            __p_K1K6Pu5Q9NhLHX6XQWg2Fb = v2;
-            __p_P8sFJQt5rswQTRZoyjStp3 = v3;
-            __p_KmlE5QN4J9HLSogp4LwiQq = v4;
-            __p_S7Bq9nfLFFLPaA5TynFTds = v5;
-            __p_UTKQiXdGXCoPOO6efOXzRq = v6;
+            renderer = _VL_Skia_.Graphics.Skia.Renderer_OffScreen_P.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "K1G9Pg7G9WqKHL7QLLw4Rq"));
+            var tweakCallerInfo = __p_P8sFJQt5rswQTRZoyjStp3;
+            tweakCallerInfo = new global::VL.Skia.TweakCallerInfo();
+            var userPatch = __p_KmlE5QN4J9HLSogp4LwiQq;
+            userPatch = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.LayerWidget_Stateful.UserPatch_P<TState, global::Stride.Core.Mathematics.RectangleF, global::VL.Skia.ILayer>.Create<AdM>(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "KmzB5CF3T9GGGccm4MusLs"));
+            var toRasterImage = __p_S7Bq9nfLFFLPaA5TynFTds;
+            toRasterImage = _VL_Skia_.Graphics.Skia.ToRasterImage_P.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "S7Wt9bhETSCVdV7IzuGKzq"));
+            var imageWidget = __p_UTKQiXdGXCoPOO6efOXzRq;
+            imageWidget = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.SKImageWidget_R.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "UTTTnXgRIYdBIX2luMYgIz"));
+            var instance = this;
+            __p_K1K6Pu5Q9NhLHX6XQWg2Fb = renderer;
+            __p_P8sFJQt5rswQTRZoyjStp3 = tweakCallerInfo;
+            __p_KmlE5QN4J9HLSogp4LwiQq = userPatch;
+            __p_S7Bq9nfLFFLPaA5TynFTds = toRasterImage;
+            __p_UTKQiXdGXCoPOO6efOXzRq = imageWidget;
             // Until the first Update, the exposed slot and Size hold defaults rather than the
             // created image widget.
             __slot_AXZ2hlFrK8CPodmYOPDOcx = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.SKImageWidget_R.CreateDefault();
             Size = global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            return v7;
+            return instance;
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
 
         internal LayerWidget_Stateful_R<TState> __WITH__(global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.SKImageWidget_R __slot_AXZ2hlFrK8CPodmYOPDOcx, global::Stride.Core.Mathematics.Vector2 Size, _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.LayerWidget_Stateful.UserPatch_P<TState, global::Stride.Core.Mathematics.RectangleF, global::VL.Skia.ILayer> __p_KmlE5QN4J9HLSogp4LwiQq, global::VL.Skia.TweakCallerInfo __p_P8sFJQt5rswQTRZoyjStp3, _VL_Skia_.Graphics.Skia.Renderer_OffScreen_P __p_K1K6Pu5Q9NhLHX6XQWg2Fb, _VL_Skia_.Graphics.Skia.ToRasterImage_P __p_S7Bq9nfLFFLPaA5TynFTds, global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.SKImageWidget_R __p_UTKQiXdGXCoPOO6efOXzRq)
         {
-            var v1 = this;
+            var unchanged = this;
             LayerWidget_Stateful_R<TState> result;
             // Returns this same instance when every passed value equals the current one,
             // preserving identity for unchanged state.
@@ -383,7 +383,7 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                 && global::System.Object.Equals(__p_S7Bq9nfLFFLPaA5TynFTds, this.__p_S7Bq9nfLFFLPaA5TynFTds)
                 && global::System.Object.Equals(__p_UTKQiXdGXCoPOO6efOXzRq, this.__p_UTKQiXdGXCoPOO6efOXzRq))
             {
-                result = v1;
+                result = unchanged;
             }
             else
             {
