@@ -102,193 +102,193 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         public ColorComponentsWidget_PscviCgImdmPxPbJUNJMRc Update(string Format_In, float C1_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("360", false)] float C1_Scaling_In, float C2_In, float C3_In, [VL.Core.CompilerServices.PinAttribute("Output", VL.Model.PinVisibility.Visible, false, VL.Model.PinGroupKind.NotAGroup, 0u)] out Row_R Output_Out)
         {
             // The context decides further down whether the state is copied or changed in place.
-            var __context__ = __GetContext__();
+            var nodeContext = __GetContext__();
 
             // These statics are shared by every instance of the widget, so changing one alters
             // every tooltip using this widget.
-            var tmpVar_I2TmXizpoVoM83qqCzcgIX = __slot_I2TmXizpoVoM83qqCzcgIX;
-            var tmpVar_ChJr4sK638UN7N0hQAL0Yv = __slot_ChJr4sK638UN7N0hQAL0Yv;
-            var tmpVar_Ng31jt3OyDpL3W8uH39gtU = __slot_Ng31jt3OyDpL3W8uH39gtU;
-            var tmpOut_BihBdLwyBBJOFxIefGDhbe__0 = default(_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C);
+            var rawFormat = __slot_I2TmXizpoVoM83qqCzcgIX;
+            var narrowGapSize = __slot_ChJr4sK638UN7N0hQAL0Yv;
+            var wideGapSize = __slot_Ng31jt3OyDpL3W8uH39gtU;
+            var tooltipPaints = default(_HDE_StylesAndSettings_.HDE.Styles.TooltipPaints_C);
 
-            var tmpOut_ZeLLeTGRwZCNcdVdZrXwxD__0 = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            var tooltipBackground = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
 
-            var tmpOut_RgGKHhTZZYHP65vgyvjy4X__0 = default(Stride.Core.Mathematics.Color4);
+            var hintColor = default(Stride.Core.Mathematics.Color4);
 
-            var tmpOut_CdVKsTpZCHwM1Vo8aHJCer__0 = default(Stride.Core.Mathematics.Color4);
+            var warningColor = default(Stride.Core.Mathematics.Color4);
 
-            var tmpOut_FZFjaigRQDSIT2uZLc4cX2__0 = default(Stride.Core.Mathematics.Color4);
+            var errorColor = default(Stride.Core.Mathematics.Color4);
 
-            var tmpOut_TSPxsIiaN4BOv9XVxooKzQ__0 = default(Stride.Core.Mathematics.Color4);
+            var runtimeErrorColor = default(Stride.Core.Mathematics.Color4);
 
-            var tmpOut_RkxRWr1k1TNNFCkZxvakbJ__0 = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            var font1Paint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
 
-            var tmpOut_IcZDWW2qHXdNlVgKdecs46__0 = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            var font2Paint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
 
-            var tmpOut_RIN0hwbEqULNvpimd4TfoA__0 = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
+            var font3Paint = default(_VL_Skia_.Graphics.Skia.SkiaPaint_R);
 
             // The paints have to be fetched before any text widget is updated, because every text
             // widget below takes one of them. The caption and the three raw values use one paint,
             // and the three scaled values use a different one.
-            var tmpVar_OE7etFdijBXPyLcgn2oLar = __p_OE7etFdijBXPyLcgn2oLar.Update(out tmpOut_BihBdLwyBBJOFxIefGDhbe__0, out tmpOut_ZeLLeTGRwZCNcdVdZrXwxD__0, out tmpOut_RgGKHhTZZYHP65vgyvjy4X__0, out tmpOut_CdVKsTpZCHwM1Vo8aHJCer__0, out tmpOut_FZFjaigRQDSIT2uZLc4cX2__0, out tmpOut_TSPxsIiaN4BOv9XVxooKzQ__0, out tmpOut_RkxRWr1k1TNNFCkZxvakbJ__0, out tmpOut_IcZDWW2qHXdNlVgKdecs46__0, out tmpOut_RIN0hwbEqULNvpimd4TfoA__0);
+            var tooltipPaint = __p_OE7etFdijBXPyLcgn2oLar.Update(out tooltipPaints, out tooltipBackground, out hintColor, out warningColor, out errorColor, out runtimeErrorColor, out font1Paint, out font2Paint, out font3Paint);
             // The caption shows Format_In as given, drawn with the same paint as the raw values.
-            var tmpVar_Ap4pslINhkTMD5hg4tMMXG = __p_Ap4pslINhkTMD5hg4tMMXG.Update(Format_In, false, tmpOut_RkxRWr1k1TNNFCkZxvakbJ__0);
-            var tmpVar_C1_Scaling_In = C1_Scaling_In;
+            var caption = __p_Ap4pslINhkTMD5hg4tMMXG.Update(Format_In, false, font1Paint);
+            var c1Scaling = C1_Scaling_In;
 
-            var tmpOut_VJIv51f31WLO6C2KWOso0a__0 = default(float);
+            var c1Scaled = default(float);
             // Maps C1 from 0..1 onto 0..C1_Scaling, so with the default 360 an input of 0.5
             // becomes 180 and 1 becomes 360. With a scaling of 0 every input maps to 0. The scaled
             // value, not C1_In, decides the format chosen on the next lines.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(C1_In, 0f, 1f, 0f, tmpVar_C1_Scaling_In, out tmpOut_VJIv51f31WLO6C2KWOso0a__0);
-            string tmpOut_C1ScaledFormat__0;
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(C1_In, 0f, 1f, 0f, c1Scaling, out c1Scaled);
+            string c1ScaledFormat;
             // The format string is worked out from the scaled number, so each component's scaled
             // text can get its own format. The raw texts below all share one fixed format.
-            ColorComponentsWidget._Operations_.GetFormat(tmpOut_VJIv51f31WLO6C2KWOso0a__0, out tmpOut_C1ScaledFormat__0);
-            string tmpOut_C1ScaledText__0;
-            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(tmpOut_VJIv51f31WLO6C2KWOso0a__0, tmpOut_C1ScaledFormat__0, out tmpOut_C1ScaledText__0);
-            var tmpVar_AgA3OE1pW7YPdMxIldGVru = __p_AgA3OE1pW7YPdMxIldGVru.Update(tmpOut_C1ScaledText__0, false, tmpOut_RIN0hwbEqULNvpimd4TfoA__0);
+            ColorComponentsWidget._Operations_.GetFormat(c1Scaled, out c1ScaledFormat);
+            string c1ScaledText;
+            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(c1Scaled, c1ScaledFormat, out c1ScaledText);
+            var c1ScaledWidget = __p_AgA3OE1pW7YPdMxIldGVru.Update(c1ScaledText, false, font3Paint);
 
-            string tmpOut_C1Text__0;
+            string c1Text;
             // Raw values use the shared static format "  0.00;-0.00". With .NET section
             // formatting, positives get two leading spaces and negatives get a minus sign, so the
             // columns line up: 0.5 gives "  0.50" and -0.25 gives "-0.25".
-            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(C1_In, tmpVar_I2TmXizpoVoM83qqCzcgIX, out tmpOut_C1Text__0);
-            var tmpVar_HknOLxrf8YsMcHFXvcFY5r = __p_HknOLxrf8YsMcHFXvcFY5r.Update(tmpOut_C1Text__0, false, tmpOut_RkxRWr1k1TNNFCkZxvakbJ__0);
+            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(C1_In, rawFormat, out c1Text);
+            var c1RawWidget = __p_HknOLxrf8YsMcHFXvcFY5r.Update(c1Text, false, font1Paint);
 
-            var tmpOut_jqta61AqwEcPTDDElIQpWV__0 = default(float);
+            var c2Scaled = default(float);
             // C2 always maps onto 0..255 and does not follow C1_Scaling. For example, 0.5 becomes
             // 127.5 and 1 becomes 255.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(C2_In, 0f, 1f, 0f, 255f, out tmpOut_jqta61AqwEcPTDDElIQpWV__0);
-            string tmpOut_C2ScaledFormat__0;
-            ColorComponentsWidget._Operations_.GetFormat(tmpOut_jqta61AqwEcPTDDElIQpWV__0, out tmpOut_C2ScaledFormat__0);
-            string tmpOut_C2ScaledText__0;
-            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(tmpOut_jqta61AqwEcPTDDElIQpWV__0, tmpOut_C2ScaledFormat__0, out tmpOut_C2ScaledText__0);
-            var tmpVar_C0pYCNtveGfLPD1Y9jZseP = __p_C0pYCNtveGfLPD1Y9jZseP.Update(tmpOut_C2ScaledText__0, false, tmpOut_RIN0hwbEqULNvpimd4TfoA__0);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(C2_In, 0f, 1f, 0f, 255f, out c2Scaled);
+            string c2ScaledFormat;
+            ColorComponentsWidget._Operations_.GetFormat(c2Scaled, out c2ScaledFormat);
+            string c2ScaledText;
+            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(c2Scaled, c2ScaledFormat, out c2ScaledText);
+            var c2ScaledWidget = __p_C0pYCNtveGfLPD1Y9jZseP.Update(c2ScaledText, false, font3Paint);
 
-            string tmpOut_C2Text__0;
-            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(C2_In, tmpVar_I2TmXizpoVoM83qqCzcgIX, out tmpOut_C2Text__0);
-            var tmpVar_P4Fis1VMC9mPiPQCp7XaPk = __p_P4Fis1VMC9mPiPQCp7XaPk.Update(tmpOut_C2Text__0, false, tmpOut_RkxRWr1k1TNNFCkZxvakbJ__0);
+            string c2Text;
+            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(C2_In, rawFormat, out c2Text);
+            var c2RawWidget = __p_P4Fis1VMC9mPiPQCp7XaPk.Update(c2Text, false, font1Paint);
 
-            var tmpOut_CQJM12OzdJANDRmimkwVAn__0 = default(float);
+            var c3Scaled = default(float);
             // C3 uses the same fixed 0..255 range as C2. Only the first component's range can be
             // adjusted.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(C3_In, 0f, 1f, 0f, 255f, out tmpOut_CQJM12OzdJANDRmimkwVAn__0);
-            string tmpOut_C3ScaledFormat__0;
-            ColorComponentsWidget._Operations_.GetFormat(tmpOut_CQJM12OzdJANDRmimkwVAn__0, out tmpOut_C3ScaledFormat__0);
-            string tmpOut_C3ScaledText__0;
-            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(tmpOut_CQJM12OzdJANDRmimkwVAn__0, tmpOut_C3ScaledFormat__0, out tmpOut_C3ScaledText__0);
-            var tmpVar_RPpHHxEG2mIPI5NaBty0y6 = __p_RPpHHxEG2mIPI5NaBty0y6.Update(tmpOut_C3ScaledText__0, false, tmpOut_RIN0hwbEqULNvpimd4TfoA__0);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>(C3_In, 0f, 1f, 0f, 255f, out c3Scaled);
+            string c3ScaledFormat;
+            ColorComponentsWidget._Operations_.GetFormat(c3Scaled, out c3ScaledFormat);
+            string c3ScaledText;
+            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(c3Scaled, c3ScaledFormat, out c3ScaledText);
+            var c3ScaledWidget = __p_RPpHHxEG2mIPI5NaBty0y6.Update(c3ScaledText, false, font3Paint);
 
-            string tmpOut_C3Text__0;
-            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(C3_In, tmpVar_I2TmXizpoVoM83qqCzcgIX, out tmpOut_C3Text__0);
-            var tmpVar_GqZqPQR27JTN83wv5QCPrj = __p_GqZqPQR27JTN83wv5QCPrj.Update(tmpOut_C3Text__0, false, tmpOut_RkxRWr1k1TNNFCkZxvakbJ__0);
+            string c3Text;
+            _CoreLibBasics_.Primitive.Float32._Operations_.ToString_Format(C3_In, rawFormat, out c3Text);
+            var c3RawWidget = __p_GqZqPQR27JTN83wv5QCPrj.Update(c3Text, false, font1Paint);
 
             // The caption sits in a fixed-width cell of 0.21, so the value columns start at the
             // same place whatever the caption's length.
-            var tmpVar_Nzs59Jv5kYjNsT9E6GsyEM = __p_Nzs59Jv5kYjNsT9E6GsyEM.Update(tmpVar_Ap4pslINhkTMD5hg4tMMXG, 0.21f);
+            var captionCell = __p_Nzs59Jv5kYjNsT9E6GsyEM.Update(caption, 0.21f);
             // This spacer uses the static slot size (0.13, 0) and goes before each raw value,
             // which makes it the wider gap between component groups.
-            var tmpVar_Nd979RYOzcBNxt5w4qUszv = __p_Nd979RYOzcBNxt5w4qUszv.Update(tmpVar_Ng31jt3OyDpL3W8uH39gtU);
+            var wideGap = __p_Nd979RYOzcBNxt5w4qUszv.Update(wideGapSize);
             // This spacer uses the static slot size (0.04, 0) and goes between a component's raw
             // and scaled value, keeping each pair close together.
-            var tmpVar_TGvoZVdUeINNqF0YHeITqN = __p_TGvoZVdUeINNqF0YHeITqN.Update(tmpVar_ChJr4sK638UN7N0hQAL0Yv);
+            var narrowGap = __p_TGvoZVdUeINNqF0YHeITqN.Update(narrowGapSize);
 
             // The capacity of 13 matches the number of Add calls below. The builder gets the
             // previous spread, so if nothing changed it can give back the same instance, and the
             // equality check further down then finds no change.
-            var tmpVar_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(__pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU, 13);
+            var widgetsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.UI.IWidget>(__pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU, 13);
             // The order here is the layout, from left to right: the caption, then for each
             // component a wide gap, the raw value, a narrow gap and the scaled value. If entries
             // are moved or dropped, the column alignment breaks.
-            tmpVar_Builder.Add(tmpVar_Nzs59Jv5kYjNsT9E6GsyEM);
+            widgetsBuilder.Add(captionCell);
             // The same two spacer instances are added three times each. This is allowed here
             // because they carry no per-position state; a change to one changes every gap of that
             // kind.
-            tmpVar_Builder.Add(tmpVar_Nd979RYOzcBNxt5w4qUszv);
+            widgetsBuilder.Add(wideGap);
             // The raw C1 comes before the scaled C1. The C2 and C3 pairs below follow the same
             // raw-then-scaled order.
-            tmpVar_Builder.Add(tmpVar_HknOLxrf8YsMcHFXvcFY5r);
-            tmpVar_Builder.Add(tmpVar_TGvoZVdUeINNqF0YHeITqN);
-            tmpVar_Builder.Add(tmpVar_AgA3OE1pW7YPdMxIldGVru);
-            tmpVar_Builder.Add(tmpVar_Nd979RYOzcBNxt5w4qUszv);
-            tmpVar_Builder.Add(tmpVar_P4Fis1VMC9mPiPQCp7XaPk);
-            tmpVar_Builder.Add(tmpVar_TGvoZVdUeINNqF0YHeITqN);
-            tmpVar_Builder.Add(tmpVar_C0pYCNtveGfLPD1Y9jZseP);
-            tmpVar_Builder.Add(tmpVar_Nd979RYOzcBNxt5w4qUszv);
-            tmpVar_Builder.Add(tmpVar_GqZqPQR27JTN83wv5QCPrj);
-            tmpVar_Builder.Add(tmpVar_TGvoZVdUeINNqF0YHeITqN);
-            tmpVar_Builder.Add(tmpVar_RPpHHxEG2mIPI5NaBty0y6);
-            var tmpVar___pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU = tmpVar_Builder.Commit();
+            widgetsBuilder.Add(c1RawWidget);
+            widgetsBuilder.Add(narrowGap);
+            widgetsBuilder.Add(c1ScaledWidget);
+            widgetsBuilder.Add(wideGap);
+            widgetsBuilder.Add(c2RawWidget);
+            widgetsBuilder.Add(narrowGap);
+            widgetsBuilder.Add(c2ScaledWidget);
+            widgetsBuilder.Add(wideGap);
+            widgetsBuilder.Add(c3RawWidget);
+            widgetsBuilder.Add(narrowGap);
+            widgetsBuilder.Add(c3ScaledWidget);
+            var widgets = widgetsBuilder.Commit();
 
-            VL.Lib.Collections.Spread<VL.UI.IWidget> tmpOut_Cons__0;
+            VL.Lib.Collections.Spread<VL.UI.IWidget> rowWidgets;
             // Cons wraps the committed spread before it goes to Row, which lays the 13 widgets out
             // in one line.
-            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(tmpVar___pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU, out tmpOut_Cons__0);
-            var tmpVar_CV4lTQg10DpNlN2jOEevD8 = __p_CV4lTQg10DpNlN2jOEevD8.Update(tmpOut_Cons__0);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.UI.IWidget>(widgets, out rowWidgets);
+            var row = __p_CV4lTQg10DpNlN2jOEevD8.Update(rowWidgets);
             // The caller gets the Row itself. The returned state object is only for keeping this
             // node's children between frames.
-            Output_Out = tmpVar_CV4lTQg10DpNlN2jOEevD8;
+            Output_Out = row;
 
-            var __result__ = this;
+            var result = this;
             // In an immutable context this instance is never changed. A copy is made only when at
             // least one child or the widget list differs, and otherwise the same instance is
             // returned so callers can see that nothing changed.
-            if (__context__.IsImmutable)
+            if (nodeContext.IsImmutable)
             {
                 // Every stored child has to be compared here. Leaving one out would drop its new
                 // value whenever all the others are unchanged.
-                if (!(EqualityComparer<_HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_TImA22camxgQXeGF6KlL9E>.Default.Equals(tmpVar_OE7etFdijBXPyLcgn2oLar, __p_OE7etFdijBXPyLcgn2oLar)
-                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(tmpVar_Ap4pslINhkTMD5hg4tMMXG, __p_Ap4pslINhkTMD5hg4tMMXG)
-                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(tmpVar_AgA3OE1pW7YPdMxIldGVru, __p_AgA3OE1pW7YPdMxIldGVru)
-                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(tmpVar_HknOLxrf8YsMcHFXvcFY5r, __p_HknOLxrf8YsMcHFXvcFY5r)
-                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(tmpVar_C0pYCNtveGfLPD1Y9jZseP, __p_C0pYCNtveGfLPD1Y9jZseP)
-                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(tmpVar_P4Fis1VMC9mPiPQCp7XaPk, __p_P4Fis1VMC9mPiPQCp7XaPk)
-                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(tmpVar_RPpHHxEG2mIPI5NaBty0y6, __p_RPpHHxEG2mIPI5NaBty0y6)
-                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(tmpVar_GqZqPQR27JTN83wv5QCPrj, __p_GqZqPQR27JTN83wv5QCPrj)
-                    && EqualityComparer<FixedWidthWidget_R>.Default.Equals(tmpVar_Nzs59Jv5kYjNsT9E6GsyEM, __p_Nzs59Jv5kYjNsT9E6GsyEM)
-                    && EqualityComparer<EmptyWidget_R>.Default.Equals(tmpVar_Nd979RYOzcBNxt5w4qUszv, __p_Nd979RYOzcBNxt5w4qUszv)
-                    && EqualityComparer<EmptyWidget_R>.Default.Equals(tmpVar_TGvoZVdUeINNqF0YHeITqN, __p_TGvoZVdUeINNqF0YHeITqN)
-                    && EqualityComparer<VL.Lib.Collections.Spread<VL.UI.IWidget>>.Default.Equals(tmpVar___pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU, __pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU)
-                    && EqualityComparer<Row_R>.Default.Equals(tmpVar_CV4lTQg10DpNlN2jOEevD8, __p_CV4lTQg10DpNlN2jOEevD8)))
+                if (!(EqualityComparer<_HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_TImA22camxgQXeGF6KlL9E>.Default.Equals(tooltipPaint, __p_OE7etFdijBXPyLcgn2oLar)
+                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(caption, __p_Ap4pslINhkTMD5hg4tMMXG)
+                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(c1ScaledWidget, __p_AgA3OE1pW7YPdMxIldGVru)
+                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(c1RawWidget, __p_HknOLxrf8YsMcHFXvcFY5r)
+                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(c2ScaledWidget, __p_C0pYCNtveGfLPD1Y9jZseP)
+                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(c2RawWidget, __p_P4Fis1VMC9mPiPQCp7XaPk)
+                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(c3ScaledWidget, __p_RPpHHxEG2mIPI5NaBty0y6)
+                    && EqualityComparer<TextWidget_SingleLine_R>.Default.Equals(c3RawWidget, __p_GqZqPQR27JTN83wv5QCPrj)
+                    && EqualityComparer<FixedWidthWidget_R>.Default.Equals(captionCell, __p_Nzs59Jv5kYjNsT9E6GsyEM)
+                    && EqualityComparer<EmptyWidget_R>.Default.Equals(wideGap, __p_Nd979RYOzcBNxt5w4qUszv)
+                    && EqualityComparer<EmptyWidget_R>.Default.Equals(narrowGap, __p_TGvoZVdUeINNqF0YHeITqN)
+                    && EqualityComparer<VL.Lib.Collections.Spread<VL.UI.IWidget>>.Default.Equals(widgets, __pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU)
+                    && EqualityComparer<Row_R>.Default.Equals(row, __p_CV4lTQg10DpNlN2jOEevD8)))
                 {
                     // The copy constructor first takes the old references, then the initializer
                     // overwrites all of them with this frame's results.
-                    __result__ = new ColorComponentsWidget_PscviCgImdmPxPbJUNJMRc(this)
+                    result = new ColorComponentsWidget_PscviCgImdmPxPbJUNJMRc(this)
                     {
-                        __p_OE7etFdijBXPyLcgn2oLar = tmpVar_OE7etFdijBXPyLcgn2oLar,
-                        __p_Ap4pslINhkTMD5hg4tMMXG = tmpVar_Ap4pslINhkTMD5hg4tMMXG,
-                        __p_AgA3OE1pW7YPdMxIldGVru = tmpVar_AgA3OE1pW7YPdMxIldGVru,
-                        __p_HknOLxrf8YsMcHFXvcFY5r = tmpVar_HknOLxrf8YsMcHFXvcFY5r,
-                        __p_C0pYCNtveGfLPD1Y9jZseP = tmpVar_C0pYCNtveGfLPD1Y9jZseP,
-                        __p_P4Fis1VMC9mPiPQCp7XaPk = tmpVar_P4Fis1VMC9mPiPQCp7XaPk,
-                        __p_RPpHHxEG2mIPI5NaBty0y6 = tmpVar_RPpHHxEG2mIPI5NaBty0y6,
-                        __p_GqZqPQR27JTN83wv5QCPrj = tmpVar_GqZqPQR27JTN83wv5QCPrj,
-                        __p_Nzs59Jv5kYjNsT9E6GsyEM = tmpVar_Nzs59Jv5kYjNsT9E6GsyEM,
-                        __p_Nd979RYOzcBNxt5w4qUszv = tmpVar_Nd979RYOzcBNxt5w4qUszv,
-                        __p_TGvoZVdUeINNqF0YHeITqN = tmpVar_TGvoZVdUeINNqF0YHeITqN,
-                        __pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU = tmpVar___pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU,
-                        __p_CV4lTQg10DpNlN2jOEevD8 = tmpVar_CV4lTQg10DpNlN2jOEevD8
+                        __p_OE7etFdijBXPyLcgn2oLar = tooltipPaint,
+                        __p_Ap4pslINhkTMD5hg4tMMXG = caption,
+                        __p_AgA3OE1pW7YPdMxIldGVru = c1ScaledWidget,
+                        __p_HknOLxrf8YsMcHFXvcFY5r = c1RawWidget,
+                        __p_C0pYCNtveGfLPD1Y9jZseP = c2ScaledWidget,
+                        __p_P4Fis1VMC9mPiPQCp7XaPk = c2RawWidget,
+                        __p_RPpHHxEG2mIPI5NaBty0y6 = c3ScaledWidget,
+                        __p_GqZqPQR27JTN83wv5QCPrj = c3RawWidget,
+                        __p_Nzs59Jv5kYjNsT9E6GsyEM = captionCell,
+                        __p_Nd979RYOzcBNxt5w4qUszv = wideGap,
+                        __p_TGvoZVdUeINNqF0YHeITqN = narrowGap,
+                        __pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU = widgets,
+                        __p_CV4lTQg10DpNlN2jOEevD8 = row
                     };
                 }
             }
             else
             {
                 // In a mutable context the fields are overwritten in place and `this` is returned.
-                __p_OE7etFdijBXPyLcgn2oLar = tmpVar_OE7etFdijBXPyLcgn2oLar;
-                __p_Ap4pslINhkTMD5hg4tMMXG = tmpVar_Ap4pslINhkTMD5hg4tMMXG;
-                __p_AgA3OE1pW7YPdMxIldGVru = tmpVar_AgA3OE1pW7YPdMxIldGVru;
-                __p_HknOLxrf8YsMcHFXvcFY5r = tmpVar_HknOLxrf8YsMcHFXvcFY5r;
-                __p_C0pYCNtveGfLPD1Y9jZseP = tmpVar_C0pYCNtveGfLPD1Y9jZseP;
-                __p_P4Fis1VMC9mPiPQCp7XaPk = tmpVar_P4Fis1VMC9mPiPQCp7XaPk;
-                __p_RPpHHxEG2mIPI5NaBty0y6 = tmpVar_RPpHHxEG2mIPI5NaBty0y6;
-                __p_GqZqPQR27JTN83wv5QCPrj = tmpVar_GqZqPQR27JTN83wv5QCPrj;
-                __p_Nzs59Jv5kYjNsT9E6GsyEM = tmpVar_Nzs59Jv5kYjNsT9E6GsyEM;
-                __p_Nd979RYOzcBNxt5w4qUszv = tmpVar_Nd979RYOzcBNxt5w4qUszv;
-                __p_TGvoZVdUeINNqF0YHeITqN = tmpVar_TGvoZVdUeINNqF0YHeITqN;
-                __pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU = tmpVar___pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU;
-                __p_CV4lTQg10DpNlN2jOEevD8 = tmpVar_CV4lTQg10DpNlN2jOEevD8;
+                __p_OE7etFdijBXPyLcgn2oLar = tooltipPaint;
+                __p_Ap4pslINhkTMD5hg4tMMXG = caption;
+                __p_AgA3OE1pW7YPdMxIldGVru = c1ScaledWidget;
+                __p_HknOLxrf8YsMcHFXvcFY5r = c1RawWidget;
+                __p_C0pYCNtveGfLPD1Y9jZseP = c2ScaledWidget;
+                __p_P4Fis1VMC9mPiPQCp7XaPk = c2RawWidget;
+                __p_RPpHHxEG2mIPI5NaBty0y6 = c3ScaledWidget;
+                __p_GqZqPQR27JTN83wv5QCPrj = c3RawWidget;
+                __p_Nzs59Jv5kYjNsT9E6GsyEM = captionCell;
+                __p_Nd979RYOzcBNxt5w4qUszv = wideGap;
+                __p_TGvoZVdUeINNqF0YHeITqN = narrowGap;
+                __pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU = widgets;
+                __p_CV4lTQg10DpNlN2jOEevD8 = row;
             }
-            return __result__;
+            return result;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
@@ -302,46 +302,46 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // Each child gets its own sub-context, keyed by its persistent id and tracing id, so
             // it can be told apart from the others. The order in which they are created does not
             // matter because none depends on another.
-            var tmpCtx = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Ap1iuwEXvoTRM4fr7eTYAF", 205632u);
-            var tmpCtx2 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "HkbILnmt2OkVkLQDymRA2f", 205654u);
-            var tmpCtx3 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "AgV1EB5hM5SXqJrCcqXMtb", 205682u);
-            var tmpCtx4 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "P4Elu4BQE0xFdXJXz7BuVg", 205706u);
-            var tmpCtx5 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "C0kWVGqhuNbCVH4J6uZqnN", 205728u);
-            var tmpCtx6 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "GqOyIJT15XYQ59mh8KXBzd", 205748u);
-            var tmpCtx7 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "RPdOUxQF0hZVW0EvAda2q9", 205778u);
-            var tmpCtx8 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "CV8bBCk61UdYdT0fXNuyF5", 205853u);
-            var tmpCtx9 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "TGcnVTgYlDHEcZ8ZLpOTfE", 205965u);
-            var tmpCtx10 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Nd038RYWqmQYhb4a1iZuof", 205985u);
-            var tmpCtx11 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "OE3ppBnoxCFSwLtov6iAqi", 206026u);
-            var tmpCtx12 = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Nzs10Ga3wNePsM9Y7QpbBJ", 206237u);
-            var tmpVar_Ap4 = TextWidget_SingleLine_R.Create(tmpCtx);
-            var tmpVar_Hkn = TextWidget_SingleLine_R.Create(tmpCtx2);
-            var tmpVar_AgA3 = TextWidget_SingleLine_R.Create(tmpCtx3);
-            var tmpVar_P4Fis = TextWidget_SingleLine_R.Create(tmpCtx4);
-            var tmpVar_C0pY = TextWidget_SingleLine_R.Create(tmpCtx5);
-            var tmpVar_GqZq = TextWidget_SingleLine_R.Create(tmpCtx6);
-            var tmpVar_RPpH = TextWidget_SingleLine_R.Create(tmpCtx7);
-            var tmpVar_CV4l = Row_R.Create(tmpCtx8);
-            var tmpVar_TGvo = EmptyWidget_R.Create(tmpCtx9);
-            var tmpVar_Nd979 = EmptyWidget_R.Create(tmpCtx10);
-            var tmpVar_OE7 = _HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_TImA22camxgQXeGF6KlL9E.Create(tmpCtx11);
-            var tmpVar_Nzs = FixedWidthWidget_R.Create(tmpCtx12);
-            var __state__ = this;
+            var captionContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Ap1iuwEXvoTRM4fr7eTYAF", 205632u);
+            var c1RawContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "HkbILnmt2OkVkLQDymRA2f", 205654u);
+            var c1ScaledContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "AgV1EB5hM5SXqJrCcqXMtb", 205682u);
+            var c2RawContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "P4Elu4BQE0xFdXJXz7BuVg", 205706u);
+            var c2ScaledContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "C0kWVGqhuNbCVH4J6uZqnN", 205728u);
+            var c3RawContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "GqOyIJT15XYQ59mh8KXBzd", 205748u);
+            var c3ScaledContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "RPdOUxQF0hZVW0EvAda2q9", 205778u);
+            var rowContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "CV8bBCk61UdYdT0fXNuyF5", 205853u);
+            var narrowGapContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "TGcnVTgYlDHEcZ8ZLpOTfE", 205965u);
+            var wideGapContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Nd038RYWqmQYhb4a1iZuof", 205985u);
+            var tooltipPaintContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "OE3ppBnoxCFSwLtov6iAqi", 206026u);
+            var captionCellContext = context.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "Nzs10Ga3wNePsM9Y7QpbBJ", 206237u);
+            var caption = TextWidget_SingleLine_R.Create(captionContext);
+            var c1RawWidget = TextWidget_SingleLine_R.Create(c1RawContext);
+            var c1ScaledWidget = TextWidget_SingleLine_R.Create(c1ScaledContext);
+            var c2RawWidget = TextWidget_SingleLine_R.Create(c2RawContext);
+            var c2ScaledWidget = TextWidget_SingleLine_R.Create(c2ScaledContext);
+            var c3RawWidget = TextWidget_SingleLine_R.Create(c3RawContext);
+            var c3ScaledWidget = TextWidget_SingleLine_R.Create(c3ScaledContext);
+            var row = Row_R.Create(rowContext);
+            var narrowGap = EmptyWidget_R.Create(narrowGapContext);
+            var wideGap = EmptyWidget_R.Create(wideGapContext);
+            var tooltipPaint = _HDE_WidgetsAndViewers_.HDE.Viewers.TooltipPaint_TImA22camxgQXeGF6KlL9E.Create(tooltipPaintContext);
+            var captionCell = FixedWidthWidget_R.Create(captionCellContext);
+            var instance = this;
             // The widget list starts empty and is filled by the first Update.
             __pin_group_Input_In_F7JKn6Bb5PKMsXGgYV3wrU = default(VL.Lib.Collections.Spread<VL.UI.IWidget>);
-            __p_Ap4pslINhkTMD5hg4tMMXG = tmpVar_Ap4;
-            __p_HknOLxrf8YsMcHFXvcFY5r = tmpVar_Hkn;
-            __p_AgA3OE1pW7YPdMxIldGVru = tmpVar_AgA3;
-            __p_P4Fis1VMC9mPiPQCp7XaPk = tmpVar_P4Fis;
-            __p_C0pYCNtveGfLPD1Y9jZseP = tmpVar_C0pY;
-            __p_GqZqPQR27JTN83wv5QCPrj = tmpVar_GqZq;
-            __p_RPpHHxEG2mIPI5NaBty0y6 = tmpVar_RPpH;
-            __p_CV4lTQg10DpNlN2jOEevD8 = tmpVar_CV4l;
-            __p_TGvoZVdUeINNqF0YHeITqN = tmpVar_TGvo;
-            __p_Nd979RYOzcBNxt5w4qUszv = tmpVar_Nd979;
-            __p_OE7etFdijBXPyLcgn2oLar = tmpVar_OE7;
-            __p_Nzs59Jv5kYjNsT9E6GsyEM = tmpVar_Nzs;
-            return __state__;
+            __p_Ap4pslINhkTMD5hg4tMMXG = caption;
+            __p_HknOLxrf8YsMcHFXvcFY5r = c1RawWidget;
+            __p_AgA3OE1pW7YPdMxIldGVru = c1ScaledWidget;
+            __p_P4Fis1VMC9mPiPQCp7XaPk = c2RawWidget;
+            __p_C0pYCNtveGfLPD1Y9jZseP = c2ScaledWidget;
+            __p_GqZqPQR27JTN83wv5QCPrj = c3RawWidget;
+            __p_RPpHHxEG2mIPI5NaBty0y6 = c3ScaledWidget;
+            __p_CV4lTQg10DpNlN2jOEevD8 = row;
+            __p_TGvoZVdUeINNqF0YHeITqN = narrowGap;
+            __p_Nd979RYOzcBNxt5w4qUszv = wideGap;
+            __p_OE7etFdijBXPyLcgn2oLar = tooltipPaint;
+            __p_Nzs59Jv5kYjNsT9E6GsyEM = captionCell;
+            return instance;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
