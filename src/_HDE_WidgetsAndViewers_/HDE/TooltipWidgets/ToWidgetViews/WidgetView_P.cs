@@ -151,15 +151,15 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetViews
         [return: global::VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
         public WidgetView_P Update([global::VL.Core.Import.PinAttribute(Name = "Model")] global::VL.UI.IWidget Model_In, [global::VL.Core.Import.PinAttribute(Name = "Output")] out global::VL.UI.IWidgetView Output_Out)
         {
-            var n3 = this.View;
-            var n5 = Model_In;
+            var view = this.View;
+            var model = Model_In;
             // The view keeps its identity and only its model is swapped each update; the view is
             // created just once, in __Create__ or __CreateDefault__.
-            n3.SetModel( n5);
+            view.SetModel( model);
             
-            var n6 = n3;
+            var output = view;
             
-            Output_Out = n6; return this;
+            Output_Out = output; return this;
         }
 
         #endregion
@@ -174,13 +174,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetViews
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             
             # line 12 "_HDE_WidgetsAndViewers_/HDE/TooltipWidgets/ToWidgetViews/_/_definition.vl"
-            var n3 = Input_In;
+            var widget = Input_In;
             // The view comes from the widget given at creation; later Update calls only change its
             // model.
-            var n4 = n3.CreateView( );
+            var view = widget.CreateView( );
             
-            var n5 = n4;
-            View = n5;
+            var createdView = view;
+            View = createdView;
             return this;
         }
         #endregion
@@ -194,12 +194,12 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetViews
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
         public WidgetView_P Dispose_()
         {
-            var n0 = default( bool); 
+            var disposed = default( bool); 
             
-            var a1 = this.View; 
+            var view = this.View; 
             // TryDispose_Instance is given the view; its result flag is ignored, and the field
             // keeps its reference afterwards.
-            _CoreLibBasics_.Primitive.IDisposable._Operations_.TryDispose_Instance( a1, out  n0);
+            _CoreLibBasics_.Primitive.IDisposable._Operations_.TryDispose_Instance( view, out  disposed);
             return this;
         }
         #endregion
@@ -211,10 +211,10 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetViews
         public @_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.ToWidgetViews.WidgetView_P __CreateDefault__()
         {
             WidgetView_P that = (this);
-            var n3 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget_View._Operations_.CreateDefault( );
+            var defaultView = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.IWidget_View._Operations_.CreateDefault( );
             
-            var n4 = n3;
-            View = n4;
+            var view = defaultView;
+            View = view;
             return that;
         }
         #endregion
