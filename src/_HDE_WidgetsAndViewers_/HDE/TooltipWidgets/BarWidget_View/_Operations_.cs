@@ -21,34 +21,34 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.BarWidget_View
             
             
             
-            var n1 = Input_In; 
-            var n2 = default( float); 
-            var n3 = default( float); 
-            var n4 = default( float); 
-            var n5 = default( float); 
-            // Split_Edges yields the edges in the order n2, n3, n4, n5; the Lerp and Join calls
-            // below depend on that order.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges( n1, out  n2, out  n3, out  n4, out 
-             n5);
+            var rectangle = Input_In; 
+            var left = default( float); 
+            var right = default( float); 
+            var top = default( float); 
+            var bottom = default( float); 
+            // Split_Edges yields the edges in the order left, right, top, bottom; the Lerp and Join
+            // calls below depend on that order.
+            _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges( rectangle, out  left, out  right, out  top, out 
+             bottom);
             
-            var a8 = Scalar_In; 
-            var a9 =  0f; 
-            var a10 =  1f; 
-            var n11 = default( float); 
+            var scalar = Scalar_In; 
+            var minimum =  0f; 
+            var maximum =  1f; 
+            var clampedScalar = default( float); 
             // Clamping to 0..1 keeps the new edge inside the original rectangle, so the bar never
             // grows past its frame or flips.
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>( a8, a9, a10, out  n11);
-            var n12 = default( float); 
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>( scalar, minimum, maximum, out  clampedScalar);
+            var newTop = default( float); 
             // With top 10, bottom 110 and Scalar 0.25, the new top edge is 35.
-            _CoreLibBasics_.Primitive.Float32._Operations_.Lerp( n4, n5, n11, out  n12);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Lerp( top, bottom, clampedScalar, out  newTop);
             
-            var n14 = default( Stride.Core.Mathematics.RectangleF); 
+            var scaled = default( Stride.Core.Mathematics.RectangleF); 
             // Only the third edge is replaced, so Scalar 0 keeps the full rectangle and Scalar 1
             // gives zero height.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges( n2, n3, n12, n5, out  n14);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges( left, right, newTop, bottom, out  scaled);
             
-            var n15 = n14;
-            Result_Out = n15; 
+            var result = scaled;
+            Result_Out = result; 
             return;
         }
         
@@ -64,31 +64,31 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.BarWidget_View
             
             
             
-            var n1 = Input_In; 
-            var n2 = default( float); 
-            var n3 = default( float); 
-            var n4 = default( float); 
-            var n5 = default( float); 
-            _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges( n1, out  n2, out  n3, out  n4, out 
-             n5);
+            var rectangle = Input_In; 
+            var left = default( float); 
+            var right = default( float); 
+            var top = default( float); 
+            var bottom = default( float); 
+            _CoreLibBasics_._2D.Rectangle._Operations_.Split_Edges( rectangle, out  left, out  right, out  top, out 
+             bottom);
             
-            var a8 = Scalar_In; 
-            var a9 =  0f; 
-            var a10 =  1f; 
-            var n11 = default( float); 
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>( a8, a9, a10, out  n11);
-            var n12 = default( float); 
+            var scalar = Scalar_In; 
+            var minimum =  0f; 
+            var maximum =  1f; 
+            var clampedScalar = default( float); 
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__OAYn3xCHRk9QTt5LPcWHpI>( scalar, minimum, maximum, out  clampedScalar);
+            var newRight = default( float); 
             // Interpolates from the right edge toward the left edge; with left 0, right 200 and
             // Scalar 0.25 the new right edge is 150.
-            _CoreLibBasics_.Primitive.Float32._Operations_.Lerp( n3, n2, n11, out  n12);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Lerp( right, left, clampedScalar, out  newRight);
             
-            var n14 = default( Stride.Core.Mathematics.RectangleF); 
+            var scaled = default( Stride.Core.Mathematics.RectangleF); 
             // Only the second edge changes, so Scalar 0 keeps the full width and Scalar 1
             // collapses it to the left edge.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges( n2, n12, n4, n5, out  n14);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join_Edges( left, newRight, top, bottom, out  scaled);
             
-            var n15 = n14;
-            Result_Out = n15; 
+            var result = scaled;
+            Result_Out = result; 
             return;
         }
         
