@@ -86,9 +86,9 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             var c_TooltipPaint = __p_GpGVHARvURFMXpdUFx7Cnh;
             
            
-            // Only the bool marker paint and the intermediary layer paint reach the widget; the
+            // Only the Font1 and Font2 paints reach the widget, as its Paint 1 and Paint 2; the
             // other paints and colors are discarded each frame.
-            c_TooltipPaint = c_TooltipPaint.Update(out var _, out var _, out Color4 _, out Color4 _, out Color4 _, out Color4 _, out SkiaPaint_R BoolMarkerPaint_2, out SkiaPaint_R IntermediaryLayerPaint_3, out SkiaPaint_R FormatterLayerPaint_4, out SkiaPaint_R CheckboxLayerPaint_5);
+            c_TooltipPaint = c_TooltipPaint.Update(out var _, out var _, out Color4 _, out Color4 _, out Color4 _, out Color4 _, out SkiaPaint_R font1Paint, out SkiaPaint_R font2Paint, out SkiaPaint_R font3Paint, out SkiaPaint_R spacerPaint);
             // The paint node is stored back so its state carries over to the next Update_ call.
             __p_GpGVHARvURFMXpdUFx7Cnh = c_TooltipPaint;
             
@@ -96,12 +96,12 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             var c_BoolWidget = __p_JBblUh9siUUMusoBN4mnck;
             // The paints are refreshed first because the widget takes them as inputs on every
             // call.
-            c_BoolWidget = c_BoolWidget.Update(c_Value, BoolMarkerPaint_2, IntermediaryLayerPaint_3);
+            c_BoolWidget = c_BoolWidget.Update(c_Value, font1Paint, font2Paint);
             __p_JBblUh9siUUMusoBN4mnck = c_BoolWidget;
             
-            IWidget Widget_Out_0 = c_BoolWidget;
+            IWidget widget = c_BoolWidget;
             
-            Widget_Out = Widget_Out_0;
+            Widget_Out = widget;
             
             return this;
         }
@@ -301,36 +301,36 @@ namespace _HDE_WidgetsAndViewers_.HDE.Viewers
             // for disposing it; the caller keeps ownership of Value_In.
             var c_OwnsOutput = false;
             
-            _VL_Skia_.Graphics.Skia.Imaging._Operations_.TryFromImage(c_Value, c_OwnsOutput, out var _, out var Output_2);
+            _VL_Skia_.Graphics.Skia.Imaging._Operations_.TryFromImage(c_Value, c_OwnsOutput, out var _, out var skImage);
             // Value_In is dereferenced directly for its Info, so a null image fails here even if
             // the conversion above coped with it.
-            var ImageInfo_3 = Value_In.Info;
+            var imageInfo = Value_In.Info;
             
-            ImageInfo_3.Split(out var Width_4, out var Height_5, out var PixelFormat_6, out var Alpha_7);
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString(Width_4, out var asWidth_8);
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString(Height_5, out var asHeight_9);
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString(PixelFormat_6, out var asPixelFormat_10);
-            _CoreLibBasics_.Primitive.String._Operations_.ToUpper(asPixelFormat_10, out var ToUpper_11);
-            var Character_12 = " ";
+            imageInfo.Split(out var width, out var height, out var pixelFormat, out var alpha);
+            _CoreLibBasics_.Primitive.Object._Operations_.ToString(width, out var widthText);
+            _CoreLibBasics_.Primitive.Object._Operations_.ToString(height, out var heightText);
+            _CoreLibBasics_.Primitive.Object._Operations_.ToString(pixelFormat, out var pixelFormatText);
+            _CoreLibBasics_.Primitive.String._Operations_.ToUpper(pixelFormatText, out var upperPixelFormat);
+            var separator = " ";
             // The label reads width, "x", height, a space, then the upper-cased pixel format; a
             // 640 by 480 image gives "640x480 " followed by the format name in capitals.
-            var c_1 = asWidth_8 + "x" + asHeight_9 + Character_12 + ToUpper_11;
+            var label = widthText + "x" + heightText + separator + upperPixelFormat;
             
             var c_SKImageViewer = __p_JAhi9SCXRbOMqCEqr5jVJg;
             // The label is set before Update_ so the widget built in the same call already carries
             // the current size and format.
-            c_SKImageViewer = c_SKImageViewer.SetCustomLabel(c_1);
+            c_SKImageViewer = c_SKImageViewer.SetCustomLabel(label);
             __p_JAhi9SCXRbOMqCEqr5jVJg = c_SKImageViewer;
             
             var c_Context = Context_In;
             // Update_ returns the child instance, which is stored back into the field; keeping the
             // old reference would lose its state.
-            c_SKImageViewer = c_SKImageViewer.Update_(Output_2, c_Context, out var Widget_Out_0);
+            c_SKImageViewer = c_SKImageViewer.Update_(skImage, c_Context, out var viewerWidget);
             __p_JAhi9SCXRbOMqCEqr5jVJg = c_SKImageViewer;
             
-            var Widget_Out_1 = Widget_Out_0;
+            var widget = viewerWidget;
             
-            Widget_Out = Widget_Out_1;
+            Widget_Out = widget;
             
             return this;
         }
