@@ -80,13 +80,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public FlowWidget_R Update([VL.Core.Import.PinAttribute(Name = "Widgets")] System.Collections.Generic.IEnumerable<VL.UI.IWidget> Widgets_In)
         {
-            var a = Widgets_In;
-            var a1 = __p_GScbUB0MMT9Mnbz52aMEn8.Update(a, out var o);
+            var widgets = Widgets_In;
+            var fromSequence = __p_GScbUB0MMT9Mnbz52aMEn8.Update(widgets, out var children);
             var result = this;
             // Update yields a new instance only when the sustain node was replaced or its output
             // differs from Children; otherwise the same object comes back, so callers can spot
             // "unchanged" by reference.
-            if (object.Equals(a1, __p_GScbUB0MMT9Mnbz52aMEn8) && object.Equals(o, this.Children) == true)
+            if (object.Equals(fromSequence, __p_GScbUB0MMT9Mnbz52aMEn8) && object.Equals(children, this.Children) == true)
             {
             }
             else
@@ -94,8 +94,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
                 // The copy constructor shares the sustain node and Children with this, then only
                 // the changed fields are overwritten, so the previous instance stays as it was.
                 result = new FlowWidget_R(this);
-                result.__p_GScbUB0MMT9Mnbz52aMEn8 = a1;
-                result.Children = o;
+                result.__p_GScbUB0MMT9Mnbz52aMEn8 = fromSequence;
+                result.Children = children;
             }
             return result;
         }
@@ -104,8 +104,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public FlowWidget_R Split([VL.Core.Import.PinAttribute(Name = "Children")] out VL.Lib.Collections.Spread<VL.UI.IWidget> Children_Out)
         {
-            var a = this.Children;
-            Children_Out = a;
+            var children = this.Children;
+            Children_Out = children;
             var result = this;
             return result;
         }
@@ -118,8 +118,8 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
         {
             // Each call creates a new view with its own sub-context, so calling twice gives two
             // separate views.
-            var a = FlowWidget_View_C.Create(this.__GetContext__().CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "IF42SfxpFagURfRdXn2Cwd"));
-            Result_Out = a;
+            var view = FlowWidget_View_C.Create(this.__GetContext__().CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "IF42SfxpFagURfRdXn2Cwd"));
+            Result_Out = view;
             var result = this;
             return result;
         }
@@ -130,13 +130,13 @@ namespace _HDE_WidgetsAndViewers_.HDE.TooltipWidgets
             // Throws InsufficientExecutionStackException before deep nesting could overflow the
             // stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var a = Node_Context;
-            var a5 = __p_GScbUB0MMT9Mnbz52aMEn8;
+            var nodeContext = Node_Context;
+            var fromSequence = __p_GScbUB0MMT9Mnbz52aMEn8;
             // The sustain node gets its own sub-context, keyed by its persistent id, beneath this
             // node's context.
-            a5 = _VL_Collections_.Collections.Spread.FromSequence_Sustain_P<VL.UI.IWidget>.Create(a.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "GSwqXJ9BRB0Dvml61bHKr7"));
+            fromSequence = _VL_Collections_.Collections.Spread.FromSequence_Sustain_P<VL.UI.IWidget>.Create(nodeContext.CreateSubContext("OAYn3xCHRk9QTt5LPcWHpI", "GSwqXJ9BRB0Dvml61bHKr7"));
             var result = this;
-            __p_GScbUB0MMT9Mnbz52aMEn8 = a5;
+            __p_GScbUB0MMT9Mnbz52aMEn8 = fromSequence;
             // Children starts as an empty spread, not null, so Split and the equality check in
             // Update always have a value to compare.
             this.Children = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.UI.IWidget>();
