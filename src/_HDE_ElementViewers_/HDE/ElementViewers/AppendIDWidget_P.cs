@@ -88,32 +88,32 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             var v_Input_In = Input_In;
             var v_Info_In = Info_In;
             var v_ElementId = v_Info_In.ElementID;
-            _CoreLibBasics_.Primitive.Nullable._Operations_.HasValue(v_ElementId, out _, out var v_BoolPrimitiveOperationsAnd1);
+            _CoreLibBasics_.Primitive.Nullable._Operations_.HasValue(v_ElementId, out _, out var v_HasElementId);
             _HDE_StylesAndSettings_.HDE.Settings._Operations_.TooltipShowLocalID(out var v_SettingsAppendLocalID, out IChannel<bool> _);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(v_BoolPrimitiveOperationsAnd1, v_SettingsAppendLocalID, out var v_IfThenElse12);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(v_HasElementId, v_SettingsAppendLocalID, out var v_ShowId);
             var v_Paint_In = Paint_In;
-            var f_211 = CompilationHelper.Restore<__IfRegionState>(__if_Q0CVz1ZSamENVYdnn0Pm92, context);
+            var regionState = CompilationHelper.Restore<__IfRegionState>(__if_Q0CVz1ZSamENVYdnn0Pm92, context);
             Spread<IWidget> v_Output_Out;
             // Both conditions must hold: the element has an ID and the tooltip "show local ID"
             // setting is on. Otherwise the input spread is returned as is and no sub-widgets are
             // created.
-            if (v_IfThenElse12)
+            if (v_ShowId)
             {
                 // The three sub-widgets are created lazily on the first pass through this branch.
                 // After that they are reused, so state persists across frames while the branch
                 // stays active.
-                if (f_211 == null)
+                if (regionState == null)
                 {
-                    f_211 = new __IfRegionState();
-                    f_211.__p_TextWidget = TextWidget_SingleLine_R.Create(context.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Sd6CyOsn5NWHEGpyXTVNPJ"));
-                    f_211.__p_Flexible = Flexible_R.Create(context.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "IDMM9RaFbegDh83Acy3iJd"));
-                    f_211.__p_EmptyWidget = EmptyWidget_R.Create(context.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JufsrtNPirIX3RcLzMVOa1"));
+                    regionState = new __IfRegionState();
+                    regionState.__p_TextWidget = TextWidget_SingleLine_R.Create(context.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "Sd6CyOsn5NWHEGpyXTVNPJ"));
+                    regionState.__p_Flexible = Flexible_R.Create(context.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "IDMM9RaFbegDh83Acy3iJd"));
+                    regionState.__p_EmptyWidget = EmptyWidget_R.Create(context.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "JufsrtNPirIX3RcLzMVOa1"));
                 }
                 var v_SpacerSize = __slot_SpacerSize;
-                var f_EmptyWidget = f_211.__p_EmptyWidget;
+                var f_EmptyWidget = regionState.__p_EmptyWidget;
                 f_EmptyWidget = f_EmptyWidget.Update(v_SpacerSize);
                 IWidget v_Control = f_EmptyWidget;
-                var f_Flexible = f_211.__p_Flexible;
+                var f_Flexible = regionState.__p_Flexible;
                 // The weight of 1 and the static flag control how the spacer shares leftover space
                 // with its siblings.
                 f_Flexible = f_Flexible.Update(v_Control, 1f, v_FlexibleFlag);
@@ -125,13 +125,13 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                 // run on an empty ID.
                 _CoreLibBasics_.Primitive.Nullable._Operations_.Value(v_ElementId, out _, out var v_Value);
                 _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)v_Value, out var v_Id);
-                const string v_EmptyString = "#";
-                const string v_EmptySpace = " ";
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(v_EmptyString, v_Id, out var v_StringLiteral);
+                const string v_Hash = "#";
+                const string v_Space = " ";
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(v_Hash, v_Id, out var v_HashId);
                 // Worked example: an ID of 42 gives "#" + "42" + " " = "#42 ". The trailing space
                 // keeps the text off the tooltip edge that follows.
-                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(v_StringLiteral, v_EmptySpace, out var v_Id_Str);
-                var f_TextWidget = f_211.__p_TextWidget;
+                _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(v_HashId, v_Space, out var v_Id_Str);
+                var f_TextWidget = regionState.__p_TextWidget;
                 f_TextWidget = f_TextWidget.Update(v_Id_Str, false, v_Paint_In, __v_HorizontalAlignment);
                 IWidget v_TextWidgetSingleLine = f_TextWidget;
                 _VL_Collections_.Collections.Spread._Operations_.Add<IWidget>(v_Spread, v_TextWidgetSingleLine, out var v_IDWidgetsSpread);
@@ -141,23 +141,23 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                     // In an immutable context a new region state is allocated only when an update
                     // returned a different instance. Otherwise the existing state object is kept,
                     // so an unchanged frame allocates nothing.
-                    if (!(Equals(f_EmptyWidget, f_211.__p_EmptyWidget) && Equals(f_Flexible, f_211.__p_Flexible) && Equals(f_TextWidget, f_211.__p_TextWidget)))
+                    if (!(Equals(f_EmptyWidget, regionState.__p_EmptyWidget) && Equals(f_Flexible, regionState.__p_Flexible) && Equals(f_TextWidget, regionState.__p_TextWidget)))
                     {
                         // The copy is taken from the old state before its fields are overwritten.
                         // The old state is never mutated, because other holders may still
                         // reference it.
-                        var f_212 = new __IfRegionState(f_211);
-                        f_212.__p_EmptyWidget = f_EmptyWidget;
-                        f_212.__p_Flexible = f_Flexible;
-                        f_212.__p_TextWidget = f_TextWidget;
-                        f_211 = f_212;
+                        var changedRegionState = new __IfRegionState(regionState);
+                        changedRegionState.__p_EmptyWidget = f_EmptyWidget;
+                        changedRegionState.__p_Flexible = f_Flexible;
+                        changedRegionState.__p_TextWidget = f_TextWidget;
+                        regionState = changedRegionState;
                     }
                 }
                 else
                 {
-                    f_211.__p_EmptyWidget = f_EmptyWidget;
-                    f_211.__p_Flexible = f_Flexible;
-                    f_211.__p_TextWidget = f_TextWidget;
+                    regionState.__p_EmptyWidget = f_EmptyWidget;
+                    regionState.__p_Flexible = f_Flexible;
+                    regionState.__p_TextWidget = f_TextWidget;
                 }
             }
             else {
@@ -166,23 +166,23 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
                 v_Output_Out = v_Input_In;
             }
             Output_Out = v_Output_Out;
-            var f_210 = this;
+            var result = this;
             if (__GetContext__().IsImmutable)
             {
                 // The node itself is copied only when the region state changed. This keeps
                 // instance identity stable for downstream equality checks.
-                if (!Equals(f_211, __if_Q0CVz1ZSamENVYdnn0Pm92))
+                if (!Equals(regionState, __if_Q0CVz1ZSamENVYdnn0Pm92))
                 {
-                    var f_213 = new AppendIDWidget_P(this);
-                    f_213.__if_Q0CVz1ZSamENVYdnn0Pm92 = f_211;
-                    f_210 = f_213;
+                    var copy = new AppendIDWidget_P(this);
+                    copy.__if_Q0CVz1ZSamENVYdnn0Pm92 = regionState;
+                    result = copy;
                 }
             }
             else
             {
-                __if_Q0CVz1ZSamENVYdnn0Pm92 = f_211;
+                __if_Q0CVz1ZSamENVYdnn0Pm92 = regionState;
             }
-            return f_210;
+            return result;
         }
 
         [Smell(SymbolSmell.Hidden)]
