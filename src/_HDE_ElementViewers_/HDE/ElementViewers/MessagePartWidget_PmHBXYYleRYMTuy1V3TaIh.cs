@@ -58,155 +58,155 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
         public MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh Update([VL.Core.CompilerServices.PinAttribute(Name = "Header")]string Header_In, [VL.Core.CompilerServices.PinAttribute(Name = "Paint")]global::_VL_Skia_.Graphics.Skia.SkiaPaint_R  Paint_In, [VL.Core.CompilerServices.PinAttribute(Name = "Value")]string Value_In, [VL.Core.CompilerServices.PinAttribute(Name = "Output")]out global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R  Output_Out)
         {
             var ctx = this.__GetContext__();
-            global::System.Boolean n18;
-            global::_CoreLibBasics_.Primitive.String._Operations_.IsNullOrWhiteSpace(Value_In, out n18);
-            global::System.Boolean n17;
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(n18, out n17);
-            global::Stride.Core.Mathematics.Color4 slot0 = MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh.__c_RWSY60PZna9OBSAgDHdVQH;
-            global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN n21;
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R n20;
+            global::System.Boolean isBlank;
+            global::_CoreLibBasics_.Primitive.String._Operations_.IsNullOrWhiteSpace(Value_In, out isBlank);
+            global::System.Boolean hasValue;
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isBlank, out hasValue);
+            global::Stride.Core.Mathematics.Color4 greyColor = MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh.__c_RWSY60PZna9OBSAgDHdVQH;
+            global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN setColor;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R greyPaint;
             // The paint is tinted grey here and, separately from the same Paint_In, made bold at
-            // the next step, so there are two independent paints. The grey one (n20) goes to the
-            // value line and the bold one (n23) to the header. The header is therefore bold but
+            // the next step, so there are two independent paints. The grey one goes to the value
+            // line and the bold one to the header. The header is therefore bold but
             // not grey, and the value is grey but not bold. Both paints are updated on every call,
             // including calls with a blank value.
-            n21 =              this.__p_VwvPDx4Hgy8QF6RsEd2t5r.Update(Paint_In, slot0, out n20)              ;
-            global::SkiaSharp.SKTypefaceStyle slot2 = MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh.__c_QisWAPRM8OpQL4p5iKwsv8;
-            global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq n24;
-            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R n23;
-            n24 =              this.__p_QZSevbXfF7VOHYeVF2Wzn9.Update(Paint_In, slot2, out n23)              ;
-            global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> n26;
+            setColor =              this.__p_VwvPDx4Hgy8QF6RsEd2t5r.Update(Paint_In, greyColor, out greyPaint)              ;
+            global::SkiaSharp.SKTypefaceStyle boldStyle = MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh.__c_QisWAPRM8OpQL4p5iKwsv8;
+            global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq setTypefaceStyle;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R boldPaint;
+            setTypefaceStyle =              this.__p_QZSevbXfF7VOHYeVF2Wzn9.Update(Paint_In, boldStyle, out boldPaint)              ;
+            global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> columnWidgets;
             // The spacer and text widgets live in a nested state object stored as a plain object
             // field. It stays null until the value first becomes non-blank. On blank calls the
             // restored object is written back unchanged, so the widgets survive a blank frame and
             // are reused afterwards.
-            var n27 = CompilationHelper.Restore<__DZ8IFc1iD2qOdu1Q47NThK>(this.__if_QzNSe5WZKNFOgJHS2Y3WP7, ctx);
-            global::System.Collections.Generic.IEnumerable<global::VL.UI.IWidget> n39;
-            global::System.Boolean n40;
-            if(n17)
+            var regionState = CompilationHelper.Restore<__DZ8IFc1iD2qOdu1Q47NThK>(this.__if_QzNSe5WZKNFOgJHS2Y3WP7, ctx);
+            global::System.Collections.Generic.IEnumerable<global::VL.UI.IWidget> widgets;
+            global::System.Boolean keepOriginalWidth;
+            if(hasValue)
             {
-                global::Stride.Core.Mathematics.Vector2 slot87 = MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh.__slot_PUbQAf2xtPANmD7OIOZVUz;
-                global::System.Int32 n28 = 10;
-                global::System.Boolean n29 = true;
-                global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R n33;
-                global::System.Int32 n31 = 10;
-                global::System.Boolean n32 = true;
-                global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R n35;
-                global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R n38;
-                global::VL.UI.IWidget n44;
-                global::VL.UI.IWidget n45;
-                global::VL.UI.IWidget n46;
-                global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::VL.UI.IWidget> group__n37_builder;
-                global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> n48;
+                global::Stride.Core.Mathematics.Vector2 spacerSize = MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh.__slot_PUbQAf2xtPANmD7OIOZVUz;
+                global::System.Int32 headerCount = 10;
+                global::System.Boolean headerBreak = true;
+                global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R headerWidget;
+                global::System.Int32 valueCount = 10;
+                global::System.Boolean valueBreak = true;
+                global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R valueWidget;
+                global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R spacer;
+                global::VL.UI.IWidget spacerItem;
+                global::VL.UI.IWidget headerItem;
+                global::VL.UI.IWidget valueItem;
+                global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::VL.UI.IWidget> widgetsBuilder;
+                global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> committedWidgets;
                 // Child widgets are created only once, on the first non-blank call. Each gets its
                 // own sub-context keyed by a fixed id, which keeps their identity stable across
                 // calls.
-                if (n27 is null)
+                if (regionState is null)
                 {
-                    n27 = new __DZ8IFc1iD2qOdu1Q47NThK
+                    regionState = new __DZ8IFc1iD2qOdu1Q47NThK
                     {
                         __pin_group_Input_In_ADWLQABhdmRPauCivXWiCr = null,
                     };
-                    global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R n34;
-                    n34 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R.Create(ctx.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "UKMEtfTmbXaGDaee32lO3j", 189486u));
-                    n27.__p_UKKFydXucWmQYbck36cM3i = n34;
-                    global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R n36;
-                    n36 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R.Create(ctx.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VaCNATkA5N4SrTZc1D2rVj", 189509u));
-                    n27.__p_VaKJGDzG3X1NvNJc7R0kAa = n36;
-                    global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R n43;
-                    n43 = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(ctx.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NUDly101nopGE3SGu50Fiv", 189528u));
-                    n27.__p_NUIen097piqLW3ZJt31Obo = n43;
+                    global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R newHeaderWidget;
+                    newHeaderWidget = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R.Create(ctx.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "UKMEtfTmbXaGDaee32lO3j", 189486u));
+                    regionState.__p_UKKFydXucWmQYbck36cM3i = newHeaderWidget;
+                    global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R newValueWidget;
+                    newValueWidget = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R.Create(ctx.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VaCNATkA5N4SrTZc1D2rVj", 189509u));
+                    regionState.__p_VaKJGDzG3X1NvNJc7R0kAa = newValueWidget;
+                    global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R newSpacer;
+                    newSpacer = global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R.Create(ctx.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "NUDly101nopGE3SGu50Fiv", 189528u));
+                    regionState.__p_NUIen097piqLW3ZJt31Obo = newSpacer;
                 }
-                // The header uses the bold paint n23 and the value uses the grey paint n20.
+                // The header uses the bold paint and the value uses the grey paint.
                 // Swapping them swaps the styling.
-                n33 = n27.__p_UKKFydXucWmQYbck36cM3i.Update(Header_In, n28, n29, n23);
-                n35 = n27.__p_VaKJGDzG3X1NvNJc7R0kAa.Update(Value_In, n31, n32, n20);
-                n38 = n27.__p_NUIen097piqLW3ZJt31Obo.Update(slot87);
-                n44 = n38;
-                n45 = n33;
-                n46 = n35;
+                headerWidget = regionState.__p_UKKFydXucWmQYbck36cM3i.Update(Header_In, headerCount, headerBreak, boldPaint);
+                valueWidget = regionState.__p_VaKJGDzG3X1NvNJc7R0kAa.Update(Value_In, valueCount, valueBreak, greyPaint);
+                spacer = regionState.__p_NUIen097piqLW3ZJt31Obo.Update(spacerSize);
+                spacerItem = spacer;
+                headerItem = headerWidget;
+                valueItem = valueWidget;
                 // The builder receives the spread stored from the previous call and a capacity of
                 // 3. The equality check further down compares the committed spread against that
                 // stored spread to decide whether the state must change.
-                group__n37_builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.UI.IWidget>(n27.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr, 3);
+                widgetsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.UI.IWidget>(regionState.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr, 3);
                 // The add order sets the top-to-bottom order in the column: spacer first, then
                 // header, then value.
-                group__n37_builder.Add(n44);
-                group__n37_builder.Add(n45);
-                group__n37_builder.Add(n46);
-                n48 = group__n37_builder.Commit();
-                global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> n47;
-                // The column receives the result of Cons (n47), while the state keeps the
-                // committed spread n48.
-                _VL_Collections_.Collections.Spread._Operations_.Cons<global::VL.UI.IWidget>(n48, out n47);
+                widgetsBuilder.Add(spacerItem);
+                widgetsBuilder.Add(headerItem);
+                widgetsBuilder.Add(valueItem);
+                committedWidgets = widgetsBuilder.Commit();
+                global::VL.Lib.Collections.Spread<global::VL.UI.IWidget> consWidgets;
+                // The column receives the result of Cons, while the state keeps the committed
+                // spread.
+                _VL_Collections_.Collections.Spread._Operations_.Cons<global::VL.UI.IWidget>(committedWidgets, out consWidgets);
                 // In an immutable context the state is copied and then modified, never modified in
                 // place. The old state object then stays valid for anyone still holding it. When
                 // every child and the spread compare equal, the same instance is kept, so
                 // unchanged input allocates nothing.
                 if (ctx.IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R>.Default.Equals(n33, n27.__p_UKKFydXucWmQYbck36cM3i) && global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R>.Default.Equals(n35, n27.__p_VaKJGDzG3X1NvNJc7R0kAa) && global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R>.Default.Equals(n38, n27.__p_NUIen097piqLW3ZJt31Obo) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::VL.UI.IWidget>>.Default.Equals(n48, n27.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr))
+                    if (global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R>.Default.Equals(headerWidget, regionState.__p_UKKFydXucWmQYbck36cM3i) && global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.TextWidget_MultiLine_R>.Default.Equals(valueWidget, regionState.__p_VaKJGDzG3X1NvNJc7R0kAa) && global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.EmptyWidget_R>.Default.Equals(spacer, regionState.__p_NUIen097piqLW3ZJt31Obo) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::VL.UI.IWidget>>.Default.Equals(committedWidgets, regionState.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr))
                     {
-                      n27 = n27;
+                      regionState = regionState;
                     }
                     else
                     {
-                      n27 = new __DZ8IFc1iD2qOdu1Q47NThK(n27);
-                      n27.__p_UKKFydXucWmQYbck36cM3i = n33;
-                      n27.__p_VaKJGDzG3X1NvNJc7R0kAa = n35;
-                      n27.__p_NUIen097piqLW3ZJt31Obo = n38;
-                      n27.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr = n48;
+                      regionState = new __DZ8IFc1iD2qOdu1Q47NThK(regionState);
+                      regionState.__p_UKKFydXucWmQYbck36cM3i = headerWidget;
+                      regionState.__p_VaKJGDzG3X1NvNJc7R0kAa = valueWidget;
+                      regionState.__p_NUIen097piqLW3ZJt31Obo = spacer;
+                      regionState.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr = committedWidgets;
                     }
                 }
                 else
                 {
-                  n27.__p_UKKFydXucWmQYbck36cM3i = n33;
-                  n27.__p_VaKJGDzG3X1NvNJc7R0kAa = n35;
-                  n27.__p_NUIen097piqLW3ZJt31Obo = n38;
-                  n27.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr = n48;
+                  regionState.__p_UKKFydXucWmQYbck36cM3i = headerWidget;
+                  regionState.__p_VaKJGDzG3X1NvNJc7R0kAa = valueWidget;
+                  regionState.__p_NUIen097piqLW3ZJt31Obo = spacer;
+                  regionState.__pin_group_Input_In_ADWLQABhdmRPauCivXWiCr = committedWidgets;
                 }
-                n26 = n47;
+                columnWidgets = consWidgets;
             }
             else
             {
                 // A blank, whitespace-only or null value yields an empty spread. The column is
                 // still updated with it, so the output is an empty column rather than null.
-                n26 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.UI.IWidget>();
+                columnWidgets = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.UI.IWidget>();
             }
-            n39 = n26;
-            n40 = false;
-            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R n41;
+            widgets = columnWidgets;
+            keepOriginalWidth = false;
+            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R column;
             // The column is always updated, whichever branch ran, so Output_Out is never left
             // unassigned.
-            n41 =              this.__p_MMhlB8fXZF0NDysRkqPvvT.Update(n39, n40)              ;
-            Output_Out = n41;
-            MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh n0;
-            n0 = this;
+            column =              this.__p_MMhlB8fXZF0NDysRkqPvvT.Update(widgets, keepOriginalWidth)              ;
+            Output_Out = column;
+            MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh result;
+            result = this;
             // An immutable context returns a new instance whenever any child changed, leaving this
             // instance untouched. Callers must continue with the returned object, not with this.
             if (ctx.IsImmutable)
             {
-              if (global::System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN>.Default.Equals(n21, this.__p_VwvPDx4Hgy8QF6RsEd2t5r) && global::System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq>.Default.Equals(n24, this.__p_QZSevbXfF7VOHYeVF2Wzn9) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)n27, this.__if_QzNSe5WZKNFOgJHS2Y3WP7) && global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R>.Default.Equals(n41, this.__p_MMhlB8fXZF0NDysRkqPvvT))
+              if (global::System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN>.Default.Equals(setColor, this.__p_VwvPDx4Hgy8QF6RsEd2t5r) && global::System.Collections.Generic.EqualityComparer<global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq>.Default.Equals(setTypefaceStyle, this.__p_QZSevbXfF7VOHYeVF2Wzn9) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)regionState, this.__if_QzNSe5WZKNFOgJHS2Y3WP7) && global::System.Collections.Generic.EqualityComparer<global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R>.Default.Equals(column, this.__p_MMhlB8fXZF0NDysRkqPvvT))
               {
-                n0 = n0;
+                result = result;
               }
               else
               {
-                n0 = new MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh(this);
-                n0.__p_VwvPDx4Hgy8QF6RsEd2t5r = n21;
-                n0.__p_QZSevbXfF7VOHYeVF2Wzn9 = n24;
-                n0.__if_QzNSe5WZKNFOgJHS2Y3WP7 = n27;
-                n0.__p_MMhlB8fXZF0NDysRkqPvvT = n41;
+                result = new MessagePartWidget_PmHBXYYleRYMTuy1V3TaIh(this);
+                result.__p_VwvPDx4Hgy8QF6RsEd2t5r = setColor;
+                result.__p_QZSevbXfF7VOHYeVF2Wzn9 = setTypefaceStyle;
+                result.__if_QzNSe5WZKNFOgJHS2Y3WP7 = regionState;
+                result.__p_MMhlB8fXZF0NDysRkqPvvT = column;
               }
             }
             else
             {
-              this.__p_VwvPDx4Hgy8QF6RsEd2t5r = n21;
-              this.__p_QZSevbXfF7VOHYeVF2Wzn9 = n24;
-              this.__if_QzNSe5WZKNFOgJHS2Y3WP7 = n27;
-              this.__p_MMhlB8fXZF0NDysRkqPvvT = n41;
+              this.__p_VwvPDx4Hgy8QF6RsEd2t5r = setColor;
+              this.__p_QZSevbXfF7VOHYeVF2Wzn9 = setTypefaceStyle;
+              this.__if_QzNSe5WZKNFOgJHS2Y3WP7 = regionState;
+              this.__p_MMhlB8fXZF0NDysRkqPvvT = column;
             }
-            return n0;
+            return result;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
@@ -216,19 +216,19 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
             // This throws InsufficientExecutionStackException instead of overflowing the stack
             // when widgets are nested too deeply during creation.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var n14 = Node_Context;
-            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R n110;
+            var nodeContext = Node_Context;
+            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R column;
             // Only the column and the two paint modifiers are created up front. The text widgets
             // and the spacer wait for the first non-blank value in Update.
-            n110 =              global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(n14.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "MMyhJ9zITJ6TJbhPiiEpsU", 189390u))              ;
-            global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN n111;
-            n111 =              global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(n14.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VwpBYz7Vsg1TZ5PmHq0e4y", 189418u))              ;
-            global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq n112;
-            n112 =              global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq.Create(n14.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "QZHachLdQ2QGEKeEE6Vrm8", 189440u))              ;
+            column =              global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "MMyhJ9zITJ6TJbhPiiEpsU", 189390u))              ;
+            global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN setColor;
+            setColor =              global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "VwpBYz7Vsg1TZ5PmHq0e4y", 189418u))              ;
+            global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq setTypefaceStyle;
+            setTypefaceStyle =              global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq.Create(nodeContext.CreateSubContext("QsvwBVssT9xLO3Td5ph2Z9", "QZHachLdQ2QGEKeEE6Vrm8", 189440u))              ;
             var network = this;
-            network.__p_MMhlB8fXZF0NDysRkqPvvT = n110;
-            network.__p_VwvPDx4Hgy8QF6RsEd2t5r = n111;
-            network.__p_QZSevbXfF7VOHYeVF2Wzn9 = n112;
+            network.__p_MMhlB8fXZF0NDysRkqPvvT = column;
+            network.__p_VwvPDx4Hgy8QF6RsEd2t5r = setColor;
+            network.__p_QZSevbXfF7VOHYeVF2Wzn9 = setTypefaceStyle;
             return network;
         }
         
@@ -238,23 +238,23 @@ namespace _HDE_ElementViewers_.HDE.ElementViewers
         {
             // The default instance uses the default node context and creates its children without
             // sub-contexts. Its nested widget state starts out null, just as with Create.
-            var n5 = global::VL.Core.NodeContext.Default;
+            var defaultContext = global::VL.Core.NodeContext.Default;
             var network = this;
-            global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN n6;
-            n6 = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.CreateDefault();
-            network.__p_VwvPDx4Hgy8QF6RsEd2t5r = n6;
-            global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq n7;
-            n7 = _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq.CreateDefault();
-            network.__p_QZSevbXfF7VOHYeVF2Wzn9 = n7;
-            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R n8;
-            n8 = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.CreateDefault();
-            network.__p_MMhlB8fXZF0NDysRkqPvvT = n8;
+            global::_VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN setColor;
+            setColor = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.CreateDefault();
+            network.__p_VwvPDx4Hgy8QF6RsEd2t5r = setColor;
+            global::_VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq setTypefaceStyle;
+            setTypefaceStyle = _VL_Skia_.Graphics.Skia.Text.Paint.SetTypefaceStyle_MoGKeiO9W0hMONCpTgYUkq.CreateDefault();
+            network.__p_QZSevbXfF7VOHYeVF2Wzn9 = setTypefaceStyle;
+            global::_HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R column;
+            column = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.Column_R.CreateDefault();
+            network.__p_MMhlB8fXZF0NDysRkqPvvT = column;
             return network;
         }
         
         public void Dispose()
         {
-            var n9 = this.__GetContext__();
+            var nodeContext = this.__GetContext__();
             try
             {}
             finally
