@@ -78,7 +78,7 @@ namespace _MiteBex_.HelpBrowser
         [return:Pin(Name="State Output", IsState=true)]
         public GetPacks_P Update([Pin(Name="Installed Packs")]IChannel<Spread<PackageDescription>> Installed_Packs_In, [Pin(Name="Output")]out IChannel<PacksData_R> Output_Out)
         {
-            var nc_40 = __GetContext__();
+            var nodeContext = __GetContext__();
             VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator tryPatchUpdator = null;
             VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator tryPatchCreator = null;
 
@@ -95,16 +95,16 @@ namespace _MiteBex_.HelpBrowser
             region.SetIncomingLinkValues(Array.Empty<object>());
             region.EndChanges();
 
-            region.PatchUpdator = (VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator)((object stateInput_6, IReadOnlyList<object> inputs_7, IReadOnlyList<object> incomingLinks_8, out object stateOutput_9, out Spread<object> outputs_10) =>
+            region.PatchUpdator = (VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator)((object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs) =>
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
                     // Cast back to the type declared by AddInput at index 0; input order in the
                     // region and in this list must match.
-                    var packs = (Spread<PackageDescription>)inputs_7[0];
+                    var packs = (Spread<PackageDescription>)inputs[0];
                     // Restore recovers the loop state handed back by the previous call through
-                    // stateOutput_9, so per-pack state survives between updates.
-                    var loopState = VL.AppServices.CompilationHelper.Restore<__MOGmkHAFZ9lPiUfCaKC7cK>(stateInput_6, nc_40);
+                    // stateOutput, so per-pack state survives between updates.
+                    var loopState = VL.AppServices.CompilationHelper.Restore<__MOGmkHAFZ9lPiUfCaKC7cK>(stateInput, nodeContext);
                     bool descending = false;
                     Func<PackageDescription, string> byId = (PackageDescription packageToSort) =>
                     {
@@ -122,13 +122,13 @@ namespace _MiteBex_.HelpBrowser
                     // The LifetimeManager holds one state object per loop iteration. A default
                     // value means the first run, so it starts with an empty list.
                     var lifetime = !loopState.__loop_T5gEdqRZBIKNWN1CXrDFAp.IsDefault ? loopState.__loop_T5gEdqRZBIKNWN1CXrDFAp : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new List<object>());
-                    var iterator = lifetime.GetIterator(nc_40);
+                    var iterator = lifetime.GetIterator(nodeContext);
                     try
                     {
                         var sortedSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<PackageDescription>(sortedPacks);
                         for (int i = 0; i < sortedSpan.Length; i++)
                         {
-                            var Input_In_15 = sortedSpan[i];
+                            var packageDescription = sortedSpan[i];
                             // MoveNext hands back the state stored for this position. When the
                             // sorted list has grown since the last run there is none, so a fresh
                             // state is created and registered.
@@ -137,18 +137,18 @@ namespace _MiteBex_.HelpBrowser
                                 iterationState = new __Sm9iwWSbOzxNv5Eka53Hhf();
                                 iterator.Add(iterationState);
                             }
-                            var Name_In_16 = __slot_PvYxeH2N4aAM8vlmKtNa5M;
-                            var HelpLink_In_17 = __slot_LF9iWDiR0wcNvzMWdnM1FN;
-                            var hasHelp = Input_In_15.HasHelp;
-                            var package = Input_In_15;
-                            var Id_In_18 = Input_In_15.Id;
+                            var readmeTitle = __slot_PvYxeH2N4aAM8vlmKtNa5M;
+                            var sourceTitle = __slot_LF9iWDiR0wcNvzMWdnM1FN;
+                            var hasHelp = packageDescription.HasHelp;
+                            var package = packageDescription;
+                            var packageId = packageDescription.Id;
                             SpreadBuilder<MyLink_C> helpLinks;
-                            Spread<string> multiLinks;
-                            Spread<Spread<string>> multiMultiLinks;
+                            Spread<string> topicsOrder;
+                            Spread<Spread<string>> subtopicsOrder;
                             // Per-pack state for the Try and LogFailure nodes. It stays null until
                             // a pack with help is first seen, and packs without help never create
                             // it.
-                            var tryState = VL.AppServices.CompilationHelper.Restore<__Cfu1wftLnXENP4v8pCQX5O>(iterationState.__if_GPcIMmjJIxdPGTIvSQcC1w, nc_40);
+                            var tryState = VL.AppServices.CompilationHelper.Restore<__Cfu1wftLnXENP4v8pCQX5O>(iterationState.__if_GPcIMmjJIxdPGTIvSQcC1w, nodeContext);
 
                             // Only packs that ship help have their help folder read. All the
                             // others get empty link collections in the else branch.
@@ -160,10 +160,10 @@ namespace _MiteBex_.HelpBrowser
                                 if (tryState == null)
                                 {
                                     tryState = new __Cfu1wftLnXENP4v8pCQX5O();
-                                    tryState.__p_KIU2E5bpZ4JP9oya7LEs30 = _CoreLibBasics_.Control.Try_P.Create(nc_40.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "KIJ5Z0puJ5US0qhq4AAv58"));
-                                    tryState.__p_BK58BRAS3HuMl6BTZKJD7o = LogFailure_P.Create(nc_40.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "BK81PAKH7IiJl6MYCWDC6l"));
+                                    tryState.__p_KIU2E5bpZ4JP9oya7LEs30 = _CoreLibBasics_.Control.Try_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "KIJ5Z0puJ5US0qhq4AAv58"));
+                                    tryState.__p_BK58BRAS3HuMl6BTZKJD7o = LogFailure_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "BK81PAKH7IiJl6MYCWDC6l"));
                                 }
-                                var HelpFolder_In_21 = package.HelpFolderLocation;
+                                var helpFolderLocation = package.HelpFolderLocation;
                                 var tryNode = tryState.__p_KIU2E5bpZ4JP9oya7LEs30;
                                 var tryRegion = tryState.__customRegion_KIU2E5bpZ4JP9oya7LEs30 ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
                                 tryRegion.newPatchSymbol = 1959656;
@@ -180,22 +180,22 @@ namespace _MiteBex_.HelpBrowser
                                 tryRegion.AddOutput("", typeof(Spread<string>), 1, false);
                                 tryRegion.AddOutput("", typeof(Spread<Spread<string>>), 2, false);
                                 tryRegion.SetInputValues(Array.Empty<object>());
-                                tryRegion.SetIncomingLinkValues(new object[] { HelpFolder_In_21, Id_In_18 });
+                                tryRegion.SetIncomingLinkValues(new object[] { helpFolderLocation, packageId });
                                 tryRegion.EndChanges();
                                 // The updater delegate is built once per Update call and then
                                 // shared by every pack in this pass through tryPatchUpdator.
-                                tryRegion.PatchUpdator = tryPatchUpdator ?? (tryPatchUpdator = (object stateInput_51, IReadOnlyList<object> inputs_52, IReadOnlyList<object> incomingLinks_53, out object stateOutput_54, out Spread<object> outputs_55) =>
+                                tryRegion.PatchUpdator = tryPatchUpdator ?? (tryPatchUpdator = (object readerStateInput, IReadOnlyList<object> readerInputs, IReadOnlyList<object> readerIncomingLinks, out object readerStateOutput, out Spread<object> readerOutputs) =>
                                 {
                                     using (__GetAppHost__().MakeCurrentIfNone())
                                     {
-                                        var helpFolder = (VL.Lib.IO.Path)incomingLinks_53[0];
-                                        var packId = (string)incomingLinks_53[1];
-                                        var readerState = VL.AppServices.CompilationHelper.Restore<__G4sSQwVkBVEQRfedtniWHR>(stateInput_51, nc_40);
+                                        var helpFolder = (VL.Lib.IO.Path)readerIncomingLinks[0];
+                                        var packId = (string)readerIncomingLinks[1];
+                                        var readerState = VL.AppServices.CompilationHelper.Restore<__G4sSQwVkBVEQRfedtniWHR>(readerStateInput, nodeContext);
                                         var helpReader = readerState.__p_DgskPPUdeXIL1Ee9VLDfBA;
                                         // HelpReader parses the pack's help folder. Any exception
                                         // it throws is caught by the surrounding Try region
                                         // instead of breaking the loop over packs.
-                                        helpReader = helpReader.Update(helpFolder, packId, out var readerLinks, out var readerMultiLinks, out var readerMultiMultiLinks);
+                                        helpReader = helpReader.Update(helpFolder, packId, out var readerLinks, out var readerTopics, out var readerSubtopics);
                                         // In an immutable context a changed node leads to a new
                                         // state object, and the old one is left untouched. In a
                                         // mutable context the field is overwritten in place.
@@ -217,30 +217,30 @@ namespace _MiteBex_.HelpBrowser
                                         {
                                             readerState.__p_DgskPPUdeXIL1Ee9VLDfBA = helpReader;
                                         }
-                                        stateOutput_54 = readerState;
-                                        outputs_55 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { readerLinks, readerMultiLinks, readerMultiMultiLinks });
+                                        readerStateOutput = readerState;
+                                        readerOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { readerLinks, readerTopics, readerSubtopics });
                                     }
                                 });
                                 // The disposer restores the state and disposes it, which releases
                                 // the reader it holds.
-                                tryRegion.PatchDisposer = (stateInput_63, inputs_64) =>
+                                tryRegion.PatchDisposer = (readerStateInput, readerInputs) =>
                                 {
                                     using (__GetAppHost__().MakeCurrentIfNone())
                                     {
-                                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__G4sSQwVkBVEQRfedtniWHR>(stateInput_63, nc_40));
+                                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__G4sSQwVkBVEQRfedtniWHR>(readerStateInput, nodeContext));
                                     }
                                 };
                                 // The creator supplies empty outputs so that the region has values
                                 // to read when the Try body has not produced any yet, for example
                                 // when it failed.
-                                tryRegion.PatchCreator = tryPatchCreator ?? (tryPatchCreator = (IReadOnlyList<object> initialInputs_66, out object stateOutput_67, out Spread<object> initialOutputs_68) =>
+                                tryRegion.PatchCreator = tryPatchCreator ?? (tryPatchCreator = (IReadOnlyList<object> readerInitialInputs, out object readerStateOutput, out Spread<object> readerInitialOutputs) =>
                                 {
                                     using (__GetAppHost__().MakeCurrentIfNone())
                                     {
                                         var createdState = new __G4sSQwVkBVEQRfedtniWHR();
-                                        createdState.__p_DgskPPUdeXIL1Ee9VLDfBA = HelpReader_P.Create(nc_40.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "DgbwDROtySBO6Gq3BFRgQC"));
-                                        stateOutput_67 = createdState;
-                                        initialOutputs_68 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<MyLink_C>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>() });
+                                        createdState.__p_DgskPPUdeXIL1Ee9VLDfBA = HelpReader_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "DgbwDROtySBO6Gq3BFRgQC"));
+                                        readerStateOutput = createdState;
+                                        readerInitialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<MyLink_C>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>() });
                                     }
                                 });
                                 // The Try node runs the region and reports a failure through
@@ -249,8 +249,8 @@ namespace _MiteBex_.HelpBrowser
                                 // Whether reading succeeds or fails, these casts rely on the
                                 // region outputs always holding the types declared above.
                                 helpLinks = (SpreadBuilder<MyLink_C>)tryRegion.OutputValues[0];
-                                multiLinks = (Spread<string>)tryRegion.OutputValues[1];
-                                multiMultiLinks = (Spread<Spread<string>>)tryRegion.OutputValues[2];
+                                topicsOrder = (Spread<string>)tryRegion.OutputValues[1];
+                                subtopicsOrder = (Spread<Spread<string>>)tryRegion.OutputValues[2];
                                 var logFailure = tryState.__p_BK58BRAS3HuMl6BTZKJD7o;
                                 // Failures are passed on to LogFailure, so a broken help folder is
                                 // logged and the pack still shows up, with whatever link outputs
@@ -284,53 +284,53 @@ namespace _MiteBex_.HelpBrowser
                             else
                             {
                                 helpLinks = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<MyLink_C>();
-                                multiLinks = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
-                                multiMultiLinks = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>();
+                                topicsOrder = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+                                subtopicsOrder = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<string>>();
                             }
 
-                            var description = Input_In_15.Description;
-                            var authors = Input_In_15.Authors;
+                            var description = packageDescription.Description;
+                            var authors = packageDescription.Authors;
                             // Authors that are null, empty or whitespace get an empty string and
                             // no label. Otherwise the label is put in front, for example "Authors:
                             // " plus "Jane" gives "Authors: Jane".
                             _CoreLibBasics_.Primitive.String._Operations_.IsNullOrWhiteSpace(authors, out var authorsEmpty);
                             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(authorsEmpty, out var hasAuthors);
-                            string Authors_3;
+                            string labelledAuthors;
                             if (hasAuthors)
                             {
                                 var authorsLabel = __slot_E845r5Zxq7pMFH2h7cwFJX;
                                 // Concatenating with "" first starts the text from the label.
                                 _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("", authorsLabel, out var authorsText);
                                 _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(authorsText, authors, out authorsText);
-                                Authors_3 = authorsText;
+                                labelledAuthors = authorsText;
                             }
                             else
                             {
-                                Authors_3 = "";
+                                labelledAuthors = "";
                             }
-                            var shortVersion = Input_In_15.ShortVersion;
-                            var tags = Input_In_15.Tags;
-                            var projectUrl = Input_In_15.ProjectUrl;
+                            var shortVersion = packageDescription.ShortVersion;
+                            var tags = packageDescription.Tags;
+                            var projectUrl = packageDescription.ProjectUrl;
                             // The readme link is always added first, built from the id alone,
                             // whatever the project and source URLs are.
-                            _MiteBex_.HelpBrowser.GetPacks._Operations_.NugetReadmeUrl(Id_In_18, out var nugetReadmeUrl);
-                            var readmeLink = new KeyValuePair<string, string>(Name_In_16, nugetReadmeUrl);
+                            _MiteBex_.HelpBrowser.GetPacks._Operations_.NugetReadmeUrl(packageId, out var nugetReadmeUrl);
+                            var readmeLink = new KeyValuePair<string, string>(readmeTitle, nugetReadmeUrl);
                             _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<KeyValuePair<string, string>>(_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<KeyValuePair<string, string>>(), readmeLink, out var websitesBuilder);
-                            var sourceUrl = Input_In_15.SourceUrl;
+                            var sourceUrl = packageDescription.SourceUrl;
                             // The project and source links are appended after the readme entry, so
                             // the readme always comes first in the website list.
                             _MiteBex_.HelpBrowser.GetPacks._Operations_.AddWebsite(websitesBuilder, projectUrl, sourceUrl, out var withWebsite);
                             // The source URL is passed again under the name held in the "Source"
                             // slot.
-                            _MiteBex_.HelpBrowser.GetPacks._Operations_.AddLink(withWebsite, HelpLink_In_17, sourceUrl, out var withLink);
+                            _MiteBex_.HelpBrowser.GetPacks._Operations_.AddLink(withWebsite, sourceTitle, sourceUrl, out var withLink);
                             _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<KeyValuePair<string, string>>(withLink, out var websitesBuilderOut, out var websites);
-                            var packContext = nc_40.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "T91R5Ancb7ILWLstaxL0GH");
+                            var packContext = nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "T91R5Ancb7ILWLstaxL0GH");
                             // Every pack gets the same shared static Types spread, which starts
                             // out empty.
-                            var dependencies = __v_BHNETlo0HNKQKyNzwhr4Wx;
-                            // The value handed to Pack_R for the Privat pin is always 0 here.
-                            int Privat_In_19 = 0;
-                            var pack = Pack_R.Create(packContext, Id_In_18, description, Authors_3, shortVersion, tags, projectUrl, websites, dependencies, Privat_In_19, hasHelp, multiLinks, multiMultiLinks);
+                            var types = __v_BHNETlo0HNKQKyNzwhr4Wx;
+                            // The value handed to Pack_R for the Items Count pin is always 0 here.
+                            int itemsCount = 0;
+                            var pack = Pack_R.Create(packContext, packageId, description, labelledAuthors, shortVersion, tags, projectUrl, websites, types, itemsCount, hasHelp, topicsOrder, subtopicsOrder);
                             _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<Pack_R>(packsBuilder, pack, out var packsBuilderNext);
                             IEnumerable<MyLink_C> helpLinkItems = helpLinks;
                             // The help links of all packs are collected into one flat list. Packs
@@ -375,7 +375,7 @@ namespace _MiteBex_.HelpBrowser
                     // is still produced.
                     _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<Pack_R>(packsBuilder, out var packsBuilderOut, out var packsSpread);
                     _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<MyLink_C>(linksBuilder, out var linksBuilderOut, out var linksSpread);
-                    var packsData = PacksData_R.Create(nc_40.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "V7j5aBosSITKbCYb2YEfhw"), packsSpread, linksSpread);
+                    var packsData = PacksData_R.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "V7j5aBosSITKbCYb2YEfhw"), packsSpread, linksSpread);
                     if (__GetContext__().IsImmutable)
                     {
                         __MOGmkHAFZ9lPiUfCaKC7cK newLoopState;
@@ -396,28 +396,28 @@ namespace _MiteBex_.HelpBrowser
                     {
                         loopState.__loop_T5gEdqRZBIKNWN1CXrDFAp = lifetime;
                     }
-                    stateOutput_9 = loopState;
-                    outputs_10 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { packsData });
+                    stateOutput = loopState;
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { packsData });
                 }
             });
-            region.PatchDisposer = (stateInput_126, inputs_127) =>
+            region.PatchDisposer = (stateInput, inputs) =>
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (Spread<PackageDescription>)inputs_127[0];
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__MOGmkHAFZ9lPiUfCaKC7cK>(stateInput_126, nc_40));
+                    _ = (Spread<PackageDescription>)inputs[0];
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__MOGmkHAFZ9lPiUfCaKC7cK>(stateInput, nodeContext));
                 }
             };
             // The creator starts the output channel with a default PacksData record until the
             // first list of packs arrives.
-            region.PatchCreator = (IReadOnlyList<object> initialInputs_130, out object stateOutput_131, out Spread<object> initialOutputs_132) =>
+            region.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs) =>
             {
                 using (__GetAppHost__().MakeCurrentIfNone())
                 {
-                    _ = (Spread<PackageDescription>)initialInputs_130[0];
+                    _ = (Spread<PackageDescription>)initialInputs[0];
                     var createdLoopState = new __MOGmkHAFZ9lPiUfCaKC7cK();
-                    stateOutput_131 = createdLoopState;
-                    initialOutputs_132 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { PacksData_R.CreateDefault() });
+                    stateOutput = createdLoopState;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { PacksData_R.CreateDefault() });
                 }
             };
             // ForEach (Channel) runs the region whenever the Installed Packs channel changes, and
@@ -425,31 +425,31 @@ namespace _MiteBex_.HelpBrowser
             forEachNode = forEachNode.Update(region, enabled, force);
             IChannel<PacksData_R> output = (IChannel<PacksData_R>)region.OutputValues[0];
             Output_Out = output;
-			GetPacks_P on = this;
+			GetPacks_P self = this;
 			
            // The same copy-on-write rule as inside the loop: an immutable context returns a new
            // instance when the region or node changed, and a mutable one updates the fields.
            if (__GetContext__().IsImmutable)
            {
-           GetPacks_P @_restate75;
+           GetPacks_P newSelf;
            if (object.Equals(region, __customRegion_P9T6NcLUzn7P1WtL6F5I0w) && object.Equals(forEachNode, __p_P9T6NcLUzn7P1WtL6F5I0w))
            {
-           	@_restate75 = on;
+           	newSelf = self;
            }
            	else
            	{
-           		@_restate75 = new GetPacks_P(this);
-           			@_restate75.__customRegion_P9T6NcLUzn7P1WtL6F5I0w = region;
-           			@_restate75.__p_P9T6NcLUzn7P1WtL6F5I0w = forEachNode;
+           		newSelf = new GetPacks_P(this);
+           			newSelf.__customRegion_P9T6NcLUzn7P1WtL6F5I0w = region;
+           			newSelf.__p_P9T6NcLUzn7P1WtL6F5I0w = forEachNode;
            	}
-           	on = @_restate75;
+           	self = newSelf;
            }
            else
            {
            __customRegion_P9T6NcLUzn7P1WtL6F5I0w = region;
            __p_P9T6NcLUzn7P1WtL6F5I0w = forEachNode;
            }
-           return on;
+           return self;
         }
         
         [return:Pin(IsState=true)]
