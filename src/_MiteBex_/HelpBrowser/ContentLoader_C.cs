@@ -155,157 +155,157 @@ namespace _MiteBex_.HelpBrowser
         public global::_MiteBex_.HelpBrowser.ContentLoader_C Update([VL.Core.Import.PinAttribute(Name = "Content")] out global::System.Reactive.Subjects.BehaviorSubject<global::System.Xml.Linq.XElement> Content_Out)
         {
             ContentLoader_C @this = this;
-            var nc = __GetContext__();
+            var nodeContext = __GetContext__();
             var content = Content;
-            global::VL.Lib.IO.Path auto_0 = __slot_HSpg5lKNShpMUdfAdbbQgP;
-            _CoreLibBasics_.IO.Path._Operations_.FileExists(auto_0, out var auto_2);
-            var auto_3 = __p_UzJvySMmuNZNEgXeShuo9G;
-            var auto_4 = false;
-            var auto_5 = false;
-            var auto_6 = false;
+            global::VL.Lib.IO.Path sourcePath = __slot_HSpg5lKNShpMUdfAdbbQgP;
+            _CoreLibBasics_.IO.Path._Operations_.FileExists(sourcePath, out var sourceExists);
+            var tryNode = __p_UzJvySMmuNZNEgXeShuo9G;
+            var logException = false;
+            var clearError = false;
+            var reserved = false;
             // The region object is created once and then reused. Create resets the field to null
             // so that a new instance starts with a fresh region.
-            var auto_7 = @__customRegion_UzJvySMmuNZNEgXeShuo9G ??= new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            var readRegion = @__customRegion_UzJvySMmuNZNEgXeShuo9G ??= new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             // The symbol identifies the patch for this region. BeginChanges/EndChanges bracket the
             // reconfiguration done on every call.
-            auto_7.newPatchSymbol = 50427984;
-            auto_7.BeginChanges();
-            auto_7.AddIncomingLink(typeof(bool), 0);
-            auto_7.AddIncomingLink(typeof(global::VL.Lib.IO.Path), 1);
-            auto_7.AddOutput("", typeof(global::System.IObservable<global::System.Xml.Linq.XElement>), 0, false);
-            auto_7.SetInputValues(System.Array.Empty<object>());
+            readRegion.newPatchSymbol = 50427984;
+            readRegion.BeginChanges();
+            readRegion.AddIncomingLink(typeof(bool), 0);
+            readRegion.AddIncomingLink(typeof(global::VL.Lib.IO.Path), 1);
+            readRegion.AddOutput("", typeof(global::System.IObservable<global::System.Xml.Linq.XElement>), 0, false);
+            readRegion.SetInputValues(System.Array.Empty<object>());
             // The incoming links must match the AddIncomingLink declarations above by position:
             // index 0 is the exists flag (bool) and index 1 is the source path. The updater below
             // casts them in that same order.
-            auto_7.SetIncomingLinkValues(new object[] { auto_2, auto_0 });
-            auto_7.EndChanges();
-            auto_7.PatchUpdator = (object stateInput_10, IReadOnlyList<object> inputs_11, IReadOnlyList<object> incomingLinks_12, out object stateOutput_13, out global::VL.Lib.Collections.Spread<object> outputs_14) =>
+            readRegion.SetIncomingLinkValues(new object[] { sourceExists, sourcePath });
+            readRegion.EndChanges();
+            readRegion.PatchUpdator = (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs) =>
             {
                 using (VL.Core.AppHost.Frame frame_1 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var Pin__HG5P0L0XEO0Mar_In = (bool)incomingLinks_12[0];
-                    var Pin__HG5P0L91mS0Mbp_In = (global::VL.Lib.IO.Path)incomingLinks_12[1];
-                    var s_15 = VL.AppServices.CompilationHelper.Restore<__B8e2d1M0dlaNrrZEFatEiX>(stateInput_10, nc);
-                    var p_16 = s_15.__p_LL64dGd8zlYQQ7kYNPhxQT;
+                    var Pin__HG5P0L0XEO0Mar_In = (bool)incomingLinks[0];
+                    var Pin__HG5P0L91mS0Mbp_In = (global::VL.Lib.IO.Path)incomingLinks[1];
+                    var readerState = VL.AppServices.CompilationHelper.Restore<__B8e2d1M0dlaNrrZEFatEiX>(stateInput, nodeContext);
+                    var xmlReader = readerState.__p_LL64dGd8zlYQQ7kYNPhxQT;
                     global::System.IObservable<global::System.Xml.Linq.XElement> Pin__5T5xCPjo7VLNcvOPuuoSGO_Out;
                     bool Pin__5T7e4hF1kQ1N0q3qiKEPYs_Out;
                     bool Pin__5T7Wgsetv3nMKDjOXvOGVj_Out;
                     // The XML reader gets the path and the exists flag. Its observable is the
                     // region's only output, and the code after the Try node reads it from
                     // OutputValues[0].
-                    p_16 = p_16.Update(Pin__HG5P0L91mS0Mbp_In, Pin__HG5P0L0XEO0Mar_In, out Pin__5T5xCPjo7VLNcvOPuuoSGO_Out, out Pin__5T7e4hF1kQ1N0q3qiKEPYs_Out, out Pin__5T7Wgsetv3nMKDjOXvOGVj_Out);
-                    s_15.__p_LL64dGd8zlYQQ7kYNPhxQT = p_16;
-                    stateOutput_13 = s_15;
-                    outputs_14 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    xmlReader = xmlReader.Update(Pin__HG5P0L91mS0Mbp_In, Pin__HG5P0L0XEO0Mar_In, out Pin__5T5xCPjo7VLNcvOPuuoSGO_Out, out Pin__5T7e4hF1kQ1N0q3qiKEPYs_Out, out Pin__5T7Wgsetv3nMKDjOXvOGVj_Out);
+                    readerState.__p_LL64dGd8zlYQQ7kYNPhxQT = xmlReader;
+                    stateOutput = readerState;
+                    outputs = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     Pin__5T5xCPjo7VLNcvOPuuoSGO_Out}));
                 }
             };
-            auto_7.PatchDisposer = (stateInput_17, inputs_18) =>
+            readRegion.PatchDisposer = (stateInput, inputs) =>
             {
                 using (VL.Core.AppHost.Frame frame_2 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__B8e2d1M0dlaNrrZEFatEiX>(stateInput_17, nc));
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__B8e2d1M0dlaNrrZEFatEiX>(stateInput, nodeContext));
                 }
             };
-            auto_7.PatchCreator = (IReadOnlyList<object> initialInputs_20, out object stateOutput_21, out global::VL.Lib.Collections.Spread<object> initialOutputs_22) =>
+            readRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
                 using (VL.Core.AppHost.Frame frame_3 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var s_23 = new __B8e2d1M0dlaNrrZEFatEiX();
-                    var p_24 = s_23.__p_LL64dGd8zlYQQ7kYNPhxQT;
-                    p_24 = _VL_Xml_.System.XML.XMLReader_Reactive_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "LL28yAj1rhLYM8rVNHqsNH"));
-                    s_23.__p_LL64dGd8zlYQQ7kYNPhxQT = p_24;
-                    stateOutput_21 = s_23;
+                    var createdState = new __B8e2d1M0dlaNrrZEFatEiX();
+                    var xmlReader = createdState.__p_LL64dGd8zlYQQ7kYNPhxQT;
+                    xmlReader = _VL_Xml_.System.XML.XMLReader_Reactive_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "LL28yAj1rhLYM8rVNHqsNH"));
+                    createdState.__p_LL64dGd8zlYQQ7kYNPhxQT = xmlReader;
+                    stateOutput = createdState;
                     // Before the first update the region outputs a default observable. This gives
                     // CatchAndReport a value to subscribe to even before the reader exists.
-                    initialOutputs_22 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    initialOutputs = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::System.Xml.Linq.XElement>()}));
                 }
             };
             // The Try node runs the custom region and reports a failure through its three extra
             // outputs. Those outputs go straight into LogFailure on the next line but one.
-            __p_UzJvySMmuNZNEgXeShuo9G = auto_3.Update(auto_7, auto_4, auto_5, auto_6, out var Pin_UzJvySMmuNZNEgXeShuo9G, out var Pin_gn2098onb9RQU3gYKs_mWg, out var Pin_aPaoquvETEcM6pCVz1BCEl, out var Pin_xF19KyzxE2fM8pFlDLYbhS);
+            __p_UzJvySMmuNZNEgXeShuo9G = tryNode.Update(readRegion, logException, clearError, reserved, out var Pin_UzJvySMmuNZNEgXeShuo9G, out var Pin_gn2098onb9RQU3gYKs_mWg, out var Pin_aPaoquvETEcM6pCVz1BCEl, out var Pin_xF19KyzxE2fM8pFlDLYbhS);
             // The cast relies on the single output declared by AddOutput with type
             // IObservable<XElement>.
-            var auto_10 = (global::System.IObservable<global::System.Xml.Linq.XElement>)auto_7.OutputValues[0];
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(auto_2, out var auto_11);
-            bool auto_14;
-            if (auto_2)
+            var readContent = (global::System.IObservable<global::System.Xml.Linq.XElement>)readRegion.OutputValues[0];
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(sourceExists, out var sourceMissing);
+            bool sourceIsOld;
+            if (sourceExists)
             {
                 // The age check runs on the path chosen at creation. When that is the bundled
                 // asset, the asset file's age decides whether a download is started, not the age
                 // of the cache file.
-                _Operations_.IsUpdatedYesterdayOrEarlier(auto_0, out var auto_12);
-                auto_14 = auto_12;
+                _Operations_.IsUpdatedYesterdayOrEarlier(sourcePath, out var updatedYesterdayOrEarlier);
+                sourceIsOld = updatedYesterdayOrEarlier;
             }
             else
             {
-                auto_14 = false;
+                sourceIsOld = false;
             }
             // A download is requested when the source file is missing or when it is old enough to
             // pass the age check. The age check runs only when the file exists, so it is never
             // asked about a missing file.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(auto_14, auto_11, out var auto_13);
-            var auto_15 = @this.__p_JJDhg5vYeymOT8bQ1owjFJ;
-            var auto_16 = @this;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(sourceIsOld, sourceMissing, out var needsDownload);
+            var thisNode = @this.__p_JJDhg5vYeymOT8bQ1owjFJ;
+            var loader = @this;
             // This runs on every Update for as long as the condition holds, not only once. The Try
             // region, the ForEach state and the Take(1) inside LoadFromRemote are kept in fields,
             // so the download pipeline is reused across calls instead of being rebuilt each frame.
-            if (auto_13)
+            if (needsDownload)
             {
-                auto_16 = auto_16.LoadFromRemote();
+                loader = loader.LoadFromRemote();
             }
             __p_KxQCROrlzvQMbK5wWGnkZN = __p_KxQCROrlzvQMbK5wWGnkZN.Update(Pin_gn2098onb9RQU3gYKs_mWg, Pin_aPaoquvETEcM6pCVz1BCEl, Pin_xF19KyzxE2fM8pFlDLYbhS);
-            __p_QNGyQiX4O0BMX6IbytXI47 = __p_QNGyQiX4O0BMX6IbytXI47.Update<__AdaptiveImplementations__NKT2aKS5GGhPSMobW0ncsC>(auto_10, out var auto_1Observable, out var auto_1Exceptions);
+            __p_QNGyQiX4O0BMX6IbytXI47 = __p_QNGyQiX4O0BMX6IbytXI47.Update<__AdaptiveImplementations__NKT2aKS5GGhPSMobW0ncsC>(readContent, out var caughtContent, out var readErrors);
             // Only the first element read from the file is forwarded into Content. Later emissions
             // from the same reader are ignored by this ForEach.
-            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Xml.Linq.XElement>(auto_1Observable, 1, out var auto_1Forward);
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Xml.Linq.XElement, global::System.Xml.Linq.XElement>(__p_HP4qVODVg8yQB4kwvTi7Mn, auto_1Forward, false, () =>
+            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Xml.Linq.XElement>(caughtContent, 1, out var firstContent);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Xml.Linq.XElement, global::System.Xml.Linq.XElement>(__p_HP4qVODVg8yQB4kwvTi7Mn, firstContent, false, () =>
             {
                 using (VL.Core.AppHost.Frame frame_4 = __GetAppHost__().MakeCurrentIfNone())
                 {
                     return new __TUZLt6Yjj9RMW71xOK6ulA();
                 }
-            }, (s_28, Input_1_In_29) =>
+            }, (forEachState, element) =>
             {
                 using (VL.Core.AppHost.Frame frame_5 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var auto_22 = VL.AppServices.CompilationHelper.Restore<__TUZLt6Yjj9RMW71xOK6ulA>(s_28, nc);
-                    var Input1_In_32 = Input_1_In_29;
+                    var contentState = VL.AppServices.CompilationHelper.Restore<__TUZLt6Yjj9RMW71xOK6ulA>(forEachState, nodeContext);
+                    var elementIn = element;
                     // Pushes the loaded element into the shared subject, so subscribers and the
                     // Content output see it. Until this runs they hold the default element the
                     // subject was created with.
-                    _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<global::System.Xml.Linq.XElement>(content, Input1_In_32, out var Result_OnNext_31);
-                    var Input1Out_33 = Input_1_In_29;
-                    return global::System.Tuple.Create<object, global::System.Xml.Linq.XElement>(auto_22, Input1Out_33);
+                    _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<global::System.Xml.Linq.XElement>(content, elementIn, out var onNextSubject);
+                    var elementOut = element;
+                    return global::System.Tuple.Create<object, global::System.Xml.Linq.XElement>(contentState, elementOut);
                 }
-            }, out __p_HP4qVODVg8yQB4kwvTi7Mn, out var auto_17);
+            }, out __p_HP4qVODVg8yQB4kwvTi7Mn, out var forwardedContent);
             // At most one read failure is passed on to logging. The exception is handed to the
             // logger through its channel, with a log flag of true and an empty message.
-            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Exception>(auto_1Exceptions, 1, out var auto_34Forward);
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Exception, global::System.Exception>(__p_RL5JnyRICahN07c40TFjSj, auto_34Forward, false, () =>
+            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Exception>(readErrors, 1, out var firstReadError);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Exception, global::System.Exception>(__p_RL5JnyRICahN07c40TFjSj, firstReadError, false, () =>
             {
                 using (VL.Core.AppHost.Frame frame_6 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state_37 = new __LhofrX9gVTlOROL2UVNNJI() {__monadicValue_RvyQ3vkfsacP0ceG48MI4R = VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "RvmT7llrqcoI9znR14XG1A"))};
-                    var p_38 = state_37.__p_EATYxKZBbBPPrPi7A0vxL4;
-                    p_38 = LogFailure_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "EACRgADZzJQNtSr1J6xyM4"));
-                    state_37.__p_EATYxKZBbBPPrPi7A0vxL4 = p_38;
-                    return state_37;
+                    var createdLogState = new __LhofrX9gVTlOROL2UVNNJI() {__monadicValue_RvyQ3vkfsacP0ceG48MI4R = VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "RvmT7llrqcoI9znR14XG1A"))};
+                    var logFailure = createdLogState.__p_EATYxKZBbBPPrPi7A0vxL4;
+                    logFailure = LogFailure_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "EACRgADZzJQNtSr1J6xyM4"));
+                    createdLogState.__p_EATYxKZBbBPPrPi7A0vxL4 = logFailure;
+                    return createdLogState;
                 }
-            }, (s_39, Input_1_In_40) =>
+            }, (forEachState, readError) =>
             {
                 using (VL.Core.AppHost.Frame frame_7 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var auto_35 = VL.AppServices.CompilationHelper.Restore<__LhofrX9gVTlOROL2UVNNJI>(s_39, nc);
-                    var Input1_In_43 = VL.AppServices.CompilationHelper.SetAndReturn<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(auto_35.__monadicValue_RvyQ3vkfsacP0ceG48MI4R, Input_1_In_40);
-                    var p_42 = auto_35.__p_EATYxKZBbBPPrPi7A0vxL4;
-                    p_42 = p_42.Update(true, "", Input1_In_43);
-                    var Input1Out_44 = Input_1_In_40;
-                    auto_35.__p_EATYxKZBbBPPrPi7A0vxL4 = p_42;
-                    return global::System.Tuple.Create<object, global::System.Exception>(auto_35, Input1Out_44);
+                    var logState = VL.AppServices.CompilationHelper.Restore<__LhofrX9gVTlOROL2UVNNJI>(forEachState, nodeContext);
+                    var errorChannel = VL.AppServices.CompilationHelper.SetAndReturn<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(logState.__monadicValue_RvyQ3vkfsacP0ceG48MI4R, readError);
+                    var logFailure = logState.__p_EATYxKZBbBPPrPi7A0vxL4;
+                    logFailure = logFailure.Update(true, "", errorChannel);
+                    var readErrorOut = readError;
+                    logState.__p_EATYxKZBbBPPrPi7A0vxL4 = logFailure;
+                    return global::System.Tuple.Create<object, global::System.Exception>(logState, readErrorOut);
                 }
-            }, out __p_RL5JnyRICahN07c40TFjSj, out var auto_35Forward);
+            }, out __p_RL5JnyRICahN07c40TFjSj, out var forwardedReadErrors);
             Content_Out = content;
             return this;
         }
@@ -321,216 +321,216 @@ namespace _MiteBex_.HelpBrowser
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public ContentLoader_C LoadFromRemote()
         {
-            var nc = __GetContext__();
+            var nodeContext = __GetContext__();
             // Remote_Path, LocalPath and Content are read into locals before the lambdas are
             // built. The delegates therefore capture these values as they are at this call.
-            string auto_0 = Remote_Path;
-            global::VL.Lib.IO.Path auto_1 = LocalPath;
-            global::System.Reactive.Subjects.BehaviorSubject<global::System.Xml.Linq.XElement> auto_2 = Content;
-            var auto_3 = __p_OxArEfON47NMxBnrmqMyWX;
-            var auto_4 = false;
-            var auto_5 = false;
-            var auto_6 = false;
-            var auto_7 = @__customRegion_OxArEfON47NMxBnrmqMyWX ??= new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            auto_7.newPatchSymbol = 49814014;
-            auto_7.BeginChanges();
-            auto_7.AddIncomingLink(typeof(string), 0);
-            auto_7.AddOutput("", typeof(global::System.IObservable<global::System.Xml.Linq.XElement>), 0, false);
-            auto_7.SetInputValues(System.Array.Empty<object>());
+            string remotePath = Remote_Path;
+            global::VL.Lib.IO.Path localPath = LocalPath;
+            global::System.Reactive.Subjects.BehaviorSubject<global::System.Xml.Linq.XElement> contentSubject = Content;
+            var tryNode = __p_OxArEfON47NMxBnrmqMyWX;
+            var logException = false;
+            var clearError = false;
+            var reserved = false;
+            var downloadRegion = @__customRegion_OxArEfON47NMxBnrmqMyWX ??= new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            downloadRegion.newPatchSymbol = 49814014;
+            downloadRegion.BeginChanges();
+            downloadRegion.AddIncomingLink(typeof(string), 0);
+            downloadRegion.AddOutput("", typeof(global::System.IObservable<global::System.Xml.Linq.XElement>), 0, false);
+            downloadRegion.SetInputValues(System.Array.Empty<object>());
             // The remote address is the region's only incoming link. The updater reads it at index
             // 0 as a string.
-            auto_7.SetIncomingLinkValues(new object[] { auto_0 });
-            auto_7.EndChanges();
-            auto_7.PatchUpdator = (object stateInput_9, IReadOnlyList<object> inputs_10, IReadOnlyList<object> incomingLinks_11, out object stateOutput_12, out global::VL.Lib.Collections.Spread<object> outputs_13) =>
+            downloadRegion.SetIncomingLinkValues(new object[] { remotePath });
+            downloadRegion.EndChanges();
+            downloadRegion.PatchUpdator = (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs) =>
             {
                 using (VL.Core.AppHost.Frame frame_1 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var Pin__E4UHm00ZDEcMusGjKaJXdY_In = (string)incomingLinks_11[0];
-                    var s_14 = VL.AppServices.CompilationHelper.Restore<__DSDRDUxVQYILgyGEr1opu4>(stateInput_9, nc);
-                    var p_15 = s_14.__p_I0x2LLHESBSOskP3d7VNfE;
+                    var Pin__E4UHm00ZDEcMusGjKaJXdY_In = (string)incomingLinks[0];
+                    var downloaderState = VL.AppServices.CompilationHelper.Restore<__DSDRDUxVQYILgyGEr1opu4>(stateInput, nodeContext);
+                    var downloader = downloaderState.__p_I0x2LLHESBSOskP3d7VNfE;
                     // The downloader's second input is always true here, whatever the caller
                     // state.
                     var Pin__E4UHmmEpMWzXManKVE8Md8_In = true;
                     global::System.IObservable<global::System.Xml.Linq.XElement> Pin__E4UHmqD9PASmbfo1cRdPiybW_Out;
-                    p_15 = p_15.Update(Pin__E4UHm00ZDEcMusGjKaJXdY_In, Pin__E4UHmmEpMWzXManKVE8Md8_In, out Pin__E4UHmqD9PASmbfo1cRdPiybW_Out);
-                    s_14.__p_I0x2LLHESBSOskP3d7VNfE = p_15;
-                    stateOutput_12 = s_14;
-                    outputs_13 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    downloader = downloader.Update(Pin__E4UHm00ZDEcMusGjKaJXdY_In, Pin__E4UHmmEpMWzXManKVE8Md8_In, out Pin__E4UHmqD9PASmbfo1cRdPiybW_Out);
+                    downloaderState.__p_I0x2LLHESBSOskP3d7VNfE = downloader;
+                    stateOutput = downloaderState;
+                    outputs = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     Pin__E4UHmqD9PASmbfo1cRdPiybW_Out}));
                 }
             };
-            auto_7.PatchDisposer = (stateInput_16, inputs_17) =>
+            downloadRegion.PatchDisposer = (stateInput, inputs) =>
             {
                 using (VL.Core.AppHost.Frame frame_2 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__DSDRDUxVQYILgyGEr1opu4>(stateInput_16, nc));
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__DSDRDUxVQYILgyGEr1opu4>(stateInput, nodeContext));
                 }
             };
-            auto_7.PatchCreator = (IReadOnlyList<object> initialInputs_19, out object stateOutput_20, out global::VL.Lib.Collections.Spread<object> initialOutputs_21) =>
+            downloadRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
                 using (VL.Core.AppHost.Frame frame_3 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var s_22 = new __DSDRDUxVQYILgyGEr1opu4();
-                    var p_23 = s_22.__p_I0x2LLHESBSOskP3d7VNfE;
-                    p_23 = XMLDownloader_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "I0w5MNFEGOPXfbG0i7GKzN"));
-                    s_22.__p_I0x2LLHESBSOskP3d7VNfE = p_23;
-                    stateOutput_20 = s_22;
-                    initialOutputs_21 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
+                    var createdState = new __DSDRDUxVQYILgyGEr1opu4();
+                    var downloader = createdState.__p_I0x2LLHESBSOskP3d7VNfE;
+                    downloader = XMLDownloader_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "I0w5MNFEGOPXfbG0i7GKzN"));
+                    createdState.__p_I0x2LLHESBSOskP3d7VNfE = downloader;
+                    stateOutput = createdState;
+                    initialOutputs = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { 
                     _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::System.Xml.Linq.XElement>()}));
                 }
             };
-            __p_OxArEfON47NMxBnrmqMyWX = auto_3.Update(auto_7, auto_4, auto_5, auto_6, out var Pin_OxArEfON47NMxBnrmqMyWX, out var Pin_NL5byRQfwkQPRv6OGlkBOh, out var Pin_spaOax3eOxWPlN4gm3iupC, out var Pin_kJlZ0s95EPEN7AOYbvC4PT);
-            var auto_24 = (global::System.IObservable<global::System.Xml.Linq.XElement>)auto_7.OutputValues[0];
+            __p_OxArEfON47NMxBnrmqMyWX = tryNode.Update(downloadRegion, logException, clearError, reserved, out var Pin_OxArEfON47NMxBnrmqMyWX, out var Pin_NL5byRQfwkQPRv6OGlkBOh, out var Pin_spaOax3eOxWPlN4gm3iupC, out var Pin_kJlZ0s95EPEN7AOYbvC4PT);
+            var downloadedContent = (global::System.IObservable<global::System.Xml.Linq.XElement>)downloadRegion.OutputValues[0];
             __p_HKTsINptpZJLOnDwQ1dJel = __p_HKTsINptpZJLOnDwQ1dJel.Update(Pin_NL5byRQfwkQPRv6OGlkBOh, Pin_spaOax3eOxWPlN4gm3iupC, Pin_kJlZ0s95EPEN7AOYbvC4PT);
-            __p_IXCCxPNFDE8OAPrJEaNyn1 = __p_IXCCxPNFDE8OAPrJEaNyn1.Update<__AdaptiveImplementations__NKT2aKS5GGhPSMobW0ncsC>(auto_24, out var auto_25Observable, out var auto_25Exceptions);
+            __p_IXCCxPNFDE8OAPrJEaNyn1 = __p_IXCCxPNFDE8OAPrJEaNyn1.Update<__AdaptiveImplementations__NKT2aKS5GGhPSMobW0ncsC>(downloadedContent, out var caughtDownloads, out var downloadErrors);
             // Only the first download failure reaches the logger. It is logged with the flag false
             // and the message text given below.
-            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Exception>(auto_25Exceptions, 1, out var auto_25Forward);
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Exception, global::System.Exception>(__p_NkZdGB7CoI4LHKEvmABjxJ, auto_25Forward, false, () =>
+            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Exception>(downloadErrors, 1, out var firstDownloadError);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Exception, global::System.Exception>(__p_NkZdGB7CoI4LHKEvmABjxJ, firstDownloadError, false, () =>
             {
                 using (VL.Core.AppHost.Frame frame_4 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var state_25 = new __Q8WLGRSF04SMt1nS0GfjSR() {__monadicValue_QOeh6phaej6LsmVhOs1GP6 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "QOmu4xgrmq8McjPqEi6UC9"))};
-                    var p_26 = state_25.__p_RlE3ILBoe1FNKGDBFwzWBE;
-                    p_26 = LogFailure_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "RlS3IGInv6NUAEUEOkrKKE"));
-                    state_25.__p_RlE3ILBoe1FNKGDBFwzWBE = p_26;
-                    return state_25;
+                    var createdLogState = new __Q8WLGRSF04SMt1nS0GfjSR() {__monadicValue_QOeh6phaej6LsmVhOs1GP6 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "QOmu4xgrmq8McjPqEi6UC9"))};
+                    var logFailure = createdLogState.__p_RlE3ILBoe1FNKGDBFwzWBE;
+                    logFailure = LogFailure_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "RlS3IGInv6NUAEUEOkrKKE"));
+                    createdLogState.__p_RlE3ILBoe1FNKGDBFwzWBE = logFailure;
+                    return createdLogState;
                 }
-            }, (s_26, Input_1_In_27) =>
+            }, (forEachState, downloadError) =>
             {
                 using (VL.Core.AppHost.Frame frame_5 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var auto_27 = VL.AppServices.CompilationHelper.Restore<__Q8WLGRSF04SMt1nS0GfjSR>(s_26, nc);
-                    var Element1Out_28 = Input_1_In_27;
-                    var p_29 = auto_27.__p_RlE3ILBoe1FNKGDBFwzWBE;
-                    var Input1_In_30 = VL.AppServices.CompilationHelper.CopyAndReturn<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Exception>(), auto_27.__monadicValue_QOeh6phaej6LsmVhOs1GP6);
-                    p_29 = p_29.Update(false, "Throwes", Input1_In_30);
-                    auto_27.__p_RlE3ILBoe1FNKGDBFwzWBE = p_29;
-                    return global::System.Tuple.Create<object, global::System.Exception>(auto_27, Element1Out_28);
+                    var logState = VL.AppServices.CompilationHelper.Restore<__Q8WLGRSF04SMt1nS0GfjSR>(forEachState, nodeContext);
+                    var downloadErrorOut = downloadError;
+                    var logFailure = logState.__p_RlE3ILBoe1FNKGDBFwzWBE;
+                    var errorChannel = VL.AppServices.CompilationHelper.CopyAndReturn<global::VL.Lib.Reactive.IChannel<System.Exception>, System.Exception>(_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<System.Exception>(), logState.__monadicValue_QOeh6phaej6LsmVhOs1GP6);
+                    logFailure = logFailure.Update(false, "Throwes", errorChannel);
+                    logState.__p_RlE3ILBoe1FNKGDBFwzWBE = logFailure;
+                    return global::System.Tuple.Create<object, global::System.Exception>(logState, downloadErrorOut);
                 }
-            }, out __p_NkZdGB7CoI4LHKEvmABjxJ, out var auto_27Forward);
+            }, out __p_NkZdGB7CoI4LHKEvmABjxJ, out var forwardedDownloadErrors);
             // Only the first downloaded element is processed. It is written to LocalPath and then
             // published.
-            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Xml.Linq.XElement>(auto_25Observable, 1, out var auto_49Forward);
+            _VL_Reactive_.Reactive.Observable._Operations_.Take<global::System.Xml.Linq.XElement>(caughtDownloads, 1, out var firstDownload);
             // The writer delegates are cached in these locals so that, within one LoadFromRemote
             // call, every element that reaches the ForEach reuses the same updater and creator
             // instead of allocating new ones.
             VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator writerUpdator = null;
             VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator writerCreator = null;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Xml.Linq.XElement, global::System.Xml.Linq.XElement>(__p_ViXAUnu92NvNcL9Q89BicB, auto_49Forward, false, () =>
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::System.Xml.Linq.XElement, global::System.Xml.Linq.XElement>(__p_ViXAUnu92NvNcL9Q89BicB, firstDownload, false, () =>
             {
                 using (VL.Core.AppHost.Frame frame_6 = __GetAppHost__().MakeCurrentIfNone())
                 {
                     return new __N8zkPSrNRFDLn9xc1VpHaK();
                 }
-            }, (s_52, Input_1_In_53) =>
+            }, (forEachState, downloaded) =>
             {
                 using (VL.Core.AppHost.Frame frame_7 = __GetAppHost__().MakeCurrentIfNone())
                 {
-                    var auto_51 = VL.AppServices.CompilationHelper.Restore<__N8zkPSrNRFDLn9xc1VpHaK>(s_52, nc);
-                    var Element1Out_54 = Input_1_In_53;
+                    var writeState = VL.AppServices.CompilationHelper.Restore<__N8zkPSrNRFDLn9xc1VpHaK>(forEachState, nodeContext);
+                    var downloadedOut = downloaded;
                     // A null download result skips both the file write and the publish. Content
                     // keeps its previous value, and the file on disk is left untouched.
-                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_1_In_53, out var auto_20NotNull, out var auto_20Assigned);
-                    var auto_56 = Input_1_In_53;
-                    var auto_57 = Input_1_In_53;
+                    _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(downloaded, out var isAssigned, out var isNotAssigned);
+                    var elementToWrite = downloaded;
+                    var elementToPublish = downloaded;
                     // The nested state for the non-null branch is kept across calls in the ForEach
                     // state. It is created lazily below the first time a non-null element arrives.
-                    var auto_52 = VL.AppServices.CompilationHelper.Restore<__TWg198xpQdAMddF1cY3HvD>(auto_51.__if_DFh7Tox1D8HPnZhNf2Fp9f, nc);
-                    if (auto_20NotNull)
+                    var writeBranchState = VL.AppServices.CompilationHelper.Restore<__TWg198xpQdAMddF1cY3HvD>(writeState.__if_DFh7Tox1D8HPnZhNf2Fp9f, nodeContext);
+                    if (isAssigned)
                     {
                         // The Try node and its logger are created once per ForEach state and
                         // reused for later elements.
-                        if (auto_52 == null)
+                        if (writeBranchState == null)
                         {
-                            auto_52 = new __TWg198xpQdAMddF1cY3HvD();
-                            var p_58 = auto_52.__p_Q0MVKOfkdkMOtLC4PorVCU;
-                            p_58 = _CoreLibBasics_.Control.Try_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "Q0GYRCmtocWSpXJ6KvnJDP"));
-                            auto_52.__p_Q0MVKOfkdkMOtLC4PorVCU = p_58;
-                            var auto_59 = auto_52.__p_TMCVjLRvITbPYZtGSI5wnn;
-                            auto_59 = LogFailure_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "TMMZmWKyGRgRTRgNMK2ffm"));
-                            auto_52.__p_TMCVjLRvITbPYZtGSI5wnn = auto_59;
+                            writeBranchState = new __TWg198xpQdAMddF1cY3HvD();
+                            var createdTryNode = writeBranchState.__p_Q0MVKOfkdkMOtLC4PorVCU;
+                            createdTryNode = _CoreLibBasics_.Control.Try_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "Q0GYRCmtocWSpXJ6KvnJDP"));
+                            writeBranchState.__p_Q0MVKOfkdkMOtLC4PorVCU = createdTryNode;
+                            var createdLogFailure = writeBranchState.__p_TMCVjLRvITbPYZtGSI5wnn;
+                            createdLogFailure = LogFailure_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "TMMZmWKyGRgRTRgNMK2ffm"));
+                            writeBranchState.__p_TMCVjLRvITbPYZtGSI5wnn = createdLogFailure;
                         }
-                        var p_31 = auto_52.__p_Q0MVKOfkdkMOtLC4PorVCU;
+                        var writeTryNode = writeBranchState.__p_Q0MVKOfkdkMOtLC4PorVCU;
                         var Pin_Q0MVKO_s1ox1Vb46OBk3yq_S = false;
                         var Pin_Q0MVKO_Y7gsBjoNz73QWZx68iEW_S = false;
                         var Pin_Q0MVKO_xlvPBEyPmWEOE1qAJl4TV_S = false;
                         // This reuses the region stored on the nested state, or builds a new one.
                         // It is stored back below, after the Try node has run.
-                        var auto_34 = auto_52.@__customRegion_Q0MVKOfkdkMOtLC4PorVCU ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-                        auto_34.newPatchSymbol = 29049114;
-                        auto_34.BeginChanges();
-                        auto_34.AddIncomingLink(typeof(global::VL.Lib.IO.Path), 0);
-                        auto_34.AddIncomingLink(typeof(global::System.Xml.Linq.XElement), 1);
-                        auto_34.SetInputValues(System.Array.Empty<object>());
+                        var writeRegion = writeBranchState.@__customRegion_Q0MVKOfkdkMOtLC4PorVCU ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                        writeRegion.newPatchSymbol = 29049114;
+                        writeRegion.BeginChanges();
+                        writeRegion.AddIncomingLink(typeof(global::VL.Lib.IO.Path), 0);
+                        writeRegion.AddIncomingLink(typeof(global::System.Xml.Linq.XElement), 1);
+                        writeRegion.SetInputValues(System.Array.Empty<object>());
                         // Link 0 is the target path (LocalPath) and link 1 is the downloaded
                         // element. The updater casts them in that order.
-                        auto_34.SetIncomingLinkValues(new object[] { auto_1, auto_56 });
-                        auto_34.EndChanges();
-                        auto_34.PatchUpdator = writerUpdator ??= (object stateInput_35, IReadOnlyList<object> inputs_36, IReadOnlyList<object> incomingLinks_37, out object stateOutput_38, out global::VL.Lib.Collections.Spread<object> outputs_39) =>
+                        writeRegion.SetIncomingLinkValues(new object[] { localPath, elementToWrite });
+                        writeRegion.EndChanges();
+                        writeRegion.PatchUpdator = writerUpdator ??= (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs) =>
                         {
                             using (VL.Core.AppHost.Frame frame_8 = __GetAppHost__().MakeCurrentIfNone())
                             {
-                                var Pin_Q0MVKOP70ntwED8lBCVYJkPd_In = (global::VL.Lib.IO.Path)incomingLinks_37[0];
-                                var Pin_Q0MVKOCDpwCaeUcW8PzD51WH_In = (global::System.Xml.Linq.XElement)incomingLinks_37[1];
-                                var s_40 = VL.AppServices.CompilationHelper.Restore<__BkI37f8t5bjN8kPalIvgl7>(stateInput_35, nc);
-                                var p_41 = s_40.__p_R9gNVnGbPjpNtaE3aVPmqg;
+                                var Pin_Q0MVKOP70ntwED8lBCVYJkPd_In = (global::VL.Lib.IO.Path)incomingLinks[0];
+                                var Pin_Q0MVKOCDpwCaeUcW8PzD51WH_In = (global::System.Xml.Linq.XElement)incomingLinks[1];
+                                var writerState = VL.AppServices.CompilationHelper.Restore<__BkI37f8t5bjN8kPalIvgl7>(stateInput, nodeContext);
+                                var xmlWriter = writerState.__p_R9gNVnGbPjpNtaE3aVPmqg;
                                 // The writer's third input is always true.
                                 var Pin_Q0MVKOwKMljywrW1dJ4ixtny_In = true;
-                                p_41 = p_41.Update(Pin_Q0MVKOP70ntwED8lBCVYJkPd_In, Pin_Q0MVKOCDpwCaeUcW8PzD51WH_In, Pin_Q0MVKOwKMljywrW1dJ4ixtny_In);
-                                s_40.__p_R9gNVnGbPjpNtaE3aVPmqg = p_41;
-                                stateOutput_38 = s_40;
-                                outputs_39 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
+                                xmlWriter = xmlWriter.Update(Pin_Q0MVKOP70ntwED8lBCVYJkPd_In, Pin_Q0MVKOCDpwCaeUcW8PzD51WH_In, Pin_Q0MVKOwKMljywrW1dJ4ixtny_In);
+                                writerState.__p_R9gNVnGbPjpNtaE3aVPmqg = xmlWriter;
+                                stateOutput = writerState;
+                                outputs = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
                             }
                         };
-                        auto_34.PatchDisposer = (stateInput_42, inputs_43) =>
+                        writeRegion.PatchDisposer = (stateInput, inputs) =>
                         {
                             using (VL.Core.AppHost.Frame frame_9 = __GetAppHost__().MakeCurrentIfNone())
                             {
-                                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__BkI37f8t5bjN8kPalIvgl7>(stateInput_42, nc));
+                                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<__BkI37f8t5bjN8kPalIvgl7>(stateInput, nodeContext));
                             }
                         };
-                        auto_34.PatchCreator = writerCreator ??= (IReadOnlyList<object> initialInputs_45, out object stateOutput_46, out global::VL.Lib.Collections.Spread<object> initialOutputs_47) =>
+                        writeRegion.PatchCreator = writerCreator ??= (IReadOnlyList<object> initialInputs, out object stateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs) =>
                         {
                             using (VL.Core.AppHost.Frame frame_10 = __GetAppHost__().MakeCurrentIfNone())
                             {
-                                var s_48 = new __BkI37f8t5bjN8kPalIvgl7();
-                                var p_49 = s_48.__p_R9gNVnGbPjpNtaE3aVPmqg;
-                                p_49 = _VL_Xml_.System.XML.XMLWriter_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "R9iDWcQmUuqPbyN3mFXlpz"));
-                                s_48.__p_R9gNVnGbPjpNtaE3aVPmqg = p_49;
-                                stateOutput_46 = s_48;
-                                initialOutputs_47 = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
+                                var createdState = new __BkI37f8t5bjN8kPalIvgl7();
+                                var xmlWriter = createdState.__p_R9gNVnGbPjpNtaE3aVPmqg;
+                                xmlWriter = _VL_Xml_.System.XML.XMLWriter_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "R9iDWcQmUuqPbyN3mFXlpz"));
+                                createdState.__p_R9gNVnGbPjpNtaE3aVPmqg = xmlWriter;
+                                stateOutput = createdState;
+                                initialOutputs = (global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>()));
                             }
                         };
                         // A write failure is caught by the Try node and passed to its logger. It
                         // does not stop the publish that follows.
-                        p_31 = p_31.Update(auto_34, Pin_Q0MVKO_s1ox1Vb46OBk3yq_S, Pin_Q0MVKO_Y7gsBjoNz73QWZx68iEW_S, Pin_Q0MVKO_xlvPBEyPmWEOE1qAJl4TV_S, out var Pin_Q0MVKOPsEiWQIdiqZGs4mYGl_Out, out var Pin_Q0MVKOiAta81LuQD1LB0h2vY3q_Out, out var Pin_Q0MVKOI4DCmkbXXNuWjxwn8HhO_Out, out var Pin_Q0MVKOQntkKByoHcEfjDypbGLH_Out);
-                        var auto_33 = auto_52.__p_TMCVjLRvITbPYZtGSI5wnn;
-                        auto_33 = auto_33.Update(Pin_Q0MVKOiAta81LuQD1LB0h2vY3q_Out, Pin_Q0MVKOI4DCmkbXXNuWjxwn8HhO_Out, Pin_Q0MVKOQntkKByoHcEfjDypbGLH_Out);
-                        var assignTo_32 = (auto_2);
-                        var assignStatement_33 = auto_57;
+                        writeTryNode = writeTryNode.Update(writeRegion, Pin_Q0MVKO_s1ox1Vb46OBk3yq_S, Pin_Q0MVKO_Y7gsBjoNz73QWZx68iEW_S, Pin_Q0MVKO_xlvPBEyPmWEOE1qAJl4TV_S, out var Pin_Q0MVKOPsEiWQIdiqZGs4mYGl_Out, out var Pin_Q0MVKOiAta81LuQD1LB0h2vY3q_Out, out var Pin_Q0MVKOI4DCmkbXXNuWjxwn8HhO_Out, out var Pin_Q0MVKOQntkKByoHcEfjDypbGLH_Out);
+                        var writeLogFailure = writeBranchState.__p_TMCVjLRvITbPYZtGSI5wnn;
+                        writeLogFailure = writeLogFailure.Update(Pin_Q0MVKOiAta81LuQD1LB0h2vY3q_Out, Pin_Q0MVKOI4DCmkbXXNuWjxwn8HhO_Out, Pin_Q0MVKOQntkKByoHcEfjDypbGLH_Out);
+                        var targetSubject = (contentSubject);
+                        var assignedElement = elementToPublish;
                         // The condition is the constant 1, so the downloaded element is always
                         // published once it is non-null, whether or not the write succeeded.
-                        int assignCondition_34 = 1;
-                        if (assignCondition_34 != 0)
+                        int assignCondition = 1;
+                        if (assignCondition != 0)
                         {
                             // Publishing happens after the write attempt. Subscribers therefore
                             // see the new content only once the file has been handed to the
                             // writer.
-                            _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<global::System.Xml.Linq.XElement>(assignTo_32, assignStatement_33, out var assignReturnValue_35);
+                            _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<global::System.Xml.Linq.XElement>(targetSubject, assignedElement, out var assignResult);
                         }
                         // The region, Try node and logger are written back so the next element
                         // reuses the same state.
-                        auto_52.__customRegion_Q0MVKOfkdkMOtLC4PorVCU = auto_34;
-                        auto_52.__p_Q0MVKOfkdkMOtLC4PorVCU = p_31;
-                        auto_52.__p_TMCVjLRvITbPYZtGSI5wnn = auto_33;
+                        writeBranchState.__customRegion_Q0MVKOfkdkMOtLC4PorVCU = writeRegion;
+                        writeBranchState.__p_Q0MVKOfkdkMOtLC4PorVCU = writeTryNode;
+                        writeBranchState.__p_TMCVjLRvITbPYZtGSI5wnn = writeLogFailure;
                     }
                     // Stores the nested state even when the branch was skipped. A null element
                     // keeps whatever state was there before.
-                    auto_51.__if_DFh7Tox1D8HPnZhNf2Fp9f = auto_52;
-                    return global::System.Tuple.Create<object, global::System.Xml.Linq.XElement>(auto_51, Element1Out_54);
+                    writeState.__if_DFh7Tox1D8HPnZhNf2Fp9f = writeBranchState;
+                    return global::System.Tuple.Create<object, global::System.Xml.Linq.XElement>(writeState, downloadedOut);
                 }
-            }, out __p_ViXAUnu92NvNcL9Q89BicB, out var auto_51Forward);
+            }, out __p_ViXAUnu92NvNcL9Q89BicB, out var forwardedDownloads);
 
             return this;
         }
