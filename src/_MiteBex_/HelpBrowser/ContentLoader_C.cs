@@ -223,7 +223,7 @@ namespace _MiteBex_.HelpBrowser
                 }
             };
             // The Try node runs the custom region and reports a failure through its three extra
-            // outputs. Those outputs go straight into LogFailure on the next line but one.
+            // outputs. Those outputs go into LogFailure further down, after the download check.
             __p_UzJvySMmuNZNEgXeShuo9G = tryNode.Update(readRegion, logException, clearError, reserved, out var Pin_UzJvySMmuNZNEgXeShuo9G, out var Pin_gn2098onb9RQU3gYKs_mWg, out var Pin_aPaoquvETEcM6pCVz1BCEl, out var Pin_xF19KyzxE2fM8pFlDLYbhS);
             // The cast relies on the single output declared by AddOutput with type
             // IObservable<XElement>.
