@@ -125,7 +125,7 @@ namespace _MiteBex_.HelpBrowser.News
           // Evaluated on every Update; its value feeds both the reader and the decision to
           // download directly.
           global::_CoreLibBasics_.IO.Path._Operations_.FileExists(appDataPath, out var fileExists);
-          var tu_protected_16 = __p_DL7HaYEk8uROMhgnzL6ybN;
+          var readerTry = __p_DL7HaYEk8uROMhgnzL6ybN;
           // The region object is reused across calls so the reader created in CreateReaderPatch
           // survives between frames; replacing it with a new one each time would recreate the
           // reader and restart reading.
@@ -145,8 +145,8 @@ namespace _MiteBex_.HelpBrowser.News
           // Failures inside the reader region are caught by the Try and passed on as failed,
           // errorMessage and errors, which are only logged below; they never stop Update or the
           // News output.
-          tu_protected_16 = tu_protected_16.Update(region, false, false, false, out _, out var failed, out var errorMessage, out var errors);
-          __p_DL7HaYEk8uROMhgnzL6ybN = tu_protected_16;
+          readerTry = readerTry.Update(region, false, false, false, out _, out var failed, out var errorMessage, out var errors);
+          __p_DL7HaYEk8uROMhgnzL6ybN = readerTry;
           // The region always reports one output, the reader's observable of elements; index 0
           // matches the single AddOutput above.
           var elements = (System.IObservable<System.Xml.Linq.XElement>)((IReadOnlyList<object>)region.OutputValues)[0];
@@ -154,11 +154,11 @@ namespace _MiteBex_.HelpBrowser.News
           // file that is re-read after the first result does not publish or trigger a download
           // again.
           global::_VL_Reactive_.Reactive.Observable._Operations_.Take<System.Xml.Linq.XElement>(elements, 1, out var firstElement);
-          var tu_foreach_16 = __p_A0ojpA43eqXOitUwcBAyL9;
-          var tf_16 = new System.Func<object, System.Xml.Linq.XElement, System.Tuple<object, System.Xml.Linq.XElement>>(closure.ProcessLocalNews);
-          var cp_16 = new System.Func<object>(closure.CreateLocalNewsState);
-          global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(tu_foreach_16, firstElement, false, cp_16, tf_16, out tu_foreach_16, out var tt_17);
-          __p_A0ojpA43eqXOitUwcBAyL9 = tu_foreach_16;
+          var localNewsForEach = __p_A0ojpA43eqXOitUwcBAyL9;
+          var processLocalNews = new System.Func<object, System.Xml.Linq.XElement, System.Tuple<object, System.Xml.Linq.XElement>>(closure.ProcessLocalNews);
+          var createLocalNewsState = new System.Func<object>(closure.CreateLocalNewsState);
+          global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(localNewsForEach, firstElement, false, createLocalNewsState, processLocalNews, out localNewsForEach, out var forwardedElements);
+          __p_A0ojpA43eqXOitUwcBAyL9 = localNewsForEach;
           global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(fileExists, out var fileMissing);
           _ = __p_QuvpOqvGJGuNn3z4jXrGyf;
           var self = this;
@@ -168,11 +168,11 @@ namespace _MiteBex_.HelpBrowser.News
           {
             self = self.LoadFromRemote();
           }
-          var tu_protected_13 = __p_TQ3sU9HKvIXMBxWITwTtGL;
+          var readerLogFailure = __p_TQ3sU9HKvIXMBxWITwTtGL;
           // Logs the outcome of the reading region from this same frame, so a failure is reported
           // once per Update call.
-          tu_protected_13 = tu_protected_13.Update(failed, errorMessage, errors);
-          __p_TQ3sU9HKvIXMBxWITwTtGL = tu_protected_13;
+          readerLogFailure = readerLogFailure.Update(failed, errorMessage, errors);
+          __p_TQ3sU9HKvIXMBxWITwTtGL = readerLogFailure;
           // Always outputs the same subject instance; consumers subscribe to it rather than to
           // this call's result.
           News_Out = news;
@@ -192,13 +192,13 @@ namespace _MiteBex_.HelpBrowser.News
           closure.nc_24 = this.__GetContext__();
           closure.__auto_0 = AppData_Path;
           closure.__auto_1 = this.News;
-          var tu_with_15 = __p_SJHhC3YoXCOQbYaOhQhEEe;
+          var remoteLinks = __p_SJHhC3YoXCOQbYaOhQhEEe;
           // Only the fourth of the five links is used here; the others are split off and ignored,
           // so reordering the outputs of RemoteLinks would point the downloader at a different
           // address.
-          tu_with_15 = tu_with_15.Split(out var link1, out var link2, out var link3, out var newsLink, out var link5);
-          __p_SJHhC3YoXCOQbYaOhQhEEe = tu_with_15;
-          var tu_protected_9 = __p_SNy02UuckHJPpmTDdHxFsQ;
+          remoteLinks = remoteLinks.Split(out var link1, out var link2, out var link3, out var newsLink, out var link5);
+          __p_SJHhC3YoXCOQbYaOhQhEEe = remoteLinks;
+          var downloaderTry = __p_SNy02UuckHJPpmTDdHxFsQ;
           // Reused like the reader region, so repeated LoadFromRemote calls keep the same
           // downloader instead of starting a new download each time.
           var region = __customRegion_SNy02UuckHJPpmTDdHxFsQ ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
@@ -213,23 +213,23 @@ namespace _MiteBex_.HelpBrowser.News
           region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdateDownloaderPatch);
           region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposeDownloaderPatch);
           region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreateDownloaderPatch);
-          tu_protected_9 = tu_protected_9.Update(region, false, false, false, out _, out var failed, out var errorMessage, out var errors);
-          __p_SNy02UuckHJPpmTDdHxFsQ = tu_protected_9;
+          downloaderTry = downloaderTry.Update(region, false, false, false, out _, out var failed, out var errorMessage, out var errors);
+          __p_SNy02UuckHJPpmTDdHxFsQ = downloaderTry;
           // Single output of the downloader region, matching its one AddOutput.
           var elements = (System.IObservable<System.Xml.Linq.XElement>)((IReadOnlyList<object>)region.OutputValues)[0];
-          var tu_protected_5 = __p_CmJIl9MLoTHNf6NHDdBYSs;
+          var downloaderLogFailure = __p_CmJIl9MLoTHNf6NHDdBYSs;
           // Logs download failures; the subject keeps its previous value, so a failed download
           // leaves any cached news visible.
-          tu_protected_5 = tu_protected_5.Update(failed, errorMessage, errors);
-          __p_CmJIl9MLoTHNf6NHDdBYSs = tu_protected_5;
+          downloaderLogFailure = downloaderLogFailure.Update(failed, errorMessage, errors);
+          __p_CmJIl9MLoTHNf6NHDdBYSs = downloaderLogFailure;
           // As with the local file, only the first downloaded element is taken, so each
           // subscription downloads, writes and publishes at most once.
           global::_VL_Reactive_.Reactive.Observable._Operations_.Take<System.Xml.Linq.XElement>(elements, 1, out var firstElement);
-          var tu_foreach_15 = __p_JQFmkM1UnzpNFHpFnukKbj;
-          var tf_22 = new System.Func<object, System.Xml.Linq.XElement, System.Tuple<object, System.Xml.Linq.XElement>>(closure.ProcessRemoteNews);
-          var cp_22 = new System.Func<object>(closure.CreateRemoteNewsState);
-          global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(tu_foreach_15, firstElement, false, cp_22, tf_22, out tu_foreach_15, out var tt_20);
-          __p_JQFmkM1UnzpNFHpFnukKbj = tu_foreach_15;
+          var remoteNewsForEach = __p_JQFmkM1UnzpNFHpFnukKbj;
+          var processRemoteNews = new System.Func<object, System.Xml.Linq.XElement, System.Tuple<object, System.Xml.Linq.XElement>>(closure.ProcessRemoteNews);
+          var createRemoteNewsState = new System.Func<object>(closure.CreateRemoteNewsState);
+          global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(remoteNewsForEach, firstElement, false, createRemoteNewsState, processRemoteNews, out remoteNewsForEach, out var forwardedElements);
+          __p_JQFmkM1UnzpNFHpFnukKbj = remoteNewsForEach;
           return this;
         }
         
@@ -240,44 +240,44 @@ namespace _MiteBex_.HelpBrowser.News
           // Throws InsufficientExecutionStackException instead of crashing when construction nests
           // too deeply.
           global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-          var nc = Node_Context;
-          var __auto_0 = __p_DUP3JAngZ0dNshnkfYjcbg;
-          __auto_0 = LocalLinks_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "DUM3BCjrK1hIpiqwfWvvnb"));
-          __p_DUP3JAngZ0dNshnkfYjcbg = __auto_0;
-          var tu_5 = __p_DUP3JAngZ0dNshnkfYjcbg;
+          var nodeContext = Node_Context;
+          var createdLocalLinks = __p_DUP3JAngZ0dNshnkfYjcbg;
+          createdLocalLinks = LocalLinks_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "DUM3BCjrK1hIpiqwfWvvnb"));
+          __p_DUP3JAngZ0dNshnkfYjcbg = createdLocalLinks;
+          var localLinks = __p_DUP3JAngZ0dNshnkfYjcbg;
           // The cache path is the fourth value of LocalLinks; the first three are discarded.
           // Changing the order there changes which file is read and written.
-          tu_5 = tu_5.Split(out var __u_25, out var __u_26, out var __u_27, out var __u_28);
-          __p_DUP3JAngZ0dNshnkfYjcbg = tu_5;
-          global::_CoreLibBasics_.IO._Operations_.ToPath(__u_28, out var appDataPath);
+          localLinks = localLinks.Split(out var contentPath, out var tutorialsAndCoursesPath, out var imagesDir, out var newsPath);
+          __p_DUP3JAngZ0dNshnkfYjcbg = localLinks;
+          global::_CoreLibBasics_.IO._Operations_.ToPath(newsPath, out var appDataPath);
           AppData_Path = appDataPath;
-          var ni = nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "RfURYfZUTKfSfwxzLRQet5");
-          var _def_0 = global::_MiteBex_.HelpBrowser.News.NewsLoader_C.__v_VZNbq7v2KmKMKNZ4vGIIGU;
+          var newsContext = nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "RfURYfZUTKfSfwxzLRQet5");
+          var initialNews = global::_MiteBex_.HelpBrowser.News.NewsLoader_C.__v_VZNbq7v2KmKMKNZ4vGIIGU;
           // The subject starts with the empty default spread, which is what lets the first parsed
           // local news pass the "current is empty" check.
-          global::_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.Create<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.News.NewsItem_R>>(ni, _def_0, out var news);
+          global::_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.Create<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.News.NewsItem_R>>(newsContext, initialNews, out var news);
           News = news;
-          var tu_foreach_11 = __p_A0ojpA43eqXOitUwcBAyL9;
-          global::_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "A0wwbX11giAUjmLbeNNkN4"), out tu_foreach_11);
-          __p_A0ojpA43eqXOitUwcBAyL9 = tu_foreach_11;
-          var tu_12 = __p_DL7HaYEk8uROMhgnzL6ybN;
-          tu_12 = global::_CoreLibBasics_.Control.Try_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "DL8TjGXu9hBWJuznmX3qyK"));
-          __p_DL7HaYEk8uROMhgnzL6ybN = tu_12;
-          var tu_16 = __p_TQ3sU9HKvIXMBxWITwTtGL;
-          tu_16 = global::_MiteBex_.HelpBrowser.LogFailure_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "TQ9zH3NApCSNNjKUCfSmIU"));
-          __p_TQ3sU9HKvIXMBxWITwTtGL = tu_16;
-          var tu_22 = __p_SJHhC3YoXCOQbYaOhQhEEe;
-          tu_22 = RemoteLinks_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "SJMeW4TqDHZWxInSsLbANx"));
-          __p_SJHhC3YoXCOQbYaOhQhEEe = tu_22;
-          var tu_23 = __p_SNy02UuckHJPpmTDdHxFsQ;
-          tu_23 = global::_CoreLibBasics_.Control.Try_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "SNq18YpfrVASlhASxTsJgM"));
-          __p_SNy02UuckHJPpmTDdHxFsQ = tu_23;
-          var tu_27 = __p_CmJIl9MLoTHNf6NHDdBYSs;
-          tu_27 = global::_MiteBex_.HelpBrowser.LogFailure_P.Create(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "CmSUe6ERmYCTc7IQQuQLHj"));
-          __p_CmJIl9MLoTHNf6NHDdBYSs = tu_27;
-          var tu_foreach_15 = __p_JQFmkM1UnzpNFHpFnukKbj;
-          global::_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(nc.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "JQZskU8KmqvBAQiNtvwXya"), out tu_foreach_15);
-          __p_JQFmkM1UnzpNFHpFnukKbj = tu_foreach_15;
+          var localNewsForEach = __p_A0ojpA43eqXOitUwcBAyL9;
+          global::_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "A0wwbX11giAUjmLbeNNkN4"), out localNewsForEach);
+          __p_A0ojpA43eqXOitUwcBAyL9 = localNewsForEach;
+          var readerTry = __p_DL7HaYEk8uROMhgnzL6ybN;
+          readerTry = global::_CoreLibBasics_.Control.Try_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "DL8TjGXu9hBWJuznmX3qyK"));
+          __p_DL7HaYEk8uROMhgnzL6ybN = readerTry;
+          var readerLogFailure = __p_TQ3sU9HKvIXMBxWITwTtGL;
+          readerLogFailure = global::_MiteBex_.HelpBrowser.LogFailure_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "TQ9zH3NApCSNNjKUCfSmIU"));
+          __p_TQ3sU9HKvIXMBxWITwTtGL = readerLogFailure;
+          var remoteLinks = __p_SJHhC3YoXCOQbYaOhQhEEe;
+          remoteLinks = RemoteLinks_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "SJMeW4TqDHZWxInSsLbANx"));
+          __p_SJHhC3YoXCOQbYaOhQhEEe = remoteLinks;
+          var downloaderTry = __p_SNy02UuckHJPpmTDdHxFsQ;
+          downloaderTry = global::_CoreLibBasics_.Control.Try_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "SNq18YpfrVASlhASxTsJgM"));
+          __p_SNy02UuckHJPpmTDdHxFsQ = downloaderTry;
+          var downloaderLogFailure = __p_CmJIl9MLoTHNf6NHDdBYSs;
+          downloaderLogFailure = global::_MiteBex_.HelpBrowser.LogFailure_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "CmSUe6ERmYCTc7IQQuQLHj"));
+          __p_CmJIl9MLoTHNf6NHDdBYSs = downloaderLogFailure;
+          var remoteNewsForEach = __p_JQFmkM1UnzpNFHpFnukKbj;
+          global::_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, System.Xml.Linq.XElement, System.Xml.Linq.XElement>(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "JQZskU8KmqvBAQiNtvwXya"), out remoteNewsForEach);
+          __p_JQFmkM1UnzpNFHpFnukKbj = remoteNewsForEach;
           // Both regions start as null so the first Update and LoadFromRemote create fresh regions
           // and their inner patches.
           __customRegion_DL7HaYEk8uROMhgnzL6ybN = null;
@@ -500,18 +500,18 @@ namespace _MiteBex_.HelpBrowser.News
           /// Runs the reader with the cache path and the existence flag each frame; the reader's
           /// state object is restored and handed back so the same reader persists.
           /// </summary>
-          internal void UpdateReaderPatch(object stateInput_13, IReadOnlyList<object> inputs_14, IReadOnlyList<object> incomingLinks_15, out object stateOutput_16, out VL.Lib.Collections.Spread<object> outputs_17)
+          internal void UpdateReaderPatch(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var path = (VL.Lib.IO.Path)incomingLinks_15[0];
-              var fileExists = (bool)incomingLinks_15[1];
-              var state = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3>(stateInput_13, nc_25);
+              var path = (VL.Lib.IO.Path)incomingLinks[0];
+              var fileExists = (bool)incomingLinks[1];
+              var state = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3>(stateInput, nc_25);
               var reader = state.__p_PeRIEEgIXjtNQCecpomyIf;
               reader = reader.Update(path, fileExists, out var elements, out _, out _);
               state.__p_PeRIEEgIXjtNQCecpomyIf = reader;
-              stateOutput_16 = state;
-              outputs_17 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
+              stateOutput = state;
+              outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
             }
           }
 
@@ -519,11 +519,11 @@ namespace _MiteBex_.HelpBrowser.News
           /// Restores the state and disposes it; the state object's own Dispose releases the
           /// reader.
           /// </summary>
-          internal void DisposeReaderPatch(object stateInput_26, IReadOnlyList<object> inputs_27)
+          internal void DisposeReaderPatch(object stateInput, IReadOnlyList<object> inputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3>(stateInput_26, nc_25));
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3>(stateInput, nc_25));
             }
           }
 
@@ -531,16 +531,16 @@ namespace _MiteBex_.HelpBrowser.News
           /// Builds the reader once per region; the initial output is a default observable so
           /// consumers have something to subscribe to before the first update.
           /// </summary>
-          internal void CreateReaderPatch(IReadOnlyList<object> initialInputs_29, out object stateOutput_30, out VL.Lib.Collections.Spread<object> initialOutputs_31)
+          internal void CreateReaderPatch(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var prepareObject_31 = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3();
-              var protectedValue_31 = prepareObject_31.__p_PeRIEEgIXjtNQCecpomyIf;
-              protectedValue_31 = _VL_Xml_.System.XML.XMLReader_Reactive_P.Create(nc_25.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "PeRIEEgIXjtNQCecpomyIf"));
-              prepareObject_31.__p_PeRIEEgIXjtNQCecpomyIf = protectedValue_31;
-              stateOutput_30 = prepareObject_31;
-              initialOutputs_31 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
+              var createdState = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__K3uRZwq114oNGmVYcCiIe3();
+              var reader = createdState.__p_PeRIEEgIXjtNQCecpomyIf;
+              reader = _VL_Xml_.System.XML.XMLReader_Reactive_P.Create(nc_25.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "PeRIEEgIXjtNQCecpomyIf"));
+              createdState.__p_PeRIEEgIXjtNQCecpomyIf = reader;
+              stateOutput = createdState;
+              initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
             }
           }
 
@@ -548,44 +548,44 @@ namespace _MiteBex_.HelpBrowser.News
           /// Per-element step of the local ForEach; the state object has no fields, so the step
           /// keeps nothing between elements.
           /// </summary>
-          internal System.Tuple<object, System.Xml.Linq.XElement> ProcessLocalNews(object s_46, System.Xml.Linq.XElement Input_1_In_47)
+          internal System.Tuple<object, System.Xml.Linq.XElement> ProcessLocalNews(object forEachState, System.Xml.Linq.XElement element)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var protectedVariable_47_V = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__B5AG8FkTFZjLIHbbVr3GF1>(s_46, nc_25);
-              var result_47 = Input_1_In_47;
-              global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_1_In_47, out var isAssigned, out _);
-              System.Xml.Linq.XNode cond_45 = Input_1_In_47;
+              var localNewsState = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__B5AG8FkTFZjLIHbbVr3GF1>(forEachState, nc_25);
+              var elementOut = element;
+              global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(element, out var isAssigned, out _);
+              System.Xml.Linq.XNode elementNode = element;
               // A null element from the reader skips parsing and publishing; the age check below
               // still runs.
               if (isAssigned) // Condition
               {
                 global::_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.Value<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.News.NewsItem_R>>(__auto_0, out var subject, out var currentNews);
-                global::_MiteBex_.HelpBrowser.News._Operations_.ParseNews(cond_45, out var parsedNews);
+                global::_MiteBex_.HelpBrowser.News._Operations_.ParseNews(elementNode, out var parsedNews);
                 global::_VL_Collections_.Collections.Spread._Operations_.IsEmpty<_MiteBex_.HelpBrowser.News.NewsItem_R>(currentNews, out var currentIsEmpty);
                 global::_VL_Collections_.Collections.Sequence._Operations_.Any<_MiteBex_.HelpBrowser.News.NewsItem_R>(parsedNews, out var anyParsed);
                 global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(currentIsEmpty, anyParsed, out var publish);
-                var cond_57 = subject;
+                var publishedSubject = subject;
                 // Local news is published only when the subject still holds an empty spread and
                 // the parsed file gave at least one item, so a cached file never overwrites items
                 // already published, for example by a download that finished first.
                 if (publish) // Condition
                 {
-                  global::_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.News.NewsItem_R>>(cond_57, parsedNews, out cond_57);
+                  global::_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.News.NewsItem_R>>(publishedSubject, parsedNews, out publishedSubject);
                 }
               }
               // The age check runs for every element the reader delivers, whether or not it could
               // be parsed, so an outdated cache triggers a download even when the cached file was
               // empty or unreadable.
               global::_MiteBex_.HelpBrowser._Operations_.IsUpdatedYesterdayOrEarlier(__auto_1, out var outdated);
-              var cond_59 = Instance_5; // This
+              var loader = Instance_5; // This
               if (outdated)
               {
                 // The returned instance is not kept; LoadFromRemote mutates and returns the same
                 // object, so the call matters only for its side effects on the downloader state.
-                cond_59 = cond_59.LoadFromRemote();
+                loader = loader.LoadFromRemote();
               }
-              return System.Tuple.Create<object, System.Xml.Linq.XElement>(protectedVariable_47_V, result_47);
+              return System.Tuple.Create<object, System.Xml.Linq.XElement>(localNewsState, elementOut);
             }
           }
 
@@ -615,26 +615,26 @@ namespace _MiteBex_.HelpBrowser.News
           /// Passes the news link to the downloader with its second input fixed to true on every
           /// call.
           /// </summary>
-          internal void UpdateDownloaderPatch(object stateInput_14, IReadOnlyList<object> inputs_15, IReadOnlyList<object> incomingLinks_16, out object stateOutput_17, out VL.Lib.Collections.Spread<object> outputs_18)
+          internal void UpdateDownloaderPatch(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var link = (string)incomingLinks_16[0];
-              var tu_protected_14 = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T>(stateInput_14, nc_24);
-              var protectedValue_17 = tu_protected_14.__p_IdEfNlmjxQ2N9BAuShafjw;
-              var protectInput_17_2 = true;
-              protectedValue_17 = protectedValue_17.Update(link, protectInput_17_2, out var elements);
-              tu_protected_14.__p_IdEfNlmjxQ2N9BAuShafjw = protectedValue_17;
-              stateOutput_17 = tu_protected_14;
-              outputs_18 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
+              var link = (string)incomingLinks[0];
+              var downloaderState = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T>(stateInput, nc_24);
+              var downloader = downloaderState.__p_IdEfNlmjxQ2N9BAuShafjw;
+              var load = true;
+              downloader = downloader.Update(link, load, out var elements);
+              downloaderState.__p_IdEfNlmjxQ2N9BAuShafjw = downloader;
+              stateOutput = downloaderState;
+              outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { elements });
             }
           }
 
-          internal void DisposeDownloaderPatch(object stateInput_25, IReadOnlyList<object> inputs_26)
+          internal void DisposeDownloaderPatch(object stateInput, IReadOnlyList<object> inputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T>(stateInput_25, nc_24));
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T>(stateInput, nc_24));
             }
           }
 
@@ -642,16 +642,16 @@ namespace _MiteBex_.HelpBrowser.News
           /// Creates the downloader once per region and exposes a default observable until the
           /// first update.
           /// </summary>
-          internal void CreateDownloaderPatch(IReadOnlyList<object> initialInputs_28, out object stateOutput_29, out VL.Lib.Collections.Spread<object> initialOutputs_30)
+          internal void CreateDownloaderPatch(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var prepareObject_30 = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T();
-              var protectedValue_30 = prepareObject_30.__p_IdEfNlmjxQ2N9BAuShafjw;
-              protectedValue_30 = _MiteBex_.HelpBrowser.XMLDownloader_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "IdLiGhtglH6T1PNhYbxyug"));
-              prepareObject_30.__p_IdEfNlmjxQ2N9BAuShafjw = protectedValue_30;
-              stateOutput_29 = prepareObject_30;
-              initialOutputs_30 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
+              var createdState = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__Qj5CsTNdG4fOf0kZrjjn1T();
+              var downloader = createdState.__p_IdEfNlmjxQ2N9BAuShafjw;
+              downloader = _MiteBex_.HelpBrowser.XMLDownloader_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "IdLiGhtglH6T1PNhYbxyug"));
+              createdState.__p_IdEfNlmjxQ2N9BAuShafjw = downloader;
+              stateOutput = createdState;
+              initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<System.Xml.Linq.XElement>() });
             }
           }
 
@@ -659,38 +659,38 @@ namespace _MiteBex_.HelpBrowser.News
           /// Per-element step of the remote ForEach; its state holds the lazily created writer
           /// branch.
           /// </summary>
-          internal System.Tuple<object, System.Xml.Linq.XElement> ProcessRemoteNews(object s_46, System.Xml.Linq.XElement Input_1_In_47)
+          internal System.Tuple<object, System.Xml.Linq.XElement> ProcessRemoteNews(object forEachState, System.Xml.Linq.XElement element)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var protectedVariable_47_V = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__EMl7sICvpvbMKSmpmC4Rpg>(s_46, nc_24);
-              var result_47 = Input_1_In_47;
-              global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_1_In_47, out var isAssigned, out _);
-              System.Xml.Linq.XNode cond_45 = Input_1_In_47;
-              var result_46 = Input_1_In_47;
-              var prepareObject_66 = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__RRTVeKKJIY8NZ3qail00FD>(protectedVariable_47_V.__if_RkxuiO3BqGKN2w07yAdOPw, nc_24);
+              var remoteNewsState = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__EMl7sICvpvbMKSmpmC4Rpg>(forEachState, nc_24);
+              var elementOut = element;
+              global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(element, out var isAssigned, out _);
+              System.Xml.Linq.XNode elementNode = element;
+              var elementToWrite = element;
+              var writerBranchState = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__RRTVeKKJIY8NZ3qail00FD>(remoteNewsState.__if_RkxuiO3BqGKN2w07yAdOPw, nc_24);
               // A null element from the downloader skips parsing, writing and publishing, but is
               // still passed through as the result.
               if (isAssigned)
               {
                 // The Try and LogFailure for the writer branch are built lazily, the first time an
                 // assigned element arrives; an unassigned element never creates them.
-                if (prepareObject_66 == null)
+                if (writerBranchState == null)
                 {
-                  prepareObject_66 = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__RRTVeKKJIY8NZ3qail00FD();
-                  var protectedValue_66 = prepareObject_66.__p_ELjABuE8UhaPcW6dWuvWTc;
-                  protectedValue_66 = _CoreLibBasics_.Control.Try_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "ELuAQuR1QpiLtG7wPivHQe"));
-                  prepareObject_66.__p_ELjABuE8UhaPcW6dWuvWTc = protectedValue_66;
-                  var protectedValue_80 = prepareObject_66.__p_KlsOdxEDZv0LB84gk30ql4;
-                  protectedValue_80 = LogFailure_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "KlxEftICXw6TF56ko82is7"));
-                  prepareObject_66.__p_KlsOdxEDZv0LB84gk30ql4 = protectedValue_80;
+                  writerBranchState = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__RRTVeKKJIY8NZ3qail00FD();
+                  var createdTry = writerBranchState.__p_ELjABuE8UhaPcW6dWuvWTc;
+                  createdTry = _CoreLibBasics_.Control.Try_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "ELuAQuR1QpiLtG7wPivHQe"));
+                  writerBranchState.__p_ELjABuE8UhaPcW6dWuvWTc = createdTry;
+                  var createdLogFailure = writerBranchState.__p_KlsOdxEDZv0LB84gk30ql4;
+                  createdLogFailure = LogFailure_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "KlxEftICXw6TF56ko82is7"));
+                  writerBranchState.__p_KlsOdxEDZv0LB84gk30ql4 = createdLogFailure;
                 }
-                global::_MiteBex_.HelpBrowser.News._Operations_.ParseNews(cond_45, out var nodesOutput_58);
-                global::_VL_Collections_.Collections.Sequence._Operations_.Any<_MiteBex_.HelpBrowser.News.NewsItem_R>(nodesOutput_58, out var creationValueArray_5);
-                var protectedValue_69 = prepareObject_66.__p_ELjABuE8UhaPcW6dWuvWTc;
+                global::_MiteBex_.HelpBrowser.News._Operations_.ParseNews(elementNode, out var parsedNews);
+                global::_VL_Collections_.Collections.Sequence._Operations_.Any<_MiteBex_.HelpBrowser.News.NewsItem_R>(parsedNews, out var anyParsed);
+                var writerTry = writerBranchState.__p_ELjABuE8UhaPcW6dWuvWTc;
                 // The writer region is stored back into the per-branch state below, so it and its
                 // writer survive between elements instead of being rebuilt.
-                var region = prepareObject_66.__customRegion_ELjABuE8UhaPcW6dWuvWTc ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                var region = writerBranchState.__customRegion_ELjABuE8UhaPcW6dWuvWTc ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
                 region.newPatchSymbol = 51678668;
                 region.BeginChanges();
                 region.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
@@ -700,32 +700,32 @@ namespace _MiteBex_.HelpBrowser.News
                 // The writer gets the cache path, the raw downloaded element and the "any items"
                 // flag as its third input, so whether it saves depends on the download having
                 // parsed to at least one item.
-                region.SetIncomingLinkValues(new object[] { __auto_0, result_46, creationValueArray_5 });
+                region.SetIncomingLinkValues(new object[] { __auto_0, elementToWrite, anyParsed });
                 region.EndChanges();
                 // Updater and creator delegates are cached in the closure so the region sees the
                 // same delegate instances on every element.
                 region.PatchUpdator = WriterPatchUpdator ?? (WriterPatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateWriterPatch));
                 region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeWriterPatch);
                 region.PatchCreator = WriterPatchCreator ?? (WriterPatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateWriterPatch));
-                protectedValue_69 = protectedValue_69.Update(region, false, false, false, out _, out var failed, out var errorMessage, out var errors);
-                var protectedValue_81 = prepareObject_66.__p_KlsOdxEDZv0LB84gk30ql4;
-                protectedValue_81 = protectedValue_81.Update(failed, errorMessage, errors);
-                var cond_59 = __auto_1; // Pad
+                writerTry = writerTry.Update(region, false, false, false, out _, out var failed, out var errorMessage, out var errors);
+                var writerLogFailure = writerBranchState.__p_KlsOdxEDZv0LB84gk30ql4;
+                writerLogFailure = writerLogFailure.Update(failed, errorMessage, errors);
+                var newsSubject = __auto_1; // Pad
                 // Remote news replaces the published value whenever it parsed to at least one
                 // item, regardless of what is already published; an empty download leaves the
                 // current items untouched.
-                if (creationValueArray_5)
+                if (anyParsed)
                 {
-                  global::_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.News.NewsItem_R>>(cond_59, nodesOutput_58, out cond_59);
+                  global::_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<VL.Lib.Collections.Spread<_MiteBex_.HelpBrowser.News.NewsItem_R>>(newsSubject, parsedNews, out newsSubject);
                 }
-                prepareObject_66.__customRegion_ELjABuE8UhaPcW6dWuvWTc = region;
-                prepareObject_66.__p_ELjABuE8UhaPcW6dWuvWTc = protectedValue_69;
-                prepareObject_66.__p_KlsOdxEDZv0LB84gk30ql4 = protectedValue_81;
+                writerBranchState.__customRegion_ELjABuE8UhaPcW6dWuvWTc = region;
+                writerBranchState.__p_ELjABuE8UhaPcW6dWuvWTc = writerTry;
+                writerBranchState.__p_KlsOdxEDZv0LB84gk30ql4 = writerLogFailure;
               }
               // Stored even when the element was unassigned, so a null branch state is kept as
               // null and the branch is created on the next assigned element.
-              protectedVariable_47_V.__if_RkxuiO3BqGKN2w07yAdOPw = prepareObject_66;
-              return System.Tuple.Create<object, System.Xml.Linq.XElement>(protectedVariable_47_V, result_47);
+              remoteNewsState.__if_RkxuiO3BqGKN2w07yAdOPw = writerBranchState;
+              return System.Tuple.Create<object, System.Xml.Linq.XElement>(remoteNewsState, elementOut);
             }
           }
 
@@ -733,27 +733,27 @@ namespace _MiteBex_.HelpBrowser.News
           /// Feeds path, element and flag to the writer; it produces no outputs, so the region
           /// declares none.
           /// </summary>
-          internal void UpdateWriterPatch(object stateInput_69, IReadOnlyList<object> inputs_70, IReadOnlyList<object> incomingLinks_71, out object stateOutput_72, out VL.Lib.Collections.Spread<object> outputs_73)
+          internal void UpdateWriterPatch(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var protectInput_67_1 = (VL.Lib.IO.Path)incomingLinks_71[0];
-              var protectInput_67_2 = (System.Xml.Linq.XElement)incomingLinks_71[1];
-              var protectInput_67_3 = (bool)incomingLinks_71[2];
-              var tu_protected_15 = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze>(stateInput_69, nc_24);
-              var protectedValue_67 = tu_protected_15.__p_NKdYp5cTL5JMl5pTV1oqFS;
-              protectedValue_67 = protectedValue_67.Update(protectInput_67_1, protectInput_67_2, protectInput_67_3);
-              tu_protected_15.__p_NKdYp5cTL5JMl5pTV1oqFS = protectedValue_67;
-              stateOutput_72 = tu_protected_15;
-              outputs_73 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+              var filePath = (VL.Lib.IO.Path)incomingLinks[0];
+              var element = (System.Xml.Linq.XElement)incomingLinks[1];
+              var write = (bool)incomingLinks[2];
+              var writerState = global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze>(stateInput, nc_24);
+              var xmlWriter = writerState.__p_NKdYp5cTL5JMl5pTV1oqFS;
+              xmlWriter = xmlWriter.Update(filePath, element, write);
+              writerState.__p_NKdYp5cTL5JMl5pTV1oqFS = xmlWriter;
+              stateOutput = writerState;
+              outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
           }
 
-          internal void DisposeWriterPatch(object stateInput_79, IReadOnlyList<object> inputs_80)
+          internal void DisposeWriterPatch(object stateInput, IReadOnlyList<object> inputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze>(stateInput_79, nc_24));
+              global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(global::VL.AppServices.CompilationHelper.Restore<_MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze>(stateInput, nc_24));
             }
           }
 
@@ -761,16 +761,16 @@ namespace _MiteBex_.HelpBrowser.News
           /// Creates one writer per region; its initial outputs are empty to match
           /// UpdateWriterPatch.
           /// </summary>
-          internal void CreateWriterPatch(IReadOnlyList<object> initialInputs_82, out object stateOutput_83, out VL.Lib.Collections.Spread<object> initialOutputs_84)
+          internal void CreateWriterPatch(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
           {
             using (var frame = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
-              var prepareObject_84 = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze();
-              var protectedValue_84 = prepareObject_84.__p_NKdYp5cTL5JMl5pTV1oqFS;
-              protectedValue_84 = _VL_Xml_.System.XML.XMLWriter_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "NKdGc3zSX4TTu9jYI7oqZT"));
-              prepareObject_84.__p_NKdYp5cTL5JMl5pTV1oqFS = protectedValue_84;
-              stateOutput_83 = prepareObject_84;
-              initialOutputs_84 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+              var createdState = new _MiteBex_.HelpBrowser.News.NewsLoader_C.__CIk6rtjnH2DNHacqYksEze();
+              var xmlWriter = createdState.__p_NKdYp5cTL5JMl5pTV1oqFS;
+              xmlWriter = _VL_Xml_.System.XML.XMLWriter_P.Create(nc_24.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "NKdGc3zSX4TTu9jYI7oqZT"));
+              createdState.__p_NKdYp5cTL5JMl5pTV1oqFS = xmlWriter;
+              stateOutput = createdState;
+              initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
             }
           }
           
@@ -807,7 +807,7 @@ namespace _MiteBex_.HelpBrowser.News
         {
           // Assigns into this instance and returns it, so a With call changes the object it is
           // called on rather than producing a copy.
-          var n = this;
+          var result = this;
           this.AppData_Path = AppData_Path;
           this.News = News;
           this.__p_JyywGF6Sgw7P7zxQiG28xR = __p_JyywGF6Sgw7P7zxQiG28xR;
@@ -822,7 +822,7 @@ namespace _MiteBex_.HelpBrowser.News
           this.__p_CmJIl9MLoTHNf6NHDdBYSs = __p_CmJIl9MLoTHNf6NHDdBYSs;
           this.__p_JQFmkM1UnzpNFHpFnukKbj = __p_JQFmkM1UnzpNFHpFnukKbj;
           this.__p_DUP3JAngZ0dNshnkfYjcbg = __p_DUP3JAngZ0dNshnkfYjcbg;
-          return n;
+          return result;
         }
         /// <summary>
         /// Unknown keys return null rather than throwing.
