@@ -231,35 +231,35 @@ namespace _MiteBex_.HelpBrowser.PackParsing
 			[VL.Core.Import.PinAttribute(Name = ("Tutorials"))] out System.IObservable<PacksData_R> Tutorials_Out)
 		{
 			{
-				var nc_13 = base.__GetContext__();
-				var Title_0 = Title_In;
-				var Description_1 = Description_In;
+				var nodeContext = base.__GetContext__();
+				var title = Title_In;
+				var description = Description_In;
 				// The title is also the string handed to the XML parser beside the element, so
 				// changing the Title pin changes what the parser gets as well as the pack's
 				// displayed title.
-				var Pack_2 = Title_In;
+				var packTitle = Title_In;
 				{
 					
 					// The content loader is updated on every call. The element subject it hands
 					// out is what the ForEach maps to the Tutorials output.
-					var Output_3 = __p_RncnBi0IW3ePNcoZ1TyGBA.Update(
-						out BehaviorSubject<System.Xml.Linq.XElement> Output_4);
-					__p_RncnBi0IW3ePNcoZ1TyGBA = Output_3;
-					var Output_5 = __p_SpJr27hnEgELVxkwZef4DY;
-					var Output_6 = false;
-					var Output_7 = (Func<object, System.Xml.Linq.XElement, System.Tuple<object, PacksData_R>>)((s_10, Input_1_In_11) => 
+					var contentLoader = __p_RncnBi0IW3ePNcoZ1TyGBA.Update(
+						out BehaviorSubject<System.Xml.Linq.XElement> content);
+					__p_RncnBi0IW3ePNcoZ1TyGBA = contentLoader;
+					var forEachNode = __p_SpJr27hnEgELVxkwZef4DY;
+					var reset = false;
+					var processElement = (Func<object, System.Xml.Linq.XElement, System.Tuple<object, PacksData_R>>)((forEachState, element) => 
 						{
 							using var _appHostFrame_ = this.__GetAppHost__().MakeCurrentIfNone();
-							var __if_JZ8BPou269xMnDm4leO2Zv = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__AwcvsrDrUthPFSMLlodhsV>(s_10, nc_13);
-							var Is_Assigned_12 = false;
+							var __if_JZ8BPou269xMnDm4leO2Zv = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__AwcvsrDrUthPFSMLlodhsV>(forEachState, nodeContext);
+							var isAssigned = false;
 							var _ = false;
 							// A null element is not parsed. It yields a default PacksData, and no
 							// Try or LogFailure state is created for that notification.
-							LBT._Operations_.IsAssigned(Input_1_In_11, out Is_Assigned_12, out _);
-							var Input_8 = Input_1_In_11;
-							PacksData_R Iterator_7_Out_9;
-							var __if_JS1KJkfg5G6QPNkNyKSeFS = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__IAJBatiWuHTLdeUKcUsnlV>(__if_JZ8BPou269xMnDm4leO2Zv.__if_JZ8BPou269xMnDm4leO2Zv, nc_13);
-							if (Is_Assigned_12)
+							LBT._Operations_.IsAssigned(element, out isAssigned, out _);
+							var elementToParse = element;
+							PacksData_R packsData;
+							var __if_JS1KJkfg5G6QPNkNyKSeFS = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__IAJBatiWuHTLdeUKcUsnlV>(__if_JZ8BPou269xMnDm4leO2Zv.__if_JZ8BPou269xMnDm4leO2Zv, nodeContext);
+							if (isAssigned)
 							{
 								// Try and LogFailure are created on the first assigned element
 								// only. After that they live in the per-subscription state
@@ -268,10 +268,10 @@ namespace _MiteBex_.HelpBrowser.PackParsing
 								if (__if_JS1KJkfg5G6QPNkNyKSeFS == null)
 								{
 									__if_JS1KJkfg5G6QPNkNyKSeFS = new TutorialsLoader_C.__IAJBatiWuHTLdeUKcUsnlV();
-									__if_JS1KJkfg5G6QPNkNyKSeFS.__p_LqFJrjjf4iUN3W1ibmhEDK = FG.Try_P.Create(nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","LqOKhspy6lKI3K7kjrlBMS"));
-									__if_JS1KJkfg5G6QPNkNyKSeFS.__p_UGXs2OBYZorPO5xnrX5aUD = LogFailure_P.Create(nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","UGBh5NGELfiTY9vqgR2xVD"));
+									__if_JS1KJkfg5G6QPNkNyKSeFS.__p_LqFJrjjf4iUN3W1ibmhEDK = FG.Try_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","LqOKhspy6lKI3K7kjrlBMS"));
+									__if_JS1KJkfg5G6QPNkNyKSeFS.__p_UGXs2OBYZorPO5xnrX5aUD = LogFailure_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","UGBh5NGELfiTY9vqgR2xVD"));
 								}
-								var Output_18 = __if_JS1KJkfg5G6QPNkNyKSeFS.__p_LqFJrjjf4iUN3W1ibmhEDK;
+								var tryNode = __if_JS1KJkfg5G6QPNkNyKSeFS.__p_LqFJrjjf4iUN3W1ibmhEDK;
 								// The custom region is reused from the previous notification when
 								// it exists. Only the links, outputs and delegates are set again,
 								// and the parser state inside the region survives.
@@ -290,71 +290,71 @@ namespace _MiteBex_.HelpBrowser.PackParsing
 								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.AddOutput("", typeof(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>), 1, false);
 								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.AddOutput("", typeof(VL.Lib.Collections.SpreadBuilder<MyLink_C>), 2, false);
 								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.SetInputValues(System.Array.Empty<object>());
-								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.SetIncomingLinkValues(new object[]{ Pack_2, Input_8 });
+								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.SetIncomingLinkValues(new object[]{ packTitle, elementToParse });
 								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.EndChanges();
-								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput_30, IReadOnlyList<object> inputs_31, IReadOnlyList<object> incomingLinks_32, out object stateOutput_33, out VL.Lib.Collections.Spread<object> outputs_34) => 
+								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) => 
 									{
 										using var _updatorFrame_ = this.__GetAppHost__().MakeCurrentIfNone();
-										var s_1 = (System.String)incomingLinks_32[0];
-										var Input_1_1 = (System.Xml.Linq.XElement)incomingLinks_32[1];
-										var __state_2 = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo>(stateInput_30, nc_13);
+										var packName = (System.String)incomingLinks[0];
+										var tutorialElement = (System.Xml.Linq.XElement)incomingLinks[1];
+										var parserState = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo>(stateInput, nodeContext);
 										// The shared static base path goes in as the third
 										// argument. Every loader instance parses against the same
 										// base path value.
-										var Output_1_3 = __state_2.__p_JwCKx0HzfyQQBVGSsHlnOK.Update(
-											Input_1_1, 
-											s_1, 
+										var parser = parserState.__p_JwCKx0HzfyQQBVGSsHlnOK.Update(
+											tutorialElement, 
+											packName, 
 											TutorialsLoader_C.__v_CHBQoTGXG9iNMuuRJsVP39,
-											out var path_Out_4, 
-											out var SubTopics_Out_5, 
-											out var rootElements_Out_6);
-										__state_2.__p_JwCKx0HzfyQQBVGSsHlnOK = Output_1_3;
-										stateOutput_33 = __state_2;
-										outputs_34 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ path_Out_4, SubTopics_Out_5, rootElements_Out_6, });
+											out var parsedTopics, 
+											out var parsedSubtopics, 
+											out var parsedLinks);
+										parserState.__p_JwCKx0HzfyQQBVGSsHlnOK = parser;
+										stateOutput = parserState;
+										outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{ parsedTopics, parsedSubtopics, parsedLinks, });
 									});
-								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_43, inputs_44) => 
+								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput, inputs) => 
 									{
 										using var _disposerFrame_ = this.__GetAppHost__().MakeCurrentIfNone();
-										VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo>(stateInput_43, nc_13));
+										VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo>(stateInput, nodeContext));
 									});
 								// Creates the XML parser the first time the region runs. The
 								// initial outputs are empty spreads and an empty builder, so the
 								// reads after the Try call are typed values even before a
 								// successful parse.
-								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> initialInputs_46, out object stateOutput_47, out VL.Lib.Collections.Spread<object> initialOutputs_48) => 
+								__customRegion_LqFJrjjf4iUN3W1ibmhEDK.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) => 
 									{
 										using var _creatorFrame_ = this.__GetAppHost__().MakeCurrentIfNone();
-										var __state_45 = new TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo();
-										var Output_49 = XMLParser_P.Create(nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","JwWEw2LzvnKJWTPEiAgfMO"));
-										__state_45.__p_JwCKx0HzfyQQBVGSsHlnOK = Output_49;
-										stateOutput_47 = __state_45;
-										initialOutputs_48 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.String>>(), _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<MyLink_C>(), });
+										var createdState = new TutorialsLoader_C.__VHSnNAdv5iSOJXDW1KltHo();
+										var createdParser = XMLParser_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","JwWEw2LzvnKJWTPEiAgfMO"));
+										createdState.__p_JwCKx0HzfyQQBVGSsHlnOK = createdParser;
+										stateOutput = createdState;
+										initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>(), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.String>>(), _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<MyLink_C>(), });
 									});
 								// The three false arguments are passed unchanged. Success, fail
 								// flag, message and exception are all read below.
-								Output_18 = Output_18.Update(
+								tryNode = tryNode.Update(
 									__customRegion_LqFJrjjf4iUN3W1ibmhEDK,
 									false,
 									false,
 									false,
-									out var success_Out_13,
-									out var fails_out_14,
-									out var fail_message_Out_15,
-									out var exception_Out_16);
+									out var success,
+									out var failed,
+									out var errorMessage,
+									out var exception);
 								
-								var path__OutDot = (VL.Lib.Collections.Spread<System.String>)__customRegion_LqFJrjjf4iUN3W1ibmhEDK.OutputValues[0];
-								var SubTopics__OutDot = (VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>)__customRegion_LqFJrjjf4iUN3W1ibmhEDK.OutputValues[1];
-								var rootElements__OutDot = (VL.Lib.Collections.SpreadBuilder<MyLink_C>)__customRegion_LqFJrjjf4iUN3W1ibmhEDK.OutputValues[2];
-								var rootElements__OutDot___pin_group_Input_In = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__UD7Xd5aYnRKOpiLjkC8KxH>(__if_JS1KJkfg5G6QPNkNyKSeFS.__if_JS1KJkfg5G6QPNkNyKSeFS, nc_13);
+								var topics = (VL.Lib.Collections.Spread<System.String>)__customRegion_LqFJrjjf4iUN3W1ibmhEDK.OutputValues[0];
+								var subtopics = (VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>)__customRegion_LqFJrjjf4iUN3W1ibmhEDK.OutputValues[1];
+								var links = (VL.Lib.Collections.SpreadBuilder<MyLink_C>)__customRegion_LqFJrjjf4iUN3W1ibmhEDK.OutputValues[2];
+								var packsState = VL.AppServices.CompilationHelper.Restore<TutorialsLoader_C.__UD7Xd5aYnRKOpiLjkC8KxH>(__if_JS1KJkfg5G6QPNkNyKSeFS.__if_JS1KJkfg5G6QPNkNyKSeFS, nodeContext);
 
 								// Only a successful run builds a pack. On failure the caller gets
 								// PacksData.CreateDefault(), and the region's last outputs are
 								// ignored.
-								if (success_Out_13)
+								if (success)
 								{
-									if (rootElements__OutDot___pin_group_Input_In == null)
+									if (packsState == null)
 									{
-										rootElements__OutDot___pin_group_Input_In = new TutorialsLoader_C.__UD7Xd5aYnRKOpiLjkC8KxH()
+										packsState = new TutorialsLoader_C.__UD7Xd5aYnRKOpiLjkC8KxH()
 										{
 											__pin_group_Input_In_GrbbibimhdrOYfFBpwbKf9 = null
 										};
@@ -364,88 +364,88 @@ namespace _MiteBex_.HelpBrowser.PackParsing
 									// list, so the count always equals the number of links
 									// delivered. For example, three parsed links give a count of 3
 									// and a three-item spread.
-									_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread(rootElements__OutDot, out var __pin_group_Input_In___i, out var __pin_group_Input_In___o);
-									var rootElements__OutDot__Count = 0;
-									_VL_Collections_.Collections.Spread._Operations_.Count(__pin_group_Input_In___o, out rootElements__OutDot__Count);
+									_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread(links, out var __pin_group_Input_In___i, out var __pin_group_Input_In___o);
+									var linkCount = 0;
+									_VL_Collections_.Collections.Spread._Operations_.Count(__pin_group_Input_In___o, out linkCount);
 									// The four empty strings and the static Links and Types
 									// spreads are fixed values for every pack built here. Only
 									// title, description, link count, paths and sub-topics come
 									// from the input.
-									var Pack_19 = Pack_R.Create(
-										nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","USAyNcUkcfYBLbkRsGu31Z"),
-										Title_0,
-										Description_1,
+									var pack = Pack_R.Create(
+										nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","USAyNcUkcfYBLbkRsGu31Z"),
+										title,
+										description,
 										"",
 										"",
 										"",
 										"",
 										TutorialsLoader_C.__v_I3ducuGSQYrPwJENb3es6J,
 										TutorialsLoader_C.__v_AqZ26f07IEgM5afxYNZwrN,
-										rootElements__OutDot__Count,
+										linkCount,
 										true,
-										path__OutDot,
-										SubTopics__OutDot);
+										topics,
+										subtopics);
 									// The builder starts from the packs spread kept from the
 									// previous successful run, with room for one item. Storing the
 									// result back below lets an unchanged single pack reuse that
 									// spread.
-									var __pin_group_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder(rootElements__OutDot___pin_group_Input_In.__pin_group_Input_In_GrbbibimhdrOYfFBpwbKf9, 1);
-									__pin_group_Builder.Add(Pack_19);
+									var __pin_group_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder(packsState.__pin_group_Input_In_GrbbibimhdrOYfFBpwbKf9, 1);
+									__pin_group_Builder.Add(pack);
 									var __pin_group_Packs = __pin_group_Builder.Commit();
-									_VL_Collections_.Collections.Spread._Operations_.FromValue<Pack_R>(__pin_group_Packs, out var Packs_20);
-									Iterator_7_Out_9 = PacksData_R.Create(
-										nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","IARIANdWSLpIyz6UChmdgD"),
-										Packs_20,
+									_VL_Collections_.Collections.Spread._Operations_.FromValue<Pack_R>(__pin_group_Packs, out var packs);
+									packsData = PacksData_R.Create(
+										nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","IARIANdWSLpIyz6UChmdgD"),
+										packs,
 										__pin_group_Input_In___o
 										);
 									// Remembered for the next notification's builder. It stays
 									// untouched after a failed run.
-									rootElements__OutDot___pin_group_Input_In.__pin_group_Input_In_GrbbibimhdrOYfFBpwbKf9 = __pin_group_Packs;
+									packsState.__pin_group_Input_In_GrbbibimhdrOYfFBpwbKf9 = __pin_group_Packs;
 								}
 								else
 								{
-									Iterator_7_Out_9 = PacksData_R.CreateDefault();
+									packsData = PacksData_R.CreateDefault();
 								}
-								var Output_21 = __if_JS1KJkfg5G6QPNkNyKSeFS.__p_UGXs2OBYZorPO5xnrX5aUD;
+								var logFailure = __if_JS1KJkfg5G6QPNkNyKSeFS.__p_UGXs2OBYZorPO5xnrX5aUD;
 								// The failure logger is updated on every assigned element, success
 								// or not, so it sees the fail flag clear again after a good parse.
-								Output_21 = Output_21.Update(fails_out_14, fail_message_Out_15, exception_Out_16);
+								logFailure = logFailure.Update(failed, errorMessage, exception);
 								__if_JS1KJkfg5G6QPNkNyKSeFS.__customRegion_LqFJrjjf4iUN3W1ibmhEDK = __customRegion_LqFJrjjf4iUN3W1ibmhEDK;
-								__if_JS1KJkfg5G6QPNkNyKSeFS.__p_LqFJrjjf4iUN3W1ibmhEDK = Output_18;
-								__if_JS1KJkfg5G6QPNkNyKSeFS.__if_JS1KJkfg5G6QPNkNyKSeFS = rootElements__OutDot___pin_group_Input_In;
-								__if_JS1KJkfg5G6QPNkNyKSeFS.__p_UGXs2OBYZorPO5xnrX5aUD = Output_21;
+								__if_JS1KJkfg5G6QPNkNyKSeFS.__p_LqFJrjjf4iUN3W1ibmhEDK = tryNode;
+								__if_JS1KJkfg5G6QPNkNyKSeFS.__if_JS1KJkfg5G6QPNkNyKSeFS = packsState;
+								__if_JS1KJkfg5G6QPNkNyKSeFS.__p_UGXs2OBYZorPO5xnrX5aUD = logFailure;
 							}
 							else
 							{
-								Iterator_7_Out_9 = PacksData_R.CreateDefault();
+								packsData = PacksData_R.CreateDefault();
 							}
-							var c_Iterator_7 = Iterator_7_Out_9;
-							var c_s_10 = __if_JZ8BPou269xMnDm4leO2Zv;
+							var packsDataOut = packsData;
+							var stateOut = __if_JZ8BPou269xMnDm4leO2Zv;
 							// The inner state is stored in the outer state object, and that same
-							// object is returned. ForEach passes it back as s_10 on the next
+							// object is returned. ForEach passes it back as forEachState on the next
 							// element, which carries the region and parser forward.
 							__if_JZ8BPou269xMnDm4leO2Zv.__if_JZ8BPou269xMnDm4leO2Zv = __if_JS1KJkfg5G6QPNkNyKSeFS;
-							return System.Tuple.Create<System.Object, PacksData_R>(c_s_10, c_Iterator_7);
+							return System.Tuple.Create<System.Object, PacksData_R>(stateOut, packsDataOut);
 						});
 					// ForEach calls this factory for a fresh state holder. The holder starts with
 					// no inner state, so the lazy creation above runs again.
-					var Output_8 = (Func<object>)(() =>
+					var createState = (Func<object>)(() =>
 						{
 							using var _stateFrame_ = this.__GetAppHost__().MakeCurrentIfNone();
 							return new TutorialsLoader_C.__AwcvsrDrUthPFSMLlodhsV();
 						});
 					FR.ForEach._Operations_.Update_H(
-						Output_5,
-						Output_4,
-						Output_6,
-						Output_8,
-						Output_7,
-						out var Output_3_OutDot_54,
-						out var Iterator_out_36);
+						forEachNode,
+						content,
+						reset,
+						createState,
+						processElement,
+						out var updatedForEach,
+						out var tutorials);
 					// Updating ForEach can return a different instance. It is stored back so later
 					// calls keep using the current subscription.
-					__p_SpJr27hnEgELVxkwZef4DY = Output_3_OutDot_54;
-					Tutorials_Out = Iterator_out_36;
+					__p_SpJr27hnEgELVxkwZef4DY = updatedForEach;
+					Tutorials_Out = tutorials;
 				}
 			}
 			return this;
@@ -457,33 +457,33 @@ namespace _MiteBex_.HelpBrowser.PackParsing
 			// Throws early instead of overflowing the stack when nested creation goes too deep.
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			{
-				var nc_13 = Node_Context;
-				var Output_10 = __p_IFxQj9nR3efLfiv8mJOlrJ;
-				(Output_10) = LocalLinks_P.Create(nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","IFoQe8yJ0peJnla7mBHciZ"));
-				__p_IFxQj9nR3efLfiv8mJOlrJ = Output_10;
-				var Output_11 = __p_IFxQj9nR3efLfiv8mJOlrJ;
+				var nodeContext = Node_Context;
+				var createdLocalLinks = __p_IFxQj9nR3efLfiv8mJOlrJ;
+				(createdLocalLinks) = LocalLinks_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","IFoQe8yJ0peJnla7mBHciZ"));
+				__p_IFxQj9nR3efLfiv8mJOlrJ = createdLocalLinks;
+				var localLinks = __p_IFxQj9nR3efLfiv8mJOlrJ;
 				// Of the local links, only the second split output is used. It feeds the content
 				// loader and is kept as TutorialsAndCourses Path.
-				Output_11 = Output_11.Split(out var Output_12, out var Output_13, out var Output_14, out var Output_15);
-				__p_IFxQj9nR3efLfiv8mJOlrJ = Output_11;
-				var Output_16 = __p_R8bSjvJK3eEM4GSlFoStqv;
-				(Output_16) = RemoteLinks_P.Create(nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","R8nAcgVU5dHX4WYpDbWlan"));
-				__p_R8bSjvJK3eEM4GSlFoStqv = Output_16;
-				var Output_17 = __p_R8bSjvJK3eEM4GSlFoStqv;
+				localLinks = localLinks.Split(out var contentPath, out var tutorialsAndCoursesPath, out var imagesDir, out var newsPath);
+				__p_IFxQj9nR3efLfiv8mJOlrJ = localLinks;
+				var createdRemoteLinks = __p_R8bSjvJK3eEM4GSlFoStqv;
+				(createdRemoteLinks) = RemoteLinks_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","R8nAcgVU5dHX4WYpDbWlan"));
+				__p_R8bSjvJK3eEM4GSlFoStqv = createdRemoteLinks;
+				var remoteLinks = __p_R8bSjvJK3eEM4GSlFoStqv;
 				// Of the remote links, only the second split output is used, and only as the
 				// content loader's second argument.
-				Output_17 = Output_17.Split(out var Output_18, out var Output_19, out var Output_20, out var Output_21, out var Output_22);
-				__p_R8bSjvJK3eEM4GSlFoStqv = Output_17;
-				var Output_23 = __p_RncnBi0IW3ePNcoZ1TyGBA;
+				remoteLinks = remoteLinks.Split(out var remoteContent, out var remoteTutorialsAndCourses, out var remoteVersion, out var remoteNews, out var remoteImageFolder);
+				__p_R8bSjvJK3eEM4GSlFoStqv = remoteLinks;
+				var contentLoader = __p_RncnBi0IW3ePNcoZ1TyGBA;
 				
-				(Output_23) = ContentLoader_C.Create(nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","RnngJf6AK9dKCuzF0AlUQB"), Output_13, Output_19);
-				__p_RncnBi0IW3ePNcoZ1TyGBA = Output_23;
-				TutorialsAndCourses_Path = Output_13;
-				var Output_24 = __p_SpJr27hnEgELVxkwZef4DY;
+				(contentLoader) = ContentLoader_C.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","RnngJf6AK9dKCuzF0AlUQB"), tutorialsAndCoursesPath, remoteTutorialsAndCourses);
+				__p_RncnBi0IW3ePNcoZ1TyGBA = contentLoader;
+				TutorialsAndCourses_Path = tutorialsAndCoursesPath;
+				var forEachNode = __p_SpJr27hnEgELVxkwZef4DY;
 				// ForEach is created last and holds no parsed state. The per-element state appears
 				// only once elements arrive in Update.
-				FR.ForEach._Operations_.Create_H<System.Object, System.Xml.Linq.XElement, PacksData_R>(nc_13.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","SpVq90krIcOJAteeZmt2ZA"), out Output_24);
-				__p_SpJr27hnEgELVxkwZef4DY = Output_24;
+				FR.ForEach._Operations_.Create_H<System.Object, System.Xml.Linq.XElement, PacksData_R>(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC","SpVq90krIcOJAteeZmt2ZA"), out forEachNode);
+				__p_SpJr27hnEgELVxkwZef4DY = forEachNode;
 			}
 			return this;
 		}
