@@ -78,112 +78,112 @@ namespace _MiteBex_.HelpBrowser.Settings {
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)8)]
         public SafeXMLReader_P Update([VL.Core.Import.PinAttribute(Name="Local FIle")] VL.Lib.IO.Path Local_FIle_In, [VL.Core.Import.PinAttribute(Name="Shipped File")] VL.Lib.IO.Path Shipped_File_In, [VL.Core.Import.PinAttribute(Name="Read")] [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Read_In, [VL.Core.Import.PinAttribute(Name="Output")] out System.Xml.Linq.XElement Output_Out)
         {
-            var nc_26 = this.__GetContext__();
-            bool result_21;
-            _CoreLibBasics_.IO.Path._Operations_.FileExists(Local_FIle_In, out result_21);
+            var nodeContext = this.__GetContext__();
+            bool localFileExists;
+            _CoreLibBasics_.IO.Path._Operations_.FileExists(Local_FIle_In, out localFileExists);
             // Convert.ToInt32 maps false to 0 and true to 1, matching the order in which the two
             // paths are added to the spread below.
-            int conditional_Outputs_2 = System.Convert.ToInt32(result_21);
-            VL.Lib.IO.Path return_args_32 = Shipped_File_In;
-            VL.Lib.IO.Path return_args_33 = Local_FIle_In;
+            int pathIndex = System.Convert.ToInt32(localFileExists);
+            VL.Lib.IO.Path shippedFile = Shipped_File_In;
+            VL.Lib.IO.Path localFile = Local_FIle_In;
             // Reuses the stored spread as the builder seed so that Commit can return the same
             // instance when both paths are unchanged, keeping the equality check at the end of
             // Update true.
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.IO.Path> builder_1 = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(this.__pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.IO.Path> pathBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(this.__pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP, 2);
             // Order matters: the shipped path must sit at index 0 and the local path at index 1,
             // or Switch would read the shipped file whenever the local one exists.
-            builder_1.Add(return_args_32);
-            builder_1.Add(return_args_33);
-            VL.Lib.Collections.Spread<VL.Lib.IO.Path> spread_1 = builder_1.Commit();
-            VL.Lib.IO.Path result_42;
+            pathBuilder.Add(shippedFile);
+            pathBuilder.Add(localFile);
+            VL.Lib.Collections.Spread<VL.Lib.IO.Path> candidatePaths = pathBuilder.Commit();
+            VL.Lib.IO.Path selectedPath;
             // Switch picks by index from the two-entry spread built above: index 0 is the shipped
             // file, index 1 the local file. So 1 (true) selects the local file only when it
             // exists; a missing local file gives 0 and reads the shipped default.
-            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.Path, __AdaptiveImplementations__NKT2aKS5GGhPSMobW0ncsC>(conditional_Outputs_2, spread_1, out result_42);
-            VL.Lib.IO.Path inputs_19 = Shipped_File_In;
-            bool inputs_20 = Read_In;
-            _CoreLibBasics_.Control.Try_P local_1 = this.__p_D4ezwLBugQgQWvKHMagT8y;
+            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.Path, __AdaptiveImplementations__NKT2aKS5GGhPSMobW0ncsC>(pathIndex, candidatePaths, out selectedPath);
+            VL.Lib.IO.Path fallbackPath = Shipped_File_In;
+            bool read = Read_In;
+            _CoreLibBasics_.Control.Try_P tryNode = this.__p_D4ezwLBugQgQWvKHMagT8y;
             // All three Try inputs are passed as false here.
-            var local_2 = false;
-            bool local_3 = false;
-            bool local_4 = false;
+            var logException = false;
+            bool clearError = false;
+            bool reserved = false;
             // Declares a new CustomRegion
-            var customRegionLocal_13 = this.__customRegion_D4ezwLBugQgQWvKHMagT8y ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion( );
-            customRegionLocal_13.newPatchSymbol = 409397;
-            customRegionLocal_13. BeginChanges();
-            customRegionLocal_13. AddIncomingLink(typeof(bool), 0);
-            customRegionLocal_13. AddIncomingLink(typeof(VL.Lib.IO.Path), 1);
-            customRegionLocal_13. AddOutput("", typeof(System.Xml.Linq.XElement), 0, false);
-            customRegionLocal_13. SetInputValues(System.Array.Empty<System.Object>());
+            var readRegion = this.__customRegion_D4ezwLBugQgQWvKHMagT8y ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion( );
+            readRegion.newPatchSymbol = 409397;
+            readRegion. BeginChanges();
+            readRegion. AddIncomingLink(typeof(bool), 0);
+            readRegion. AddIncomingLink(typeof(VL.Lib.IO.Path), 1);
+            readRegion. AddOutput("", typeof(System.Xml.Linq.XElement), 0, false);
+            readRegion. SetInputValues(System.Array.Empty<System.Object>());
             // The Read flag and the selected path enter the region as incoming links in the order
             // declared above: bool at slot 0, Path at slot 1. The casts in the updater depend on
             // that order.
-            customRegionLocal_13.SetIncomingLinkValues(new System.Object[]{inputs_20, result_42});
-            customRegionLocal_13. EndChanges();
+            readRegion.SetIncomingLinkValues(new System.Object[]{read, selectedPath});
+            readRegion. EndChanges();
             // The updater runs inside the Try region. It restores the region's own reader state,
             // reads the selected path, and hands back both the new state and the single XElement
             // output.
-            customRegionLocal_13.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput_16, System.Collections.Generic.IReadOnlyList<object> inputs_17, System.Collections.Generic.IReadOnlyList<object> incomingLinks_18, out object stateOutput_19, out VL.Lib.Collections.Spread<object> outputs_20) =>
+            readRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((object stateInput, System.Collections.Generic.IReadOnlyList<object> inputs, System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) =>
             {
                 using(var appHost = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    bool inputs_25 = (bool)incomingLinks_18[0];
-                    VL.Lib.IO.Path inputs_26 = (VL.Lib.IO.Path)incomingLinks_18[1];
-                    SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo fallback_30 = VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo>(stateInput_16, nc_26);
-                    _VL_Xml_.System.XML.XMLReader_P self_29 = fallback_30.__p_NjQsikOUhOmLCJugCsT7Pa;
-                    System.Xml.Linq.XElement Output_Out_34;
-                    self_29 = self_29.Update(inputs_26, inputs_25, out Output_Out_34);
+                    bool regionRead = (bool)incomingLinks[0];
+                    VL.Lib.IO.Path regionPath = (VL.Lib.IO.Path)incomingLinks[1];
+                    SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo readerState = VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo>(stateInput, nodeContext);
+                    _VL_Xml_.System.XML.XMLReader_P xmlReader = readerState.__p_NjQsikOUhOmLCJugCsT7Pa;
+                    System.Xml.Linq.XElement element;
+                    xmlReader = xmlReader.Update(regionPath, regionRead, out element);
                     // In an immutable context the state object is copied before a changed reader
                     // is stored, so earlier snapshots stay untouched. An unchanged reader keeps
                     // the original object.
-                    if (nc_26.IsImmutable)
+                    if (nodeContext.IsImmutable)
                     {
-                        SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo orig_31 = fallback_30;
-                        if (System.Object.Equals(self_29, fallback_30.__p_NjQsikOUhOmLCJugCsT7Pa))
-                            fallback_30 = orig_31;
+                        SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo previousReaderState = readerState;
+                        if (System.Object.Equals(xmlReader, readerState.__p_NjQsikOUhOmLCJugCsT7Pa))
+                            readerState = previousReaderState;
                         else
                         {
-                            fallback_30 = new SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo(fallback_30);
-                            fallback_30.__p_NjQsikOUhOmLCJugCsT7Pa = self_29;
+                            readerState = new SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo(readerState);
+                            readerState.__p_NjQsikOUhOmLCJugCsT7Pa = xmlReader;
                         }
                     }
                     else
-                        fallback_30.__p_NjQsikOUhOmLCJugCsT7Pa = self_29;
-                    stateOutput_19 = fallback_30;
-                    outputs_20 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { Output_Out_34 });
+                        readerState.__p_NjQsikOUhOmLCJugCsT7Pa = xmlReader;
+                    stateOutput = readerState;
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { element });
                 }
             });
             // The disposer restores the state and then disposes the reader held by that state.
-            customRegionLocal_13.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_27, inputs_28) =>
+            readRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput, inputs) =>
             {
                 using(var appHost = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo>(stateInput_27, nc_26));
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo>(stateInput, nodeContext));
                 }
             });
             // The creator builds the region's first reader, and starts its output with a default
             // XElement so that OutputValues[0] holds a value before any read has run.
-            customRegionLocal_13.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((System.Collections.Generic.IReadOnlyList<object> initialInputs_30, out object stateOutput_31, out VL.Lib.Collections.Spread<object> initialOutputs_32) =>
+            readRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
                 using(var appHost = this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo fallback_37 = new SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo();
-                    _VL_Xml_.System.XML.XMLReader_P self_38 = fallback_37.__p_NjQsikOUhOmLCJugCsT7Pa;
-                    self_38 = _VL_Xml_.System.XML.XMLReader_P.Create(nc_26.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "NjKljhXAdZfNNLfkCwC5Lp"));
-                    fallback_37.__p_NjQsikOUhOmLCJugCsT7Pa = self_38;
-                    stateOutput_31 = fallback_37;
-                    initialOutputs_32 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Xml_.System.XML.XElement._Operations_.CreateDefault() });
+                    SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo createdState = new SafeXMLReader_P.__N4vVDhYqiB0PxaV0nZ5dpo();
+                    _VL_Xml_.System.XML.XMLReader_P createdReader = createdState.__p_NjQsikOUhOmLCJugCsT7Pa;
+                    createdReader = _VL_Xml_.System.XML.XMLReader_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "NjKljhXAdZfNNLfkCwC5Lp"));
+                    createdState.__p_NjQsikOUhOmLCJugCsT7Pa = createdReader;
+                    stateOutput = createdState;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { _VL_Xml_.System.XML.XElement._Operations_.CreateDefault() });
                 }
             });
-            var inputs_21 = local_2;
-            var inputs_22 = local_3;
-            var inputs_23 = local_4;
-            System.Xml.Linq.XElement return_args_45;
-            local_1 = local_1.Update(customRegionLocal_13, inputs_21, inputs_22, inputs_23, out bool Success_Out_D4ezwLBugQgQWvKHMagT8y_37, out bool InitialAll_Out_D4ezwLBugQgQWvKHMagT8y_38, out string Message_Out_D4ezwLBugQgQWvKHMagT8y_39, out VL.Lib.Reactive.IChannel<System.Exception> Out_Out_D4ezwLBugQgQWvKHMagT8y_40);
+            var logExceptionIn = logException;
+            var clearErrorIn = clearError;
+            var reservedIn = reserved;
+            System.Xml.Linq.XElement output;
+            tryNode = tryNode.Update(readRegion, logExceptionIn, clearErrorIn, reservedIn, out bool Success_Out_D4ezwLBugQgQWvKHMagT8y_37, out bool InitialAll_Out_D4ezwLBugQgQWvKHMagT8y_38, out string Message_Out_D4ezwLBugQgQWvKHMagT8y_39, out VL.Lib.Reactive.IChannel<System.Exception> Out_Out_D4ezwLBugQgQWvKHMagT8y_40);
             // The region's first output slot. The updater and the creator above only ever put an
             // XElement there.
-            System.Xml.Linq.XElement result_41 = (System.Xml.Linq.XElement)(customRegionLocal_13. OutputValues[0]);
-            SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y fallback_36 = VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y>(this.__if_BUIG3B7AOwaMQSzoJzPkM6, nc_26);
+            System.Xml.Linq.XElement regionOutput = (System.Xml.Linq.XElement)(readRegion. OutputValues[0]);
+            SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y fallbackState = VL.AppServices.CompilationHelper.Restore<SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y>(this.__if_BUIG3B7AOwaMQSzoJzPkM6, nodeContext);
             // A false Success is taken as the Try region's signal that the guarded read did not
             // succeed. In that case a second reader reads the shipped file directly, and its
             // output replaces the region's output.
@@ -191,46 +191,46 @@ namespace _MiteBex_.HelpBrowser.Settings {
             {
                 // The fallback reader state is created lazily, the first time it is needed, and
                 // then kept in the field so later fallbacks reuse the same reader.
-                if (fallback_36 == null)
+                if (fallbackState == null)
                 {
-                    fallback_36 = new SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y();
-                    fallback_36.__p_Qiku4eMEqkMOSvFzEWm9MN = _VL_Xml_.System.XML.XMLReader_P.Create(nc_26.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "Qikp2pSChgHLZuDuHVv0LR"));
+                    fallbackState = new SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y();
+                    fallbackState.__p_Qiku4eMEqkMOSvFzEWm9MN = _VL_Xml_.System.XML.XMLReader_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "Qikp2pSChgHLZuDuHVv0LR"));
                 }
-                _VL_Xml_.System.XML.XMLReader_P self_37 = fallback_36.__p_Qiku4eMEqkMOSvFzEWm9MN;
+                _VL_Xml_.System.XML.XMLReader_P fallbackReader = fallbackState.__p_Qiku4eMEqkMOSvFzEWm9MN;
                 // The fallback always reads the shipped path, never the switched one, so a local
                 // file that fails to parse does not fail again here. It uses the same Read flag,
                 // so nothing is read while Read is false.
-                self_37 = self_37.Update(inputs_19, inputs_20, out System.Xml.Linq.XElement _b_3_18);
-                return_args_45 = _b_3_18;
-                if (nc_26.IsImmutable)
+                fallbackReader = fallbackReader.Update(fallbackPath, read, out System.Xml.Linq.XElement fallbackOutput);
+                output = fallbackOutput;
+                if (nodeContext.IsImmutable)
                 {
-                    SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y orig_38 = fallback_36;
-                    if (System.Object.Equals(self_37, fallback_36.__p_Qiku4eMEqkMOSvFzEWm9MN))
-                        fallback_36 = orig_38;
+                    SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y previousFallbackState = fallbackState;
+                    if (System.Object.Equals(fallbackReader, fallbackState.__p_Qiku4eMEqkMOSvFzEWm9MN))
+                        fallbackState = previousFallbackState;
                     else
                     {
-                        fallback_36 = new SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y(fallback_36);
-                        fallback_36.__p_Qiku4eMEqkMOSvFzEWm9MN = self_37;
+                        fallbackState = new SafeXMLReader_P.__O5sxkKoOoSDNeQWVpaWx5y(fallbackState);
+                        fallbackState.__p_Qiku4eMEqkMOSvFzEWm9MN = fallbackReader;
                     }
                 }
                 else
-                    fallback_36.__p_Qiku4eMEqkMOSvFzEWm9MN = self_37;
+                    fallbackState.__p_Qiku4eMEqkMOSvFzEWm9MN = fallbackReader;
             }
             else
-                return_args_45 = result_41;
-            Output_Out = return_args_45;
+                output = regionOutput;
+            Output_Out = output;
             // Immutable context: returns this when every field is equal to its new value,
             // otherwise a copy carrying the new values, so callers can detect change by reference.
-            if (nc_26.IsImmutable)
+            if (nodeContext.IsImmutable)
             {
-                if (object.Equals(spread_1, this.__pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP) && object.Equals(customRegionLocal_13, this.__customRegion_D4ezwLBugQgQWvKHMagT8y) && object.Equals(local_1, this.__p_D4ezwLBugQgQWvKHMagT8y) && object.Equals(fallback_36, this.__if_BUIG3B7AOwaMQSzoJzPkM6))
+                if (object.Equals(candidatePaths, this.__pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP) && object.Equals(readRegion, this.__customRegion_D4ezwLBugQgQWvKHMagT8y) && object.Equals(tryNode, this.__p_D4ezwLBugQgQWvKHMagT8y) && object.Equals(fallbackState, this.__if_BUIG3B7AOwaMQSzoJzPkM6))
                     return this;
-                return new SafeXMLReader_P(this) { __pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP = spread_1, __customRegion_D4ezwLBugQgQWvKHMagT8y = customRegionLocal_13, __p_D4ezwLBugQgQWvKHMagT8y = local_1, __if_BUIG3B7AOwaMQSzoJzPkM6 = fallback_36};
+                return new SafeXMLReader_P(this) { __pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP = candidatePaths, __customRegion_D4ezwLBugQgQWvKHMagT8y = readRegion, __p_D4ezwLBugQgQWvKHMagT8y = tryNode, __if_BUIG3B7AOwaMQSzoJzPkM6 = fallbackState};
             }
-            this.__pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP = spread_1;
-            this.__customRegion_D4ezwLBugQgQWvKHMagT8y = customRegionLocal_13;
-            this.__p_D4ezwLBugQgQWvKHMagT8y = local_1;
-            this.__if_BUIG3B7AOwaMQSzoJzPkM6 = fallback_36;
+            this.__pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP = candidatePaths;
+            this.__customRegion_D4ezwLBugQgQWvKHMagT8y = readRegion;
+            this.__p_D4ezwLBugQgQWvKHMagT8y = tryNode;
+            this.__if_BUIG3B7AOwaMQSzoJzPkM6 = fallbackState;
             return this;
         }
         
@@ -241,13 +241,13 @@ namespace _MiteBex_.HelpBrowser.Settings {
             // Throws InsufficientExecutionStackException early instead of overflowing the stack
             // when creation nests deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var local_9 = Node_Context;
-            _CoreLibBasics_.Control.Try_P local_12 = this.__p_D4ezwLBugQgQWvKHMagT8y;
-            local_12 = _CoreLibBasics_.Control.Try_P.Create(local_9.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "D4ujhAYslHdMWvVAUoyQ8x"));
+            var nodeContext = Node_Context;
+            _CoreLibBasics_.Control.Try_P tryNode = this.__p_D4ezwLBugQgQWvKHMagT8y;
+            tryNode = _CoreLibBasics_.Control.Try_P.Create(nodeContext.CreateSubContext("NKT2aKS5GGhPSMobW0ncsC", "D4ujhAYslHdMWvVAUoyQ8x"));
             // The spread and region start null. Update fills them on its first call, since the
             // region is built with the ?? operator there.
             this.__pin_group_Input_In_PXpnXz2SzkPQPfs0xdELCP = null;
-            this.__p_D4ezwLBugQgQWvKHMagT8y = local_12;
+            this.__p_D4ezwLBugQgQWvKHMagT8y = tryNode;
             this.__customRegion_D4ezwLBugQgQWvKHMagT8y = null;
             return this;
         }
