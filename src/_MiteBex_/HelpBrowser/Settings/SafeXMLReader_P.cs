@@ -107,7 +107,7 @@ namespace _MiteBex_.HelpBrowser.Settings {
             var logException = false;
             bool clearError = false;
             bool reserved = false;
-            // Declares a new CustomRegion
+            // Reuses the stored CustomRegion, or declares a new one on the first call
             var readRegion = this.__customRegion_D4ezwLBugQgQWvKHMagT8y ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion( );
             readRegion.newPatchSymbol = 409397;
             readRegion. BeginChanges();
