@@ -133,21 +133,21 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             global::VL.Core.NodeContext _Node_Context = Node_Context;
             string vlFolderName = __slot_RFqiwGlVW96P4sg8MgjN62;
-            global::Mastonet.Scope d__Permissions__120 = __slot_GIBnr7XeZ75OEOdXA3fcwx;
-            global::Mastonet.Scope d__Permissions__121 = __slot_S9bJQd6vW5bMReGIk4A07z;
+            global::Mastonet.Scope readScope = __slot_GIBnr7XeZ75OEOdXA3fcwx;
+            global::Mastonet.Scope writeScope = __slot_S9bJQd6vW5bMReGIk4A07z;
             global::Mastonet.AuthenticationClient authenticationClient = new global::Mastonet.AuthenticationClient(Instance_In);
-            string Application_Name__130 = Application_Name_In;
-            global::Mastonet.Scope @Scope_170_In = d__Permissions__120 | d__Permissions__121;
+            string applicationName = Application_Name_In;
+            global::Mastonet.Scope scope = readScope | writeScope;
             string website = null;
             // The same out-of-band redirect value is passed again to ConnectWithCode in Update;
             // the two must stay identical, or the server will refuse to trade the pasted code for
             // a token.
-            string redirectUri__180 = "urn:ietf:wg:oauth:2.0:oob";
+            string redirectUri = "urn:ietf:wg:oauth:2.0:oob";
             // Registration starts here, once per Create, and is not awaited. The app is registered
             // again every time the node is recreated, for example when Instance or Application
             // Name changes. The result reaches Update only through the observable stored in the
             // slot below.
-            global::System.Threading.Tasks.Task<global::Mastonet.Entities.AppRegistration> appRegistrationTask = authenticationClient.CreateApp(Application_Name__130, @Scope_170_In, website, redirectUri__180);
+            global::System.Threading.Tasks.Task<global::Mastonet.Entities.AppRegistration> appRegistrationTask = authenticationClient.CreateApp(applicationName, scope, website, redirectUri);
             string appNamePart = Application_Name_In;
             string instancePart = Instance_In;
             string instanceAndDash;
@@ -162,75 +162,75 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(instanceDashAppName, ".secret", out secretFileName);
             global::VL.Lib.IO.Path secretFileNamePath;
             _CoreLibBasics_.IO._Operations_.ToPath(secretFileName, out secretFileNamePath);
-            global::VL.Lib.IO.SpecialFolder in__VL_Lib_IO_SpecialFolder__367 = __v_HjIUlF9yDieQbEc0gkgrLa;
+            global::VL.Lib.IO.SpecialFolder personalSpecialFolder = __v_HjIUlF9yDieQbEc0gkgrLa;
             global::VL.Lib.IO.Path personalFolder;
-            _CoreLibBasics_.IO._Operations_.SystemFolder(in__VL_Lib_IO_SpecialFolder__367, out personalFolder);
-            string in__VL_Lib_IO_Path__188 = vlFolderName;
+            _CoreLibBasics_.IO._Operations_.SystemFolder(personalSpecialFolder, out personalFolder);
+            string vlFolderNameInput = vlFolderName;
             global::VL.Lib.IO.Path vlFolderNamePath;
-            _CoreLibBasics_.IO._Operations_.ToPath(in__VL_Lib_IO_Path__188, out vlFolderNamePath);
+            _CoreLibBasics_.IO._Operations_.ToPath(vlFolderNameInput, out vlFolderNamePath);
             global::VL.Lib.IO.Path vlFolder;
             // The file lives in a "VL" subfolder of the user's Personal (documents) folder. For
             // example, "<Documents>\VL\mastodon.social-Demo.secret".
             _CoreLibBasics_.IO.Path._Operations_.Combine(personalFolder, vlFolderNamePath, out vlFolder);
             global::VL.Lib.IO.Path secretFilePath;
             _CoreLibBasics_.IO.Path._Operations_.Combine(vlFolder, secretFileNamePath, out secretFilePath);
-            global::VL.Lib.IO.Path out__VL_Lib_IO_Path__368 = secretFilePath;
+            global::VL.Lib.IO.Path storedSecretFilePath = secretFilePath;
             bool secretFileExists;
             // Existence is checked only here, at creation. A token file written later by Update is
             // not seen as existing until the node is created again, so the read branch stays off
             // for the rest of this instance's life.
-            _CoreLibBasics_.IO.Path._Operations_.Exists(out__VL_Lib_IO_Path__368, out secretFileExists);
+            _CoreLibBasics_.IO.Path._Operations_.Exists(storedSecretFilePath, out secretFileExists);
             global::System.IObservable<global::Mastonet.Entities.AppRegistration> appRegistrationStream;
             _VL_Reactive_.Reactive.Task._Operations_.ToObservable<global::Mastonet.Entities.AppRegistration>(appRegistrationTask, out appRegistrationStream);
             // This single Auth object is later filled with the token read from the file. Every
             // value read from the file reuses and mutates this one instance instead of making a
             // new one.
-            global::Mastonet.Entities.Auth in__Entities_Auth__295 = new global::Mastonet.Entities.Auth();
-            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.MastodonClient> Node_VL_Lib_Reactive_HoldLatest__303 = __p_Fpfto6QBDc2MXQIwI5GoLs;
-            global::VL.Core.NodeContext nodeContext__Node_VL_Lib_Reactive_HoldLatest__303 = _Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "Fpqdf7MSFh3PFKXkM9XuQu");
-            global::Mastonet.MastodonClient data__VL_Lib_Reactive_HoldLatest__278 = null;
+            global::Mastonet.Entities.Auth sharedAuth = new global::Mastonet.Entities.Auth();
+            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.MastodonClient> clientHold = __p_Fpfto6QBDc2MXQIwI5GoLs;
+            global::VL.Core.NodeContext clientHoldContext = _Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "Fpqdf7MSFh3PFKXkM9XuQu");
+            global::Mastonet.MastodonClient clientHoldInitialValue = null;
             // Holds the most recent MastodonClient produced in Update. It starts with no data, so
             // Connected stays false until a token arrives from the file or from a code.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::Mastonet.MastodonClient>(nodeContext__Node_VL_Lib_Reactive_HoldLatest__303, data__VL_Lib_Reactive_HoldLatest__278, out Node_VL_Lib_Reactive_HoldLatest__303);
-            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient> Node_VL_Lib_Reactive_ForEach__320 = __p_FhqnQ8gip0iLsyQlmvSm2p;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "FhqaT6cip5nXhvRqupJb3q"), out Node_VL_Lib_Reactive_ForEach__320);
-            global::_VL_Reactive_.Reactive.Merge_P<global::System.IObservable<global::Mastonet.Entities.Auth>, global::Mastonet.Entities.Auth, global::System.IObservable<global::Mastonet.Entities.Auth>> Node__VL_Reactive_Merge__331 = __p_DloE9EMMw3PPLrAJBQE3At;
-            Node__VL_Reactive_Merge__331 = global::_VL_Reactive_.Reactive.Merge_P<global::System.IObservable<global::Mastonet.Entities.Auth>, global::Mastonet.Entities.Auth, global::System.IObservable<global::Mastonet.Entities.Auth>>.Create<__AdaptiveImplementations__FenUNWNALkWLE7pykVUvSJ>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "DldO7QRTl4KJUxOZGAI2Yh"));
-            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth> Node_VL_Lib_Reactive_ForEach__288 = __p_UQRoroMWEeeMT4VwQjANmJ;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "UQQjppUGRegTE9UhOaZWaC"), out Node_VL_Lib_Reactive_ForEach__288);
-            global::_CoreLibBasics_.Control.Changed_P<string> Node__CoreLibBasics_Control_Changed__327 = __p_KnF02zfM1gAQCUVip2XYdC;
-            global::VL.Core.NodeContext nodeContext__Node__CoreLibBasics_Control_Changed__327 = _Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "KnQ18iiB7dGQHBTyv0NExH");
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::Mastonet.MastodonClient>(clientHoldContext, clientHoldInitialValue, out clientHold);
+            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient> clientForEach = __p_FhqnQ8gip0iLsyQlmvSm2p;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "FhqaT6cip5nXhvRqupJb3q"), out clientForEach);
+            global::_VL_Reactive_.Reactive.Merge_P<global::System.IObservable<global::Mastonet.Entities.Auth>, global::Mastonet.Entities.Auth, global::System.IObservable<global::Mastonet.Entities.Auth>> authMerge = __p_DloE9EMMw3PPLrAJBQE3At;
+            authMerge = global::_VL_Reactive_.Reactive.Merge_P<global::System.IObservable<global::Mastonet.Entities.Auth>, global::Mastonet.Entities.Auth, global::System.IObservable<global::Mastonet.Entities.Auth>>.Create<__AdaptiveImplementations__FenUNWNALkWLE7pykVUvSJ>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "DldO7QRTl4KJUxOZGAI2Yh"));
+            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth> tokenWriterForEach = __p_UQRoroMWEeeMT4VwQjANmJ;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "UQQjppUGRegTE9UhOaZWaC"), out tokenWriterForEach);
+            global::_CoreLibBasics_.Control.Changed_P<string> codeChangedNode = __p_KnF02zfM1gAQCUVip2XYdC;
+            global::VL.Core.NodeContext codeChangedContext = _Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "KnQ18iiB7dGQHBTyv0NExH");
             bool @__auto_49 = true;
             // The change detector is created with its flag set to true; this value feeds how it
             // reports the first value it sees.
-            Node__CoreLibBasics_Control_Changed__327 = global::_CoreLibBasics_.Control.Changed_P<string>.Create<__AdaptiveImplementations__FenUNWNALkWLE7pykVUvSJ>(nodeContext__Node__CoreLibBasics_Control_Changed__327, @__auto_49);
-            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.Entities.AppRegistration> Node_VL_Lib_Reactive_HoldLatest__194 = __p_RRRXvF5IxzyLKwhZs9fJ05;
-            global::VL.Core.NodeContext nodeContext__Node_VL_Lib_Reactive_HoldLatest__194 = _Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "RRUBnD9MwxxJLvuVk7aF91");
-            global::Mastonet.Entities.AppRegistration data__VL_Lib_Reactive_HoldLatest__136 = null;
+            codeChangedNode = global::_CoreLibBasics_.Control.Changed_P<string>.Create<__AdaptiveImplementations__FenUNWNALkWLE7pykVUvSJ>(codeChangedContext, @__auto_49);
+            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.Entities.AppRegistration> registrationHold = __p_RRRXvF5IxzyLKwhZs9fJ05;
+            global::VL.Core.NodeContext registrationHoldContext = _Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "RRUBnD9MwxxJLvuVk7aF91");
+            global::Mastonet.Entities.AppRegistration registrationHoldInitialValue = null;
             // Holds the AppRegistration from the registration task. Update relies on its "has
             // data" flag to gate both the file read and the clipboard step.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::Mastonet.Entities.AppRegistration>(nodeContext__Node_VL_Lib_Reactive_HoldLatest__194, data__VL_Lib_Reactive_HoldLatest__136, out Node_VL_Lib_Reactive_HoldLatest__194);
-            global::VL.Lib.Reactive.ForEach<object, string, global::Mastonet.Entities.Auth> Node_VL_Lib_Reactive_ForEach__335 = __p_BEk6H6HvuZLMvRv9vEQBEI;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, string, global::Mastonet.Entities.Auth>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "BEv0J1TffWTTfMb8cPOQWO"), out Node_VL_Lib_Reactive_ForEach__335);
-            global::_VL_CoreLib_IO_.IO.FileReader_String_Reactive_P Node__VL_CoreLib_IO_IO_FileReader__377 = __p_DGrqmzV0iDvO0AgjxENa8s;
-            Node__VL_CoreLib_IO_IO_FileReader__377 = _VL_CoreLib_IO_.IO.FileReader_String_Reactive_P.Create(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "DGoeqhV9sDeV0EfuoTJx2f"));
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::Mastonet.Entities.AppRegistration>(registrationHoldContext, registrationHoldInitialValue, out registrationHold);
+            global::VL.Lib.Reactive.ForEach<object, string, global::Mastonet.Entities.Auth> tokenReaderForEach = __p_BEk6H6HvuZLMvRv9vEQBEI;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, string, global::Mastonet.Entities.Auth>(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "BEv0J1TffWTTfMb8cPOQWO"), out tokenReaderForEach);
+            global::_VL_CoreLib_IO_.IO.FileReader_String_Reactive_P tokenFileReader = __p_DGrqmzV0iDvO0AgjxENa8s;
+            tokenFileReader = _VL_CoreLib_IO_.IO.FileReader_String_Reactive_P.Create(_Node_Context.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "DGoeqhV9sDeV0EfuoTJx2f"));
             var instance = this;
             // The file-exists flag, the file path, the auth client and the registration stream are
             // fixed for this instance's lifetime. Update only reads them and never reassigns them.
             instance.__slot_SmPPtJsQY99LtR8wzB70Wc = secretFileExists;
-            instance.__slot_Fk9QS1KISf7QBim62U2CaI = @out__VL_Lib_IO_Path__368;
+            instance.__slot_Fk9QS1KISf7QBim62U2CaI = storedSecretFilePath;
             instance.__slot_VMrvc5YRGgcLYWLAphLaAC = authenticationClient;
             instance.__slot_EbL0ifxjPrDOGpMPB23Uf3 = appRegistrationStream;
             instance.Instance = Instance_In;
-            instance.__slot_S2OJrnNlSlGNU1sAklgKTF = in__Entities_Auth__295;
-            instance.__p_Fpfto6QBDc2MXQIwI5GoLs = Node_VL_Lib_Reactive_HoldLatest__303;
-            instance.__p_FhqnQ8gip0iLsyQlmvSm2p = Node_VL_Lib_Reactive_ForEach__320;
-            instance.__p_DloE9EMMw3PPLrAJBQE3At = Node__VL_Reactive_Merge__331;
-            instance.__p_UQRoroMWEeeMT4VwQjANmJ = Node_VL_Lib_Reactive_ForEach__288;
-            instance.__p_KnF02zfM1gAQCUVip2XYdC = Node__CoreLibBasics_Control_Changed__327;
-            instance.__p_RRRXvF5IxzyLKwhZs9fJ05 = Node_VL_Lib_Reactive_HoldLatest__194;
-            instance.__p_BEk6H6HvuZLMvRv9vEQBEI = Node_VL_Lib_Reactive_ForEach__335;
-            instance.__p_DGrqmzV0iDvO0AgjxENa8s = Node__VL_CoreLib_IO_IO_FileReader__377;
+            instance.__slot_S2OJrnNlSlGNU1sAklgKTF = sharedAuth;
+            instance.__p_Fpfto6QBDc2MXQIwI5GoLs = clientHold;
+            instance.__p_FhqnQ8gip0iLsyQlmvSm2p = clientForEach;
+            instance.__p_DloE9EMMw3PPLrAJBQE3At = authMerge;
+            instance.__p_UQRoroMWEeeMT4VwQjANmJ = tokenWriterForEach;
+            instance.__p_KnF02zfM1gAQCUVip2XYdC = codeChangedNode;
+            instance.__p_RRRXvF5IxzyLKwhZs9fJ05 = registrationHold;
+            instance.__p_BEk6H6HvuZLMvRv9vEQBEI = tokenReaderForEach;
+            instance.__p_DGrqmzV0iDvO0AgjxENa8s = tokenFileReader;
             instance.__slot_Bgd6IcNbDTuNXngC4MJxrX = default(bool);
             // Starts as a default observable. Update replaces it with the token-exchange stream
             // whenever a new code is submitted.
@@ -277,7 +277,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             out global::Mastonet.MastodonClient Client_Out)
         {
             global::VL.Core.NodeContext nodeContext = this.__GetContext__();
-            bool ExistingConfig__300 = __slot_SmPPtJsQY99LtR8wzB70Wc;
+            bool secretFileExists = __slot_SmPPtJsQY99LtR8wzB70Wc;
             VL.Lib.IO.Path __pad_Fk9QS1KISf7QBim62U2CaI_1 = __slot_Fk9QS1KISf7QBim62U2CaI;
             global::Mastonet.Entities.Auth __pad_S2OJrnNlSlGNU1sAklgKTF_2 = __slot_S2OJrnNlSlGNU1sAklgKTF;
             string __auto_3 = Instance;
@@ -286,12 +286,12 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             global::System.IObservable<global::Mastonet.Entities.AppRegistration> appRegistrationStream = __slot_EbL0ifxjPrDOGpMPB23Uf3;
             string codeToExchange = Code_In;
             string codeToWatch = Code_In;
-            _CoreLibBasics_.Control.Changed_P<string> Node_Changed__327 = __p_KnF02zfM1gAQCUVip2XYdC;
+            _CoreLibBasics_.Control.Changed_P<string> codeChangedNode = __p_KnF02zfM1gAQCUVip2XYdC;
             bool codeChanged;
             bool codeUnchanged;
             // Must run every frame with the current code so that the change flag reflects only
             // this frame's edit.
-            Node_Changed__327 = Node_Changed__327.Update(codeToWatch, out codeChanged, out codeUnchanged);
+            codeChangedNode = codeChangedNode.Update(codeToWatch, out codeChanged, out codeUnchanged);
             bool codeIsNullOrEmpty;
             // IsNullOrEmpty yields true for a null or empty code. After the NOT below, the value
             // is true only for a non-empty code.
@@ -303,15 +303,15 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             // Clearing the code, or keeping the same code, starts nothing. Re-entering the
             // identical code after it was cleared counts as a change again.
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(codeChanged, @__auto_36, out exchangeCode);
-            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.Entities.AppRegistration> Node__VL_Lib_Reactive_HoldLatest__196 = __p_RRRXvF5IxzyLKwhZs9fJ05;
+            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.Entities.AppRegistration> registrationHold = __p_RRRXvF5IxzyLKwhZs9fJ05;
             bool @__auto_37 = default(bool);
             // The registration task is consumed here every frame. The data output stays empty
             // until the server answers, so code entered before that arrives is exchanged with a
             // client whose AppRegistration is still unset.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::Mastonet.Entities.AppRegistration>(Node__VL_Lib_Reactive_HoldLatest__196, appRegistrationStream, @__auto_37, out Node__VL_Lib_Reactive_HoldLatest__196);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::Mastonet.Entities.AppRegistration>(registrationHold, appRegistrationStream, @__auto_37, out registrationHold);
             global::Mastonet.Entities.AppRegistration heldRegistration;
             bool registrationArrived;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.Entities.AppRegistration>(Node__VL_Lib_Reactive_HoldLatest__196, out Node__VL_Lib_Reactive_HoldLatest__196, out heldRegistration, out registrationArrived);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.Entities.AppRegistration>(registrationHold, out registrationHold, out heldRegistration, out registrationArrived);
             global::Mastonet.AuthenticationClient passedAuthClient;
             global::System.IObservable<global::Mastonet.Entities.Auth> selectedAuthStream;
             {
@@ -345,13 +345,13 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                     selectedAuthStream = previousAuthStream;
                 }
             }
-            global::System.IObservable<global::Mastonet.Entities.Auth> out__Entities_Auth__288 = selectedAuthStream;
-            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth> Node_VL_Lib_Reactive_ForEach__288 = __p_UQRoroMWEeeMT4VwQjANmJ;
+            global::System.IObservable<global::Mastonet.Entities.Auth> currentAuthStream = selectedAuthStream;
+            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth> tokenWriterForEach = __p_UQRoroMWEeeMT4VwQjANmJ;
             bool @__auto_39 = false;
-            global::System.IObservable<global::Mastonet.Entities.Auth> Written__Entities_Auth__289;
+            global::System.IObservable<global::Mastonet.Entities.Auth> writtenAuthStream;
             // Every Auth produced by the code exchange goes through here. Its access token is
             // written to the token file before the same Auth continues downstream.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth>(Node_VL_Lib_Reactive_ForEach__288, out__Entities_Auth__288, @__auto_39, () =>
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::Mastonet.Entities.Auth, global::Mastonet.Entities.Auth>(tokenWriterForEach, currentAuthStream, @__auto_39, () =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
@@ -361,77 +361,77 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                     @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X = fileWriter;
                     return @__fr;
                 }
-            }, (s_35, auth) =>
+            }, (itemState, auth) =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq>(s_35, nodeContext);
+                    global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq>(itemState, nodeContext);
                     // The append flag comes from a static slot that is true, and CreateNewFile is
                     // false, so a second token for the same file name is appended to the existing
                     // text rather than replacing it.
-                    bool Append__357 = global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__slot_VxVj29vG23FNyQ2vKOWMH9;
-                    global::Mastonet.Entities.Auth IN__MastodonAPI_Auth__431 = auth;
+                    bool append = global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__slot_VxVj29vG23FNyQ2vKOWMH9;
+                    global::Mastonet.Entities.Auth authToWrite = auth;
                     // Only the access token is stored. Other Auth fields, such as the scope and
                     // the token type, are not written to the file.
-                    string accessToken = IN__MastodonAPI_Auth__431.AccessToken;
-                    global::Mastonet.Entities.Auth Input_1_Out = IN__MastodonAPI_Auth__431;
+                    string accessToken = authToWrite.AccessToken;
+                    global::Mastonet.Entities.Auth passedOnAuth = authToWrite;
                     global::_VL_CoreLib_IO_.IO.FileWriter_String_P fileWriterState = @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X;
-                    global::VL.Lib.Text.Encodings Encoding__368 = global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__v_CQUAxW8OFu6PJvalyP95oa;
-                    bool CreateNewFile__367 = default(bool);
-                    fileWriterState = fileWriterState.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, accessToken, Encoding__368, CreateNewFile__367, Append__357);
+                    global::VL.Lib.Text.Encodings writeEncoding = global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__v_CQUAxW8OFu6PJvalyP95oa;
+                    bool createNewFile = default(bool);
+                    fileWriterState = fileWriterState.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, accessToken, writeEncoding, createNewFile, append);
                     // In an immutable context the per-item state is copied when the writer node
                     // changed, so earlier snapshots keep their own writer. Otherwise it is updated
                     // in place.
                     if (this.__GetContext__().IsImmutable)
                     {
-                        global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq Node_Ready_2_State_Out;
+                        global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq updatedItemState;
                         if (object.Equals(fileWriterState, @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X))
                         {
-                            Node_Ready_2_State_Out = @__fr;
+                            updatedItemState = @__fr;
                         }
                         else
                         {
-                            Node_Ready_2_State_Out = new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq(@__fr);
-                            Node_Ready_2_State_Out.__p_NI3e7FqC0XwQIEyKa7Vb3X = fileWriterState;
+                            updatedItemState = new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__Fjq8I9Nz9j8MRXuwuBi8Mq(@__fr);
+                            updatedItemState.__p_NI3e7FqC0XwQIEyKa7Vb3X = fileWriterState;
                         }
-                        @__fr = Node_Ready_2_State_Out;
+                        @__fr = updatedItemState;
                     }
                     else
                     {
                         @__fr.__p_NI3e7FqC0XwQIEyKa7Vb3X = fileWriterState;
                     }
-                    return global::System.Tuple.Create<object, global::Mastonet.Entities.Auth>(@__fr, Input_1_Out);
+                    return global::System.Tuple.Create<object, global::Mastonet.Entities.Auth>(@__fr, passedOnAuth);
                 }
-            }, out Node_VL_Lib_Reactive_ForEach__288, out Written__Entities_Auth__289);
-            bool Read__381;
+            }, out tokenWriterForEach, out writtenAuthStream);
+            bool readFile;
             // The file is read only when the registration has arrived and the file existed at
             // creation. With no file, the only way to obtain a token is the pasted code.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(registrationArrived, ExistingConfig__300, out Read__381);
-            global::_VL_CoreLib_IO_.IO.FileReader_String_Reactive_P Node__VL_CoreLib_IO_IO_FileReader__377 = __p_DGrqmzV0iDvO0AgjxENa8s;
-            global::VL.Lib.Text.Encodings Encoding__376 = __v_LbexeMsYldmOzNGwvUyDZf;
-            global::System.IObservable<string> Text__375;
-            float Progress__378;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(registrationArrived, secretFileExists, out readFile);
+            global::_VL_CoreLib_IO_.IO.FileReader_String_Reactive_P tokenFileReader = __p_DGrqmzV0iDvO0AgjxENa8s;
+            global::VL.Lib.Text.Encodings readEncoding = __v_LbexeMsYldmOzNGwvUyDZf;
+            global::System.IObservable<string> fileTextStream;
+            float readProgress;
             bool readInProgress;
             bool readError;
             // The reader takes the path fixed at creation. Its progress and error outputs are
             // ignored, so a failed read simply yields no token and leaves Connected false.
-            Node__VL_CoreLib_IO_IO_FileReader__377 = Node__VL_CoreLib_IO_IO_FileReader__377.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, Encoding__376, Read__381, out Text__375, out Progress__378, out readInProgress, out readError);
-            global::VL.Lib.Reactive.ForEach<object, string, global::Mastonet.Entities.Auth> Node_VL_Lib_Reactive_ForEach__319 = __p_BEk6H6HvuZLMvRv9vEQBEI;
+            tokenFileReader = tokenFileReader.Update(__pad_Fk9QS1KISf7QBim62U2CaI_1, readEncoding, readFile, out fileTextStream, out readProgress, out readInProgress, out readError);
+            global::VL.Lib.Reactive.ForEach<object, string, global::Mastonet.Entities.Auth> tokenReaderForEach = __p_BEk6H6HvuZLMvRv9vEQBEI;
             bool @__auto_42 = false;
             global::System.IObservable<global::Mastonet.Entities.Auth> __auto_43;
             // Each text read from the file becomes an Auth whose access token is the whole file
             // content. Appended or trailing text is part of that token string.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, string, global::Mastonet.Entities.Auth>(Node_VL_Lib_Reactive_ForEach__319, Text__375, @__auto_42, () =>
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, string, global::Mastonet.Entities.Auth>(tokenReaderForEach, fileTextStream, @__auto_42, () =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     return new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR();
                 }
-            }, (s_63, fileText) =>
+            }, (itemState, fileText) =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR>(s_63, nodeContext);
+                    global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__MCEoz3tK8QXMyHGGSQVrqR>(itemState, nodeContext);
                     string readToken = fileText;
                     int setEnabled = 1;
                     // This step writes into the shared Auth created in Create rather than a copy.
@@ -441,64 +441,64 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                     {
                         sharedAuth.AccessToken = readToken;
                     }
-                    global::Mastonet.Entities.Auth Out_Auth__309 = sharedAuth;
-                    return global::System.Tuple.Create<object, global::Mastonet.Entities.Auth>(@__fr, Out_Auth__309);
+                    global::Mastonet.Entities.Auth filledAuth = sharedAuth;
+                    return global::System.Tuple.Create<object, global::Mastonet.Entities.Auth>(@__fr, filledAuth);
                 }
-            }, out Node_VL_Lib_Reactive_ForEach__319, out __auto_43);
-            global::_VL_Reactive_.Reactive.Merge_P<global::System.IObservable<global::Mastonet.Entities.Auth>, global::Mastonet.Entities.Auth, global::System.IObservable<global::Mastonet.Entities.Auth>> Node__VL_Reactive_Merge__331 = __p_DloE9EMMw3PPLrAJBQE3At;
+            }, out tokenReaderForEach, out __auto_43);
+            global::_VL_Reactive_.Reactive.Merge_P<global::System.IObservable<global::Mastonet.Entities.Auth>, global::Mastonet.Entities.Auth, global::System.IObservable<global::Mastonet.Entities.Auth>> authMerge = __p_DloE9EMMw3PPLrAJBQE3At;
             global::System.IObservable<global::Mastonet.Entities.Auth> __auto_45;
             bool __auto_46;
             // Tokens from the code exchange and from the file end up in one stream. Whichever
             // arrives last decides the client that is built.
-            Node__VL_Reactive_Merge__331 = Node__VL_Reactive_Merge__331.Update<__AdaptiveImplementations__FenUNWNALkWLE7pykVUvSJ>(Written__Entities_Auth__289, __auto_43, out __auto_45, out __auto_46);
+            authMerge = authMerge.Update<__AdaptiveImplementations__FenUNWNALkWLE7pykVUvSJ>(writtenAuthStream, __auto_43, out __auto_45, out __auto_46);
             global::System.IObservable<global::Mastonet.Entities.Auth> mergedAuthStream = __auto_45;
-            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient> Node_VL_Lib_Reactive_ForEach__320 = __p_FhqnQ8gip0iLsyQlmvSm2p;
+            global::VL.Lib.Reactive.ForEach<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient> clientForEach = __p_FhqnQ8gip0iLsyQlmvSm2p;
             bool __auto_48 = default(bool);
-            global::System.IObservable<global::Mastonet.MastodonClient> out__MastonetAPI_MastodonClient__162;
+            global::System.IObservable<global::Mastonet.MastodonClient> clientStream;
             // A new MastodonClient is created for every token. The previous client is only
             // replaced in the hold below; it is not disposed here.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_ForEach__320, mergedAuthStream, __auto_48, () =>
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, global::Mastonet.Entities.Auth, global::Mastonet.MastodonClient>(clientForEach, mergedAuthStream, __auto_48, () =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     return new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf();
                 }
-            }, (s_81, receivedAuth) =>
+            }, (itemState, receivedAuth) =>
             {
                 using (this.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf>(s_81, nodeContext);
+                    global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf @__fr = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f.__C6FMbD0tTb6LhgDCwaGVaf>(itemState, nodeContext);
                     global::Mastonet.MastodonClient newClient;
                     string receivedAccessToken = receivedAuth.AccessToken;
-                    string AccessToken_In = receivedAccessToken;
+                    string tokenForClient = receivedAccessToken;
                     // The client uses the Instance captured when this Update ran, together with
                     // the token alone. The AppRegistration is not passed to it.
-                    global::Mastonet.MastodonClient new_OUT__434 = new global::Mastonet.MastodonClient(__auto_3, AccessToken_In);
-                    newClient = new_OUT__434;
+                    global::Mastonet.MastodonClient createdClient = new global::Mastonet.MastodonClient(__auto_3, tokenForClient);
+                    newClient = createdClient;
                     return global::System.Tuple.Create<object, global::Mastonet.MastodonClient>(@__fr, newClient);
                 }
-            }, out Node_VL_Lib_Reactive_ForEach__320, out out__MastonetAPI_MastodonClient__162);
-            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.MastodonClient> Node_VL_Lib_Reactive_HoldLatest__303 = __p_Fpfto6QBDc2MXQIwI5GoLs;
+            }, out clientForEach, out clientStream);
+            global::VL.Lib.Reactive.HoldLatest<global::Mastonet.MastodonClient> clientHold = __p_Fpfto6QBDc2MXQIwI5GoLs;
             bool @__auto_52 = false;
             // Keeps the newest client so that it can be output on every frame, including frames on
             // which no token arrives.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_HoldLatest__303, out__MastonetAPI_MastodonClient__162, @__auto_52, out Node_VL_Lib_Reactive_HoldLatest__303);
-            global::Mastonet.MastodonClient ClientData__301;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::Mastonet.MastodonClient>(clientHold, clientStream, @__auto_52, out clientHold);
+            global::Mastonet.MastodonClient heldClient;
             bool clientArrived;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.MastodonClient>(Node_VL_Lib_Reactive_HoldLatest__303, out Node_VL_Lib_Reactive_HoldLatest__303, out ClientData__301, out clientArrived);
-            bool ClientDataIsAssigned__300;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::Mastonet.MastodonClient>(clientHold, out clientHold, out heldClient, out clientArrived);
+            bool clientIsAssigned;
             // IsAssigned gives two flags. The first drives Connected; the second is combined with
             // the hold's "has data" flag to decide the clipboard step.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(ClientData__301, out ClientDataIsAssigned__300, out var clientIsNotAssigned);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(heldClient, out clientIsAssigned, out var clientIsNotAssigned);
             bool arrivedUnassigned;
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(clientIsNotAssigned, clientArrived, out arrivedUnassigned);
-            bool not_config_file_exists__305;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(ExistingConfig__300, out not_config_file_exists__305);
+            bool noSecretFile;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(secretFileExists, out noSecretFile);
             bool registeredWithoutFile;
             // The link should be offered when the registration has arrived and no token file
             // existed at creation, or when the hold reports data together with the second
             // IsAssigned flag.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(registrationArrived, not_config_file_exists__305, out registeredWithoutFile);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(registrationArrived, noSecretFile, out registeredWithoutFile);
             bool offerAuthUrl;
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(arrivedUnassigned, registeredWithoutFile, out offerAuthUrl);
             {
@@ -518,12 +518,12 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                     global::System.Windows.Forms.Clipboard.SetText(authUrl);
                 }
             }
-            bool connected = ClientDataIsAssigned__300;
-            global::Mastonet.MastodonClient Out__MastodonAPI_MastodonClient__346 = ClientData__301;
+            bool connected = clientIsAssigned;
+            global::Mastonet.MastodonClient clientOutput = heldClient;
             // Connected reports only that a client is held. It does not check whether the token is
             // accepted by the server.
             Connected_Out = connected;
-            Client_Out = Out__MastodonAPI_MastodonClient__346;
+            Client_Out = clientOutput;
             global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f instance;
             // In an immutable context, this returns the same object when nothing changed and a
             // modified clone otherwise, so snapshots held elsewhere never change under their
@@ -531,16 +531,16 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             if (nodeContext.IsImmutable)
             {
                 bool identicalValues = true;
-                identicalValues &= object.Equals(Node_Changed__327, __p_KnF02zfM1gAQCUVip2XYdC);
-                identicalValues &= object.Equals(Node__VL_Lib_Reactive_HoldLatest__196, __p_RRRXvF5IxzyLKwhZs9fJ05);
-                identicalValues &= object.Equals(out__Entities_Auth__288, AuthClient);
-                identicalValues &= object.Equals(Node_VL_Lib_Reactive_ForEach__288, __p_UQRoroMWEeeMT4VwQjANmJ);
-                identicalValues &= object.Equals(Node__VL_CoreLib_IO_IO_FileReader__377, __p_DGrqmzV0iDvO0AgjxENa8s);
-                identicalValues &= object.Equals(Node_VL_Lib_Reactive_ForEach__319, __p_BEk6H6HvuZLMvRv9vEQBEI);
-                identicalValues &= object.Equals(Node__VL_Reactive_Merge__331, __p_DloE9EMMw3PPLrAJBQE3At);
-                identicalValues &= object.Equals(Node_VL_Lib_Reactive_ForEach__320, __p_FhqnQ8gip0iLsyQlmvSm2p);
-                identicalValues &= object.Equals(Node_VL_Lib_Reactive_HoldLatest__303, __p_Fpfto6QBDc2MXQIwI5GoLs);
-                identicalValues &= object.Equals(ClientData__301, Client);
+                identicalValues &= object.Equals(codeChangedNode, __p_KnF02zfM1gAQCUVip2XYdC);
+                identicalValues &= object.Equals(registrationHold, __p_RRRXvF5IxzyLKwhZs9fJ05);
+                identicalValues &= object.Equals(currentAuthStream, AuthClient);
+                identicalValues &= object.Equals(tokenWriterForEach, __p_UQRoroMWEeeMT4VwQjANmJ);
+                identicalValues &= object.Equals(tokenFileReader, __p_DGrqmzV0iDvO0AgjxENa8s);
+                identicalValues &= object.Equals(tokenReaderForEach, __p_BEk6H6HvuZLMvRv9vEQBEI);
+                identicalValues &= object.Equals(authMerge, __p_DloE9EMMw3PPLrAJBQE3At);
+                identicalValues &= object.Equals(clientForEach, __p_FhqnQ8gip0iLsyQlmvSm2p);
+                identicalValues &= object.Equals(clientHold, __p_Fpfto6QBDc2MXQIwI5GoLs);
+                identicalValues &= object.Equals(heldClient, Client);
                 // The Connected flag is part of the state comparison, so a change in connection
                 // alone is enough to produce a new clone.
                 identicalValues &= connected == __slot_Bgd6IcNbDTuNXngC4MJxrX;
@@ -550,32 +550,32 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
                 {
                     var clone = new global::_VL_IO_Mastonet_.IO.MastodonAPI.MastodonClient2_AtWw395Zs0dN8Qw9tikS2f(this);
                     var instance1 = clone;
-                    instance1.__p_KnF02zfM1gAQCUVip2XYdC = Node_Changed__327;
-                    instance1.__p_RRRXvF5IxzyLKwhZs9fJ05 = Node__VL_Lib_Reactive_HoldLatest__196;
-                    instance1.AuthClient = out__Entities_Auth__288;
-                    instance1.__p_UQRoroMWEeeMT4VwQjANmJ = Node_VL_Lib_Reactive_ForEach__288;
-                    instance1.__p_DGrqmzV0iDvO0AgjxENa8s = Node__VL_CoreLib_IO_IO_FileReader__377;
-                    instance1.__p_BEk6H6HvuZLMvRv9vEQBEI = Node_VL_Lib_Reactive_ForEach__319;
-                    instance1.__p_DloE9EMMw3PPLrAJBQE3At = Node__VL_Reactive_Merge__331;
-                    instance1.__p_FhqnQ8gip0iLsyQlmvSm2p = Node_VL_Lib_Reactive_ForEach__320;
-                    instance1.__p_Fpfto6QBDc2MXQIwI5GoLs = Node_VL_Lib_Reactive_HoldLatest__303;
-                    instance1.Client = ClientData__301;
+                    instance1.__p_KnF02zfM1gAQCUVip2XYdC = codeChangedNode;
+                    instance1.__p_RRRXvF5IxzyLKwhZs9fJ05 = registrationHold;
+                    instance1.AuthClient = currentAuthStream;
+                    instance1.__p_UQRoroMWEeeMT4VwQjANmJ = tokenWriterForEach;
+                    instance1.__p_DGrqmzV0iDvO0AgjxENa8s = tokenFileReader;
+                    instance1.__p_BEk6H6HvuZLMvRv9vEQBEI = tokenReaderForEach;
+                    instance1.__p_DloE9EMMw3PPLrAJBQE3At = authMerge;
+                    instance1.__p_FhqnQ8gip0iLsyQlmvSm2p = clientForEach;
+                    instance1.__p_Fpfto6QBDc2MXQIwI5GoLs = clientHold;
+                    instance1.Client = heldClient;
                     instance1.__slot_Bgd6IcNbDTuNXngC4MJxrX = connected;
                     instance = instance1;
                 }
             }
             else
             {
-                __p_KnF02zfM1gAQCUVip2XYdC = Node_Changed__327;
-                __p_RRRXvF5IxzyLKwhZs9fJ05 = Node__VL_Lib_Reactive_HoldLatest__196;
-                AuthClient = out__Entities_Auth__288;
-                __p_UQRoroMWEeeMT4VwQjANmJ = Node_VL_Lib_Reactive_ForEach__288;
-                __p_DGrqmzV0iDvO0AgjxENa8s = Node__VL_CoreLib_IO_IO_FileReader__377;
-                __p_BEk6H6HvuZLMvRv9vEQBEI = Node_VL_Lib_Reactive_ForEach__319;
-                __p_DloE9EMMw3PPLrAJBQE3At = Node__VL_Reactive_Merge__331;
-                __p_FhqnQ8gip0iLsyQlmvSm2p = Node_VL_Lib_Reactive_ForEach__320;
-                __p_Fpfto6QBDc2MXQIwI5GoLs = Node_VL_Lib_Reactive_HoldLatest__303;
-                Client = ClientData__301;
+                __p_KnF02zfM1gAQCUVip2XYdC = codeChangedNode;
+                __p_RRRXvF5IxzyLKwhZs9fJ05 = registrationHold;
+                AuthClient = currentAuthStream;
+                __p_UQRoroMWEeeMT4VwQjANmJ = tokenWriterForEach;
+                __p_DGrqmzV0iDvO0AgjxENa8s = tokenFileReader;
+                __p_BEk6H6HvuZLMvRv9vEQBEI = tokenReaderForEach;
+                __p_DloE9EMMw3PPLrAJBQE3At = authMerge;
+                __p_FhqnQ8gip0iLsyQlmvSm2p = clientForEach;
+                __p_Fpfto6QBDc2MXQIwI5GoLs = clientHold;
+                Client = heldClient;
                 __slot_Bgd6IcNbDTuNXngC4MJxrX = connected;
                 instance = this;
             }
