@@ -68,16 +68,16 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
         public DoubleClick_P Update([global::VL.Core.Import.PinAttribute(Name = "Input")] global::VL.Lib.IO.IMouse Input_In, [global::VL.Core.Import.PinAttribute(Name = "On Data")] out bool On_Data_Out)
         {
             
-            global::VL.Core.NodeContext nc_9 = this.__GetContext__();
+            global::VL.Core.NodeContext nodeContext = this.__GetContext__();
             System.IObservable<global::VL.Lib.IO.Notifications.MouseNotification> notifications;
             global::_CoreLibBasics_.IO.Mouse.MouseDevice._Operations_.Notifications(Input_In, out notifications);
-            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> p140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_in = __p_BfVNg4GFjhLQHOtLeTRiXn;
-            bool p140844166_BfVNg4GFjhLQHOtLeTRiXn_noSubscribe5_in = default(bool);
+            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> doubleClickFilter = __p_BfVNg4GFjhLQHOtLeTRiXn;
+            bool resetFilter = default(bool);
             // Called once per mouse notification, possibly off the frame thread. The returned
             // tuple holds the restored state, the notification passed through unchanged, and the
             // double-click test result. ForEach (Keep) uses that result to decide whether the
             // notification is kept.
-            global::System.Func<object, global::VL.Lib.IO.Notifications.MouseNotification,  global::System.Tuple<object, global::VL.Lib.IO.Notifications.MouseNotification, bool>> p140844166_BfVNg4GFjhLQHOtLeTRiXn_fun6_in = (s_6, Input_1_In_7) =>
+            global::System.Func<object, global::VL.Lib.IO.Notifications.MouseNotification,  global::System.Tuple<object, global::VL.Lib.IO.Notifications.MouseNotification, bool>> keepIfDoubleClick = (itemState, notification) =>
             {
                 // Notifications can arrive outside any app host scope. This makes the host current
                 // only for the callback, so VL services can be reached, and leaves an already
@@ -87,80 +87,80 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
                     // The per-subscription state carries no data. It is still restored against
                     // this node's context so ForEach (Keep) gets back the same kind of object it
                     // handed out.
-                    DoubleClick_P.__ErUe7x38yeTL2UgOz7dkIi s_51 = global::VL.AppServices.CompilationHelper.Restore<DoubleClick_P.__ErUe7x38yeTL2UgOz7dkIi>(s_6, nc_9);
-                    bool vcj4d467_Out0_88 = global::VL.Lib.IO.Notifications.NotificationHelpers.IsMouseDoubleClick(Input_1_In_7);
-                    global::VL.Lib.IO.Notifications.MouseNotification Input_10_Out1_91 = Input_1_In_7;
-                    return global::System.Tuple.Create<object, global::VL.Lib.IO.Notifications.MouseNotification, bool>(s_51, Input_10_Out1_91, vcj4d467_Out0_88);
+                    DoubleClick_P.__ErUe7x38yeTL2UgOz7dkIi restoredState = global::VL.AppServices.CompilationHelper.Restore<DoubleClick_P.__ErUe7x38yeTL2UgOz7dkIi>(itemState, nodeContext);
+                    bool isDoubleClick = global::VL.Lib.IO.Notifications.NotificationHelpers.IsMouseDoubleClick(notification);
+                    global::VL.Lib.IO.Notifications.MouseNotification passedNotification = notification;
+                    return global::System.Tuple.Create<object, global::VL.Lib.IO.Notifications.MouseNotification, bool>(restoredState, passedNotification, isDoubleClick);
                 }
             };
             // A fresh, empty state object is created for each subscription. No state is shared
             // between subscriptions.
-            global::System.Func<object> p140844166_BfVNg4GFjhLQHOtLeTRiXn_state7_in = () =>
+            global::System.Func<object> createItemState = () =>
             {
                 using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
                 {
                     return new DoubleClick_P.__ErUe7x38yeTL2UgOz7dkIi();
                 }
             };
-            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> p140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_out1;
-            System.IObservable<global::VL.Lib.IO.Notifications.MouseNotification> p140844166_BfVNg4GFjhLQHOtLeTRiXn_outOb4_out2;
+            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> updatedFilter;
+            System.IObservable<global::VL.Lib.IO.Notifications.MouseNotification> doubleClicks;
             // The stage instance is passed in and returned through an out parameter. The returned
             // instance must be the one stored, because it may differ from the input when the input
             // observable changes.
-            _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Update_H<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>(p140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_in, notifications, p140844166_BfVNg4GFjhLQHOtLeTRiXn_noSubscribe5_in, p140844166_BfVNg4GFjhLQHOtLeTRiXn_state7_in, p140844166_BfVNg4GFjhLQHOtLeTRiXn_fun6_in, out p140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_out1, out p140844166_BfVNg4GFjhLQHOtLeTRiXn_outOb4_out2 );
+            _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Update_H<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>(doubleClickFilter, notifications, resetFilter, createItemState, keepIfDoubleClick, out updatedFilter, out doubleClicks );
 
             // HoldLatest subscribes to the kept notifications and remembers the most recent one
             // between frames. Without it a double click arriving between two Update calls would be
             // lost.
-            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> p143793698_MkU2uOJ4stlOuwYOaOsgNe_in0_in = __p_MkU2uOJ4stlOuwYOaOsgNe;
-            // False means HoldLatest stays subscribed to the upstream observable.
-            bool p143793698_MkU2uOJ4stlOuwYOaOsgNe_noSubscribe1_in = false;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::VL.Lib.IO.Notifications.MouseNotification>(p143793698_MkU2uOJ4stlOuwYOaOsgNe_in0_in, p140844166_BfVNg4GFjhLQHOtLeTRiXn_outOb4_out2, p143793698_MkU2uOJ4stlOuwYOaOsgNe_noSubscribe1_in, out p143793698_MkU2uOJ4stlOuwYOaOsgNe_in0_in);
+            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> doubleClickHold = __p_MkU2uOJ4stlOuwYOaOsgNe;
+            // False is the Reset input of HoldLatest, so the held notification is not reset.
+            bool resetHold = false;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::VL.Lib.IO.Notifications.MouseNotification>(doubleClickHold, doubleClicks, resetHold, out doubleClickHold);
 
-            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> p227483044_MkU2uOJ4stlOuwYOaOsgNe_in2_out1 = p143793698_MkU2uOJ4stlOuwYOaOsgNe_in0_in;
-            global::VL.Lib.IO.Notifications.MouseNotification p227483044_MkU2uOJ4stlOuwYOaOsgNe_defInp1_out2;
-            bool p227483044_MkU2uOJ4stlOuwYOaOsgNe_out3;
+            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> holdAfterRead = doubleClickHold;
+            global::VL.Lib.IO.Notifications.MouseNotification lastDoubleClick;
+            bool onData;
             // GetData reads the held value and a flag. Only the flag is passed on, as On Data. The
             // held notification itself is not output.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::VL.Lib.IO.Notifications.MouseNotification>(p227483044_MkU2uOJ4stlOuwYOaOsgNe_in2_out1, out p227483044_MkU2uOJ4stlOuwYOaOsgNe_in2_out1, out p227483044_MkU2uOJ4stlOuwYOaOsgNe_defInp1_out2, out p227483044_MkU2uOJ4stlOuwYOaOsgNe_out3);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<global::VL.Lib.IO.Notifications.MouseNotification>(holdAfterRead, out holdAfterRead, out lastDoubleClick, out onData);
 
             // Both stages are written back only after all calls have run, so the instance in use
             // never holds a mix of old and new stages.
-            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> _tmpp143706426_20 = default(global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>);
-            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> _tmpp143803867_MkU2uOJ4stlOuwYOaOsgNe_outB8_21 = default(global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification>);
-            _tmpp143706426_20 = p140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_out1;
-            _tmpp143803867_MkU2uOJ4stlOuwYOaOsgNe_outB8_21 = p143793698_MkU2uOJ4stlOuwYOaOsgNe_in0_in;
+            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> newFilter = default(global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>);
+            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> newHold = default(global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification>);
+            newFilter = updatedFilter;
+            newHold = doubleClickHold;
 
-            bool p227523337_Out0_11 = p227483044_MkU2uOJ4stlOuwYOaOsgNe_out3;
-            bool s_36 = p227523337_Out0_11;
-            DoubleClick_P t_19 = this;
+            bool doubleClicked = onData;
+            bool onDataResult = doubleClicked;
+            DoubleClick_P result = this;
             // In an immutable context this instance is never changed. A copy is made only when
             // either stage differs from the stored one, so callers can compare references to see
             // whether anything changed. Otherwise the same instance is returned.
             if (this.__GetContext__().IsImmutable) 
             {
-                DoubleClick_P r_19;
-                if (object.Equals(_tmpp143706426_20, this.__p_BfVNg4GFjhLQHOtLeTRiXn) && object.Equals(_tmpp143803867_MkU2uOJ4stlOuwYOaOsgNe_outB8_21, this.__p_MkU2uOJ4stlOuwYOaOsgNe))
+                DoubleClick_P updatedInstance;
+                if (object.Equals(newFilter, this.__p_BfVNg4GFjhLQHOtLeTRiXn) && object.Equals(newHold, this.__p_MkU2uOJ4stlOuwYOaOsgNe))
                 {
-                    r_19 = t_19;
+                    updatedInstance = result;
                 }
                 else
                 {
-                    r_19 = new DoubleClick_P(this);
-                    r_19.__p_BfVNg4GFjhLQHOtLeTRiXn = _tmpp143706426_20;
-                    r_19.__p_MkU2uOJ4stlOuwYOaOsgNe = _tmpp143803867_MkU2uOJ4stlOuwYOaOsgNe_outB8_21;
+                    updatedInstance = new DoubleClick_P(this);
+                    updatedInstance.__p_BfVNg4GFjhLQHOtLeTRiXn = newFilter;
+                    updatedInstance.__p_MkU2uOJ4stlOuwYOaOsgNe = newHold;
                 }
                  
-                t_19 = r_19;
+                result = updatedInstance;
             }
             else
             {
-                this.__p_BfVNg4GFjhLQHOtLeTRiXn = _tmpp143706426_20;
-                this.__p_MkU2uOJ4stlOuwYOaOsgNe = _tmpp143803867_MkU2uOJ4stlOuwYOaOsgNe_outB8_21;
+                this.__p_BfVNg4GFjhLQHOtLeTRiXn = newFilter;
+                this.__p_MkU2uOJ4stlOuwYOaOsgNe = newHold;
             }
 
-            On_Data_Out = s_36;
-            return t_19;
+            On_Data_Out = onDataResult;
+            return result;
         }
         
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)8)]
@@ -170,30 +170,31 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
 // Throws InsufficientExecutionStackException on very deep nesting of node creation, rather than
 // letting the process crash with a stack overflow.
 global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            global::VL.Core.NodeContext nc_18 = Node_Context;
-            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> _tmpp140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_19 = default(global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>);
+            global::VL.Core.NodeContext nodeContext = Node_Context;
+            global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification> doubleClickFilter = default(global::VL.Lib.Reactive.ForEachKeep<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>);
             // Each stage gets its own sub-context keyed by its persistent id, so its identity
             // stays stable across recreation.
-            _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Create_H<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>(nc_18.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "BfDZd9BUvsWWPTsXyFZsQh"), out _tmpp140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_19);
+            _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Create_H<object, global::VL.Lib.IO.Notifications.MouseNotification, global::VL.Lib.IO.Notifications.MouseNotification>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "BfDZd9BUvsWWPTsXyFZsQh"), out doubleClickFilter);
 
-            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> _tmpp143793698_MkU2uOJ4stlOuwYOaOsgNe_outA5_21 = default(global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification>);
-            // HoldLatest starts with no input observable. It receives one on the first Update.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::VL.Lib.IO.Notifications.MouseNotification>(nc_18.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "MkM6aEN0txtWgaNJxUgtXq"), null, out _tmpp143793698_MkU2uOJ4stlOuwYOaOsgNe_outA5_21);
-            DoubleClick_P t_18 = this;
-            __p_BfVNg4GFjhLQHOtLeTRiXn = _tmpp140844166_BfVNg4GFjhLQHOtLeTRiXn_out4_19;
-            __p_MkU2uOJ4stlOuwYOaOsgNe = _tmpp143793698_MkU2uOJ4stlOuwYOaOsgNe_outA5_21;
-            return t_18;
+            global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification> doubleClickHold = default(global::VL.Lib.Reactive.HoldLatest<global::VL.Lib.IO.Notifications.MouseNotification>);
+            // HoldLatest starts with a null held notification. It receives its input observable
+            // on the first Update.
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<global::VL.Lib.IO.Notifications.MouseNotification>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "MkM6aEN0txtWgaNJxUgtXq"), null, out doubleClickHold);
+            DoubleClick_P instance = this;
+            __p_BfVNg4GFjhLQHOtLeTRiXn = doubleClickFilter;
+            __p_MkU2uOJ4stlOuwYOaOsgNe = doubleClickHold;
+            return instance;
         }
         
         [global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)8)]
         [return: global::VL.Core.Import.PinAttribute(IsState = true)]
         public DoubleClick_P __CreateDefault__()
         {
-            DoubleClick_P t_18 = this;
+            DoubleClick_P instance = this;
             // The default instance has no stages. Dispose must therefore cope with null fields.
             __p_BfVNg4GFjhLQHOtLeTRiXn = default(VL.Lib.Reactive.ForEachKeep<object, VL.Lib.IO.Notifications.MouseNotification, VL.Lib.IO.Notifications.MouseNotification>);
             __p_MkU2uOJ4stlOuwYOaOsgNe = default(VL.Lib.Reactive.HoldLatest<VL.Lib.IO.Notifications.MouseNotification>);
-            return t_18;
+            return instance;
         }
         
         public void Dispose()
@@ -215,7 +216,7 @@ global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecution
         {
             // Disposal through the interface can come from code outside the app host. The host is
             // made current so stage disposal can reach VL services.
-            using (var r_19 = this.__GetAppHost__().MakeCurrentIfNone())
+            using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 this.Dispose();
             }
@@ -257,19 +258,19 @@ global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecution
             // overwritten in place and this instance is returned.
             if (this.__GetContext__().IsImmutable) 
             {
-                DoubleClick_P t_11;
+                DoubleClick_P updatedInstance;
                 if (object.Equals(__p_BfVNg4GFjhLQHOtLeTRiXn, this.__p_BfVNg4GFjhLQHOtLeTRiXn) && object.Equals(__p_MkU2uOJ4stlOuwYOaOsgNe, this.__p_MkU2uOJ4stlOuwYOaOsgNe))
                 {
-                    t_11 = instance;
+                    updatedInstance = instance;
                 }
                 else
                 {
-                    t_11 = new DoubleClick_P(this);
-                    t_11.__p_BfVNg4GFjhLQHOtLeTRiXn = __p_BfVNg4GFjhLQHOtLeTRiXn;
-                    t_11.__p_MkU2uOJ4stlOuwYOaOsgNe = __p_MkU2uOJ4stlOuwYOaOsgNe;
+                    updatedInstance = new DoubleClick_P(this);
+                    updatedInstance.__p_BfVNg4GFjhLQHOtLeTRiXn = __p_BfVNg4GFjhLQHOtLeTRiXn;
+                    updatedInstance.__p_MkU2uOJ4stlOuwYOaOsgNe = __p_MkU2uOJ4stlOuwYOaOsgNe;
                 }
                  
-                instance = t_11;
+                instance = updatedInstance;
             }
             else
             {
