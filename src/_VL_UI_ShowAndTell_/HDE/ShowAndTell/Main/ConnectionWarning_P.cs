@@ -248,15 +248,15 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             // overflow the stack.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             
-            var nc = Node_Context;
+            var nodeContext = Node_Context;
 
-            var p = __p_PSKK2Deb27FOWibsUylFJf;
+            var placeholder = __p_PSKK2Deb27FOWibsUylFJf;
             // The placeholder gets its own sub context so that its identity stays stable between
             // runs.
-            p = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "PSKE6Ndw94HPJktkZnyHPc"));
+            placeholder = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "PSKE6Ndw94HPJktkZnyHPc"));
             
             var result = this;
-            __p_PSKK2Deb27FOWibsUylFJf = p;
+            __p_PSKK2Deb27FOWibsUylFJf = placeholder;
             return result;
         }
 
@@ -287,27 +287,27 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             , [global::VL.Core.Import.PinAttribute(Name="Output")] out global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Output_Out
         )
         {
-            var nc_10 = __GetContext__();
+            var nodeContext = __GetContext__();
 
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I Operator_0 = Operator_In; // Operator
-            global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.UIHandler_C Input_5 = View_Handler_In; // View-Handler
-            global::System.String Connection_Name_6 = Active_Connection_In; // Active Connection
-            var Enabled_1 = Enabled_In; // Enabled
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I widgetOperator = Operator_In; // Operator
+            global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.UIHandler_C viewHandler = View_Handler_In; // View-Handler
+            global::System.String activeConnection = Active_Connection_In; // Active Connection
+            var enabled = Enabled_In; // Enabled
             
-            var p = __p_PSKK2Deb27FOWibsUylFJf;
+            var placeholder = __p_PSKK2Deb27FOWibsUylFJf;
             // The placeholder is updated on every frame, even while enabled, so it is already
             // current at the moment Enabled turns false. It uses the static default size vector.
-            p = p.Update(__v_UK0PcKxcgePNLIYpC3DBuE /* Vector2 */);
-            var Node_Context_5 = p; // Node Context
+            placeholder = placeholder.Update(__v_UK0PcKxcgePNLIYpC3DBuE /* Vector2 */);
+            var placeholderNode = placeholder; // Node Context
             
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Node_Context_to_Widget_4 = Node_Context_5; // Node Context to Widget
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I placeholderWidget = placeholderNode; // Node Context to Widget
             
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Output_7;
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I output;
             // Restores this node's inner state from the stored object. It is null until the first
             // frame in which Enabled is true, so all child widgets are created lazily and never
             // exist if the node is never enabled.
-            var __state__ = global::VL.AppServices.CompilationHelper.Restore<__QtXq7kQ1AC2N0r7tR76RAo>(__if_K7jzXXu5LbUPV9nJU0VxJN, nc_10);
-            if (Enabled_1)
+            var __state__ = global::VL.AppServices.CompilationHelper.Restore<__QtXq7kQ1AC2N0r7tR76RAo>(__if_K7jzXXu5LbUPV9nJU0VxJN, nodeContext);
+            if (enabled)
             {
                 // Children are created only once, on the first enabled frame. When Enabled later
                 // turns false, this state is kept untouched and is not disposed. Re-enabling
@@ -317,128 +317,128 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                     // The pin group starts as null. On the first frame the collection builder
                     // cannot reuse a previous spread and must build a new one.
                     __state__ = new __QtXq7kQ1AC2N0r7tR76RAo(){ __pin_group_Input_In_EQaOW6YzAEmQaIWtKv0OEI = null };
-                    var DefaultWarning_0 = __state__.__p_OR2sC41mTieQJsuDQnLANH;
-                    DefaultWarning_0 = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultWarning_P.Create(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "OR3kF72rQhiKCheKEcHKOQ"));
-                    __state__.__p_OR2sC41mTieQJsuDQnLANH = DefaultWarning_0;
-                    var Texts_0 = __state__.__p_Nlr7WQtCHafLgKwDWaHlr2;
-                    Texts_0 = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Texts_P.Create(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Nlr9LFrXDytAeLqHBlDtf2"));
-                    __state__.__p_Nlr7WQtCHafLgKwDWaHlr2 = Texts_0;
-                    var Row_0 = __state__.__p_HL7tM0urjE4ONk1zL09XLn;
-                    Row_0 = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HL9wF7dpuU9KKh6rV65ELj"));
-                    __state__.__p_HL7tM0urjE4ONk1zL09XLn = Row_0;
-                    var Flexible_0 = __state__.__p_ACenSMji44yO5BBx9epaxw;
-                    Flexible_0 = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C.Create(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "ACoiFVnn29lO7VZu7zjnhj"));
-                    __state__.__p_ACenSMji44yO5BBx9epaxw = Flexible_0;
-                    var EmptyWidget_0 = __state__.__p_OJfGF54D3DoNoCRBWQ7iGM;
-                    EmptyWidget_0 = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "OJtCQ87T6WoKqBDEAZ6zOF"));
-                    __state__.__p_OJfGF54D3DoNoCRBWQ7iGM = EmptyWidget_0;
-                    var AttentionButton_0 = __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm;
-                    AttentionButton_0 = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.AttentionButton_P.Create(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HlRrxGOlqP2MffKv2kS7Qv"));
-                    __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm = AttentionButton_0;
-                    var Texts_1_0 = __state__.__p_HMDO7v2035DL6OlQMEHpCR;
-                    Texts_1_0 = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Texts_P.Create(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HMWP4c4478ZN4FcISRMeXW"));
-                    __state__.__p_HMDO7v2035DL6OlQMEHpCR = Texts_1_0;
-                    var ForEach_0 = __state__.__p_MN5S52LBXseQFGsuiuadOr;
-                    global::_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nc_10.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "MN4X49SGEflQZOdwfcmeJr"), out ForEach_0);
-                    __state__.__p_MN5S52LBXseQFGsuiuadOr = ForEach_0;
+                    var defaultWarning = __state__.__p_OR2sC41mTieQJsuDQnLANH;
+                    defaultWarning = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultWarning_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "OR3kF72rQhiKCheKEcHKOQ"));
+                    __state__.__p_OR2sC41mTieQJsuDQnLANH = defaultWarning;
+                    var warningTexts = __state__.__p_Nlr7WQtCHafLgKwDWaHlr2;
+                    warningTexts = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Texts_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Nlr9LFrXDytAeLqHBlDtf2"));
+                    __state__.__p_Nlr7WQtCHafLgKwDWaHlr2 = warningTexts;
+                    var row = __state__.__p_HL7tM0urjE4ONk1zL09XLn;
+                    row = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HL9wF7dpuU9KKh6rV65ELj"));
+                    __state__.__p_HL7tM0urjE4ONk1zL09XLn = row;
+                    var flexible = __state__.__p_ACenSMji44yO5BBx9epaxw;
+                    flexible = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "ACoiFVnn29lO7VZu7zjnhj"));
+                    __state__.__p_ACenSMji44yO5BBx9epaxw = flexible;
+                    var spacer = __state__.__p_OJfGF54D3DoNoCRBWQ7iGM;
+                    spacer = global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "OJtCQ87T6WoKqBDEAZ6zOF"));
+                    __state__.__p_OJfGF54D3DoNoCRBWQ7iGM = spacer;
+                    var fixButton = __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm;
+                    fixButton = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.AttentionButton_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HlRrxGOlqP2MffKv2kS7Qv"));
+                    __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm = fixButton;
+                    var buttonTexts = __state__.__p_HMDO7v2035DL6OlQMEHpCR;
+                    buttonTexts = global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Texts_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HMWP4c4478ZN4FcISRMeXW"));
+                    __state__.__p_HMDO7v2035DL6OlQMEHpCR = buttonTexts;
+                    var fixForEach = __state__.__p_MN5S52LBXseQFGsuiuadOr;
+                    global::_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "MN4X49SGEflQZOdwfcmeJr"), out fixForEach);
+                    __state__.__p_MN5S52LBXseQFGsuiuadOr = fixForEach;
                 }
-                var _QbF4IUfp7yTM4A9ryNgjlV_0_3 = __slot_QbF4IUfp7yTM4A9ryNgjlV; // _"WarningFeedConfigProblems"
+                var warningTextKey = __slot_QbF4IUfp7yTM4A9ryNgjlV; // _"WarningFeedConfigProblems"
 
                 // Passed to the button as its required size. The stored value is 0.08 by 0.
-                var Required_42 = __slot_GCyxVrC10bSOaV4HqrK0Pv; // Required
-                var _IA48WYo3DpFOp4vL374Zq8_0_19 = __slot_IA48WYo3DpFOp4vL374Zq8; // _"WarningFixButton"
+                var buttonRequiredSize = __slot_GCyxVrC10bSOaV4HqrK0Pv; // Required
+                var fixButtonTextKey = __slot_IA48WYo3DpFOp4vL374Zq8; // _"WarningFixButton"
                 // Size of the spacer between the warning text and the button, stored as 0.07 by 0.
-                var _INnFuTNDn26PEBBnTzu9CA_0_43 = __slot_INnFuTNDn26PEBBnTzu9CA; // _{0.07 0}
+                var spacerSize = __slot_INnFuTNDn26PEBBnTzu9CA; // _{0.07 0}
                 var __p_Nlr7WQtCHafLgKwDWaHlr2 = __state__.__p_Nlr7WQtCHafLgKwDWaHlr2;
                 // Looks up the display text for the warning key. The key string is passed through
                 // unchanged.
-                __p_Nlr7WQtCHafLgKwDWaHlr2 = __p_Nlr7WQtCHafLgKwDWaHlr2.Update(_QbF4IUfp7yTM4A9ryNgjlV_0_3, out var Text_1);
-                var Texts_12 = __p_Nlr7WQtCHafLgKwDWaHlr2; // Texts
+                __p_Nlr7WQtCHafLgKwDWaHlr2 = __p_Nlr7WQtCHafLgKwDWaHlr2.Update(warningTextKey, out var warningText);
+                var updatedWarningTexts = __p_Nlr7WQtCHafLgKwDWaHlr2; // Texts
                 
-                var Texts_1_8 = Text_1; // Texts
+                var warningTextInput = warningText; // Texts
                 var __p_OR2sC41mTieQJsuDQnLANH = __state__.__p_OR2sC41mTieQJsuDQnLANH;
-                __p_OR2sC41mTieQJsuDQnLANH = __p_OR2sC41mTieQJsuDQnLANH.Update(Texts_1_8, out var Widget_9);
-                var DefaultWarning_1 = __p_OR2sC41mTieQJsuDQnLANH; // Default Warning
+                __p_OR2sC41mTieQJsuDQnLANH = __p_OR2sC41mTieQJsuDQnLANH.Update(warningTextInput, out var warningWidget);
+                var updatedDefaultWarning = __p_OR2sC41mTieQJsuDQnLANH; // Default Warning
                 
-                var DefaultWarning_Widget_3 = Widget_9; // Default Warning Widget
+                var defaultWarningWidget = warningWidget; // Default Warning Widget
                 
-                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I DefaultWarning_Widget_2 = DefaultWarning_Widget_3; // Default Warning Widget
+                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I defaultWarningView = defaultWarningWidget; // Default Warning Widget
                 var __p_ACenSMji44yO5BBx9epaxw = __state__.__p_ACenSMji44yO5BBx9epaxw;
                 // Flex 1 with Fill false lets the warning text take the remaining width of the
                 // row, while the spacer and button keep their own sizes.
-                var Flex_90 = 1f; // Flex
-                var Fill_89 = false; // Fill
-                __p_ACenSMji44yO5BBx9epaxw = __p_ACenSMji44yO5BBx9epaxw.Update(DefaultWarning_Widget_2, Flex_90, Fill_89);
-                var Flexible_164 = __p_ACenSMji44yO5BBx9epaxw; // Flexible
+                var flex = 1f; // Flex
+                var fill = false; // Fill
+                __p_ACenSMji44yO5BBx9epaxw = __p_ACenSMji44yO5BBx9epaxw.Update(defaultWarningView, flex, fill);
+                var updatedFlexible = __p_ACenSMji44yO5BBx9epaxw; // Flexible
                 
-                var Widget_168 = Flexible_164; // Widget
-                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Widget_167 = Widget_168; // Widget
+                var flexibleWidget = updatedFlexible; // Widget
+                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I flexibleView = flexibleWidget; // Widget
                 var __p_OJfGF54D3DoNoCRBWQ7iGM = __state__.__p_OJfGF54D3DoNoCRBWQ7iGM;
-                __p_OJfGF54D3DoNoCRBWQ7iGM = __p_OJfGF54D3DoNoCRBWQ7iGM.Update(_INnFuTNDn26PEBBnTzu9CA_0_43);
-                var EmptyWidget_163 = __p_OJfGF54D3DoNoCRBWQ7iGM; // EmptyWidget
+                __p_OJfGF54D3DoNoCRBWQ7iGM = __p_OJfGF54D3DoNoCRBWQ7iGM.Update(spacerSize);
+                var updatedSpacer = __p_OJfGF54D3DoNoCRBWQ7iGM; // EmptyWidget
                 
-                var Widget_167_22 = EmptyWidget_163; // Widget
-                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Widget_167_21 = Widget_167_22; // Widget
+                var spacerWidget = updatedSpacer; // Widget
+                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I spacerView = spacerWidget; // Widget
                 var __p_HMDO7v2035DL6OlQMEHpCR = __state__.__p_HMDO7v2035DL6OlQMEHpCR;
                 // Looks up the caption of the fix button by its key, using a separate Texts
                 // instance from the warning text.
-                __p_HMDO7v2035DL6OlQMEHpCR = __p_HMDO7v2035DL6OlQMEHpCR.Update(_IA48WYo3DpFOp4vL374Zq8_0_19, out var Text_4_20);
-                var Texts_1_37__37 = __p_HMDO7v2035DL6OlQMEHpCR; // Texts
+                __p_HMDO7v2035DL6OlQMEHpCR = __p_HMDO7v2035DL6OlQMEHpCR.Update(fixButtonTextKey, out var fixButtonText);
+                var updatedButtonTexts = __p_HMDO7v2035DL6OlQMEHpCR; // Texts
                 
-                var Texts_1_37__37_0 = Text_4_20; // Texts
+                var fixButtonTextInput = fixButtonText; // Texts
                 var __p_HlJxcASvdK9OfiAp7fJ9Gm = __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm;
                 // Returns both the button widget and its Clicked value. Only Clicked drives the
                 // repair action.
-                __p_HlJxcASvdK9OfiAp7fJ9Gm = __p_HlJxcASvdK9OfiAp7fJ9Gm.Update(Texts_1_37__37_0, Required_42, out var Widget_51, out var Clicked_52);
-                var Update_0_157 = __p_HlJxcASvdK9OfiAp7fJ9Gm; // Update
+                __p_HlJxcASvdK9OfiAp7fJ9Gm = __p_HlJxcASvdK9OfiAp7fJ9Gm.Update(fixButtonTextInput, buttonRequiredSize, out var fixButtonWidget, out var fixClicked);
+                var updatedFixButton = __p_HlJxcASvdK9OfiAp7fJ9Gm; // Update
                 
-                var Output_Out_158 = Widget_51; // Output
-                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Output_Out_157 = Output_Out_158; // Output
-                var Widget_167_20 = __state__.__pin_group_Input_In_EQaOW6YzAEmQaIWtKv0OEI;
+                var fixButtonOutput = fixButtonWidget; // Output
+                global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I fixButtonView = fixButtonOutput; // Output
+                var previousRowChildren = __state__.__pin_group_Input_In_EQaOW6YzAEmQaIWtKv0OEI;
                 // The builder starts from the spread committed last frame, with capacity 3. When
                 // the same three widgets are added in the same order, Commit can hand back an
                 // equal spread. That keeps the equality check in the immutable branch from forcing
                 // a new state object every frame.
-                var Builder_18 = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(Widget_167_20, 3);
+                var rowChildrenBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(previousRowChildren, 3);
                 // Child order is fixed: warning text first, then the spacer, then the fix button.
                 // Reordering these three calls changes the visual order in the row.
-                Builder_18.Add(Widget_167);
-                Builder_18.Add(Widget_167_21);
-                Builder_18.Add(Output_Out_157);
-                var __pin_group_Input_31_In_153 = Builder_18.Commit();
+                rowChildrenBuilder.Add(flexibleView);
+                rowChildrenBuilder.Add(spacerView);
+                rowChildrenBuilder.Add(fixButtonView);
+                var __pin_group_Input_31_In_153 = rowChildrenBuilder.Commit();
                 // Cons is given the already committed spread, so the result holds exactly these
                 // three widgets.
-                global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(__pin_group_Input_31_In_153, out var Spread_37);
-                var Result = Clicked_52; // Result
+                global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(__pin_group_Input_31_In_153, out var rowChildren);
+                var fixClickedResult = fixClicked; // Result
 
-                var Event_1_32 = Result; // Event-1
-                var Container_35 = __state__.__p_MN5S52LBXseQFGsuiuadOr;
-                var Destroyed_35 = 
+                var fixEvent = fixClickedResult; // Event-1
+                var fixClickForEach = __state__.__p_MN5S52LBXseQFGsuiuadOr;
+                var resetFixClickForEach = 
                 false;
                 // Runs once for each event the ForEach passes in. It captures the handler and
                 // connection name of the frame in which it was built. A click therefore repairs
                 // the connection that was active on that frame, not a later one. The per-event
                 // state it restores is empty and is returned unchanged together with the input
                 // value.
-                var Update_0_35 = new global::System.Func<object, bool, global::System.Tuple<object, bool>>((s_55, Input_1_In_56) => {
+                var fixConnectionOnClick = new global::System.Func<object, bool, global::System.Tuple<object, bool>>((itemState, clickValue) => {
                     // The callback can run outside the app host's current frame, for example from
                     // a reactive source. MakeCurrentIfNone enters a frame only when none is
                     // active, so a call made inside an existing frame does not replace it.
                     using (var frame = __GetAppHost__().MakeCurrentIfNone())
                     {
-                        var __state___55 = global::VL.AppServices.CompilationHelper.Restore<__CltImf8BezbOExIFjcrccH>(s_55, nc_10);
-                        var Input_1_54 = Input_1_In_56;
+                        var restoredState = global::VL.AppServices.CompilationHelper.Restore<__CltImf8BezbOExIFjcrccH>(itemState, nodeContext);
+                        var passedValue = clickValue;
                         
                         // FixConnection receives the raw connection name. Null or empty names are
                         // passed through unchanged, because nothing here checks them.
-                        Input_5.FixConnection(Connection_Name_6);
+                        viewHandler.FixConnection(activeConnection);
                         
-                        return global::System.Tuple.Create<object, bool>(__state___55, Input_1_54);
+                        return global::System.Tuple.Create<object, bool>(restoredState, passedValue);
                     }
                 });
                 // Factory for the per-event state, which has no fields. It is wrapped in the same
                 // frame guard as the update callback for the same reason.
-                var Create_0_35 = (global::System.Func<object>) (() =>
+                var createFixItemState = (global::System.Func<object>) (() =>
                 {
                     using (var frame = __GetAppHost__().MakeCurrentIfNone())
                     {
@@ -446,26 +446,26 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                     }
                 });
                 // Feeds the button's Clicked value into the reactive ForEach together with the
-                // create and update callbacks. The container is written back through Container_35
-                // so the next frame continues with the same subscription state. Result_35 is not
+                // create and update callbacks. The container is written back through fixClickForEach
+                // so the next frame continues with the same subscription state. fixResults is not
                 // used further.
-                global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(Container_35, Event_1_32, Destroyed_35, Create_0_35, Update_0_35, out Container_35, out var Result_35);
-                var Widgets_38 = Spread_37; // Widgets
+                global::_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(fixClickForEach, fixEvent, resetFixClickForEach, createFixItemState, fixConnectionOnClick, out fixClickForEach, out var fixResults);
+                var rowWidgets = rowChildren; // Widgets
                 
                 var __p_HL7tM0urjE4ONk1zL09XLn = __state__.__p_HL7tM0urjE4ONk1zL09XLn;
                 // The Row lays out the three widgets using the Operator passed in this frame. Its
                 // result becomes the node's output while enabled.
-                __p_HL7tM0urjE4ONk1zL09XLn = __p_HL7tM0urjE4ONk1zL09XLn.Update(Widgets_38, Operator_0);
-                var Row_164 = __p_HL7tM0urjE4ONk1zL09XLn; // Row
+                __p_HL7tM0urjE4ONk1zL09XLn = __p_HL7tM0urjE4ONk1zL09XLn.Update(rowWidgets, widgetOperator);
+                var updatedRow = __p_HL7tM0urjE4ONk1zL09XLn; // Row
                 
-                Output_7 = Row_164;
+                output = updatedRow;
                 // In an immutable context the stored state must not be mutated. A new state object
                 // is made only when at least one child or the pin group changed; otherwise the
                 // existing instance is kept, so callers comparing by reference see no change.
-                if (nc_10.IsImmutable)
+                if (nodeContext.IsImmutable)
                 {
                     ConnectionWarning_P.__QtXq7kQ1AC2N0r7tR76RAo newState;
-                    if (object.Equals(__p_Nlr7WQtCHafLgKwDWaHlr2, __state__.__p_Nlr7WQtCHafLgKwDWaHlr2) && object.Equals(__p_OR2sC41mTieQJsuDQnLANH, __state__.__p_OR2sC41mTieQJsuDQnLANH) && object.Equals(__p_ACenSMji44yO5BBx9epaxw, __state__.__p_ACenSMji44yO5BBx9epaxw) && object.Equals(__p_OJfGF54D3DoNoCRBWQ7iGM, __state__.__p_OJfGF54D3DoNoCRBWQ7iGM) && object.Equals(__p_HMDO7v2035DL6OlQMEHpCR, __state__.__p_HMDO7v2035DL6OlQMEHpCR) && object.Equals(__p_HlJxcASvdK9OfiAp7fJ9Gm, __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm) && object.Equals(__pin_group_Input_31_In_153, __state__.__pin_group_Input_In_EQaOW6YzAEmQaIWtKv0OEI) && object.Equals(Container_35, __state__.__p_MN5S52LBXseQFGsuiuadOr) && object.Equals(__p_HL7tM0urjE4ONk1zL09XLn, __state__.__p_HL7tM0urjE4ONk1zL09XLn))
+                    if (object.Equals(__p_Nlr7WQtCHafLgKwDWaHlr2, __state__.__p_Nlr7WQtCHafLgKwDWaHlr2) && object.Equals(__p_OR2sC41mTieQJsuDQnLANH, __state__.__p_OR2sC41mTieQJsuDQnLANH) && object.Equals(__p_ACenSMji44yO5BBx9epaxw, __state__.__p_ACenSMji44yO5BBx9epaxw) && object.Equals(__p_OJfGF54D3DoNoCRBWQ7iGM, __state__.__p_OJfGF54D3DoNoCRBWQ7iGM) && object.Equals(__p_HMDO7v2035DL6OlQMEHpCR, __state__.__p_HMDO7v2035DL6OlQMEHpCR) && object.Equals(__p_HlJxcASvdK9OfiAp7fJ9Gm, __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm) && object.Equals(__pin_group_Input_31_In_153, __state__.__pin_group_Input_In_EQaOW6YzAEmQaIWtKv0OEI) && object.Equals(fixClickForEach, __state__.__p_MN5S52LBXseQFGsuiuadOr) && object.Equals(__p_HL7tM0urjE4ONk1zL09XLn, __state__.__p_HL7tM0urjE4ONk1zL09XLn))
                         newState = __state__;
                     else
                     {
@@ -477,7 +477,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                         newState.__p_HMDO7v2035DL6OlQMEHpCR = __p_HMDO7v2035DL6OlQMEHpCR;
                         newState.__p_HlJxcASvdK9OfiAp7fJ9Gm = __p_HlJxcASvdK9OfiAp7fJ9Gm;
                         newState.__pin_group_Input_In_EQaOW6YzAEmQaIWtKv0OEI = __pin_group_Input_31_In_153;
-                        newState.__p_MN5S52LBXseQFGsuiuadOr = Container_35;
+                        newState.__p_MN5S52LBXseQFGsuiuadOr = fixClickForEach;
                         newState.__p_HL7tM0urjE4ONk1zL09XLn = __p_HL7tM0urjE4ONk1zL09XLn;
                     }
                     
@@ -492,7 +492,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
                     __state__.__p_HMDO7v2035DL6OlQMEHpCR = __p_HMDO7v2035DL6OlQMEHpCR;
                     __state__.__p_HlJxcASvdK9OfiAp7fJ9Gm = __p_HlJxcASvdK9OfiAp7fJ9Gm;
                     __state__.__pin_group_Input_In_EQaOW6YzAEmQaIWtKv0OEI = __pin_group_Input_31_In_153;
-                    __state__.__p_MN5S52LBXseQFGsuiuadOr = Container_35;
+                    __state__.__p_MN5S52LBXseQFGsuiuadOr = fixClickForEach;
                     __state__.__p_HL7tM0urjE4ONk1zL09XLn = __p_HL7tM0urjE4ONk1zL09XLn;
                 }
             }
@@ -500,25 +500,25 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main
             {
                 // When disabled, the output is the placeholder EmptyWidget that is updated every
                 // frame above, so the row and its children are neither updated nor shown.
-                Output_7 = Node_Context_to_Widget_4;
+                output = placeholderWidget;
             }
             
-            var Output_169 = Output_7; // Output
-            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Output_Out_168 = Output_169; // Output
-            Output_Out = Output_Out_168; 
+            var outputWidget = output; // Output
+            global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I outputView = outputWidget; // Output
+            Output_Out = outputView; 
 
             var result = this;
             if (__GetContext__().IsImmutable)
             {
                 // Same copy-on-change rule as the inner state. The node itself is replaced only
                 // when the placeholder or the state object differs from what is stored.
-                result = object.Equals(p, __p_PSKK2Deb27FOWibsUylFJf) && object.Equals(__state__, __if_K7jzXXu5LbUPV9nJU0VxJN) ? result : new ConnectionWarning_P(this) { __p_PSKK2Deb27FOWibsUylFJf = p, __if_K7jzXXu5LbUPV9nJU0VxJN = __state__ }; 
+                result = object.Equals(placeholder, __p_PSKK2Deb27FOWibsUylFJf) && object.Equals(__state__, __if_K7jzXXu5LbUPV9nJU0VxJN) ? result : new ConnectionWarning_P(this) { __p_PSKK2Deb27FOWibsUylFJf = placeholder, __if_K7jzXXu5LbUPV9nJU0VxJN = __state__ }; 
             }
             else
             {
                 // Mutable context: the node keeps its identity and the new values are stored in
                 // place.
-                __p_PSKK2Deb27FOWibsUylFJf = p; 
+                __p_PSKK2Deb27FOWibsUylFJf = placeholder; 
                 __if_K7jzXXu5LbUPV9nJU0VxJN = __state__; 
             }
             return result;
