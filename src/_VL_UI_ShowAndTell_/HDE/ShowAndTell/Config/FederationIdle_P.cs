@@ -306,280 +306,280 @@ public sealed class FederationIdle_P : VL.Core.PatchedObject<FederationIdle_P>, 
         [VL.Core.Import.Pin(Name = "Operator")] global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I Operator_In,
         [VL.Core.Import.Pin(Name = "Output")] out global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C Output_Out)
     {
-        var nc = this.__GetContext__();
+        var nodeContext = this.__GetContext__();
 
-        System.String Name_2;
-        VL.Lib.Collections.Spread<global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R> IndexList_3;
-        System.Boolean IsNew_4;
-        System.Boolean IsDirty_5;
-        System.String Path_6;
-        System.Int32 Index_7;
-        System.String Password_8;
-        Connection_In.Split(out Name_2, out IndexList_3, out IsNew_4, out IsDirty_5, out Path_6, out Index_7, out Password_8);
+        System.String name;
+        VL.Lib.Collections.Spread<global::_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R> fields;
+        System.Boolean isChecking;
+        System.Boolean isValid;
+        System.String warning;
+        System.Int32 activeFieldIndex;
+        System.String feed;
+        Connection_In.Split(out name, out fields, out isChecking, out isValid, out warning, out activeFieldIndex, out feed);
         // This flag decides the row's layout. When the connection's name equals ConfirmRemove, the
         // row shows the confirm/cancel pair in place of the show/hide and remove buttons. The two
         // branches below therefore never both add their buttons in one frame.
-        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(Name_2, ConfirmRemove_In, out var Equals_402);
-        var Styles_9 = __p_GxSua1yrMBsNZdbRoSnMhS;
-        Styles_9 = Styles_9.Split(out var Foreground_18, out var Foreground_19, out var Foreground_20, out var Foreground_21, out var Foreground_22, out var Foreground_23, out var Foreground_24, out var Foreground_25, out var Foreground_26, out var Foreground_27, out var Foreground_28, out var Foreground_29, out var Foreground_30, out var Foreground_31, out var Foreground_32, out var Foreground_33, out var Foreground_34, out var Foreground_35);
-        var FontAndParagraph_10 = __p_RVjeQXzAh3nQRS6qar1va8;
+        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(name, ConfirmRemove_In, out var confirmingRemove);
+        var styles = __p_GxSua1yrMBsNZdbRoSnMhS;
+        styles = styles.Split(out var CheckerBoard1, out var CheckerBoard2, out var Make_a_new_Screenshot, out var UIBackgroundColor, out var DefaultButtonIdle, out var DefaultButtonHover, out var DefaultButtonTextColor, out var AttentionButtonIdle, out var AttentionButtonHover, out var AttentionButtonTextColor, out var ValidColor, out var ConnectionTitleColor, out var DefaultTextColor, out var TextfieldLabelColor, out var TextfieldTextColor, out var Textfield_Color, out var HorizontalDividerColor, out var CaptionFieldColor);
+        var nameFont = __p_RVjeQXzAh3nQRS6qar1va8;
         // Name text is drawn at size 0.09 with one of the style's foreground colours, Segoe UI,
         // left-aligned and vertically centred.
-        FontAndParagraph_10 = FontAndParagraph_10.Update(__v_FyMrRtcErYLOZBUcSmE081, __v_JQrY0X4rpmsPuD2dAlDBcp, SkiaSharp.SKTypefaceStyle.Normal, 0.09f, Foreground_29, 1.5f, __v_Muay95EoKIPO0aGb43kX1N, __v_AkyRGlbQ2s7LHBadYA1pCJ, false, out var SkiaPaint_36);
-        var TextWidget_11 = __p_RnCvoMZu86oP5A5w8vfasC;
-        TextWidget_11 = TextWidget_11.Update(Name_2, SkiaPaint_36);
-        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I WidgetView_17 = TextWidget_11;
-        _Operations_.HasWarnings(Connection_In, out var WarningSign_43);
-        var WarningSign_12 = __p_BlKroetMwqsLzRfAWPyeo8;
+        nameFont = nameFont.Update(__v_FyMrRtcErYLOZBUcSmE081, __v_JQrY0X4rpmsPuD2dAlDBcp, SkiaSharp.SKTypefaceStyle.Normal, 0.09f, ConnectionTitleColor, 1.5f, __v_Muay95EoKIPO0aGb43kX1N, __v_AkyRGlbQ2s7LHBadYA1pCJ, false, out var namePaint);
+        var nameText = __p_RnCvoMZu86oP5A5w8vfasC;
+        nameText = nameText.Update(name, namePaint);
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I nameView = nameText;
+        _Operations_.HasWarnings(Connection_In, out var hasWarnings);
+        var warningSign = __p_BlKroetMwqsLzRfAWPyeo8;
         // The warning marker wraps the name text and is driven by HasWarnings on the whole
         // connection.
-        WarningSign_12 = WarningSign_12.Update(WidgetView_17, WarningSign_43, out var Realize_44);
-        var ValidSign_13 = __p_Bxvz1RafOLlL5Lv5tbcsIa;
-        // The valid marker wraps the warning-wrapped view and is driven by IsDirty, so the name
+        warningSign = warningSign.Update(nameView, hasWarnings, out var nameWithWarning);
+        var validSign = __p_Bxvz1RafOLlL5Lv5tbcsIa;
+        // The valid marker wraps the warning-wrapped view and is driven by IsValid, so the name
         // ends up inside two nested markers.
-        ValidSign_13 = ValidSign_13.Update(Realize_44, IsDirty_5, out var Realize_45);
-        var EmptyWidget_14 = __p_FeSzzOJV6lCQFm3gUUXFTF;
-        EmptyWidget_14 = EmptyWidget_14.Update(__v_Pn9Ced1nOQ7NgsT4RE4U3x);
-        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I WidgetView_46 = EmptyWidget_14;
-        var Flexible_15 = __p_NbH0bDEoFsxQONtwz3gZoG;
+        validSign = validSign.Update(nameWithWarning, isValid, out var markedName);
+        var spacer = __p_FeSzzOJV6lCQFm3gUUXFTF;
+        spacer = spacer.Update(__v_Pn9Ced1nOQ7NgsT4RE4U3x);
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I spacerView = spacer;
+        var flexibleSpacer = __p_NbH0bDEoFsxQONtwz3gZoG;
         // A flexible spacer with weight 1 sits between the name and the buttons, pushing the
         // buttons to the row's far end.
-        Flexible_15 = Flexible_15.Update(WidgetView_46, 1f, true);
-        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Flexible_47 = Flexible_15;
+        flexibleSpacer = flexibleSpacer.Update(spacerView, 1f, true);
+        _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I flexibleSpacerView = flexibleSpacer;
         // The builder is handed the previous spread and a count of 2, so an unchanged pair can
         // reuse the old spread. That reuse keeps the equality check at the end from forcing a
         // copy.
         var __binBuilder216 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(__pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh, 2);
-        __binBuilder216.Add(Realize_45);
-        __binBuilder216.Add(Flexible_47);
-        var Input_In_49 = __binBuilder216.Commit();
+        __binBuilder216.Add(markedName);
+        __binBuilder216.Add(flexibleSpacerView);
+        var nameAndSpacer = __binBuilder216.Commit();
         // This starts the list that both branches append to. Its first two entries are always the
         // marked name and the spacer.
-        _VL_Collections_.Collections.Spread._Operations_.Cons<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(Input_In_49, out var Nodes_50);
+        _VL_Collections_.Collections.Spread._Operations_.Cons<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(nameAndSpacer, out var rowStart);
 
-        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(Name_2, Selected_Item_In, out var IsSelected_217);
-        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Equals_402, out var Not_2524);
-        var ViewHandler_61 = View_Handler_In;
-        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> On_False_222;
+        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(name, Selected_Item_In, out var isSelected);
+        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(confirmingRemove, out var notConfirmingRemove);
+        var viewHandler = View_Handler_In;
+        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> normalLayoutItems;
         // Restores this branch's retained children. The result is null the first time the branch
         // runs, and the children are then created once. When the branch is skipped the state is
         // kept as is, not disposed, so the buttons keep their state when the row switches back.
-        var __if218 = VL.AppServices.CompilationHelper.Restore<__RUtUG6JClQTPxqoQV176ej>(__if_Ud6MIDno6W1Lu5MIFsnmWf, nc);
+        var __if218 = VL.AppServices.CompilationHelper.Restore<__RUtUG6JClQTPxqoQV176ej>(__if_Ud6MIDno6W1Lu5MIFsnmWf, nodeContext);
 
         // Normal layout: name and spacer, then the show/hide button, a 0.06 spacer and the remove
         // button, in that order. The three Add calls further down fix this left-to-right order.
-        if (Not_2524)
+        if (notConfirmingRemove)
         {
             if (__if218 is null)
             {
                 __if218 = new __RUtUG6JClQTPxqoQV176ej();
-                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HrsY1h8W0RbPUBd6gOSVM4"), out __if218.__p_HriS6n8F9EdQYLq5hNSDJ5);
-                __if218.__p_V4J0FpEdeWFMWZ0nrKai1c = RemoveButton_P.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "V4C8OsXunCBBMR8zjBao8m"));
-                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Pbdf7GieA8XP1RrKjy3mbz"), out __if218.__p_Pbwt4LntA6MP7ErZnp6uvr);
-                __if218.__p_MAqoPDZ1MgVO16rHdI7Im9 = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultButton_P.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "MAhpIQD8GmAC90jPuT2Rp1"));
-                __if218.__p_CKQHb6blhuSPRLJ9OswsK5 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "CKGUj7ekwjKFSCM4MrllZ0"));
+                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HrsY1h8W0RbPUBd6gOSVM4"), out __if218.__p_HriS6n8F9EdQYLq5hNSDJ5);
+                __if218.__p_V4J0FpEdeWFMWZ0nrKai1c = RemoveButton_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "V4C8OsXunCBBMR8zjBao8m"));
+                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Pbdf7GieA8XP1RrKjy3mbz"), out __if218.__p_Pbwt4LntA6MP7ErZnp6uvr);
+                __if218.__p_MAqoPDZ1MgVO16rHdI7Im9 = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultButton_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "MAhpIQD8GmAC90jPuT2Rp1"));
+                __if218.__p_CKQHb6blhuSPRLJ9OswsK5 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "CKGUj7ekwjKFSCM4MrllZ0"));
             }
 
-            var Show_13 = __slot_ABQ8SNFJjHhOblhsiatUJO;
-            var Hide_14 = __slot_G5gfmNTd3sgNWQzAqJiJM2;
-            var GapSize_12 = __slot_PvQhsiTWHesPgqGVmPYyS6;
-            var RemoveButton_19 = __if218.__p_V4J0FpEdeWFMWZ0nrKai1c;
-            RemoveButton_19 = RemoveButton_19.Update(out var Widget_16, out var Clicked_17);
-            var ForEach_20 = __if218.__p_HriS6n8F9EdQYLq5hNSDJ5;
+            var showLabel = __slot_ABQ8SNFJjHhOblhsiatUJO;
+            var hideLabel = __slot_G5gfmNTd3sgNWQzAqJiJM2;
+            var gapSize = __slot_PvQhsiTWHesPgqGVmPYyS6;
+            var removeButton = __if218.__p_V4J0FpEdeWFMWZ0nrKai1c;
+            removeButton = removeButton.Update(out var removeButtonWidget, out var removeClicked);
+            var onRemoveClick = __if218.__p_HriS6n8F9EdQYLq5hNSDJ5;
             // A remove click does not delete anything. It only passes this row's name to
             // ConfirmWarning. On a later Update that name is expected back through ConfirmRemove,
             // which flips this row into the confirm layout.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(ForEach_20, Clicked_17, false, () => { using var __frame225__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __Pb7ZjSeKdZ0OygZSQ7K5Au() as object; }, (State_87, Input_88) => { using var __frame224__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState226 = VL.AppServices.CompilationHelper.Restore<__Pb7ZjSeKdZ0OygZSQ7K5Au>(State_87, nc); var Bang_1 = Input_88; ViewHandler_61.ConfirmWarning(Name_2); return System.Tuple.Create<object, bool>(__binState226, Bang_1); }, out ForEach_20, out var RunOnce_18);
-            var WidgetView_37 = Widget_16;
-            var On_True_9 = Nodes_50;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(onRemoveClick, removeClicked, false, () => { using var __frame225__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __Pb7ZjSeKdZ0OygZSQ7K5Au() as object; }, (itemState, clicked) => { using var __frame224__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState226 = VL.AppServices.CompilationHelper.Restore<__Pb7ZjSeKdZ0OygZSQ7K5Au>(itemState, nodeContext); var passedClick = clicked; viewHandler.ConfirmWarning(name); return System.Tuple.Create<object, bool>(__binState226, passedClick); }, out onRemoveClick, out var removeClickResults);
+            var removeButtonView = removeButtonWidget;
+            var normalItems = rowStart;
             // The button label is picked from "Show" and "Hide" by whether this connection's name
             // equals the selected item: "Hide" when it does, "Show" otherwise.
-            _CoreLibBasics_.Control._Operations_.Switch_Boolean<String>(IsSelected_217, Show_13, Hide_14, out var Result_21);
-            var DefaultButton_22 = __if218.__p_MAqoPDZ1MgVO16rHdI7Im9;
-            DefaultButton_22 = DefaultButton_22.Update(Result_21, "", true, out var Widget_34, out var Clicked_35);
-            var WidgetView_38 = Widget_34;
-            var EmptyWidget_23 = __if218.__p_CKQHb6blhuSPRLJ9OswsK5;
-            EmptyWidget_23 = EmptyWidget_23.Update(GapSize_12);
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Empty_42 = EmptyWidget_23;
-            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(On_True_9, WidgetView_38, out On_True_9);
-            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(On_True_9, Empty_42, out On_True_9);
-            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(On_True_9, WidgetView_37, out On_True_9);
-            On_False_222 = On_True_9;
-            var ForEach_24 = __if218.__p_Pbwt4LntA6MP7ErZnp6uvr;
+            _CoreLibBasics_.Control._Operations_.Switch_Boolean<String>(isSelected, showLabel, hideLabel, out var showHideLabel);
+            var showHideButton = __if218.__p_MAqoPDZ1MgVO16rHdI7Im9;
+            showHideButton = showHideButton.Update(showHideLabel, "", true, out var showHideWidget, out var showHideClicked);
+            var showHideView = showHideWidget;
+            var gap = __if218.__p_CKQHb6blhuSPRLJ9OswsK5;
+            gap = gap.Update(gapSize);
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I gapView = gap;
+            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(normalItems, showHideView, out normalItems);
+            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(normalItems, gapView, out normalItems);
+            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(normalItems, removeButtonView, out normalItems);
+            normalLayoutItems = normalItems;
+            var onShowHideClick = __if218.__p_Pbwt4LntA6MP7ErZnp6uvr;
             // The show/hide button opens this connection's entry by name. Two connections with the
             // same name would therefore act on the same entry, and both would enter the confirm
             // layout together.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(ForEach_24, Clicked_35, false, () => { using var __frame229__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __JkkeCEi46lHOU6K3ApgFHz() as object; }, (State_113, Input_114) => { using var __frame227__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState228 = VL.AppServices.CompilationHelper.Restore<__JkkeCEi46lHOU6K3ApgFHz>(State_113, nc); var Bang_2 = Input_114; ViewHandler_61.Edit(Name_2); return System.Tuple.Create<object, bool>(__binState228, Bang_2); }, out ForEach_24, out var RunOnce_36);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(onShowHideClick, showHideClicked, false, () => { using var __frame229__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __JkkeCEi46lHOU6K3ApgFHz() as object; }, (itemState, clicked) => { using var __frame227__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState228 = VL.AppServices.CompilationHelper.Restore<__JkkeCEi46lHOU6K3ApgFHz>(itemState, nodeContext); var passedClick = clicked; viewHandler.Edit(name); return System.Tuple.Create<object, bool>(__binState228, passedClick); }, out onShowHideClick, out var showHideClickResults);
             // With an immutable context, the branch state is copied only when a child returned a
             // different instance. This keeps the old state object valid for anyone still holding
             // it; if nothing changed, the same object is reused.
-            if (nc.IsImmutable)
+            if (nodeContext.IsImmutable)
             {
-                if (!(object.Equals(RemoveButton_19, __if218.__p_V4J0FpEdeWFMWZ0nrKai1c) && object.Equals(ForEach_20, __if218.__p_HriS6n8F9EdQYLq5hNSDJ5) && object.Equals(DefaultButton_22, __if218.__p_MAqoPDZ1MgVO16rHdI7Im9) && object.Equals(EmptyWidget_23, __if218.__p_CKQHb6blhuSPRLJ9OswsK5) && object.Equals(ForEach_24, __if218.__p_Pbwt4LntA6MP7ErZnp6uvr)))
+                if (!(object.Equals(removeButton, __if218.__p_V4J0FpEdeWFMWZ0nrKai1c) && object.Equals(onRemoveClick, __if218.__p_HriS6n8F9EdQYLq5hNSDJ5) && object.Equals(showHideButton, __if218.__p_MAqoPDZ1MgVO16rHdI7Im9) && object.Equals(gap, __if218.__p_CKQHb6blhuSPRLJ9OswsK5) && object.Equals(onShowHideClick, __if218.__p_Pbwt4LntA6MP7ErZnp6uvr)))
                 {
                     var __v218 = new __RUtUG6JClQTPxqoQV176ej(__if218);
-                    __v218.__p_V4J0FpEdeWFMWZ0nrKai1c = RemoveButton_19;
-                    __v218.__p_HriS6n8F9EdQYLq5hNSDJ5 = ForEach_20;
-                    __v218.__p_MAqoPDZ1MgVO16rHdI7Im9 = DefaultButton_22;
-                    __v218.__p_CKQHb6blhuSPRLJ9OswsK5 = EmptyWidget_23;
-                    __v218.__p_Pbwt4LntA6MP7ErZnp6uvr = ForEach_24;
+                    __v218.__p_V4J0FpEdeWFMWZ0nrKai1c = removeButton;
+                    __v218.__p_HriS6n8F9EdQYLq5hNSDJ5 = onRemoveClick;
+                    __v218.__p_MAqoPDZ1MgVO16rHdI7Im9 = showHideButton;
+                    __v218.__p_CKQHb6blhuSPRLJ9OswsK5 = gap;
+                    __v218.__p_Pbwt4LntA6MP7ErZnp6uvr = onShowHideClick;
                     __if218 = __v218;
                 }
             }
             else
             {
-                __if218.__p_V4J0FpEdeWFMWZ0nrKai1c = RemoveButton_19;
-                __if218.__p_HriS6n8F9EdQYLq5hNSDJ5 = ForEach_20;
-                __if218.__p_MAqoPDZ1MgVO16rHdI7Im9 = DefaultButton_22;
-                __if218.__p_CKQHb6blhuSPRLJ9OswsK5 = EmptyWidget_23;
-                __if218.__p_Pbwt4LntA6MP7ErZnp6uvr = ForEach_24;
+                __if218.__p_V4J0FpEdeWFMWZ0nrKai1c = removeButton;
+                __if218.__p_HriS6n8F9EdQYLq5hNSDJ5 = onRemoveClick;
+                __if218.__p_MAqoPDZ1MgVO16rHdI7Im9 = showHideButton;
+                __if218.__p_CKQHb6blhuSPRLJ9OswsK5 = gap;
+                __if218.__p_Pbwt4LntA6MP7ErZnp6uvr = onShowHideClick;
             }
 
             UIHandler_C.CreateDefault();
         }
         else
         {
-            On_False_222 = Nodes_50;
+            normalLayoutItems = rowStart;
         }
-        var On_False_57 = On_False_222;
+        var itemsBeforeConfirm = normalLayoutItems;
 
-        var ViewHandler_122 = View_Handler_In;
-        var IDirtyable_56 = Operator_In;
+        var confirmViewHandler = View_Handler_In;
+        var confirmRowOperator = Operator_In;
         // Same lazy creation and retention for the confirm branch's children. Its state outlives
         // frames where the row is not confirming and is freed only in Dispose.
-        var __if234 = VL.AppServices.CompilationHelper.Restore<__S1WXi3emUI1NS8JDSWTWTx>(__if_KzeSK5eYupeP88XWSHSXQW, nc);
+        var __if234 = VL.AppServices.CompilationHelper.Restore<__S1WXi3emUI1NS8JDSWTWTx>(__if_KzeSK5eYupeP88XWSHSXQW, nodeContext);
 
-        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> WithoutChoose_53;
+        VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> finalItems;
 
         // Confirm layout: a nested row of "Yes, remove", a 0.06 spacer and "Cancel" is appended
         // after the name and spacer. The show/hide and remove buttons are left out.
-        if (Equals_402)
+        if (confirmingRemove)
         {
             if (__if234 is null)
             {
                 __if234 = new __S1WXi3emUI1NS8JDSWTWTx();
-                __if234.__p_NztvfaJRmffNRMCVTJFmJN = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "NztvfaJRmffNRMCVTJFmJN"));
-                __if234.__p_P0E1sSS1C76M9eTWUyiZxX = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.AttentionButton_P.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "P0C3aWL9H62O3sIGQsmBlM"));
-                __if234.__p_TjsBMJ1JhaPNOotkLIedum = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "TjsBMJ1JhaPNOotkLIedum"));
-                __if234.__p_VvmHEBBSMdxLxGfsxyAVX3 = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultButton_P.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "VvpBYCCWKqaTgSyjejYFS2"));
-                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "SccGWigHq7QCSDwRS842zH"), out __if234.__p_SclUZwbHc2PPGKhCK616gO);
-                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RxJ6WQ5LDwvLHsrAOUj5nJ"), out __if234.__p_RxD3WF6KRusOGunWNPz7oT);
+                __if234.__p_NztvfaJRmffNRMCVTJFmJN = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "NztvfaJRmffNRMCVTJFmJN"));
+                __if234.__p_P0E1sSS1C76M9eTWUyiZxX = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.AttentionButton_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "P0C3aWL9H62O3sIGQsmBlM"));
+                __if234.__p_TjsBMJ1JhaPNOotkLIedum = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "TjsBMJ1JhaPNOotkLIedum"));
+                __if234.__p_VvmHEBBSMdxLxGfsxyAVX3 = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultButton_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "VvpBYCCWKqaTgSyjejYFS2"));
+                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "SccGWigHq7QCSDwRS842zH"), out __if234.__p_SclUZwbHc2PPGKhCK616gO);
+                _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Boolean, System.Boolean>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RxJ6WQ5LDwvLHsrAOUj5nJ"), out __if234.__p_RxD3WF6KRusOGunWNPz7oT);
             }
 
-            var Label_5 = __slot_PrrfPpT5z1YLfrToNGEnxG;
-            var Label_6 = __slot_RVzsDHr70b5Mz595PxmdDo;
-            var Type_32 = __slot_MPshccyRhdjPZ0nVL8LQD8;
-            var AttentionButton_25 = __if234.__p_P0E1sSS1C76M9eTWUyiZxX;
-            AttentionButton_25 = AttentionButton_25.Update(Label_5, __v_DMrEK2qGL1WNWoB4uD0thx, out var Widget_14, out var Confirmed_15);
-            var WidgetView_54 = Widget_14;
-            var EmptyWidget_26 = __if234.__p_TjsBMJ1JhaPNOotkLIedum;
-            EmptyWidget_26 = EmptyWidget_26.Update(Type_32);
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Empty_55 = EmptyWidget_26;
-            var DefaultButton_27 = __if234.__p_VvmHEBBSMdxLxGfsxyAVX3;
-            DefaultButton_27 = DefaultButton_27.Update(Label_6, "", true, out var Widget_50, out var Clicked_51);
+            var confirmLabel = __slot_PrrfPpT5z1YLfrToNGEnxG;
+            var cancelLabel = __slot_RVzsDHr70b5Mz595PxmdDo;
+            var confirmGapSize = __slot_MPshccyRhdjPZ0nVL8LQD8;
+            var confirmButton = __if234.__p_P0E1sSS1C76M9eTWUyiZxX;
+            confirmButton = confirmButton.Update(confirmLabel, __v_DMrEK2qGL1WNWoB4uD0thx, out var confirmButtonWidget, out var confirmClicked);
+            var confirmButtonView = confirmButtonWidget;
+            var confirmGap = __if234.__p_TjsBMJ1JhaPNOotkLIedum;
+            confirmGap = confirmGap.Update(confirmGapSize);
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I confirmGapView = confirmGap;
+            var cancelButton = __if234.__p_VvmHEBBSMdxLxGfsxyAVX3;
+            cancelButton = cancelButton.Update(cancelLabel, "", true, out var cancelButtonWidget, out var cancelClicked);
             // Builds three items with the same previous-spread reuse. The stored spread is part of
             // the copy check in the confirm branch.
             var __binBuilder234 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(__if234.__pin_group_Input_In_LXk3oenYfJzLGVXulGWJ9k, 3);
-            __binBuilder234.Add(WidgetView_54);
-            __binBuilder234.Add(Empty_55);
-            __binBuilder234.Add(Widget_50);
-            var Input_In_56 = __binBuilder234.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(Input_In_56, out var Nodes_57);
-            var Row_28 = __if234.__p_NztvfaJRmffNRMCVTJFmJN;
-            Row_28 = Row_28.Update(Nodes_57, IDirtyable_56);
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I Row_58 = Row_28;
-            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(On_False_57, Row_58, out var Nodes_59);
-            WithoutChoose_53 = Nodes_59;
-            var ForEach_29 = __if234.__p_SclUZwbHc2PPGKhCK616gO;
+            __binBuilder234.Add(confirmButtonView);
+            __binBuilder234.Add(confirmGapView);
+            __binBuilder234.Add(cancelButtonWidget);
+            var confirmRowItems = __binBuilder234.Commit();
+            _VL_Collections_.Collections.Spread._Operations_.Cons<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(confirmRowItems, out var confirmRowNodes);
+            var confirmRow = __if234.__p_NztvfaJRmffNRMCVTJFmJN;
+            confirmRow = confirmRow.Update(confirmRowNodes, confirmRowOperator);
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I confirmRowView = confirmRow;
+            _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(itemsBeforeConfirm, confirmRowView, out var itemsWithConfirmRow);
+            finalItems = itemsWithConfirmRow;
+            var onConfirmClick = __if234.__p_SclUZwbHc2PPGKhCK616gO;
             // Deletion happens only here, after "Yes, remove" fires. RemoveFeed takes no name, so
             // which feed goes is decided by the view handler, not by this row.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(ForEach_29, Confirmed_15, false, () => { using var __frame236__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __GHM3fvJ7WcVPDWBcg9RZL0() as object; }, (State_168, Input_169) => { using var __frame235__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState237 = VL.AppServices.CompilationHelper.Restore<__GHM3fvJ7WcVPDWBcg9RZL0>(State_168, nc); var Bang_3 = Input_169; ViewHandler_122.RemoveFeed(); return System.Tuple.Create<object, bool>(__binState237, Bang_3); }, out ForEach_29, out var RunOnce_13);
-            var ForEach_30 = __if234.__p_RxD3WF6KRusOGunWNPz7oT;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(onConfirmClick, confirmClicked, false, () => { using var __frame236__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __GHM3fvJ7WcVPDWBcg9RZL0() as object; }, (itemState, clicked) => { using var __frame235__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState237 = VL.AppServices.CompilationHelper.Restore<__GHM3fvJ7WcVPDWBcg9RZL0>(itemState, nodeContext); var passedClick = clicked; confirmViewHandler.RemoveFeed(); return System.Tuple.Create<object, bool>(__binState237, passedClick); }, out onConfirmClick, out var confirmClickResults);
+            var onCancelClick = __if234.__p_RxD3WF6KRusOGunWNPz7oT;
             // Cancel calls ConfirmWarning with an empty name in place of this row's name, so the
             // confirm request no longer names this connection.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(ForEach_30, Clicked_51, false, () => { using var __frame240__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __DGXwqwlUdTDN8YvN1tdGJL() as object; }, (State_182, Input_183) => { using var __frame238__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState239 = VL.AppServices.CompilationHelper.Restore<__DGXwqwlUdTDN8YvN1tdGJL>(State_182, nc); var Bang_4 = Input_183; ViewHandler_122.ConfirmWarning(""); return System.Tuple.Create<object, bool>(__binState239, Bang_4); }, out ForEach_30, out var RunOnce_58);
-            if (nc.IsImmutable)
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Boolean, System.Boolean>(onCancelClick, cancelClicked, false, () => { using var __frame240__ = this.__GetAppHost__().MakeCurrentIfNone(); return new __DGXwqwlUdTDN8YvN1tdGJL() as object; }, (itemState, clicked) => { using var __frame238__ = this.__GetAppHost__().MakeCurrentIfNone(); var __binState239 = VL.AppServices.CompilationHelper.Restore<__DGXwqwlUdTDN8YvN1tdGJL>(itemState, nodeContext); var passedClick = clicked; confirmViewHandler.ConfirmWarning(""); return System.Tuple.Create<object, bool>(__binState239, passedClick); }, out onCancelClick, out var cancelClickResults);
+            if (nodeContext.IsImmutable)
             {
                 // The check covers the committed input spread as well, so a changed child list
                 // also produces a new state copy.
-                if (!(object.Equals(AttentionButton_25, __if234.__p_P0E1sSS1C76M9eTWUyiZxX) && object.Equals(EmptyWidget_26, __if234.__p_TjsBMJ1JhaPNOotkLIedum) && object.Equals(DefaultButton_27, __if234.__p_VvmHEBBSMdxLxGfsxyAVX3) && object.Equals(Input_In_56, __if234.__pin_group_Input_In_LXk3oenYfJzLGVXulGWJ9k) && object.Equals(Row_28, __if234.__p_NztvfaJRmffNRMCVTJFmJN) && object.Equals(ForEach_29, __if234.__p_SclUZwbHc2PPGKhCK616gO) && object.Equals(ForEach_30, __if234.__p_RxD3WF6KRusOGunWNPz7oT)))
+                if (!(object.Equals(confirmButton, __if234.__p_P0E1sSS1C76M9eTWUyiZxX) && object.Equals(confirmGap, __if234.__p_TjsBMJ1JhaPNOotkLIedum) && object.Equals(cancelButton, __if234.__p_VvmHEBBSMdxLxGfsxyAVX3) && object.Equals(confirmRowItems, __if234.__pin_group_Input_In_LXk3oenYfJzLGVXulGWJ9k) && object.Equals(confirmRow, __if234.__p_NztvfaJRmffNRMCVTJFmJN) && object.Equals(onConfirmClick, __if234.__p_SclUZwbHc2PPGKhCK616gO) && object.Equals(onCancelClick, __if234.__p_RxD3WF6KRusOGunWNPz7oT)))
                 {
                     var __v234 = new __S1WXi3emUI1NS8JDSWTWTx(__if234);
-                    __v234.__p_P0E1sSS1C76M9eTWUyiZxX = AttentionButton_25;
-                    __v234.__p_TjsBMJ1JhaPNOotkLIedum = EmptyWidget_26;
-                    __v234.__p_VvmHEBBSMdxLxGfsxyAVX3 = DefaultButton_27;
-                    __v234.__pin_group_Input_In_LXk3oenYfJzLGVXulGWJ9k = Input_In_56;
-                    __v234.__p_NztvfaJRmffNRMCVTJFmJN = Row_28;
-                    __v234.__p_SclUZwbHc2PPGKhCK616gO = ForEach_29;
-                    __v234.__p_RxD3WF6KRusOGunWNPz7oT = ForEach_30;
+                    __v234.__p_P0E1sSS1C76M9eTWUyiZxX = confirmButton;
+                    __v234.__p_TjsBMJ1JhaPNOotkLIedum = confirmGap;
+                    __v234.__p_VvmHEBBSMdxLxGfsxyAVX3 = cancelButton;
+                    __v234.__pin_group_Input_In_LXk3oenYfJzLGVXulGWJ9k = confirmRowItems;
+                    __v234.__p_NztvfaJRmffNRMCVTJFmJN = confirmRow;
+                    __v234.__p_SclUZwbHc2PPGKhCK616gO = onConfirmClick;
+                    __v234.__p_RxD3WF6KRusOGunWNPz7oT = onCancelClick;
                     __if234 = __v234;
                 }
             }
             else
             {
-                __if234.__p_P0E1sSS1C76M9eTWUyiZxX = AttentionButton_25;
-                __if234.__p_TjsBMJ1JhaPNOotkLIedum = EmptyWidget_26;
-                __if234.__p_VvmHEBBSMdxLxGfsxyAVX3 = DefaultButton_27;
-                __if234.__pin_group_Input_In_LXk3oenYfJzLGVXulGWJ9k = Input_In_56;
-                __if234.__p_NztvfaJRmffNRMCVTJFmJN = Row_28;
-                __if234.__p_SclUZwbHc2PPGKhCK616gO = ForEach_29;
-                __if234.__p_RxD3WF6KRusOGunWNPz7oT = ForEach_30;
+                __if234.__p_P0E1sSS1C76M9eTWUyiZxX = confirmButton;
+                __if234.__p_TjsBMJ1JhaPNOotkLIedum = confirmGap;
+                __if234.__p_VvmHEBBSMdxLxGfsxyAVX3 = cancelButton;
+                __if234.__pin_group_Input_In_LXk3oenYfJzLGVXulGWJ9k = confirmRowItems;
+                __if234.__p_NztvfaJRmffNRMCVTJFmJN = confirmRow;
+                __if234.__p_SclUZwbHc2PPGKhCK616gO = onConfirmClick;
+                __if234.__p_RxD3WF6KRusOGunWNPz7oT = onCancelClick;
             }
 
             UIHandler_C.CreateDefault();
         }
         else
         {
-            WithoutChoose_53 = On_False_57;
+            finalItems = itemsBeforeConfirm;
         }
-        var Nodes_123 = WithoutChoose_53;
-        var ISpreadable_125 = Operator_In;
-        var Row_124 = __p_VslWfyWfTU6N6LczQxbj2P;
+        var rowItems = finalItems;
+        var rowOperator = Operator_In;
+        var row = __p_VslWfyWfTU6N6LczQxbj2P;
         // The outer row gets the final list for either layout and is the only output. Operator_In
         // is also handed to the nested confirm row.
-        Row_124 = Row_124.Update(Nodes_123, ISpreadable_125);
+        row = row.Update(rowItems, rowOperator);
 
-        Output_Out = Row_124;
+        Output_Out = row;
         
-        var Change_Object_396 = this;
+        var result = this;
         
         // Whole-object copy-on-write. A new FederationIdle_P is built only if some child, branch
         // state or spread differs, otherwise this instance is returned. With a mutable context the
         // fields are simply overwritten.
-        if (nc.IsImmutable)
+        if (nodeContext.IsImmutable)
         {
-            if (!(object.Equals(Styles_9, __p_GxSua1yrMBsNZdbRoSnMhS) && object.Equals(FontAndParagraph_10, __p_RVjeQXzAh3nQRS6qar1va8) && object.Equals(TextWidget_11, __p_RnCvoMZu86oP5A5w8vfasC) && object.Equals(WarningSign_12, __p_BlKroetMwqsLzRfAWPyeo8) && object.Equals(ValidSign_13, __p_Bxvz1RafOLlL5Lv5tbcsIa) && object.Equals(EmptyWidget_14, __p_FeSzzOJV6lCQFm3gUUXFTF) && object.Equals(Flexible_15, __p_NbH0bDEoFsxQONtwz3gZoG) && object.Equals(Input_In_49, __pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh) && object.Equals(__if218, __if_Ud6MIDno6W1Lu5MIFsnmWf) && object.Equals(__if234, __if_KzeSK5eYupeP88XWSHSXQW) && object.Equals(Row_124, __p_VslWfyWfTU6N6LczQxbj2P)))
+            if (!(object.Equals(styles, __p_GxSua1yrMBsNZdbRoSnMhS) && object.Equals(nameFont, __p_RVjeQXzAh3nQRS6qar1va8) && object.Equals(nameText, __p_RnCvoMZu86oP5A5w8vfasC) && object.Equals(warningSign, __p_BlKroetMwqsLzRfAWPyeo8) && object.Equals(validSign, __p_Bxvz1RafOLlL5Lv5tbcsIa) && object.Equals(spacer, __p_FeSzzOJV6lCQFm3gUUXFTF) && object.Equals(flexibleSpacer, __p_NbH0bDEoFsxQONtwz3gZoG) && object.Equals(nameAndSpacer, __pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh) && object.Equals(__if218, __if_Ud6MIDno6W1Lu5MIFsnmWf) && object.Equals(__if234, __if_KzeSK5eYupeP88XWSHSXQW) && object.Equals(row, __p_VslWfyWfTU6N6LczQxbj2P)))
             {
                 var __v222 = new FederationIdle_P(this);
-                __v222.__p_GxSua1yrMBsNZdbRoSnMhS = Styles_9;
-                __v222.__p_RVjeQXzAh3nQRS6qar1va8 = FontAndParagraph_10;
-                __v222.__p_RnCvoMZu86oP5A5w8vfasC = TextWidget_11;
-                __v222.__p_BlKroetMwqsLzRfAWPyeo8 = WarningSign_12;
-                __v222.__p_Bxvz1RafOLlL5Lv5tbcsIa = ValidSign_13;
-                __v222.__p_FeSzzOJV6lCQFm3gUUXFTF = EmptyWidget_14;
-                __v222.__p_NbH0bDEoFsxQONtwz3gZoG = Flexible_15;
-                __v222.__pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh = Input_In_49;
+                __v222.__p_GxSua1yrMBsNZdbRoSnMhS = styles;
+                __v222.__p_RVjeQXzAh3nQRS6qar1va8 = nameFont;
+                __v222.__p_RnCvoMZu86oP5A5w8vfasC = nameText;
+                __v222.__p_BlKroetMwqsLzRfAWPyeo8 = warningSign;
+                __v222.__p_Bxvz1RafOLlL5Lv5tbcsIa = validSign;
+                __v222.__p_FeSzzOJV6lCQFm3gUUXFTF = spacer;
+                __v222.__p_NbH0bDEoFsxQONtwz3gZoG = flexibleSpacer;
+                __v222.__pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh = nameAndSpacer;
                 __v222.__if_Ud6MIDno6W1Lu5MIFsnmWf = __if218;
                 __v222.__if_KzeSK5eYupeP88XWSHSXQW = __if234;
-                __v222.__p_VslWfyWfTU6N6LczQxbj2P = Row_124;
-                Change_Object_396 = __v222;
+                __v222.__p_VslWfyWfTU6N6LczQxbj2P = row;
+                result = __v222;
             }
         }
         else
         {
-            __p_GxSua1yrMBsNZdbRoSnMhS = Styles_9;
-            __p_RVjeQXzAh3nQRS6qar1va8 = FontAndParagraph_10;
-            __p_RnCvoMZu86oP5A5w8vfasC = TextWidget_11;
-            __p_BlKroetMwqsLzRfAWPyeo8 = WarningSign_12;
-            __p_Bxvz1RafOLlL5Lv5tbcsIa = ValidSign_13;
-            __p_FeSzzOJV6lCQFm3gUUXFTF = EmptyWidget_14;
-            __p_NbH0bDEoFsxQONtwz3gZoG = Flexible_15;
-            __pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh = Input_In_49;
+            __p_GxSua1yrMBsNZdbRoSnMhS = styles;
+            __p_RVjeQXzAh3nQRS6qar1va8 = nameFont;
+            __p_RnCvoMZu86oP5A5w8vfasC = nameText;
+            __p_BlKroetMwqsLzRfAWPyeo8 = warningSign;
+            __p_Bxvz1RafOLlL5Lv5tbcsIa = validSign;
+            __p_FeSzzOJV6lCQFm3gUUXFTF = spacer;
+            __p_NbH0bDEoFsxQONtwz3gZoG = flexibleSpacer;
+            __pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh = nameAndSpacer;
             __if_Ud6MIDno6W1Lu5MIFsnmWf = __if218;
             __if_KzeSK5eYupeP88XWSHSXQW = __if234;
-            __p_VslWfyWfTU6N6LczQxbj2P = Row_124;
+            __p_VslWfyWfTU6N6LczQxbj2P = row;
         }
-        return Change_Object_396;
+        return result;
     }
 
     [VL.Core.Import.Smell((VL.Core.SymbolSmell)8)]
@@ -590,21 +590,21 @@ public sealed class FederationIdle_P : VL.Core.PatchedObject<FederationIdle_P>, 
         // the stack.
         System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
-        var nc = Node_Context;
-        var Change_Object_412 = this;
+        var nodeContext = Node_Context;
+        var result = this;
         
-        __p_RnCvoMZu86oP5A5w8vfasC = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RnMvaOAo75eP8L9j9tovbA"));
-        __p_RVjeQXzAh3nQRS6qar1va8 = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RVroRIeYr7wRSQ6alv2qh9"));
-        __p_GxSua1yrMBsNZdbRoSnMhS = Styles_R.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "GxOtn2shMKfDLozWsCoEiN"));
-        __p_NbH0bDEoFsxQONtwz3gZoG = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "NbM0yKIwZltWDDvml2mOyF"));
-        __p_FeSzzOJV6lCQFm3gUUXFTF = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "FeDfgFTV6dLSHp6yJTONTK"));
-        __p_VslWfyWfTU6N6LczQxbj2P = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "VsvAbxCmTR4O9CbaVkmg3R"));
-        __p_Bxvz1RafOLlL5Lv5tbcsIa = ValidSign_P.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Bxey0UbaHZcI5Ef3qwtzQv"));
-        __p_BlKroetMwqsLzRfAWPyeo8 = WarningSign_P.Create(nc.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "BlKroetMwqsLzRfAWPyeo8"));
+        __p_RnCvoMZu86oP5A5w8vfasC = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RnMvaOAo75eP8L9j9tovbA"));
+        __p_RVjeQXzAh3nQRS6qar1va8 = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RVroRIeYr7wRSQ6alv2qh9"));
+        __p_GxSua1yrMBsNZdbRoSnMhS = Styles_R.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "GxOtn2shMKfDLozWsCoEiN"));
+        __p_NbH0bDEoFsxQONtwz3gZoG = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "NbM0yKIwZltWDDvml2mOyF"));
+        __p_FeSzzOJV6lCQFm3gUUXFTF = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "FeDfgFTV6dLSHp6yJTONTK"));
+        __p_VslWfyWfTU6N6LczQxbj2P = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "VsvAbxCmTR4O9CbaVkmg3R"));
+        __p_Bxvz1RafOLlL5Lv5tbcsIa = ValidSign_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Bxey0UbaHZcI5Ef3qwtzQv"));
+        __p_BlKroetMwqsLzRfAWPyeo8 = WarningSign_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "BlKroetMwqsLzRfAWPyeo8"));
         // Null makes the first Update build a fresh spread.
         __pin_group_Input_In_QYKOaHd8C0bNQLJXil1Hsh = null;
 
-        return Change_Object_412;
+        return result;
     }
 
     [VL.Core.Import.Smell((VL.Core.SymbolSmell)8)]
