@@ -75,89 +75,91 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config {
         	, [VL.Core.Import.Pin(Name = "View Handler")] UIHandler_C View_Handler_In
         	, [VL.Core.Import.Pin(Name = "Output")] out _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C Output_Out) {
         	
-        	var nc_57 = __GetContext__();
+        	var nodeContext = __GetContext__();
         	var Show =__slot_By6XaVkjDTbNGL2OkqdrqQ;
         	var Hide =__slot_Ea67lAMmKkTMfOht1ClD9E;
         	var Icon_Size =__slot_BDG3Q6zR5OVLNeJdxkvvAg;
         	
-        	// Only the name, the open flag and the connection itself are used below. The other
+        	// Only the name, the IsValid flag and the connection itself are used below. The other
         	// parts are split off but never read.
-        	Connection_In.Split(out var Name_5, out var Is_Open_4, out var Type_4, out var Fields_4, out var Connections_4, out var WarningCount_4);
-        	// Only Color_12 from the style palette is used, as the text color.
-        	var Style_29 = __p_ULW9bcByez4LFCi029nkIL.Split(out var Color_1, out var Color_2, out var Color_3, out var Color_4, out var Color_5, out var Color_6, out var Color_7, out var Color_8, out var Color_9, out var Color_10, out var Color_11, out var Color_12, out var Color_13, out var Color_14, out var Color_15, out var Color_16, out var Color_17, out var Color_18);
+        	Connection_In.Split(out var name, out var isValid, out var warning, out var isChecking, out var fields, out var activeFieldIndex);
+        	// Only ConnectionTitleColor from the style palette is used, as the text color.
+        	var styles = __p_ULW9bcByez4LFCi029nkIL.Split(out var CheckerBoard1, out var CheckerBoard2, out var Make_a_new_Screenshot, out var UIBackgroundColor, out var DefaultButtonIdle, out var DefaultButtonHover, out var DefaultButtonTextColor, out var AttentionButtonIdle, out var AttentionButtonHover, out var AttentionButtonTextColor, out var ValidColor, out var ConnectionTitleColor, out var DefaultTextColor, out var TextfieldLabelColor, out var TextfieldTextColor, out var Textfield_Color, out var HorizontalDividerColor, out var CaptionFieldColor);
         	// Font settings are fixed here apart from the color. The font family and the
         	// alignments come from the static values above.
-        	var Font_21 = __p_C8QAK6kqripNDJTfpFsSTU.Update(__v_Mu8LqPF9RjFLY4qcCoftM3, 
+        	var font = __p_C8QAK6kqripNDJTfpFsSTU.Update(__v_Mu8LqPF9RjFLY4qcCoftM3, 
         		__v_DfQY02WwVkgQX7e6dT2vxb, 
         		SkiaSharp.SKTypefaceStyle.Normal, 
         		0.09f, 
-        		Color_12, 
+        		ConnectionTitleColor, 
         		1.5f, 
         		__v_OrRWYgKvCdOPjo1FMtIeaG, 
         		__v_EXCXZSRIxAxN6mOYQi4wCJ, 
         		false, 
-        		out var Output_44);
-        	var Widget_SingleLine_61 = __p_QpDsRddusz8ORfdoO7aRoE.Update(Name_5, Output_44);
-        	var Input_41 = View_Handler_In;
+        		out var namePaint);
+        	var nameText = __p_QpDsRddusz8ORfdoO7aRoE.Update(name, namePaint);
+        	var viewHandler = View_Handler_In;
         	// Picks the button caption from the two slot strings by IsEdit, so the caption follows
         	// the edit state the caller passes in.
-        	_CoreLibBasics_.Control._Operations_.Switch_Boolean(IsEdit_In, Show, Hide, out var or_1);
+        	_CoreLibBasics_.Control._Operations_.Switch_Boolean(IsEdit_In, Show, Hide, out var buttonCaption);
         	// The button gets an empty second argument and true, and its click stream drives the
-        	// ForEach above.
-        	var Image_32 = __p_O6tyxk6BmWCLCzh9kI8D7E.Update(or_1, "", true, out var Button_Widget, out var Clicked_19);
-        	var Clicked_20 = Clicked_19;
-        	VL.Core.Utils.CollectionBuilders.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> InputBuilder_32 = default;
-        	var ForEach_1 = __p_KSOGIHpik6OMo44oJkiUny;
+        	// ForEach below.
+        	var editButton = __p_O6tyxk6BmWCLCzh9kI8D7E.Update(buttonCaption, "", true, out var Button_Widget, out var clicked);
+        	var editClicked = clicked;
+        	VL.Core.Utils.CollectionBuilders.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> rowItemsBuilder = default;
+        	var onEditClick = __p_KSOGIHpik6OMo44oJkiUny;
         	// Clicked is fed into a reactive ForEach. Each click runs the body once and asks the
         	// view handler to edit this connection by name. The state factory and the body both
         	// make the app host current first, because they can run outside the frame that set
         	// them up.
-        	_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(ForEach_1, Clicked_20, false, () => {
+        	_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(onEditClick, editClicked, false, () => {
         		using (var _frame = base.__GetAppHost__().MakeCurrentIfNone()) {
         		return new RelayIdle_P.__EuKcSIg6ss8MfAdNzA0jWx();
-        	}}, (s_54, Input_1_In_55) => {
+        	}}, (itemState, click) => {
         		using (var _frame = base.__GetAppHost__().MakeCurrentIfNone()) {
         		// The ForEach state, made at the first click, is restored using this frame's node
         		// context. That state type holds no data, so the body only passes the click value
         		// through as its result.
-        		var Add_Control_197 = VL.AppServices.CompilationHelper.Restore<RelayIdle_P.__EuKcSIg6ss8MfAdNzA0jWx>(s_54, nc_57);
-        		var State_Output_197 = Input_1_In_55;
-        		// Name_5 and Input_41 are captured from the Update call that built this delegate.
-        		Input_41.Edit(Name_5);
+        		var restoredState = VL.AppServices.CompilationHelper.Restore<RelayIdle_P.__EuKcSIg6ss8MfAdNzA0jWx>(itemState, nodeContext);
+        		var passedClick = click;
+        		// The name and viewHandler locals are captured from the Update call that built this
+        		// delegate.
+        		viewHandler.Edit(name);
         		
-        		return System.Tuple.Create((object) Add_Control_197, State_Output_197);
-        	}}, out var ForEach_1_1, out var Result_77);
-        	// The warning flag comes from the whole connection, not from WarningCount_4 alone.
-        	_Operations_.HasWarnings(Connection_In, out var Warnings);
+        		return System.Tuple.Create((object) restoredState, passedClick);
+        	}}, out var updatedOnEditClick, out var editClickResults);
+        	// The warning flag comes from HasWarnings on the whole connection, not from the split-off
+        	// Warning text.
+        	_Operations_.HasWarnings(Connection_In, out var hasWarnings);
         	// The markers wrap each other. The warning sign wraps the name text, and the valid
-        	// sign wraps that result driven by Is_Open_4. The result is then held to the icon-size
+        	// sign wraps that result driven by isValid. The result is then held to the icon-size
         	// width, so the name cell keeps the same width whether or not a marker shows.
-        	var Warning_Sign = __p_TrwIjsp07ZYOOCRwH3RZuH.Update(Widget_SingleLine_61, Warnings, out var Result_86);
-        	var Valid_Sign = __p_Ag5eGE5QqCNQE51iQdBwis.Update(Result_86, Is_Open_4, out var Result_87);
+        	var Warning_Sign = __p_TrwIjsp07ZYOOCRwH3RZuH.Update(nameText, hasWarnings, out var nameWithWarning);
+        	var Valid_Sign = __p_Ag5eGE5QqCNQE51iQdBwis.Update(nameWithWarning, isValid, out var markedName);
         	// Icon_Size is the static slot value 1.9. It is used directly as this cell's fixed
         	// width.
-        	var FixedWidthWidget_2 = __p_RaZZfstNonUP3kQBiFeVRY.Update(Result_87, Icon_Size);
-        	var EmptyWidget_2 = __p_AcnWpf1rKT0MoKCskKFTOD.Update(__v_DPuY0CpsKhwPERYD8XrS2P);
+        	var nameCell = __p_RaZZfstNonUP3kQBiFeVRY.Update(markedName, Icon_Size);
+        	var filler = __p_AcnWpf1rKT0MoKCskKFTOD.Update(__v_DPuY0CpsKhwPERYD8XrS2P);
         	// An empty widget with flex factor 1 takes up the remaining space and pushes the
         	// button to the far end of the row.
-        	var Flexible_1 = __p_JJ7I6LLYprrNwOpT0cXEIY.Update(EmptyWidget_2, 1f, true);
+        	var flexibleFiller = __p_JJ7I6LLYprrNwOpT0cXEIY.Update(filler, 1f, true);
         	// The previous frame's spread is handed to the builder with room for three items. That
         	// lets Commit produce a result that can compare equal to the stored spread when the
-        	// items have not changed, which keeps the immutable check above from making a new copy
+        	// items have not changed, which keeps the immutable check below from making a new copy
         	// every frame.
-        	InputBuilder_32 = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG, 3);
+        	rowItemsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG, 3);
         	// Order matters here: the first item is the name cell with its markers, then the
         	// filler, then the button.
-        	InputBuilder_32.Add(FixedWidthWidget_2);
-        	InputBuilder_32.Add(Flexible_1);
-        	InputBuilder_32.Add(Button_Widget);
-        	var Input_37 = InputBuilder_32.Commit();
-        	_VL_Collections_.Collections.Spread._Operations_.Cons(Input_37, out var Rest);
-        	var Children_73 = Rest;
-        	// Row orientation comes from the view handler rather than being fixed here.
-        	View_Handler_In.Operator_(out var Operator_19);
-        	var Orientation_40 =  Operator_19;
-        	var Row = __p_PFJcNUbNtCVPYgKE9VTm3p.Update(Children_73, Orientation_40);
+        	rowItemsBuilder.Add(nameCell);
+        	rowItemsBuilder.Add(flexibleFiller);
+        	rowItemsBuilder.Add(Button_Widget);
+        	var rowItems = rowItemsBuilder.Commit();
+        	_VL_Collections_.Collections.Spread._Operations_.Cons(rowItems, out var rowItemsSpread);
+        	var rowChildren = rowItemsSpread;
+        	// The row's operator comes from the view handler rather than being fixed here.
+        	View_Handler_In.Operator_(out var handlerOperator);
+        	var rowOperator =  handlerOperator;
+        	var Row = __p_PFJcNUbNtCVPYgKE9VTm3p.Update(rowChildren, rowOperator);
         	Output_Out = Row;
         	var ClassInstance = this;
         	if (__GetContext__().IsImmutable) {
@@ -166,7 +168,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config {
         		// returned. Otherwise a copy carries the new states, and earlier holders keep
         		// seeing the old snapshot. A field added to the class must be added to this check,
         		// to the copy below and to the mutable branch, or changes to it will be lost.
-        		if (Object.Equals(Style_29, __p_ULW9bcByez4LFCi029nkIL) && Object.Equals(Font_21, __p_C8QAK6kqripNDJTfpFsSTU) && Object.Equals(Widget_SingleLine_61, __p_QpDsRddusz8ORfdoO7aRoE) && Object.Equals(Image_32, __p_O6tyxk6BmWCLCzh9kI8D7E) && Object.Equals(ForEach_1_1, __p_KSOGIHpik6OMo44oJkiUny) && Object.Equals(Warning_Sign, __p_TrwIjsp07ZYOOCRwH3RZuH) && Object.Equals(Valid_Sign, __p_Ag5eGE5QqCNQE51iQdBwis) && Object.Equals(FixedWidthWidget_2, __p_RaZZfstNonUP3kQBiFeVRY) && Object.Equals(EmptyWidget_2, __p_AcnWpf1rKT0MoKCskKFTOD) && Object.Equals(Flexible_1, __p_JJ7I6LLYprrNwOpT0cXEIY) && Object.Equals(Input_37, __pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG) && Object.Equals(Row, __p_PFJcNUbNtCVPYgKE9VTm3p)) {
+        		if (Object.Equals(styles, __p_ULW9bcByez4LFCi029nkIL) && Object.Equals(font, __p_C8QAK6kqripNDJTfpFsSTU) && Object.Equals(nameText, __p_QpDsRddusz8ORfdoO7aRoE) && Object.Equals(editButton, __p_O6tyxk6BmWCLCzh9kI8D7E) && Object.Equals(updatedOnEditClick, __p_KSOGIHpik6OMo44oJkiUny) && Object.Equals(Warning_Sign, __p_TrwIjsp07ZYOOCRwH3RZuH) && Object.Equals(Valid_Sign, __p_Ag5eGE5QqCNQE51iQdBwis) && Object.Equals(nameCell, __p_RaZZfstNonUP3kQBiFeVRY) && Object.Equals(filler, __p_AcnWpf1rKT0MoKCskKFTOD) && Object.Equals(flexibleFiller, __p_JJ7I6LLYprrNwOpT0cXEIY) && Object.Equals(rowItems, __pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG) && Object.Equals(Row, __p_PFJcNUbNtCVPYgKE9VTm3p)) {
         		ClassInstance = this;
         		}
         		else {
@@ -174,32 +176,32 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config {
         			// each field with this frame's result. Any field missing from that list would
         			// keep the previous frame's value.
         			ClassInstance = new RelayIdle_P(this);
-        			ClassInstance.__p_ULW9bcByez4LFCi029nkIL = Style_29;
-        			ClassInstance.__p_C8QAK6kqripNDJTfpFsSTU = Font_21;
-        			ClassInstance.__p_QpDsRddusz8ORfdoO7aRoE = Widget_SingleLine_61;
-        			ClassInstance.__p_O6tyxk6BmWCLCzh9kI8D7E = Image_32;
-        			ClassInstance.__p_KSOGIHpik6OMo44oJkiUny = ForEach_1_1;
+        			ClassInstance.__p_ULW9bcByez4LFCi029nkIL = styles;
+        			ClassInstance.__p_C8QAK6kqripNDJTfpFsSTU = font;
+        			ClassInstance.__p_QpDsRddusz8ORfdoO7aRoE = nameText;
+        			ClassInstance.__p_O6tyxk6BmWCLCzh9kI8D7E = editButton;
+        			ClassInstance.__p_KSOGIHpik6OMo44oJkiUny = updatedOnEditClick;
         			ClassInstance.__p_TrwIjsp07ZYOOCRwH3RZuH = Warning_Sign;
         			ClassInstance.__p_Ag5eGE5QqCNQE51iQdBwis = Valid_Sign;
-        			ClassInstance.__p_RaZZfstNonUP3kQBiFeVRY = FixedWidthWidget_2;
-        			ClassInstance.__p_AcnWpf1rKT0MoKCskKFTOD = EmptyWidget_2;
-        			ClassInstance.__p_JJ7I6LLYprrNwOpT0cXEIY = Flexible_1;
-        			ClassInstance.__pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG = Input_37;
+        			ClassInstance.__p_RaZZfstNonUP3kQBiFeVRY = nameCell;
+        			ClassInstance.__p_AcnWpf1rKT0MoKCskKFTOD = filler;
+        			ClassInstance.__p_JJ7I6LLYprrNwOpT0cXEIY = flexibleFiller;
+        			ClassInstance.__pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG = rowItems;
         			ClassInstance.__p_PFJcNUbNtCVPYgKE9VTm3p = Row;
         		}
         	}
         	else {
-        		__p_ULW9bcByez4LFCi029nkIL = Style_29;
-        		__p_C8QAK6kqripNDJTfpFsSTU = Font_21;
-        		__p_QpDsRddusz8ORfdoO7aRoE = Widget_SingleLine_61;
-        		__p_O6tyxk6BmWCLCzh9kI8D7E = Image_32;
-        		__p_KSOGIHpik6OMo44oJkiUny = ForEach_1_1;
+        		__p_ULW9bcByez4LFCi029nkIL = styles;
+        		__p_C8QAK6kqripNDJTfpFsSTU = font;
+        		__p_QpDsRddusz8ORfdoO7aRoE = nameText;
+        		__p_O6tyxk6BmWCLCzh9kI8D7E = editButton;
+        		__p_KSOGIHpik6OMo44oJkiUny = updatedOnEditClick;
         		__p_TrwIjsp07ZYOOCRwH3RZuH = Warning_Sign;
         		__p_Ag5eGE5QqCNQE51iQdBwis = Valid_Sign;
-        		__p_RaZZfstNonUP3kQBiFeVRY = FixedWidthWidget_2;
-        		__p_AcnWpf1rKT0MoKCskKFTOD = EmptyWidget_2;
-        		__p_JJ7I6LLYprrNwOpT0cXEIY = Flexible_1;
-        		__pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG = Input_37;
+        		__p_RaZZfstNonUP3kQBiFeVRY = nameCell;
+        		__p_AcnWpf1rKT0MoKCskKFTOD = filler;
+        		__p_JJ7I6LLYprrNwOpT0cXEIY = flexibleFiller;
+        		__pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG = rowItems;
         		__p_PFJcNUbNtCVPYgKE9VTm3p = Row;
         	}
         	return ClassInstance;
@@ -210,45 +212,45 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config {
             // Throws InsufficientExecutionStackException before a deep chain of nested creates can
             // overflow the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var czq = Node_Context;
-            var TextWidget_SingleLine = __p_QpDsRddusz8ORfdoO7aRoE;
+            var nodeContext = Node_Context;
+            var nameText = __p_QpDsRddusz8ORfdoO7aRoE;
             // Each child gets a sub-context keyed by its persistent id, so its identity stays
             // stable across rebuilds of this row.
-            TextWidget_SingleLine = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "QpDsRddusz8ORfdoO7aRoE"));
-            var Font_21 = __p_C8QAK6kqripNDJTfpFsSTU;
-            Font_21 = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "C8CSH2adaicWGQTyiKdQKS"));
-            var Style_29 = __p_ULW9bcByez4LFCi029nkIL;
-            Style_29 = Styles_R.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "ULX2gtCkzn7TKPf040shEF"));
-            var FixedWidthWidget_2 = __p_RaZZfstNonUP3kQBiFeVRY;
-            FixedWidthWidget_2 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.FixedWidthWidget_C.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RaPTvnxSuvGC6nAPtRiPLL"));
+            nameText = _HelpbrowserMWidgets_.HelpBrowser.Widgets.TextWidget_SingleLine_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "QpDsRddusz8ORfdoO7aRoE"));
+            var font = __p_C8QAK6kqripNDJTfpFsSTU;
+            font = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "C8CSH2adaicWGQTyiKdQKS"));
+            var styles = __p_ULW9bcByez4LFCi029nkIL;
+            styles = Styles_R.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "ULX2gtCkzn7TKPf040shEF"));
+            var nameCell = __p_RaZZfstNonUP3kQBiFeVRY;
+            nameCell = _HelpbrowserMWidgets_.HelpBrowser.Widgets.FixedWidthWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RaPTvnxSuvGC6nAPtRiPLL"));
             var ValidSign = __p_Ag5eGE5QqCNQE51iQdBwis;
-            ValidSign = ValidSign_P.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Ag8nCY9EdDVWO97eMxMlym"));
+            ValidSign = ValidSign_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Ag8nCY9EdDVWO97eMxMlym"));
             var WarningSign = __p_TrwIjsp07ZYOOCRwH3RZuH;
-            WarningSign = WarningSign_P.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "TrjLqmk87BMZOUDiG7BEyF"));
-            var Flexible_1 = __p_JJ7I6LLYprrNwOpT0cXEIY;
-            Flexible_1 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "JJ1G6SFHsmuXlGoM2wSTEE"));
-            var EmptyWidget_2 = __p_AcnWpf1rKT0MoKCskKFTOD;
-            EmptyWidget_2 = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "AcfQac5pMA8EqGPadNVAAA"));
-            var ForEach_1 = __p_KSOGIHpik6OMo44oJkiUny;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "KSHMWFtcw1ERe80uOadCja"), out ForEach_1);
-            var Image_32 = __p_O6tyxk6BmWCLCzh9kI8D7E;
-            Image_32 = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultButton_P.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "O6nwbk0JdOQLPed2gV9D6X"));
+            WarningSign = WarningSign_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "TrjLqmk87BMZOUDiG7BEyF"));
+            var flexibleFiller = __p_JJ7I6LLYprrNwOpT0cXEIY;
+            flexibleFiller = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Flexible_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "JJ1G6SFHsmuXlGoM2wSTEE"));
+            var filler = __p_AcnWpf1rKT0MoKCskKFTOD;
+            filler = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "AcfQac5pMA8EqGPadNVAAA"));
+            var onEditClick = __p_KSOGIHpik6OMo44oJkiUny;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "KSHMWFtcw1ERe80uOadCja"), out onEditClick);
+            var editButton = __p_O6tyxk6BmWCLCzh9kI8D7E;
+            editButton = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.DefaultButton_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "O6nwbk0JdOQLPed2gV9D6X"));
             var Row = __p_PFJcNUbNtCVPYgKE9VTm3p;
-            Row = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(czq.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "PFVkBPsBkQNMLkYU3YBp4d"));
+            Row = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "PFVkBPsBkQNMLkYU3YBp4d"));
             var ClassInstance = this;
             // The input spread stays null until the first Update. Update passes it to the builder
             // as the previous spread.
             __pin_group_Input_In_NDRmxJtQiNkNvkBw7tNuKG = null;
-            __p_QpDsRddusz8ORfdoO7aRoE = TextWidget_SingleLine;
-            __p_C8QAK6kqripNDJTfpFsSTU = Font_21;
-            __p_ULW9bcByez4LFCi029nkIL = Style_29;
-            __p_RaZZfstNonUP3kQBiFeVRY = FixedWidthWidget_2;
+            __p_QpDsRddusz8ORfdoO7aRoE = nameText;
+            __p_C8QAK6kqripNDJTfpFsSTU = font;
+            __p_ULW9bcByez4LFCi029nkIL = styles;
+            __p_RaZZfstNonUP3kQBiFeVRY = nameCell;
             __p_Ag5eGE5QqCNQE51iQdBwis = ValidSign;
             __p_TrwIjsp07ZYOOCRwH3RZuH = WarningSign;
-            __p_JJ7I6LLYprrNwOpT0cXEIY = Flexible_1;
-            __p_AcnWpf1rKT0MoKCskKFTOD = EmptyWidget_2;
-            __p_KSOGIHpik6OMo44oJkiUny = ForEach_1;
-            __p_O6tyxk6BmWCLCzh9kI8D7E = Image_32;
+            __p_JJ7I6LLYprrNwOpT0cXEIY = flexibleFiller;
+            __p_AcnWpf1rKT0MoKCskKFTOD = filler;
+            __p_KSOGIHpik6OMo44oJkiUny = onEditClick;
+            __p_O6tyxk6BmWCLCzh9kI8D7E = editButton;
             __p_PFJcNUbNtCVPYgKE9VTm3p = Row;
             return ClassInstance;
         }
