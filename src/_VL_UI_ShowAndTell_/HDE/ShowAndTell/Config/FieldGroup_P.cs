@@ -77,15 +77,15 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             [VL.Core.Import.Pin(Name = "Observable")]
             out global::System.IObservable<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R> Observable_Out)
         {
-            var nc_16 = __GetContext__();
-            var Input_38 = Input_In;
-            var Input_179 = Active_Field_Index_In;
-            var Input_2 = UI_Handler_In;
-            var Input_3 = Connection_In;
+            var nodeContext = __GetContext__();
+            var fields = Input_In;
+            var activeFieldIndex = Active_Field_Index_In;
+            var uiHandler = UI_Handler_In;
+            var connection = Connection_In;
             
-            /* Interact */ UI_Handler_In.Operator_(out var Interact_35_0);
-            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I Interact_35 = Interact_35_0;
-            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Interactive = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>();
+            /* Interact */ UI_Handler_In.Operator_(out var handlerOperator);
+            _HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetViewOperator_I rowOperator = handlerOperator;
+            VL.Lib.Collections.SpreadBuilder<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> widgetsBuilder = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.CreateDefault<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>();
 
             global::System.IObservable<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R> Field = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>();
 
@@ -93,213 +93,213 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
             // the states from the previous call are reused one by one in input order.
             var loop = !__loop_STMoS4CXpDJN9BNrExFsBu.IsDefault ? __loop_STMoS4CXpDJN9BNrExFsBu : new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>());
 
-            var iterator = loop.GetIterator(nc_16);
+            var iterator = loop.GetIterator(nodeContext);
 
             FieldGroup_P result;
 
             try
             {
-                foreach (var item in Input_38)
+                foreach (var item in fields)
                 {
                     // MoveNext fails only for positions beyond the previous count, so widgets are
                     // created once per new position and not on every frame.
-                    if (!iterator.MoveNext<__QKWbfblPxgOP5IV20d4VDf>(out var _i3342))
+                    if (!iterator.MoveNext<__QKWbfblPxgOP5IV20d4VDf>(out var fieldState))
                     {
-                        _i3342 = new __QKWbfblPxgOP5IV20d4VDf();
-                        iterator.Add(_i3342);
+                        fieldState = new __QKWbfblPxgOP5IV20d4VDf();
+                        iterator.Add(fieldState);
                         //FieldWidget
-                        _i3342.__p_IB5x7XG62e4NpIOZQDbiOO = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.FieldWidget_P.Create(nc_16.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "IB0h0SE61e6RrSAMMRwuUS"));
+                        fieldState.__p_IB5x7XG62e4NpIOZQDbiOO = _VL_UI_ShowAndTell_.HDE.ShowAndTell.Widgets.FieldWidget_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "IB0h0SE61e6RrSAMMRwuUS"));
                         //Row
-                        _i3342.__p_Jt1Q2II3NLePuYBwOEz8Td = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nc_16.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Jt3V5QH1YMyBwDIyDRa3Xy"));
+                        fieldState.__p_Jt1Q2II3NLePuYBwOEz8Td = _HelpbrowserMWidgets_.HelpBrowser.Widgets.Row_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Jt3V5QH1YMyBwDIyDRa3Xy"));
                         //EmptyWidget
-                        _i3342.__p_GDQXWYYDm69QOHDUeXOORO = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nc_16.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "GDQXWYYDm69QOHDUeXOORO"));
+                        fieldState.__p_GDQXWYYDm69QOHDUeXOORO = _HelpbrowserMWidgets_.HelpBrowser.Widgets.EmptyWidget_C.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "GDQXWYYDm69QOHDUeXOORO"));
                         //ForEach
-                        _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, string, _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>(nc_16.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Hbx7U0heNtAW4JHVkApAki"), out _i3342.__p_Hbi5G0ajSpHP5DEYuYeMlo);
+                        _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, string, _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Hbx7U0heNtAW4JHVkApAki"), out fieldState.__p_Hbi5G0ajSpHP5DEYuYeMlo);
                     }
 
                     var Gap = __slot_QWMW4S6QqHVNAQUk9kYgJ8;
 
                     // Split
-                    var Split_15_0 = item.Split(out var Split_15_1, out var Split_15_2, out var Split_15_3, out var Split_15_4, out var Split_15_5, out var Split_15_6);
+                    var field = item.Split(out var label, out var text, out var isPassword, out var isShowPassword, out var warning, out var index);
                     // The mask flag passed to FieldWidget is true only when the third split output
                     // is true and the fourth is false. With both true, the text is shown in the
                     // clear even though the eye button still appears.
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.ANDNOT(Split_15_3, Split_15_4, out var And_NoOperatorVariables_167_42_1_1_2);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.ANDNOT(isPassword, isShowPassword, out var isMasked);
                     // A field is highlighted only when its sixth split output equals Active Field
                     // Index exactly. An index that matches no field, such as -1 when all fields
                     // count from zero, leaves every row unhighlighted.
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(Split_15_6, Input_179, out var OperatorEquals_Operator_168_44_1);
+                    _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(index, activeFieldIndex, out var isActive);
 
                     // FieldWidget
-                    var FieldWidget_IB5x7XG62e4NpIOZQDbiOO_0 = _i3342.__p_IB5x7XG62e4NpIOZQDbiOO.Update(Split_15_1, Split_15_2, And_NoOperatorVariables_167_42_1_1_2, OperatorEquals_Operator_168_44_1, out var FieldWidget_IB5x7XG62e4NpIOZQDbiOO_1, out var FieldWidget_IB5x7XG62e4NpIOZQDbiOO_2, out var FieldWidget_IB5x7XG62e4NpIOZQDbiOO_3);
-                    var Output_45 = FieldWidget_IB5x7XG62e4NpIOZQDbiOO_1;
-                    global::System.IObservable<string> Output_46 = FieldWidget_IB5x7XG62e4NpIOZQDbiOO_2;
+                    var fieldWidget = fieldState.__p_IB5x7XG62e4NpIOZQDbiOO.Update(label, text, isMasked, isActive, out var fieldWidgets, out var textSubject, out var fieldWidgetState);
+                    var fieldWidgetViews = fieldWidgets;
+                    global::System.IObservable<string> textEdits = textSubject;
 
                     // ForEach
-                    var ForEach_6_0 = _i3342.__p_Hbi5G0ajSpHP5DEYuYeMlo;
+                    var onTextEdit = fieldState.__p_Hbi5G0ajSpHP5DEYuYeMlo;
                     _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, string, _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>(
-                        ForEach_6_0,
-                        Output_46,
+                        onTextEdit,
+                        textEdits,
                         false,
                         () =>
                         {
                             using var h = __GetAppHost__().MakeCurrentIfNone();
                             return new __IceMcLIBJdIONykogzqmZl();
                         },
-                        (s, Input_1) =>
+                        (s, newText) =>
                         {
                             // Text events can arrive off the update call, so the app host is made
                             // current before any node state is touched.
                             using var h = __GetAppHost__().MakeCurrentIfNone();
-                            var Input_368 = VL.AppServices.CompilationHelper.Restore<__IceMcLIBJdIONykogzqmZl>(s, nc_16);
+                            var restoredState = VL.AppServices.CompilationHelper.Restore<__IceMcLIBJdIONykogzqmZl>(s, nodeContext);
                             // Set Text
-                            var SetText_10 = Split_15_0.SetText(Input_1);
-                            return System.Tuple.Create((object)Input_368, SetText_10);
-                        }, out var ForEach_6_0_0, out var ForEach_6_0_1);
+                            var editedField = field.SetText(newText);
+                            return System.Tuple.Create((object)restoredState, editedField);
+                        }, out var updatedOnTextEdit, out var editedFields);
 
-                    var _s3340 = VL.AppServices.CompilationHelper.Restore<__H5SSFL9SCuDNTMigoIVmJs>(_i3342.__if_VSlWUpI3olMMUiNWG2p8DF, nc_16);
-                    VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> Interactive_18;
+                    var eyeButtonState = VL.AppServices.CompilationHelper.Restore<__H5SSFL9SCuDNTMigoIVmJs>(fieldState.__if_VSlWUpI3olMMUiNWG2p8DF, nodeContext);
+                    VL.Lib.Collections.Spread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I> rowWidgets;
 
                     // The eye button and its ForEach exist only for fields whose third split
-                    // output is true. When the flag turns false, _s3340 is still written back
+                    // output is true. When the flag turns false, eyeButtonState is still written back
                     // unchanged, so the button state survives and is reused if the flag turns true
                     // again.
-                    if (Split_15_3)
+                    if (isPassword)
                     {
                         // The state is built lazily on the first frame that needs it, so fields
                         // that are never secret never allocate an eye button.
-                        if (_s3340 == null)
+                        if (eyeButtonState == null)
                         {
-                            _s3340 = new __H5SSFL9SCuDNTMigoIVmJs();
+                            eyeButtonState = new __H5SSFL9SCuDNTMigoIVmJs();
 
                             // ForEach
-                            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nc_16.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RYzGCFHiMBSXId3sBzSHSG"), out _s3340.__p_RYkOMCCeYMXOZv5kEvMHVS);
+                            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, bool, bool>(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "RYzGCFHiMBSXId3sBzSHSG"), out eyeButtonState.__p_RYkOMCCeYMXOZv5kEvMHVS);
 
                             // EyeButton
-                            _s3340.__p_Eh9C9ClSQVvOVgnzs22x0P = EyeButton_P.Create(nc_16.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Eh3M8PiNGRrUJtids01r2Y"));
+                            eyeButtonState.__p_Eh9C9ClSQVvOVgnzs22x0P = EyeButton_P.Create(nodeContext.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Eh3M8PiNGRrUJtids01r2Y"));
                         }
 
                         // NOT
-                        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Split_15_4, out var NOT_17_0_1);
+                        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isShowPassword, out var isSlashed);
 
                         // EyeButton
-                        var EyeButton_Eh9C9ClSQVvOVgnzs22x0P_0 = _s3340.__p_Eh9C9ClSQVvOVgnzs22x0P.Update(NOT_17_0_1, out var EyeButton_Eh9C9ClSQVvOVgnzs22x0P_1, out var EyeButton_Eh9C9ClSQVvOVgnzs22x0P_2);
-                        global::System.IObservable<bool> Output_18 = EyeButton_Eh9C9ClSQVvOVgnzs22x0P_2;
+                        var eyeButton = eyeButtonState.__p_Eh9C9ClSQVvOVgnzs22x0P.Update(isSlashed, out var eyeButtonWidgets, out var eyeButtonToggles);
+                        global::System.IObservable<bool> eyeToggles = eyeButtonToggles;
 
                         // ForEach
-                        var ForEach_1wvQXJK1784L5QMdqHzinl = _s3340.__p_RYkOMCCeYMXOZv5kEvMHVS;
+                        var onEyeToggle = eyeButtonState.__p_RYkOMCCeYMXOZv5kEvMHVS;
                         _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, bool, bool>(
-                            ForEach_1wvQXJK1784L5QMdqHzinl,
-                            Output_18,
+                            onEyeToggle,
+                            eyeToggles,
                             false,
                             () =>
                             {
                                 using var h = __GetAppHost__().MakeCurrentIfNone();
                                 return new __Ae3BNEcms9BK96YHUJ6Qpx();
                             },
-                            (s, Input_1) =>
+                            (s, toggled) =>
                             {
                                 using var h = __GetAppHost__().MakeCurrentIfNone();
-                                var Input_37 = VL.AppServices.CompilationHelper.Restore<__Ae3BNEcms9BK96YHUJ6Qpx>(s, nc_16);
+                                var restoredState = VL.AppServices.CompilationHelper.Restore<__Ae3BNEcms9BK96YHUJ6Qpx>(s, nodeContext);
                                 // Toggle ShowPassword
-                                Input_2.ToggleShowPassword(Input_3);
+                                uiHandler.ToggleShowPassword(connection);
                                 // The bool passes through unchanged. The result stream is never
                                 // read here; updating the ForEach is what keeps the subscription,
                                 // and with it the toggle, alive.
-                                return System.Tuple.Create((object)Input_37, Input_1);
-                            }, out var ForEach_1wvQXJK1784L5QMdqHzinl_0, out var ForEach_1wvQXJK1784L5QMdqHzinl_1);
+                                return System.Tuple.Create((object)restoredState, toggled);
+                            }, out var updatedOnEyeToggle, out var eyeToggleResults);
 
                         // Add (Spreads)
-                        _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(Output_45, EyeButton_Eh9C9ClSQVvOVgnzs22x0P_1, out var Interactive_3018);
-                        Interactive_18 = Interactive_3018;
+                        _VL_Collections_.Collections.Spread._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(fieldWidgetViews, eyeButtonWidgets, out var widgetsWithEyeButton);
+                        rowWidgets = widgetsWithEyeButton;
 
                         // In an immutable context a new state object is made only when a member
                         // reference changed, so an unchanged frame keeps the same instance and
                         // equality checks further up stay cheap.
                         if (base.__GetContext__().IsImmutable)
                         {
-                            __H5SSFL9SCuDNTMigoIVmJs _s3346;
+                            __H5SSFL9SCuDNTMigoIVmJs newEyeButtonState;
 
-                            if (System.Object.Equals(EyeButton_Eh9C9ClSQVvOVgnzs22x0P_0, _s3340.__p_Eh9C9ClSQVvOVgnzs22x0P) &&
-                                System.Object.Equals(ForEach_1wvQXJK1784L5QMdqHzinl_0, _s3340.__p_RYkOMCCeYMXOZv5kEvMHVS))
-                                _s3346 = _s3340;
+                            if (System.Object.Equals(eyeButton, eyeButtonState.__p_Eh9C9ClSQVvOVgnzs22x0P) &&
+                                System.Object.Equals(updatedOnEyeToggle, eyeButtonState.__p_RYkOMCCeYMXOZv5kEvMHVS))
+                                newEyeButtonState = eyeButtonState;
                             else
                             {
-                                _s3346 = new __H5SSFL9SCuDNTMigoIVmJs(_s3340);
-                                _s3346.__p_Eh9C9ClSQVvOVgnzs22x0P = EyeButton_Eh9C9ClSQVvOVgnzs22x0P_0;
-                                _s3346.__p_RYkOMCCeYMXOZv5kEvMHVS = ForEach_1wvQXJK1784L5QMdqHzinl_0;
+                                newEyeButtonState = new __H5SSFL9SCuDNTMigoIVmJs(eyeButtonState);
+                                newEyeButtonState.__p_Eh9C9ClSQVvOVgnzs22x0P = eyeButton;
+                                newEyeButtonState.__p_RYkOMCCeYMXOZv5kEvMHVS = updatedOnEyeToggle;
                             }
 
-                            _s3340 = _s3346;
+                            eyeButtonState = newEyeButtonState;
                         }
                         else
                         {
-                            _s3340.__p_Eh9C9ClSQVvOVgnzs22x0P = EyeButton_Eh9C9ClSQVvOVgnzs22x0P_0;
-                            _s3340.__p_RYkOMCCeYMXOZv5kEvMHVS = ForEach_1wvQXJK1784L5QMdqHzinl_0;
+                            eyeButtonState.__p_Eh9C9ClSQVvOVgnzs22x0P = eyeButton;
+                            eyeButtonState.__p_RYkOMCCeYMXOZv5kEvMHVS = updatedOnEyeToggle;
                         }
                     }
                     else
                     {
-                        Interactive_18 = Output_45;
+                        rowWidgets = fieldWidgetViews;
                     }
 
                     // Row
-                    var Row_er0TXMwu6r5L4D0x8CIGtx_0 = _i3342.__p_Jt1Q2II3NLePuYBwOEz8Td.Update(Interactive_18, Interact_35);
-                    var Widget_8_0 = Row_er0TXMwu6r5L4D0x8CIGtx_0;
+                    var row = fieldState.__p_Jt1Q2II3NLePuYBwOEz8Td.Update(rowWidgets, rowOperator);
+                    var rowWidget = row;
 
                     // Each field's edit stream is merged into the running result. With empty
                     // input, Observable stays the default observable and emits nothing.
-                    _VL_Reactive_.Reactive.Observable._Operations_.Merge<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R, global::System.IObservable<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>>(Field, ForEach_6_0_1, out var Field_18);
+                    _VL_Reactive_.Reactive.Observable._Operations_.Merge<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R, global::System.IObservable<_VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.Field_R>>(Field, editedFields, out var mergedFields);
 
                     // EmptyWidget
-                    var EmptyWidget_GDQXWYYDm69QOHDUeXOORO_0 = _i3342.__p_GDQXWYYDm69QOHDUeXOORO.Update(Gap);
+                    var gap = fieldState.__p_GDQXWYYDm69QOHDUeXOORO.Update(Gap);
 
                     // Add (Spreads)
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(Interactive, Widget_8_0, out var remove);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(widgetsBuilder, rowWidget, out var updatedWidgetsBuilder);
 
                     // Add (Spreads)
-                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(remove, EmptyWidget_GDQXWYYDm69QOHDUeXOORO_0, out remove);
+                    _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.Add<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(updatedWidgetsBuilder, gap, out updatedWidgetsBuilder);
 
                     if (base.__GetContext__().IsImmutable)
                     {
-                        __QKWbfblPxgOP5IV20d4VDf _i3342_;
+                        __QKWbfblPxgOP5IV20d4VDf newFieldState;
 
                         // A new item state is copied only if one of its five members changed.
                         // Otherwise the same reference is handed back so the lifetime manager sees
                         // no change.
-                        if (System.Object.Equals(FieldWidget_IB5x7XG62e4NpIOZQDbiOO_0, _i3342.__p_IB5x7XG62e4NpIOZQDbiOO) &&
-                            System.Object.Equals(ForEach_6_0_0, _i3342.__p_Hbi5G0ajSpHP5DEYuYeMlo) &&
-                            System.Object.Equals(_s3340, _i3342.__if_VSlWUpI3olMMUiNWG2p8DF) &&
-                            System.Object.Equals(Row_er0TXMwu6r5L4D0x8CIGtx_0, _i3342.__p_Jt1Q2II3NLePuYBwOEz8Td) &&
-                            System.Object.Equals(EmptyWidget_GDQXWYYDm69QOHDUeXOORO_0, _i3342.__p_GDQXWYYDm69QOHDUeXOORO))
-                            _i3342_ = _i3342;
+                        if (System.Object.Equals(fieldWidget, fieldState.__p_IB5x7XG62e4NpIOZQDbiOO) &&
+                            System.Object.Equals(updatedOnTextEdit, fieldState.__p_Hbi5G0ajSpHP5DEYuYeMlo) &&
+                            System.Object.Equals(eyeButtonState, fieldState.__if_VSlWUpI3olMMUiNWG2p8DF) &&
+                            System.Object.Equals(row, fieldState.__p_Jt1Q2II3NLePuYBwOEz8Td) &&
+                            System.Object.Equals(gap, fieldState.__p_GDQXWYYDm69QOHDUeXOORO))
+                            newFieldState = fieldState;
                         else
                         {
-                            _i3342_ = new __QKWbfblPxgOP5IV20d4VDf(_i3342);
-                            _i3342_.__p_IB5x7XG62e4NpIOZQDbiOO = FieldWidget_IB5x7XG62e4NpIOZQDbiOO_0;
-                            _i3342_.__p_Hbi5G0ajSpHP5DEYuYeMlo = ForEach_6_0_0;
-                            _i3342_.__if_VSlWUpI3olMMUiNWG2p8DF = _s3340;
-                            _i3342_.__p_Jt1Q2II3NLePuYBwOEz8Td = Row_er0TXMwu6r5L4D0x8CIGtx_0;
-                            _i3342_.__p_GDQXWYYDm69QOHDUeXOORO = EmptyWidget_GDQXWYYDm69QOHDUeXOORO_0;
+                            newFieldState = new __QKWbfblPxgOP5IV20d4VDf(fieldState);
+                            newFieldState.__p_IB5x7XG62e4NpIOZQDbiOO = fieldWidget;
+                            newFieldState.__p_Hbi5G0ajSpHP5DEYuYeMlo = updatedOnTextEdit;
+                            newFieldState.__if_VSlWUpI3olMMUiNWG2p8DF = eyeButtonState;
+                            newFieldState.__p_Jt1Q2II3NLePuYBwOEz8Td = row;
+                            newFieldState.__p_GDQXWYYDm69QOHDUeXOORO = gap;
                         }
 
-                        _i3342 = _i3342_;
+                        fieldState = newFieldState;
                     }
                     else
                     {
-                        _i3342.__p_IB5x7XG62e4NpIOZQDbiOO = FieldWidget_IB5x7XG62e4NpIOZQDbiOO_0;
-                        _i3342.__p_Hbi5G0ajSpHP5DEYuYeMlo = ForEach_6_0_0;
-                        _i3342.__if_VSlWUpI3olMMUiNWG2p8DF = _s3340;
-                        _i3342.__p_Jt1Q2II3NLePuYBwOEz8Td = Row_er0TXMwu6r5L4D0x8CIGtx_0;
-                        _i3342.__p_GDQXWYYDm69QOHDUeXOORO = EmptyWidget_GDQXWYYDm69QOHDUeXOORO_0;
+                        fieldState.__p_IB5x7XG62e4NpIOZQDbiOO = fieldWidget;
+                        fieldState.__p_Hbi5G0ajSpHP5DEYuYeMlo = updatedOnTextEdit;
+                        fieldState.__if_VSlWUpI3olMMUiNWG2p8DF = eyeButtonState;
+                        fieldState.__p_Jt1Q2II3NLePuYBwOEz8Td = row;
+                        fieldState.__p_GDQXWYYDm69QOHDUeXOORO = gap;
                     }
 
                     // Storing the item state back into the iterator keeps it bound to this input
                     // position. State follows position, not field identity, so reordering the
                     // input makes fields swap widgets.
-                    iterator.Update(_i3342);
-                    Interactive = remove;
-                    Field = Field_18;
+                    iterator.Update(fieldState);
+                    widgetsBuilder = updatedWidgetsBuilder;
+                    Field = mergedFields;
                 }
             }
             finally
@@ -308,7 +308,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config
                 // update throws part way through the input.
                 loop = iterator.Commit();
             }
-            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(Interactive, out var Spread, out var Spread_2);
+            _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread<_HelpbrowserMWidgets_.HelpBrowser.Widgets.IWidgetView_I>(widgetsBuilder, out var Spread, out var Spread_2);
             Output_Out = Spread_2;
             Observable_Out = Field;
             result = this;
