@@ -92,31 +92,31 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         		On_Data_Out)
         {
         	var nodeContext = __GetContext__();
-        	var Search_1 = Search;
-        	var Input_2 = Input_In;
-        	var Apply_3 = Apply_In;
-        	var Query_4 = Query_In;
-        	System.IObservable<List<Mastonet.Entities.Account>> Search_5;
+        	var previousSearch = Search;
+        	var client = Input_In;
+        	var apply = Apply_In;
+        	var query = Query_In;
+        	System.IObservable<List<Mastonet.Entities.Account>> currentSearch;
         	// Apply starts a new search only on the frames where it is true. On every other frame
         	// the observable from the last search is kept, so the latest result stays and no
         	// request is sent.
-        	if (Apply_3)
+        	if (apply)
         	{
-        		System.IObservable<List<Mastonet.Entities.Account>> Result_6;
+        		System.IObservable<List<Mastonet.Entities.Account>> newSearch;
         		// Each true Apply sends one more request with the current Query. The limit is left
         		// unset and the two flags are passed as false. If Apply stays true over several
         		// frames, each of those frames starts its own request.
-        		_VL_Reactive_.Reactive.Task._Operations_.ToObservable<List<Mastonet.Entities.Account>>(Input_2.SearchAccounts(Query_4, default(int?), false, false), out Result_6);
-        		Search_5 = Result_6;
+        		_VL_Reactive_.Reactive.Task._Operations_.ToObservable<List<Mastonet.Entities.Account>>(client.SearchAccounts(query, default(int?), false, false), out newSearch);
+        		currentSearch = newSearch;
         	}
         	else
         	{
         		// Search starts out as the default observable from creation, so nothing reaches
         		// ForEach until the first search is applied.
-        		Search_5 = Search_1;
+        		currentSearch = previousSearch;
         	}
-        	var ForEach_7 = __p_BMFB1blwtBmOSkKs1b3Lc4;
-        	Func<object, List<Mastonet.Entities.Account>, Tuple<object, IEnumerable<string>>> Body_8 = (State_In, Input_1_In) =>
+        	var toDisplayNames = __p_BMFB1blwtBmOSkKs1b3Lc4;
+        	Func<object, List<Mastonet.Entities.Account>, Tuple<object, IEnumerable<string>>> mapAccounts = (State_In, accounts) =>
         	{
         		// The body runs whenever the observable fires, which can be outside this node's
         		// update. The app host is made current so VL services are available there.
@@ -125,22 +125,22 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         			// The state is restored and returned unchanged because ForEachState carries no
         			// data. The tuple shape is still what ForEach expects from the body.
         			var state = VL.AppServices.CompilationHelper.Restore<ForEachState>(State_In, nodeContext);
-        			var Input_9 = Input_1_In;
+        			var accountList = accounts;
         			// Select keeps the order of the accounts. A list of 3 accounts becomes 3
         			// display names in the same order. An empty list gives an empty Result.
-        			Func<Mastonet.Entities.Account, int, string> Selector_10 = (Arg_1_In, Arg_2_In) =>
+        			Func<Mastonet.Entities.Account, int, string> displayNameOf = (account, accountIndex) =>
         			{
         				using (var innerAppHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
         				{
-        					return Arg_1_In.DisplayName;
+        					return account.DisplayName;
         				}
         			};
-        			IEnumerable<string> Names_11;
-        			_VL_Collections_.Collections.Sequence._Operations_.Select<Mastonet.Entities.Account, string>((IEnumerable<Mastonet.Entities.Account>)Input_9, Selector_10, out Names_11);
-        			return Tuple.Create<object, IEnumerable<string>>(state, Names_11);
+        			IEnumerable<string> displayNames;
+        			_VL_Collections_.Collections.Sequence._Operations_.Select<Mastonet.Entities.Account, string>((IEnumerable<Mastonet.Entities.Account>)accountList, displayNameOf, out displayNames);
+        			return Tuple.Create<object, IEnumerable<string>>(state, displayNames);
         		}
         	};
-        	Func<object> CreateState_12 = () =>
+        	Func<object> createState = () =>
         	{
         		using (var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
         		{
@@ -148,32 +148,32 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         		}
         	};
         	IEnumerable<string> dummy = null;
-        	System.IObservable<IEnumerable<string>> Output_13;
+        	System.IObservable<IEnumerable<string>> displayNameLists;
         	// ForEach maps each list of accounts that the current Search observable delivers.
-        	// Search_5 is handed over on every frame, including frames where it is the same
+        	// currentSearch is handed over on every frame, including frames where it is the same
         	// observable as before.
-        	_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, List<Mastonet.Entities.Account>, IEnumerable<string>>(ForEach_7, Search_5, false, CreateState_12, Body_8, out ForEach_7, out Output_13);
-        	var HoldLatest_14 = __p_LmVZdY0QzIQLSVt3gLya5z;
+        	_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, List<Mastonet.Entities.Account>, IEnumerable<string>>(toDisplayNames, currentSearch, false, createState, mapAccounts, out toDisplayNames, out displayNameLists);
+        	var namesHold = __p_LmVZdY0QzIQLSVt3gLya5z;
         	// HoldLatest keeps the last mapped sequence between frames. Result stays filled on
         	// frames with no new data.
-        	_VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<IEnumerable<string>>(HoldLatest_14, Output_13, false, out HoldLatest_14);
-        	IEnumerable<string> Value_15;
-        	bool On_Data_16;
+        	_VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<IEnumerable<string>>(namesHold, displayNameLists, false, out namesHold);
+        	IEnumerable<string> heldNames;
+        	bool onData;
         	// On Data comes straight from HoldLatest. Value is the held sequence whether or not
         	// new data arrived on this frame.
-        	_VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<IEnumerable<string>>(HoldLatest_14, out HoldLatest_14, out Value_15, out On_Data_16);
-        	VL.Lib.Collections.Spread<string> Result_17;
+        	_VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<IEnumerable<string>>(namesHold, out namesHold, out heldNames, out onData);
+        	VL.Lib.Collections.Spread<string> resultSpread;
         	// The held sequence is copied into a Spread so the output pin gets a fixed collection.
-        	_VL_Collections_.Collections.Spread._Operations_.FromSequence<string>(Value_15, out Result_17);
+        	_VL_Collections_.Collections.Spread._Operations_.FromSequence<string>(heldNames, out resultSpread);
         	{
-        		var _out_18 = Result_17;
-        		Result_Out = _out_18;
+        		var resultValue = resultSpread;
+        		Result_Out = resultValue;
         	}
         	{
-        		var _out_19 = On_Data_16;
-        		On_Data_Out = _out_19;
+        		var onDataValue = onData;
+        		On_Data_Out = onDataValue;
         	}
-        	var _this_20 = this;
+        	var instance = this;
         	// In an immutable context the node is copied only when one of its three fields
         	// changed. Otherwise the same instance is returned. In a mutable context the fields
         	// are written in place.
@@ -181,15 +181,15 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         	{
         		// The comparison uses object.Equals, so a new Search observable from Apply is
         		// enough to produce a new node instance.
-        		_this_20 = object.Equals(Search_5, Search) && object.Equals(ForEach_7, __p_BMFB1blwtBmOSkKs1b3Lc4) && object.Equals(HoldLatest_14, __p_LmVZdY0QzIQLSVt3gLya5z) ? _this_20 : new SearchAccounts_P(this) { Search = Search_5, __p_BMFB1blwtBmOSkKs1b3Lc4 = ForEach_7, __p_LmVZdY0QzIQLSVt3gLya5z = HoldLatest_14 };
+        		instance = object.Equals(currentSearch, Search) && object.Equals(toDisplayNames, __p_BMFB1blwtBmOSkKs1b3Lc4) && object.Equals(namesHold, __p_LmVZdY0QzIQLSVt3gLya5z) ? instance : new SearchAccounts_P(this) { Search = currentSearch, __p_BMFB1blwtBmOSkKs1b3Lc4 = toDisplayNames, __p_LmVZdY0QzIQLSVt3gLya5z = namesHold };
         	}
         	else
         	{
-        		Search = Search_5;
-        		__p_BMFB1blwtBmOSkKs1b3Lc4 = ForEach_7;
-        		__p_LmVZdY0QzIQLSVt3gLya5z = HoldLatest_14;
+        		Search = currentSearch;
+        		__p_BMFB1blwtBmOSkKs1b3Lc4 = toDisplayNames;
+        		__p_LmVZdY0QzIQLSVt3gLya5z = namesHold;
         	}
-        	return _this_20;
+        	return instance;
         }
         
         [VL.Core.Import.Smell(VL.Core.SymbolSmell.Internal)]
@@ -199,13 +199,13 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
             // This throws InsufficientExecutionStackException when nested creation runs low on
             // stack, instead of overflowing it.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var node_context_0 = Node_Context;
+            var nodeContext = Node_Context;
             VL.Lib.Reactive.ForEach<object, List<Mastonet.Entities.Account>, IEnumerable<string>> default___p_BMFB1blwtBmOSkKs1b3Lc4;
             // Each managed child gets its own sub context under this node's definition id. Without
             // that the children would share an identity.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, List<Mastonet.Entities.Account>, IEnumerable<string>>(node_context_0.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "BMIS1fxdxVrGOjFc5w7Wq1"), out default___p_BMFB1blwtBmOSkKs1b3Lc4);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, List<Mastonet.Entities.Account>, IEnumerable<string>>(nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "BMIS1fxdxVrGOjFc5w7Wq1"), out default___p_BMFB1blwtBmOSkKs1b3Lc4);
             VL.Lib.Reactive.HoldLatest<IEnumerable<string>> default___p_LmVZdY0QzIQLSVt3gLya5z;
-            var holdLatestContext = node_context_0.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "LmXPcF2AbOVXAJv5pMbu2i");
+            var holdLatestContext = nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "LmXPcF2AbOVXAJv5pMbu2i");
             // HoldLatest is seeded with an empty sequence, so Result is an empty spread, not null,
             // before the first response.
             var initialResult = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<string>();
@@ -420,67 +420,67 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         		long
         	> Deletions_Out)
         {
-        	var Input_1 = Input_In;
-        	var Condition_1 = Local_In;
-        	var Input_2 = Local_In;
-        	var Input_3 = Hashtag_In;
-        	var Input_4 = Hashtag_In;
-        	var Input_5 = Enabled_In;
-        	var Input_6 = __p_U6C3UwDzFVBPQAHnfGbPCd;
-        	Func<object, Mastonet.TimelineStreaming> Func_7 = (Arg_In_8) =>
+        	var clientInput = Input_In;
+        	var useLocal = Local_In;
+        	var localFlag = Local_In;
+        	var localHashtag = Hashtag_In;
+        	var federatedHashtag = Hashtag_In;
+        	var enabled = Enabled_In;
+        	var streaming = __p_U6C3UwDzFVBPQAHnfGbPCd;
+        	Func<object, Mastonet.TimelineStreaming> createStreaming = (clientObject) =>
         	{
         		using (var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
         		{
-        			var Input_9 = Arg_In_8;
-        			var CastAs_10 = default(Mastonet.MastodonClient);
-        			Mastonet.MastodonClient Out_11;
-        			bool Success_12;
+        			var clientArg = clientObject;
+        			var castDefault = default(Mastonet.MastodonClient);
+        			Mastonet.MastodonClient client;
+        			bool castSucceeded;
         			// The Input pin is typed as object, and the client is recovered here by a
         			// cast.
-        			_CoreLibBasics_.Primitive.Object._Operations_.CastAs(Input_9, CastAs_10, out Out_11, out Success_12);
-        			bool Output_14;
-        			_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Input_2, out Output_14);
+        			_CoreLibBasics_.Primitive.Object._Operations_.CastAs(clientArg, castDefault, out client, out castSucceeded);
+        			bool useFederated;
+        			_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(localFlag, out useFederated);
         			// Local and Hashtag are captured by the lambda. The stream is built from the
         			// values passed on the Update call that created this function.
-        			var Output_8 = Condition_1 ? Out_11.GetHashtagLocalStreaming(Input_3) : default(Mastonet.TimelineStreaming);
+        			var localStream = useLocal ? client.GetHashtagLocalStreaming(localHashtag) : default(Mastonet.TimelineStreaming);
         			// Local true gives the local hashtag stream. Local false gives the federated
         			// GetHashtagStreaming. Both conditions read the same Local value, so exactly
         			// one of the two streams is chosen.
-        			var Output_15 = Output_14 ? Out_11.GetHashtagStreaming(Input_4) : Output_8;
-        			return Output_15;
+        			var chosenStream = useFederated ? client.GetHashtagStreaming(federatedHashtag) : localStream;
+        			return chosenStream;
         		}
         	};
         	// Streaming_P receives the input, the Enabled flag and the factory. It hands back the
         	// three observables for updates, notifications and deletions, and its own possibly new
         	// instance.
-        	Input_6 = Input_6.Update(Input_1, Input_5, Func_7, out var Updates_16, out var Notifications_16, out var Deletions_16);
-        	var Output_661 = Updates_16;
-        	var Output_662 = Notifications_16;
-        	var Output_663 = Deletions_16;
+        	streaming = streaming.Update(clientInput, enabled, createStreaming, out var updates, out var notifications, out var deletions);
+        	var updatesOut = updates;
+        	var notificationsOut = notifications;
+        	var deletionsOut = deletions;
         	{
-        		var _out_664 = Output_661;
-        		Updates_Out = _out_664;
+        		var updatesValue = updatesOut;
+        		Updates_Out = updatesValue;
         	}
         	{
-        		var _out_665 = Output_662;
-        		Notifications_Out = _out_665;
+        		var notificationsValue = notificationsOut;
+        		Notifications_Out = notificationsValue;
         	}
         	{
-        		var _out_666 = Output_663;
-        		Deletions_Out = _out_666;
+        		var deletionsValue = deletionsOut;
+        		Deletions_Out = deletionsValue;
         	}
-        	var _this_667 = this;
+        	var instance = this;
         	if (__GetContext__().IsImmutable)
         	{
         		// A new HashtagStream_P is made only when Streaming_P returned a different
         		// instance.
-        		_this_667 = object.Equals(Input_6, __p_U6C3UwDzFVBPQAHnfGbPCd) ? _this_667 : new HashtagStream_P(this) { __p_U6C3UwDzFVBPQAHnfGbPCd = Input_6 };
+        		instance = object.Equals(streaming, __p_U6C3UwDzFVBPQAHnfGbPCd) ? instance : new HashtagStream_P(this) { __p_U6C3UwDzFVBPQAHnfGbPCd = streaming };
         	}
         	else
         	{
-        		__p_U6C3UwDzFVBPQAHnfGbPCd = Input_6;
+        		__p_U6C3UwDzFVBPQAHnfGbPCd = streaming;
         	}
-        	return _this_667;
+        	return instance;
         }
         
         [VL.Core.Import.Smell(VL.Core.SymbolSmell.Internal)]
@@ -488,11 +488,11 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         public HashtagStream_P __Create__([VL.Core.Import.Pin(Name = "Node Context", Visibility = VL.Model.PinVisibility.OnlyInspector)] NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var node_context_0 = Node_Context;
+            var nodeContext = Node_Context;
             Streaming_P default___p_U6C3UwDzFVBPQAHnfGbPCd;
             // The streaming child gets its own sub context so its identity stays separate from
             // this node.
-            default___p_U6C3UwDzFVBPQAHnfGbPCd = Streaming_P.Create(node_context_0.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "U6J3GeHnRXEBSJDfxHtQDj"));
+            default___p_U6C3UwDzFVBPQAHnfGbPCd = Streaming_P.Create(nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "U6J3GeHnRXEBSJDfxHtQDj"));
             var v = this;
             __p_U6C3UwDzFVBPQAHnfGbPCd = default___p_U6C3UwDzFVBPQAHnfGbPCd;
             return v;
