@@ -64,72 +64,72 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         [return: Pin(IsState = true)]
         public Search_P Update([Pin(Name = "Input")] Mastonet.MastodonClient Input_In, [Pin(Name = "Query")] string Query_In, [Pin(Name = "Apply")] bool Apply_In, [Pin(Name = "Result")] out System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag> Result_Out, [Pin(Name = "On Data")] out bool On_Data_Out)
         {
-            var nc_17 = base.__GetContext__();
-            var temp_0 = Search;
-            var temp_1 = Input_In;
-            var temp_2 = Apply_In;
-            var temp_3 = Query_In;
-            System.IObservable<Mastonet.Entities.SearchResults> temp_4;
+            var nodeContext = base.__GetContext__();
+            var previousSearch = Search;
+            var client = Input_In;
+            var apply = Apply_In;
+            var query = Query_In;
+            System.IObservable<Mastonet.Entities.SearchResults> currentSearch;
             // Only while Apply is true is a new request started and the stored observable
             // replaced; on other frames the previous observable is kept, so ForEach keeps
             // receiving from the last query instead of resubscribing.
-            if (temp_2)
+            if (apply)
             {
-                var temp_5 = false;
-                // The second argument of the client's Search call is passed as false; the task is
+                var resolve = false;
+                // The resolve argument of the client's Search call is passed as false; the task is
                 // wrapped into an observable that yields its result once it completes.
-                _VL_Reactive_.Reactive.Task._Operations_.ToObservable<Mastonet.Entities.SearchResults>(temp_1.Search(temp_3, temp_5), out var temp_6);
-                temp_4 = temp_6;
+                _VL_Reactive_.Reactive.Task._Operations_.ToObservable<Mastonet.Entities.SearchResults>(client.Search(query, resolve), out var newSearch);
+                currentSearch = newSearch;
             }
             else
             {
-                temp_4 = temp_0;
+                currentSearch = previousSearch;
             }
-            var temp_7 = temp_4;
-            var temp_8 = __p_BSLLiFqOyckMBpxmz9UqVI;
-            var temp_9 = false;
+            var searchToStore = currentSearch;
+            var toHashtags = __p_BSLLiFqOyckMBpxmz9UqVI;
+            var resetForEach = false;
             // Per-item step for ForEach: restores the per-element state and maps each
             // SearchResults to its Hashtags, so only tags flow on to HoldLatest.
-            var temp_10 = new Func<object, Mastonet.Entities.SearchResults, Tuple<object, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>>((s_14, Input_1_In_15) => { using (VL.Core.AppHost.Frame appHostFrame = (this.__GetAppHost__()).MakeCurrentIfNone()) {
+            var mapToHashtags = new Func<object, Mastonet.Entities.SearchResults, Tuple<object, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>>((itemState, results) => { using (VL.Core.AppHost.Frame appHostFrame = (this.__GetAppHost__()).MakeCurrentIfNone()) {
                 // The state arrives as object and is restored through the node context captured at
                 // the start of Update, so the lambda does not depend on the frame it runs in.
-                var restored_16 = CompilationHelper.Restore<ForEachState>(s_14, nc_17);
-                var temp_17 = Input_1_In_15.Hashtags;
-                return Tuple.Create<object, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(restored_16, temp_17);
+                var restoredState = CompilationHelper.Restore<ForEachState>(itemState, nodeContext);
+                var hashtags = results.Hashtags;
+                return Tuple.Create<object, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(restoredState, hashtags);
             } });
             // Factory for fresh per-element state; ForEachState carries no data, so each call
             // yields an empty holder.
-            var temp_18 = new Func<object>(() => { using (VL.Core.AppHost.Frame appHostFrame = (this.__GetAppHost__()).MakeCurrentIfNone()) {
+            var createState = new Func<object>(() => { using (VL.Core.AppHost.Frame appHostFrame = (this.__GetAppHost__()).MakeCurrentIfNone()) {
                 return (new ForEachState());
             } });
-            // temp_8 is overwritten with the updated ForEach instance; the field is written back
+            // toHashtags is overwritten with the updated ForEach instance; the field is written back
             // only at the end of Update so the immutable branch can compare old and new.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, Mastonet.Entities.SearchResults, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(temp_8, temp_7, temp_9, temp_18, temp_10, out temp_8, out var temp_19);
-            var temp_20 = __p_ANMgvPnjMoxMImAlr9chiS;
-            var temp_21 = false;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(temp_20, temp_19, temp_21, out temp_20);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, Mastonet.Entities.SearchResults, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(toHashtags, searchToStore, resetForEach, createState, mapToHashtags, out toHashtags, out var hashtagLists);
+            var hashtagsHold = __p_ANMgvPnjMoxMImAlr9chiS;
+            var resetHold = false;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(hashtagsHold, hashtagLists, resetHold, out hashtagsHold);
             // GetData returns the latest tag list and a flag that is true only when new data
             // arrived since the last read, which becomes the On Data output.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(temp_20, out temp_20, out var temp_24, out var temp_25);
-            var temp_26 = temp_24;
-            var temp_27 = temp_25;
-            Result_Out = temp_26;
-            On_Data_Out = temp_27;
-            var temp_28 = this;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(hashtagsHold, out hashtagsHold, out var heldHashtags, out var onData);
+            var resultValue = heldHashtags;
+            var onDataValue = onData;
+            Result_Out = resultValue;
+            On_Data_Out = onDataValue;
+            var instance = this;
             if (this.__GetContext__().IsImmutable)
             {
                 // In an immutable context the node is never mutated; a new copy is returned only
                 // when any of the three state values changed, otherwise the same instance is
                 // returned so callers can detect "no change" by reference.
-                temp_28 = (Object.Equals(temp_7, Search) && Object.Equals(temp_8, this.__p_BSLLiFqOyckMBpxmz9UqVI) && Object.Equals(temp_20, this.__p_ANMgvPnjMoxMImAlr9chiS)) ? temp_28 : new Search_P(this) { Search = temp_7, __p_BSLLiFqOyckMBpxmz9UqVI = temp_8, __p_ANMgvPnjMoxMImAlr9chiS = temp_20 };
+                instance = (Object.Equals(searchToStore, Search) && Object.Equals(toHashtags, this.__p_BSLLiFqOyckMBpxmz9UqVI) && Object.Equals(hashtagsHold, this.__p_ANMgvPnjMoxMImAlr9chiS)) ? instance : new Search_P(this) { Search = searchToStore, __p_BSLLiFqOyckMBpxmz9UqVI = toHashtags, __p_ANMgvPnjMoxMImAlr9chiS = hashtagsHold };
             }
             else
             {
-                Search = temp_7;
-                __p_BSLLiFqOyckMBpxmz9UqVI = temp_8;
-                __p_ANMgvPnjMoxMImAlr9chiS = temp_20;
+                Search = searchToStore;
+                __p_BSLLiFqOyckMBpxmz9UqVI = toHashtags;
+                __p_ANMgvPnjMoxMImAlr9chiS = hashtagsHold;
             }
-            return temp_28;
+            return instance;
         }
 
         [Smell(SymbolSmell.Internal)]
@@ -138,33 +138,33 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         {
             // Throws early on deep recursive creation rather than overflowing the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var temp_29 = Node_Context;
-            var temp_30 = __p_BSLLiFqOyckMBpxmz9UqVI;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, Mastonet.Entities.SearchResults, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(temp_29.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "BSSLoOgMgzlHIfjsd6WlTC"), out temp_30);
-            var temp_31 = __p_ANMgvPnjMoxMImAlr9chiS;
-            var temp_32 = temp_29.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "ANHxdUdeMozUCeFdu2vxvZ");
+            var nodeContext = Node_Context;
+            var toHashtags = __p_BSLLiFqOyckMBpxmz9UqVI;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, Mastonet.Entities.SearchResults, System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "BSSLoOgMgzlHIfjsd6WlTC"), out toHashtags);
+            var hashtagsHold = __p_ANMgvPnjMoxMImAlr9chiS;
+            var holdContext = nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "ANHxdUdeMozUCeFdu2vxvZ");
             // HoldLatest starts with an empty sequence, so Result is empty, not null, before any
             // search completes.
-            var temp_33 = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<Mastonet.Entities.Tag>();
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(temp_32, temp_33, out temp_31);
-            var temp_34 = this;
-            __p_BSLLiFqOyckMBpxmz9UqVI = temp_30;
-            __p_ANMgvPnjMoxMImAlr9chiS = temp_31;
+            var emptyHashtags = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<Mastonet.Entities.Tag>();
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.Collections.Generic.IEnumerable<Mastonet.Entities.Tag>>(holdContext, emptyHashtags, out hashtagsHold);
+            var instance = this;
+            __p_BSLLiFqOyckMBpxmz9UqVI = toHashtags;
+            __p_ANMgvPnjMoxMImAlr9chiS = hashtagsHold;
             // Search starts as a default observable so Update can pass it to ForEach before Apply
             // has ever been pressed.
             Search = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<Mastonet.Entities.SearchResults>();
-            return temp_34;
+            return instance;
         }
 
         [Smell(SymbolSmell.Internal)]
         [return: Pin(IsState = true)]
         public Search_P __CreateDefault__()
         {
-            var temp_35 = this;
+            var instance = this;
             Search = _VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<Mastonet.Entities.SearchResults>();
             __p_BSLLiFqOyckMBpxmz9UqVI = null;
             __p_ANMgvPnjMoxMImAlr9chiS = null;
-            return temp_35;
+            return instance;
         }
 
         public void Dispose()
