@@ -82,22 +82,22 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings
         {
             var Settings = this.Settings;
             var Temp_Storage = this.Temp_Storage;
-            var Connections_2 = Connections_In;
-            IEnumerable Input_3 = Connections_In;
+            var connections = Connections_In;
+            IEnumerable connectionsSequence = Connections_In;
             // The new settings value is computed inside UpdateValue, so the subject emits once
             // with the list and the active connection already made consistent.
-            _Operations_.UpdateValue<Settings_R>(Settings, Input_4 =>
+            _Operations_.UpdateValue<Settings_R>(Settings, currentSettings =>
             {
                 using (var FrameUnused = base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var With_Connections = Input_4.SetConnections(Connections_2);
+                    var With_Connections = currentSettings.SetConnections(connections);
                     // The active connection name is taken after the new list is set, so it can be
                     // checked against that list.
                     With_Connections.Split(out _, out var Active_Connection);
                     var Active_Found = false;
                     // The scan compares names exactly and stops at the first match; with an empty
                     // list nothing matches and the active connection is cleared.
-                    foreach (var Connection in Connections_2)
+                    foreach (var Connection in connections)
                     {
                         Connection.Name(out var Connection_Name);
                         _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(Connection_Name, Active_Connection, out var Is_Equal);
@@ -116,7 +116,7 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings
                     // The first relay connection in the new list, or the default relay when there
                     // is none, is pushed to the temporary storage; this clears the stored relay
                     // when the list no longer holds one.
-                    _VL_Collections_.Collections.Sequence._Operations_.OfType<RelayConnection_R>(Input_3, out var Relay_Connections);
+                    _VL_Collections_.Collections.Sequence._Operations_.OfType<RelayConnection_R>(connectionsSequence, out var Relay_Connections);
                     // The default relay value is the same sentinel that the temp storage handler
                     // treats as no relay.
                     _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<IEnumerable<RelayConnection_R>, RelayConnection_R>(Relay_Connections, __v_JZGFh2ElYT6P9LQJw9jwDY, out _, out var Relay_Connection);
@@ -164,141 +164,140 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings
             // The temporary storage is kept so that UpdateConnections can push the current relay
             // into it.
             Temp_Storage = Relay_Connection_TempStorage_In;
-            var Observable_3 = Relay_Connection_TempStorage_In;
-            BehaviorSubject<Settings_R> Output_28;
+            var relayUpdates = Relay_Connection_TempStorage_In;
+            BehaviorSubject<Settings_R> settingsSubject;
             // Only the fallback file and the settings file name are used from the URIs node; its
             // other outputs are discarded.
-            __p_HgQbYsvJllbLW3GOau9KGB = URIs_P.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HgLoWlgMubmST9KJjs6CXJ"), out var Fallback_Settings_File_22, out var Settings_File_Name_24, out _, out _, out _, out _, out _);
-            _CoreLibBasics_.IO._Operations_.ToPath(Settings_File_Name_24, out var Settings_File_25);
-            _CoreLibBasics_.IO.Path._Operations_.FileExists(Settings_File_25, out var Settings_File_Exists);
+            __p_HgQbYsvJllbLW3GOau9KGB = URIs_P.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "HgLoWlgMubmST9KJjs6CXJ"), out var fallbackSettingsFile, out var settingsFileName, out _, out _, out _, out _, out _);
+            _CoreLibBasics_.IO._Operations_.ToPath(settingsFileName, out var settingsFile);
+            _CoreLibBasics_.IO.Path._Operations_.FileExists(settingsFile, out var Settings_File_Exists);
             // The spread is built fallback first, settings file second, so its index lines up with
             // the existence flag converted to an int below.
             var Path_Builder = CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(default(Spread<VL.Lib.IO.Path>), 2);
-            Path_Builder.Add(Fallback_Settings_File_22);
-            Path_Builder.Add(Settings_File_25);
+            Path_Builder.Add(fallbackSettingsFile);
+            Path_Builder.Add(settingsFile);
             __pin_group_Input_In_La7REprO5TsO4sihTyUBUz = Path_Builder.Commit();
             // Settings_File_Exists picks the path: false (0) selects the fallback file, true (1)
             // the settings file itself, matching the order the two paths were added to the spread.
-            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.Path, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(Convert.ToInt32(Settings_File_Exists), __pin_group_Input_In_La7REprO5TsO4sihTyUBUz, out var Path_26);
+            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.Path, __AdaptiveImplementations__JyOfE0yfg4OMdykOdm3Gh7>(Convert.ToInt32(Settings_File_Exists), __pin_group_Input_In_La7REprO5TsO4sihTyUBUz, out var chosenPath);
             // Existence is checked again on the chosen path, because when the settings file is
             // missing the fallback may be missing too; only then does loading drop to defaults.
-            _CoreLibBasics_.IO.Path._Operations_.FileExists(Path_26, out var Path_Exists);
-            Settings_R Value_43;
+            _CoreLibBasics_.IO.Path._Operations_.FileExists(chosenPath, out var Path_Exists);
+            Settings_R loadedSettings;
             if (Path_Exists)
             {
                 // The reader state is restored from the conditional slot so that a later run of
                 // this branch reuses the same XML reader instead of creating a new one each time.
-                var _local_73 = CompilationHelper.Restore<__B70oZoX3wSxM2cWmhpJVQ5>(__if_LB0HqhDv9DBPjkk4uwKQVv, _context);
-                if (_local_73 == null)
+                var readerState = CompilationHelper.Restore<__B70oZoX3wSxM2cWmhpJVQ5>(__if_LB0HqhDv9DBPjkk4uwKQVv, _context);
+                if (readerState == null)
                 {
-                    _local_73 = new __B70oZoX3wSxM2cWmhpJVQ5();
-                    _local_73.__p_EkzKznGdFYFPQMWw8tmWQc = _VL_Xml_.System.XML.XMLReader_P.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "EkaMqlSfKWZCTZVb1lhMPm"));
+                    readerState = new __B70oZoX3wSxM2cWmhpJVQ5();
+                    readerState.__p_EkzKznGdFYFPQMWw8tmWQc = _VL_Xml_.System.XML.XMLReader_P.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "EkaMqlSfKWZCTZVb1lhMPm"));
                 }
-                var XMLReader_p = _local_73.__p_EkzKznGdFYFPQMWw8tmWQc;
-                XMLReader_p = XMLReader_p.Update(Path_26, true, out var Xml_45);
+                var XMLReader_p = readerState.__p_EkzKznGdFYFPQMWw8tmWQc;
+                XMLReader_p = XMLReader_p.Update(chosenPath, true, out var xml);
                 
-                _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config._Operations_.Deserialize(Xml_45, out var Deserialized_44);
+                _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config._Operations_.Deserialize(xml, out var deserializedSettings);
                 
                 // Relay connections read back from the file are dropped here, so a temporary relay
                 // never survives a restart through the saved settings.
-                _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.AppManager._Operations_.IgnoreRelayConnection(Deserialized_44, out Value_43);
-                _local_73.__p_EkzKznGdFYFPQMWw8tmWQc = XMLReader_p;
+                _VL_UI_ShowAndTell_.HDE.ShowAndTell.Settings.AppManager._Operations_.IgnoreRelayConnection(deserializedSettings, out loadedSettings);
+                readerState.__p_EkzKznGdFYFPQMWw8tmWQc = XMLReader_p;
                 // The updated reader state is written back to the slot, so Dispose can release the
                 // reader through this field.
-                __if_LB0HqhDv9DBPjkk4uwKQVv = _local_73;
+                __if_LB0HqhDv9DBPjkk4uwKQVv = readerState;
             }
             else
-                Value_43 = Settings_R.CreateDefault();
+                loadedSettings = Settings_R.CreateDefault();
             
             // The settings subject starts from the loaded or default value, so subscribers always
             // get a value at once.
-            _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.Create<Settings_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Alc9287l1koAwk2m9EEkJh"), Value_43, out Output_28);
+            _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.Create<Settings_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Alc9287l1koAwk2m9EEkJh"), loadedSettings, out settingsSubject);
             
-            var Source_35 = __p_Vi5F1uzTUJvPLUPIrE8obk;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, RelayConnection_R, RelayConnection_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Vi8H7nmBBVyQYOEEnV7lvi"), out Source_35);
-            __p_Vi5F1uzTUJvPLUPIrE8obk = Source_35;
+            var relayForEach = __p_Vi5F1uzTUJvPLUPIrE8obk;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, RelayConnection_R, RelayConnection_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Vi8H7nmBBVyQYOEEnV7lvi"), out relayForEach);
+            __p_Vi5F1uzTUJvPLUPIrE8obk = relayForEach;
             // Each value pushed into the temporary storage updates the settings subject, which in
             // turn triggers the save pipeline below.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, RelayConnection_R, RelayConnection_R>(Source_35, Observable_3, false, () =>
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, RelayConnection_R, RelayConnection_R>(relayForEach, relayUpdates, false, () =>
             {
                 using (var FrameUnused = base.__GetAppHost__().MakeCurrentIfNone())
                     return new __RhOH10STehMQQU7UDT1LQR();
                 
-            }, delegate (object s_33, RelayConnection_R Input_1_In_34)
+            }, delegate (object itemState, RelayConnection_R relay)
             {
                 using (var FrameUnused = base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var _local_72 = CompilationHelper.Restore<__RhOH10STehMQQU7UDT1LQR>(s_33, _context);
+                    var restoredState = CompilationHelper.Restore<__RhOH10STehMQQU7UDT1LQR>(itemState, _context);
                     
                     // A default relay value means there is no relay connection, and then the
                     // settings are left unchanged; any other value is merged into the connection
                     // list.
-                    if (Input_1_In_34 != default)
-                        _Operations_.UpdateValue<Settings_R>(Output_28, Input_In_42 =>
+                    if (relay != default)
+                        _Operations_.UpdateValue<Settings_R>(settingsSubject, currentSettings =>
                         {
                             using (var FrameUnused = base.__GetAppHost__().MakeCurrentIfNone())
                             {
-                                Input_In_42.Split(out var Connections_38, out var Active_Connection_39);
+                                currentSettings.Split(out var connections, out var activeConnection);
                                 // SetConnection merges the relay into the current list while the
                                 // active connection name is kept as it was.
-                                _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main._Operations_.SetConnection(Connections_38, Input_1_In_34, out var Output_49);
+                                _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main._Operations_.SetConnection(connections, relay, out var mergedConnections);
                                 
-                                return Input_In_42.SetConnections(Output_49);
+                                return currentSettings.SetConnections(mergedConnections);
                             }
                             
                         });
-                    return Tuple.Create<object, RelayConnection_R>(_local_72, Input_1_In_34);
+                    return Tuple.Create<object, RelayConnection_R>(restoredState, relay);
                 }
                 
-            }, out Source_35, out _);
+            }, out relayForEach, out _);
             
             // The ForEach node is stored again after Update_H, because that call can replace it
             // with a new instance.
-            __p_Vi5F1uzTUJvPLUPIrE8obk = Source_35;
+            __p_Vi5F1uzTUJvPLUPIrE8obk = relayForEach;
             
-            var Source_76 = __p_SeJVWWxC3dmQXpa4fGRIVf;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, Settings_R, Settings_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "SeIPUFhR2qdHOau2kFUPIt"), out Source_76);
-            __p_SeJVWWxC3dmQXpa4fGRIVf = Source_76;
+            var saveForEach = __p_SeJVWWxC3dmQXpa4fGRIVf;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, Settings_R, Settings_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "SeIPUFhR2qdHOau2kFUPIt"), out saveForEach);
+            __p_SeJVWWxC3dmQXpa4fGRIVf = saveForEach;
             // Every new settings value, including the initial one on subscription, is serialized
             // and written to the settings file, so each change is persisted.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, Settings_R, Settings_R>(Source_76, Output_28, false, () =>
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, Settings_R, Settings_R>(saveForEach, settingsSubject, false, () =>
             {
                 using (var FrameUnused = base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var _local_74 = new __O4Kt9qaVgmWO05xBx68qnp();
-                    _local_74.__p_VwVbSV4zRDBN1U8UnFQuyf = _VL_CoreLib_IO_.IO.FileWriter_String_P.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "VwQkYU7hDUEP5S8LwQZtem"));
-                    return _local_74;
+                    var newWriterState = new __O4Kt9qaVgmWO05xBx68qnp();
+                    newWriterState.__p_VwVbSV4zRDBN1U8UnFQuyf = _VL_CoreLib_IO_.IO.FileWriter_String_P.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "VwQkYU7hDUEP5S8LwQZtem"));
+                    return newWriterState;
                 }
                 
-            }, delegate (object s_61, Settings_R Input_1_In_62)
+            }, delegate (object itemState, Settings_R settingsValue)
             {
                 using (var FrameUnused = base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var _local_75 = CompilationHelper.Restore<__O4Kt9qaVgmWO05xBx68qnp>(s_61, _context);
-                    // The output variable is named JSON but it holds whatever Serialize produces,
-                    // and that text is written to the file as is.
-                    _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config._Operations_.Serialize(Input_1_In_62, out var JSON_70);
+                    var writerState = CompilationHelper.Restore<__O4Kt9qaVgmWO05xBx68qnp>(itemState, _context);
+                    // The text Serialize produces is written to the file as is.
+                    _VL_UI_ShowAndTell_.HDE.ShowAndTell.Config._Operations_.Serialize(settingsValue, out var serializedSettings);
                     
-                    var FileWriter_String_p = _local_75.__p_VwVbSV4zRDBN1U8UnFQuyf;
+                    var FileWriter_String_p = writerState.__p_VwVbSV4zRDBN1U8UnFQuyf;
                     // Writing always targets the settings file, never the fallback, so a session
                     // that started from the fallback creates its own settings file on the first
                     // write.
-                    FileWriter_String_p = FileWriter_String_p.Update(Settings_File_25, JSON_70, __v_IbFmgtRWNJjLJbyyMsrLkI, false, true);
-                    _local_75.__p_VwVbSV4zRDBN1U8UnFQuyf = FileWriter_String_p;
-                    return Tuple.Create<object, Settings_R>(_local_75, Input_1_In_62);
+                    FileWriter_String_p = FileWriter_String_p.Update(settingsFile, serializedSettings, __v_IbFmgtRWNJjLJbyyMsrLkI, false, true);
+                    writerState.__p_VwVbSV4zRDBN1U8UnFQuyf = FileWriter_String_p;
+                    return Tuple.Create<object, Settings_R>(writerState, settingsValue);
                 }
                 
-            }, out Source_76, out _);
+            }, out saveForEach, out _);
             
             // The save pipeline node is stored for the same reason, so Dispose releases the
             // current instance.
-            __p_SeJVWWxC3dmQXpa4fGRIVf = Source_76;
+            __p_SeJVWWxC3dmQXpa4fGRIVf = saveForEach;
             
-            this.Settings = Output_28;
-            BehaviorSubject<AppState_R> Output_82;
+            this.Settings = settingsSubject;
+            BehaviorSubject<AppState_R> appStateSubject;
             // The app state subject starts from a fresh AppState value for each created manager.
-            _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.Create<AppState_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "PUMMNDH1YNcMwxxirc8weq"), AppState_R.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Fi1DOGWb4Z6WGnmsz7MI5r")), out Output_82);
-            AppState = Output_82;
+            _VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.Create<AppState_R>(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "PUMMNDH1YNcMwxxirc8weq"), AppState_R.Create(_context.CreateSubContext("JyOfE0yfg4OMdykOdm3Gh7", "Fi1DOGWb4Z6WGnmsz7MI5r")), out appStateSubject);
+            AppState = appStateSubject;
             return this;
         }
         
