@@ -74,7 +74,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 		out global::System.IObservable<global::System.String> Notifications_Out, [global::VL.Core.Import.PinAttribute(Name = @"Deletions")]
 		out global::System.IObservable<global::System.Int64> Deletions_Out) {
 			#region Step definition and context setup
-			var nc_36 = this.__GetContext__();
+			var nodeContext = this.__GetContext__();
 			var lastStreaming = this.Streaming;
 			var lastUpdates = this.Updates;
 			var lastNotifications = this.Notifications;
@@ -141,7 +141,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 			// The ForEach state holder lives in an untyped field and is restored here. It stays
 			// null until the first frame that starts the stream, so the three ForEach nodes are
 			// only created lazily, inside the branch below.
-			var forEachStates = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__GmYFBD0huMMMXqedilH1dF>(this.__if_UrTCgTT2hjoNL4DYYYFg8K, nc_36);
+			var forEachStates = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__GmYFBD0huMMMXqedilH1dF>(this.__if_UrTCgTT2hjoNL4DYYYFg8K, nodeContext);
 			System.IObservable<global::Mastonet.Entities.Status> updates = default(global::System.IObservable<global::Mastonet.Entities.Status>);
 			System.IObservable<global::System.String> notifications = default(global::System.IObservable<global::System.String>);
 			System.IObservable<global::System.Int64> deletions = default(global::System.IObservable<global::System.Int64>);
@@ -151,14 +151,14 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 			if (runRising) {
 				if (forEachStates == null) {
 					forEachStates = new Streaming_P.__GmYFBD0huMMMXqedilH1dF();
-					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"CUfpOxmXH0KL49bMC5K3MK"), out forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK);
-					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"OKeQgiQiHzbPwhAaABD542"), out forEachStates.__p_OKeQgiQiHzbPwhAaABD542);
-					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(nc_36.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"JeKA1zBSfSPQJ6fckeA1pV"), out forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV);
+					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(nodeContext.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"CUfpOxmXH0KL49bMC5K3MK"), out forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK);
+					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(nodeContext.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"OKeQgiQiHzbPwhAaABD542"), out forEachStates.__p_OKeQgiQiHzbPwhAaABD542);
+					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(nodeContext.CreateSubContext((string) @"FenUNWNALkWLE7pykVUvSJ", (string) @"JeKA1zBSfSPQJ6fckeA1pV"), out forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV);
 				}
 				#region Updates
 				// The event is bridged by its name as a string. Renaming the event on the
 				// streaming type would break this binding at run time, not at compile time.
-				var subscribable_34 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamUpdateEventArgs>(currentStreaming, @"OnUpdate");
+				var updateEvents = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamUpdateEventArgs>(currentStreaming, @"OnUpdate");
 				var updatesForEach = forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK;
 				// Each incoming event is reduced to the posted status. The per-event state is
 				// restored and returned untouched because the accumulator here holds no data.
@@ -166,7 +166,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 					// Event callbacks can arrive on a stream thread. The app host is made current
 					// only if none is, so that VL code running inside the callback has a context.
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
-						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__Cxdg01xULyrOquMknBkuRE>(State_In, nc_36);
+						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__Cxdg01xULyrOquMknBkuRE>(State_In, nodeContext);
 						Mastonet.StreamUpdateEventArgs eventArgs;
 						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamUpdateEventArgs>(eventPattern, out eventArgs);
 						Mastonet.Entities.Status status = eventArgs.Status;
@@ -175,46 +175,46 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 				});
 				// The false argument and the state factory are passed through to ForEach. A fresh
 				// empty state object is created whenever ForEach asks for one.
-				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(updatesForEach, subscribable_34, false, () => {
+				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamUpdateEventArgs>, Mastonet.Entities.Status>(updatesForEach, updateEvents, false, () => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						return new Streaming_P.__Cxdg01xULyrOquMknBkuRE();
 					}
 				}, updatesDelta, out updatesForEach, out updates);
 				#endregion Updates
 				#region Notifications
-				var subscribable_53 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamNotificationEventArgs>(currentStreaming, @"OnNotification");
+				var notificationEvents = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamNotificationEventArgs>(currentStreaming, @"OnNotification");
 				var notificationsForEach = forEachStates.__p_OKeQgiQiHzbPwhAaABD542;
 				// Notifications are passed on only as their type string, not as the whole
 				// notification object.
 				var notificationsDelta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, System.Tuple<System.Object, System.String>>((State_In, eventPattern) => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
-						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__GG9PxTqkkDcQHFT6Ud5QUh>(State_In, nc_36);
+						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__GG9PxTqkkDcQHFT6Ud5QUh>(State_In, nodeContext);
 						Mastonet.StreamNotificationEventArgs eventArgs;
 						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamNotificationEventArgs>(eventPattern, out eventArgs);
 						System.String notificationType = eventArgs.Notification.Type;
 						return System.Tuple.Create<global::System.Object, global::System.String>(_state, notificationType);
 					}
 				});
-				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(notificationsForEach, subscribable_53, false, () => {
+				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamNotificationEventArgs>, global::System.String>(notificationsForEach, notificationEvents, false, () => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						return new Streaming_P.__GG9PxTqkkDcQHFT6Ud5QUh();
 					}
 				}, notificationsDelta, out notificationsForEach, out notifications);
 				#endregion Notifications
 				#region Deletions
-				var subscribable_70 = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamDeleteEventArgs>(currentStreaming, @"OnDelete");
+				var deleteEvents = global::VL.Core.EventBridge.FromEventPattern<global::Mastonet.StreamDeleteEventArgs>(currentStreaming, @"OnDelete");
 				var deletionsForEach = forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV;
 				// Deletions carry only the id of the removed status as a long.
 				var deletionsDelta = new System.Func<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, System.Tuple<System.Object, System.Int64>>((State_In, eventPattern) => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
-						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__LnI4dMygnwsLZIxmqM0rcf>(State_In, nc_36);
+						var _state = global::VL.AppServices.CompilationHelper.Restore<Streaming_P.__LnI4dMygnwsLZIxmqM0rcf>(State_In, nodeContext);
 						Mastonet.StreamDeleteEventArgs eventArgs;
 						_VL_Reactive_.Reactive.EventPattern._Operations_.EventArgs<System.Object, Mastonet.StreamDeleteEventArgs>(eventPattern, out eventArgs);
 						System.Int64 statusId = eventArgs.StatusId;
 						return System.Tuple.Create<global::System.Object, global::System.Int64>(_state, statusId);
 					}
 				});
-				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(deletionsForEach, subscribable_70, false, () => {
+				_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<System.Object, System.Reactive.EventPattern<Mastonet.StreamDeleteEventArgs>, global::System.Int64>(deletionsForEach, deleteEvents, false, () => {
 					using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
 						return new Streaming_P.__LnI4dMygnwsLZIxmqM0rcf();
 					}
@@ -224,7 +224,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 				// In an immutable context the holder is never mutated. A copy is made only when at
 				// least one ForEach instance changed, otherwise the same holder is kept so that
 				// equality checks further up still see no change.
-				if (nc_36.IsImmutable) {
+				if (nodeContext.IsImmutable) {
 					Streaming_P.__GmYFBD0huMMMXqedilH1dF newForEachStates;
 					if (System.Object.Equals(updatesForEach, forEachStates.__p_CUfpOxmXH0KL49bMC5K3MK) && System.Object.Equals(notificationsForEach, forEachStates.__p_OKeQgiQiHzbPwhAaABD542) && System.Object.Equals(deletionsForEach, forEachStates.__p_JeKA1zBSfSPQJ6fckeA1pV)) {
 						newForEachStates = forEachStates;
@@ -261,7 +261,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI {
 			// This is the same copy-on-change rule as for the holder. A new Streaming_P is
 			// returned only if any state field differs by Object.Equals; otherwise this instance
 			// is returned.
-			if (nc_36.IsImmutable) {
+			if (nodeContext.IsImmutable) {
 				Streaming_P changedCopy;
 				if (System.Object.Equals(inputEdge, this.__p_LVsjR7hITwqOpecIDfz3mn) && System.Object.Equals(streaming, this.Streaming) && System.Object.Equals(runEdge, this.__p_Vq0wTrJZQDoNcFfNqVGHJT) && System.Object.Equals(forEachStates, this.__if_UrTCgTT2hjoNL4DYYYFg8K) && System.Object.Equals(newUpdates, this.Updates) && System.Object.Equals(newNotifications, this.Notifications) && System.Object.Equals(newDeletions, this.Deletions)) {
 					changedCopy = result;
