@@ -128,83 +128,83 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 		[return: VL.Core.Import.PinAttribute(Name = "State Output", IsState = true)]
 		public TootImage_Reactive_P Update([VL.Core.Import.PinAttribute(Name = "Input")] Mastonet.MastodonClient Input_In,[VL.Core.Import.PinAttribute(Name = "Image")] IImage Image_In,[VL.Core.Import.PinAttribute(Name = "Text")] string Text_In,[VL.AppServices.CompilerServices.SerializedDefaultValueAttribute((string)null, false)][VL.Core.Import.PinAttribute(Name = "Spoiler Text")] string Spoiler_Text_In,[VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)][VL.Core.Import.PinAttribute(Name = "Sensitive")] bool Sensitive_In,[VL.Core.Import.PinAttribute(Name = "Visibility")] Mastonet.Visibility Visibility_In,[VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)][VL.Core.Import.PinAttribute(Name = "Send")] bool Send_In, [VL.Core.Import.PinAttribute(Name = "Output")] out System.Reactive.Subjects.Subject<Response_R> Output_Out)
 		{
-			var nc_27 = this.__GetContext__();
+			var nodeContext = this.__GetContext__();
 			var __auto_0 = Subject;
-			var Input_1 = Input_In;
-			var Status_2 = Text_In;
-			var Spoiler_Text_3 = Spoiler_Text_In;
-			var Sensitive_4 = Sensitive_In;
-			var Value_5 = Visibility_In;
-			var Client_6 = Input_In;
-			System.String _y_1;
+			var client = Input_In;
+			var statusText = Text_In;
+			var spoilerText = Spoiler_Text_In;
+			var sensitive = Sensitive_In;
+			var visibility = Visibility_In;
+			var uploadClient = Input_In;
+			System.String uploadName;
 			if (Send_In)
 			{
 				// Builds a fresh upload name on every frame Send is true: prefix, then a Guid in
 				// "N" format (32 hex digits, no hyphens), then the extension. For example, the
 				// prefix plus 32 digits plus ".png" gives a name of 45 characters. A new Guid each
 				// time means repeated sends never reuse a name.
-				_y_1 = __slot_SSddLCBbY8qM99DzS27qHe + Guid.NewGuid().ToString(__slot_HdeWwDSads5QbLnZA6hurb) + __slot_NRMtyOxWG35PrDQtNjig1Z;
+				uploadName = __slot_SSddLCBbY8qM99DzS27qHe + Guid.NewGuid().ToString(__slot_HdeWwDSads5QbLnZA6hurb) + __slot_NRMtyOxWG35PrDQtNjig1Z;
 			}
 			else
 			{
 				// While Send is false the name is empty; the upload node is also given Send as its
 				// trigger below, so this name is not meant to be used then.
-				_y_1 = "";
+				uploadName = "";
 			}
 			
-			var tup_1 = Send_In;
+			var send = Send_In;
 			// The upload node is updated on every frame, not only when sending, so it keeps its
-			// own state across frames; the attachments it produces arrive through _y_3 and feed
-			// the outer ForEach.
-			var _y_2 = __p_CaKhW3W7dAoP20mtDauBLg.Update(Client_6, _y_1, Image_In, tup_1, out var _y_3);
-			var _y_4 = __p_PNVOHxvA8gFOc9qu8LfEaL;
-			var tup = false;
+			// own state across frames; the attachments it produces arrive through
+			// uploadedAttachments and feed the outer ForEach.
+			var uploadNode = __p_CaKhW3W7dAoP20mtDauBLg.Update(uploadClient, uploadName, Image_In, send, out var uploadedAttachments);
+			var postForEach = __p_PNVOHxvA8gFOc9qu8LfEaL;
+			var resetPostForEach = false;
 			// Runs once for each attachment the upload emits. It publishes one status that carries
 			// only that attachment and forwards the server's responses to the shared Subject.
-			Func<global::System.Object, global::Mastonet.Entities.Attachment, Tuple<global::System.Object, IObservable<System.Reactive.Subjects.Subject<Response_R>>>> _y_body = delegate(global::System.Object s_24, global::Mastonet.Entities.Attachment Input_1_In_25)
+			Func<global::System.Object, global::Mastonet.Entities.Attachment, Tuple<global::System.Object, IObservable<System.Reactive.Subjects.Subject<Response_R>>>> postAttachment = delegate(global::System.Object itemState, global::Mastonet.Entities.Attachment attachment)
 			{
 				using (var VL_Frame_28 = __GetAppHost__().MakeCurrentIfNone())
 				{
-					var _restorePatchObject = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0>(s_24, nc_27);
-					IEnumerable<System.String> _y_6;
+					var attachmentState = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0>(itemState, nodeContext);
+					IEnumerable<System.String> mediaIds;
 					// The status refers to the uploaded media by id, so the sequence holds exactly
 					// one id: the attachment being handled.
-					_VL_Collections_.Collections.Sequence._Operations_.FromValue(Input_1_In_25.Id, out _y_6);
-					Nullable<Mastonet.Visibility> _y_7;
+					_VL_Collections_.Collections.Sequence._Operations_.FromValue(attachment.Id, out mediaIds);
+					Nullable<Mastonet.Visibility> nullableVisibility;
 					// Visibility is wrapped as a nullable because PublishStatus takes it that way;
 					// it always has a value here, so the pin's setting is always sent.
-					_CoreLibBasics_.Primitive.Nullable._Operations_.Create(nc_27.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "KvmDvOIekphPgbKGxVn3Bq"), Value_5, out _y_7);
+					_CoreLibBasics_.Primitive.Nullable._Operations_.Create(nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "KvmDvOIekphPgbKGxVn3Bq"), visibility, out nullableVisibility);
 					// The remaining PublishStatus arguments (reply target, schedule time,
 					// language, poll) are left null or default, so every post is an immediate,
 					// standalone status with no poll.
-					System.String _y_8 = null;
-					Nullable<System.DateTime> _y_9 = default;
-					System.String _y_10 = null;
-					Mastonet.Entities.PollParameters _y_11 = null;
-					IObservable<Response_R> _y_12;
+					System.String replyStatusId = null;
+					Nullable<System.DateTime> scheduledAt = default;
+					System.String language = null;
+					Mastonet.Entities.PollParameters poll = null;
+					IObservable<Response_R> responses;
 					// Text, sensitivity and spoiler are captured from the Update call that built
 					// this delegate, not read at the moment the attachment arrives.
-					_Operations_.ToUriResponse(Input_1.PublishStatus(Status_2, _y_7, _y_8, _y_6, Sensitive_4, Spoiler_Text_3, _y_9, _y_10, _y_11), out _y_12);
-					var _y_13 = _restorePatchObject.__p_GmOMcyZ2X2xOpwlwtXVS5t;
-					var tup_3 = false;
+					_Operations_.ToUriResponse(client.PublishStatus(statusText, nullableVisibility, replyStatusId, mediaIds, sensitive, spoilerText, scheduledAt, language, poll), out responses);
+					var responsesForEach = attachmentState.__p_GmOMcyZ2X2xOpwlwtXVS5t;
+					var resetResponsesForEach = false;
 					// Runs once for each server response and pushes it into the node's Subject;
 					// this is the only place values reach the Output observable.
-					Func<global::System.Object, Response_R, Tuple<global::System.Object, System.Reactive.Subjects.Subject<Response_R>>> _y_inner_body = delegate(global::System.Object s_43, global::_VL_IO_Mastonet_.IO.MastodonAPI.Response_R Input_1_In_44)
+					Func<global::System.Object, Response_R, Tuple<global::System.Object, System.Reactive.Subjects.Subject<Response_R>>> pushResponse = delegate(global::System.Object responseItemState, global::_VL_IO_Mastonet_.IO.MastodonAPI.Response_R response)
 					{
 						using (var VL_Frame_45 = __GetAppHost__().MakeCurrentIfNone())
 						{
-							var _restorePatchObject_47 = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__EemrGxceoEBLfh1EfErOpr>(s_43, nc_27);
-							var tup_4 = Input_1_In_44;
-							System.Reactive.Subjects.Subject<Response_R> _y_15;
+							var restoredResponseState = VL.AppServices.CompilationHelper.Restore<global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__EemrGxceoEBLfh1EfErOpr>(responseItemState, nodeContext);
+							var responseToPush = response;
+							System.Reactive.Subjects.Subject<Response_R> subjectAfterPush;
 							// __auto_0 is the Subject captured when this frame's delegate was
 							// built. It is the same object the node returns on Output, so
 							// subscribers see responses from every post.
-							_VL_Reactive_.Reactive.Subjects.Subject._Operations_.OnNext(__auto_0, tup_4, out _y_15);
-							var _y_16 = _y_15;
-							return System.Tuple.Create<global::System.Object, System.Reactive.Subjects.Subject<Response_R>>(_restorePatchObject_47, _y_16);
+							_VL_Reactive_.Reactive.Subjects.Subject._Operations_.OnNext(__auto_0, responseToPush, out subjectAfterPush);
+							var pushedSubject = subjectAfterPush;
+							return System.Tuple.Create<global::System.Object, System.Reactive.Subjects.Subject<Response_R>>(restoredResponseState, pushedSubject);
 						}
 					};
-					Func<global::System.Object> _y_inner_create = delegate()
+					Func<global::System.Object> createResponseState = delegate()
 					{
 						using (var VL_Frame_48 = __GetAppHost__().MakeCurrentIfNone())
 						{
@@ -214,77 +214,77 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
 					// The inner ForEach state lives in the per-attachment state object, so each
 					// attachment keeps its own response subscription until its sequence ends or
 					// the state is disposed.
-					_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<global::System.Object, Response_R, System.Reactive.Subjects.Subject<Response_R>>(_y_13, _y_12, tup_3, _y_inner_create, _y_inner_body, out _y_13, out var _y_14);
+					_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<global::System.Object, Response_R, System.Reactive.Subjects.Subject<Response_R>>(responsesForEach, responses, resetResponsesForEach, createResponseState, pushResponse, out responsesForEach, out var pushedSubjects);
 					// In an immutable context the state object is copied only when the inner
 					// ForEach changed. This keeps earlier snapshots unchanged while reusing the
 					// same instance when nothing moved.
 					if (__GetContext__().IsImmutable)
 					{
-						global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0 _y_18;
-						if (object.Equals(_y_13, _restorePatchObject.__p_GmOMcyZ2X2xOpwlwtXVS5t))
-							_y_18 = _restorePatchObject;
+						global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0 newAttachmentState;
+						if (object.Equals(responsesForEach, attachmentState.__p_GmOMcyZ2X2xOpwlwtXVS5t))
+							newAttachmentState = attachmentState;
 						else
 						{
-							_y_18 = new _VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0(_restorePatchObject);
-							_y_18.__p_GmOMcyZ2X2xOpwlwtXVS5t = _y_13;
+							newAttachmentState = new _VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0(attachmentState);
+							newAttachmentState.__p_GmOMcyZ2X2xOpwlwtXVS5t = responsesForEach;
 						}
 						
-						_restorePatchObject = _y_18;
+						attachmentState = newAttachmentState;
 					}
 					else
 					{
-						_restorePatchObject.__p_GmOMcyZ2X2xOpwlwtXVS5t = _y_13;
+						attachmentState.__p_GmOMcyZ2X2xOpwlwtXVS5t = responsesForEach;
 					}
 					
-					return System.Tuple.Create<global::System.Object, IObservable<System.Reactive.Subjects.Subject<Response_R>>>(_restorePatchObject, _y_14);
+					return System.Tuple.Create<global::System.Object, IObservable<System.Reactive.Subjects.Subject<Response_R>>>(attachmentState, pushedSubjects);
 				}
 			};
-			Func<global::System.Object> _y_create = delegate()
+			Func<global::System.Object> createAttachmentState = delegate()
 			{
 				using (var VL_Frame_49 = __GetAppHost__().MakeCurrentIfNone())
 				{
 					// Creates the per-attachment state together with its own inner ForEach, so two
 					// attachments never share a response pipeline.
-					var _y_state = new _VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0();
-					var _y_forEach = _y_state.__p_GmOMcyZ2X2xOpwlwtXVS5t;
-					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<global::System.Object, Response_R, System.Reactive.Subjects.Subject<Response_R>>(nc_27.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "GmHWlmW5P7uKiyqpuRCO1d"), out _y_forEach);
-					_y_state.__p_GmOMcyZ2X2xOpwlwtXVS5t = _y_forEach;
-					return _y_state;
+					var newState = new _VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P.__BrKzf5QvC8RLBecQC8ncG0();
+					var newResponsesForEach = newState.__p_GmOMcyZ2X2xOpwlwtXVS5t;
+					_VL_Reactive_.Reactive.ForEach._Operations_.Create_H<global::System.Object, Response_R, System.Reactive.Subjects.Subject<Response_R>>(nodeContext.CreateSubContext("FenUNWNALkWLE7pykVUvSJ", "GmHWlmW5P7uKiyqpuRCO1d"), out newResponsesForEach);
+					newState.__p_GmOMcyZ2X2xOpwlwtXVS5t = newResponsesForEach;
+					return newState;
 				}
 			};
-			// The reset flag (tup) is always false, so running uploads and their publish pipelines
-			// are never restarted from here.
-			_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<global::System.Object, Mastonet.Entities.Attachment, IObservable<System.Reactive.Subjects.Subject<Response_R>>>(_y_4, _y_3, tup, _y_create, _y_body, out _y_4, out var _y_21);
+			// The reset flag (resetPostForEach) is always false, so running uploads and their
+			// publish pipelines are never restarted from here.
+			_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<global::System.Object, Mastonet.Entities.Attachment, IObservable<System.Reactive.Subjects.Subject<Response_R>>>(postForEach, uploadedAttachments, resetPostForEach, createAttachmentState, postAttachment, out postForEach, out var postResults);
 			var __auto_0_1 = __auto_0;
 			// Output is always the Subject, whether or not anything was sent this frame; it is
 			// never replaced after creation.
 			Output_Out = __auto_0_1;
-			var d = this;
-			var dh = d;
+			var thisInstance = this;
+			var result = thisInstance;
 			// Immutable contexts return a copy only when a child node changed; mutable contexts
 			// overwrite the fields in place and return this.
 			if (__GetContext__().IsImmutable)
 			{
-				global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P _y_23;
-				if (object.Equals(_y_2, __p_CaKhW3W7dAoP20mtDauBLg) && object.Equals(_y_4, __p_PNVOHxvA8gFOc9qu8LfEaL))
-					_y_23 = d;
+				global::_VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P updatedInstance;
+				if (object.Equals(uploadNode, __p_CaKhW3W7dAoP20mtDauBLg) && object.Equals(postForEach, __p_PNVOHxvA8gFOc9qu8LfEaL))
+					updatedInstance = thisInstance;
 				else
 				{
-					_y_23 = new _VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P(this);
-					_y_23.__p_CaKhW3W7dAoP20mtDauBLg = _y_2;
-					_y_23.__p_PNVOHxvA8gFOc9qu8LfEaL = _y_4;
+					updatedInstance = new _VL_IO_Mastonet_.IO.MastodonAPI.TootImage_Reactive_P(this);
+					updatedInstance.__p_CaKhW3W7dAoP20mtDauBLg = uploadNode;
+					updatedInstance.__p_PNVOHxvA8gFOc9qu8LfEaL = postForEach;
 				}
 				
-				dh = _y_23;
+				result = updatedInstance;
 			}
 			else
 			{
-				__p_CaKhW3W7dAoP20mtDauBLg = _y_2;
-				__p_PNVOHxvA8gFOc9qu8LfEaL = _y_4;
+				__p_CaKhW3W7dAoP20mtDauBLg = uploadNode;
+				__p_PNVOHxvA8gFOc9qu8LfEaL = postForEach;
 			}
 			
-			var _y_22 = dh;
-			return _y_22;
+			var resultToReturn = result;
+			return resultToReturn;
 		}
 
 		/// <summary>
