@@ -46,7 +46,7 @@ namespace _VL_IO_Mastonet_.IO.MastodonAPI
         [global::VL.AppServices.CompilerServices.Element(DocumentId="FenUNWNALkWLE7pykVUvSJ", PersistentId="DBcmleN0x9QNYZsHtwDE8d", Name="Update")]
         [global::VL.Core.CompilerServices.Smell((SymbolSmell)8)]
         [return: Pin("Output", PinVisibility.Visible, true, PinGroupKind.None, 0)]
-        public Toot_L5M9rPDGrA0PI3EjyNFvxo Update([Pin("Input", PinVisibility.Visible, false, PinGroupKind.None, 0)] Mastonet.MastodonClient Input_In, [Pin("Text", PinVisibility.Visible, false, PinGroupKind.None, 0)] string Text_In, string Spoiler_Text_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("False", false)] bool Sensitive_In, [Pin("Visibility", PinVisibility.Visible, false, PinGroupKind.None, 0)] Mastonet.Visibility Visibility_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("True", false)] bool Send_In, out bool On_Succeeded_Out)
+        public Toot_L5M9rPDGrA0PI3EjyNFvxo Update([Pin("Input", PinVisibility.Visible, false, PinGroupKind.None, 0)] Mastonet.MastodonClient Input_In, [Pin("Text", PinVisibility.Visible, false, PinGroupKind.None, 0)] string Text_In, string Spoiler_Text_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("False", false)] bool Sensitive_In, [Pin("Visibility", PinVisibility.Visible, false, PinGroupKind.None, 0)] Mastonet.Visibility Visibility_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("False", false)] bool Send_In, out bool On_Succeeded_Out)
         {
             NodeContext nodeContext = __GetContext__();
             
