@@ -232,6 +232,28 @@ namespace Tests.Settings
                 System.IO.Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void TheCustomFolderFlagChangesThePathsOfTheSameFolder()
+        {
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "settings-themes-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Dark.css"), ".patch { fill: #000000; }");
+                var picker = _VL_UI_Settings_.Settings.StylesheetList.PickThemes_P.Create(NodeContext.Default);
+
+                picker = picker.Update(folder, false, false, out var shortPaths, out _, out _);
+                picker.Update(folder, true, false, out var customPaths, out _, out var files);
+
+                Assert.Equal(new[] { "Dark.css" }, shortPaths);
+                Assert.Equal(files, customPaths);
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
     }
 
     public class ThemeColoursTests
