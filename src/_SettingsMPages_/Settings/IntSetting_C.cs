@@ -524,8 +524,8 @@ namespace _SettingsMPages_.Settings
 			var updatedSubmitOfType = submitOfType.Update<__AdaptiveImplementations__An2FkBdhLQOPPIgUVGzg8y>(fieldEvents, out IObservable<_HelpbrowserMWidgets_.HelpBrowser.Widgets.ActionSubmit_R> submits, out bool _);
 			__p_AWl3oRuJ8msPgp5UQAZDXj = updatedSubmitOfType;
 			var fallback = ServiceRegistry.CurrentOrGlobal;
-			// Submits from the number field go through this ForEach, which turns each submitted
-			// text into an int and pushes it into Value_In. It is wired once at creation, not in
+			// Submits from the number field go through this ForEach, which pushes each submitted
+			// text that parses as an int into Value_In. It is wired once at creation, not in
 			// every Update2 call, so it lives as long as this editor.
 			_VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, _HelpbrowserMWidgets_.HelpBrowser.Widgets.ActionSubmit_R, BehaviorSubject<int>>(submitForEach, submits, false,
 				new Func<object>(() =>
@@ -543,11 +543,12 @@ namespace _SettingsMPages_.Settings
 						// Only the text part of a submit is used; the first part it splits into is
 						// ignored here.
 						submit.Split(out string _, out string submittedText);
-						// The success flag from TryParse is discarded and the parsed number is
-						// pushed to Value_In either way, so every submit writes a value into the
-						// setting.
-						_CoreLibBasics_.Primitive.Integer32._Operations_.TryParse(submittedText, out bool _, out int parsed);
-						_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<int>(Value_In, parsed, out BehaviorSubject<int> updated);
+						// Only a submit that parses as an int is pushed to Value_In; other text
+						// leaves the setting as it is.
+						_CoreLibBasics_.Primitive.Integer32._Operations_.TryParse(submittedText, out bool success, out int parsed);
+						BehaviorSubject<int> updated = Value_In;
+						if (success)
+							_VL_Reactive_.Reactive.Subjects.BehaviorSubject._Operations_.OnNext<int>(Value_In, parsed, out updated);
 						return Tuple.Create<object, BehaviorSubject<int>>(restored, updated);
 					}
 				}),
