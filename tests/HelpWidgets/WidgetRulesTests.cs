@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Linq;
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.AppServices.CompilerServices.CustomRegion;
@@ -40,6 +42,31 @@ namespace Tests.HelpWidgets
         {
             _HelpbrowserMWidgets_.HelpBrowser.Widgets.IntegerfieldWidget._Operations_.AdjustValue<float, __AdaptiveImplementations__EvM127Yoa5zOhbAdENdUDb>(5f, 0.5f, up, down, out var value);
             Assert.Equal(expected, value);
+        }
+
+        [Fact]
+        public void AnOverlayKeepsItsLayerFromFrameToFrameBehindAHiddenOne()
+        {
+            var paint = new SkiaPaint_R(new Color4(0, 0, 0, 1), SKPaintStyle.Fill, 0, 0.14f, "Arial");
+            var op = InteractionOperator_C.Create(NodeContext.Default);
+            // The first overlay in the dictionary's order lies outside the client area, the second inside it.
+            var keys = ImmutableDictionary<string, Overlay_R>.Empty.Add("a", null).Add("b", null).Keys.ToList();
+            var overlays = ImmutableDictionary<string, Overlay_R>.Empty
+                .Add(keys[0], Overlay_R.Create(NodeContext.Default, new RectangleF(50, 50, 1, 0.3f), TextWidget_SingleLine_C.Create(NodeContext.Default).Update("Hidden", paint), keys[0]))
+                .Add(keys[1], Overlay_R.Create(NodeContext.Default, new RectangleF(0.5f, 0.5f, 1, 0.3f), TextWidget_SingleLine_C.Create(NodeContext.Default).Update("Shown", paint), keys[1]));
+            var clientBounds = new RectangleF(0, 0, 3, 2);
+
+            var first = DrawOverlay_P.Create(NodeContext.Default);
+            first = first.Update(overlays, clientBounds, Vector2.Zero, op, out _);
+            var firstLayer = first.__cp_TtxjEiin4VlL6RdZRMBRAv.Single();
+            first = first.Update(overlays, clientBounds, Vector2.Zero, op, out _);
+            Assert.Same(firstLayer, first.__cp_TtxjEiin4VlL6RdZRMBRAv.Single());
+
+            var second = DrawOverlay_UAWpkjZwXXjOWdl5je6HOB.Create(NodeContext.Default);
+            second = second.Update(overlays, clientBounds, Vector2.Zero, op, out _);
+            var secondLayer = second.__cp_TtxjEiin4VlL6RdZRMBRAv.Single();
+            second = second.Update(overlays, clientBounds, Vector2.Zero, op, out _);
+            Assert.Same(secondLayer, second.__cp_TtxjEiin4VlL6RdZRMBRAv.Single());
         }
 
         [ImGuiFact]

@@ -173,7 +173,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                     _CoreLibBasics_.Primitive.Boolean._Operations_.AND(isNotDummy, isVisible, out bool draw);
 
                     ILayer layer;
-                    // Returns null on the first pass for this slot, or after the slot was removed
+                    // Returns null on the first pass for this slot, or after the slot was emptied
                     // while hidden. The branch below then builds every node once and reuses them
                     // on later frames.
                     var ifState = CompilationHelper.Restore<__DU8Yx3WD385NT56DK3jHmk>(iterationState.__if_DYv4rmEZ4xZNxGHGzMc2jM, context);
@@ -344,14 +344,18 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 
                     iterator.Update(iterationState);
                     // Hidden overlays are not added to the output, and their per-overlay state is
-                    // removed from the loop. Their column, placement, clip and shadow nodes are
+                    // replaced by an empty one. Their column, placement, clip and shadow nodes are
                     // therefore dropped and built afresh the next time the overlay becomes
-                    // visible. The state is updated first so the iterator stays in step before the
-                    // entry is removed.
+                    // visible, while the slot stays in place so the overlays after it keep their
+                    // own state. The state is updated first so the iterator stays in step before
+                    // the entry is replaced.
                     if (draw)
                         builder.Add(layer);
                     else
+                    {
                         iterator.Remove();
+                        iterator.Add(new __MXiObGZi4YeOZD2VdqiWGB());
+                    }
                 }
             }
             finally
@@ -529,7 +533,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
 
         /// <summary>
         /// All nodes and cached inputs for one visible overlay. They are created together the first
-        /// time the overlay is drawn and live until its loop slot is removed.
+        /// time the overlay is drawn and live until its loop slot is emptied.
         /// </summary>
         [System.Serializable]
         private sealed class __DU8Yx3WD385NT56DK3jHmk : IDisposable

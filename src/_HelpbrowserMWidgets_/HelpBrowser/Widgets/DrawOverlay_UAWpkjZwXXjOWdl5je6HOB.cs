@@ -88,7 +88,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                     var overlayLayer = default(VL.Skia.ILayer);
                     // The if-region state is kept inside the loop state as a plain object. It is
                     // null the first time an overlay becomes drawable, and again after its slot
-                    // has been removed.
+                    // has been emptied.
                     var ifState = VL.AppServices.CompilationHelper.Restore<DrawOverlay_UAWpkjZwXXjOWdl5je6HOB.__DU8Yx3WD385NT56DK3jHmk>(loopState.__if_DYv4rmEZ4xZNxGHGzMc2jM, ctx);
                     if (shouldDraw)
                     {
@@ -261,8 +261,10 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
                         // Hidden or off-screen overlays drop their per-iteration state here, so
                         // the column, placement, clip and shadow nodes created for them are
                         // discarded. When the overlay becomes visible again, they are rebuilt from
-                        // scratch.
+                        // scratch. An empty state takes the slot, so the overlays after it keep
+                        // their own state.
                         loopIterator.Remove();
+                        loopIterator.Add(new DrawOverlay_UAWpkjZwXXjOWdl5je6HOB.__MXiObGZi4YeOZD2VdqiWGB());
                     }
                 }
             }
