@@ -45,6 +45,25 @@ namespace Tests.HelpWidgets
         }
 
         [Fact]
+        public void ARowOverflowsOnlyWhenItsWidgetsAreWiderThanItsMaxWidth()
+        {
+            var paint = new SkiaPaint_R(new Color4(0, 0, 0, 1), SKPaintStyle.Fill, 0, 0.14f, "Arial");
+            var size = new Vector2(0.3f, 0.3f);
+            var padding = new Vector2(0.04f, 0.02f);
+            var keys = new IWidgetView_I[]
+            {
+                KeyWidget_C.Create(NodeContext.Default).Update("A", size, paint, paint, padding),
+                KeyWidget_C.Create(NodeContext.Default).Update("B", size, paint, paint, padding)
+            };
+            var row = Row_C.Create(NodeContext.Default).Update(keys, null);
+
+            row.Measure_(Vector2.Zero, new Vector2(5, 5), out _).Overflow_(out var fits);
+            Assert.False(fits);
+            row.Measure_(Vector2.Zero, new Vector2(0.4f, 5), out _).Overflow_(out var overflows);
+            Assert.True(overflows);
+        }
+
+        [Fact]
         public void AnOverlayKeepsItsLayerFromFrameToFrameBehindAHiddenOne()
         {
             var paint = new SkiaPaint_R(new Color4(0, 0, 0, 1), SKPaintStyle.Fill, 0, 0.14f, "Arial");

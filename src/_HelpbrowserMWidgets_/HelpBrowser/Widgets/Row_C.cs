@@ -292,7 +292,7 @@ namespace _HelpbrowserMWidgets_.HelpBrowser.Widgets
             float OUT_12 = 0.001f;
             float OUT_13;
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(OUT_11,OUT_12,out OUT_13);
-            float OUT_14 = 0.0f;
+            float OUT_14 = max_Size_In_Width;
             bool OUT_15;
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(OUT_13,OUT_14,out OUT_15);
             Overflow = OUT_15;
