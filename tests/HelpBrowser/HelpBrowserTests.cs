@@ -268,6 +268,34 @@ namespace Tests.HelpBrowser
     }
 
     [Collection("Commands")]
+    public class TopNaviTests
+    {
+        [Fact]
+        public void TheSelectedButtonKeepsItsViewFromFrameToFrame()
+        {
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                // As the help browser's window drives it: the browser state, its bounds and the console's mouse.
+                var state = _MiteBex_.HelpBrowser.State_P.Create(appHost.RootContext.CreateSubContext("Tests", "State"));
+                state = state.Update(out var reference);
+                _VL_Skia_.Graphics.Skia.Console._Operations_.Create_H(appHost.RootContext.CreateSubContext("Tests", "Console"), out var console);
+                _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(console, out _, out _, out var mouse, out _, out _, out _);
+                var navi = _HelpbrowserMPages_.HelpBrowser.Pages.TopNavi_P.Create(appHost.RootContext.CreateSubContext("Tests", "TopNavi"));
+                var bounds = new Stride.Core.Mathematics.RectangleF(0, 0, 6, 4);
+                navi = navi.Update(reference, bounds, mouse, out _);
+                var views = navi.__loop_DbHr2KJ9cGCNbvUN1fb8V6.States.ToArray();
+                navi = navi.Update(reference, bounds, mouse, out _);
+
+                // One view per button (Home, Learn, Connect), the same ones as on the frame before.
+                Assert.Equal(3, views.Length);
+                Assert.Equal(views, navi.__loop_DbHr2KJ9cGCNbvUN1fb8V6.States);
+                navi.Dispose();
+            }
+        }
+    }
+
+    [Collection("Commands")]
     public class SearchAndEmailTests
     {
         [Theory]

@@ -391,17 +391,11 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages
                     }
                     __loop_DbHr2KJ9cGCNbvUN1fb8V6_Iterator.Update(__loop_DbHr2KJ9cGCNbvUN1fb8V6___n305);
                     // Only non-hovered buttons go into the main button group. The hovered one is
-                    // kept aside, so it can be added separately and drawn last.
+                    // kept aside, so it can be added separately and drawn last; its slot state is
+                    // kept like the others.
                     if (__n1132_Output_Result_Out)
                     {
                         __cp_DjTCl0RPYbINEMQzmXruHt___n1117__builder.Add(__n1133_Output_Layer_Out);
-                    }
-                    else
-                    {
-                        // For the hovered button, the slot state just updated is removed from the
-                        // iterator instead of being kept. Its view is therefore created anew the
-                        // next time that index is visited without the button being hovered.
-                        __loop_DbHr2KJ9cGCNbvUN1fb8V6_Iterator.Remove();
                     }
                     __n1227_Output_Changed_Out = __n1122_Output_Out;
                 }

@@ -388,11 +388,10 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages
                     }
                     viewIterator.Update(viewSlot);
                     // Only unselected views go into the list that is drawn beneath the bar. The
-                    // selected view is taken out here and drawn separately above the bar.
+                    // selected view is left out here and drawn separately above the bar; its slot
+                    // is kept like the others.
                     if (isOther)
                         layerBuilder.Add(viewLayer);
-                    else
-                        viewIterator.Remove();
                     selectedLayer = chosenLayer;
                 }
             }
