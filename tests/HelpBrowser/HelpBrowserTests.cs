@@ -296,6 +296,26 @@ namespace Tests.HelpBrowser
     }
 
     [Collection("Commands")]
+    public class TopBarPaintTests
+    {
+        [Fact]
+        public void TheBubblePaintCarriesItsShadow()
+        {
+            var appHost = new AppHost("Tests", AppDomain.CurrentDomain.BaseDirectory);
+            using (appHost.MakeCurrent())
+            {
+                var paint = _MiteBex_.HelpBrowser.Paints.TopBarPaint_P.Create(appHost.RootContext.CreateSubContext("Tests", "TopBarPaint"));
+                paint = paint.Update(out _, out _, out var bubble, out _, out _, out _, out var tooltipBackground, out _, out _, out _);
+
+                // Like the tooltip background, the bubble is a fill over a drop shadow.
+                Assert.NotNull(tooltipBackground.ImageFilter);
+                Assert.NotNull(bubble.ImageFilter);
+                paint.Dispose();
+            }
+        }
+    }
+
+    [Collection("Commands")]
     public class SearchAndEmailTests
     {
         [Theory]
