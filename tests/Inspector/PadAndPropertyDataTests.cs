@@ -1,7 +1,12 @@
 using System.Collections.Immutable;
+using System.Linq;
+using System.Windows.Forms;
+using SkiaSharp;
+using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lang.PublicAPI;
 using VL.Lib.Collections;
+using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
 using Xunit;
 using _Inspector_HDE_.Inspector;
@@ -52,6 +57,51 @@ namespace Tests.Inspector
             property.Description = "How fast it goes.";
             data.IsDescription(out hasDescription);
             Assert.True(hasDescription);
+        }
+
+        [ImGuiFact]
+        public void RemovingAMetaDataRowRemovesItsOwnEntryAlthoughItsKeyFieldHoldsAnotherKey()
+        {
+            var (data, property) = PadWithProperty();
+            data.MetaData.Value = ImmutableDictionary<string, string>.Empty.Add("unit", "m/s").Add("range", "0-10");
+            data = data.Update(null, new Channel<bool>(false), out _, out _);
+            // The rows in the order they are drawn: the first row's key field gets the second row's key typed in.
+            var keys = data.MetaData.Value.Keys.ToArray();
+            using (var layer = new VL.ImGui.Skia.ImGuiLayer { Widgets = c => data = data.CustomMetaData(c) })
+            using (var surface = SKSurface.Create(new SKImageInfo(400, 200)))
+            {
+                var caller = VL.Skia.CallerInfo.InRenderer(400, 200, surface.Canvas);
+                var area = new Vector2(400, 200);
+                void Frames(int count)
+                {
+                    for (var i = 0; i < count; i++)
+                        layer.Render(caller);
+                }
+                void Click(float x, float y)
+                {
+                    layer.Notify(new MouseMoveNotification(new Vector2(x, y), area), caller);
+                    Frames(2);
+                    layer.Notify(new MouseDownNotification(new Vector2(x, y), area, MouseButtons.Left), caller);
+                    Frames(2);
+                    layer.Notify(new MouseUpNotification(new Vector2(x, y), area, MouseButtons.Left), caller);
+                    Frames(2);
+                }
+                // The first row's key field: select all and type the other key, then click below the rows to leave it
+                // (the key exists, so it is not renamed) and click the row's remove button at its end.
+                Frames(2);
+                Click(40, 18);
+                layer.Notify(new KeyDownNotification(Keys.A, Keys.Control), caller);
+                layer.Notify(new KeyUpNotification(Keys.A, Keys.Control), caller);
+                layer.Notify(new KeyUpNotification(Keys.ControlKey), caller);
+                Frames(2);
+                foreach (var c in keys[1])
+                    layer.Notify(new KeyPressNotification(c), caller);
+                Frames(2);
+                Click(390, 190);
+                Click(380, 18);
+            }
+            data.Update(null, new Channel<bool>(false), out _, out _);
+            Assert.Equal(new[] { keys[1] }, property.CustomMetaData.Keys.ToArray());
         }
     }
 }

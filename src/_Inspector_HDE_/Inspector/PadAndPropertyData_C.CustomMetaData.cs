@@ -243,9 +243,9 @@ namespace _Inspector_HDE_.Inspector
 						// Reads the channel's current value rather than the frame-start snapshot,
 						// so writes made earlier in this frame are kept.
 						_VL_Reactive_.Reactive.Channel._Operations_.Value<System.Collections.Immutable.ImmutableDictionary<System.String, System.String>>(@metaDataForRemove, out var @removeChannel, out var @currentEntries);
-						// Removes the key as currently typed in the field. If that key is not in
-						// the dictionary, Remove returns the dictionary unchanged.
-						var @remaining = @currentEntries.Remove(@editedKey);
+						// Removes the row's stored key, not the text typed in its key field. If
+						// that key is not in the dictionary, Remove returns the dictionary unchanged.
+						var @remaining = @currentEntries.Remove(@key);
 						_VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, System.String>>, System.Collections.Immutable.ImmutableDictionary<System.String, System.String>>(@removeChannel, @remaining, "", true, out _);
 					}
 					if (@valueChanged)
