@@ -103,6 +103,34 @@ namespace Tests.Viewers
                 Assert.True(size.X > 1 && size.Y > 0.5f);
             }
         }
+
+        [Fact]
+        public void APaintIsPreviewedAsARoundedRectangleWithAStarInside()
+        {
+            var appHost = Host.Create();
+            using (appHost.MakeCurrent())
+            {
+                // A stroke paint: the rectangle's outline runs along the edges, the star's lines through the middle.
+                var paint = new _VL_Skia_.Graphics.Skia.SkiaPaint_R(new Color4(1, 0, 0, 1), SKPaintStyle.Stroke, 0.02f, 0.14f, null);
+                var widget = _HDE_WidgetsAndViewers_.HDE.TooltipWidgets.SkiaPaintWidget_R.Create(appHost.RootContext.CreateSubContext("Tests", "Paint")).Update(paint);
+                var view = ((IWidget)widget).CreateView();
+                view.SetModel(widget);
+                view.Measure(Vector2.Zero, new Vector2(6, 4), out _);
+                view.Layout(new RectangleF(0, 0, 1, 0.4f));
+                view.Update(out var layer);
+
+                using (var surface = SKSurface.Create(new SKImageInfo(100, 40)))
+                using (var bitmap = new SKBitmap(100, 40))
+                {
+                    surface.Canvas.Clear(SKColors.Black);
+                    VL.Skia.CallerInfo.InRenderer(100, 40, surface.Canvas).RenderLayer(layer);
+                    surface.ReadPixels(bitmap.Info, bitmap.GetPixels(), bitmap.RowBytes, 0, 0);
+                    // the rectangle's top edge, and the star inside it
+                    Assert.Contains(Enumerable.Range(0, 100).Select(x => bitmap.GetPixel(x, 0)), c => c.Red > 100);
+                    Assert.Contains(Enumerable.Range(20, 60).SelectMany(x => Enumerable.Range(10, 20).Select(y => bitmap.GetPixel(x, y))), c => c.Red > 200);
+                }
+            }
+        }
     }
 
     public class NumberViewerTests
