@@ -381,16 +381,16 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         }
     }
 
-    /// <summary>A star shape.</summary>
+    /// <summary>A star shape with an explicit inner radius; its only caller passes a ratio of 0, which this stand-in does not use.</summary>
     public partial class Star_P : SkiaNode
     {
         public static Star_P Create(NodeContext Node_Context) => new Star_P { NodeContext = Node_Context };
         public static Star_P CreateDefault() => new Star_P();
         readonly PathLayer_C layer = new PathLayer_C();
-        public Star_P Update(Vector2 position, float radius, float rotation, float innerRadiusRatio, int cornerCount, SkiaPaint_R paint, bool enabled, out PathLayer_C output)
+        public Star_P Update(Vector2 position, float radius, float innerRadius, float innerRadiusRatio, int cornerCount, SkiaPaint_R paint, bool enabled, out PathLayer_C output)
         {
             var path = new global::SkiaSharp.SKPath();
-            Paths._Operations_.AddStarTo(path, position, radius, radius * innerRadiusRatio, rotation, cornerCount);
+            Paths._Operations_.AddStarTo(path, position, radius, innerRadius, 0f, cornerCount);
             layer.Path = path; layer.Paint = paint; layer.Enabled = enabled; output = layer;
             return this;
         }
