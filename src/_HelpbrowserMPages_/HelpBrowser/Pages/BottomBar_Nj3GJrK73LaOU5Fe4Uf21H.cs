@@ -134,7 +134,8 @@ namespace _HelpbrowserMPages_.HelpBrowser.Pages
             _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __local_01x3E = __p_Vw9qSJ2CnpPQGypvycxGK3.Update(__local_layers, __local_isIsolated, __local_isGroup, out var __local_version_11);
             VL.Skia.ILayer __local_TopBar_Layer_Out = __local_version_11;
             // The mouse comes from the console layer, so hover is only tracked while that console
-            // receives input; the pixel position read here is what the hover test below uses.
+            // receives input; the position read here is in the same units as the bar rectangle and
+            // is what the hover test below uses.
             _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t __local_01x3F_mouseState = __p_J5KCSnsDM01LSXJSIg7jMj.Update(__local_Mouse_Out, out var __local_pixelPosition, out var __local_amountOfClicks, out var __local_doubleClick, out var __local_isHSDualAxisSupported, out var __local_isHWheelSupported, out var __local_isVerticalWheelInverted, out var __local_normalizedPosition, out var __local_numberOfClicks, out var __local_scrollingValues, out var __local_wheelStatusPosition);
             System.Boolean __local_hovered;
             // Hover is tested against the bar rectangle, not the whole bounds, so the mouse counts

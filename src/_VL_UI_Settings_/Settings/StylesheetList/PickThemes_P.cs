@@ -180,8 +180,8 @@ namespace _VL_UI_Settings_.Settings.StylesheetList
 						_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(__local16__, __local14__, out __local19__);
 						_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(__local19__, __local17__, out __local19__);
 						string __local20__;
-						// With Custom Folder set, the Paths output holds the bare file name;
-						// otherwise it holds the full path string. Names always holds the name
+						// With Custom Folder set, the Paths output holds the full path string;
+						// otherwise it holds the bare file name. Names always holds the name
 						// without extension, and Filenames always holds the full path.
 						_CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(__local2__, __local19__, __local18__, out __local20__);
 						pathsBuilder.Add(__local20__);

@@ -359,8 +359,8 @@ namespace _VL_UI_ShowAndTell_.HDE.ShowAndTell.Main.Crop
             VL.Lib.IO.Notifications.MouseNotification V34_lastValue = default;
             bool V35_hasValue = default;
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<VL.Lib.IO.Notifications.MouseNotification>(__v32, out V33_value, out V34_lastValue, out V35_hasValue);
-            // This becomes true once a double click has arrived, and it reflects the held value
-            // rather than a one-frame pulse.
+            // This is true only for the update after a double click has arrived, not for the
+            // held value.
             On_Data_Out = V35_hasValue;
             
             var __result = this;
